@@ -1,0 +1,495 @@
+using System;
+using System.Data.SqlClient;
+using System.Windows.Forms;
+
+namespace ObveTra
+{
+    public partial class fWizard
+    {
+        #region Events
+
+        private void hasTax5_CheckedChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                // The fifth tax's name and percent fields and their labels are shown only while
+                // the slot is enabled.
+                txtTaxName5.Visible = hasTax5.Checked;
+                lblTaxName5.Visible = hasTax5.Checked;
+                txtTaxPercent5.Visible = hasTax5.Checked;
+                lblTaxPercent5.Visible = hasTax5.Checked;
+                // Turning on the fifth tax also turns on hasTax0; unchecking it leaves hasTax0 as
+                // it is.
+                if (hasTax5.Checked) 
+                {
+                    hasTax0.Checked = true;
+                }
+            }
+            catch (Exception err)
+            {
+                MyCode.ErrorLog(err.Message, err.StackTrace, GetType().Name, GlobalSysMsg.CurrentMethodName());
+            }
+        }
+
+        private void txtTaxPercent1_KeyUp(object sender, KeyEventArgs e)
+        {
+            try
+            {
+                // An invalid percentage is rejected on each key release, so a half-typed value
+                // that IsCurrency refuses is cleared at once and focus returns to the box.
+                if (!MyCode.IsCurrency(txtTaxPercent1.Text))
+                {
+                    // An empty box is accepted without a message so the user can clear the field.
+                    if (txtTaxPercent1.Text != "")
+                    {
+                        DialogResult dr = DevExpress.XtraEditors.XtraMessageBox.Show(msg1 + GlobalSysMsg.ShowInv_Msg20() + msg2, msgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        txtTaxPercent1.Text = "";
+                        bool bRet = txtTaxPercent1.Focus();
+                    }
+                }
+            }
+            catch (Exception err)
+            {
+                MyCode.ErrorLog(err.Message, err.StackTrace, GetType().Name, GlobalSysMsg.CurrentMethodName());
+            }
+        }
+
+        private void txtTaxPercent2_KeyUp(object sender, KeyEventArgs e)
+        {
+            try
+            {
+                if (!MyCode.IsCurrency(txtTaxPercent2.Text))
+                {
+                    if (txtTaxPercent2.Text != "")
+                    {
+                        DevExpress.XtraEditors.XtraMessageBox.Show(msg1 + GlobalSysMsg.ShowInv_Msg20() + msg2, msgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        txtTaxPercent2.Text = "";
+                        bool bRet = txtTaxPercent2.Focus();
+                    }
+                }
+            }
+            catch (Exception err)
+            {
+                MyCode.ErrorLog(err.Message, err.StackTrace, GetType().Name, GlobalSysMsg.CurrentMethodName());
+            }
+        }
+
+        private void txtTaxPercent3_KeyUp(object sender, KeyEventArgs e)
+        {
+            try
+            {
+                if (!MyCode.IsCurrency(txtTaxPercent3.Text))
+                {
+                    if (txtTaxPercent3.Text != "")
+                    {
+                        DialogResult dr = DevExpress.XtraEditors.XtraMessageBox.Show(msg1 + GlobalSysMsg.ShowInv_Msg20() + msg2, msgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        txtTaxPercent3.Text = "";
+                        bool bRet = txtTaxPercent3.Focus();
+                    }
+                }
+            }
+            catch (Exception err)
+            {
+                MyCode.ErrorLog(err.Message, err.StackTrace, GetType().Name, GlobalSysMsg.CurrentMethodName());
+            }
+        }
+
+        private void txtTaxPercent4_KeyUp(object sender, KeyEventArgs e)
+        {
+            try
+            {
+                if (!MyCode.IsCurrency(txtTaxPercent4.Text))
+                {
+                    if (txtTaxPercent4.Text != "")
+                    {
+                        DialogResult er = DevExpress.XtraEditors.XtraMessageBox.Show(msg1 + GlobalSysMsg.ShowInv_Msg20() + msg2, msgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        txtTaxPercent4.Text = "";
+                        bool bRet = txtTaxPercent4.Focus();
+                    }
+                }
+            }
+            catch (Exception err)
+            {
+                MyCode.ErrorLog(err.Message, err.StackTrace, GetType().Name, GlobalSysMsg.CurrentMethodName());
+            }
+        }
+
+        private void txtTaxPercent5_KeyUp(object sender, KeyEventArgs e)
+        {
+            try
+            {
+                if (!MyCode.IsCurrency(txtTaxPercent5.Text))
+                {
+                    if (txtTaxPercent5.Text != "")
+                    {
+                        DialogResult dt = DevExpress.XtraEditors.XtraMessageBox.Show(msg1 + GlobalSysMsg.ShowInv_Msg20() + msg2, msgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        txtTaxPercent5.Text = "";
+                        bool bRet = txtTaxPercent5.Focus();
+                    }
+                }
+            }
+            catch (Exception err)
+            {
+                MyCode.ErrorLog(err.Message, err.StackTrace, GetType().Name, GlobalSysMsg.CurrentMethodName());
+            }
+        }
+
+        private void cbTaxation_EditValueChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                // Comparison is by string, so the combo's edit value must render like the integer
+                // form of the exclusive setting; a null edit value throws and is only logged.
+                if (cbTaxation.EditValue.ToString() == MyGL.GetInt(GlobalSetting.TaxExclusive).ToString())
+                {
+                    // Under exclusive taxation the second tax and formula choices are hidden,
+                    // though their values are still read and saved on close.
+                    lblTax2.Visible = false;
+                    cbTax2.Visible = false;
+                    cbTaxation2.Visible = false;
+                }
+                else
+                {
+                    lblTax2.Visible = true;
+                    cbTax2.Visible = true;
+                    cbTaxation2.Visible = true;
+                }
+            }
+            catch (Exception err)
+            {
+                MyCode.ErrorLog(err.Message, err.StackTrace, GetType().Name, GlobalSysMsg.CurrentMethodName());
+            }
+        }
+
+        private void txtTaxPercentTotal_KeyUp(object sender, KeyEventArgs e)
+        {
+            try
+            {
+                if (!MyCode.IsCurrency(txtTaxPercentTotal.Text))
+                {
+                    if (txtTaxPercentTotal.Text != "")
+                    {
+                        DialogResult er = DevExpress.XtraEditors.XtraMessageBox.Show(msg1 + GlobalSysMsg.ShowInv_Msg20() + msg2, msgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        txtTaxPercentTotal.Text = "";
+                        txtTaxPercentTotal.Focus();
+                    }
+                }
+            }
+            catch (Exception err)
+            {
+                MyCode.ErrorLog(err.Message, err.StackTrace, GetType().Name, GlobalSysMsg.CurrentMethodName());
+            }
+        }
+
+        private void fWizard_Closing(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            try
+            {
+                #region Save Selected Value
+
+                // One log record object is reused for every entry, so each block must set all four
+                // fields before Add or values from the previous entry carry over.
+                ActivityLog objActivityLog = new ActivityLog();
+                ActivityLogInfo ActivityLogRec = new ActivityLogInfo();
+
+                int CompID = 0;
+
+                #region Company
+
+                Company objCompany = new Company();
+                CompanyInfo objCompanyInfo = new CompanyInfo();
+                objCompanyInfo.CompanyID = 1;
+                objCompanyInfo.CompanyName = txtCompanyName.Text;
+                objCompanyInfo.RegistrationNo = txtRegNo.Text;
+                objCompanyInfo.TaxNumberLabel = txtTaxNoLabel.Text;
+                objCompanyInfo.TaxNumber = txtTaxNo.Text;
+                objCompanyInfo.Website = txtWebsite.Text;
+                objCompanyInfo.ContactPerson = txtContactPerson.Text;
+                objCompanyInfo.Phone = txtPhone.Text;
+                objCompanyInfo.Fax = txtFax.Text;
+                objCompanyInfo.Email = txtEmail.Text;
+                objCompanyInfo.Address1 = txtAddress1.Text;
+                objCompanyInfo.Address2 = txtAddress2.Text;
+                objCompanyInfo.Address3 = txtAddress3.Text;
+                objCompanyInfo.Address4 = txtAddress4.Text;
+                objCompanyInfo.ShippingContactPerson = txtShippingContactPerson.Text;
+                objCompanyInfo.ShippingPhone = txtShippingPhone.Text;
+                objCompanyInfo.ShippingFax = txtShippingFax.Text;
+                objCompanyInfo.ShippingEmail = txtShippingEmail.Text;
+                objCompanyInfo.ShippingAddress1 = txtShippingAddress1.Text;
+                objCompanyInfo.ShippingAddress2 = txtShippingAddress2.Text;
+                objCompanyInfo.ShippingAddress3 = txtShippingAddress3.Text;
+                objCompanyInfo.ShippingAddress4 = txtShippingAddress4.Text;
+
+                // A new company takes the ID returned by Add and gets its default data seeded; an
+                // existing one reuses the global CompanyID, and the hard-coded ID set above is
+                // overwritten before Update.
+                if (CreateNewCompany)
+                {
+                    CompID = objCompany.Add(objCompanyInfo);
+
+                    //add other data
+                    MyCode.NewCompanyDefaultData(CompID, txtCompanyName.Text);
+
+                    #region //log
+                    ActivityLogRec.ModuleName = GlobalSysMsg.Company();
+                    ActivityLogRec.ID = CompID;
+                    ActivityLogRec.Reference = txtCompanyName.Text;
+                    // Activity 2 is logged for a newly added company, activity 3 for an update;
+                    // every other log entry in this method uses 3.
+                    ActivityLogRec.ActivityID = 2;
+                    objActivityLog.Add(ActivityLogRec);
+                    #endregion
+                }
+                else
+                {
+                    CompID = MyGL.CompanyID;
+                    objCompanyInfo.CompanyID = CompID;
+                    objCompany.Update(objCompanyInfo);
+
+                    #region //log
+                    ActivityLogRec.ModuleName = GlobalSysMsg.Company();
+                    ActivityLogRec.ID = CompID;
+                    ActivityLogRec.Reference = txtCompanyName.Text;
+                    ActivityLogRec.ActivityID = 3;
+                    objActivityLog.Add(ActivityLogRec);
+                    #endregion
+                }
+
+                // The logo folder is created even when no logo is chosen, so later copies never
+                // fail on a missing directory.
+                string logoPath = MyGL.ProgramFolderLogo + GlobalSysMsg.CompanyLogo();
+                if (!System.IO.Directory.Exists(logoPath))
+                {
+                    System.IO.DirectoryInfo di = System.IO.Directory.CreateDirectory(logoPath);
+                }
+
+                if (picLogo.Text != "")
+                {
+                    string sLogoFileExtention = "";
+                    if (chkUploadToDB.Checked)
+                    {
+                        sLogoFileExtention = MyCode.GetFileExtension(picLogo.Text);
+                        // With the upload option on, the stored file is named by company ID plus
+                        // the picked file's extension, e.g. company 7 and "logo.png" gives
+                        // "<folder>7.png", so each company keeps one logo file that a new upload
+                        // overwrites.
+                        logoPath = logoPath + CompID.ToString() + sLogoFileExtention;
+                    }
+                    // The extension is written even when the upload option is off; it stays empty
+                    // then, so the stored record carries no file extension.
+                    objCompany.UpdateLogo(sLogoFileExtention, CompID);
+                    if (chkUploadToDB.Checked)
+                    {
+                        // The copy runs after the database update, so if it throws, the record
+                        // already holds the new extension while the file on disk is old or absent;
+                        // the outer catch only logs.
+                        System.IO.File.Copy(picLogo.Text, logoPath, true);
+                    }
+                }
+
+                #endregion
+
+                #region Default
+
+                // The same settings object is filled in two stages and sent twice: UpdateWizard
+                // takes the defaults and UpdateTax later takes the tax fields, so each call should
+                // rely only on the fields filled before it.
+                Setting objSetting = new Setting();
+                SettingInfo objSettingInfo = new SettingInfo();
+
+                objSettingInfo.DefaultPaymentMethod = txtDefaultPaymentMethod.Text;
+                objSettingInfo.DefaultShippingMethod = txtDefaultShippingMethod.Text;
+                objSettingInfo.DefaultCurrencyCode = txtDefaultCurrency.Text;
+                objSettingInfo.DefaultCurrencyName = txtDefaultMainCurrency.Text;
+                objSettingInfo.DefaultCentName = txtDefaultMainCurrencyCent.Text;
+                objSettingInfo.DefaultNoteQuotation = txtDefaultNoteQuotation.Text;
+                objSettingInfo.DefaultNoteInvoice = txtDefaultNoteInvoice.Text;
+                objSettingInfo.DefaultNoteDeliveryNote = txtDefaultNoteDelivery.Text;
+                objSettingInfo.DefaultNoteCreditNote = txtDefaultNoteCredit.Text;
+                objSettingInfo.DefaultNotePO = txtDefaultNoteRequest.Text;
+                objSettingInfo.DateFormat = txtDefaultDateFormat.Text;
+                // int.Parse throws if the stock combo has no value or a non-numeric one; that
+                // aborts the rest of the save, including tax settings and the global refresh, and
+                // wizardCompleted stays false.
+                objSettingInfo.IncreaseStockAt = int.Parse(cbIncreaseStockAt.EditValue.ToString());
+                objSettingInfo.DecreaseStockAt = int.Parse(cbDecreaseStockAt.EditValue.ToString());
+
+                objSetting.UpdateWizard(objSettingInfo, CompID);
+
+                #region //log
+                ActivityLogRec.ModuleName = GlobalSysMsg.Setting();
+                ActivityLogRec.ID = 0;
+                ActivityLogRec.Reference = "";
+                ActivityLogRec.ActivityID = 3;
+                objActivityLog.Add(ActivityLogRec);
+                #endregion
+
+                #region //log
+                ActivityLogRec.ModuleName = GlobalSysMsg.Policy();
+                ActivityLogRec.ID = 0;
+                ActivityLogRec.Reference = "";
+                ActivityLogRec.ActivityID = 3;
+                objActivityLog.Add(ActivityLogRec);
+                #endregion
+
+                // Each option control saves its own value here, after the default settings are
+                // written and before the tax block runs.
+                cbISO8601.Save();
+                cbEnableOverPayment.Save();
+                cbEditPriceInDoc.Save();
+                cbAllowOverCredit.Save();
+                cbEmailAutoAttachPDF.Save();
+                cbEmailNoFirstFooter.Save();
+                cbAllowOverPaymentRefund.Save();
+                cbEnableBarcode.Save();
+                cbTaxExempt.Save();
+                cbCountryCode.Save();
+
+                #endregion
+
+                #region Tax
+
+                // An unchecked tax slot is stored with an empty name and zero percent, whatever
+                // its text boxes still hold.
+                string tax1_Name = "";
+                decimal tax1_Per = 0;
+                if (hasTax1.Checked)
+                {
+                    tax1_Name = txtTaxName1.Text;
+                    tax1_Per = MyCode.GetDecimalPercentage(txtTaxPercent1.Text);
+                }
+
+                string tax2_Name = "";
+                decimal tax2_Per = 0;
+                if (hasTax2.Checked)
+                {
+                    tax2_Name = txtTaxName2.Text;
+                    tax2_Per = MyCode.GetDecimalPercentage(txtTaxPercent2.Text);
+                }
+
+                string tax3_Name = "";
+                decimal tax3_Per = 0;
+                if (hasTax3.Checked)
+                {
+                    tax3_Name = txtTaxName3.Text;
+                    tax3_Per = MyCode.GetDecimalPercentage(txtTaxPercent3.Text);
+                }
+
+                string tax4_Name = "";
+                decimal tax4_Per = 0;
+                if (hasTax4.Checked)
+                {
+                    tax4_Name = txtTaxName4.Text;
+                    tax4_Per = MyCode.GetDecimalPercentage(txtTaxPercent4.Text);
+                }
+
+                string tax5_Name = "";
+                decimal tax5_Per = 0;
+                if (hasTax5.Checked)
+                {
+                    tax5_Name = txtTaxName5.Text;
+                    tax5_Per = MyCode.GetDecimalPercentage(txtTaxPercent5.Text);
+                }
+
+                objSettingInfo.HasTax0 = hasTax0.Checked;
+
+                objSettingInfo.HasTax1 = hasTax1.Checked;
+                objSettingInfo.TaxName1 = tax1_Name;
+                objSettingInfo.TaxPercent1 = tax1_Per;
+
+                objSettingInfo.HasTax2 = hasTax2.Checked;
+                objSettingInfo.TaxName2 = tax2_Name;
+                objSettingInfo.TaxPercent2 = tax2_Per;
+
+                objSettingInfo.HasTax3 = hasTax3.Checked;
+                objSettingInfo.TaxName3 = tax3_Name;
+                objSettingInfo.TaxPercent3 = tax3_Per;
+
+                objSettingInfo.HasTax4 = hasTax4.Checked;
+                objSettingInfo.TaxName4 = tax4_Name;
+                objSettingInfo.TaxPercent4 = tax4_Per;
+
+                objSettingInfo.HasTax5 = hasTax5.Checked;
+                objSettingInfo.TaxName5 = tax5_Name;
+                objSettingInfo.TaxPercent5 = tax5_Per;
+
+                objSettingInfo.DefaultTax = MyCode.GetInteger(cbTax1.EditValue.ToString());
+                objSettingInfo.DefaultTax2 = MyCode.GetInteger(cbTax2.EditValue.ToString());
+
+                objSettingInfo.TaxationMethod = MyCode.GetInteger(cbTaxation.EditValue.ToString());
+                objSettingInfo.TaxationFormula = MyCode.GetInteger(cbTaxation2.EditValue.ToString());
+
+                objSettingInfo.DefaultTaxSetting = MyCode.GetInteger(cbDefTaxSetting.EditValue.ToString());
+                // The total percentage is read whether or not any tax slot is enabled.
+                objSettingInfo.TaxPercentTotal = MyCode.GetDecimalPercentage(txtTaxPercentTotal.Text);
+
+                objSetting.UpdateTax(objSettingInfo, CompID);
+
+                #region //log
+                ActivityLogRec.ModuleName = GlobalSysMsg.Tax();
+                ActivityLogRec.ID = 0;
+                ActivityLogRec.Reference = "";
+                ActivityLogRec.ActivityID = 3;
+                objActivityLog.Add(ActivityLogRec);
+                #endregion
+
+                #region //log
+                ActivityLogRec.ModuleName = GlobalSysMsg.CreditLimit();
+                ActivityLogRec.ID = 0;
+                ActivityLogRec.Reference = "";
+                ActivityLogRec.ActivityID = 3;
+                objActivityLog.Add(ActivityLogRec);
+                #endregion
+
+                #region //log
+                ActivityLogRec.ModuleName = GlobalSysMsg.SalesPersonList();
+                ActivityLogRec.ID = 0;
+                ActivityLogRec.Reference = "";
+                ActivityLogRec.ActivityID = 3;
+                objActivityLog.Add(ActivityLogRec);
+                #endregion
+
+                #region //log
+                ActivityLogRec.ModuleName = GlobalSysMsg.TaxSetting();
+                ActivityLogRec.ID = 0;
+                ActivityLogRec.Reference = "";
+                ActivityLogRec.ActivityID = 3;
+                objActivityLog.Add(ActivityLogRec);
+                #endregion
+                
+                //refresh MyGL
+                MyGL.DefaultCurrencyName = objSettingInfo.DefaultCurrencyName;
+                MyGL.DefaultCentName = objSettingInfo.DefaultCentName;
+                MyGL.IncreaseStockAt = objSettingInfo.IncreaseStockAt;
+                MyGL.DecreaseStockAt = objSettingInfo.DecreaseStockAt;
+
+
+                #endregion
+
+                // Set last, so it is true only when every save and log step above completed
+                // without an exception.
+                wizardCompleted = true;
+
+                #endregion
+            }
+            catch (Exception err)
+            {
+                // Errors are logged and swallowed, so closing is never cancelled and a partial
+                // save can go unnoticed by the user.
+                MyCode.ErrorLog(err.Message, err.StackTrace, GetType().Name, GlobalSysMsg.CurrentMethodName());
+            }
+        }
+        #endregion
+
+        protected override void Dispose(bool disposing)
+        {
+            // Designer components are released only on an explicit dispose, not from a finalizer.
+            if (disposing)
+            {
+                if (components != null) components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}

@@ -1,0 +1,31 @@
+namespace ObveTra
+{
+    using DevExpress.Data;
+    using DevExpress.Utils;
+    using DevExpress.XtraPrinting;
+    using DevExpress.XtraPrintingLinks;
+    using DevExpress.XtraReports.UI;
+    using System.Drawing.Imaging;
+    using System.Drawing.Printing;
+
+    public partial class POReport5 : XtraReport
+    {
+        private void LabelCurrency_BeforePrint(object sender, PrintEventArgs e)
+        {
+            XRLabel label = (XRLabel) sender;
+            // The label's bound text is parsed back to a number so it can be reformatted; the
+            // label is rewritten in place, so its text must still be parseable when this handler
+            // runs.
+            decimal num = this.myCommonFunction.GetDecimal(label.Text);
+            label.Text = num.ToString(A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc);
+        }
+
+        private void LabelQuantity_BeforePrint(object sender, PrintEventArgs e)
+        {
+            XRLabel label = (XRLabel) sender;
+            // Quantity uses its own parse and format rather than the currency ones.
+            decimal num = this.myCommonFunction.GetDecimalQuantity(label.Text);
+            label.Text = num.ToString(A.cab97020f746e7e9ac527db7f342c3769.c80395fee2bfc4b309bee5ddfdec38468);
+        }
+    }
+}

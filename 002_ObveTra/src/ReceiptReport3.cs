@@ -1,0 +1,29 @@
+using System.Drawing.Printing;
+using System.Windows.Forms;
+using DevExpress.XtraReports.UI;
+
+namespace ObveTra
+{
+    public partial class ReceiptReport3 : DevExpress.XtraReports.UI.XtraReport
+    {
+        /// <summary>
+        /// BeforePrint handler: reparses the bound text and rewrites it with the configured amount
+        /// format, so the format applies even though the label already holds a value.
+        /// </summary>
+        private void xrLabel39_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
+        {
+            XRLabel rtxt = (XRLabel)sender;
+
+            decimal gPrice = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(rtxt.Text);
+            rtxt.Text = gPrice.ToString(CommonData.AmtNo);
+        }
+        private void xrLabel3_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
+        {
+            XRLabel rtxt = (XRLabel)sender;
+
+            // Quantity uses a separate parser and QtyNo format.
+            decimal gPrice = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimalQuantity(rtxt.Text);
+            rtxt.Text = gPrice.ToString(CommonData.QtyNo);
+        }
+    }
+}

@@ -1,0 +1,26 @@
+namespace ObveTra {
+    using System.Drawing.Printing;
+    using DevExpress.XtraReports.UI;
+
+    /// <summary>
+    /// Summary description for ReceiptReport5.
+    /// </summary>
+    public partial class ReceiptReport5 : DevExpress.XtraReports.UI.XtraReport {
+        /// <summary>
+        /// Print-event handler for a money label: rereads the label's own text as a decimal and
+        /// writes it back in the money format from settings, so the bound value must already parse
+        /// as a number.
+        /// </summary>
+        private void c3547979f63c92364f142c23633bbd9f3(object sender, System.Drawing.Printing.PrintEventArgs e) {
+            DevExpress.XtraReports.UI.XRLabel label = ((DevExpress.XtraReports.UI.XRLabel)(sender));
+            decimal value = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(label.Text);
+            label.Text = value.ToString(A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc);
+        }
+        private void cef33919abae6dca65eda423857390829(object sender, System.Drawing.Printing.PrintEventArgs e) {
+            DevExpress.XtraReports.UI.XRLabel label = ((DevExpress.XtraReports.UI.XRLabel)(sender));
+            // Quantities use their own parse and format, kept apart from money amounts.
+            decimal value = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimalQuantity(label.Text);
+            label.Text = value.ToString(A.cab97020f746e7e9ac527db7f342c3769.c80395fee2bfc4b309bee5ddfdec38468);
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using DevExpress.XtraReports.UI;
+
+namespace ObveTra
+{
+    public partial class ReceiptReport6 : DevExpress.XtraReports.UI.XtraReport
+    {
+        private void r_Cash_Change_PrintOnPage(object sender, System.Drawing.Printing.PrintEventArgs e)
+        {
+            // The cast assumes this handler is attached only to XRLabel controls; attaching it to
+            // another control type throws InvalidCastException at print time.
+            XRLabel label = (XRLabel)sender;
+            decimal dAmount = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(label.Text);
+            label.Text = dAmount.ToString(AccessData.format_Currency);
+        }
+
+        private void r_Qty_PrintOnPage(object sender, System.Drawing.Printing.PrintEventArgs e)
+        {
+            XRLabel label = (XRLabel)sender;
+            // Quantity text goes through GetDecimalQuantity, not GetDecimal, then prints in the
+            // numeric format rather than currency.
+            decimal dAmount = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimalQuantity(label.Text);
+            label.Text = dAmount.ToString(AccessData.format_Numeric);
+        }
+    }
+}

@@ -1,0 +1,338 @@
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraBars.Ribbon;
+using DevExpress.XtraBars.Ribbon.Gallery;
+using DevExpress.XtraBars.Alerter;
+using DevExpress.XtraCharts;
+using DevExpress.XtraEditors;
+using DevExpress.XtraTabbedMdi;
+using DevExpress.Skins;
+using DevExpress.LookAndFeel;
+using DevExpress.XtraEditors.Controls;
+
+namespace ObveTra
+{
+    public partial class RibbonForm : DevExpress.XtraBars.Ribbon.RibbonForm
+    {
+        /// <summary>
+        /// Each main window holds its own CommonFunction instance.
+        /// </summary>
+        CommonFunction cfc = new CommonFunction();
+        /// <summary>
+        /// Every string field starts as an empty string rather than null, so code that reads one
+        /// before it is assigned gets an empty value instead of a null reference.
+        /// </summary>
+        string sSQL = "";
+        string sSQLCmd = "";
+        string sMDIFormEdit = "";
+        string sFormEdit = "";
+        string newString = "";
+        string sSQLUpg = "";
+        string sModuleID = "";
+        string sModuleName = "";
+        string sModuleEditID = "";
+        string sModuleDeleteID = "";
+        string sModuleCopyID = "";
+        string sModulePaymentID = "";
+        string sModuleReceiveID = "";
+        string sModuleAdjustmentID = "";
+        string sModuleVoidID = "";
+        string sModuleUnVoidID = "";
+        string sModulePrintID = "";
+        string sModuleConcatenatePDFID = "";
+        string sModuleGenerateInvoiceID = "";
+        string sModuleGenerateQuotationID = "";
+        string sModuleGenerateDeliveryNoteID = "";
+        string sModuleGenerateCreditNoteID = "";
+        string sModuleGeneratePOID = "";
+        string sModuleRecurringID = "";
+        string sTableName = "";
+
+        string sSql = "";
+        string sUserGroupID = "";
+        string sUserID = "";
+        string sModulePrintInvoiceID = "";
+        string sModulePrintQuotationID = "";
+        string sModulePrintDeliveryNoteID = "";
+        string sModuleExportID = "";
+        string sModuleSaveID = "";
+        string sModuleNewID = "";
+        string sModuleRefreshID = "";
+        string sModuleSearchID = "";
+        string sModuleCloseID = "";
+        string sFormName = "";
+        string sFormCaption = "";
+        string sReportName = "";
+        string sReportPath = "";
+        string sCompanyID = "";
+        string sCompanyName = "";
+        string sBranchID = "";
+        string sUserName = "";
+        string sUserGroupName = "";
+        string sLastModuleID = "";
+        string sLastFormName = "";
+        string sSelectedID = "";
+        string sSelectedNo = "";
+        string sFilter = "";
+        string sSortOrder = "";
+        string sMessage = "";
+
+        string sModuleTypeID = "";
+        string sModuleCode = "";
+        int iTabCounter = 10;
+        string sIsInventory = "";
+
+        public RibbonForm()
+        {
+            // InitializeComponent creates every control referenced below, so it must run first;
+            // before it, those fields are null and the first subscription would throw a
+            // NullReferenceException.
+            InitializeComponent();
+
+            // Form skinning is turned on before the skin is applied and before the window is first
+            // shown, so the title bar and borders are painted with the skin from the start.
+            SkinManager.EnableFormSkins();
+
+            // The style is set on the shared default look and feel, so this form and every tab
+            // opened later use the user's skin without setting it themselves.
+            UserLookAndFeel.Default.SetSkinStyle(dsAccessRight.AccesRight.StyleName);
+
+            // The form events are subscribed once per instance in the constructor. Subscribing
+            // again anywhere else would run a handler twice per event.
+            this.Load += RibbonForm_Load;
+            this.FormClosed += RibbonForm_FormClosed;
+            this.FormClosing += RibbonForm_FormClosing;
+            this.ClientSizeChanged += RibbonForm_ClientSizeChanged;
+            this.Shown += RibbonForm_Shown;
+
+            xtraTabbedMdiManager1.SelectedPageChanged += xtraTabbedMdiManager1_SelectedPageChanged;
+            // One handler serves both adding and removing pages, so the ribbon state is worked out
+            // again whenever the tab count changes, including when the last tab closes.
+            xtraTabbedMdiManager1.PageRemoved += xtraTabbedMdiManager1_PageAddedRemoved;
+            xtraTabbedMdiManager1.PageAdded += xtraTabbedMdiManager1_PageAddedRemoved;
+            ribbonControl1.SelectedPageChanged += ribbonControl1_SelectedPageChanged;
+            // The click is taken from the gallery inside the bar item, where the gallery items
+            // themselves raise ItemClick.
+            ribbonGalleryBarItem1.Gallery.ItemClick += ribbonGalleryBarItem1_GalleryItemClick;
+
+            // All ribbon commands are wired in code here. A button left out of this list does
+            // nothing when clicked.
+            barButtonItem1.ItemClick += barButtonItem1_ItemClick;
+            barButtonItem2.ItemClick += barButtonItem2_ItemClick;
+            biSave.ItemClick += biSave_ItemClick;
+            biGenerateInvoice.ItemClick += biGenerateInvoice_ItemClick;
+            biGenerateQuotation.ItemClick += biGenerateQuotation_ItemClick;
+            biGenerateDeliveryNote.ItemClick += biGenerateDeliveryNote_ItemClick;
+            biGenerateCreditNote.ItemClick += biGenerateCreditNote_ItemClick;
+            biGeneratePO.ItemClick += biGeneratePO_ItemClick;
+            biEdit.ItemClick += biEdit_ItemClick;
+            biDelete.ItemClick += biDelete_ItemClick;
+            biCopy.ItemClick += biCopy_ItemClick;
+            biPayment.ItemClick += biPayment_ItemClick;
+            biReceive.ItemClick += biReceive_ItemClick;
+            biAdjustment.ItemClick += biAdjustment_ItemClick;
+            barButtonItem3.ItemClick += barButtonItem3_ItemClick;
+            // These five buttons share one handler, so any behaviour that differs between them has
+            // to come from the clicked item passed in the event args.
+            barButtonItem4.ItemClick += barButtonItem4_ItemClick;
+            barButtonItem5.ItemClick += barButtonItem4_ItemClick;
+            barButtonItem6.ItemClick += barButtonItem4_ItemClick;
+            barButtonItem7.ItemClick += barButtonItem4_ItemClick;
+            barButtonItem8.ItemClick += barButtonItem4_ItemClick;
+            barButtonItem9.ItemClick += barButtonItem9_ItemClick;
+            barButtonItem10.ItemClick += barButtonItem10_ItemClick;
+            barButtonItem11.ItemClick += barButtonItem11_ItemClick;
+            barButtonItem12.ItemClick += barButtonItem12_ItemClick;
+            barButtonItem13.ItemClick += barButtonItem13_ItemClick;
+            biPrintQuotation.ItemClick += biPrintQuotation_ItemClick;
+            barButtonItem14.ItemClick += barButtonItem14_ItemClick;
+            barButtonItem15.ItemClick += barButtonItem15_ItemClick;
+            barButtonItem16.ItemClick += barButtonItem16_ItemClick;
+            barButtonItem17.ItemClick += barButtonItem17_ItemClick;
+            barButtonItem18.ItemClick += barButtonItem18_ItemClick;
+            biPrintInvoice.ItemClick += biPrintInvoice_ItemClick;
+            biVoid.ItemClick += biVoid_ItemClick;
+            biUnVoid.ItemClick += biUnVoid_ItemClick;
+            biRecurring.ItemClick += biRecurring_ItemClick;
+            barButtonItem19.ItemClick += barButtonItem19_ItemClick;
+            barButtonItem20.ItemClick += barButtonItem20_ItemClick;
+            barButtonItem21.ItemClick += barButtonItem21_ItemClick;
+            barButtonItem22.ItemClick += barButtonItem22_ItemClick;
+            barButtonItem23.ItemClick += barButtonItem23_ItemClick;
+            barButtonItem24.ItemClick += barButtonItem24_ItemClick;
+            barButtonItem25.ItemClick += barButtonItem25_ItemClick;
+            barButtonItem26.ItemClick += barButtonItem26_ItemClick;
+            biPrintDeliveryNote.ItemClick += biPrintDeliveryNote_ItemClick;
+            barButtonItem27.ItemClick += barButtonItem27_ItemClick;
+            barButtonItem28.ItemClick += barButtonItem28_ItemClick;
+            barButtonItem29.ItemClick += barButtonItem29_ItemClick;
+            barButtonItem30.ItemClick += barButtonItem30_ItemClick;
+            barButtonItem31.ItemClick += barButtonItem31_ItemClick;
+            barButtonItem32.ItemClick += barButtonItem32_ItemClick;
+            barButtonItem33.ItemClick += barButtonItem33_ItemClick;
+            barButtonItem34.ItemClick += barButtonItem34_ItemClick;
+            barButtonItem35.ItemClick += barButtonItem35_ItemClick;
+            barButtonItem36.ItemClick += barButtonItem36_ItemClick;
+            barButtonItem37.ItemClick += barButtonItem37_ItemClick;
+            barButtonItem38.ItemClick += barButtonItem38_ItemClick;
+            barButtonItem39.ItemClick += barButtonItem39_ItemClick;
+            barButtonItem40.ItemClick += barButtonItem40_ItemClick;
+            barButtonItem41.ItemClick += barButtonItem41_ItemClick;
+            barButtonItem42.ItemClick += barButtonItem42_ItemClick;
+            barButtonItem43.ItemClick += barButtonItem43_ItemClick;
+            barButtonItem44.ItemClick += barButtonItem44_ItemClick;
+            barButtonItem45.ItemClick += barButtonItem45_ItemClick;
+            barButtonItem46.ItemClick += barButtonItem46_ItemClick;
+            barButtonItem47.ItemClick += barButtonItem47_ItemClick;
+            barButtonItem48.ItemClick += barButtonItem48_ItemClick;
+            barButtonItem49.ItemClick += barButtonItem49_ItemClick;
+            barButtonItem50.ItemClick += barButtonItem50_ItemClick;
+            barButtonItem51.ItemClick += barButtonItem51_ItemClick;
+            barButtonItem52.ItemClick += barButtonItem52_ItemClick;
+            barButtonItem53.ItemClick += barButtonItem53_ItemClick;
+            barButtonItem54.ItemClick += barButtonItem54_ItemClick;
+            barButtonItem55.ItemClick += barButtonItem55_ItemClick;
+            barButtonItem56.ItemClick += barButtonItem56_ItemClick;
+            barButtonItem57.ItemClick += barButtonItem57_ItemClick;
+            barButtonItem58.ItemClick += barButtonItem58_ItemClick;
+            barButtonItem59.ItemClick += barButtonItem59_ItemClick;
+            barButtonItem60.ItemClick += barButtonItem60_ItemClick;
+            barButtonItem61.ItemClick += barButtonItem61_ItemClick;
+            barButtonItem62.ItemClick += barButtonItem62_ItemClick;
+            barButtonItem63.ItemClick += barButtonItem63_ItemClick;
+            barButtonItem64.ItemClick += barButtonItem64_ItemClick;
+            barButtonItem65.ItemClick += barButtonItem65_ItemClick;
+            barButtonItem66.ItemClick += barButtonItem66_ItemClick;
+            barButtonItem67.ItemClick += barButtonItem67_ItemClick;
+            barButtonItem68.ItemClick += barButtonItem68_ItemClick;
+            barButtonItem69.ItemClick += barButtonItem69_ItemClick;
+            barButtonItem70.ItemClick += barButtonItem70_ItemClick;
+            barButtonItem71.ItemClick += barButtonItem71_ItemClick;
+            barButtonItem72.ItemClick += barButtonItem72_ItemClick;
+            barButtonItem73.ItemClick += barButtonItem73_ItemClick;
+            barButtonItem74.ItemClick += barButtonItem74_ItemClick;
+            barButtonItem75.ItemClick += barButtonItem75_ItemClick;
+            barButtonItem76.ItemClick += barButtonItem76_ItemClick;
+            barButtonItem77.ItemClick += barButtonItem77_ItemClick;
+            barButtonItem78.ItemClick += barButtonItem78_ItemClick;
+            barButtonItem79.ItemClick += barButtonItem79_ItemClick;
+            barButtonItem80.ItemClick += barButtonItem80_ItemClick;
+            barButtonItem81.ItemClick += barButtonItem81_ItemClick;
+            barButtonItem82.ItemClick += barButtonItem82_ItemClick;
+            barButtonItem83.ItemClick += barButtonItem83_ItemClick;
+            barButtonItem84.ItemClick += barButtonItem84_ItemClick;
+            barButtonItem85.ItemClick += barButtonItem85_ItemClick;
+            barButtonItem86.ItemClick += barButtonItem86_ItemClick;
+            barButtonItem87.ItemClick += barButtonItem87_ItemClick;
+            // This subscribes to the repository item, not a bar item, so every in-place editor
+            // created from it raises this handler.
+            repositoryItem1.Click += repositoryItem1_Click;
+            barButtonItem88.ItemClick += barButtonItem88_ItemClick;
+            barButtonItem89.ItemClick += barButtonItem89_ItemClick;
+            barButtonItem90.ItemClick += barButtonItem90_ItemClick;
+            barButtonItem91.ItemClick += barButtonItem91_ItemClick;
+            biDefaultDocumentSetting.ItemClick += biDefaultDocumentSetting_ItemClick;
+            biAdditionalInfo.ItemClick += biAdditionalInfo_ItemClick;
+            biRefCode.ItemClick += biRefCode_ItemClick;
+            biStock.ItemClick += biStock_ItemClick;
+            biTaxCode.ItemClick += biTaxCode_ItemClick;
+            biTaxationMethod.ItemClick += biTaxationMethod_ItemClick;
+            biDefaultTax.ItemClick += biDefaultTax_ItemClick;
+            biTaxOnTotal.ItemClick += biTaxOnTotal_ItemClick;
+            biPaymentTerms.ItemClick += biPaymentTerms_ItemClick;
+            biTemplate.ItemClick += biTemplate_ItemClick;
+            barButtonItem92.ItemClick += barButtonItem92_ItemClick;
+            biExport.ItemClick += biExport_ItemClick;
+            barButtonItem93.ItemClick += barButtonItem93_ItemClick;
+            barButtonItem94.ItemClick += barButtonItem94_ItemClick;
+            biPaymentType.ItemClick += biPaymentType_ItemClick;
+            biUOM.ItemClick += biUOM_ItemClick;
+            barButtonItem95.ItemClick += barButtonItem95_ItemClick;
+            barButtonItem96.ItemClick += barButtonItem96_ItemClick;
+            biUserGroup.ItemClick += biUserGroup_ItemClick;
+            biUser.ItemClick += biUser_ItemClick;
+            biMyProfile.ItemClick += biMyProfile_ItemClick;
+            barButtonItem97.ItemClick += barButtonItem97_ItemClick;
+            barButtonItem98.ItemClick += barButtonItem98_ItemClick;
+            barButtonItem99.ItemClick += barButtonItem99_ItemClick;
+            barButtonItem100.ItemClick += barButtonItem100_ItemClick;
+            barButtonItem101.ItemClick += barButtonItem101_ItemClick;
+            barButtonItem102.ItemClick += barButtonItem102_ItemClick;
+            barButtonItem103.ItemClick += barButtonItem103_ItemClick;
+            biSetting.ItemClick += biSetting_ItemClick;
+            barButtonItem104.ItemClick += barButtonItem104_ItemClick;
+            barButtonItem105.ItemClick += barButtonItem105_ItemClick;
+            barButtonItem106.ItemClick += barButtonItem106_ItemClick;
+            barButtonItem107.ItemClick += barButtonItem107_ItemClick;
+            barButtonItem108.ItemClick += barButtonItem108_ItemClick;
+            barButtonItem109.ItemClick += barButtonItem109_ItemClick;
+            barButtonItem110.ItemClick += barButtonItem110_ItemClick;
+            barButtonItem111.ItemClick += barButtonItem111_ItemClick;
+            barButtonItem112.ItemClick += barButtonItem112_ItemClick;
+            barButtonItem113.ItemClick += barButtonItem113_ItemClick;
+            barButtonItem114.ItemClick += barButtonItem114_ItemClick;
+            barButtonItem115.ItemClick += barButtonItem115_ItemClick;
+            barButtonItem116.ItemClick += barButtonItem116_ItemClick;
+
+            control1.Click += control1_Click;
+            control2.Click += control2_Click;
+            control3.Click += control3_Click;
+            control4.Click += control4_Click;
+            control5.Click += control5_Click;
+            control6.Click += control6_Click;
+            control7.Click += control7_Click;
+            control8.Click += control8_Click;
+            control9.Click += control9_Click;
+            control10.Click += control10_Click;
+            control11.Click += control11_Click;
+            // Attaching a Tick handler does not start a timer. Each handler runs only while its
+            // timer is enabled.
+            timer1.Tick += timer1_Tick;
+            timer2.Tick += timer2_Tick;
+            timer3.Tick += timer3_Tick;
+            timer4.Tick += timer4_Tick;
+            control12.Click += control12_Click;
+            // control12, control13 and control14 share control12_Click. A change to that handler
+            // affects all three.
+            control13.Click += control12_Click;
+            control14.Click += control12_Click;
+            control15.Click += control15_Click;
+            // control15, control16 and control17 share control15_Click.
+            control16.Click += control15_Click;
+            control17.Click += control15_Click;
+            control18.Click += control18_Click;
+            // control18, control19 and control20 share control18_Click.
+            control19.Click += control18_Click;
+            control20.Click += control18_Click;
+            control21.Click += control21_Click;
+            // control21 through control26 share control21_Click.
+            control22.Click += control21_Click;
+            control23.Click += control21_Click;
+            control24.Click += control21_Click;
+            control25.Click += control21_Click;
+            control26.Click += control21_Click;
+            timer5.Tick += timer5_Tick;
+            control27.Click += control27_Click;
+            // control27 and control28 share control27_Click.
+            control28.Click += control27_Click;
+            linkLabel1.LinkClicked += linkLabel1_LinkClicked;
+            timer6.Tick += timer6_Tick;
+            timer7.Tick += timer7_Tick;
+
+            // The settings and custom field commands are hidden, and the application icon
+            // replaced, only when the flag is exactly true; otherwise they keep their designer
+            // state. BarItemVisibility.Never also keeps them out of ribbon customization.
+            if (dsAccessRight.AccesRight.AdminRight == true)
+            {
+                biSetting.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
+                biDefineCustomField.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
+
+                ribbonControl1.ApplicationIcon = Properties.Resources.Evnonix;
+            }
+            // The menu is built last, after handler wiring and the rights-based hiding. Any
+            // visibility it sets overrides the lines above, and moving it earlier would let those
+            // lines override it.
+            populateMenu();
+        }        
+    }
+}

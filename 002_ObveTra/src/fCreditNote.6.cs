@@ -1,0 +1,335 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraReports.Native;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Card;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+using System.IO;
+using DevExpress.XtraGrid.Registrator;
+
+
+
+namespace ObveTra
+{
+    public partial class fCreditNote : XtraForm
+    {
+        private void gridView1_RowCellStyle(object sender, RowCellStyleEventArgs e)
+        {
+            try
+            {
+                e.Appearance.ForeColor = Color.FromArgb(50, 50, 50);
+
+                // Alternates colours by both row handle and visible column index, giving a
+                // checkerboard. Row 0, column 0 is (233, 236, 238), row 1, column 1 is white.
+                if (e.RowHandle % 2 == 0)
+                {
+                    if (e.Column.VisibleIndex % 2 == 0)
+                    {
+                        e.Appearance.BackColor = Color.FromArgb(233, 236, 238);
+                    }
+                    else
+                    {
+                        e.Appearance.BackColor = Color.FromArgb(239, 243, 246);
+                    }
+                }
+                else
+                {
+                    if (e.Column.VisibleIndex % 2 == 0)
+                    {
+                        e.Appearance.BackColor = Color.FromArgb(243, 244, 244);
+                    }
+                    else
+                    {
+                        e.Appearance.BackColor = Color.White;
+                    }
+                }
+                // Selected rows are drawn bold on top of the banded colours, so the font is
+                // changed last.
+                if (ccad23572a7d9d8d7343897066c4e00c4.IsRowSelected(e.RowHandle))
+                {
+                    e.Appearance.Font = new Font(e.Appearance.Font, System.Drawing.FontStyle.Bold);
+                }
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "gridView1_RowCellStyle");
+            } 
+        }
+
+        public void gridView1_FocusedRowChanged(object sender, FocusedRowChangedEventArgs e)
+        {
+            try
+            {
+                if (ccad23572a7d9d8d7343897066c4e00c4.RowCount != 0)
+                {
+                    // The EStatus read below depends on CreditNoteID being present, and any
+                    // failure here is swallowed so focus changes never raise.
+                    if (ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue("CreditNoteID") != null)
+                    {
+                        int zCreditNoteID = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue("CreditNoteID").ToString());
+                        RibbonForm fr = (RibbonForm)this.MdiParent;
+
+                        //select default credit Note template
+                        fr.SelectDefaultCreditNoteTemplate(zCreditNoteID);
+
+                        string zEStatus = ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue("EStatus").ToString();
+                        // Generation is enabled only when the status is exactly "E". Any other
+                        // value, including an empty one, disables it.
+                        if (zEStatus == "E")
+                            fr.biGenerateCreditNote.Enabled = true;
+                        else
+                            fr.biGenerateCreditNote.Enabled = false;
+
+                    }
+                }
+            }
+            catch (Exception)
+            {
+
+            }
+        }
+        private void btnEdit_Click(object sender, EventArgs e)
+        {
+            Edit();
+        }
+        private void btnSelectAll_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                GridHitInfo info;
+                Point pt = ccad23572a7d9d8d7343897066c4e00c4.GridControl.PointToClient(Control.MousePosition);
+                info = ccad23572a7d9d8d7343897066c4e00c4.CalcHitInfo(pt);
+
+                // Only a click on the "Selected" column header flips the flag. Clicks in cells or
+                // elsewhere leave it alone.
+                if (info.Column == null)
+                    return;
+
+                if (info.Column.Name == "Selected")
+                {
+                    if (info.InColumn)
+                    {
+
+
+                        // The flag is the single header state, and every row is then set to match
+                        // it, so rows checked one at a time are overwritten.
+                        c1e37256251066ca1b93c5b765b359bce = !c1e37256251066ca1b93c5b765b359bce;
+
+                        foreach (DataRow dr in cf4b35d54014fe24019898e7145bcd42b.Rows)
+                            dr["Selected"] = c1e37256251066ca1b93c5b765b359bce;
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "label2_Click");
+            }
+        }
+        private void gridView1_CustomDrawColumnHeader(object sender, ColumnHeaderCustomDrawEventArgs e)
+        {
+            if (e.Column == null)
+                return;
+
+            if (e.Column.Name == "Selected")
+            {
+                // Clearing the inner elements removes the caption and sort glyphs, so only the
+                // background is painted before the checkbox is drawn from the shared flag.
+                e.Info.InnerElements.Clear();
+                e.Painter.DrawObject(e.Info);
+
+                cd6755c31af6773d4e2bcb8671c6943f4.DrawCheckBox(e.Graphics, e.Bounds, c1e37256251066ca1b93c5b765b359bce);
+
+                // Marking the event handled stops the grid from painting the default header over
+                // the checkbox.
+                e.Handled = true;
+            }
+        }
+        private void gridView1_CustomColumnDisplayText(object sender, CustomColumnDisplayTextEventArgs e)
+        {
+            // The column with an empty field name is unbound and shows a running row number, for
+            // example handle 0 shows "1".
+            if (e.Column.FieldName == "")
+            {
+                // Negative handles belong to group and special rows, which get no number.
+                if (e.RowHandle < 0)
+                {
+                    e.DisplayText = "";
+                    return;
+                }
+                e.DisplayText = (e.RowHandle + 1).ToString();
+            }
+            
+        }
+        private void pbSave_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                // The verbatim strings keep both backslashes, so the path holds doubled
+                // separators. Windows normally accepts these.
+                string userDefineGrid = User.StartupPath + @"\\Layout";
+                if (!Directory.Exists(userDefineGrid))
+                {
+                    DirectoryInfo di = Directory.CreateDirectory(userDefineGrid);
+                }
+
+                // There is one layout file per user ID, so users do not overwrite each other's
+                // grid arrangement.
+                string zFilePath100 = User.StartupPath + @"\\Layout\\CreditNote-" + User.UserID.ToString() + ".xml";
+                ccad23572a7d9d8d7343897066c4e00c4.SaveLayoutToXml(zFilePath100);
+
+                c7d21b285cdca7eb0a56de1d4d13c4aa3.Visible = true;
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "pbSave_Click");
+            }
+        }
+        private void pbDefault_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                DialogResult zSelect = XtraMessageBox.Show(c28ecd63edce00a99d49b7895800921f9 + "\n\n Do you wish to proceed?", c6c9fbe47ac45f0df8bf4ec5b68183fdf, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                if (zSelect == DialogResult.Yes)
+                {
+                    string zFilePath = User.StartupPath + @"\\Layout\\CreditNote-" + User.UserID.ToString() + ".xml";
+
+                    // The form closes only when a saved layout existed and was deleted, so the
+                    // default layout takes effect when the form is opened again.
+                    if (File.Exists(zFilePath))
+                    {
+                        File.Delete(zFilePath);
+                        DialogResult iResult;
+                        iResult = DevExpress.XtraEditors.XtraMessageBox.Show(c9a11ad7abee825ec7ee113ebcc486933, c6c9fbe47ac45f0df8bf4ec5b68183fdf, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        this.Close();
+
+                    }
+                }
+
+
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "pbDefault_Click");
+            }
+
+
+        }
+
+        public void Edit()
+        {
+            try
+            {
+                string CreditNoteIDs = this.CreditNoteIDList;
+                // An empty ID list means nothing is checked, so only the focused row is opened.
+                if (CreditNoteIDs == "")
+                {
+                    // Negative handles are group or special rows with no credit note behind them.
+                    if (ccad23572a7d9d8d7343897066c4e00c4.FocusedRowHandle >= 0)
+                    {
+                        int CreditNoteID = int.Parse(ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue("CreditNoteID").ToString());
+                        cd6755c31af6773d4e2bcb8671c6943f4.OpenFile("CreditNoteForm", (RibbonForm)this.MdiParent, CreditNoteID);
+                    }
+                }
+                else
+                {
+                    // Each comma-separated ID opens its own form, so duplicate IDs open duplicate
+                    // forms.
+                    string[] CreditNoteIDL = CreditNoteIDs.Split(',');
+
+                    foreach (string CreditNoteID in CreditNoteIDL)
+                    {
+                        int mCreditNoteID = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(CreditNoteID);
+                        cd6755c31af6773d4e2bcb8671c6943f4.OpenFile("CreditNoteForm", (RibbonForm)this.MdiParent, mCreditNoteID);
+                    }
+
+                }
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Edit");
+
+            }
+        }
+
+        /// <summary>
+        /// Returns the last credit note ID handled, 0 on failure. With an ID list, one form opens
+        /// per ID and the returned value is the final ID in the list.
+        /// </summary>
+        public int Print(int pTemplateID)
+        {
+            try
+            {
+                string CreditNoteIDs = this.CreditNoteIDList;
+                int pCreditNoteID = 0;
+
+                if (CreditNoteIDs == "")
+                {
+                    // Unlike Edit, this path does not check the focused row handle, so an empty
+                    // grid or no focused row ends in the catch and returns 0.
+                    pCreditNoteID = int.Parse(ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue("CreditNoteID").ToString());
+                    CreditNoteForm fNext = new CreditNoteForm();
+
+                    fNext.MdiParent = (RibbonForm)this.MdiParent;
+                    fNext.CreditNoteID = pCreditNoteID;
+                    fNext.TemplateID = pTemplateID;
+                    fNext.ToEmailDirectly = false;
+                    // The form is shown before the template is stored, so if storing fails the
+                    // form is already open and the method still returns 0.
+                    fNext.Show();
+
+                    // A template ID of 0 leaves the stored template unchanged, so only an explicit
+                    // choice is remembered for the credit note.
+                    if (pTemplateID != 0)
+                    {
+                        CreditNote bn = new CreditNote();
+                        CreditNoteInfo info = new CreditNoteInfo();
+                        info.CreditNoteID = pCreditNoteID;
+                        info.CreditNoteTemplateID = pTemplateID;
+                        bn.UpdateTemplate(info);
+                    }
+                }
+                else
+                {
+                    string[] CreditNoteIDL = CreditNoteIDs.Split(',');
+
+                    foreach (string CreditNoteID in CreditNoteIDL)
+                    {
+                        pCreditNoteID = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(CreditNoteID);
+                        CreditNoteForm fNext = new CreditNoteForm();
+
+                        fNext.MdiParent = (RibbonForm)this.MdiParent;
+                        fNext.CreditNoteID = pCreditNoteID;
+                        fNext.TemplateID = pTemplateID;
+                        fNext.ToEmailDirectly = false;
+                        fNext.Show();
+
+                        if (pTemplateID != 0)
+                        {
+                            CreditNote bn = new CreditNote();
+                            CreditNoteInfo info = new CreditNoteInfo();
+                            info.CreditNoteID = pCreditNoteID;
+                            info.CreditNoteTemplateID = pTemplateID;
+                            bn.UpdateTemplate(info);
+                        }
+                    }
+
+                }
+
+                return pCreditNoteID;
+
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Print");
+                return 0;
+            }
+        }
+
+    }
+}

@@ -1,0 +1,227 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Columns;
+using System.IO;
+using ObveTra.Properties;
+using DevExpress.XtraEditors.Mask;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraGrid.Views.Base;
+
+namespace ObveTra
+{
+    public partial class fCreditNoteDetail : XtraForm
+    {
+        #region Funtion Biding Form Date / Lablel
+
+        /// <summary>
+        /// Sets up a new or existing credit note when the form opens. The whole setup is in one try
+        /// block, so the first exception stops all later steps. It is logged, not rethrown, and the
+        /// form stays half set up.
+        /// </summary>
+        private void LoadForm()
+        {
+            try
+            {
+                // Moves the dummy focus button far off screen. It stays usable as a focus target
+                // but is never seen.
+                btnDummyFocus.Left = -2000;
+                BindLanguage();
+                c4a8031f256c1081e6cf5ced78abebb01.Visible = FormSetting.ShowPicture1;
+                c8a9c79943d630e23194dac7499760378.Visible = FormSetting.ShowPicture2;
+                cd4afd050480b8ba349297f25956b8912.Visible = FormSetting.ShowPicture3;
+                c8354f39ffbb080a2bb4ad04910659ac4.Visible = FormSetting.ShowPicture4;
+                c72221bd378e42c59f82cdc0f06e85b37.Visible = FormSetting.ShowPicture5;
+                c191d497e85354980075c55623b690644.Visible = FormSetting.ShowPicture6;
+
+
+                #region Code
+                RefCode clsRefCode = new RefCode();
+
+                // Reference code setting 3 is the one this form uses. It decides whether the code
+                // is generated or typed by the user.
+                RefCodeInfo objRefCodeInfo = clsRefCode.Get(3);
+                if (objRefCodeInfo.Status == true)
+                {
+                    //Generate Code
+                    if (CreditNoteID == 0)
+                    {
+                        // A code is generated only for a new note (CreditNoteID 0). An existing
+                        // note keeps its stored code but still becomes read-only.
+                        txtCode.Text = clsRefCode.Generate(3, true);
+                    }
+                    //Set Generate Code is Read Only 
+                    txtCode.Properties.ReadOnly = true;
+                }
+                else
+                {
+                    //Set false Generate Code for user can input code manually
+                    txtCode.Properties.ReadOnly = false;
+                }
+                #endregion Code
+                Setting clsSetting = new Setting();
+                SettingInfo objSetting = clsSetting.Get();
+
+                #region DefaultStatus
+                // Defaults are filled only for a new note, so they never overwrite the saved
+                // values of an existing one.
+                if (CreditNoteID == 0)
+                {
+                    cdf6755c4541376ad3e86e92e3b8a4c6d.Text = objSetting.DefaultCurrencyCode;
+                    c8a02355a4b2274961b133af823095e18.Text = objSetting.DefaultPaymentMethod;
+                    cb5eb1dc1c3fe7e2630199791874e1b3a.Text = objSetting.DefaultNoteCreditNote;
+                }
+                #endregion DefaultStatus
+                // When the inventory method is 1, this column becomes a plain item-number field
+                // with its own editor. Any other value binds the inventory dropdown instead.
+                if (objSetting.SelectInventoryMethod == 1)
+                {
+                    c9df5388a805db2b73857f31152f648bc.ColumnEdit = ca40e7f196d03ea83c05aea0262a43a86;
+                    c9df5388a805db2b73857f31152f648bc.Caption = FindMessage.KeyWord(8209);
+                    c9df5388a805db2b73857f31152f648bc.FieldName = Constant.ItemNoField;
+                    c9df5388a805db2b73857f31152f648bc.AppearanceCell.TextOptions.HAlignment = HorzAlignment.Center;
+                }
+                else
+                {
+                    BindDropdownInventory(false);
+                }
+                #region Tax Value
+
+                ce8d2fdd80849b4ea2da981271e66b158 = objSetting.DefaultTaxSetting;
+                c0c7123280c47afb2a85c143e97372d9c = objSetting.TaxationFormula;
+                // The label shows the total tax percent with the tax percent format. It is built
+                // from the stored prefix plus two message keywords.
+                ce15366335c61a79811069f5e431f3f1a.Text = c76ece0c9999e621198cf1b84175bb469 + FindMessage.KeyWord(589) + objSetting.TaxPercentTotal.ToString(NumberFormat.TaxPercent) + FindMessage.KeyWord(5328);
+                caada19a63aac1e196885bea36652d128 = objSetting.TaxPercentTotal;
+
+                #endregion  Tax Value
+
+                // Formats are applied before the saved layout is restored. The restored XML may
+                // then override them for any column it stores.
+                FormatGrid();
+
+                // The path is the layout directory, a point, the credit-note layout number and the
+                // extension. A missing file is skipped and the designer layout stays.
+                string layoutFile = NumberFormat.LayoutDire + Constant.Point + NumberFormat.LayoutCreditNote.ToString() + Constant.Extension;
+                if (File.Exists(layoutFile))
+                {
+                    //Set default design column position.
+                    ccad23572a7d9d8d7343897066c4e00c4.RestoreLayoutFromXml(layoutFile);
+                }
+                
+                InitTax();
+
+                BindPriceLevel();
+
+                #region Date
+
+                // Only today's date is kept (time is midnight). Both date editors start from the
+                // same value.
+                DateTime objDate = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
+                c28b1c868dfdf31bc9451848ed3725836.Properties.EditMask = NumberFormat.DateFormat;
+                // The mask is set before the value so the date shows in the configured format
+                // straight away.
+                c28b1c868dfdf31bc9451848ed3725836.DateTime = objDate;
+
+                ceea32b861682577579dff5fd71cd5bc4.Properties.EditMask = NumberFormat.DateFormat;
+                ceea32b861682577579dff5fd71cd5bc4.DateTime = objDate;
+
+                #endregion Date
+
+                BindSaleCode();
+
+                #region Totalcell field
+                // Every total field starts at zero in the amount format. For a new note nothing
+                // else fills them before lines are added.
+                var objTotalCell = new decimal(0);
+                c5d601ca8623593a29925891272d8cfa2.Text = objTotalCell.ToString(NumberFormat.Amount);
+                ccec77c06dc89bd7d1488ff867db5fa17.Text = objTotalCell.ToString(NumberFormat.Amount);
+                c0e5843a8e8641e5769bf7a51acb75e1f.Text = objTotalCell.ToString(NumberFormat.Amount);
+                cba9339469456c07078571cab8a4be54e.Text = objTotalCell.ToString(NumberFormat.Amount);
+                c850303f23681f12140a1f4f68f65e2ae.Text = objTotalCell.ToString(NumberFormat.Amount);
+                cec114944b5d2ffe2a25efbcd31faec04.Text = objTotalCell.ToString(NumberFormat.Amount);
+                c87d50d9e3050045f31bc7926686d97af.Text = objTotalCell.ToString(NumberFormat.Amount);
+                c1c9ae2b9c510af5fee412d1d86ac2b88.Text = objTotalCell.ToString(NumberFormat.Amount);
+                caa88ac7f8eeaed11f1d2950bf176ad00.Text = objTotalCell.ToString(NumberFormat.Amount);
+                c6cc718fc76fb08e512e0ab0d39d4bd0c.Text = objTotalCell.ToString(NumberFormat.Amount);
+                c96c76ee7505e5c4af2a369a623076daa.Text = objTotalCell.ToString(NumberFormat.Amount);
+
+                #endregion Totalcell field
+
+                #region Additioncell
+
+                // Each call pairs an additional field number (1 to 5) with its controls. Keep the
+                // number matching its controls when reordering.
+                BindAdditionalName(1, c2af93961c80e20506fb4141cc02a18aa, cfba5af21bdb6928828b07a5db12913cd, cboColumnValue1, cb1df888dbe9a2c49a968341475f4eaf9);
+                BindAdditionalName(2, c9ff229358d5d47f846ec787f4f933bf3, cd7a9ad64042b6a44f54acaca1c1a66e2, cboColumnValue2, cf22a68c5f03aa13430d0d2012686005f);
+                BindAdditionalName(3, c31da20c03b4735e6e23239f166e1c3b7, cc7e075f0f0876088b4a63e844fb7130a, cboColumnValue3, c95ea89dfc1ba8043900cb2095bc84e01);
+                BindAdditionalName(4, caac2fff18c1e826a1757f8293a8fb460, ced26b9f3ef7fa31c71b5e72fc8fab80c, cboColumnValue4, cb1caebcf3561e02978e85482b7e1f4f2);
+                BindAdditionalName(5, cac947fdfb3d82b570aaf4339c907121a, c11727fd8de3407c65b663ee1c4b8a590, cboColumnValue5, ca522371fde225272076f57d38ddca893);
+
+                // Numbers 6 and 7 are the additional item info fields. Each takes only one
+                // control, unlike 1 to 5.
+                BindAdditionalItemInfo(6, c0318f51ec7dfaa2142d78a8881be648a);
+                BindAdditionalItemInfo(7, cf6305d531b12dc6f5a9a03211ef9fc82);
+
+                #endregion Additioncell
+            }
+            catch (Exception objException)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(objException.Message, objException.StackTrace, this.GetType().Name, Constant.ErrorLoad);
+            }
+        }
+
+        /// <summary>
+        /// Sets numeric display formats on the grid columns. Quantity, unit price and item amount
+        /// each use their own format from NumberFormat. Public, so it can be called again after the
+        /// formats change.
+        /// </summary>
+        public void FormatGrid()
+        {
+            try
+            {
+                cb1c16ac30c49f7d3994f8a14cc244a49.DisplayFormat.FormatType = FormatType.Numeric;
+                cb1c16ac30c49f7d3994f8a14cc244a49.DisplayFormat.FormatString = NumberFormat.Quantity;
+
+                cc974e1de8a6bf63ffc13399937b935f6.DisplayFormat.FormatType = FormatType.Numeric;
+                cc974e1de8a6bf63ffc13399937b935f6.DisplayFormat.FormatString = NumberFormat.UnitPrice;
+
+                ce62c3cc62e80441e8ae213fbe5e33d04.DisplayFormat.FormatType = FormatType.Numeric;
+                ce62c3cc62e80441e8ae213fbe5e33d04.DisplayFormat.FormatString = NumberFormat.Quantity;
+
+                cebac09ab74c1cc620d3512f762367fa4.DisplayFormat.FormatType = FormatType.Numeric;
+                cebac09ab74c1cc620d3512f762367fa4.DisplayFormat.FormatString = NumberFormat.ItemAmount;
+
+                c2e10d5df868c18348fb2a57eda4e32c8.DisplayFormat.FormatType = FormatType.Numeric;
+                c2e10d5df868c18348fb2a57eda4e32c8.DisplayFormat.FormatString = NumberFormat.Quantity;
+
+                cfa5d6385cb2c7130400edbf6a9733f41.DisplayFormat.FormatType = FormatType.Numeric;
+                cfa5d6385cb2c7130400edbf6a9733f41.DisplayFormat.FormatString = NumberFormat.Quantity;
+
+                c3856c88bc2578793b88c7ff0fd450bf0.DisplayFormat.FormatType = FormatType.Numeric;
+                c3856c88bc2578793b88c7ff0fd450bf0.DisplayFormat.FormatString = NumberFormat.Quantity;
+
+                cd2d8b25e4c7bfa48f9c661c88c7cb032.DisplayFormat.FormatType = FormatType.Numeric;
+                cd2d8b25e4c7bfa48f9c661c88c7cb032.DisplayFormat.FormatString = NumberFormat.Quantity;
+
+                c5209471fcb4b1debfabe85e30ffc2683.DisplayFormat.FormatType = FormatType.Numeric;
+                c5209471fcb4b1debfabe85e30ffc2683.DisplayFormat.FormatString = NumberFormat.ItemAmount;
+
+                c5a8a1110e724a7f2af69fef6b4fc767d.DisplayFormat.FormatType = FormatType.Numeric;
+                c5a8a1110e724a7f2af69fef6b4fc767d.DisplayFormat.FormatString = NumberFormat.ItemAmount;
+            }
+            catch (Exception objExpetion)
+            {
+                // Errors are logged under the form's type name with the load error code, and setup
+                // carries on.
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(objExpetion.Message, objExpetion.StackTrace, this.GetType().Name, Constant.ErrorLoad);
+            }
+        }
+
+        #endregion Funtion Biding Form Date / Lablel
+    }
+}

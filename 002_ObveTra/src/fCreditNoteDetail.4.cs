@@ -1,0 +1,491 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+
+namespace ObveTra
+{
+    public partial class fCreditNoteDetail : DevExpress.XtraEditors.XtraForm
+    {
+
+        /// <summary>
+        /// Loads the lines of an existing credit note into the grid. Rows are reset to new only
+        /// when the screen is a copy; otherwise they keep their stored IDs.
+        /// </summary>
+        void BindCreditNoteItem(int pSalesOrderID)
+        {
+            try
+            {
+                CreditNoteItem oSalesOrderItem = new CreditNoteItem();
+                cf4b35d54014fe24019898e7145bcd42b = oSalesOrderItem.List(pSalesOrderID).Tables[0];
+
+                if(IsCopy)
+                {
+                    foreach (DataRow dr in cf4b35d54014fe24019898e7145bcd42b.Rows)
+                    {
+                        // ID 0 and Status 0 make each loaded row count as a new line rather than
+                        // an edit of the source row, so saving the copy does not touch the
+                        // original items.
+                        dr["ID"] = 0;            
+                        // Copied rows take fresh Sort values from the running counter so they
+                        // continue after any rows already numbered; the counter is advanced per
+                        // row, so three copied rows starting at 5 get 5, 6 and 7 and leave the
+                        // counter at 8.
+                        dr["Sort"] = c7b076e5d166c1ff5786873b6a6a4f937;
+                        dr["Status"] = 0;
+                        c7b076e5d166c1ff5786873b6a6a4f937 = c7b076e5d166c1ff5786873b6a6a4f937 + 1;
+                    }
+                }
+                
+                // One blank row is always appended after the loaded lines so the grid offers a
+                // line for entering a new item.
+                InitDefaultRow();
+                // If the table held only the row just added, the source had no lines, so a second
+                // blank row is added to keep one spare blank line below the one being edited.
+                if (cf4b35d54014fe24019898e7145bcd42b.Rows.Count == 1) //mean we alway have one extra blank line
+                    InitDefaultRow();
+
+                c21b812f43d53d6bef62c79a92a00c746.DataSource = cf4b35d54014fe24019898e7145bcd42b;
+                cd95429cce4bb6c1d196d5bec78431b29.DataSource = c21b812f43d53d6bef62c79a92a00c746;
+
+                // The flag is set only after the grid is bound; an exception in any step above
+                // skips it and the error is only logged.
+                c183cf29d09f4eedac10b4ad5eae2bd15 = true;
+            }
+            catch (Exception Ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "BindOrderItem");
+            }
+        }
+
+
+
+
+
+        /// <summary>
+        /// Fills the header, totals, custom columns and lines from an invoice. Any failure is
+        /// logged and leaves the form partly filled.
+        /// </summary>
+        public void BindInvoice(int pInvoiceID)
+        {
+            try
+            {
+                Invoice oInvoice = new Invoice();
+                InvoiceInfo oInvoiceInfo = oInvoice.Get(pInvoiceID);
+
+                cdf6755c4541376ad3e86e92e3b8a4c6d.Text = oInvoiceInfo.CurrencyCode;
+                cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboPriceLevel, oInvoiceInfo.PriceLevel.ToString());
+                cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboCustomer, oInvoiceInfo.CustomerID.ToString());
+                cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboBillingCustomerContact, oInvoiceInfo.BillingCustomerContactID.ToString());
+                cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboShippingCustomerContact, oInvoiceInfo.ShippingCustomerContactID.ToString());
+                cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboPaymentTerms, oInvoiceInfo.PaymentTermsID.ToString());
+                c8a02355a4b2274961b133af823095e18.Text = oInvoiceInfo.PaymentMethod;
+                ceea32b861682577579dff5fd71cd5bc4.DateTime = oInvoiceInfo.ShippingDate;
+                cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboShippingDateTime, oInvoiceInfo.ShippingDate.ToString("HH:mm"));
+                cbeeb728aab9422b2fa0812c8d11fc4e3.Text = oInvoiceInfo.ShippingTerms;
+                cbea693a729d04fa78f800592a3ba60ba.Text = oInvoiceInfo.OrderNo;
+
+                cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboSales, oInvoiceInfo.SalesID.ToString());
+
+                c5d601ca8623593a29925891272d8cfa2.Text = oInvoiceInfo.SubTotal.ToString("#,##0.00");
+                ccec77c06dc89bd7d1488ff867db5fa17.Text = oInvoiceInfo.Discount.ToString("#,##0.00");
+                c87d50d9e3050045f31bc7926686d97af.Text = oInvoiceInfo.TotalTax1.ToString("#,##0.00");
+                c1c9ae2b9c510af5fee412d1d86ac2b88.Text = oInvoiceInfo.TotalTax2.ToString("#,##0.00");
+                caa88ac7f8eeaed11f1d2950bf176ad00.Text = oInvoiceInfo.TotalTax3.ToString("#,##0.00");
+                c6cc718fc76fb08e512e0ab0d39d4bd0c.Text = oInvoiceInfo.TotalTax4.ToString("#,##0.00");
+                c96c76ee7505e5c4af2a369a623076daa.Text = oInvoiceInfo.TotalTax5.ToString("#,##0.00");
+                c0e5843a8e8641e5769bf7a51acb75e1f.Text = oInvoiceInfo.AdditionalDiscount.ToString("#,##0.00");
+                cba9339469456c07078571cab8a4be54e.Text = oInvoiceInfo.Shipping.ToString("#,##0.00");
+                c850303f23681f12140a1f4f68f65e2ae.Text = oInvoiceInfo.TaxAmount.ToString("#,##0.00");
+                cec114944b5d2ffe2a25efbcd31faec04.Text = oInvoiceInfo.Total.ToString("#,##0.00");
+
+                ce032e3ca20ad06d5ebd5c8c5c50502c7.Text = oInvoiceInfo.TotalQuantity.ToString("#,##0");
+
+                Additional oAdditional = new Additional();
+                AdditionalInfo oSettingInfo, oAdditionalInfoOriginal;
+
+                oSettingInfo = oAdditional.Get("InvoiceColumnLabel1",1);
+                oAdditionalInfoOriginal = oAdditional.Get(AccessValue.Name_InvoiceColumnLabel1, 1);
+
+                // A custom column value is shown only when the label and type read under the two
+                // setting names agree after trimming; if either differs, the stored value could
+                // belong to a different column, so the control is left empty.
+                if (oAdditionalInfoOriginal.ColumnLabel.Trim() == oSettingInfo.ColumnLabel.Trim())
+                {
+                    if (oAdditionalInfoOriginal.ColumnType == oSettingInfo.ColumnType)
+                    {
+                        cd6755c31af6773d4e2bcb8671c6943f4.BindColumnValue(oInvoiceInfo.ColumnValue1, cfba5af21bdb6928828b07a5db12913cd, cboColumnValue1, cb1df888dbe9a2c49a968341475f4eaf9);
+
+                    }
+                }
+
+
+                oSettingInfo = oAdditional.Get("InvoiceColumnLabel1", 2);
+                oAdditionalInfoOriginal = oAdditional.Get(AccessValue.Name_InvoiceColumnLabel1, 2);
+
+                if (oAdditionalInfoOriginal.ColumnLabel.Trim() == oSettingInfo.ColumnLabel.Trim())
+                {
+                    if (oAdditionalInfoOriginal.ColumnType == oSettingInfo.ColumnType)
+                    {
+                        cd6755c31af6773d4e2bcb8671c6943f4.BindColumnValue(oInvoiceInfo.ColumnValue2, cd7a9ad64042b6a44f54acaca1c1a66e2, cboColumnValue2, cf22a68c5f03aa13430d0d2012686005f);
+                    }
+                }
+
+
+                oSettingInfo = oAdditional.Get("InvoiceColumnLabel1", 3);
+                oAdditionalInfoOriginal = oAdditional.Get(AccessValue.Name_InvoiceColumnLabel1, 3);
+
+                if (oAdditionalInfoOriginal.ColumnLabel.Trim() == oSettingInfo.ColumnLabel.Trim())
+                {
+                    if (oAdditionalInfoOriginal.ColumnType == oSettingInfo.ColumnType)
+                    {
+                        cd6755c31af6773d4e2bcb8671c6943f4.BindColumnValue(oInvoiceInfo.ColumnValue3, cc7e075f0f0876088b4a63e844fb7130a, cboColumnValue3, c95ea89dfc1ba8043900cb2095bc84e01);
+                    }
+                }
+
+
+                oSettingInfo = oAdditional.Get("InvoiceColumnLabel1", 4);
+                oAdditionalInfoOriginal = oAdditional.Get(AccessValue.Name_InvoiceColumnLabel1, 4);
+                
+                if (oAdditionalInfoOriginal.ColumnLabel.Trim() == oSettingInfo.ColumnLabel.Trim())
+                {
+                    if (oAdditionalInfoOriginal.ColumnType == oSettingInfo.ColumnType)
+                    {
+                        cd6755c31af6773d4e2bcb8671c6943f4.BindColumnValue(oInvoiceInfo.ColumnValue4, ced26b9f3ef7fa31c71b5e72fc8fab80c, cboColumnValue4, cb1caebcf3561e02978e85482b7e1f4f2);
+                    }
+                }
+
+
+                oSettingInfo = oAdditional.Get("InvoiceColumnLabel1", 5);
+                oAdditionalInfoOriginal = oAdditional.Get(AccessValue.Name_InvoiceColumnLabel1, 5);
+
+                if (oAdditionalInfoOriginal.ColumnLabel.Trim() == oSettingInfo.ColumnLabel.Trim())
+                {
+                    if (oAdditionalInfoOriginal.ColumnType == oSettingInfo.ColumnType)
+                    {
+                        cd6755c31af6773d4e2bcb8671c6943f4.BindColumnValue(oInvoiceInfo.ColumnValue5, c11727fd8de3407c65b663ee1c4b8a590, cboColumnValue5, ca522371fde225272076f57d38ddca893);
+                    }
+                }
+
+
+                // Lines are bound after the header so the customer and price level are already set
+                // when the grid is filled.
+                BindInvoiceItem(pInvoiceID);
+                // The amount in words is taken as stored on the invoice rather than rebuilt from
+                // the totals above.
+                c5b4c9f4277672733afaf1ec3a96a0841.Text = oInvoiceInfo.TotalInWord;
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindInvoice");
+            }
+        }
+
+        /// <summary>
+        /// Loads an invoice's lines as the starting lines of a credit note, numbering them from the
+        /// current Sort counter.
+        /// </summary>
+        private void BindInvoiceItem(int pInvoiceID)
+        {
+            try
+            {
+                InvoiceItem oSalesOrderItem = new InvoiceItem();
+                cf4b35d54014fe24019898e7145bcd42b = oSalesOrderItem.List(pInvoiceID).Tables[0];
+
+                // Unlike the credit note path, invoice lines are always reset to new rows, because
+                // the credit note being built does not own them yet.
+                foreach (DataRow dr in cf4b35d54014fe24019898e7145bcd42b.Rows)
+                {
+                    dr["ID"] = 0;            
+                    dr["Sort"] = c7b076e5d166c1ff5786873b6a6a4f937;
+                    dr["Status"] = 0;
+                    c7b076e5d166c1ff5786873b6a6a4f937 = c7b076e5d166c1ff5786873b6a6a4f937 + 1;
+                }
+
+                InitDefaultRow();
+                if (cf4b35d54014fe24019898e7145bcd42b.Rows.Count == 1) //mean we alway have one extra blank line
+                    InitDefaultRow();
+
+                c21b812f43d53d6bef62c79a92a00c746.DataSource = cf4b35d54014fe24019898e7145bcd42b;
+                cd95429cce4bb6c1d196d5bec78431b29.DataSource = c21b812f43d53d6bef62c79a92a00c746;
+
+                c183cf29d09f4eedac10b4ad5eae2bd15 = true;
+            }
+            catch (Exception Ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "BindInvoiceItem");
+            }
+        }
+
+
+        /// <summary>
+        /// Reacts to a customer change by reloading contacts and applying that customer's terms,
+        /// price level and default taxes.
+        /// </summary>
+        private void cboCustomer_EditValueChanged(object sender, EventArgs e)
+        {
+
+
+            try
+            {
+                // This flag suppresses the handler while the code itself resets the customer value
+                // below, preventing a second pass that would open the add dialog again or reapply
+                // taxes twice.
+                if (c9c814cf3e302e666331f1135f49a4b97)
+                {
+                    return;
+                }
+
+
+
+
+                if (cboCustomer.EditValue.ToString() == AccessValue.NewRecordID)
+                {
+                    fCustomerAdd fCustomerAdd = new fCustomerAdd();
+                    fCustomerAdd.ShowDialog();
+                    int CustID = fCustomerAdd.CustomerID;
+
+                    if (CustID != 0)
+                    {
+                        BindCustomer();
+
+                        // Any open customer list is refreshed so it shows the customer just added;
+                        // only the first form with that name is refreshed.
+                        foreach (Form frm in this.MdiParent.MdiChildren)
+                        {
+                            if (frm.Name == "fCustomer")
+                            {
+                                fCustomer f1 = (fCustomer)frm;
+                                f1.BindData();
+                                break;
+                            }
+                        }
+                    }
+
+                    c9c814cf3e302e666331f1135f49a4b97 = true;
+                    // If the add dialog was cancelled, CustID is 0, so the selection falls back to
+                    // "0", not the new-record entry.
+                    cboCustomer.EditValue = CustID.ToString();
+                    c9c814cf3e302e666331f1135f49a4b97 = false;
+                }
+
+                // Contacts are rebound before anything else so they match the customer now
+                // selected, including when it was cleared.
+                BindCustomerContact();
+
+                if (cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboCustomer.EditValue.ToString()) != 0)
+                {
+                    Customer oCustomer = new Customer();
+                    CustomerInfo oCustomerInfo = oCustomer.Get(cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboCustomer.EditValue.ToString()));
+                    cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboPaymentTerms, oCustomerInfo.PaymentTermsID.ToString());
+                    cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboPriceLevel, oCustomerInfo.PriceLevel.ToString());
+
+                    c1afb8628ee9fe96eac889c8a6d54163b = oCustomerInfo.DefaultTax;
+                    c8b0d29f409c41c48c4870ca42a898f47 = oCustomerInfo.DefaultTax2;
+
+                    if (cf4b35d54014fe24019898e7145bcd42b != null)
+                    {
+                        // Default taxes are pushed onto the lines only in this mode; in other
+                        // modes the stored tax values on the lines stay as they are.
+                        if (ce8d2fdd80849b4ea2da981271e66b158 == 2)
+                        {
+                            int i = 0;
+                            // This flag is held while the rows are rewritten so the per-row
+                            // processing can tell it is part of a bulk update, and it is cleared
+                            // before the single total recalculation.
+                            c4209130d75e979e7373a27c28c170f61 = true;
+                            foreach (DataRow dr in cf4b35d54014fe24019898e7145bcd42b.Rows)
+                            {
+                                // Blank rows and the placeholder row have no item, so they are
+                                // skipped and keep no tax.
+                                if (dr["ItemCode"].ToString() != AccessValue.NewCodeID)
+                                {
+                                    if (dr["ItemCode"].ToString() != "")
+                                    {
+                                        dr["Tax"] = c1afb8628ee9fe96eac889c8a6d54163b;
+                                        dr["Tax2"] = c8b0d29f409c41c48c4870ca42a898f47;
+                                        // The grid row index i advances only for rows that were
+                                        // updated, so it matches the table row only while every
+                                        // earlier row holds an item; a blank row among filled rows
+                                        // shifts the index.
+                                        ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(i, "Status", 1);
+                                        gridItem_ProcessGridKey(i);
+                                        i = i + 1;
+                                    }
+                                }
+                            }
+                            c4209130d75e979e7373a27c28c170f61 = false;
+                            UpdateTotal();
+                        }
+                    }
+                }
+                else
+                {
+                    // With no customer, the defaults fall back to zero so later new lines get no
+                    // tax.
+                    c1afb8628ee9fe96eac889c8a6d54163b = 0;
+                    c8b0d29f409c41c48c4870ca42a898f47 = 0;
+                }
+            }
+            catch (Exception Ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "cboCustomer_EditValueChanged");
+            }
+        }
+
+        private void cboShippingCustomerContact_EditValueChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                if (cboShippingCustomerContact.EditValue.ToString() == AccessValue.NewRecordID)
+                {
+                    // A contact cannot be added before a customer is chosen; the error is shown
+                    // and the selection is put back to the placeholder.
+                    if (cboCustomer.EditValue.ToString() == AccessValue.NewCodeID)
+                    {
+                        DialogResult result = XtraMessageBox.Show(cf543579d3857350c689d14f532a7db62, c7d0c63f6287055e3016a34b740ddb513, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        cboShippingCustomerContact.EditValue = AccessValue.NewCodeID;
+                    }
+                    else
+                    {
+                        int CustomerID = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboCustomer.EditValue.ToString());
+
+                        fCustomerContactAdd fCustomerContactAdd = new fCustomerContactAdd();
+                        fCustomerContactAdd.CustomerID = CustomerID;
+                        fCustomerContactAdd.txtCustomerName.Text = cboCustomer.Text;
+                        fCustomerContactAdd.ShowDialog();
+                        int CustomerContactID = fCustomerContactAdd.CustomerContactID;
+
+                        if (CustomerContactID != 0)
+                        {
+                            // Rebinding the contact list resets both contact boxes, so the billing
+                            // choice is saved first and restored after.
+                            string BillingValue = cboBillingCustomerContact.EditValue.ToString();
+                            BindCustomerContact();
+                            cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboBillingCustomerContact, BillingValue);
+
+                            // Only an open detail form for the same customer is refreshed, because
+                            // another customer's contacts are unchanged.
+                            foreach (Form frm in this.MdiParent.MdiChildren)
+                            {
+                                if (frm.Name == "fCustomerDetail")
+                                {
+                                    fCustomerDetail f1 = (fCustomerDetail)frm;
+                                    if (f1.CustomerID == CustomerID)
+                                    {
+                                        f1.BindContact(CustomerID);
+                                        break;
+                                    }
+                                }
+                            }
+                        }
+
+                        // A cancelled add leaves CustomerContactID at 0, so the box is set to "0"
+                        // instead of staying on the new-record entry.
+                        cboShippingCustomerContact.EditValue = CustomerContactID.ToString();
+                    }
+                }
+            }
+            catch (Exception Ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "cboShippingCustomerContact_EditValueChanged");
+            }
+        }
+
+        private void cboBillingCustomerContact_EditValueChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                if (cboBillingCustomerContact.EditValue.ToString() == AccessValue.NewRecordID)
+                {
+                    if (cboCustomer.EditValue.ToString() == AccessValue.NewCodeID)
+                    {
+                        DialogResult result = XtraMessageBox.Show(cf543579d3857350c689d14f532a7db62, c7d0c63f6287055e3016a34b740ddb513, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        cboBillingCustomerContact.EditValue = AccessValue.NewCodeID;
+                    }
+                    else
+                    {
+                        int CustomerID = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboCustomer.EditValue.ToString());
+
+                        fCustomerContactAdd fCustomerContactAdd = new fCustomerContactAdd();
+                        fCustomerContactAdd.CustomerID = CustomerID;
+                        fCustomerContactAdd.txtCustomerName.Text = cboCustomer.Text;
+                        DialogResult oResult = fCustomerContactAdd.ShowDialog();
+                        int CustomerContactID = fCustomerContactAdd.CustomerContactID;
+
+                        if (CustomerContactID != 0)
+                        {
+                            // The shipping choice is saved and restored for the same reason as in
+                            // the shipping handler.
+                            string ShippingValue = cboShippingCustomerContact.EditValue.ToString();
+                            BindCustomerContact();
+                            cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboShippingCustomerContact, ShippingValue);
+
+                            foreach (Form frm in this.MdiParent.MdiChildren)
+                            {
+                                if (frm.Name == "fCustomerDetail")
+                                {
+                                    fCustomerDetail f1 = (fCustomerDetail)frm;
+                                    if (f1.CustomerID == CustomerID)
+                                    {
+                                        f1.BindContact(CustomerID);
+                                        break;
+                                    }
+                                }
+                            }
+                        }
+
+                        cboBillingCustomerContact.EditValue = CustomerContactID.ToString();
+                    }
+                }
+            }
+            catch (Exception Ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "cboBillingCustomerContact_EditValueChanged");
+            }
+        }
+
+
+
+
+        private void cboSales_EditValueChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                if (cboSales.EditValue.ToString() == AccessValue.NewRecordID)
+                {
+                    fSalesAdd fSalesAdd = new fSalesAdd();
+                    DialogResult result = fSalesAdd.ShowDialog();
+                    int SalesID = fSalesAdd.SalesID;
+                    if (SalesID != 0)
+                    {
+                        BindSales();
+
+                        foreach (Form frm in this.MdiParent.MdiChildren)
+                        {
+                            if (frm.Name == "fSales")
+                            {
+                                fSales f1 = (fSales)frm;
+                                f1.BindData();
+                                break;
+                            }
+                        }
+                    }
+                    // A cancelled add sets the salesperson to "0" so the box does not stay on the
+                    // new-record entry.
+                    cboSales.EditValue = SalesID.ToString();
+                }
+            }
+            catch (Exception Ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "cboSales_EditValueChanged");
+            }
+        }
+
+
+
+
+    }
+}

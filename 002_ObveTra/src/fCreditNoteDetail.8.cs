@@ -1,0 +1,403 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using System.Net.Mail;
+using System.Management;
+using DevExpress.Utils;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid.Columns;
+
+namespace ObveTra
+{
+    public partial class fCreditNoteDetail : DevExpress.XtraEditors.XtraForm
+    {
+        /// <summary>
+        /// Handles a catalogue pick on the focused grid row. The picker returns several items as
+        /// '|'-joined lists whose positions line up across all fields, so index j refers to the
+        /// same item in every array. The first item fills the focused row and each later item fills
+        /// a new row.
+        /// </summary>
+        private void BindRepositoryStockin(object sender, EventArgs e)
+        {
+            try
+            {
+                // An empty InventoryID cell means the row has nothing to replace, so the picker is
+                // not opened. int.Parse then throws on a non-numeric cell, and the catch below
+                // only logs it.
+                if (ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue(colInventoryID1) == null) return;
+
+                int InventoryID = int.Parse(ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue(colInventoryID1).ToString());
+
+                fInventoryFind frm = new fInventoryFind();
+                frm.PriceLevel = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboPriceLevel.EditValue.ToString());
+                frm.CallFromModule = "SELLING";
+                frm.VendorID = 0;
+
+                DialogResult result = frm.ShowDialog();
+
+                // A text of "0" means nothing was chosen. The DialogResult is never checked, so
+                // this text is the only signal of a selection.
+                if (frm.txtInventoryID.Text != "0")
+                {
+                    // Each array is indexed by j up to the length of txID. A field with fewer '|'
+                    // parts than txID throws IndexOutOfRangeException, and the catch swallows it,
+                    // leaving only the earlier items written.
+                    string[] txID = frm.txtInventoryID.Text.Split('|');
+                    string[] txCode = frm.txtCode.Text.Split('|');
+                    string[] txName = frm.txtInventoryName.Text.Split('|');
+                    string[] txUnitName = frm.txtUnit.Text.Split('|');
+                    string[] txUnitPrice = frm.txtUnitPrice.Text.Split('|');
+                    string[] taxID1 = frm.txtDefaultTax.Text.Split('|');
+                    string[] taxID2 = frm.txtDefaultTax2.Text.Split('|');
+                    string[] txValue1 = frm.txtColumnValue1.Text.Split('|');
+                    string[] txValue2 = frm.txtColumnValue2.Text.Split('|');
+                    string[] txValue3 = frm.txtColumnValue3.Text.Split('|');
+                    string[] txValue4 = frm.txtColumnValue4.Text.Split('|');
+                    string[] txValue5 = frm.txtColumnValue5.Text.Split('|');
+
+                    int j = 0;
+                    int Iv = 0;
+
+                    foreach (string ValInventoryID in txID)
+                    {
+                        if (j == 0)
+                        {
+                            ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue(colInventoryID1, ValInventoryID);
+                            ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue(colCode, txCode[j]);
+                            ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue(colDescription, txName[j]);
+                            ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue(colQty, 1.ToString(ESysLib.SysConst.QuantityFormat));
+                            ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue(colUnit, txUnitName[j]);
+                            ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue(colUnitPrice, txUnitPrice[j]);
+                            ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue(colDiscount, 0.ToString(ESysLib.SysConst.DiscountFormat));
+                            ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue(colAmount, 0.ToString(ESysLib.SysConst.Currency));
+                            // When this flag is 1, each item's own default taxes are used and an
+                            // empty tax ID leaves the cell's current value unchanged. Otherwise
+                            // every line gets the same two form-level tax IDs.
+                            if (ce8d2fdd80849b4ea2da981271e66b158 == 1)
+                            {
+                                if (taxID1[j] != "")
+                                {
+                                    ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("taxid", taxID1[j]);
+                                }
+                                if (taxID2[j] != "")
+                                {
+                                    ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("taxid2", taxID2[j]);
+                                }
+                            }
+                            else
+                            {
+                                ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("taxid", c1afb8628ee9fe96eac889c8a6d54163b.ToString());
+                                ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("taxid2", c8b0d29f409c41c48c4870ca42a898f47.ToString());
+                            }
+
+                            // Called once for slot 1 and once for slot 2 with the same five column
+                            // values, matching the two tax columns set just above.
+                            BindRepositoryStockin2(ccad23572a7d9d8d7343897066c4e00c4.FocusedRowHandle, 1, txValue1[j], txValue2[j], txValue3[j], txValue4[j], txValue5[j]);
+                            BindRepositoryStockin2(ccad23572a7d9d8d7343897066c4e00c4.FocusedRowHandle, 2, txValue1[j], txValue2[j], txValue3[j], txValue4[j], txValue5[j]);
+                        }
+                        else
+                        {
+                            // RowCount - 2 is the row just above the last one. This relies on the
+                            // grid keeping a trailing row that is not the target, such as a
+                            // new-item row, so new lines land before it. Changing the grid's
+                            // new-row setup shifts this index.
+                            Iv = this.ccad23572a7d9d8d7343897066c4e00c4.RowCount - 2;
+                            ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Iv, colInventoryID1, ValInventoryID);
+                            ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Iv, colCode, txCode[j]);
+                            ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Iv, colDescription, txName[j]);
+                            ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Iv, colQty, 1.ToString(ESysLib.SysConst.QuantityFormat));
+                            ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Iv, colUnit, txUnitName[j]);
+                            ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Iv, colUnitPrice, txUnitPrice[j]);
+                            ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Iv, colDiscount, 0.ToString(ESysLib.SysConst.DiscountFormat));
+                            ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Iv, colAmount, 0.ToString(ESysLib.SysConst.Currency));
+                            if (ce8d2fdd80849b4ea2da981271e66b158 == 1)
+                            {
+                                if (taxID1[j] != "")
+                                {
+                                    ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Iv, "taxid", taxID1[j]);
+                                }
+                                if (taxID2[j] != "")
+                                {
+                                    ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Iv, "taxid2", taxID2[j]);
+                                }
+                            }
+                            else
+                            {
+                                ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Iv, "taxid", c1afb8628ee9fe96eac889c8a6d54163b.ToString());
+                                ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Iv, "taxid2", c8b0d29f409c41c48c4870ca42a898f47.ToString());
+                            }
+
+                            BindRepositoryStockin2(Iv, 1, txValue1[j], txValue2[j], txValue3[j], txValue4[j], txValue5[j]);
+                            BindRepositoryStockin2(Iv, 2, txValue1[j], txValue2[j], txValue3[j], txValue4[j], txValue5[j]);
+
+                            // This is the parameterless overload, not this handler. It presumably
+                            // prepares the next blank row so the following item's RowCount - 2
+                            // points to a fresh row.
+                            BindRepositoryStockin();
+                        }
+
+                        j++;
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindRepositoryStockin()");
+            }
+        }
+
+        /// <summary>
+        /// Recomputes every derived figure from the bound table. The order matters:
+        /// CalculateTotalAmount reads the label texts that CalculateTotals and CalculateTax write,
+        /// so calling it first would use stale values.
+        /// </summary>
+        private void CalculateAmount()
+        {
+            try
+            {
+                decimal Amount = 0;
+
+                foreach (DataRow dr in cf4b35d54014fe24019898e7145bcd42b.Rows)
+                {
+                    // Values are parsed from strings on each pass. Formatted currency text must
+                    // therefore round-trip through GetDecimal, or line sums go wrong.
+                    Amount = Amount + cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(dr[colAmount.FieldName].ToString());
+                }
+
+                ccec77c06dc89bd7d1488ff867db5fa17.Text = Amount.ToString(ESysLib.SysConst.Currency);
+
+                CalculateTotals();
+                CalculateTax();
+                CalculateTotalAmount();
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "CalculateAmount()");
+            }
+        }
+
+        private void CalculateTotals()
+        {
+            try
+            {
+                decimal TotalAmount = 0;
+                decimal TotalQty = 0;
+
+                foreach (DataRow dr in cf4b35d54014fe24019898e7145bcd42b.Rows)
+                {
+                    // This sums the "amountCurrency" column, while CalculateAmount sums
+                    // colAmount's field. The two labels can differ when those columns hold
+                    // different values.
+                    TotalAmount = TotalAmount + cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(dr["amountCurrency"].ToString());
+                    TotalQty = TotalQty + cd6755c31af6773d4e2bcb8671c6943f4.GetDecimalQuantity(dr[colQty.FieldName].ToString());
+                }
+
+                c5d601ca8623593a29925891272d8cfa2.Text = TotalAmount.ToString(ESysLib.SysConst.Currency);
+                ce032e3ca20ad06d5ebd5c8c5c50502c7.Text = TotalQty.ToString(ESysLib.SysConst.QuantityFormat);
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "CalculateTotals()");
+            }
+        }
+
+        /// <summary>
+        /// Puts each line's included tax into one of five buckets by tax ID. A line can add to two
+        /// buckets, or twice to one bucket if taxid and taxid2 are equal. IDs outside 1–5,
+        /// including 0 from an empty cell, are left out of every total.
+        /// </summary>
+        public void CalculateTax()
+        {
+            try
+            {
+                decimal TaxAmount = 0;
+                decimal TaxAmount2 = 0;
+                decimal TaxAmount3 = 0;
+                decimal TaxAmount4 = 0;
+                decimal TaxAmount5 = 0;
+                decimal TaxValue, TaxInCluded, TaxInCluded2;
+                int TaxID, TaxID2;
+
+                foreach (DataRow dr in cf4b35d54014fe24019898e7145bcd42b.Rows)
+                {
+                    // TaxValue is read for every row but plays no part in the buckets.
+                    TaxValue = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(dr["amountCurrency"].ToString());
+
+                    TaxID = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(dr["taxid"].ToString());
+
+                    TaxID2 = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(dr["taxid2"].ToString());
+
+                    TaxInCluded = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(dr["taxValueCurrency"].ToString());
+                    TaxInCluded2 = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(dr["tax2ValueCurrency"].ToString());
+
+                    switch (TaxID)
+                    {
+                        case 1:
+                            TaxAmount = TaxAmount + TaxInCluded;
+                            break;
+                        case 2:
+                            TaxAmount2 = TaxAmount2 + TaxInCluded;
+                            break;
+                        case 3:
+                            TaxAmount3 = TaxAmount3 + TaxInCluded;
+                            break;
+                        case 4:
+                            TaxAmount4 = TaxAmount4 + TaxInCluded;
+                            break;
+                        case 5:
+                            TaxAmount5 = TaxAmount5 + TaxInCluded;
+                            break;
+                    }
+
+                    switch (TaxID2)
+                    {
+                        case 1:
+                            TaxAmount = TaxAmount + TaxInCluded2;
+                            break;
+                        case 2:
+                            TaxAmount2 = TaxAmount2 + TaxInCluded2;
+                            break;
+                        case 3:
+                            TaxAmount3 = TaxAmount3 + TaxInCluded2;
+                            break;
+                        case 4:
+                            TaxAmount4 = TaxAmount4 + TaxInCluded2;
+                            break;
+                        case 5:
+                            TaxAmount5 = TaxAmount5 + TaxInCluded2;
+                            break;
+                    }
+                }
+
+                c87d50d9e3050045f31bc7926686d97af.Text = TaxAmount.ToString(ESysLib.SysConst.Currency);
+                c1c9ae2b9c510af5fee412d1d86ac2b88.Text = TaxAmount2.ToString(ESysLib.SysConst.Currency);
+                caa88ac7f8eeaed11f1d2950bf176ad00.Text = TaxAmount3.ToString(ESysLib.SysConst.Currency);
+                c6cc718fc76fb08e512e0ab0d39d4bd0c.Text = TaxAmount4.ToString(ESysLib.SysConst.Currency);
+                c96c76ee7505e5c4af2a369a623076daa.Text = TaxAmount5.ToString(ESysLib.SysConst.Currency);
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "CalculateTax()");
+            }
+        }
+
+        /// <summary>
+        /// Reformats an amount box to the currency format when the event fires. Input that does not
+        /// parse becomes whatever GetDecimal yields for it.
+        /// </summary>
+        private void BindAmount(object sender, EventArgs e)
+        {
+            try
+            {
+                DevExpress.XtraEditors.TextEdit txtBox = (DevExpress.XtraEditors.TextEdit)sender;
+                decimal txtBoxValue = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(txtBox.Text);
+                txtBox.Text = txtBoxValue.ToString(ESysLib.SysConst.Currency);
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindAmount()");
+            }
+        }
+
+        /// <summary>
+        /// Runs on each key event. Text that is not currency is cleared with an error shown. An
+        /// empty box is allowed silently and counts as zero in the totals.
+        /// </summary>
+        private void BindDownPayment(object sender, KeyEventArgs e)
+        {
+            try
+            {
+                if (!cd6755c31af6773d4e2bcb8671c6943f4.IsCurrency(c0e5843a8e8641e5769bf7a51acb75e1f.Text))
+                {
+                    if (c0e5843a8e8641e5769bf7a51acb75e1f.Text != "")
+                    {
+                        DialogResult result = XtraMessageBox.Show(cb29a0e9af4150d8482580e1eb8a1c1fd + " " + cee809be1383e5c5dcefec0892b7f485d, c7d0c63f6287055e3016a34b740ddb513, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        c0e5843a8e8641e5769bf7a51acb75e1f.Text = "";
+                        bool ok = c0e5843a8e8641e5769bf7a51acb75e1f.Focus();
+                    }
+                }
+
+                CalculateTotalAmount();
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindDownPayment()");
+            }
+        }
+
+        private void BindAdditional(object sender, KeyEventArgs e)
+        {
+            try
+            {
+                if (!cd6755c31af6773d4e2bcb8671c6943f4.IsCurrency(cba9339469456c07078571cab8a4be54e.Text))
+                {
+                    if (cba9339469456c07078571cab8a4be54e.Text != "")
+                    {
+                        DialogResult result = XtraMessageBox.Show(cf99d75ab13c223f44cd66fef5ddf6426 + " " + cee809be1383e5c5dcefec0892b7f485d, c7d0c63f6287055e3016a34b740ddb513, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        cba9339469456c07078571cab8a4be54e.Text = "";
+                        bool ok = cba9339469456c07078571cab8a4be54e.Focus();
+                    }
+                }
+
+                CalculateTotalAmount();
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindAdditional()");
+            }
+        }
+
+        /// <summary>
+        /// Grand total = line total + the five tax-group amounts − down payment + additional, then
+        /// plus the standard tax on that sum. For example, with 1000 in lines, 100 in tax group 1,
+        /// a down payment of 200, additional of 50 and a rate of 10: (1000+100−200+50)=950, tax 95,
+        /// total 1045.
+        /// </summary>
+        private void CalculateTotalAmount()
+        {
+            try
+            {
+                // All inputs come back from label text, so this must run after the labels are
+                // refreshed. It works only as long as Currency formatting parses back exactly.
+                decimal TotalAmount = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(c5d601ca8623593a29925891272d8cfa2.Text);
+                decimal TotalAmount2 = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(c87d50d9e3050045f31bc7926686d97af.Text);
+                decimal TotalAmount3 = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(c1c9ae2b9c510af5fee412d1d86ac2b88.Text);
+                decimal TotalAmount4 = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(caa88ac7f8eeaed11f1d2950bf176ad00.Text);
+                decimal TotalAmount5 = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(c6cc718fc76fb08e512e0ab0d39d4bd0c.Text);
+                decimal TotalAmount6 = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(c96c76ee7505e5c4af2a369a623076daa.Text);
+
+                decimal DownPayment = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(c0e5843a8e8641e5769bf7a51acb75e1f.Text);
+                decimal Additional = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(cba9339469456c07078571cab8a4be54e.Text);
+
+                decimal Totals = TotalAmount + TotalAmount2 + TotalAmount3 + TotalAmount4 + TotalAmount5 + TotalAmount6 - DownPayment + Additional;
+                // The rate is divided by 100 before multiplying. This keeps decimal precision and
+                // treats the field as a percentage; a rate of 0 gives no standard tax.
+                decimal StandardTaxAmount = caada19a63aac1e196885bea36652d128 / 100 * Totals;
+
+                c850303f23681f12140a1f4f68f65e2ae.Text = StandardTaxAmount.ToString(ESysLib.SysConst.Currency);
+
+                // The same sum as Totals plus StandardTaxAmount. Any change to the terms has to be
+                // made in both expressions.
+                decimal _TotalAmount = TotalAmount + TotalAmount2 + TotalAmount3 + TotalAmount4 + TotalAmount5 + TotalAmount6 - DownPayment + Additional + StandardTaxAmount;
+                cec114944b5d2ffe2a25efbcd31faec04.Text = _TotalAmount.ToString(ESysLib.SysConst.Currency);
+
+                // The amount in words is refreshed only when EnglishPrint is 1. Otherwise the
+                // label keeps its last text even after the total changes.
+                if (ESysLib.SysConst.EnglishPrint == 1)
+                {
+                    string txtWord = "";
+                    // The prefix is added only when it is not blank after trimming, but the
+                    // untrimmed prefix is what gets written.
+                    if (ESysLib.SysConst.CURRENCYPrefix.Trim() != "") txtWord = ESysLib.SysConst.CURRENCYPrefix + " ";
+                    c5b4c9f4277672733afaf1ec3a96a0841.Text = txtWord + NumberToEnglish.Convert(_TotalAmount);
+                }
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "CalculateTotalAmount()");
+            }
+        }
+    }
+}

@@ -1,0 +1,140 @@
+using System;
+using DevExpress.XtraEditors;
+
+namespace ObveTra
+{
+    public partial class fCustomerDetail : DevExpress.XtraEditors.XtraForm
+    {
+        /// <summary>
+        /// Sizes and places the form's controls from the current Width and Height, so it must run
+        /// again after every resize; each step reads positions set by earlier steps, so the order
+        /// matters.
+        /// </summary>
+        void SetFormWidth()
+        {
+            try
+            {
+                // The left panel takes half the form width; with a 1000 px form it is 500 px wide
+                // and the right panel starts 5 px past its right edge.
+                cd056bd8c1947331e31790957951117b3.Width = Width / 2;
+                c4b6807f5d876fefde67c333b28069f83.Left = cd056bd8c1947331e31790957951117b3.Left + cd056bd8c1947331e31790957951117b3.Width + 5;
+                // The right panel fills what remains, leaving a 5 px margin; at Width 1000 with
+                // the left panel at Left 0 it starts at 505 and is 490 wide.
+                c4b6807f5d876fefde67c333b28069f83.Width = Width - c4b6807f5d876fefde67c333b28069f83.Left - 5;
+
+                cd2d33fb674cc89d419878005810e7f9c.Width = c4b6807f5d876fefde67c333b28069f83.Width - 5;
+                cd2d33fb674cc89d419878005810e7f9c.Height = c4b6807f5d876fefde67c333b28069f83.Height - 30;
+
+                c37d028416783f146923897778a55849b.Width = c4b6807f5d876fefde67c333b28069f83.Width - 5;
+                c37d028416783f146923897778a55849b.Height = c4b6807f5d876fefde67c333b28069f83.Height - 30;
+                // Resize is called after both dimensions are set so the control lays out its
+                // contents once at the final size.
+                c37d028416783f146923897778a55849b.Resize();
+
+                c8420f445d6f024e7f45324267e066736.Width = cd056bd8c1947331e31790957951117b3.Width;
+
+                // This control is given half the right panel's width and its left edge, and the
+                // control beside it fills the rest up to a 5 px margin.
+                c7a38df9ef22826443a47b38bcf673c19.Width = c4b6807f5d876fefde67c333b28069f83.Width / 2;
+                c7a38df9ef22826443a47b38bcf673c19.Left = c4b6807f5d876fefde67c333b28069f83.Left;
+
+                c1bce2c6cb0b2eeec492d79da59aa21e4.Left = c7a38df9ef22826443a47b38bcf673c19.Left + c7a38df9ef22826443a47b38bcf673c19.Width + 5;
+                c1bce2c6cb0b2eeec492d79da59aa21e4.Width = Width - c1bce2c6cb0b2eeec492d79da59aa21e4.Left - 5;
+
+                c6f276c5f587942fb9127df566223ca24.Width = Width - c6f276c5f587942fb9127df566223ca24.Left - 5;
+                // The height runs to the form's bottom edge, so this control has to sit lowest on
+                // the form.
+                c6f276c5f587942fb9127df566223ca24.Height = Height - c6f276c5f587942fb9127df566223ca24.Top;
+
+                // A CustomerID of 0 is the unsaved customer; two tab pages are hidden and this
+                // control is stretched to nearly the full height of the control beside it, 6 px
+                // short.
+                if (CustomerID == 0)
+                {
+                    this.c437936d2fc7ec5ea4467f0f16002233a.PageVisible = false;
+                    this.c77b9c913c62d66e7cadfbee37d2ca11a.PageVisible = false;
+                    this.c8420f445d6f024e7f45324267e066736.Height = c7a38df9ef22826443a47b38bcf673c19.Height - 6;
+                }
+
+                // Pinned 7 px in from the right edge of the right panel, measured in that panel's
+                // own coordinates.
+                c191d497e85354980075c55623b690644.Left = c4b6807f5d876fefde67c333b28069f83.Width - c191d497e85354980075c55623b690644.Width - 7;
+
+                c0b75e73c721954c04f9e13b9b2110963.Width = cd056bd8c1947331e31790957951117b3.Width - c0b75e73c721954c04f9e13b9b2110963.Left - 30;
+                c8354f39ffbb080a2bb4ad04910659ac4.Left = c0b75e73c721954c04f9e13b9b2110963.Left + c0b75e73c721954c04f9e13b9b2110963.Width + 2;
+
+                cb2bd161bcb4c1589f8486c7332a0311f.Width = c0b75e73c721954c04f9e13b9b2110963.Width;
+                c5a91f1260440cf601a0878da5b9fb9f0.Width = cb2bd161bcb4c1589f8486c7332a0311f.Width;
+
+                // This column takes half the field width less 40 px; with a field width of 300 it
+                // is 110 wide. The columns to its right are placed 5 px apart after it.
+                caf95c0b69f9b62feca4a108dc8c6f9c0.Width = cb2bd161bcb4c1589f8486c7332a0311f.Width / 2 - 40;
+                c0e69820fa56619c2c235d6f9b49ab033.Width = caf95c0b69f9b62feca4a108dc8c6f9c0.Width;
+                ceae6b566b16873e666ac410495908f28.Width = caf95c0b69f9b62feca4a108dc8c6f9c0.Width;
+                cdaed6d60c2a9fa0c8f0ba22e8855dac5.Width = caf95c0b69f9b62feca4a108dc8c6f9c0.Width;
+
+                c40600c5aef675a71f8eda58bd6187189.Left = caf95c0b69f9b62feca4a108dc8c6f9c0.Left + caf95c0b69f9b62feca4a108dc8c6f9c0.Width + 5;
+                c5f1751e57f7b999a01304c7d70ddecba.Left = c40600c5aef675a71f8eda58bd6187189.Left;
+
+                cab1f634b1675386a975d371e621835cf.Left = c40600c5aef675a71f8eda58bd6187189.Left + c40600c5aef675a71f8eda58bd6187189.Width + 5;
+                c67aa84247472736aef0c13a850cb4a7a.Left = cab1f634b1675386a975d371e621835cf.Left;
+                cf056b70666712aa30e9fc81ba54e15cb.Left = cab1f634b1675386a975d371e621835cf.Left;
+                cb2aff76ba3b144dcfbcf25900fbb1654.Left = cab1f634b1675386a975d371e621835cf.Left;
+                // This last column is set after its Left so that its right edge lines up with the
+                // right edge of the full-width field above.
+                cab1f634b1675386a975d371e621835cf.Width = cb2bd161bcb4c1589f8486c7332a0311f.Left + cb2bd161bcb4c1589f8486c7332a0311f.Width - cab1f634b1675386a975d371e621835cf.Left;
+
+                c67aa84247472736aef0c13a850cb4a7a.Width = cab1f634b1675386a975d371e621835cf.Width;
+                cf056b70666712aa30e9fc81ba54e15cb.Width = cab1f634b1675386a975d371e621835cf.Width;
+                cb2aff76ba3b144dcfbcf25900fbb1654.Width = cab1f634b1675386a975d371e621835cf.Width;
+                cbfdfe656e7a7a7c4d5110e4d39378dbb.Width = caf95c0b69f9b62feca4a108dc8c6f9c0.Width;
+                c9bde72318043fc49c97bb803ae878ab7.Width = cab1f634b1675386a975d371e621835cf.Width;
+                c9bde72318043fc49c97bb803ae878ab7.Left = cab1f634b1675386a975d371e621835cf.Left;
+
+                c3a9e57c9569999a37570797167e40455.Left = c40600c5aef675a71f8eda58bd6187189.Left;
+                // Centres this control over the column: for a column at Left 10 and Width 110 with
+                // a 20 px control, Left is 10 + 55 − 10 = 55.
+                c8f659947a1ad05ce513cdb05ee0001c7.Left = caf95c0b69f9b62feca4a108dc8c6f9c0.Left + caf95c0b69f9b62feca4a108dc8c6f9c0.Width / 2 - c8f659947a1ad05ce513cdb05ee0001c7.Width / 2;
+                ca605b5852fb2c804752b34435c225829.Left = cab1f634b1675386a975d371e621835cf.Left + cab1f634b1675386a975d371e621835cf.Width / 2 - ca605b5852fb2c804752b34435c225829.Width / 2;
+
+                c76d742dcdbc0cbb72abd3e321789a704.Width = c7a38df9ef22826443a47b38bcf673c19.Width - c76d742dcdbc0cbb72abd3e321789a704.Left - 30;
+                c229031c6ad2f90965d5979d59552ed59.Width = c76d742dcdbc0cbb72abd3e321789a704.Width;
+                cboPaymentTerms.Width = c76d742dcdbc0cbb72abd3e321789a704.Width;
+
+                // Placed 3 px past the payment terms box, so that box's width must already be set
+                // here.
+                cd4afd050480b8ba349297f25956b8912.Left = cboPaymentTerms.Left + cboPaymentTerms.Width + 3;
+                cboPriceLevel.Width = c76d742dcdbc0cbb72abd3e321789a704.Width;
+                cboDefaultTax.Width = c76d742dcdbc0cbb72abd3e321789a704.Width;
+                cboDefaultTax2.Width = c76d742dcdbc0cbb72abd3e321789a704.Width;
+
+                // All six template choosers share the quotation chooser's width and end 20 px
+                // short of their container's right edge.
+                cboQuotationTemplate.Width = c1bce2c6cb0b2eeec492d79da59aa21e4.Width - cboQuotationTemplate.Left - 20;
+                cboInvoiceTemplate.Width = cboQuotationTemplate.Width;
+                cboDeliveryNoteTemplate.Width = cboQuotationTemplate.Width;
+                cboCreditNoteTemplate.Width = cboQuotationTemplate.Width;
+                cboStatementTemplate.Width = cboQuotationTemplate.Width;
+                cboReceiptTemplate.Width = cboQuotationTemplate.Width;
+
+                cfba5af21bdb6928828b07a5db12913cd.Width = c93fc1448523249ee0b58c80d241bcdf4.Width - cfba5af21bdb6928828b07a5db12913cd.Left - 20;
+                cd7a9ad64042b6a44f54acaca1c1a66e2.Width = cfba5af21bdb6928828b07a5db12913cd.Width;
+                cc7e075f0f0876088b4a63e844fb7130a.Width = cfba5af21bdb6928828b07a5db12913cd.Width;
+                ced26b9f3ef7fa31c71b5e72fc8fab80c.Width = cfba5af21bdb6928828b07a5db12913cd.Width;
+                c11727fd8de3407c65b663ee1c4b8a590.Width = cfba5af21bdb6928828b07a5db12913cd.Width;
+
+                cboColumnValue1.Width = cfba5af21bdb6928828b07a5db12913cd.Width;
+                cboColumnValue2.Width = cfba5af21bdb6928828b07a5db12913cd.Width;
+                cboColumnValue3.Width = cfba5af21bdb6928828b07a5db12913cd.Width;
+                cboColumnValue4.Width = cfba5af21bdb6928828b07a5db12913cd.Width;
+                cboColumnValue5.Width = cfba5af21bdb6928828b07a5db12913cd.Width;
+            }
+            catch (System.Exception ex)
+            {
+                // Any layout exception is written to the error log and swallowed, so the form
+                // stays open with whatever layout was applied before the failure.
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Message 15228");
+            }
+        }
+    }
+}

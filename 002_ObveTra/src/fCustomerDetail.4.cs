@@ -1,0 +1,464 @@
+namespace ObveTra
+{
+	using System;
+	
+    using ICSharpCode.SharpZipLib.Zip;
+    using System.Windows.Forms;
+    using System.Collections.Generic;
+    using System.Data;
+    using DevExpress.XtraEditors;
+    using DevExpress.Utils;
+    using DevExpress.XtraBars;
+    using DevExpress.XtraEditors.Repository;
+    using DevExpress.XtraPrinting;
+    using DevExpress.XtraReports;
+    using DevExpress.XtraReports.UI;
+    using DevExpress.XtraEditors.DXErrorProvider;
+
+
+
+	public partial class fCustomerDetail : DevExpress.XtraEditors.XtraForm
+	{
+        /// <summary>
+        /// Captures the current editor values as the baseline that CheckFieldHasChange compares
+        /// against; call it after loading or saving, otherwise the next close prompts for edits the
+        /// user never made.
+        /// </summary>
+        private void GetFieldValue()
+        {
+            // Any exception stops the capture partway, leaving later baseline fields at their
+            // previous values; the error is only logged.
+            try
+            {
+                c787c0384706ac2e7a929362ac1e34cb7 = c0b75e73c721954c04f9e13b9b2110963.Text;
+                c2890b9baad4bb112e5494b8533ad1c8c = cb2bd161bcb4c1589f8486c7332a0311f.Text;
+                c2177c25efea5bead5249d8e90b24c6a6 = c76d742dcdbc0cbb72abd3e321789a704.Text;
+                cdbab2e601d8f49bf26bea97041dfe6ce = c229031c6ad2f90965d5979d59552ed59.Text;
+                cb0f75653f29b80bd3dab9d9590f627d2 = c5a91f1260440cf601a0878da5b9fb9f0.Text;
+                c6fa040b0295beb64092daedf673ecdd9 = cbfdfe656e7a7a7c4d5110e4d39378dbb.Text;
+                c791552e43db79de5c8b8a9239f68b6bc = c9bde72318043fc49c97bb803ae878ab7.Text;
+                c9645909677eb5fd13f3f7d6c3c1c3a15 = caf95c0b69f9b62feca4a108dc8c6f9c0.Text;
+                c0932706742b62dd835543d59371b9cfa = c0e69820fa56619c2c235d6f9b49ab033.Text;
+                ca4df00cf57a0beb83c96182dec863060 = ceae6b566b16873e666ac410495908f28.Text;
+                c6881c244b021de9b4d8cfbc2913ae56d = cdaed6d60c2a9fa0c8f0ba22e8855dac5.Text;
+                cd153b0b99b78006cd2df67a14eee7f79 = cab1f634b1675386a975d371e621835cf.Text;
+                c07eac45dce23e87fa13f844b5cf450eb = c67aa84247472736aef0c13a850cb4a7a.Text;
+                ccbe1633fe6d67f9287bc7e7f1daeeae5 = cf056b70666712aa30e9fc81ba54e15cb.Text;
+                ce810c4682f3d8bea2bfd44acefe6523d = cb2aff76ba3b144dcfbcf25900fbb1654.Text;
+                // This cast throws if the editor holds null or a non-bool value, which lands in
+                // the catch below.
+                cc7317123c92da73e8876584a4ac76e2e = (bool)(cd27c2440d8b15f41583ea5eff1dec70e.EditValue) ;
+                // Dropdown values are stored as integers through GetInteger, and the check below
+                // converts them the same way so the comparison is like for like.
+                cecda176e15947980ffe8ba7695cb18f1 = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboPaymentTerms.EditValue.ToString());
+                cb8c686ba5a646c2f09312231dc63131c = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboPriceLevel.EditValue.ToString());
+                c0a5846c86127ad0bd85ddc6d7640d8e3 = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboQuotationTemplate.EditValue.ToString());
+                c32eb2cbc9ca5970951d351b4ffd38b6e = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboInvoiceTemplate.EditValue.ToString());
+                cac45ac4e3fffefaf6faafb118b3791eb = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboDeliveryNoteTemplate.EditValue.ToString());
+                c09ab45c79971234b7000857b3ae20b02 = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboCreditNoteTemplate.EditValue.ToString());
+                ce8ab82697e8881246fa8e5c82e315aa5 = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboStatementTemplate.EditValue.ToString());
+                cb9fe2410537712160985dfaa0ea8d1b8 = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboReceiptTemplate.EditValue.ToString());
+                c9c0d2e917149cee9d0255c412eea82be = c3b42346d8c9ce6c7ad326ee3bcc7aa0a.Checked;
+                c5c6226de18d645b1824845d514b8662e = c0f1e973f5da42d9147b1d062678d258f.ImageLocation;
+
+                // Each of these five fields stores three editor values joined together, and
+                // CheckFieldHasChange rebuilds exactly the same concatenation, so the two must
+                // change together.
+                c7bb67433cc693126fa7da7ff5224263f = cb1df888dbe9a2c49a968341475f4eaf9.EditValue.ToString() + cboColumnValue1.EditValue.ToString() + cfba5af21bdb6928828b07a5db12913cd.Text;
+                c28ca96c1e6ed57e3e2b65875a3e0119e = cf22a68c5f03aa13430d0d2012686005f.EditValue.ToString() + cboColumnValue2.EditValue.ToString() + cd7a9ad64042b6a44f54acaca1c1a66e2.Text;
+                c7e7dad42c34e9bf7b72dfd32f716b6c0 = c95ea89dfc1ba8043900cb2095bc84e01.EditValue.ToString() + cboColumnValue3.EditValue.ToString() + cc7e075f0f0876088b4a63e844fb7130a.Text;
+                c422d4b80d6ac8d75a18ab76ea8cd3cfa = cb1caebcf3561e02978e85482b7e1f4f2.EditValue.ToString() + cboColumnValue4.EditValue.ToString() + ced26b9f3ef7fa31c71b5e72fc8fab80c.Text;
+                cd57cbde0cecc6f5d48ee270cd04e1334 = ca522371fde225272076f57d38ddca893.EditValue.ToString() + cboColumnValue5.EditValue.ToString() + c11727fd8de3407c65b663ee1c4b8a590.Text;
+                cfc51bd272928d2ba9637e75f23cbe1ca = cboDefaultTax.EditValue.ToString();
+                c816c545482cd820829c9495bca96a325 = cboDefaultTax2.EditValue.ToString();
+                c57a8df0bdbe03c079db2685535448f7f = cffe58fcc28b4be98f93222a7c5caf45c.Text;
+
+                c0301a62617730fa86a2f9979ef3cd752 = CustomerJsonData();
+
+
+
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, base.GetType().Name, "GetFieldValue");
+            }
+        }
+
+        /// <summary>
+        /// Builds the snapshot string for the extra-fee table; it must stay identical in form
+        /// between GetFieldValue and CheckFieldHasChange or every comparison reports a change.
+        /// </summary>
+        private string CustomerJsonData()
+        {
+            try
+            {
+
+                int rServiceID;
+                int rExtraFeeSession;
+                string rServiceName;
+                string rExtraFeeShortName;
+                string rExtraFeeLongName;
+                string rUnit;
+                string oExtraFeeInfo ="";
+                // Values are appended with no separator, so the result is only a change
+                // fingerprint, not parseable data. For example a row with ServiceID 1 and
+                // ExtraFeeSession 23 gives the same leading "123" as ServiceID 12 and
+                // ExtraFeeSession 3.
+                foreach (DataRow rws in cf4b35d54014fe24019898e7145bcd42b.Rows)
+                {
+                    rServiceID = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(rws["ServiceID"].ToString().ToString());
+                    rExtraFeeSession = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(rws["ExtraFeeSession"].ToString().ToString());
+                    rServiceName = rws["ServiceName"].ToString().Trim();
+                    rExtraFeeShortName = rws["ExtraFeeShortName"].ToString().Trim();
+                    rExtraFeeLongName = rws["ExtraFeeLongName"].ToString().Trim();
+                    rUnit = rws["Unit"].ToString().Trim();
+                    oExtraFeeInfo = oExtraFeeInfo + rServiceID + rExtraFeeSession + rServiceName + rExtraFeeShortName + rExtraFeeLongName + rUnit;
+
+                }
+                return oExtraFeeInfo;
+
+             
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, base.GetType().Name, "CustomerJsonData");
+                // On any failure an empty string is returned, which is the same value an empty
+                // table produces, so a failing read compares as "no rows".
+                return "";
+            }
+        }
+
+
+
+        #region check field has changed
+        /// <summary>
+        /// Returns true at the first field that differs from the baseline captured by
+        /// GetFieldValue; the order of checks does not affect the result, only how soon it returns.
+        /// </summary>
+        private bool CheckFieldHasChange()
+        {
+            // The text fields are compared in the same order and with the same editors as
+            // GetFieldValue reads them; a field added there must also be added here, or edits to
+            // it go unnoticed.
+            if (c787c0384706ac2e7a929362ac1e34cb7 != c0b75e73c721954c04f9e13b9b2110963.Text)
+            {
+                return true;
+            }
+            if (c2890b9baad4bb112e5494b8533ad1c8c != cb2bd161bcb4c1589f8486c7332a0311f.Text)
+            {
+                return true;
+            }
+            if (c2177c25efea5bead5249d8e90b24c6a6 != c76d742dcdbc0cbb72abd3e321789a704.Text)
+            {
+                return true;
+            }
+            if (cdbab2e601d8f49bf26bea97041dfe6ce != c229031c6ad2f90965d5979d59552ed59.Text)
+            {
+                return true;
+            }
+            if (cb0f75653f29b80bd3dab9d9590f627d2 != c5a91f1260440cf601a0878da5b9fb9f0.Text)
+            {
+                return true;
+            }
+            if (c6fa040b0295beb64092daedf673ecdd9 != cbfdfe656e7a7a7c4d5110e4d39378dbb.Text)
+            {
+                return true;
+            }
+            if (c791552e43db79de5c8b8a9239f68b6bc != c9bde72318043fc49c97bb803ae878ab7.Text)
+            {
+                return true;
+            }
+            if (c9645909677eb5fd13f3f7d6c3c1c3a15 != caf95c0b69f9b62feca4a108dc8c6f9c0.Text)
+            {
+                return true;
+            }
+            if (c0932706742b62dd835543d59371b9cfa != c0e69820fa56619c2c235d6f9b49ab033.Text)
+            {
+                return true;
+            }
+            if (ca4df00cf57a0beb83c96182dec863060 != ceae6b566b16873e666ac410495908f28.Text)
+            {
+                return true;
+            }
+            if (c6881c244b021de9b4d8cfbc2913ae56d != cdaed6d60c2a9fa0c8f0ba22e8855dac5.Text)
+            {
+                return true;
+            }
+            if (cd153b0b99b78006cd2df67a14eee7f79 != cab1f634b1675386a975d371e621835cf.Text)
+            {
+                return true;
+            }
+            if (c07eac45dce23e87fa13f844b5cf450eb != c67aa84247472736aef0c13a850cb4a7a.Text)
+            {
+                return true;
+            }
+            if (ccbe1633fe6d67f9287bc7e7f1daeeae5 != cf056b70666712aa30e9fc81ba54e15cb.Text)
+            {
+                return true;
+            }
+            if (ce810c4682f3d8bea2bfd44acefe6523d != cb2aff76ba3b144dcfbcf25900fbb1654.Text)
+            {
+                return true;
+            }
+
+
+
+            // Unlike GetFieldValue, this method has no try/catch, so a null EditValue here raises
+            // to the caller of CheckFormHasChanged.
+            if (cc7317123c92da73e8876584a4ac76e2e != (bool)(cd27c2440d8b15f41583ea5eff1dec70e.EditValue))
+            {
+                return true;
+            }
+            if (cecda176e15947980ffe8ba7695cb18f1 != cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboPaymentTerms.EditValue.ToString()))
+            {
+                return true;
+            }
+            if (cb8c686ba5a646c2f09312231dc63131c != cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboPriceLevel.EditValue.ToString()))
+            {
+                return true;
+            }
+            if (c0a5846c86127ad0bd85ddc6d7640d8e3 != cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboQuotationTemplate.EditValue.ToString()))
+            {
+                return true;
+            }
+            if (c32eb2cbc9ca5970951d351b4ffd38b6e != cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboInvoiceTemplate.EditValue.ToString()))
+            {
+                return true;
+            }
+            if (cac45ac4e3fffefaf6faafb118b3791eb != cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboDeliveryNoteTemplate.EditValue.ToString()))
+            {
+                return true;
+            }
+            if (c09ab45c79971234b7000857b3ae20b02 != cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboCreditNoteTemplate.EditValue.ToString()))
+            {
+                return true;
+            }
+            if (ce8ab82697e8881246fa8e5c82e315aa5 != cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboStatementTemplate.EditValue.ToString()))
+            {
+                return true;
+            }
+            if (cb9fe2410537712160985dfaa0ea8d1b8 != cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboReceiptTemplate.EditValue.ToString()))
+            {
+                return true;
+            }
+            if (c9c0d2e917149cee9d0255c412eea82be != c3b42346d8c9ce6c7ad326ee3bcc7aa0a.Checked)
+            {
+                return true;
+            }
+            if (c5c6226de18d645b1824845d514b8662e != c0f1e973f5da42d9147b1d062678d258f.ImageLocation)
+            {
+                return true;
+            }
+
+            if (c7bb67433cc693126fa7da7ff5224263f != cb1df888dbe9a2c49a968341475f4eaf9.EditValue.ToString() + cboColumnValue1.EditValue.ToString() + cfba5af21bdb6928828b07a5db12913cd.Text)
+            {
+                return true;
+            }
+            if (c28ca96c1e6ed57e3e2b65875a3e0119e != cf22a68c5f03aa13430d0d2012686005f.EditValue.ToString() + cboColumnValue2.EditValue.ToString() + cd7a9ad64042b6a44f54acaca1c1a66e2.Text)
+            {
+                return true;
+            }
+            if (c7e7dad42c34e9bf7b72dfd32f716b6c0 != c95ea89dfc1ba8043900cb2095bc84e01.EditValue.ToString() + cboColumnValue3.EditValue.ToString() + cc7e075f0f0876088b4a63e844fb7130a.Text)
+            {
+                return true;
+            }
+            if (c422d4b80d6ac8d75a18ab76ea8cd3cfa != cb1caebcf3561e02978e85482b7e1f4f2.EditValue.ToString() + cboColumnValue4.EditValue.ToString() + ced26b9f3ef7fa31c71b5e72fc8fab80c.Text)
+            {
+                return true;
+            }
+            if (cd57cbde0cecc6f5d48ee270cd04e1334 != ca522371fde225272076f57d38ddca893.EditValue.ToString() + cboColumnValue5.EditValue.ToString() + c11727fd8de3407c65b663ee1c4b8a590.Text)
+            {
+                return true;
+            }
+            if (cfc51bd272928d2ba9637e75f23cbe1ca != cboDefaultTax.EditValue.ToString())
+            {
+                return true;
+            }
+            if (c816c545482cd820829c9495bca96a325 != cboDefaultTax2.EditValue.ToString())
+            {
+                return true;
+            }
+            if (c57a8df0bdbe03c079db2685535448f7f != cffe58fcc28b4be98f93222a7c5caf45c.Text)
+            {
+                return true;
+            }
+
+
+            // The extra-fee grid is compared as one concatenated string, so any added, removed,
+            // reordered or edited row counts as a change, but two different grids that concatenate
+            // to the same text do not.
+            if (c0301a62617730fa86a2f9979ef3cd752 != CustomerJsonData()) { return true; }
+
+
+            return false;
+        }
+
+
+
+        /// <summary>
+        /// Prompts only when CheckFieldHasChange finds a difference; returns true when the form may
+        /// close (no changes, Yes or No) and false when the user cancels, so callers must treat
+        /// false as "stay open".
+        /// </summary>
+        public bool CheckFormHasChanged()
+        {
+            if (CheckFieldHasChange())
+            {
+                // The prompt text is a stored message followed by the text of the second captured
+                // editor, so that editor's value is what names the record in the dialog.
+                DialogResult dlgResult = DevExpress.XtraEditors.XtraMessageBox.Show(c2653aa2a97e1f6f4e44ff4756b1cfc08 + " " + this.cb2bd161bcb4c1589f8486c7332a0311f.Text + " ",
+                c9fe85cdbdfea624de4113f8fb94c258e, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+
+                switch (dlgResult)
+                {
+                    case DialogResult.Yes:
+                        // Save runs before the parent is refreshed so that the other open child
+                        // forms reload the data just written.
+                        Save();
+                        // Assumes the form is an MDI child whose parent is a RibbonForm; the cast
+                        // throws otherwise.
+                        RibbonForm MdiPar = (RibbonForm)this.MdiParent;
+                        MdiPar.RefreshChildFormAfterSaveCustomer();
+                        UserChooseCancel = false;
+                        return true;
+                    case DialogResult.No:
+                        UserChooseCancel = false;
+                        return true;
+                    case DialogResult.Cancel:
+                        // UserChooseCancel lets callers tell a cancelled close apart from the
+                        // other outcomes after this returns.
+                        UserChooseCancel = true;
+                        return false;
+                    // Any other dialog result leaves UserChooseCancel unchanged and keeps the form
+                    // open.
+                    default:
+                        return false;
+                }
+            }
+            // With no changes the form may close without a prompt.
+            return true;
+        }
+
+
+        #endregion
+
+        #region Binding Combobox
+
+       
+        public void BindPaymentTerms()
+        {
+            try
+            {
+                Lookup Code = new Lookup();
+                // The two arguments select which lookup list fills the payment-terms dropdown; the
+                // combo binds Code as the display text and ID as the value.
+                System.Data.DataSet dsLookupcode = Code.List(3, 1);
+                cd6755c31af6773d4e2bcb8671c6943f4.PopulateComboBox(cboPaymentTerms, dsLookupcode, "Code", "ID", true, oCommonSetting.gsDropDownEdit);
+            }
+            catch (Exception ex)
+            {
+                // A failure leaves the dropdown unfilled and is only logged, so GetFieldValue and
+                // CheckFieldHasChange may later read a null EditValue from it.
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, base.GetType().Name, "BindPaymentTerms");
+            }
+        }
+        public void BindQuotationTemplate()
+        {
+
+            try
+            {
+                CustomTemplate oT = new CustomTemplate();
+                // Template rows go through DataTableCheckFileExist before binding, so the dropdown
+                // can only offer entries that pass that check.
+                System.Data.DataTable dtT = cd6755c31af6773d4e2bcb8671c6943f4.DataTableCheckFileExist(oT.List(Report.ReportTemplate.CustomQuotationTemplate).Tables[0]);
+                cd6755c31af6773d4e2bcb8671c6943f4.PopulateComboBoxTemplate(cboQuotationTemplate, dtT, true);
+
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, base.GetType().Name, "BindQuotationTemplate");
+            }
+        }
+
+        public void BindInvoiceTemplate()
+        {
+            try
+            {
+                CustomTemplate oT = new CustomTemplate();
+                System.Data.DataTable dtT = cd6755c31af6773d4e2bcb8671c6943f4.DataTableCheckFileExist(oT.List(Report.ReportTemplate.CustomInvoiceTemplate).Tables[0]);
+                cd6755c31af6773d4e2bcb8671c6943f4.PopulateComboBoxTemplate(cboInvoiceTemplate, dtT, true);
+
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, base.GetType().Name, "BindInvoiceTemplate");
+            }
+        }
+
+        public void BindDeliveryNoteTemplate()
+        {
+            try
+            {
+                CustomTemplate oT = new CustomTemplate();
+                System.Data.DataTable dtT = cd6755c31af6773d4e2bcb8671c6943f4.DataTableCheckFileExist(oT.List(Report.ReportTemplate.CustomDeliveryNoteTemplate).Tables[0]);
+                cd6755c31af6773d4e2bcb8671c6943f4.PopulateComboBoxTemplate(cboDeliveryNoteTemplate, dtT, true);
+
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, base.GetType().Name, "BindDeliveryNoteTemplate");
+            }
+        }
+        public void BindCreditNoteTemplate()
+        {
+            try
+            {
+                CustomTemplate oT = new CustomTemplate();
+                System.Data.DataTable dtT = cd6755c31af6773d4e2bcb8671c6943f4.DataTableCheckFileExist(oT.List(Report.ReportTemplate.CustomCreditNoteTemplate).Tables[0]);
+                cd6755c31af6773d4e2bcb8671c6943f4.PopulateComboBoxTemplate(cboCreditNoteTemplate, dtT, true);
+
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, base.GetType().Name, "BindCreditNoteTemplate");
+            }
+        }
+        public void BindStatementTemplate()
+        {
+
+            try
+            {
+                CustomTemplate oT = new CustomTemplate();
+                System.Data.DataTable dtT = cd6755c31af6773d4e2bcb8671c6943f4.DataTableCheckFileExist(oT.List(Report.ReportTemplate.CustomStatementTemplate).Tables[0]);
+                // Statement and receipt templates use PopulateComboBoxTemplateStatement rather
+                // than PopulateComboBoxTemplate.
+                cd6755c31af6773d4e2bcb8671c6943f4.PopulateComboBoxTemplateStatement(cboStatementTemplate, dtT, true);
+
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, base.GetType().Name, "BindStatementTemplate");
+            }
+        }
+
+        public void BindReceiptTemplate()
+        {
+
+            try
+            {
+                CustomTemplate oT = new CustomTemplate();
+                System.Data.DataTable dtT = cd6755c31af6773d4e2bcb8671c6943f4.DataTableCheckFileExist(oT.List(Report.ReportTemplate.CustomReceiptTemplate).Tables[0]);
+                cd6755c31af6773d4e2bcb8671c6943f4.PopulateComboBoxTemplateStatement(cboReceiptTemplate, dtT, true);
+
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, base.GetType().Name, "BindReceiptTemplate");
+            }
+        }
+
+     
+
+        #endregion
+    }
+}

@@ -1,0 +1,346 @@
+#region
+
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraBars.Ribbon;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraRichEdit;
+using DevExpress.XtraTab;
+using ICSharpCode.SharpZipLib.Zip;
+
+#endregion
+
+namespace ObveTra
+{
+	public partial class fCustomerDetail : XtraForm
+	{
+		/// <summary>
+		/// Any exception from initialisation is logged, and the form stays open in whatever state
+		/// it reached.
+		/// </summary>
+		private void fCustomerDetail_Load(object sender, EventArgs e)
+		{
+			try
+			{
+				InitializeForm();
+				AfterFormLoad();
+			}
+			catch (Exception ex)
+			{
+				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "Error loading customer detail");
+			}
+		}
+
+		private void fCustomerDetail_FormClosing(object sender, FormClosingEventArgs e)
+		{
+			// Closing is cancelled whenever the change check returns false.
+			if (!CheckFormHasChanged())
+				e.Cancel = true;
+		}
+
+		private void linkPhone5_Click(object sender, EventArgs e)
+		{
+			VoiceSMSWindow();
+		}
+
+		private void InitializeForm()
+		{
+			try
+			{
+				// The dummy button is moved off-screen so it can take focus without being seen.
+				btnDummyFocus.Left = -2000;
+				BindLanguage();
+				BindPriceLevel();
+				
+				BindTax();
+
+				cd4afd050480b8ba349297f25956b8912.Visible = systemConfiguration.USClauseAmendments;
+				cb78d6c4baa972743a36e880a33465636.Visible = systemConfiguration.GSTAmendments;
+				c191d497e85354980075c55623b690644.Visible = systemConfiguration.ShowGSTIN;
+				
+				c40d07f275f0bf3b1612a8c84bdee0473.PageVisible = systemConfiguration.QuotationsModule;
+				cfc48a0062801d642a1925cd1d1adcd69.PageVisible = systemConfiguration.InvoiceModule;
+				c3fd172fa4aea5ac9514ce0bd68ecb54c.PageVisible = systemConfiguration.MultipleReceiptsModule;
+				
+				c8354f39ffbb080a2bb4ad04910659ac4.Visible = systemConfiguration.QuotationThumbnailViewer;
+				// The containing control is hidden and the other one is stretched only when
+				// quotations, invoices and multiple receipts are all disabled, leaving no document
+				// tab to show.
+				if (!systemConfiguration.QuotationsModule)
+				{
+					if (!systemConfiguration.InvoiceModule && !systemConfiguration.MultipleReceiptsModule)
+					{
+						c6f276c5f587942fb9127df566223ca24.Visible = false;
+						// Height is kept 6 pixels smaller than the reference control's height.
+						c8420f445d6f024e7f45324267e066736.Height = c7a38df9ef22826443a47b38bcf673c19.Height - 6;
+					}
+				}
+				
+
+				var refCode = new RefCode();
+				var refCodeInfo = refCode.Get(8);
+				if (refCodeInfo.Status)
+				{
+					if (CustomerID == 0)
+					{
+						c0b75e73c721954c04f9e13b9b2110963.Text = refCode.Generate(8, true);
+					}
+					// The code field is locked whenever reference code 8 is active, for new and
+					// existing customers alike; only new customers get a generated code, existing
+					// ones keep their stored value.
+					c0b75e73c721954c04f9e13b9b2110963.Properties.ReadOnly = true;
+				}
+				else
+				{
+					// With reference code 8 inactive the code is typed by hand, so nothing here
+					// fills it in for a new customer.
+					c0b75e73c721954c04f9e13b9b2110963.Properties.ReadOnly = false;
+				}
+
+
+				BindPaymentTerms();
+				BindQuotationTemplate();
+				BindInvoiceTemplate();
+				BindDeliveryNoteTemplate();
+				BindCreditNoteTemplate();
+				BindStatementTemplate();
+				BindReceiptTemplate();
+
+				// Each call binds one of the five custom reference fields, passing the field
+				// number and its own set of controls.
+				BindReferenceFields(1, c2af93961c80e20506fb4141cc02a18aa, cfba5af21bdb6928828b07a5db12913cd, cboColumnValue1, cb1df888dbe9a2c49a968341475f4eaf9);
+				BindReferenceFields(2, c9ff229358d5d47f846ec787f4f933bf3, cd7a9ad64042b6a44f54acaca1c1a66e2, cboColumnValue2, cf22a68c5f03aa13430d0d2012686005f);
+				BindReferenceFields(3, c31da20c03b4735e6e23239f166e1c3b7, cc7e075f0f0876088b4a63e844fb7130a, cboColumnValue3, c95ea89dfc1ba8043900cb2095bc84e01);
+				BindReferenceFields(4, caac2fff18c1e826a1757f8293a8fb460, ced26b9f3ef7fa31c71b5e72fc8fab80c, cboColumnValue4, cb1caebcf3561e02978e85482b7e1f4f2);
+				BindReferenceFields(5, cac947fdfb3d82b570aaf4339c907121a, c11727fd8de3407c65b663ee1c4b8a590, cboColumnValue5, ca522371fde225272076f57d38ddca893);
+
+				// CustomerID 0 marks a record not yet saved; grids, permissions and history are
+				// loaded only for existing customers.
+				if (CustomerID == 0) //new record
+				{
+					SetDefaultTemplateID();
+
+					// -1 is passed so no existing customer's contacts are loaded.
+					BindContact(-1);
+					this.Text = c482bfc64d4e1d065dd34defff359f68e;
+					var setting = new Setting();
+					var settingInfo = setting.Get();
+
+					// Template defaults are applied after the template combos are bound, so the
+					// values can be matched to their lists.
+					cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboQuotationTemplate, settingInfo.DefaultQuotationTemplateID.ToString());
+					cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboInvoiceTemplate, settingInfo.DefaultInvoiceTemplateID.ToString());
+					cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboDeliveryNoteTemplate, settingInfo.DefaultDeliveryNoteTemplateID.ToString());
+					cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboCreditNoteTemplate, settingInfo.DefaultCreditNoteTemplateID.ToString());
+					cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboStatementTemplate, settingInfo.DefaultStatementTemplateID.ToString());
+					cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboReceiptTemplate, settingInfo.DefaultReceiptTemplateID.ToString());
+
+					var customer = new Customer();
+					c76d742dcdbc0cbb72abd3e321789a704.Text = customer.GetLastTaxLabel();
+				}
+				else
+				{
+					// The grid is formatted before the invoice, credit note and quotation lists
+					// are bound, so amounts display correctly once loaded.
+					FormatGrid();
+					ToogleControlByPermission();
+					BindInvoice();
+					BindCreditNote();
+					BindQuotation();
+					BindContact(CustomerID);
+					BindAttachment();
+					BindActivityLog();
+
+					this.Text = ca7c92405daa38ece9c26a47986280e4f + " - " + cb2bd161bcb4c1589f8486c7332a0311f.Text;
+					// The recent document list gets the customer's name, so this runs after the
+					// form has been filled.
+					cd6755c31af6773d4e2bcb8671c6943f4.AddRecentDocument("Customer", CustomerID, cb2bd161bcb4c1589f8486c7332a0311f.Text, (RibbonForm) MdiParent);
+				}
+				// This flag is set only after every binding has run, so changes raised while the
+				// form fills come before it.
+				c183cf29d09f4eedac10b4ad5eae2bd15 = true;
+			}
+			catch (Exception ex)
+			{
+				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "Error loading form");
+			}
+		}
+
+		/// <summary>
+		///     We have to format the grid so we can calculate the amount correct
+		/// </summary>
+		public void FormatGrid()
+		{
+			try
+			{
+				c36abe1f25fa48dc0817896a0bb6e9103.DisplayFormat.FormatType = FormatType.DateTime;
+				c36abe1f25fa48dc0817896a0bb6e9103.DisplayFormat.FormatString = Global.c_CurrencyFormat;
+
+				// Both date-typed columns here take the currency format string, so they display
+				// like amounts; changing FormatType alone changes how the values render.
+				cfe07f2bc99f429147af4295fa6c8ddc6.DisplayFormat.FormatType = FormatType.DateTime;
+				cfe07f2bc99f429147af4295fa6c8ddc6.DisplayFormat.FormatString = Global.c_CurrencyFormat;
+
+				c1a06488334eccbeb13ac749dc02833c6.DisplayFormat.FormatType = FormatType.Numeric;
+				c1a06488334eccbeb13ac749dc02833c6.DisplayFormat.FormatString = Global.c_NumericFormat;
+
+				c64bbf4b0ddb81b3b800ba81531613dca.DisplayFormat.FormatType = FormatType.Numeric;
+				c64bbf4b0ddb81b3b800ba81531613dca.DisplayFormat.FormatString = Global.c_NumericFormat;
+
+				ccf75cc827200fe929fc2b8009808eb12.DisplayFormat.FormatType = FormatType.DateTime;
+				ccf75cc827200fe929fc2b8009808eb12.DisplayFormat.FormatString = Global.c_CurrencyFormat;
+
+				c0d72de95d24891c84fca441bd7b0c069.DisplayFormat.FormatType = FormatType.Numeric;
+				c0d72de95d24891c84fca441bd7b0c069.DisplayFormat.FormatString = Global.c_NumericFormat;
+
+				c1c28c0c7768cc345abfee74c6aad4063.DisplayFormat.FormatType = FormatType.DateTime;
+				c1c28c0c7768cc345abfee74c6aad4063.DisplayFormat.FormatString = Global.c_CurrencyFormat;
+
+				cd66d09e08c00eac857c041e74493f57f.DisplayFormat.FormatType = FormatType.Numeric;
+				cd66d09e08c00eac857c041e74493f57f.DisplayFormat.FormatString = Global.c_NumericFormat;
+
+			}
+			catch (Exception ex)
+			{
+				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "Error formatting customer grid");
+			}
+		}
+
+		public void BindTax()
+		{
+			try
+			{
+				var setting = new Setting();
+				var settingInfo = setting.Get();
+				var hasTax = false;
+
+				var dt = new DataTable();
+				dt.Columns.Add("TaxID");
+				var taxName = dt.Columns.Add("TaxName");
+
+				// The list always starts with two fixed rows, -1 and 0, before the enabled taxes 1
+				// to 5; with no taxes enabled only these two remain.
+				var no = dt.NewRow();
+				no["TaxID"] = -1;
+				no["TaxName"] = "No (" + cd7f52a6f3a224ce96b6efa90599761da + ")";
+				dt.Rows.Add(no);
+
+				var na = dt.NewRow();
+				na["TaxID"] = 0;
+				na["TaxName"] = cd11a254df1fda5ac3e593079aa77a273;
+				dt.Rows.Add(na);
+
+				if (settingInfo.HasTax1)
+				{
+					hasTax = true;
+					var dr = dt.NewRow();
+					dr["TaxID"] = 1;
+					dr["TaxName"] = "Tax 1 : " + settingInfo.TaxName1;
+					dt.Rows.Add(dr);
+				}
+
+				if (settingInfo.HasTax2)
+				{
+					hasTax = true;
+					var dr = dt.NewRow();
+					dr["TaxID"] = 2;
+					dr["TaxName"] = "Tax 2 : " + settingInfo.TaxName2;
+					dt.Rows.Add(dr);
+				}
+
+				if (settingInfo.HasTax3)
+				{
+					hasTax = true;
+					var dr = dt.NewRow();
+					dr["TaxID"] = 3;
+					dr["TaxName"] = "Tax 3 : " + settingInfo.TaxName3;
+					dt.Rows.Add(dr);
+				}
+
+				if (settingInfo.HasTax4)
+				{
+					hasTax = true;
+					var dr = dt.NewRow();
+					dr["TaxID"] = 4;
+					dr["TaxName"] = "Tax 4 : " + settingInfo.TaxName4;
+					dt.Rows.Add(dr);
+				}
+
+				if (settingInfo.HasTax5)
+				{
+					hasTax = true;
+					var dr = dt.NewRow();
+					dr["TaxID"] = 5;
+					dr["TaxName"] = "Tax 5 : " + settingInfo.TaxName5;
+					dt.Rows.Add(dr);
+				}
+
+				cboDefaultTax.Properties.DataSource = dt;
+				cboDefaultTax.Properties.PopulateColumns();
+				// PopulateColumns creates TaxID first, so column 0 is the ID; hiding it leaves
+				// only the readable name in the dropdown.
+				cboDefaultTax.Properties.Columns[0].Visible = false;
+				cboDefaultTax.Properties.DisplayMember = "TaxName";
+				cboDefaultTax.Properties.ValueMember = "TaxID";
+
+				// Both tax combos share the same DataTable, so a row added or removed affects both
+				// lists.
+				cboDefaultTax2.Properties.DataSource = dt;
+				cboDefaultTax2.Properties.PopulateColumns();
+				cboDefaultTax2.Properties.Columns[0].Visible = false;
+				cboDefaultTax2.Properties.DisplayMember = "TaxName";
+				cboDefaultTax2.Properties.ValueMember = "TaxID";
+
+				// A new customer starts from the default taxes in the settings; an existing one is
+				// reset to "0" here and relies on its own values being loaded later.
+				if (CustomerID == 0)
+				{
+                    cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboDefaultTax, settingInfo.DefaultTax.ToString());
+                    cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboDefaultTax2, settingInfo.DefaultTax2.ToString());
+                }
+				else
+				{
+                    cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboDefaultTax, "0");
+                    cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboDefaultTax2, "0");
+                }
+
+				// When no tax is enabled both tax combos and their labels are hidden, even though
+				// the fixed rows still exist.
+				if (!hasTax)
+				{
+					c1630ff3a44daeb74f09a20a72581d184.Visible = false;
+					c73fabff5064c5eecff8cfa5deefa7f06.Visible = false;
+					cboDefaultTax.Visible = false;
+					cboDefaultTax2.Visible = false;
+				}
+				else
+				{
+					// Taxation method 1 uses one tax, so the second combo and its label stay
+					// hidden; any other method shows both.
+					if (settingInfo.TaxationMethod == 1)
+					{
+						c1630ff3a44daeb74f09a20a72581d184.Visible = true;
+						c73fabff5064c5eecff8cfa5deefa7f06.Visible = false;
+						cboDefaultTax.Visible = true;
+						cboDefaultTax2.Visible = false;
+					}
+					else
+					{
+						c1630ff3a44daeb74f09a20a72581d184.Visible = true;
+						c73fabff5064c5eecff8cfa5deefa7f06.Visible = true;
+						cboDefaultTax.Visible = true;
+						cboDefaultTax2.Visible = true;
+					}
+				}
+			}
+			catch (Exception ex)
+			{
+				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "Error binding product tax to combo box");
+			}
+		}
+	}
+}

@@ -1,0 +1,366 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using System.IO;
+
+namespace ObveTra
+{
+    public partial class fCustomer : XtraForm
+    {
+        /// <summary>
+        /// Paints each cell as a checkerboard: the background depends on both row parity and
+        /// visible column parity, so moving or hiding a column shifts the pattern. Text defaults to
+        /// dark grey and is only turned red further down.
+        /// </summary>
+        private void gridView1_CustomDrawCell(object sender, DevExpress.XtraGrid.Views.Grid.RowCellStyleEventArgs e)
+        {
+            try
+            {
+                e.Appearance.ForeColor = Color.FromArgb(50, 50, 50);
+                if (e.RowHandle % 2 == 0)
+                {
+                    if (e.Column.VisibleIndex % 2 == 0)
+                    {
+                        e.Appearance.BackColor = Color.FromArgb(233, 236, 238);
+                    }
+                    else
+                    {
+                        e.Appearance.BackColor = Color.FromArgb(239, 243, 246);
+                    }
+                }
+                else if (e.Column.VisibleIndex % 2 == 0)
+                {
+                    e.Appearance.BackColor = Color.FromArgb(243, 244, 244);
+                }
+                else
+                {
+                    e.Appearance.BackColor = Color.White;
+                }
+                // Selected rows are shown in bold instead of a highlight colour, so the striped
+                // background stays visible under the selection.
+                if (ccad23572a7d9d8d7343897066c4e00c4.IsRowSelected(e.RowHandle))
+                {
+                    e.Appearance.Font = new Font(e.Appearance.Font, FontStyle.Bold);
+                }
+
+                // Only one column gets the balance colouring, but the amount is read from a field
+                // looked up separately, so the coloured column and the tested value need not be
+                // the same field.
+                if (e.Column.Name == A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56( 376429))
+                {
+                    decimal decAmount = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(ccad23572a7d9d8d7343897066c4e00c4.GetRowCellValue(e.RowHandle, A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56( 29154)).ToString());
+                    // Zero and negative amounts keep the default grey. Only a strictly positive
+                    // amount turns red.
+                    if (decAmount > 0)
+                    {
+                        e.Appearance.ForeColor = Color.Red;
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                // Errors are logged and swallowed, because this handler runs for every cell on
+                // every repaint and an exception would recur on each paint.
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, GetType().Name,  A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56( 81327));
+            }
+        }
+
+        /// <summary>
+        /// Moving the focus asks the main window to preselect this customer's saved statement
+        /// template. An empty grid or a missing ID cell skips the call, and any failure here is
+        /// ignored silently.
+        /// </summary>
+        private void gridView1_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
+        {
+            try
+            {
+                if (ccad23572a7d9d8d7343897066c4e00c4.RowCount != 0)
+                {
+
+                    if (ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue( A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56( 29459)) != null)
+                    {
+                        int intCustomerID = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue( A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56( 29459)).ToString());
+                        // Assumes the form is hosted as an MDI child of a RibbonForm. Otherwise
+                        // the cast throws and the empty catch hides it.
+                        RibbonForm frmMain = (RibbonForm)MdiParent;
+                        frmMain.SelectDefaultStatementTemplate(intCustomerID);
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+            }
+        }
+
+        private void gridView1_DoubleClick(object sender, EventArgs e)
+        {
+            Edit();
+        }
+
+        /// <summary>
+        /// Clicking the header of the checkbox column flips the shared select-all flag and writes
+        /// it to every row of the bound table. A click on a cell in that column does nothing here.
+        /// </summary>
+        private void gridView1_MouseDown(object sender, EventArgs e)
+        {
+            try
+            {
+                DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo objInfo;
+                System.Drawing.Point pt = ccad23572a7d9d8d7343897066c4e00c4.GridControl.PointToClient(MousePosition);
+                objInfo = ccad23572a7d9d8d7343897066c4e00c4.CalcHitInfo(pt);
+                if (objInfo.Column == null)
+                {
+                    return;
+                }
+                if (objInfo.Column.Name == A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56( 112192))
+                {
+
+                    // InColumn is true only for the header area, so clicks on data cells of the
+                    // same column do not toggle everything.
+                    if (objInfo.InColumn == true)
+                    {
+                        c1e37256251066ca1b93c5b765b359bce = !c1e37256251066ca1b93c5b765b359bce;
+                        // Every row in the table is written, including rows hidden by a filter, so
+                        // select-all also affects customers not currently visible.
+                        foreach (DataRow row in cf4b35d54014fe24019898e7145bcd42b.Rows)
+                        {
+                            row[A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56( 116386)] = c1e37256251066ca1b93c5b765b359bce;
+                        }
+                    }
+
+                }
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, GetType().Name,  A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56( 120235));
+            }
+        }
+
+        /// <summary>
+        /// Draws the select-all checkbox in place of the normal header content of that column. The
+        /// flag read here is the one toggled on mouse down.
+        /// </summary>
+        private void gridView1_CustomDrawColumnHeader(object sender, DevExpress.XtraGrid.Views.Grid.ColumnHeaderCustomDrawEventArgs e)
+        {
+            if (e.Column == null)
+            {
+                return;
+            }
+            if (e.Column.Name == A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56( 112192))
+            {
+                // Clearing the inner elements stops the default caption and sort glyph being drawn
+                // under the checkbox. Setting Handled stops the grid painting over it afterwards.
+                e.Info.InnerElements.Clear();
+                e.Painter.DrawObject(e.Info);
+                cd6755c31af6773d4e2bcb8671c6943f4.DrawCheckBox(e.Graphics, e.Bounds, c1e37256251066ca1b93c5b765b359bce);
+                e.Handled = true;
+            }
+        }
+
+        /// <summary>
+        /// Shows a 1-based running row number: row handle 0 displays "1". Negative handles (group
+        /// rows and similar) display blank.
+        /// </summary>
+        private void gridView1_CustomColumnDisplayText(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventArgs e)
+        {
+            if (e.Column.FieldName ==  A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56( 25902))
+            {
+                // Grid row handles below zero are not data rows, so no number is shown for them.
+                if (e.RowHandle < 0)
+                {
+                    e.DisplayText = "";
+                }
+                else
+                {
+                    e.DisplayText = (e.RowHandle + 1).ToString();
+                }
+            }
+        }
+
+        /// <summary>
+        /// Saves the grid layout to an XML file whose name is built from a base path, a fixed part
+        /// and a value from A. The same expression appears in Layout_Restore and must stay
+        /// identical so reset finds the file.
+        /// </summary>
+        private void Layout_Save(object sender, EventArgs e)
+        {
+            try
+            {
+                string strDirectory = A.cab97020f746e7e9ac527db7f342c3769.c414764769774b6365ed1eecc5b120bdc + A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56( 118152);
+                // The folder is created first because SaveLayoutToXml does not create missing
+                // directories.
+                if (!Directory.Exists(strDirectory))
+                {
+                    DirectoryInfo objDir = Directory.CreateDirectory(strDirectory);
+                }
+
+                string path = A.cab97020f746e7e9ac527db7f342c3769.c414764769774b6365ed1eecc5b120bdc + A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56( 376135) + A.cab97020f746e7e9ac527db7f342c3769.c18381f89944e311c09b00b90005cf6e5.ToString() + A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56( 115461);
+                ccad23572a7d9d8d7343897066c4e00c4.SaveLayoutToXml(path);
+                c7d21b285cdca7eb0a56de1d4d13c4aa3.Visible = true;
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, GetType().Name,  A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56( 118177));
+            }
+        }
+
+        /// <summary>
+        /// Reset only deletes the saved layout file and closes the form. The default layout appears
+        /// the next time the form is opened. If no file exists, nothing happens and the form stays
+        /// open.
+        /// </summary>
+        private void Layout_Restore(object sender, EventArgs e)
+        {
+            try
+            {
+                DialogResult result = XtraMessageBox.Show(c28ecd63edce00a99d49b7895800921f9 + A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56( 15495), c6c9fbe47ac45f0df8bf4ec5b68183fdf, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                if (result == DialogResult.Yes)
+                {
+                    string path = A.cab97020f746e7e9ac527db7f342c3769.c414764769774b6365ed1eecc5b120bdc + A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56( 376135) + A.cab97020f746e7e9ac527db7f342c3769.c18381f89944e311c09b00b90005cf6e5.ToString() + A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56( 115461);
+                    if (File.Exists(path))
+                    {
+                        File.Delete(path);
+                        DialogResult result1 = XtraMessageBox.Show(c9a11ad7abee825ec7ee113ebcc486933, c6c9fbe47ac45f0df8bf4ec5b68183fdf, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        Close();
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, GetType().Name,  A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56( 120266));
+            }
+        }
+
+
+
+        /// <summary>
+        /// Opens a record for each ID in the comma-separated CustomerIDList. When the list is
+        /// empty, it falls back to the focused row, and does nothing if no data row is focused.
+        /// </summary>
+        public void Edit()
+        {
+            try
+            {
+                string strCustomerIDList = CustomerIDList;
+                if (strCustomerIDList == "")
+                {
+                    if (ccad23572a7d9d8d7343897066c4e00c4.FocusedRowHandle >= 0)
+                    {
+                        // Int32.Parse throws on a null or non-numeric ID. The list branch uses
+                        // GetInteger for each entry instead.
+                        int intCustomerID = Int32.Parse(ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue( A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56( 29459)).ToString());
+                        cd6755c31af6773d4e2bcb8671c6943f4.OpenFile(A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56( 5416), (RibbonForm)MdiParent, intCustomerID);
+                    }
+                }
+                else
+                {
+                    string[] CustomerIDs = strCustomerIDList.Split(',');
+                    foreach (string strCustomerID in CustomerIDs)
+                    {
+                        int intCustomerID = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(strCustomerID);
+                        cd6755c31af6773d4e2bcb8671c6943f4.OpenFile(A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56( 5416), (RibbonForm)MdiParent, intCustomerID);
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, GetType().Name,  A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56( 30795));
+            }
+        }
+
+        /// <summary>
+        /// Asks for a date range, then opens one statement window per customer. Returns the last
+        /// customer ID processed, or the focused customer if the dialog is cancelled, or 0 on
+        /// error.
+        /// </summary>
+        public int Print(int pTemplateID)
+        {
+            try
+            {
+                string strCustomerIDList = CustomerIDList;
+                int intCustomerID = 0;
+                fCustomerStatementDate dlg = new fCustomerStatementDate();
+                dlg.ShowDialog();
+                if (dlg.DialogResult == DialogResult.OK)
+                {
+                    if (strCustomerIDList == "")
+                    {
+                        intCustomerID = Int32.Parse(ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue( A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56( 29459)).ToString());
+                        StatementForm objStatementForm = new StatementForm();
+                        objStatementForm.MdiParent = (RibbonForm)MdiParent;
+                        objStatementForm.CustomerID = intCustomerID;
+                        objStatementForm.DateFrom = dlg.dtDateFrom.DateTime;
+                        objStatementForm.DateTo = dlg.dtDateTo.DateTime;
+                        objStatementForm.Type = dlg.rdbType.EditValue.ToString();
+                        objStatementForm.Option =  A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56( 125681);
+                        objStatementForm.TemplateID = pTemplateID;
+                        objStatementForm.Show();
+                        // A non-zero template ID is saved as this customer's default, so the focus
+                        // handler preselects it next time. Template 0 leaves the stored choice
+                        // unchanged.
+                        if (pTemplateID != 0)
+                        {
+                            Customer objCustomer = new Customer();
+                            CustomerInfo objCustomerInfo = new CustomerInfo();
+                            objCustomerInfo.CustomerID = intCustomerID;
+                            objCustomerInfo.StatementTemplateID = pTemplateID;
+                            objCustomer.UpdateStatementTemplate(objCustomerInfo);
+                        }
+                    }
+                    else
+                    {
+                        string[] CustomerIDs = strCustomerIDList.Split(',');
+                        foreach (string strCustomerID in CustomerIDs)
+                        {
+                            intCustomerID = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(strCustomerID);
+                            StatementForm objStatementForm = new StatementForm();
+                            objStatementForm.MdiParent = (RibbonForm)MdiParent;
+                            objStatementForm.CustomerID = intCustomerID;
+                            objStatementForm.DateFrom = dlg.dtDateFrom.DateTime;
+                            objStatementForm.DateTo = dlg.dtDateTo.DateTime;
+                            objStatementForm.Type = dlg.rdbType.EditValue.ToString();
+                            objStatementForm.Option =  A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56( 125681);
+                            objStatementForm.TemplateID = pTemplateID;
+                            objStatementForm.Show();
+                            if (pTemplateID != 0)
+                            {
+                                Customer objCustomer = new Customer();
+                                CustomerInfo objCustomerInfo = new CustomerInfo();
+                                objCustomerInfo.CustomerID = intCustomerID;
+                                objCustomerInfo.StatementTemplateID = pTemplateID;
+                                objCustomer.UpdateStatementTemplate(objCustomerInfo);
+                            }
+                        }
+                    }
+                }
+                else
+                {
+                    // On cancel the focused customer is still returned, so the caller gets an ID
+                    // even though nothing was printed.
+                    intCustomerID = Int32.Parse(ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue( A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56( 29459)).ToString());
+                }
+                return intCustomerID;
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, GetType().Name,  A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56( 25991));
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// Disposes the extra component field as well as the designer components handled by the
+        /// base class.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (c1bf2381141cdee21c0ab93a6d68209d5 != null))
+            {
+                c1bf2381141cdee21c0ab93a6d68209d5.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}

@@ -1,0 +1,553 @@
+#pragma warning disable CS0168, IDE0044, RS0026, RS0030, RS0041
+
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Diagnostics;
+using System.IO;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid.Views.Layout;
+using VALVIVAN;
+
+namespace ObveTra
+{
+	public partial class fDeliveryNote : XtraForm
+	{
+		private CommonFunction cf = new CommonFunction();
+
+		private string seId = "";
+
+		private string sePartyId = "";
+
+		private string seDnNumber = "";
+
+		private string sePartyName = "";
+
+		private string seStatusId = "";
+
+		private string seStatus = "";
+
+		private string sePreparedName = "";
+
+		private string sePreparedBy = "";
+
+		private string sePreparedDate = "";
+
+		private string seVerifiedName = "";
+
+		private string seVerifiedBy = "";
+
+		private string seVerifiedDate = "";
+
+		private const string CS_TRANSACTIONTYPE = "DN";
+
+		private bool ifFromInvoice;
+
+		private bool ifFromInvoice2;
+
+		private bool ifFormLoad;
+
+		private bool ifNewFilter;
+
+		private bool ifChange;
+
+		private DataTable dtTREEUSERGROUP;
+
+		private bool ifIgnoreRowChanged;
+
+		private IContainer components;
+
+		private DateEdit deTransDateTo;
+
+		private DateEdit deTransDateFrom;
+
+		private CheckEdit cbMyTransaction;
+
+		private Panel panel3;
+
+		private LookUpEdit luStatus;
+
+		private TextEdit teSearchPartyName;
+
+		private SimpleButton btnApply;
+
+		private Label label4;
+
+		private Label label3;
+
+		private GridControl gcPayment;
+
+		private GridView gridView2;
+
+		private GridColumn colprcsdate1;
+
+		public SimpleButton btnDummyFocus;
+
+		private GridControl gridControl2;
+
+		private GridView gridView1;
+
+		private GridColumn colpymntId;
+
+		private GridColumn colpymntref1;
+
+		private GridColumn colaccntname;
+
+		private GridColumn colopenamt;
+
+		private GridColumn coltransdate2;
+
+		private PictureEdit picDesign;
+
+		private GridColumn colrefnum3;
+
+		private GridColumn coltranstype2;
+
+		private GridColumn colaccntname5;
+
+		private GridColumn colmainaccountname;
+
+		private GridColumn colcustname5;
+
+		private GridColumn colprodqty1;
+
+		private GridColumn coluom1;
+
+		private GridColumn colunitprice1;
+
+		private GridColumn coltotalamt1;
+
+		private GridColumn colvatamt1;
+
+		private GridColumn colgrandtotal1;
+
+		private GridColumn colcustaddress11;
+
+		private GridColumn colcustaddress21;
+
+		private GridColumn colcustcity1;
+
+		private GridColumn colcustzipcode1;
+
+		private GridColumn colpartyname1;
+
+		private GridColumn colpartyadd11;
+
+		private GridColumn colpartyadd21;
+
+		private GridColumn colpartyadd31;
+
+		private GridColumn colpartycountry1;
+
+		private GridColumn colpartydel16;
+
+		private GridColumn colpartydel26;
+
+		private GridColumn colempname2;
+
+		private GridColumn colcancelled;
+
+		private GridColumn colvatcat;
+
+		private GridColumn colproductname15;
+
+		private GridColumn colpreparedby1;
+
+		private GridColumn colverifieddate;
+
+		private GridColumn colverifiedby1;
+
+		private GridColumn collocationid1;
+
+		private GridColumn colremarks2;
+
+		private GridColumn col_procssname3;
+
+		private GridColumn colpartyname2;
+
+		private GridColumn col_paidamt;
+
+		private GridColumn col_refnum1;
+
+		private GridColumn colpartypayid;
+
+		private GridColumn coldnnumber;
+
+		private GridColumn colcompanyname6;
+
+		private GridColumn colcompanyadd14;
+
+		private GridColumn colcompanyadd24;
+
+		private GridColumn colcompanyadd34;
+
+		private GridColumn colcompanycountry4;
+
+		private GridColumn colisvatable1;
+
+		private GridColumn colvattype1;
+
+		private GridColumn colfinyear;
+
+		private GridColumn coltranstime;
+
+		private GridColumn colpaysubtype;
+
+		private GridColumn coltransno;
+
+		private GridColumn colproductcode1;
+
+		private GridColumn colgrndtotal;
+
+		private GridColumn colsoid;
+
+		private GridColumn colisconsignment;
+
+		private GridColumn colotherref1;
+
+		private GridColumn colotheracno2;
+
+		private GridColumn collocationid;
+
+		private GridColumn colacceptcopyname;
+
+		private GridColumn colreceivecopyname;
+
+		private GridColumn colcompreceivecopy;
+
+		private GridColumn colcompacceptcopy;
+
+		private GridColumn colcompdel1copy1;
+
+		private GridColumn colprcsdate;
+
+		private GridColumn colpayrmks;
+
+		private GridColumn colpaymode;
+
+		private GridColumn colpaytrans;
+
+		private GridColumn colstatus1;
+
+		private GridColumn colllpsid;
+
+		private GridColumn colpartyid;
+
+		private GridColumn colvatrate;
+
+		private GridColumn colunitid;
+
+		private GridColumn colpayid;
+
+		private GridColumn colcustcntctprsn;
+
+		private GridColumn colcustattn;
+
+		private GridColumn colcustaccntname2;
+
+		private GridColumn colaccntid;
+
+		private GridColumn colpartyaccountname2;
+
+		private GridColumn colpoadid;
+
+		private GridColumn colprodversion1;
+
+		private GridControl grdDeliveryNote;
+
+		private GridView gvwList;
+
+		private GridColumn colDeliverynoteID;
+
+		private GridColumn colTransdate;
+
+		private GridColumn colDoNumber;
+
+		private GridColumn colCustomerName;
+
+		private GridColumn colGrandTotal;
+
+		private GridColumn colStatus2;
+
+		private string seReasonChange = string.Empty;
+
+		private string seReasonId = string.Empty;
+
+		private string seLatestTransId = string.Empty;
+
+		private string seCodeList = "";
+
+		/// <summary>
+		/// Returns 0 when no row is focused, so callers cannot tell "no selection" apart from a
+		/// note whose ID is 0.
+		/// </summary>
+		public int DeliveryNoteID
+		{
+			get
+			{
+				int result = 0;
+				if (gvwList.GetFocusedRowCellValue("DeliveryNoteID") != null)
+				{
+					result = cf.GetInteger(gvwList.GetFocusedRowCellValue("DeliveryNoteID").ToString());
+				}
+				return result;
+			}
+		}
+
+		/// <summary>
+		/// Returns an empty string when no row is focused.
+		/// </summary>
+		public string Code
+		{
+			get
+			{
+				string result = "";
+				if (gvwList.GetFocusedRowCellValue("DNNumber") != null)
+				{
+					result = gvwList.GetFocusedRowCellValue("DNNumber").ToString();
+				}
+				return result;
+			}
+		}
+
+		/// <summary>
+		/// Rebuilds the ticked IDs and the ticked note numbers in one pass, so CodeList is only
+		/// current after this getter has been read. Both are "|"-joined in grid row order, for
+		/// example IDs 12 and 15 with numbers DN001 and DN004 give "12|15" and "DN001|DN004". With
+		/// nothing ticked both stay empty.
+		/// </summary>
+		public string DeliveryNoteIDList
+		{
+			get
+			{
+				string result = "";
+				seCodeList = "";
+				foreach (DataRow row in dtTREEUSERGROUP.Rows)
+				{
+					// The unboxing cast throws if the Select cell is DBNull, so every row in the
+					// table must carry a bool there.
+					bool @bool = (bool)row["Select"];
+					if (@bool)
+					{
+						result = string.Concat(new string[]
+						{
+							result,
+							row["DeliveryNoteID"].ToString(),
+							"|"
+						});
+						seCodeList = seCodeList + row["DNNumber"].ToString() + "|";
+					}
+				}
+				// Trims the trailing "|" from both lists; the guard keeps Substring from running
+				// on an empty string.
+				if (result != "")
+				{
+					result = result.Substring(0, result.Length - 1);
+					seCodeList = seCodeList.Substring(0, seCodeList.Length - 1);
+				}
+				return result;
+			}
+		}
+
+		/// <summary>
+		/// Holds whatever the last read of DeliveryNoteIDList produced, so read that property
+		/// first.
+		/// </summary>
+		public string CodeList
+		{
+			get
+			{
+				return seCodeList;
+			}
+		}
+
+		/// <summary>
+		/// Counts the rows the view shows after its filters, not the rows in the underlying table.
+		/// </summary>
+		public int RecordCount
+		{
+			get
+			{
+				return gvwList.RowCount;
+			}
+		}
+
+		public fDeliveryNote()
+		{
+			InitializeComponent();
+			Load += fTransactionPayment_Load;
+			ClientSizeChanged += fTransactionPayment_ClientSizeChanged;
+			teSearchPartyName.KeyDown += RunCommand;
+			btnApply.Click += btnApply_Click;
+			gvwList.RowCellStyle += gvwList_RowCellStyle;
+			gvwList.FocusedRowChanged += gridView1_FocusedRowChanged;
+			gvwList.DoubleClick += gvwList_DoubleClick;
+			gvwList.CustomDrawColumnHeader += gvwList_CustomDrawColumnHeader;
+			gvwList.Click += gridView1_Click;
+			gvwList.CustomColumnDisplayText += gvwList_CustomColumnDisplayText;
+			gvwList.Layout += gvwList_Layout;
+			picDesign.Click += picDesign_Click;
+		}
+
+		/// <summary>
+		/// Restores the controls and filters first, because BindData is expected to query with
+		/// those values. An exception from either step is logged rather than shown, and the form
+		/// then opens with whatever was bound up to that point.
+		/// </summary>
+		private void fTransactionPayment_Load(object sender, EventArgs e)
+		{
+			try
+			{
+				fTransactionPayment_Load();
+				BindData();
+			}
+			catch (Exception ex)
+			{
+				cf.ErrorLog(ex.Message, ex.StackTrace, base.GetType().Name, "fTransactionPayment_Load");
+			}
+		}
+
+		private void fTransactionPayment_ClientSizeChanged(object sender, EventArgs e)
+		{
+			fTransactionPayment_ClientSizeChanged();
+		}
+
+		private void fTransactionPayment_Load()
+		{
+			try
+			{
+				// Parks the focus button far off-screen so it can take focus without being
+				// visible.
+				btnDummyFocus.Left = -2000;
+				gcPayment.Width = 2000;
+				BindLanguage();
+				BindDropDownColumn();
+				FormatGrid();
+				// The saved layout file is named per value of GetKeyIntKey, so each key keeps its
+				// own column arrangement. The design icon is shown only when such a file exists.
+				string text = EncryptConnectionString.DESKPath + "\\FinalDaldabex\\DeliveryNoteComboGrid_" + EncryptConnectionString.GetKeyIntKey.ToString() + ".xml";
+				if (File.Exists(text))
+				{
+					// The layout is restored after FormatGrid, so display formats stored in the
+					// file take precedence over the ones set in code.
+					gvwList.RestoreLayoutFromXml(text);
+					picDesign.Visible = true;
+				}
+				else
+				{
+					picDesign.Visible = false;
+				}
+				// The default range runs from the first of the current month to today, for example
+				// the 1st to the 17th when opened on the 17th. Any remembered filter below
+				// overrides it.
+				DateTime dateTime = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1);
+				DateTime dateTime2 = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
+				deTransDateFrom.Properties.EditMask = EncryptConnectionString.CS_EDITDATE;
+				deTransDateFrom.DateTime = dateTime;
+				deTransDateTo.Properties.EditMask = EncryptConnectionString.CS_EDITDATE;
+				deTransDateTo.DateTime = dateTime2;
+				FilterOption filterOption = new FilterOption();
+				// Remembered filters under the "SPDNTerm" key: 1 is the party name, 2 the status,
+				// 3 "Y" for own transactions only, and 4 and 5 the from and to dates as
+				// year-month-day. An empty option keeps the default for that control.
+				FilterOptionInfo filterOptionInfo = filterOption.Get("SPDNTerm");
+				if (filterOptionInfo.HasRecord)
+				{
+					teSearchPartyName.Text = filterOptionInfo.FilterOption1;
+					if (filterOptionInfo.FilterOption2 != "")
+					{
+						cf.SetComboBoxValue(luStatus, filterOptionInfo.FilterOption2);
+					}
+					if (filterOptionInfo.FilterOption3 != "")
+					{
+						// Any stored value other than "Y" unticks the box.
+						cbMyTransaction.Checked = ((filterOptionInfo.FilterOption3 == "Y") ? true : false);
+					}
+					if (filterOptionInfo.FilterOption4 != "")
+					{
+						string[] array = filterOptionInfo.FilterOption4.Split('-');
+						// A stored date without three dash-separated parts, or one that is out of
+						// range, throws. The catch below then logs it and the filters after this
+						// point are not restored.
+						deTransDateFrom.DateTime = new DateTime(cf.GetInteger(array[0]), cf.GetInteger(array[1]), cf.GetInteger(array[2]));
+					}
+					if (filterOptionInfo.FilterOption5 != "")
+					{
+						string[] array2 = filterOptionInfo.FilterOption5.Split('-');
+						deTransDateTo.DateTime = new DateTime(cf.GetInteger(array2[0]), cf.GetInteger(array2[1]), cf.GetInteger(array2[2]));
+					}
+				}
+			}
+			catch (Exception ex)
+			{
+				cf.ErrorLog(ex.Message, ex.StackTrace, base.GetType().Name, "fTransactionPayment_Load");
+			}
+		}
+
+		/// <summary>
+		/// These formats come from shared settings, so a change there alters every listed column at
+		/// once.
+		/// </summary>
+		public void FormatGrid()
+		{
+			try
+			{
+				colTransdate.DisplayFormat.FormatType = FormatType.DateTime;
+				colTransdate.DisplayFormat.FormatString = EncryptConnectionString.CS_EDITDATE;
+				colverifieddate.DisplayFormat.FormatType = FormatType.DateTime;
+				colverifieddate.DisplayFormat.FormatString = EncryptConnectionString.CS_EDITDATE;
+				coltranstime.DisplayFormat.FormatType = FormatType.DateTime;
+				coltranstime.DisplayFormat.FormatString = EncryptConnectionString.CS_EDITDATE;
+				colunitprice1.DisplayFormat.FormatType = FormatType.Numeric;
+				colunitprice1.DisplayFormat.FormatString = EncryptConnectionString.CS_EDITNUMERIC;
+				coltotalamt1.DisplayFormat.FormatType = FormatType.Numeric;
+				coltotalamt1.DisplayFormat.FormatString = EncryptConnectionString.CS_EDITNUMERIC;
+				coltransdate2.DisplayFormat.FormatType = FormatType.DateTime;
+				coltransdate2.DisplayFormat.FormatString = EncryptConnectionString.CS_EDITDATE;
+				colprcsdate.DisplayFormat.FormatType = FormatType.DateTime;
+				colprcsdate.DisplayFormat.FormatString = EncryptConnectionString.CS_EDITDATE;
+				colopenamt.DisplayFormat.FormatType = FormatType.Numeric;
+				colopenamt.DisplayFormat.FormatString = EncryptConnectionString.CS_EDITAMOUNT;
+				colprcsdate1.DisplayFormat.FormatType = FormatType.DateTime;
+				colprcsdate1.DisplayFormat.FormatString = EncryptConnectionString.CS_EDITDATE;
+				colvatamt1.DisplayFormat.FormatType = FormatType.Numeric;
+				colvatamt1.DisplayFormat.FormatString = EncryptConnectionString.CS_EDITNUMERIC;
+				colgrandtotal1.DisplayFormat.FormatType = FormatType.Numeric;
+				colgrandtotal1.DisplayFormat.FormatString = EncryptConnectionString.CS_EDITNUMERIC;
+				col_paidamt.DisplayFormat.FormatType = FormatType.Numeric;
+				col_paidamt.DisplayFormat.FormatString = EncryptConnectionString.CS_EDITNUMERIC;
+				colgrndtotal.DisplayFormat.FormatType = FormatType.Numeric;
+				colgrndtotal.DisplayFormat.FormatString = EncryptConnectionString.CS_EDITNUMERIC;
+			}
+			catch (Exception ex)
+			{
+				cf.ErrorLog(ex.Message, ex.StackTrace, base.GetType().Name, "FormatGrid");
+			}
+		}
+
+		private void fTransactionPayment_ClientSizeChanged()
+		{
+			try
+			{
+				// The grid fills the full form width and extends from its own top to the form's
+				// height. The panel is stretched to the same width, and the design icon is kept 20
+				// pixels in from the right edge.
+				grdDeliveryNote.Width = base.Width;
+				grdDeliveryNote.Height = base.Height - grdDeliveryNote.Top;
+				panel3.Width = base.Width;
+				picDesign.Left = base.Width - picDesign.Width - 20;
+			}
+			catch (Exception ex)
+			{
+				cf.ErrorLog(ex.Message, ex.StackTrace, base.GetType().Name, "fTransactionPayment_ClientSizeChanged");
+			}
+		}
+	}
+}

@@ -1,0 +1,388 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using System.Data.SqlClient;
+using DevExpress.XtraTab;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
+using ObveTra.BusinessLogic;
+
+namespace ObveTra
+{
+    public partial class fDeliveryNoteDetail : DevExpress.XtraEditors.XtraForm
+    {
+        /// <summary>
+        /// Populate time data into the date time dropdown list boxes.
+        /// </summary>
+        private void BindDropDown()
+        {
+            
+            // Any failure is logged rather than thrown, so the form keeps opening with whatever
+            // was bound before the error.
+            try
+            {
+                // One time table feeds both the date/time and the shipping date/time pick lists.
+                DataTable dtbl = cd6755c31af6773d4e2bcb8671c6943f4.GenerateTimeDataTable();
+
+                cboDateTime.Properties.DataSource = dtbl;
+                // PopulateColumns rebuilds the column list from the data source, so the first
+                // column can only be hidden after this call.
+                cboDateTime.Properties.PopulateColumns();
+                cboDateTime.Properties.Columns[0].Visible = false;
+                cboDateTime.Properties.DisplayMember = "TimeDescription";
+                cboDateTime.Properties.ValueMember = "TimeValue";
+
+                if (ConfigHelper.TimeIn12HrFormat)
+                {
+                    String vStrDate = DateTime.Now.ToString("dd MMM yyyy");
+                    String vStrTime;
+                    System.DateTime dt = System.DateTime.Now;
+                    String vStrHr = dt.ToString("hh");
+                    if ((int.Parse(vStrHr)) >= 30)
+                    {
+                        vStrTime = ":30";
+                    }
+                    else
+                    {
+                        vStrTime = ":00";
+                    }
+                    cboDateTime.EditValue = vStrDate + " " + vStrTime;
+                }
+                else
+                {
+                    cboDateTime.EditValue = "dd MMM yyyy hh:mm tt";
+                }
+
+
+                // The shipping pick list binds the same DataTable instance as cboDateTime, so both
+                // show the same rows.
+                cboShippingDateTime.Properties.DataSource = dtbl;
+                cboShippingDateTime.Properties.PopulateColumns();
+                cboShippingDateTime.Properties.Columns[0].Visible = false;
+                cboShippingDateTime.Properties.DisplayMember = "TimeDescription";
+                cboShippingDateTime.Properties.ValueMember = "TimeValue";
+                cboShippingDateTime.EditValue = "dd MMM yyyy hh:mm tt";
+
+
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindDropDownVendor");
+            }
+        }
+
+
+        /// <summary>
+        /// setup the huge panel that go left and right panel, in addition to change the detail form panel after minimize and maximize.
+        /// </summary>
+        private void UpdateControls()
+        {
+            // Errors while laying out are logged. Controls already moved keep their new positions.
+            try
+            {
+                // The form width is split into thirds. For a 1200-wide form, the first panel is
+                // 400 wide, the second starts at its right edge, and the third starts at 800 (when
+                // the first Left is 0) and takes the remaining 400.
+                c6b117abbb47a178e7700b9169dd306d9.Width = (this.Width / 3);
+
+                c89775e37ea04792668f2d06d7e075936.Width = c6b117abbb47a178e7700b9169dd306d9.Width;
+                c8550dc2f707b04801d86c3ecf216b330.Width = c6b117abbb47a178e7700b9169dd306d9.Width;
+                cc35b76c6a5211a91b05d83002ff934dc.Width = c8550dc2f707b04801d86c3ecf216b330.Width;
+
+
+
+                // These positions read widths set above, so they must run after the width
+                // assignments.
+                c8550dc2f707b04801d86c3ecf216b330.Left = c6b117abbb47a178e7700b9169dd306d9.Left + c6b117abbb47a178e7700b9169dd306d9.Width;
+                cc35b76c6a5211a91b05d83002ff934dc.Left = c8550dc2f707b04801d86c3ecf216b330.Left;
+
+                c4b6807f5d876fefde67c333b28069f83.Left = c8550dc2f707b04801d86c3ecf216b330.Left + c8550dc2f707b04801d86c3ecf216b330.Width;
+                // The last panel takes whatever width remains, so integer-division leftovers end
+                // up here instead of leaving a gap.
+                c4b6807f5d876fefde67c333b28069f83.Width = this.Width  - c4b6807f5d876fefde67c333b28069f83.Left;
+
+                // The inner controls are inset 5 pixels from the panel width and 30 pixels from
+                // its height.
+                cd2d33fb674cc89d419878005810e7f9c.Width = c4b6807f5d876fefde67c333b28069f83.Width - 5;
+                cd2d33fb674cc89d419878005810e7f9c.Height = c4b6807f5d876fefde67c333b28069f83.Height - 30;
+
+                c37d028416783f146923897778a55849b.Width = c4b6807f5d876fefde67c333b28069f83.Width - 5;
+                c37d028416783f146923897778a55849b.Height = c4b6807f5d876fefde67c333b28069f83.Height - 30;
+                // Resize is called only after the new width and height are in place, so it works
+                // with the final size.
+                c37d028416783f146923897778a55849b.Resize();
+
+
+                // A note with ID 0 has not been saved, so these two tabs are hidden. Nothing in
+                // this method shows them again.
+                if (this.DeliveryNoteID==0)
+                {
+                    c437936d2fc7ec5ea4467f0f16002233a.PageVisible = false;
+                    c77b9c913c62d66e7cadfbee37d2ca11a.PageVisible = false;
+
+                }
+
+                // Keeps this control right-aligned inside the third panel with a 7-pixel margin.
+                c191d497e85354980075c55623b690644.Left = c4b6807f5d876fefde67c333b28069f83.Width - c191d497e85354980075c55623b690644.Width - 7;
+
+                
+
+
+                // The field width leaves a 20-pixel margin inside the first panel. The matching
+                // controls below copy this width.
+                txtCode.Width = c6b117abbb47a178e7700b9169dd306d9.Width - txtCode.Left - 20;
+
+                cboShippingCustomerContact.Width = txtCode.Width;
+                cbeeb728aab9422b2fa0812c8d11fc4e3.Width = txtCode.Width;
+                c7c11178d18d9133872c818a086401bc5.Width = txtCode.Width;
+               
+                 
+                
+
+                // The 40-pixel margin leaves room for the buttons placed next to the combo at line
+                // 127.
+                cboCustomer.Width = c8550dc2f707b04801d86c3ecf216b330.Width - cboCustomer.Left - 40;
+                cbea693a729d04fa78f800592a3ba60ba.Width = cboCustomer.Width;
+                cboSales.Width = cboCustomer.Width;
+                cboBillingCustomerContact.Width = cboCustomer.Width;
+
+                // Buttons sit 2 pixels right of the combo and depend on its width, so this must
+                // follow the width updates.
+                c4a8031f256c1081e6cf5ced78abebb01.Left = cboCustomer.Left + cboCustomer.Width + 2;
+                c8a9c79943d630e23194dac7499760378.Left = c4a8031f256c1081e6cf5ced78abebb01.Left;
+                c8354f39ffbb080a2bb4ad04910659ac4.Left = txtCode.Left + txtCode.Width + 2;
+
+
+                // The bottom strip spans from its current Left to the form's right edge.
+                cb5eb1dc1c3fe7e2630199791874e1b3a.Width = this.Width - cb5eb1dc1c3fe7e2630199791874e1b3a.Left;
+
+                // Pins the bottom strip to the form's bottom edge. The two controls below share
+                // its Top.
+                cb5eb1dc1c3fe7e2630199791874e1b3a.Top = this.Height - cb5eb1dc1c3fe7e2630199791874e1b3a.Height;
+
+                ce13076cff6f49b8da5665eee2944e293.Top = cb5eb1dc1c3fe7e2630199791874e1b3a.Top;
+                c6a444c2252c1c965ac59962c1f35f797.Top = cb5eb1dc1c3fe7e2630199791874e1b3a.Top;
+
+                // Placed 3 pixels above the bottom strip.
+                c5eaf01c2a19f5dd13e269112b88414ae.Top = this.Height - cb5eb1dc1c3fe7e2630199791874e1b3a.Height - c5eaf01c2a19f5dd13e269112b88414ae.Height - 3;
+                c5eaf01c2a19f5dd13e269112b88414ae.Width = this.Width;
+
+                cd95429cce4bb6c1d196d5bec78431b29.Width = this.Width;
+                // The main area grows or shrinks to fill the space from its own Top down to the
+                // control placed above the bottom strip.
+                cd95429cce4bb6c1d196d5bec78431b29.Height = c5eaf01c2a19f5dd13e269112b88414ae.Top - cd95429cce4bb6c1d196d5bec78431b29.Top;
+
+                // Width follows a container minus this field's Left and a 20-pixel margin. The
+                // fields below and the five column-value combos copy it.
+                cfba5af21bdb6928828b07a5db12913cd.Width = c93fc1448523249ee0b58c80d241bcdf4.Width - cfba5af21bdb6928828b07a5db12913cd.Left - 20;
+                cd7a9ad64042b6a44f54acaca1c1a66e2.Width = cfba5af21bdb6928828b07a5db12913cd.Width;
+                cc7e075f0f0876088b4a63e844fb7130a.Width = cfba5af21bdb6928828b07a5db12913cd.Width;
+                ced26b9f3ef7fa31c71b5e72fc8fab80c.Width = cfba5af21bdb6928828b07a5db12913cd.Width;
+                c11727fd8de3407c65b663ee1c4b8a590.Width = cfba5af21bdb6928828b07a5db12913cd.Width;
+
+
+                cboColumnValue1.Width = cfba5af21bdb6928828b07a5db12913cd.Width;
+                cboColumnValue2.Width = cfba5af21bdb6928828b07a5db12913cd.Width;
+                cboColumnValue3.Width = cfba5af21bdb6928828b07a5db12913cd.Width;
+                cboColumnValue4.Width = cfba5af21bdb6928828b07a5db12913cd.Width;
+                cboColumnValue5.Width = cfba5af21bdb6928828b07a5db12913cd.Width;
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "UpdateControls");
+            }
+        }
+
+        
+
+        /// <summary>
+        /// Populate all customer data into the dropdown list box.
+        /// </summary>
+        public void BindCustomer()
+        {
+            try
+            {
+                Customer vObjCustomer = new Customer();
+                
+                // Customers are listed ordered by Name.
+                DataSet vDstCustomer = vObjCustomer.List("", "Name", 1);
+                // The current user is passed along, presumably for the helper's default or
+                // filtering logic.
+                cd6755c31af6773d4e2bcb8671c6943f4.PopulateComboBox(
+                    cboCustomer, 
+                    vDstCustomer, 
+                    "CustomerID", 
+                    "Name", 
+                    true, 
+                    CommonData.CurrentUser);
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindCustomer");
+                
+            }
+        }
+
+        public void BindCustomerContact()
+        {
+            try
+            {
+                CustomerContact vObjCustomerContact = new CustomerContact();
+                // EditValue.ToString() throws if no customer is selected. The exception is logged,
+                // and the contact lists keep their previous contents.
+                DataSet vDstCustomerContact = vObjCustomerContact.List(cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboCustomer.EditValue.ToString()));
+                // One DataSet fills both the billing and shipping contact lists, so both always
+                // offer the same contacts.
+                cd6755c31af6773d4e2bcb8671c6943f4.PopulateComboBox(
+                    cboBillingCustomerContact, 
+                    vDstCustomerContact, 
+                    "ContactID", 
+                    "Name",  
+                    true, 
+                    CommonData.CurrentUser);
+
+                cd6755c31af6773d4e2bcb8671c6943f4.PopulateComboBox(
+                    cboShippingCustomerContact, 
+                    vDstCustomerContact, 
+                    "ContactID", 
+                    "Name",  
+                    true, 
+                    CommonData.CurrentUser);
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindCustomer");
+            }
+        }
+
+        public void BindSales()
+        {
+            try
+            {
+                Sales vObjSales = new Sales();
+
+                DataSet vDstSales = vObjSales.List("", "Name", 1);
+                // Sales entries use EmailID as both value and display text. The current user's
+                // email is passed in place of a user object.
+                cd6755c31af6773d4e2bcb8671c6943f4.PopulateComboBox(cboSales, vDstSales, "EmailID", "EmailID", true, CommonData.CurrentUserEmail);
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindCustomer");
+
+            }
+        }
+
+        /// <summary>
+        /// Populate all inventory data into the dropdown list box.
+        /// </summary>
+        /// <param name="pRefreshOnly">whether only can refresh without rebind to the data controller.</param>
+        public void BindDropdownInventory(bool pRefreshOnly)
+        {
+            try
+            {
+                Inventory objInventory = new Inventory();
+
+                // Only the first table of the returned DataSet is used.
+                DataTable dstInventory = objInventory.List("", "", 0, 0, 1).Tables[0];
+                (dstInventory.Columns["InventoryColumnID"]).Caption = "InventoryColumnID";
+                (dstInventory.Columns["ColumnLabel"]).Caption = c73fd3665a13d0643d362b25a5c2c6211;
+                (dstInventory.Columns["SalesAgent"]).Caption = ccdf344bfdda7ad81d44074545bb2d8f6;
+                (dstInventory.Columns["DeliveryDate"]).Caption = c1b61153e1774d020c5f64737f6231377;
+                (dstInventory.Columns["ModifiedUserName"]).Caption = cabeece2dfb52439ea1d177c30ab898e5;
+                (dstInventory.Columns["Status"]).Caption = c27028ff99197177bf84a572b2681796b;
+                (dstInventory.Columns["ModifiedDate"]).Caption = c838a864835236e343484d37fe48cf00d;
+                (dstInventory.Columns["ModifiedTime"]).Caption = cbe05b469a7941a2eb84aaf47d42fc0dc;
+                (dstInventory.Columns["OriginalDocGDR"]).Caption = c3803e892dc2cf95b9373bfcd1a7e9a10;
+
+                // DataColumnCollection.Remove throws if a column is absent. That aborts the rest
+                // of the binding, and the error goes to the log below.
+                dstInventory.Columns.Remove("CreationHistoryGUID");
+                dstInventory.Columns.Remove("LastUpdateHistoryGUID");
+                dstInventory.Columns.Remove("ModifiedUserID");
+                dstInventory.Columns.Remove("CreatedUserID");
+                dstInventory.Columns.Remove("CreatedDate");
+                dstInventory.Columns.Remove("CreatedTime");
+                dstInventory.Columns.Remove("ClosedUserID");
+                dstInventory.Columns.Remove("ClosedDate");
+                dstInventory.Columns.Remove("ClosedTime");
+                dstInventory.Columns.Remove("LastAction");
+                dstInventory.Columns.Remove("ModifiedUserName");
+                dstInventory.Columns.Remove("OptionValueHistory");
+                dstInventory.Columns.Remove("RecessUserID");
+                dstInventory.Columns.Remove("RecessDate");
+                dstInventory.Columns.Remove("RecessTime");
+                dstInventory.Columns.Remove("LastDiscussion");
+                dstInventory.Columns.Remove("NextAction");
+                dstInventory.Columns.Remove("NextDiscussion");
+                dstInventory.Columns.Remove("RemarkHistory");
+                dstInventory.Columns.Remove("CountryCode");
+                dstInventory.Columns.Remove("GroupID");
+                dstInventory.Columns.Remove("NatureOfDoc");
+                dstInventory.Columns.Remove("CustomerID");
+                dstInventory.Columns.Remove("CustomerReference");
+                dstInventory.Columns.Remove("CustomerName");
+                dstInventory.Columns.Remove("WarehouseID");
+                dstInventory.Columns.Remove("WarehouseCode");
+                dstInventory.Columns.Remove("WarehouseDescription");
+                dstInventory.Columns.Remove("ProjectCode");
+                dstInventory.Columns.Remove("ProjectDescription");
+                dstInventory.Columns.Remove("PaymentTermCode");
+                dstInventory.Columns.Remove("PaymentTermDescription");
+
+
+                // Columns are generated from the trimmed table, so the removed columns never
+                // appear in the drop-down.
+                cc65dba9f39a9a3386969a9da7f4526ca.DataSource = dstInventory;
+                cc65dba9f39a9a3386969a9da7f4526ca.PopulateColumns();
+                (cc65dba9f39a9a3386969a9da7f4526ca.Columns["InventoryColumnID"]).Visible = false;
+                (cc65dba9f39a9a3386969a9da7f4526ca.Columns["ModifiedDate"]).Visible = false;
+                (cc65dba9f39a9a3386969a9da7f4526ca.Columns["ChqNo"]).Visible = false;
+                (cc65dba9f39a9a3386969a9da7f4526ca.Columns["OriSignDate"]).Visible = false;
+                (cc65dba9f39a9a3386969a9da7f4526ca.Columns["ReplySignDate"]).Visible = false;
+                (cc65dba9f39a9a3386969a9da7f4526ca.Columns["OriChqReceivedDate"]).Visible = false;
+                (cc65dba9f39a9a3386969a9da7f4526ca.Columns["OriChqProcessedDate"]).Visible = false;
+                (cc65dba9f39a9a3386969a9da7f4526ca.Columns["ReceivedDate"]).Visible = false;
+
+               
+
+                (cc65dba9f39a9a3386969a9da7f4526ca.Columns["Status"]).FormatType = DevExpress.Utils.FormatType.Numeric;
+                (cc65dba9f39a9a3386969a9da7f4526ca.Columns["Status"]).FormatString = ConfigHelper.ShortDateLongTimeFormat;
+                
+                
+                (cc65dba9f39a9a3386969a9da7f4526ca.Columns["ModifiedTime"]).FormatType = DevExpress.Utils.FormatType.Numeric;
+                (cc65dba9f39a9a3386969a9da7f4526ca.Columns["ModifiedTime"]).FormatString = ConfigHelper.ShortDateFormat;
+                (cc65dba9f39a9a3386969a9da7f4526ca.Columns["OriginalDocGDR"]).FormatType = DevExpress.Utils.FormatType.Numeric;
+                (cc65dba9f39a9a3386969a9da7f4526ca.Columns["OriginalDocGDR"]).FormatString = ConfigHelper.ShortDateFormat;
+
+                cc65dba9f39a9a3386969a9da7f4526ca.DisplayMember = "ColumnLabel";
+                cc65dba9f39a9a3386969a9da7f4526ca.ValueMember = "InventoryColumnID";
+                // An empty NullText shows a blank cell when the grid value matches no
+                // InventoryColumnID.
+                cc65dba9f39a9a3386969a9da7f4526ca.NullText = "";
+
+                // A refresh only re-binds the repository item's data. The grid column's editor,
+                // caption and field binding are set only on the first bind.
+                if (pRefreshOnly == false)
+                {
+                    c9df5388a805db2b73857f31152f648bc.ColumnEdit = cc65dba9f39a9a3386969a9da7f4526ca;
+                    c9df5388a805db2b73857f31152f648bc.Caption = c5cfdf39900efef25bcdd2bc9000568bb;
+                    // The grid column stores InventoryColumnID, which matches ValueMember, so the
+                    // cell shows the ColumnLabel text.
+                    c9df5388a805db2b73857f31152f648bc.FieldName = "InventoryColumnID";
+                    c9df5388a805db2b73857f31152f648bc.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+                }
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindDropdownInventory");
+
+            }
+        }
+
+        
+    }
+
+
+
+}

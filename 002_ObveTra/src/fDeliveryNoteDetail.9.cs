@@ -1,0 +1,511 @@
+#region
+
+using System;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+
+#endregion
+
+namespace ObveTra
+{
+    public partial class fDeliveryNoteDetail : XtraForm
+    {
+        /// <summary>
+        /// So sánh data binding gốc có khác với data hiện tại không.
+        /// Trả về true nếu có thay đổi, false nếu không có thay đổi
+        /// </summary>
+        private bool HasFormChanged()
+        {
+            // Each field is compared with a stored snapshot of its value, and the first difference
+            // found returns true, so the checks after it are skipped. Every EditValue.ToString()
+            // below throws if that editor's EditValue is null, and the exception is not caught
+            // here.
+            if (c787c0384706ac2e7a929362ac1e34cb7 != txtCode.Text)
+            {
+                return true;
+            }
+            if (c474fbbabb198d5f5bf8ef8133f120772 != c28b1c868dfdf31bc9451848ed3725836.DateTime)
+            {
+                return true;
+            }
+            if (cf91bd182631130f69b752fb4059e3523 != cboDateTime.EditValue.ToString())
+            {
+                return true;
+            }
+            // The lookups are compared as integers converted from the EditValue text, so the
+            // snapshot has to hold the converted number and not the raw text.
+            if (cb3b3d54656a40150ed7051e27b0b7c1f != cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboCustomer.EditValue.ToString()))
+            {
+                return true;
+            }
+            if (cb32ff77526dc85f9db8a7ec9dff0558d != cbea693a729d04fa78f800592a3ba60ba.Text)
+            {
+                return true;
+            }
+            if (c987408fb8a9b7d2b473bc5f6824ecb68 != cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboSales.EditValue.ToString()))
+            {
+                return true;
+            }
+            if (c4557c110ff4f935f32ea5eb543a0609b != cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboShippingCustomerContact.EditValue.ToString()))
+            {
+                return true;
+            }
+            if (ce6616a0a13167897913ce81e2adb60b8 != ceea32b861682577579dff5fd71cd5bc4.DateTime)
+            {
+                return true;
+            }
+            if (c4ec5c83491b98c811c9e8682b3b5f287 != cboShippingDateTime.EditValue.ToString())
+            {
+                return true;
+            }
+            if (cd4c84c9359120c34fddb78a534d8e8c7 != cbeeb728aab9422b2fa0812c8d11fc4e3.Text)
+            {
+                return true;
+            }
+            if (c3dd7a66d807bc7295f1ab4b724e82df3 != c7c11178d18d9133872c818a086401bc5.Text)
+            {
+                return true;
+            }
+            if (c4d18cbbeb8d41e4f1efea3e947249398 !=
+                cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboBillingCustomerContact.EditValue.ToString()))
+            {
+                return true;
+            }
+            if (c76879164567ed67d93c693f8a3125e53 != cb5eb1dc1c3fe7e2630199791874e1b3a.Text)
+            {
+                return true;
+            }
+
+            //Additional
+            if (c7bb67433cc693126fa7da7ff5224263f !=
+                cb1df888dbe9a2c49a968341475f4eaf9.EditValue.ToString() + cboColumnValue1.EditValue.ToString() + cfba5af21bdb6928828b07a5db12913cd.Text)
+            {
+                return true;
+            }
+            if (c28ca96c1e6ed57e3e2b65875a3e0119e !=
+                cf22a68c5f03aa13430d0d2012686005f.EditValue.ToString() + cboColumnValue2.EditValue.ToString() + cd7a9ad64042b6a44f54acaca1c1a66e2.Text)
+            {
+                return true;
+            }
+            if (c7e7dad42c34e9bf7b72dfd32f716b6c0 !=
+                c95ea89dfc1ba8043900cb2095bc84e01.EditValue.ToString() + cboColumnValue3.EditValue.ToString() + cc7e075f0f0876088b4a63e844fb7130a.Text)
+            {
+                return true;
+            }
+            if (c422d4b80d6ac8d75a18ab76ea8cd3cfa !=
+                cb1caebcf3561e02978e85482b7e1f4f2.EditValue.ToString() + cboColumnValue4.EditValue.ToString() + ced26b9f3ef7fa31c71b5e72fc8fab80c.Text)
+            {
+                return true;
+            }
+            if (cd57cbde0cecc6f5d48ee270cd04e1334 !=
+                ca522371fde225272076f57d38ddca893.EditValue.ToString() + cboColumnValue5.EditValue.ToString() + c11727fd8de3407c65b663ee1c4b8a590.Text)
+            {
+                return true;
+            }
+            if (c57a8df0bdbe03c079db2685535448f7f != cffe58fcc28b4be98f93222a7c5caf45c.Text)
+            {
+                return true;
+            }
+
+            // This snapshot is compared with a value computed by a method call rather than read
+            // from a control.
+            if (c0301a62617730fa86a2f9979ef3cd752 != c8598d48c32f7884e490bd6cfcf342fbe())
+            {
+                return true;
+            }
+
+            return false;
+        }
+
+        /// <summary>
+        /// Returns true when the form may close, either because nothing changed, the user chose No,
+        /// or a Yes save worked. Returns false when the save failed or the user cancelled.
+        /// UserChooseCancel is set only when a prompt was shown.
+        /// </summary>
+        public bool CheckFormHasChanged()
+        {
+            bool b = false;
+            //Nếu có thay đổi
+            if (HasFormChanged())
+            {
+                //Prepare and show message
+                DialogResult dr =
+                    XtraMessageBox.Show(
+                        c2653aa2a97e1f6f4e44ff4756b1cfc08 + "[Delivery Note detail form] " + txtCode.Text + " has changed. Do you want to save it?",
+                        c9fe85cdbdfea624de4113f8fb94c258e, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+                int i;
+
+                //Nếu nhấn nút Yes
+                switch (dr)
+                {
+                        #region Code
+
+                    // Save(true, false) returning 0 means the save failed. The form then stays
+                    // open, so the user can fix the data or cancel.
+                    case DialogResult.Yes:
+                        //Gọi hàm save ở form detail
+                        i = Save(true, false);
+                        int supID = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboCustomer.EditValue.ToString());
+                        //Xác định form cha, load lại dữ liệu
+                        if (i != 0)
+                        {
+                            // Only open MDI children named "fSupplierEstimate" are reloaded, and
+                            // they are cast to fDeliveryNote. This cast throws if a form with that
+                            // name is some other type.
+                            foreach (Form f in MdiParent.MdiChildren)
+                            {
+                                if (f.Name == "fSupplierEstimate")
+                                {
+                                    var f1 = (fDeliveryNote)f;
+                                    f1.BindData();
+                                }
+                            }
+                        }
+
+                        //Nếu save thành công thì b = true
+                        //Nếu save không thành công thì b = false, give user another chance
+                        if (i == 0)
+                        {
+                            b = false;
+                        }
+                        else
+                        {
+                            b = true;
+                        }
+                        // UserChooseCancel is cleared even when the save failed, so a failed save
+                        // is not treated as a cancel.
+                        UserChooseCancel = false;
+                        break;
+
+                        #endregion
+
+                        #region Code
+
+                    // Choosing No discards the edits and lets the form close.
+                    case DialogResult.No:
+                        b = true;
+                        UserChooseCancel = false;
+                        break;
+
+                    //Nếu nhấn nút Cancel
+                    case DialogResult.Cancel:
+                        // Choosing Cancel keeps the form open and flags the choice so the caller
+                        // can stop closing.
+                        b = false;
+                        UserChooseCancel = true;
+                        break;
+                        #endregion
+                }
+            }
+            else
+            {
+                b = true;
+            }
+            return b;
+        }
+
+        private void OnReferenceCodeClick(object sender, EventArgs e)
+        {
+            try
+            {
+                var f = new fRefCode();
+                // "SE" is the module key this form uses throughout, for reference codes,
+                // attachments, extra fields and the activity log.
+                f.CallFromModule = "SE";
+                DialogResult result = f.ShowDialog();
+            }
+            catch (Exception exp)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(exp.Message, exp.StackTrace, GetType().Name, "ce3ff7c7ffc7284d66ebaea858c62e30f");
+                return;
+            }
+        }
+
+        private void OnCustomerClick(object sender, EventArgs e)
+        {
+            try
+            {
+                #region Code
+
+                // Only one customer window may exist among the MDI children. If one is already
+                // open, no new window is made.
+                if (!cd6755c31af6773d4e2bcb8671c6943f4.CheckChildFormOpenned(MdiParent, "fCustomer"))
+                {
+                    var f = new fCustomer();
+                    f.MdiParent = MdiParent;
+                    f.Show();
+                }
+
+                #endregion
+            }
+            catch (Exception exp)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(exp.Message, exp.StackTrace, GetType().Name, "cb8c39faadacf7371527ed6ea0884ccb6");
+                return;
+            }
+        }
+
+        private void OnSalesClick(object sender, EventArgs e)
+        {
+            try
+            {
+                #region Code
+
+                if (!cd6755c31af6773d4e2bcb8671c6943f4.CheckChildFormOpenned(MdiParent, "fSales"))
+                {
+                    var f = new fSales();
+                    f.MdiParent = MdiParent;
+                    f.Show();
+                }
+
+                #endregion
+            }
+            catch (Exception exp)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(exp.Message, exp.StackTrace, GetType().Name, "ccea7ff5958545a38f0943c943b0d2f61");
+                return;
+            }
+        }
+
+        private void OnLargeNoteClick(object sender, EventArgs e)
+        {
+            try
+            {
+                #region Code
+
+                var f = new fLargeNote();
+                // The note dialog starts with the current note text, and the note is written back
+                // only on OK, so closing the dialog any other way keeps the old text.
+                f.txtNote.Text = cb5eb1dc1c3fe7e2630199791874e1b3a.Text;
+                DialogResult result = f.ShowDialog();
+                if (result == DialogResult.OK)
+                {
+                    cb5eb1dc1c3fe7e2630199791874e1b3a.Text = f.txtNote.Text;
+                }
+
+                #endregion
+            }
+            catch (Exception exp)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(exp.Message, exp.StackTrace, GetType().Name, "cff2c869fe1fa24019293c3717cecb295");
+                return;
+            }
+        }
+
+        public void BindAttachment()
+        {
+            try
+            {
+                // The attachment control is added to its container here instead of at design time.
+                // Calling this method again adds the same control again.
+                c437936d2fc7ec5ea4467f0f16002233a.Controls.Add(c37d028416783f146923897778a55849b);
+                c37d028416783f146923897778a55849b.ModuleName = "SE";
+                c37d028416783f146923897778a55849b.ModuleFullName = "DeliveryNoteDetail";
+                // DeliveryNoteID must be set before this call, because the attachments are loaded
+                // by that ID and labelled with the current code.
+                c37d028416783f146923897778a55849b.ID = DeliveryNoteID;
+                c37d028416783f146923897778a55849b.Reference = txtCode.Text;
+                c37d028416783f146923897778a55849b.BindLanguage();
+                c37d028416783f146923897778a55849b.BindData();
+            }
+            catch (Exception exp)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(exp.Message, exp.StackTrace, GetType().Name, "c77afdc02b2d028f49f5a25a037a49019");
+                return;
+            }
+        }
+
+        public void ReBindAdditionalInfo()
+        {
+            try
+            {
+                // The five extra fields are numbered 1 to 5 and must be passed with their own
+                // label, text box, lookup and radio group, in this order.
+                BindAdditionalColumn(1, c2af93961c80e20506fb4141cc02a18aa, cfba5af21bdb6928828b07a5db12913cd, cboColumnValue1, cb1df888dbe9a2c49a968341475f4eaf9);
+                BindAdditionalColumn(2, c9ff229358d5d47f846ec787f4f933bf3, cd7a9ad64042b6a44f54acaca1c1a66e2, cboColumnValue2, cf22a68c5f03aa13430d0d2012686005f);
+                BindAdditionalColumn(3, c31da20c03b4735e6e23239f166e1c3b7, cc7e075f0f0876088b4a63e844fb7130a, cboColumnValue3, c95ea89dfc1ba8043900cb2095bc84e01);
+                BindAdditionalColumn(4, caac2fff18c1e826a1757f8293a8fb460, ced26b9f3ef7fa31c71b5e72fc8fab80c, cboColumnValue4, cb1caebcf3561e02978e85482b7e1f4f2);
+                BindAdditionalColumn(5, cac947fdfb3d82b570aaf4339c907121a, c11727fd8de3407c65b663ee1c4b8a590, cboColumnValue5, ca522371fde225272076f57d38ddca893);
+            }
+            catch (Exception exp)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(exp.Message, exp.StackTrace, GetType().Name, "cf73bd05256ddfefd114b85a8a0895e72");
+                return;
+            }
+        }
+
+        /// <summary>
+        /// Reads the user settings for one extra field and shows only the editor that matches its
+        /// type. The Tag value "dirty" marks the one editor in use and clears the others. An
+        /// unselected field hides everything.
+        /// </summary>
+        private void BindAdditionalColumn(int index, Label label,
+                                          TextEdit textEdit, LookUpEdit lookUpEdit, RadioGroup radioGroup)
+        {
+            try
+            {
+                var a = new Additional();
+                AdditionalInfo ai = a.Get("SE", index);
+                if (ai.ColumnSelected)
+                {
+                    label.Text = ai.ColumnLabel;
+                    label.Visible = true;
+                    // A ColumnType other than 1, 2 or 3 shows the label but leaves the editors as
+                    // they were.
+                    switch (ai.ColumnType)
+                    {
+                        case 1:
+                            //Text box
+                            textEdit.Visible = true;
+                            textEdit.Tag = "dirty";
+                            radioGroup.Visible = false;
+                            radioGroup.Tag = "";
+                            lookUpEdit.Visible = false;
+                            lookUpEdit.Tag = "";
+                            break;
+                        case 2:
+                            //Radio
+                            textEdit.Visible = false;
+                            textEdit.Tag = "";
+                            radioGroup.Visible = true;
+                            radioGroup.Tag = "dirty";
+                            lookUpEdit.Visible = false;
+                            lookUpEdit.Tag = "";
+                            break;
+                        case 3:
+                            //Combo box
+                            textEdit.Visible = false;
+                            textEdit.Tag = "";
+                            radioGroup.Visible = false;
+                            radioGroup.Tag = "";
+                            lookUpEdit.Visible = true;
+                            lookUpEdit.Tag = "dirty";
+                            break;
+                    }
+                }
+                else
+                {
+                    label.Visible = false;
+                    textEdit.Visible = false;
+                    textEdit.Tag = "";
+                    radioGroup.Visible = false;
+                    radioGroup.Tag = "";
+                    lookUpEdit.Visible = false;
+                    lookUpEdit.Tag = "";
+                }
+
+                // The lookup list is built from ColumnOption even when the field is hidden or is
+                // not a combo box. Options are separated by '|', so "A|B|C" gives three rows, and
+                // an empty option string gives one empty row.
+                string[] result = ai.ColumnOption.Split('|');
+                string lastItem = "";
+                int j = 0;
+                var dt = new System.Data.DataTable();
+                System.Data.DataColumn workCol = dt.Columns.Add("Text");
+                // Only the Text column is filled. Value stays empty, which is why ValueMember
+                // below is set to Text.
+                System.Data.DataColumn workCol2 = dt.Columns.Add("Value");
+                foreach (var s in result)
+                {
+                    System.Data.DataRow dr = dt.NewRow();
+                    dr["Text"] = s;
+                    dt.Rows.Add(dr);
+                    // Despite its name, lastItem takes the first option (j == 0), so the lookup
+                    // starts on the first entry, for example "A" in "A|B|C".
+                    if (j == 0)
+                    {
+                        lastItem = s;
+                    }
+                    j++;
+                }
+
+                lookUpEdit.Properties.DataSource = dt;
+                lookUpEdit.Properties.DisplayMember = "Text";
+                lookUpEdit.Properties.ValueMember = "Text";
+                lookUpEdit.Properties.BestFitMode = DevExpress.XtraEditors.Controls.BestFitMode.BestFitResizePopup;
+                lookUpEdit.Properties.SearchMode = DevExpress.XtraEditors.Controls.SearchMode.AutoComplete;
+                // The auto-search column index is 1, which points at the Value column, and that
+                // column is always empty.
+                lookUpEdit.Properties.AutoSearchColumnIndex = 1;
+                lookUpEdit.EditValue = lastItem;
+            }
+            catch (Exception exp)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(exp.Message, exp.StackTrace, GetType().Name, "c3ab2ec8adf13be6b598003c38f05f8a3");
+                return;
+            }
+        }
+
+        /// <summary>
+        /// Shows a grid column for extra field pIndex with its configured caption, or hides it when
+        /// the field is not selected.
+        /// </summary>
+        public void BindAdditionalItemInfo(int pIndex, DevExpress.XtraGrid.Columns.GridColumn col)
+        {
+            try
+            {
+                var a = new Additional();
+                AdditionalInfo ai = a.Get("SE", pIndex);
+                if (ai.ColumnSelected)
+                {
+                    col.Caption = ai.ColumnLabel;
+                    col.Visible = true;
+                }
+                else
+                {
+                    col.Visible = false;
+                }
+            }
+            catch (Exception exp)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(exp.Message, exp.StackTrace, GetType().Name, "c3bc1c48bd65152b75b2d9baa40eb2cd3");
+                return;
+            }
+        }
+
+        private void OnAdditionalInfoClick(object sender, EventArgs e)
+        {
+            try
+            {
+                var f = new fAdditionalInfo();
+                f.Module = "SE";
+                DialogResult result = f.ShowDialog();
+                // Only a Yes result from the settings dialog triggers the rebind. It runs on every
+                // open delivery note detail window, this one included, since they all share the
+                // "SE" field settings.
+                if (result == DialogResult.Yes)
+                {
+                    foreach (Form f1 in MdiParent.MdiChildren)
+                    {
+                        if (f1.Name == "fDeliveryNoteDetail")
+                        {
+                            var f2 = (fDeliveryNoteDetail)f1;
+                            f2.ReBindAdditionalInfo();
+                        }
+                    }
+                }
+            }
+            catch (Exception exp)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(exp.Message, exp.StackTrace, GetType().Name, "cae37379693168026d200730f701c3547");
+                return;
+            }
+        }
+
+        public void BindActivityLog()
+        {
+            try
+            {
+                // As with the attachments, the log control is added each time this runs, and it is
+                // loaded by DeliveryNoteID under module "SE".
+                c77b9c913c62d66e7cadfbee37d2ca11a.Controls.Add(cd2d33fb674cc89d419878005810e7f9c);
+                cd2d33fb674cc89d419878005810e7f9c.BindData("SE", DeliveryNoteID);
+            }
+            catch (Exception exp)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(exp.Message, exp.StackTrace, GetType().Name, "c0daeac33ac4db6a23729f7d61ad296ce");
+                return;
+            }
+        }
+    }
+}

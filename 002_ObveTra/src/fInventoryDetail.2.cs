@@ -1,0 +1,391 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using For.Core;
+
+using Inventory.Core;
+
+using DevExpress.Utils;
+using DevExpress.XtraEditors;
+using DevExpress.XtraBars;
+using DevExpress.XtraBars.Ribbon;
+namespace ObveTra
+{
+	public partial class fInventoryDetail : DevExpress.XtraEditors.XtraForm
+	{
+		/// <summary>
+		/// The flag is held true only while InitForm and the call after it fill the controls, and
+		/// is cleared only if both finish without throwing.
+		/// </summary>
+		void fInventoryDetail_Load(object sender, EventArgs e)
+		{
+			try
+			{
+				c9c814cf3e302e666331f1135f49a4b97 = true;
+				InitForm();
+				c3052dc217366d1143c95856f8eca39e3();
+				c9c814cf3e302e666331f1135f49a4b97 = false;
+			}
+			catch (Exception ex)
+			{
+				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(544990));
+			}
+		}
+
+		void fInventoryDetail_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
+		{
+			// Closing is cancelled when CheckFormHasChanged returns false, so that method decides
+			// whether the form may close.
+			if (!CheckFormHasChanged())
+			{
+				e.Cancel = true;
+			}
+		}
+
+		private void ActionButton_Click(object sender, EventArgs e)
+		{
+			c8ed34b638b8cb85f7f65483f1624d488();
+		}
+
+		/// <summary>
+		/// Order matters here. The lists and tax combos are filled before BindData runs, so loaded
+		/// values have list entries to select. The title and recent-document entry read the item
+		/// code, so they come after BindData.
+		/// </summary>
+		void InitForm()
+		{
+			try
+			{
+				BindLanguage();
+				BindCategory();
+				BindUOM();
+				BindTax();
+				FormatGrid();
+				// These controls show or hide purely from the feature flags, and they are set
+				// again every time the form initialises.
+				c8354f39ffbb080a2bb4ad04910659ac4.Visible = A.c5a4988052b7e26f9c13ce0943331737f.ce90e554da0f0e9b892b82d3b684729d1;
+				cab329b48cae42a62e7ddfa0e60f71bee.Visible = A.c5a4988052b7e26f9c13ce0943331737f.cbbc55455adbc410eb395ed841923a797;
+				c191d497e85354980075c55623b690644.Visible = A.c5a4988052b7e26f9c13ce0943331737f.caf7626fdf27fd6785500217dcfcd728a;
+				// Both controls are hidden together when this flag is off. Nothing here makes them
+				// visible again, so they keep their designer visibility when the flag is on.
+				if (!A.c5a4988052b7e26f9c13ce0943331737f.c01364fdf4d3f95c1bc92426044ebcf1b )
+				{
+					c2fa01e0401a67c80bc3c7fa662510c70.Visible = false;
+					c242310927efa0494f355558f5572c3e9.Visible = false;
+				}
+
+				RefCode rf = new RefCode();
+				RefCodeInfo rfInfo = rf.Get((int) EAutoRefCode.ItemCode);
+				// With automatic numbering on, the code field is always read-only, even for
+				// existing items. A new code is generated only when InventoryID is 0, so a copy
+				// gets a fresh code rather than its source's.
+				if (rfInfo.Status)
+				{
+					if (InventoryID == 0)
+					{
+						c0b75e73c721954c04f9e13b9b2110963.Text = rf.Generate((int)EAutoRefCode.ItemCode, true);
+					}
+					c0b75e73c721954c04f9e13b9b2110963.Properties.ReadOnly = true;
+				}
+				else
+				{
+					c0b75e73c721954c04f9e13b9b2110963.Properties.ReadOnly = false;
+				}
+
+				//Set Column Value
+				caf106112c5eb75d8bbac5bbf1dfd1eaf(1, c2af93961c80e20506fb4141cc02a18aa, cfba5af21bdb6928828b07a5db12913cd, cboColumnValue1, cb1df888dbe9a2c49a968341475f4eaf9);
+				caf106112c5eb75d8bbac5bbf1dfd1eaf(2, c9ff229358d5d47f846ec787f4f933bf3, cd7a9ad64042b6a44f54acaca1c1a66e2, cboColumnValue2, cf22a68c5f03aa13430d0d2012686005f);
+				caf106112c5eb75d8bbac5bbf1dfd1eaf(3, c31da20c03b4735e6e23239f166e1c3b7, cc7e075f0f0876088b4a63e844fb7130a, cboColumnValue3, c95ea89dfc1ba8043900cb2095bc84e01);
+				caf106112c5eb75d8bbac5bbf1dfd1eaf(4, caac2fff18c1e826a1757f8293a8fb460, ced26b9f3ef7fa31c71b5e72fc8fab80c, cboColumnValue4, cb1caebcf3561e02978e85482b7e1f4f2);
+				caf106112c5eb75d8bbac5bbf1dfd1eaf(5, cac947fdfb3d82b570aaf4339c907121a, c11727fd8de3407c65b663ee1c4b8a590, cboColumnValue5, ca522371fde225272076f57d38ddca893);
+
+				// InventoryID 0 means a new item, either blank or copied.
+				if (InventoryID == 0)
+				{
+					Text = c482bfc64d4e1d065dd34defff359f68e;
+					string defaultPercent, defaultQuantity, defaultUnitQuantity, defaultNumber, defaultAmount;
+					defaultAmount = 0.ToString(A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc);
+					defaultPercent = 0.ToString(A.cab97020f746e7e9ac527db7f342c3769.c231dc01f22129c7c9f9867f43492a356);
+					defaultQuantity = 0.ToString(A.cab97020f746e7e9ac527db7f342c3769.c80395fee2bfc4b309bee5ddfdec38468);
+					// Unit quantity defaults to 1 while every other quantity defaults to 0, using
+					// the same quantity format.
+					defaultUnitQuantity = 1.ToString(A.cab97020f746e7e9ac527db7f342c3769.c80395fee2bfc4b309bee5ddfdec38468);
+					defaultNumber = 0.ToString(A.cab97020f746e7e9ac527db7f342c3769.c88018165fff1705f9116b29c01c9c4c0);
+					c521a4fdede5308dad8ff8a15e9423db9.Text = defaultAmount;
+					c401c931598077e70790f48394cb06703.Text = defaultPercent;
+					c49a5b403a62afb61a4d9c6c96ae8aa20.Text = defaultAmount;
+					cafa30991c7d96eec44a3f6b9e2ac211c.Text = defaultAmount;
+					c156aaf3a64ff79d13465e7c3ee5433ba.Text = defaultAmount;
+					c91f8637ede90d6b0b656ebf7c7d1c02a.Text = defaultAmount;
+					ca52ee4d214eaa2ec5a67e78314aea8c3.Text = defaultAmount;
+					c691ba617501eea7e9225617052a0dfaf.Text = defaultAmount;
+					c435f647f99579b38906ae1fd7b14cf72.Text = defaultQuantity;
+					c82c23b814e93a16219f1848a093f053e.Text = defaultQuantity;
+					caf63ee360c4a197d61eec6fd47393184.Text = defaultUnitQuantity;
+					c14bd43700d179c6028874e58681d5016.Text = defaultNumber;
+					ce8895bfe5eb7ae7507f84c08411d0b82.Text = defaultNumber;
+
+					//Initial Discount Level
+					SetDefaultDiscountLevel();
+
+					// The defaults and discount levels are written first, so BindData on the
+					// source item overwrites whatever it fills, and the defaults remain only in
+					// fields it leaves alone.
+					if (IsCopy)
+					{
+						BindData(CopyFromInventoryID);
+						BindInventoryVendor(CopyFromInventoryID);
+					}
+					else
+					{
+						// -1 is passed for a blank new item, not 0.
+						BindInventoryVendor(-1);
+					}
+				}
+				else
+				{
+					BindData(InventoryID);
+					BindInventoryVendor(InventoryID);
+					BindAttachment();
+					BindActivityLog();
+					BindPendingQuantity();
+
+					//Init dialog box title
+					Text = ca7c92405daa38ece9c26a47986280e4f + A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(7564) + c0b75e73c721954c04f9e13b9b2110963.Text;
+					// When the item code is blank, the text of the other field is used as the
+					// recent-document caption instead.
+					cd6755c31af6773d4e2bcb8671c6943f4.AddRecentDocument(A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(6236), InventoryID, c0b75e73c721954c04f9e13b9b2110963.Text.Trim() == "" ? c3fbeb832945ff7a2b0676cc9f419d7a3.Text : c0b75e73c721954c04f9e13b9b2110963.Text, (RibbonForm) MdiParent);
+				}
+			}
+			catch (Exception er)
+			{
+				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(er.Message, er.StackTrace, GetType().Name, A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(5441));
+			}
+		}
+
+		/// <summary>
+		/// Format grid columns
+		/// </summary>
+		public void FormatGrid()
+		{
+			try
+			{
+				// The first column uses a numeric format and the second a custom format, each with
+				// its own format string.
+				c36abe1f25fa48dc0817896a0bb6e9103.DisplayFormat.FormatType = FormatType.Numeric;
+				c36abe1f25fa48dc0817896a0bb6e9103.DisplayFormat.FormatString = A.cab97020f746e7e9ac527db7f342c3769.c7660f5d960523d2b8ef693c2e10a0c2d;
+				cc8413a7f631151d32d5775cccf6bb4e6.DisplayFormat.FormatType = FormatType.Custom;
+				cc8413a7f631151d32d5775cccf6bb4e6.DisplayFormat.FormatString = A.cab97020f746e7e9ac527db7f342c3769.c6b976f504c3529bb2cc64d8c442e0a9e;
+			}
+			catch (Exception e)
+			{
+				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(e.Message, e.StackTrace, GetType().Name, A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(80733));
+			}
+		}
+
+		/// <summary>
+		/// Set default discount levels from settings
+		/// </summary>
+		public void SetDefaultDiscountLevel()
+		{
+			// Each discount level is read from settings in percent format. Each is then passed to
+			// the same helper together with one amount field and its level number 1 to 5. The
+			// pairs must stay matched by level.
+			try
+			{
+				For.Core.Setting setting = new For.Core.Setting();
+				For.Core.SettingInfo settingInfo = setting.Get();
+
+				ce5608c73882e3e95f0b29b691aaa33df.Text = settingInfo.DefaultDiscountLevel1.ToString(A.cab97020f746e7e9ac527db7f342c3769.c231dc01f22129c7c9f9867f43492a356);
+				c017e8f02d2cd5d42f834ab6f4222e1a7.Text = settingInfo.DefaultDiscountLevel2.ToString(A.cab97020f746e7e9ac527db7f342c3769.c231dc01f22129c7c9f9867f43492a356);
+				cc9cb4749e9f87177139d5e4ac9897c57.Text = settingInfo.DefaultDiscountLevel3.ToString(A.cab97020f746e7e9ac527db7f342c3769.c231dc01f22129c7c9f9867f43492a356);
+				caf0d4b734df8435f8ad982e186d8ac25.Text = settingInfo.DefaultDiscountLevel4.ToString(A.cab97020f746e7e9ac527db7f342c3769.c231dc01f22129c7c9f9867f43492a356);
+				c02c5998733e66865648d1e4e806143bb.Text = settingInfo.DefaultDiscountLevel5.ToString(A.cab97020f746e7e9ac527db7f342c3769.c231dc01f22129c7c9f9867f43492a356);
+
+				ca223ecf9816ec8490d29d395554dca00(cafa30991c7d96eec44a3f6b9e2ac211c, ce5608c73882e3e95f0b29b691aaa33df, 1);
+				ca223ecf9816ec8490d29d395554dca00(c156aaf3a64ff79d13465e7c3ee5433ba, c017e8f02d2cd5d42f834ab6f4222e1a7, 2);
+				ca223ecf9816ec8490d29d395554dca00(c91f8637ede90d6b0b656ebf7c7d1c02a, cc9cb4749e9f87177139d5e4ac9897c57, 3);
+				ca223ecf9816ec8490d29d395554dca00(ca52ee4d214eaa2ec5a67e78314aea8c3, caf0d4b734df8435f8ad982e186d8ac25, 4);
+				ca223ecf9816ec8490d29d395554dca00(c691ba617501eea7e9225617052a0dfaf, c02c5998733e66865648d1e4e806143bb, 5);
+			}
+			catch (Exception e)
+			{
+				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(e.Message, e.StackTrace, GetType().Name, A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(545033));
+			}
+		}
+		/// <summary>
+		/// Bind Category
+		/// </summary>
+		public void BindCategory()
+		{
+			try
+			{
+				//Category
+				Lookup lookUp = new Lookup();
+				System.Data.DataSet ds = lookUp.List((int) ELookUpCategory.Category, (int) ELookUpType.RefCode);
+				cd6755c31af6773d4e2bcb8671c6943f4.PopulateComboBox(cboCategory, ds,A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(66536),A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(66182),true,A.c5a4988052b7e26f9c13ce0943331737f.c94151ee3a10b1af3ebafbd8c0a14329e);
+			}
+			catch (Exception e)
+			{
+				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(e.Message, e.StackTrace, GetType().Name, A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(545080));
+			}
+		}
+
+		public void BindUOM()
+		{
+			try
+			{
+				Lookup lookUp = new Lookup();
+				System.Data.DataSet ds = lookUp.List((int) ELookUpCategory.UOM, (int) ELookUpType.RefCode);
+				cd6755c31af6773d4e2bcb8671c6943f4.PopulateComboBox(cboUOM, ds, A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(66536), A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(66182), true, A.c5a4988052b7e26f9c13ce0943331737f.c29fe23803e3835f79e25606bda2f07eb);
+			}
+			catch (Exception e)
+			{
+				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(e.Message, e.StackTrace, GetType().Name, A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(545105));
+			}
+		}
+
+		/// <summary>
+		/// Bind Tax
+		/// </summary>
+		public void BindTax()
+		{
+			// The table always starts with two fixed rows, then adds one row per enabled tax in
+			// order 1 to 5. With no tax enabled, only the two fixed rows exist.
+			try
+			{
+				For.Core.Setting setting = new For.Core.Setting();
+				For.Core.SettingInfo settingInfo = setting.Get();
+
+				bool isBind = false;
+
+				System.Data.DataTable dt = new System.Data.DataTable();
+				dt.Columns.Add(A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(1624));
+				// The first added column holds the value and the second the display text.
+				// Columns[0] is hidden below on that basis, so the column order must not change.
+				DataColumn dtColumn = dt.Columns.Add(A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(1635));
+				DataRow dr = dt.NewRow();
+				dr[A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(1624)] = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(5377);
+				dr[A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(1635)] = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(5382) + cd7f52a6f3a224ce96b6efa90599761da + A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(5391);
+				dt.Rows.Add(dr);
+				dr = dt.NewRow();
+				dr[A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(1624)] = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(3320);
+				dr[A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(1635)] = cd11a254df1fda5ac3e593079aa77a273;
+				dt.Rows.Add(dr);
+
+				if (settingInfo.HasTax1)
+				{
+					// isBind records whether any tax is enabled at all, and it controls whether
+					// the tax controls are shown below.
+					isBind = true;
+
+					DataRow dr2 = dt.NewRow();
+					dr2[A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(1624)] = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(931);
+					dr2[A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(1635)] = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(275436) + settingInfo.TaxName1;
+					dt.Rows.Add(dr2);
+				}
+				if (settingInfo.HasTax2)
+				{
+					isBind = true;
+
+					DataRow dr2 = dt.NewRow();
+					dr2[A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(1624)] = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(984);
+					dr2[A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(1635)] = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(275443) + settingInfo.TaxName2;
+					dt.Rows.Add(dr2);
+				}
+				if (settingInfo.HasTax3)
+				{
+					isBind = true;
+
+					DataRow dr2 = dt.NewRow();
+					dr2[A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(1624)] = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(5400);
+					dr2[A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(1635)] = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(275450) + settingInfo.TaxName3;
+					dt.Rows.Add(dr2);
+				}
+				if (settingInfo.HasTax4)
+				{
+					isBind = true;
+
+					DataRow dr2 = dt.NewRow();
+					dr2[A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(1624)] = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(33114);
+					dr2[A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(1635)] = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(275457) + settingInfo.TaxName4;
+					dt.Rows.Add(dr2);
+				}
+				if (settingInfo.HasTax5)
+				{
+					isBind = true;
+
+					DataRow dr2 = dt.NewRow();
+					dr2[A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(1624)] = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(33117);
+					dr2[A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(1635)] = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(275464) + settingInfo.TaxName5;
+					dt.Rows.Add(dr2);
+				}
+
+				//Set Data Source
+				cboDefaultTax.Properties.DataSource = dt;
+				cboDefaultTax.Properties.PopulateColumns(); 
+				cboDefaultTax.Properties.Columns[0].Visible = false;
+				cboDefaultTax.Properties.DisplayMember = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(1635);
+				cboDefaultTax.Properties.ValueMember = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(1624);
+
+				// Both combos share one DataTable, so a change to its rows shows in both.
+				cboDefaultTax2.Properties.DataSource = dt;
+				cboDefaultTax2.Properties.PopulateColumns();
+				cboDefaultTax2.Properties.Columns[0].Visible = false;
+				cboDefaultTax2.Properties.DisplayMember = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(1635);
+				cboDefaultTax2.Properties.ValueMember = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(1624);
+
+				//Set Value
+				if (InventoryID == 0)
+				{
+					// A new item takes its tax defaults from settings. An existing item starts on
+					// the fixed second row, to be replaced by whatever is bound later.
+					cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboDefaultTax, settingInfo.DefaultTax.ToString());
+					cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboDefaultTax2, settingInfo.DefaultTax2.ToString());
+				}
+				else
+				{
+					cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboDefaultTax, A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(3320));
+					cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboDefaultTax2, A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(3320));
+				}
+
+				// With no tax enabled, the labels and combos are hidden, and the two controls
+				// below move up into the first tax row's position to close the gap.
+				if (!isBind)
+				{
+					c1630ff3a44daeb74f09a20a72581d184.Visible = false;
+					c73fabff5064c5eecff8cfa5deefa7f06.Visible = false;
+					cboDefaultTax.Visible = false;
+					cboDefaultTax2.Visible = false;
+					c9f3efdf79ca36323e78b6fddca5a8cf5.Top = c1630ff3a44daeb74f09a20a72581d184.Top;
+					cd27c2440d8b15f41583ea5eff1dec70e.Top = cboDefaultTax.Top;
+				}
+				else
+				{
+					// The Tax1 method uses only the first combo. The second is hidden and the
+					// controls below move up into its row. Any other method shows both combos.
+					if (settingInfo.TaxationMethod == (int)ETaxAmountCalculationMethod.Tax1)
+					{
+						c1630ff3a44daeb74f09a20a72581d184.Visible = true;
+						c73fabff5064c5eecff8cfa5deefa7f06.Visible = false;
+						cboDefaultTax.Visible = true;
+						cboDefaultTax2.Visible = false;
+						c9f3efdf79ca36323e78b6fddca5a8cf5.Top = c73fabff5064c5eecff8cfa5deefa7f06.Top;
+						cd27c2440d8b15f41583ea5eff1dec70e.Top = cboDefaultTax2.Top;
+					}
+					else
+					{
+						c1630ff3a44daeb74f09a20a72581d184.Visible = true;
+						c73fabff5064c5eecff8cfa5deefa7f06.Visible = true;
+						cboDefaultTax.Visible = true;
+						cboDefaultTax2.Visible = true;
+					}
+				}
+			}
+			catch (Exception e)
+			{
+				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(e.Message, e.StackTrace, GetType().Name, A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(275471));
+			}
+		}
+	}
+}

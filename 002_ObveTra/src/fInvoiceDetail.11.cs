@@ -1,0 +1,377 @@
+using System;
+using System.Data;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using System.Reflection;
+using System.IO;
+
+namespace ObveTra
+{
+    public partial class fInvoiceDetail : DevExpress.XtraEditors.XtraForm
+    {
+        /// <summary>
+        /// Copies one value into column String1 or String2. Chart 1 is driven by setting 6 and
+        /// chart 2 by setting 7. Nothing is written unless that setting is selected.
+        /// </summary>
+        void CreateAdditionalInfoColumn(int rowHandle, int ChartNumber, string Alias, string Quantity, string Price, string NotAppliedDisc, string Remark)
+        {
+            Additional c = new Additional();
+            AdditionalInfo g = c.Get("CtgDetail", ChartNumber == 1 ? 6 : 7);
+            if (!g.ColumnSelected)
+                return;
+
+            // The setting's label is compared with settings 1 to 5 in order. The first one that
+            // matches and is selected decides the value: alias, quantity, price, not-applied
+            // discount or remark.
+            string colLabel = g.ColumnLabel;
+            g = c.Get("CtgDetail", 1);
+            if (g.ColumnLabel == colLabel)
+                if (g.ColumnSelected)
+                {
+
+                    ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(rowHandle, "String" + ChartNumber, Alias);
+                    return;
+                }
+            g = c.Get("CtgDetail", 2);
+            if (g.ColumnLabel == colLabel)
+                if (g.ColumnSelected)
+                {
+                    ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(rowHandle, "String" + ChartNumber, Quantity);
+                    return;
+                }
+            g = c.Get("CtgDetail", 3);
+            if (g.ColumnLabel == colLabel)
+                if (g.ColumnSelected)
+                {
+                    ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(rowHandle, "String" + ChartNumber, Price);
+                    return;
+                }
+            g = c.Get("CtgDetail", 4);
+            if (g.ColumnLabel == colLabel)
+                if (g.ColumnSelected)
+                {
+                    ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(rowHandle, "String" + ChartNumber, NotAppliedDisc);
+                    return;
+                }
+            g = c.Get("CtgDetail", 5);
+            if (g.ColumnLabel == colLabel)
+                if (g.ColumnSelected)
+                {
+                    ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(rowHandle, "String" + ChartNumber, Remark);
+                    return;
+                }
+        }
+
+        /// <summary>
+        /// Fills both discount or tax columns of one row from its unit price and its two codes. If
+        /// anything throws, the error is logged and the remaining columns keep their old values.
+        /// </summary>
+        void CalculatePrice(int focusedRowHandle)
+        {
+            try
+            {
+                decimal UnitPrice = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(ccad23572a7d9d8d7343897066c4e00c4.GetRowCellValue(focusedRowHandle, "UnitPrice").ToString());
+                int DiscountCalccode = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(ccad23572a7d9d8d7343897066c4e00c4.GetRowCellValue(focusedRowHandle, "DiscountCalccode").ToString());
+                int DiscountListCode = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(ccad23572a7d9d8d7343897066c4e00c4.GetRowCellValue(focusedRowHandle, "DiscountListCode").ToString());
+                decimal Disc = 0;
+                decimal DiscPro = 0;
+                // Codes 0 and any value outside 1 to 5 leave the first discount and rate at 0.
+                // Each code picks one of the invoice's five rates.
+                switch (DiscountCalccode)
+                {
+                    case 0:
+                        {
+                            Disc = 0;
+                            DiscPro = 0;
+                            break;
+                        }
+                    case 1:
+                        {
+                            // The rate is a percentage of the unit price. Formatting with
+                            // CalneDex.NumberFormat and parsing back rounds the amount to the
+                            // displayed precision. For example, a unit price of 200 at a rate of
+                            // 10 gives 200 * 10 / 100 = 20.
+                            decimal t = UnitPrice * cc92501801f0fc4b0107d99248989c307 / 100;
+                            Disc = decimal.Parse(t.ToString(CalneDex.NumberFormat));
+                            DiscPro = cc92501801f0fc4b0107d99248989c307;
+                            break;
+                        }
+                    case 2:
+                        {
+                            decimal t = UnitPrice * c4e2bbd92286743dbba87094fc2466ff3 / 100;
+                            Disc = decimal.Parse(t.ToString(CalneDex.NumberFormat));
+                            DiscPro = c4e2bbd92286743dbba87094fc2466ff3;
+                            break;
+                        }
+                    case 3:
+                        {
+                            Disc = decimal.Parse((UnitPrice * c891a946b7335d7f1b2b6f55d3a60a314 / 100).ToString(CalneDex.NumberFormat));
+                            DiscPro = c891a946b7335d7f1b2b6f55d3a60a314;
+                            break;
+                        }
+                    case 4:
+                        {
+                            decimal t = UnitPrice * cb065566956685fbe78bba2bfcfac8a35 / 100;
+                            Disc = decimal.Parse(t.ToString(CalneDex.NumberFormat));
+                            DiscPro = cb065566956685fbe78bba2bfcfac8a35;
+                            break;
+                        }
+                    case 5:
+                        {
+                            Disc = decimal.Parse((UnitPrice * cbfac5425a3852e63adf7d1a743a0770b / 100).ToString(CalneDex.NumberFormat));
+                            DiscPro = cbfac5425a3852e63adf7d1a743a0770b;
+                            break;
+                        }
+                }
+
+                ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(focusedRowHandle, "Discount", Disc);
+                ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(focusedRowHandle, "DiscountRate", DiscPro);
+
+                // Both values are reset so the second calculation never starts from the first
+                // discount's result.
+                Disc = 0;
+                DiscPro = 0;
+                // The second discount or tax follows the same code-to-rate mapping as the first.
+                // It is written to Discount2 and DiscountRate2.
+                switch (DiscountListCode)
+                {
+                    case 0:
+                        {
+                            Disc = 0;
+                            DiscPro = 0;
+                            break;
+                        }
+                    case 1:
+                        // When this setting is 1, the second rate is taken directly from the unit
+                        // price, the same way as the first.
+                        if (c0c7123280c47afb2a85c143e97372d9c == 1)
+                        {
+                            decimal t = UnitPrice * cc92501801f0fc4b0107d99248989c307 / 100;
+                            Disc = decimal.Parse(t.ToString(CalneDex.NumberFormat));
+                        }
+                        else
+                        {
+                            decimal t = (UnitPrice + Disc) * cc92501801f0fc4b0107d99248989c307 / 100;
+                            Disc = decimal.Parse(t.ToString(CalneDex.NumberFormat));
+                        }
+                        DiscPro = cc92501801f0fc4b0107d99248989c307;
+                        break;
+                    case 2:
+                        if (c0c7123280c47afb2a85c143e97372d9c == 1)
+                        {
+                            decimal t = UnitPrice * c4e2bbd92286743dbba87094fc2466ff3 / 100;
+                            Disc = decimal.Parse(t.ToString(CalneDex.NumberFormat));
+                        }
+                        else
+                        {
+                            decimal t = (UnitPrice + Disc) * c4e2bbd92286743dbba87094fc2466ff3 / 100;
+                            Disc = decimal.Parse(t.ToString(CalneDex.NumberFormat));
+                        }
+                        DiscPro = c4e2bbd92286743dbba87094fc2466ff3;
+                        break;
+                    case 3:
+                        if (c0c7123280c47afb2a85c143e97372d9c == 1)
+                        {
+                            Disc = decimal.Parse((UnitPrice * c891a946b7335d7f1b2b6f55d3a60a314 / 100).ToString(CalneDex.NumberFormat));
+                        }
+                        else
+                        {
+                            decimal t = (UnitPrice + Disc) * c891a946b7335d7f1b2b6f55d3a60a314 / 100;
+                            Disc = decimal.Parse(t.ToString(CalneDex.NumberFormat));
+                        }
+
+                        DiscPro = c891a946b7335d7f1b2b6f55d3a60a314;
+                        break;
+                    case 4:
+                        if (c0c7123280c47afb2a85c143e97372d9c == 1)
+                        {
+                            Disc = decimal.Parse((UnitPrice * cb065566956685fbe78bba2bfcfac8a35 / 100).ToString(CalneDex.NumberFormat));
+                        }
+                        else
+                        {
+                            decimal t = (UnitPrice + Disc) * cb065566956685fbe78bba2bfcfac8a35 / 100;
+                            Disc = decimal.Parse(t.ToString(CalneDex.NumberFormat));
+                        }
+                        DiscPro = cb065566956685fbe78bba2bfcfac8a35;
+                        break;
+                    case 5:
+                        if (c0c7123280c47afb2a85c143e97372d9c == 1)
+                        {
+                            Disc = decimal.Parse((UnitPrice * cbfac5425a3852e63adf7d1a743a0770b / 100).ToString(CalneDex.NumberFormat));
+                        }
+                        else
+                        {
+                            decimal t = (UnitPrice + Disc) * cbfac5425a3852e63adf7d1a743a0770b / 100;
+                            Disc = decimal.Parse(t.ToString(CalneDex.NumberFormat));
+                        }
+                        DiscPro = cbfac5425a3852e63adf7d1a743a0770b;
+                        break;
+                }
+
+                ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(focusedRowHandle, "Discount2", Disc);
+                ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(focusedRowHandle, "DiscountRate2", DiscPro);
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Calculate Node");
+            }
+        }
+
+        private void fInvoiceDetail_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                // Lines with an empty DetInvNum are treated as new lines. Each gets DetInvNum 0,
+                // the next sequence number and the next code. The sequence counter is advanced
+                // once per line, so sequences stay unique.
+                if (c183cf29d09f4eedac10b4ad5eae2bd15)
+                {
+                    foreach (DataRow row in cf4b35d54014fe24019898e7145bcd42b.Rows)
+                    {
+                        if (row["DetInvNum"].ToString() == "")
+                        {
+                            row["DetInvNum"] = 0;
+                            row["Sequence"] = c7b076e5d166c1ff5786873b6a6a4f937;
+                            // The line is already in the table, so each call sees codes given
+                            // earlier in this loop.
+                            row["DetInvCode"] = GetNextRowId();
+                            c7b076e5d166c1ff5786873b6a6a4f937++;
+                        }
+                    }
+
+                    LoadChart();
+                }
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Load");
+            }
+        }
+
+        private void fInvoiceDetail_FormClosing(object sender, EventArgs e)
+        {
+            try
+            {
+                // SaveLayoutToXml needs the folder to exist, so it is created first.
+                string dir = CalneDex.StartupPath + "\\Layouts\\";
+                if (!Directory.Exists(dir))
+                {
+                    DirectoryInfo di = Directory.CreateDirectory(dir);
+                }
+                // One layout file is kept per user, named after CalneDex.UserId.
+                string layout = CalneDex.StartupPath + "\\Layouts\\FormLayout_" + CalneDex.UserId.ToString() + ".xml";
+
+                ccad23572a7d9d8d7343897066c4e00c4.SaveLayoutToXml(layout);
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Closing");
+            }
+        }
+
+        /// <summary>
+        /// Removes the row that has the focused row's DetInvNum and Sequence, then reloads. If no
+        /// row is focused, nothing happens.
+        /// </summary>
+        private void ColumnView1_InitNewRow(object sender, EventArgs e)
+        {
+            try
+            {
+                if (ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue("DetInvNum") == null) 
+                {
+                    return;
+                }
+
+                int index = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue("DetInvNum").ToString());
+                int seqIndex = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue("Sequence").ToString());
+
+                DataRow rowDeleted = null;
+
+                // The flag is cleared while the table is changed and set again afterwards.
+                // Handlers that check it can skip these edits.
+                c183cf29d09f4eedac10b4ad5eae2bd15 = false;
+
+                foreach (DataRow row in cf4b35d54014fe24019898e7145bcd42b.Rows)
+                {
+                    // A row must match on both fields. New rows all share DetInvNum 0, so Sequence
+                    // tells them apart. If several rows match, the last one found is removed.
+                    if (cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(row["DetInvNum"].ToString()) == index)
+                        if (cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(row["Sequence"].ToString()) == seqIndex)
+                        {
+                            rowDeleted = row;
+                        }
+                }
+
+                if (rowDeleted != null)
+                    cf4b35d54014fe24019898e7145bcd42b.Rows.Remove(rowDeleted);
+
+                c183cf29d09f4eedac10b4ad5eae2bd15 = true;
+
+                LoadChart();
+
+                // When only one row is left after reloading, a fresh empty row is added so a blank
+                // line stays ready.
+                if (ccad23572a7d9d8d7343897066c4e00c4.RowCount == 1)
+                    AddNewRow();
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "");
+            }
+        }
+
+        void AddNewRow()
+        {
+            try
+            {
+                // The flag is off only while the row is built and added.
+                c183cf29d09f4eedac10b4ad5eae2bd15 = false;
+                DataRow row = cf4b35d54014fe24019898e7145bcd42b.NewRow();
+                row["DetInvNum"] = 0;
+                row["Qty"] = 0;
+                row["Sequence"] = c7b076e5d166c1ff5786873b6a6a4f937;
+                // The code is taken before Rows.Add, so the new row is not counted yet. Each added
+                // row therefore gets a higher code than every existing one.
+                row["DetInvCode"] = GetNextRowId();
+                c7b076e5d166c1ff5786873b6a6a4f937++;
+
+                cf4b35d54014fe24019898e7145bcd42b.Rows.Add(row);
+                c183cf29d09f4eedac10b4ad5eae2bd15 = true;
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "");
+            }
+        }
+
+        /// <summary>
+        /// Returns the highest DetInvCode in the table plus one. Codes 1, 2 and 5 give 6, and an
+        /// empty table gives 1. If an error occurs it returns 0, which can collide with other
+        /// codes.
+        /// </summary>
+        int GetNextRowId()
+        {
+            try
+            {
+                int nextRowId = 0;
+
+                DataView dv = cf4b35d54014fe24019898e7145bcd42b.DefaultView;
+                if (dv.Count != 0)
+                {
+                    // Sorting sets the sort on the table's DefaultView itself, so every user of
+                    // that view sees rows ordered by DetInvCode afterwards.
+                    dv.Sort = "DetInvCode";
+                    nextRowId = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(dv[dv.Count - 1]["DetInvCode"].ToString());
+                }
+
+                return nextRowId + 1;
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, MethodBase.GetCurrentMethod().Name);
+                return 0;
+            }
+        }
+    }
+}

@@ -1,0 +1,375 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraGrid;
+using System.Text;
+using System.Drawing.Printing;
+using System.Resources;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraPrinting;
+
+namespace ObveTra
+{
+    public partial class fInvoiceDetail : DevExpress.XtraEditors.XtraForm
+    {
+        private void OnInventorySearch(object sender, EventArgs e)
+        {
+ 
+            try
+            {
+                // Leave when the focused row has no id cell value, before the search dialog is
+                // opened.
+                if (ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue("id") == null)
+                    return;
+                // The parsed id is not stored, so this call has no effect on the rows written
+                // below.
+                cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue("id").ToString());
+                fInventoryFind finventoryFind1 = new fInventoryFind();
+                finventoryFind1.PriceLevel = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboPriceLevel.EditValue.ToString());
+                finventoryFind1.CallFromModule = "invoice";
+                finventoryFind1.VendorID = 0;
+                DialogResult dialogResult = finventoryFind1.ShowDialog();
+                // A value of "0" means nothing was picked, so the grid is left unchanged.
+                // dialogResult is not checked, and only this field decides whether rows are
+                // written.
+                if (finventoryFind1.txtInventoryID.Text != "0")
+                {
+                    // The search dialog returns every picked item packed into pipe-separated
+                    // strings. Position i in each array describes the same item, so all twelve
+                    // fields must keep the same count and order, or the strArrayN[index1] reads
+                    // below throw IndexOutOfRangeException.
+                    string[] strArray1 = finventoryFind1.txtInventoryID.Text.Split(new char[] { '|' });
+                    string[] strArray2 = finventoryFind1.txtCode.Text.Split(new char[] { '|' });
+                    string[] strArray3 = finventoryFind1.txtInventoryName.Text.Split(new char[] { '|' });
+                    string[] strArray4 = finventoryFind1.txtUnit.Text.Split(new char[] { '|' });
+                    string[] strArray5 = finventoryFind1.txtUnitPrice.Text.Split(new char[] { '|' });
+                    string[] strArray6 = finventoryFind1.txtDefaultTax.Text.Split(new char[] { '|' });
+                    string[] strArray7 = finventoryFind1.txtDefaultTax2.Text.Split(new char[] { '|' });
+                    string[] strArray8 = finventoryFind1.txtColumnValue1.Text.Split(new char[] { '|' });
+                    string[] strArray9 = finventoryFind1.txtColumnValue2.Text.Split(new char[] { '|' });
+                    string[] strArray10 = finventoryFind1.txtColumnValue3.Text.Split(new char[] { '|' });
+                    string[] strArray11 = finventoryFind1.txtColumnValue4.Text.Split(new char[] { '|' });
+                    string[] strArray12 = finventoryFind1.txtColumnValue5.Text.Split(new char[] { '|' });
+                    int index1 = 0;
+                    foreach (string str in strArray1)
+                    {
+                        // The first picked item overwrites the focused row. Each later item goes
+                        // into a fresh row at the end of the grid.
+                        if (index1 == 0)
+                        {
+                            ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("id", (object)str);
+                            ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("code", (object)strArray2[index1]);
+                            ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("name", (object)strArray3[index1]);
+                            ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("quantity", (object)1.ToString(A.cab97020f746e7e9ac527db7f342c3769.c80395fee2bfc4b309bee5ddfdec38468));
+                            ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("unit", (object)strArray4[index1]);
+                            ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("price", (object)strArray5[index1]);
+                            ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("promotion", (object)0.ToString(A.cab97020f746e7e9ac527db7f342c3769.c231dc01f22129c7c9f9867f43492a356));
+                            ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("incentive", (object)0.ToString(A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc));
+                            // When the flag is 1, each item's own default taxes are used, and an
+                            // empty value leaves the cell as it was. Any other value puts the two
+                            // form-level tax values on every line.
+                            if (ce8d2fdd80849b4ea2da981271e66b158 == 1)
+                            {
+                                if (strArray6[index1] != "")
+                                {
+                                    ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("tax", (object)strArray6[index1]);
+                                }
+                                if (strArray7[index1] != "")
+                                {
+                                    ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("tax2", (object)strArray7[index1]);
+                                }
+                            }
+                            else
+                            {
+                                ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("tax", (object)c1afb8628ee9fe96eac889c8a6d54163b.ToString());
+                                ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("tax2", (object)c8b0d29f409c41c48c4870ca42a898f47.ToString());
+                            }
+                            // Called once with 1 and once with 2 for the same row, each time
+                            // passing all five extra column values.
+                            this.c4483774cfe0668320160422d6de656f7(ccad23572a7d9d8d7343897066c4e00c4.FocusedRowHandle, 1, strArray8[index1], strArray9[index1], strArray10[index1], strArray11[index1], strArray12[index1]);
+                            this.c4483774cfe0668320160422d6de656f7(ccad23572a7d9d8d7343897066c4e00c4.FocusedRowHandle, 2, strArray8[index1], strArray9[index1], strArray10[index1], strArray11[index1], strArray12[index1]);
+                        }
+                        else
+                        {
+                            // Rows after the first are written to RowCount - 2, taken to be the
+                            // last data row sitting above the grid's new-item row. This depends on
+                            // the grid adding a row each time a row is filled, which the call to
+                            // c7be5a890431c7244ca81b62cc4c382e6 at the end of this branch appears
+                            // to rely on.
+                            int rowHandle = ccad23572a7d9d8d7343897066c4e00c4.RowCount - 2;
+                            ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(rowHandle, "id", (object)str);
+                            ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(rowHandle, "code", (object)strArray2[index1]);
+                            ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(rowHandle, "name", (object)strArray3[index1]);
+                            ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(rowHandle, "quantity", (object)1.ToString(A.cab97020f746e7e9ac527db7f342c3769.c80395fee2bfc4b309bee5ddfdec38468));
+                            ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(rowHandle, "unit", (object)strArray4[index1]);
+                            ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(rowHandle, "price", (object)strArray5[index1]);
+                            ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(rowHandle, "promotion", (object)0.ToString(A.cab97020f746e7e9ac527db7f342c3769.c231dc01f22129c7c9f9867f43492a356));
+                            ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(rowHandle, "incentive", (object)0.ToString(A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc));
+                            if (ce8d2fdd80849b4ea2da981271e66b158 == 1)
+                            {
+                                if (strArray6[index1] != "")
+                                {
+                                    ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(rowHandle, "tax", (object)strArray6[index1]);
+                                }
+                                if (strArray7[index1] != "")
+                                {
+                                    ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(rowHandle, "tax2", (object)strArray7[index1]);
+                                }
+                            }
+                            else
+                            {
+                                ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(rowHandle, "tax", (object)c1afb8628ee9fe96eac889c8a6d54163b.ToString());
+                                ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(rowHandle, "tax2", (object)c8b0d29f409c41c48c4870ca42a898f47.ToString());
+                            }
+                            this.c4483774cfe0668320160422d6de656f7(rowHandle, 1, strArray8[index1], strArray9[index1], strArray10[index1], strArray11[index1], strArray12[index1]);
+                            this.c4483774cfe0668320160422d6de656f7(rowHandle, 2, strArray8[index1], strArray9[index1], strArray10[index1], strArray11[index1], strArray12[index1]);
+                            this.c7be5a890431c7244ca81b62cc4c382e6();
+                        }
+                        ++index1;
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                // Failures are written to the error log and not shown. A partly filled batch of
+                // rows stays in the grid.
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "invsearch");
+            }
+
+        }
+
+        /// <summary>
+        /// Recomputes the whole footer. The order matters: the subtotal and the five tax boxes must
+        /// be filled before CalculateGrandTotal reads them back from their Text.
+        /// </summary>
+        private void CalculateTotals()
+        {
+            try
+            {
+                decimal num = new decimal(0);
+                foreach (DataRow row in this.cf4b35d54014fe24019898e7145bcd42b.Rows)
+                {
+                    // This incentive sum is only displayed. It does not feed into the grand total.
+                    num += this.cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(row["incentive"].ToString());
+                }
+                this.ccec77c06dc89bd7d1488ff867db5fa17.Text = num.ToString(A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc);
+                this.CalculateSubtotalSummary();
+                this.CalculateTax();
+                this.CalculateGrandTotal();
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "g_invoice_d_documentTotal_Calc");
+            }
+        }
+
+        private void CalculateSubtotalSummary()
+        {
+            try
+            {
+                decimal num1 = new decimal(0);
+                decimal num2 = new decimal(0);
+                foreach (DataRow row in this.cf4b35d54014fe24019898e7145bcd42b.Rows)
+                {
+                    // Line totals are summed as money and quantities with the quantity parser, and
+                    // each sum is formatted with its own format.
+                    num1 = num1 + this.cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(row["total"].ToString());
+                    num2 = num2 + this.cd6755c31af6773d4e2bcb8671c6943f4.GetDecimalQuantity(row["quantity"].ToString());
+                }
+                this.c5d601ca8623593a29925891272d8cfa2.Text = num1.ToString(A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc);
+                this.ce032e3ca20ad06d5ebd5c8c5c50502c7.Text = num2.ToString(A.cab97020f746e7e9ac527db7f342c3769.c80395fee2bfc4b309bee5ddfdec38468);
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "subtotalsummaryinvoice");
+            }
+        }
+
+        /// <summary>
+        /// Each line carries two tax slots. Each slot has a type from 1 to 5 and an amount. The
+        /// amount is added to the bucket of that type, so tax type 1 on one line and type 1 in tax2
+        /// of another line both go into the first box. A type outside 1 to 5, including 0 for no
+        /// tax, adds nothing.
+        /// </summary>
+        public void CalculateTax()
+        {
+            try
+            {
+                decimal num1 = new decimal(0);
+                decimal num2 = new decimal(0);
+                decimal num3 = new decimal(0);
+                decimal num4 = new decimal(0);
+                decimal num5 = new decimal(0);
+                foreach (DataRow row in this.cf4b35d54014fe24019898e7145bcd42b.Rows)
+                {
+                    // d is read but takes no part in the sums.
+                    decimal d = this.cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(row["total"].ToString());
+                    int num6 = this.cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(row["tax"].ToString());
+                    int num7 = this.cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(row["tax2"].ToString());
+                    decimal num8 = this.cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(row["taxamount"].ToString());
+                    decimal num9 = this.cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(row["taxamount2"].ToString());
+                    switch (num6)
+                    {
+                        case 1:
+                            num1 = num1 + num8;
+                            break;
+                        case 2:
+                            num2 = num2 + num8;
+                            break;
+                        case 3:
+                            num3 = num3 + num8;
+                            break;
+                        case 4:
+                            num4 = num4 + num8;
+                            break;
+                        case 5:
+                            num5 = num5 + num8;
+                            break;
+                    }
+                    switch (num7)
+                    {
+                        case 1:
+                            num1 = num1 + num9;
+                            break;
+                        case 2:
+                            num2 = num2 + num9;
+                            break;
+                        case 3:
+                            num3 = num3 + num9;
+                            break;
+                        case 4:
+                            num4 = num4 + num9;
+                            break;
+                        case 5:
+                            num5 = num5 + num9;
+                            break;
+                    }
+                }
+                this.c87d50d9e3050045f31bc7926686d97af.Text = num1.ToString(A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc);
+                this.c1c9ae2b9c510af5fee412d1d86ac2b88.Text = num2.ToString(A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc);
+                this.caa88ac7f8eeaed11f1d2950bf176ad00.Text = num3.ToString(A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc);
+                this.c6cc718fc76fb08e512e0ab0d39d4bd0c.Text = num4.ToString(A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc);
+                this.c96c76ee7505e5c4af2a369a623076daa.Text = num5.ToString(A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc);
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "summarytax");
+            }
+        }
+
+        /// <summary>
+        /// Reformats whatever was typed into the amount box using the money format. How unparsable
+        /// text is treated depends on GetDecimal.
+        /// </summary>
+        private void OnAmountTextBoxLeave(object sender, EventArgs e)
+        {
+            try
+            {
+                TextEdit textEdit = (TextEdit)sender;
+                decimal d = this.cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(textEdit.Text);
+                textEdit.Text = d.ToString(A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc);
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "g_documentFooter_AmountTextbox");
+            }
+        }
+
+        /// <summary>
+        /// Runs on every key press. Text that is not empty and not a valid amount is reported,
+        /// cleared and refocused. The total is recomputed either way, so an empty box counts as
+        /// whatever GetDecimal makes of it.
+        /// </summary>
+        private void OnDiscountKeyDown(object sender, KeyEventArgs e)
+        {
+             try
+            {
+                if (!this.cd6755c31af6773d4e2bcb8671c6943f4.IsCurrency(this.c0e5843a8e8641e5769bf7a51acb75e1f.Text))
+                {
+                    if (this.c0e5843a8e8641e5769bf7a51acb75e1f.Text != "")
+                    {
+                        XtraMessageBox.Show(this.cb29a0e9af4150d8482580e1eb8a1c1fd + " " + this.cee809be1383e5c5dcefec0892b7f485d, this.c7d0c63f6287055e3016a34b740ddb513, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        this.c0e5843a8e8641e5769bf7a51acb75e1f.Text = "";
+                        this.c0e5843a8e8641e5769bf7a51acb75e1f.Focus();
+                    }
+                }
+                this.CalculateGrandTotal();
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "g_documentFooter_DiscountTextbox_KeyDown");
+            }
+        }
+
+        private void OnFreightKeyDown(object sender, KeyEventArgs e)
+        {
+            try
+            {
+                if (!this.cd6755c31af6773d4e2bcb8671c6943f4.IsCurrency(this.cba9339469456c07078571cab8a4be54e.Text))
+                {
+                    if (this.cba9339469456c07078571cab8a4be54e.Text != "")
+                    {
+                        XtraMessageBox.Show(this.cf99d75ab13c223f44cd66fef5ddf6426 + " " + this.cee809be1383e5c5dcefec0892b7f485d, this.c7d0c63f6287055e3016a34b740ddb513, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        this.cba9339469456c07078571cab8a4be54e.Text = "";
+                        this.cba9339469456c07078571cab8a4be54e.Focus();
+                    }
+                }
+                this.CalculateGrandTotal();
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "g_documentFooter_FreightTextbox_KeyDown");
+            }
+        }
+
+        /// <summary>
+        /// The grand total is rebuilt from the formatted footer texts and not from the rows, so it
+        /// only reflects the rounding those texts already carry.
+        /// </summary>
+        private void CalculateGrandTotal()
+        {
+            try
+            {
+                decimal num1 = this.cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(this.c5d601ca8623593a29925891272d8cfa2.Text);
+                decimal num2 = this.cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(this.c87d50d9e3050045f31bc7926686d97af.Text);
+                decimal num3 = this.cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(this.c1c9ae2b9c510af5fee412d1d86ac2b88.Text);
+                decimal num4 = this.cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(this.caa88ac7f8eeaed11f1d2950bf176ad00.Text);
+                decimal num5 = this.cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(this.c6cc718fc76fb08e512e0ab0d39d4bd0c.Text);
+                decimal num6 = this.cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(this.c96c76ee7505e5c4af2a369a623076daa.Text);
+                decimal num7 = this.cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(this.c0e5843a8e8641e5769bf7a51acb75e1f.Text);
+                decimal num8 = this.cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(this.cba9339469456c07078571cab8a4be54e.Text);
+                // Base = subtotal + five tax boxes - discount + freight. For example, 100 + 10 + 0
+                // + 0 + 0 + 5 - 20 + 15 = 110.
+                decimal d1 = num1 + num2 + num3 + num4 + num5 + num6 - num7+num8;
+
+                // The percentage charge applies to the base after discount and freight. At 2
+                // percent, 2 / 100 * 110 = 2.2, and the grand total becomes 112.2.
+                decimal d2 = caada19a63aac1e196885bea36652d128 / new decimal(100) * d1;
+                this.c850303f23681f12140a1f4f68f65e2ae.Text = d2.ToString(A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc);
+                decimal d3 = num1 + num2 + num3 + num4 + num5 + num6 - num7 + num8 + d2;
+
+                this.cec114944b5d2ffe2a25efbcd31faec04.Text = d3.ToString(A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc);
+                // The total in words is written only when this setting is 1. Otherwise the words
+                // box keeps its previous text. A prefix that is empty or only spaces is left out.
+                if (A.cab97020f746e7e9ac527db7f342c3769.c472b9835e8c4d4bda9b7e6b885b2381f == 1)
+                {
+                    string empty = "";
+                    if (A.cab97020f746e7e9ac527db7f342c3769.ce0d10af8ae716c8b8a4c74cbcbf0b409.Trim() != "")
+                    {
+                        empty = A.cab97020f746e7e9ac527db7f342c3769.ce0d10af8ae716c8b8a4c74cbcbf0b409 + " ";
+                    }
+                    this.c5b4c9f4277672733afaf1ec3a96a0841.Text = empty + NumberToEnglish.Convert(d3);
+                }
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "g_documentFooter_GrandTotalTextbox_TextChanged");
+            }
+        }
+    }
+}

@@ -1,0 +1,212 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+namespace ObveTra
+{
+    public partial class fInvoiceDetail : XtraForm
+    {
+        public void BindDropdownInventory(bool pRefreshOnly)
+        {
+            try
+            {
+                Inventory inventory = new Inventory();
+                DataTable dtInventory;
+
+                // Reads the first table the stock list returns; it has to hold every column
+                // captioned, removed and hidden below.
+                dtInventory = inventory.List("", "", 0, 0, 1).Tables[0] ;
+
+                dtInventory.Columns["InventoryID"].Caption = "Item Code";
+                dtInventory.Columns["Description"].Caption = c73fd3665a13d0643d362b25a5c2c6211;
+                dtInventory.Columns["BarCode"].Caption = ccdf344bfdda7ad81d44074545bb2d8f6;
+                dtInventory.Columns["PurchasePrice"].Caption = c1b61153e1774d020c5f64737f6231377;
+                dtInventory.Columns["ToolID"].Caption = cabeece2dfb52439ea1d177c30ab898e5;
+                dtInventory.Columns["PriceLevel1Markup"].Caption = c9f5c1bdfe82bf023e06499abd889d3f0;
+                dtInventory.Columns["PriceLevel1d"].Caption = c9f5c1bdfe82bf023e06499abd889d3f0;
+                dtInventory.Columns["PriceLevel1dd"].Caption = c9f5c1bdfe82bf023e06499abd889d3f0;
+                dtInventory.Columns["PriceLevel1ddd"].Caption = c9f5c1bdfe82bf023e06499abd889d3f0;
+                dtInventory.Columns["PriceLevel1dddd"].Caption = c9f5c1bdfe82bf023e06499abd889d3f0;
+                dtInventory.Columns["PriceLevel1ddddd"].Caption = c9f5c1bdfe82bf023e06499abd889d3f0;
+                dtInventory.Columns["Xorder"].Caption = c27028ff99197177bf84a572b2681796b;
+                dtInventory.Columns["Vat"].Caption = c838a864835236e343484d37fe48cf00d;
+                
+                // These columns are dropped from the table before binding, so PopulateColumns
+                // never creates them; Remove throws if the stock list stops returning any of them,
+                // and the whole bind is then skipped and logged.
+                dtInventory.Columns.Remove("ItemUID");
+                dtInventory.Columns.Remove("InventoryType");
+                dtInventory.Columns.Remove("COGSID");
+                dtInventory.Columns.Remove("ChartID");
+                dtInventory.Columns.Remove("FixedAssetSchedule");
+                dtInventory.Columns.Remove("ItemManager");
+                dtInventory.Columns.Remove("WColor");
+                dtInventory.Columns.Remove("WSize");
+                dtInventory.Columns.Remove("WBarCode");
+                dtInventory.Columns.Remove("WWeight");
+                dtInventory.Columns.Remove("WPrepaidCredit");
+                dtInventory.Columns.Remove("WExpiryDays");
+                dtInventory.Columns.Remove("WPackPerCtn");
+                dtInventory.Columns.Remove("WPackWeight");
+                dtInventory.Columns.Remove("WCtnLength");
+                dtInventory.Columns.Remove("WCtnWidth");
+                dtInventory.Columns.Remove("WCtnHeight");
+                dtInventory.Columns.Remove("WCtnVolume");
+                dtInventory.Columns.Remove("WCtnWeight");
+                dtInventory.Columns.Remove("WCtnPalletLayer");
+                dtInventory.Columns.Remove("WCtnPalletType");
+                dtInventory.Columns.Remove("WCtnPalletBaseLength");
+                
+                // PopulateColumns must follow the DataSource assignment and precede any
+                // Columns[...] lookup, because the lookup columns are built from the table bound
+                // here.
+                cc65dba9f39a9a3386969a9da7f4526ca.DataSource = dtInventory;
+                cc65dba9f39a9a3386969a9da7f4526ca.PopulateColumns();
+                cc65dba9f39a9a3386969a9da7f4526ca.Columns["InventoryID"].Visible = false;
+                cc65dba9f39a9a3386969a9da7f4526ca.Columns["PriceLevel1Markup"].Visible = false;
+                cc65dba9f39a9a3386969a9da7f4526ca.Columns["PriceLevel1d"].Visible = false;
+                cc65dba9f39a9a3386969a9da7f4526ca.Columns["PriceLevel1dd"].Visible = false;
+                cc65dba9f39a9a3386969a9da7f4526ca.Columns["PriceLevel1ddd"].Visible = false;
+                cc65dba9f39a9a3386969a9da7f4526ca.Columns["PriceLevel1dddd"].Visible = false;
+                cc65dba9f39a9a3386969a9da7f4526ca.Columns["PriceLevel1ddddd"].Visible = false;
+                // Every price-level column was hidden just above, so exactly one becomes visible:
+                // the markup column when no level is chosen or the level is "Standard", otherwise
+                // the column of the chosen level.
+                if (cboPriceLevel.EditValue == null)
+                {
+
+                    cc65dba9f39a9a3386969a9da7f4526ca.Columns["PriceLevel1Markup"].Visible = true;
+                }
+                else if (cboPriceLevel.EditValue.ToString() == "Standard")
+                {
+                    cc65dba9f39a9a3386969a9da7f4526ca.Columns["PriceLevel1Markup"].Visible = true;
+                }
+                else
+                {
+                    // The level's Id is appended to "PriceLevel1" to name the column to show, e.g.
+                    // Id "ddd" shows "PriceLevel1ddd"; an Id with no matching column throws here
+                    // and the error goes to the log.
+                    cc65dba9f39a9a3386969a9da7f4526ca.Columns["PriceLevel1" + cboPriceLevel.EditValue.ToString()].Visible = true;
+                }
+
+                // Unlike the removed columns, these stay in the bound table and are only hidden
+                // from the dropdown, so their values stay in the data source.
+                cc65dba9f39a9a3386969a9da7f4526ca.Columns["Markup"].Visible = false;
+                cc65dba9f39a9a3386969a9da7f4526ca.Columns["LastMonthPrice"].Visible = false;
+                cc65dba9f39a9a3386969a9da7f4526ca.Columns["LastWeekPrice"].Visible = false;
+                cc65dba9f39a9a3386969a9da7f4526ca.Columns["LastYearPrice"].Visible = false;
+                cc65dba9f39a9a3386969a9da7f4526ca.Columns["PartNum"].Visible = false;
+                cc65dba9f39a9a3386969a9da7f4526ca.Columns["Remark"].Visible = false;
+                cc65dba9f39a9a3386969a9da7f4526ca.Columns["Vat"].Visible = false;
+                cc65dba9f39a9a3386969a9da7f4526ca.Columns["FirstBin"].Visible = false;
+                cc65dba9f39a9a3386969a9da7f4526ca.Columns["SecondBin"].Visible = false;
+                cc65dba9f39a9a3386969a9da7f4526ca.Columns["ThirdBin"].Visible = false;
+                cc65dba9f39a9a3386969a9da7f4526ca.Columns["LowerLimit"].Visible = false;
+                cc65dba9f39a9a3386969a9da7f4526ca.Columns["UpperLimit"].Visible = false;
+                
+                cc65dba9f39a9a3386969a9da7f4526ca.Columns["PriceLevel1Markup"].FormatType = DevExpress.Utils.FormatType.Numeric;
+                // Prices are shown with the program-wide number of decimals, e.g. "n" + 2 gives
+                // "n2", which shows 1234.5 as 1,234.50.
+                cc65dba9f39a9a3386969a9da7f4526ca.Columns["PriceLevel1Markup"].FormatString = "n" + GlobalVariables.Decimal;
+                cc65dba9f39a9a3386969a9da7f4526ca.Columns["PriceLevel1d"].FormatType = DevExpress.Utils.FormatType.Numeric;
+                cc65dba9f39a9a3386969a9da7f4526ca.Columns["PriceLevel1d"].FormatString = "n" + GlobalVariables.Decimal;
+                cc65dba9f39a9a3386969a9da7f4526ca.Columns["PriceLevel1dd"].FormatType = DevExpress.Utils.FormatType.Numeric;
+                cc65dba9f39a9a3386969a9da7f4526ca.Columns["PriceLevel1dd"].FormatString = "n" + GlobalVariables.Decimal;
+                cc65dba9f39a9a3386969a9da7f4526ca.Columns["PriceLevel1ddd"].FormatType = DevExpress.Utils.FormatType.Numeric;
+                cc65dba9f39a9a3386969a9da7f4526ca.Columns["PriceLevel1ddd"].FormatString = "n" + GlobalVariables.Decimal;
+                cc65dba9f39a9a3386969a9da7f4526ca.Columns["PriceLevel1dddd"].FormatType = DevExpress.Utils.FormatType.Numeric;
+                cc65dba9f39a9a3386969a9da7f4526ca.Columns["PriceLevel1dddd"].FormatString = "n" + GlobalVariables.Decimal;
+                cc65dba9f39a9a3386969a9da7f4526ca.Columns["PriceLevel1ddddd"].FormatType = DevExpress.Utils.FormatType.Numeric;
+                cc65dba9f39a9a3386969a9da7f4526ca.Columns["PriceLevel1ddddd"].FormatString = "n" + GlobalVariables.Decimal;
+                cc65dba9f39a9a3386969a9da7f4526ca.Columns["Xorder"].FormatType = DevExpress.Utils.FormatType.Numeric;
+                cc65dba9f39a9a3386969a9da7f4526ca.Columns["Xorder"].FormatString = "n2";
+
+                // The dropdown displays the description while the value it stores in the invoice
+                // line is the InventoryID.
+                cc65dba9f39a9a3386969a9da7f4526ca.DisplayMember = "Description";
+                cc65dba9f39a9a3386969a9da7f4526ca.ValueMember = "InventoryID";
+                // An empty NullText leaves a line with no item blank.
+                cc65dba9f39a9a3386969a9da7f4526ca.NullText = "";
+                // On a refresh only the lookup's data and columns are rebuilt; the grid column is
+                // wired to the lookup just once, on the first bind.
+                if (pRefreshOnly == false)
+                {
+                    c9df5388a805db2b73857f31152f648bc.ColumnEdit = cc65dba9f39a9a3386969a9da7f4526ca;
+                    c9df5388a805db2b73857f31152f648bc.Caption = c5cfdf39900efef25bcdd2bc9000568bb;
+                    c9df5388a805db2b73857f31152f648bc.FieldName = "InventoryID";
+                    c9df5388a805db2b73857f31152f648bc.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+                }
+            }
+            catch (Exception ex)
+            {
+                // Any failure ends the method here with the step it reached; the lookup may then
+                // be left partly set up.
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindDropdownInventory");
+            }
+        }
+        public void BindPriceLevel()
+        {
+            try
+            {
+                DataTable dtble;
+                dtble = new DataTable()
+;
+                // Ids must match the suffixes of the PriceLevel1 columns in the stock list, since
+                // BindDropdownInventory builds the column name from the selected Id; "Standard"
+                // stands apart and maps to PriceLevel1Markup.
+                DataColumn IndexId = dtble.Columns.Add("Id") ;
+                DataColumn Name = dtble.Columns.Add("Name");
+
+                DataRow myDataRow;
+
+                myDataRow = dtble.NewRow();
+                myDataRow["Id"] = "Standard"; ;
+                myDataRow["Name"] = ce8d19aa1786adcf57f96b86351c97f86; ;
+                dtble.Rows.Add(myDataRow);
+
+                myDataRow = dtble.NewRow();
+                myDataRow["Id"] = "d"; ;
+                myDataRow["Name"] = "d"; ;
+                dtble.Rows.Add(myDataRow);
+
+                myDataRow = dtble.NewRow();
+                myDataRow["Id"] = "dd"; ;
+                myDataRow["Name"] = "dd"; ;
+                dtble.Rows.Add(myDataRow);
+
+                myDataRow = dtble.NewRow();
+                myDataRow["Id"] = "ddd"; ;
+                myDataRow["Name"] = "ddd"; ;
+                dtble.Rows.Add(myDataRow);
+
+                myDataRow = dtble.NewRow();
+                myDataRow["Id"] = "dddd"; ;
+                myDataRow["Name"] = "dddd"; ;
+                dtble.Rows.Add(myDataRow);
+
+                myDataRow = dtble.NewRow();
+                myDataRow["Id"] = "ddddd"; ;
+                myDataRow["Name"] = "ddddd"; ;
+                dtble.Rows.Add(myDataRow);
+
+                cboPriceLevel.Properties.DataSource = dtble;
+                cboPriceLevel.Properties.PopulateColumns();
+                // Column 0 is Id, so only Name shows in the dropdown.
+                cboPriceLevel.Properties.Columns[0].Visible = false;
+                cboPriceLevel.Properties.DisplayMember = "Name";
+                cboPriceLevel.Properties.ValueMember = "Id";
+                // "Standard" is the default level, which makes the item lookup show the
+                // PriceLevel1Markup column.
+                cboPriceLevel.EditValue = "Standard";
+
+            }
+            catch (Exception ex)
+            {
+                // On failure the selector may be left without data or without its default level.
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindPriceLevel");
+            }
+        }
+
+    }
+}

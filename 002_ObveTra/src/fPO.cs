@@ -1,0 +1,268 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using ICSharpCode.SharpZipLib.Zip;
+namespace ObveTra
+{
+    public partial class fPO : DevExpress.XtraEditors.XtraForm
+    {
+        /// <summary>
+        /// Returns 0 when the grid has no focused row, so callers should treat 0 as "nothing
+        /// chosen".
+        /// </summary>
+        public int POID
+        {
+            get
+            {
+                int _ID = 0;
+                if ((ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue("POID")) != null)
+                {
+                    _ID = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger((ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue("POID")).ToString());
+                }
+
+                return _ID;
+            }
+        }
+
+        /// <summary>
+        /// Returns an empty string, not null, when there is no focused row.
+        /// </summary>
+        public string Code
+        {
+            get
+            {
+                string _strGODNo = "";
+                if ((ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue("Code")) != null)
+                {
+                    _strGODNo = (ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue("Code")).ToString();
+                }
+                return _strGODNo;
+            }
+        }
+
+        /// <summary>
+        /// Builds a comma-joined list of POID values for rows whose Selected column is true, and as
+        /// a side effect rebuilds the backing field read by CodeList. Example: two ticked rows with
+        /// POID 7 and 12 give "7,12". Reading this property therefore has to come before reading
+        /// CodeList.
+        /// </summary>
+        public string POIDList
+        {
+            get
+            {
+                string _strPOIDList = "";
+                // Reset here so CodeList never carries codes from an earlier read.
+                c0d957c0017485544c9165638e6ef81e5 = "";
+
+                foreach (DataRow dr in cf4b35d54014fe24019898e7145bcd42b.Rows)
+                {
+                    // A direct cast, so a null or DBNull in Selected throws instead of counting as
+                    // unticked.
+                    bool _blnSelected = (bool)dr["Selected"];
+                    if (_blnSelected == true)
+                    {
+                        _strPOIDList += dr["POID"].ToString() + ",";
+                        c0d957c0017485544c9165638e6ef81e5 += dr["Code"].ToString() + ",";
+                    }
+                }
+                // Trims the trailing comma from both lists. With nothing ticked, both stay empty
+                // strings rather than becoming null.
+                if (_strPOIDList != "")
+                {
+                    _strPOIDList = _strPOIDList.Substring(0, _strPOIDList.Length - 1);
+                    c0d957c0017485544c9165638e6ef81e5 = c0d957c0017485544c9165638e6ef81e5.Substring(0, c0d957c0017485544c9165638e6ef81e5.Length - 1);
+                }
+                return _strPOIDList;
+            }
+        }
+
+        /// <summary>
+        /// Returns only what the last read of POIDList built, in the same row order.
+        /// </summary>
+        public string CodeList
+        {
+            get { return c0d957c0017485544c9165638e6ef81e5; }
+        }
+
+        public int RecordCount
+        {
+            get { return ccad23572a7d9d8d7343897066c4e00c4.RowCount; }
+        }
+
+        /// <summary>
+        /// Reloads the saved filters and layout and then rebinds. A failure in either step is
+        /// logged and does not reach the user.
+        /// </summary>
+        private void simpleButton1_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                FormControlLoad();
+                BindData();
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "FormLoad");
+            }
+        }
+
+        private void fPO_Resize(object sender, EventArgs e)
+        {
+            FormSetting();
+        }
+
+        private void FormControlLoad()
+        {
+            try
+            {
+                // Moves the button far off-screen so it can take focus without being seen.
+                btnDummyFocus.Left = -2000;
+                c4ce7dc09c0811ff474f4c905a2c728fa.Width = 2000;
+
+
+                BindLanguage();
+                BindDropDownColumn();
+                FormatGrid();
+                // The saved layout is per employee, so each user gets back their own column
+                // arrangement. When no file exists, the default layout from FormatGrid stays in
+                // place.
+                string _strFilePath = DatabaseInfo.AppPath
+                   + Const.GridLayoutFolder + "/fPO_" + UserInfo.EmployeeID.ToString() + Const.GridLayoutFileType;
+                if (File.Exists(_strFilePath))
+                {
+                    // This runs after FormatGrid, so format settings stored in the saved XML can
+                    // replace those set just before.
+                    ccad23572a7d9d8d7343897066c4e00c4.RestoreLayoutFromXml(_strFilePath);
+                    // This control is shown only when a saved layout was found.
+                    c7d21b285cdca7eb0a56de1d4d13c4aa3.Visible = true;
+                }
+                else
+                {
+                    c7d21b285cdca7eb0a56de1d4d13c4aa3.Visible = false;
+                }
+
+                // The default range runs from the first day of the current month to today, at
+                // midnight. Saved filters below replace either end only when that option is
+                // non-empty.
+                DateTime _dtFromDate = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1);
+                DateTime _dtToDate = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
+
+                cf4c3d8f67140c7976c49b4fc0e032026.Properties.EditMask = Const.DateTimeFormat;
+                cf4c3d8f67140c7976c49b4fc0e032026.DateTime = _dtFromDate;
+                c4dbca896ce39509ec60e37a448052fad.Properties.EditMask = Const.DateTimeFormat;
+                c4dbca896ce39509ec60e37a448052fad.DateTime = _dtToDate;
+
+                // Saved options are applied by position: 1 is text, 2 is a combo value, 3 and 6 to
+                // 9 are flags where only "1" means checked, and 4 and 5 are dates.
+                FilterOption _fo = new FilterOption();
+                FilterOptionInfo _foi = _fo.Get(FRMNAME);
+                if (_foi.HasRecord == true)
+                {
+                    cb7948f46c6b63af7108938e9e395de77.Text = _foi.FilterOption1;
+                    // Empty options 2 to 5 leave the control at its current value. Options 6 to 9
+                    // are always applied, so an empty value clears the box.
+                    if (_foi.FilterOption2 != "")
+                        cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(c0c19a544454a9512ee357e40723670bb, _foi.FilterOption2);
+
+                    if (_foi.FilterOption3 != "")
+                        c410cea36d35886c7f58ddf546892f411.Checked = _foi.FilterOption3 == "1" ? true : false;
+
+                    if (_foi.FilterOption4 != "")
+                    {
+                        // Expects year-month-day order split on '-', for example "2024-03-05".
+                        // Fewer than three parts, or values that do not form a valid date, throw.
+                        // The catch below then logs the error and skips every option after this
+                        // one.
+                        string[] _aFromDate = _foi.FilterOption4.Split('-');
+                        cf4c3d8f67140c7976c49b4fc0e032026.DateTime = new DateTime(cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(_aFromDate[0]), cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(_aFromDate[1]), cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(_aFromDate[2]));
+                    }
+                    if (_foi.FilterOption5 != "")
+                    {
+                        string[] _aToDate = _foi.FilterOption5.Split('-');
+                        c4dbca896ce39509ec60e37a448052fad.DateTime = new DateTime(cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(_aToDate[0]), cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(_aToDate[1]), cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(_aToDate[2]));
+                    }
+
+                    cc559ef933a52d1e3a521830cc0abdc99.Checked = _foi.FilterOption6 == "1" ? true : false;
+                    cb5b33176d8bf7b2df1d50e027ae1a8c9.Checked = _foi.FilterOption7 == "1" ? true : false;
+                    cdfc673637f6008ee76fc05084a801e7c.Checked = _foi.FilterOption8 == "1" ? true : false;
+                    c8d8aff54c1070ca802d991cb44dd1b62.Checked = _foi.FilterOption9 == "1" ? true : false;
+                }
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "FormControlLoad");
+            }
+        }
+
+        /// <summary>
+        /// Sets date columns to Const.DateTimeFormat and numeric columns to no-digit, 2-digit or
+        /// 3-digit formats. These are the defaults that a restored layout can change.
+        /// </summary>
+        public void FormatGrid()
+        {
+            try
+            {
+                c36abe1f25fa48dc0817896a0bb6e9103.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+                c36abe1f25fa48dc0817896a0bb6e9103.DisplayFormat.FormatString = Const.DateTimeFormat;
+                c4e7ffb5d689c55cb6d0fc9cd5c0d79b3.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+                c4e7ffb5d689c55cb6d0fc9cd5c0d79b3.DisplayFormat.FormatString = Const.DateTimeFormat;
+                c1a06488334eccbeb13ac749dc02833c6.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                c1a06488334eccbeb13ac749dc02833c6.DisplayFormat.FormatString = Const.NumberFormat2Digit;
+                c56f7bccb6edef1a17c840e771b4f7d66.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                c56f7bccb6edef1a17c840e771b4f7d66.DisplayFormat.FormatString = Const.NumberFormatNoDigit;
+                c458653e13d6f9ed733f119f2850b47ed.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                c458653e13d6f9ed733f119f2850b47ed.DisplayFormat.FormatString = Const.NumberFormatNoDigit;
+                c9381c2464a19aa6cfe7878ee5bce566e.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+                c9381c2464a19aa6cfe7878ee5bce566e.DisplayFormat.FormatString = Const.DateTimeFormat;
+                cb1daf8c24f68e211b352fa2e17dade70.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+                cb1daf8c24f68e211b352fa2e17dade70.DisplayFormat.FormatString = Const.DateTimeFormat;
+                c8e682d225a7b85facaffad55da0e0255.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+                c8e682d225a7b85facaffad55da0e0255.DisplayFormat.FormatString = Const.DateTimeFormat;
+                c22de2e0136ba4377d0a8946e299c3055.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                c22de2e0136ba4377d0a8946e299c3055.DisplayFormat.FormatString = Const.NumberFormat2Digit;
+                cb5369215f29961dfbddecf849cb50d1a.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                cb5369215f29961dfbddecf849cb50d1a.DisplayFormat.FormatString = Const.NumberFormatNoDigit;
+                ca0730b5937753ad72b7b915990ffe498.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                ca0730b5937753ad72b7b915990ffe498.DisplayFormat.FormatString = Const.NumberFormatNoDigit;
+                c7ed5a8b1a29919f1b65f8a9b92e018ac.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                c7ed5a8b1a29919f1b65f8a9b92e018ac.DisplayFormat.FormatString = Const.NumberFormat2Digit;
+                c3ffd9e464ec8eb1734e3823c4200316b.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                c3ffd9e464ec8eb1734e3823c4200316b.DisplayFormat.FormatString = Const.NumberFormat2Digit;
+                ca16bc1821c2f27b5856b83ff4c9b2e6e.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+                ca16bc1821c2f27b5856b83ff4c9b2e6e.DisplayFormat.FormatString = Const.DateTimeFormat;
+                c6c0646d6e3eca8fb1b82b11b05b71f4e.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                c6c0646d6e3eca8fb1b82b11b05b71f4e.DisplayFormat.FormatString = Const.NumberFormat3Digit;
+                c2cbbd2d027088e84b99f03f85096cfb9.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                c2cbbd2d027088e84b99f03f85096cfb9.DisplayFormat.FormatString = Const.NumberFormat3Digit;
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "FormatGrid");
+            }
+        }
+
+        /// <summary>
+        /// Stretches the two containers to the form's width and fills the remaining height below
+        /// the first container's top. It runs on every resize.
+        /// </summary>
+        private void FormSetting()
+        {
+            try
+            {
+                cd95429cce4bb6c1d196d5bec78431b29.Width = this.Width;
+                cd95429cce4bb6c1d196d5bec78431b29.Height = this.Height - cd95429cce4bb6c1d196d5bec78431b29.Top;
+
+                c1951c1f7ff519eed6b5d264231cc6a3b.Width = this.Width;
+                // Keeps this control pinned 20 pixels in from the form's right edge.
+                c7d21b285cdca7eb0a56de1d4d13c4aa3.Left = this.Width - c7d21b285cdca7eb0a56de1d4d13c4aa3.Width - 20;
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "FormSetting");
+            }
+        }
+
+    }
+}

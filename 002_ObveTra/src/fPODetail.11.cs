@@ -1,0 +1,382 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+
+namespace ObveTra
+{
+	/// <summary>
+	/// Summary description for fPODetail.
+	/// </summary>
+	public partial class fPODetail : DevExpress.XtraEditors.XtraForm
+	{
+		private void gridView1_DoubleClick(object sender, System.EventArgs e)
+		{
+			try
+			{
+				// Rows with no InventoryID return here, so the finder only opens from a row that
+				// has an item.
+				if(ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue("InventoryID")==null)
+				{
+					return;
+				}
+
+				// int.Parse throws on a non-numeric ID; the catch below logs it and no finder
+				// opens.
+				int intInventoryID=  int.Parse(ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue("InventoryID").ToString());
+
+				fInventoryFind frm = new fInventoryFind();
+				frm.PriceLevel=-1;
+				frm.CallFromModule = "SalesOrder";
+				// A null cboVendor.EditValue throws here, before the dialog is shown, and ends up
+				// in the log.
+				frm.VendorID=cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboVendor.EditValue.ToString());
+				DialogResult Result = frm.ShowDialog();
+				// Get the new ID
+				if(frm.txtInventoryID.Text!="0")
+				{
+					// These lists are parallel: entry ii of each belongs to the same item. If any
+					// list is shorter than ArrInventoryID, indexing throws, the catch logs it, and
+					// rows already filled stay as set.
+					string[] ArrInventoryID = frm.txtInventoryID.Text.Split(new char[]{'|'});
+					string[] ArrCode = frm.txtCode.Text.Split(new char[]{'|'});
+					string[] ArrDesc = frm.txtInventoryName.Text.Split(new char[]{'|'});
+					string[] ArrUnit = frm.txtUnit.Text.Split(new char[]{'|'});
+					string[] ArrUnitPrice = frm.txtUnitPrice.Text.Split(new char[]{'|'});
+					string[] ArrTax = frm.txtDefaultTax.Text.Split(new char[]{'|'});
+					string[] ArrTax2 = frm.txtDefaultTax2.Text.Split(new char[]{'|'});
+					string[] ArrColumnValue1 = frm.txtColumnValue1.Text.Split(new char[]{'|'});
+					string[] ArrColumnValue2 = frm.txtColumnValue2.Text.Split(new char[]{'|'});
+					string[] ArrColumnValue3 = frm.txtColumnValue3.Text.Split(new char[]{'|'});
+					string[] ArrColumnValue4 = frm.txtColumnValue4.Text.Split(new char[]{'|'});
+					string[] ArrColumnValue5 = frm.txtColumnValue5.Text.Split(new char[]{'|'});
+					int ii=0;
+					int Row=0;
+
+					foreach(string strID in ArrInventoryID)
+					{
+						// The first pick overwrites the focused row, the one double-clicked; every
+						// later pick is written to the row at RowCount-2 instead.
+						if(ii==0)
+						{
+							ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("InventoryID",strID);
+							ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("Code",ArrCode[ii]);
+							ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("Description",ArrDesc[ii]);
+							ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("Quantity",1.ToString(GlobalVariables.FormatQuantity));
+							ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("Unit",ArrUnit[ii]);
+							ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("UnitCost",ArrUnitPrice[ii]);
+													
+							ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("Discount",(0).ToString(GlobalVariables.FormatDiscount));
+							ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("LineTotal",(0).ToString(GlobalVariables.FormatCurrency));
+							// When this flag is 1, the item's own tax codes are used, and an empty
+							// code leaves the row's Tax1/Tax2 as they were. Otherwise both rows
+							// get the form-wide codes.
+							if(ce8d2fdd80849b4ea2da981271e66b158==1)
+							{
+								if(ArrTax[ii]!="")
+								{
+									ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("Tax1",ArrTax[ii]);
+								}
+
+								if(ArrTax2[ii]!="")
+								{
+									ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("Tax2",ArrTax2[ii]);
+								}
+							}
+							else
+							{
+								ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("Tax1",cc3353609ae23210534a296fcdf7f3efb.ToString());
+								ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("Tax2",cba3d99e0c5433fbf5d849e7cfc11eb92.ToString());
+							}
+							
+							// Called once with 1 and once with 2, in that order, for the same row
+							// and the same five column values.
+							CalculateInventoryColumn(ccad23572a7d9d8d7343897066c4e00c4.FocusedRowHandle,1,ArrColumnValue1[ii],ArrColumnValue2[ii],ArrColumnValue3[ii],ArrColumnValue4[ii],ArrColumnValue5[ii]);
+							CalculateInventoryColumn(ccad23572a7d9d8d7343897066c4e00c4.FocusedRowHandle,2,ArrColumnValue1[ii],ArrColumnValue2[ii],ArrColumnValue3[ii],ArrColumnValue4[ii],ArrColumnValue5[ii]);
+						}
+						else
+						{  					
+							// Row is read again on each pass, so each later pick lands at
+							// RowCount-2 as it stands at that moment.
+							Row = ccad23572a7d9d8d7343897066c4e00c4.RowCount-2;
+
+							ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Row,"InventoryID",strID);
+							ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Row,"Code",ArrCode[ii]);
+							ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Row,"Description",ArrDesc[ii]);
+							ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Row,"Quantity",1.ToString(GlobalVariables.FormatQuantity));
+							ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Row,"Unit",ArrUnit[ii]);
+							ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Row,"UnitCost",ArrUnitPrice[ii]);
+													
+							ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Row,"Discount",(0).ToString(GlobalVariables.FormatDiscount));
+							ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Row,"LineTotal",0.ToString(GlobalVariables.FormatCurrency));
+							if(ce8d2fdd80849b4ea2da981271e66b158==1)
+							{
+								if(ArrTax[ii]!="")
+								{
+									ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Row,"Tax1",ArrTax[ii]);
+								}
+
+								if(ArrTax2[ii]!="")
+								{
+									ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Row,"Tax2",ArrTax2[ii]);
+								}
+							}
+							else
+							{
+								ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Row,"Tax1",cc3353609ae23210534a296fcdf7f3efb.ToString());
+								ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Row,"Tax2",cba3d99e0c5433fbf5d849e7cfc11eb92.ToString());
+							}
+
+							CalculateInventoryColumn(Row,1,ArrColumnValue1[ii],ArrColumnValue2[ii],ArrColumnValue3[ii],ArrColumnValue4[ii],ArrColumnValue5[ii]);
+							CalculateInventoryColumn(Row,2,ArrColumnValue1[ii],ArrColumnValue2[ii],ArrColumnValue3[ii],ArrColumnValue4[ii],ArrColumnValue5[ii]);
+							// GetPrice runs only for the second and later picks, not for the
+							// first.
+							GetPrice();
+						}
+						ii++;
+									
+					}
+				}
+			}
+			catch(Exception err) 
+			{
+				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(err.Message,err.StackTrace,this.GetType().Name,"gridView1_DoubleClick");
+			}
+		}
+
+		private void gridView1_UpdateTotal()
+		{
+			try
+			{
+				decimal mdecSubTotal=0; 
+				foreach(DataRow dtrRow in cf4b35d54014fe24019898e7145bcd42b.Rows)
+				{
+					// LineTotal is read as text through GetDecimal for every row in the table, not
+					// only visible rows.
+					mdecSubTotal = mdecSubTotal + cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(dtrRow["LineTotal"].ToString());
+				}
+				
+				ccec77c06dc89bd7d1488ff867db5fa17.Text = mdecSubTotal.ToString(GlobalVariables.FormatCurrency);
+				// Order matters: the tax total and bucket labels are set first, because
+				// UpdateTotalAmount reads them back from their Text.
+				gridView1_UpdateTotalTax();
+				CalculateTax();
+				
+				UpdateTotalAmount();
+			}
+			catch(Exception err) 
+			{
+				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(err.Message,err.StackTrace,this.GetType().Name,"gridView1_UpdateTotal");
+			}
+		}
+
+		private void gridView1_UpdateTotalTax()
+		{
+			try
+			{
+				decimal mdecTotalTax=0;
+				foreach(DataRow dtrRow in cf4b35d54014fe24019898e7145bcd42b.Rows)
+				{
+					mdecTotalTax = mdecTotalTax + cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(dtrRow["TaxAmt"].ToString());
+				}		
+				c5d601ca8623593a29925891272d8cfa2.Text=mdecTotalTax.ToString(GlobalVariables.FormatCurrency);
+			}
+			catch(Exception err) 
+			{
+				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(err.Message,err.StackTrace,this.GetType().Name,"gridView1_UpdateTotalTax");
+			}
+		}
+
+		public void CalculateTax()
+		{
+			try
+			{
+				decimal mdecTax=0; 
+				decimal mdecTax2=0;
+				decimal mdecTax3=0;
+				decimal mdecTax4=0;
+				decimal mdecTax5=0;
+				int TaxCode1;
+				int TaxCode2;
+				decimal TaxRate;
+				decimal LineTotal;
+						
+				foreach(DataRow dtrRow in cf4b35d54014fe24019898e7145bcd42b.Rows)
+				{
+					decimal TaxAmt = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(dtrRow["TaxAmt"].ToString());
+					TaxCode1 = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(dtrRow["Tax1"].ToString());
+					TaxCode2 = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(dtrRow["Tax2"].ToString());
+					TaxRate = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(dtrRow["TaxRate"].ToString());
+					LineTotal = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(dtrRow["LineTotal"].ToString());
+
+					// Tax1 picks which of the five buckets gets this row's TaxRate. Codes outside
+					// 1 to 5 add nothing.
+					switch(TaxCode1)
+					{
+						case 1: 
+							mdecTax = mdecTax + TaxRate;
+							break;
+						case 2: 
+							mdecTax2 = mdecTax2 + TaxRate;
+							break;
+						case 3: 
+							mdecTax3 = mdecTax3 + TaxRate;
+							break;
+						case 4: 
+							mdecTax4 = mdecTax4 + TaxRate;
+							break;
+						case 5: 
+							mdecTax5 = mdecTax5 + TaxRate;
+							break;
+					}
+					
+					// Tax2 picks a bucket for this row's LineTotal, apart from Tax1. A row whose
+					// two codes match adds both values to one bucket.
+					switch(TaxCode2)
+					{
+						case 1: 
+							mdecTax = mdecTax + LineTotal;
+							break;
+						case 2: 
+							mdecTax2 = mdecTax2 + LineTotal;
+							break;
+						case 3: 
+							mdecTax3 = mdecTax3 + LineTotal;
+							break;
+						case 4: 
+							mdecTax4 = mdecTax4 + LineTotal;
+							break;
+						case 5: 
+							mdecTax5 = mdecTax5 + LineTotal;
+							break;
+					}
+					
+				}
+				// Each bucket label is rewritten on every call. UpdateTotalAmount reads these
+				// labels, so they must be set before it runs.
+				c87d50d9e3050045f31bc7926686d97af.Text = mdecTax.ToString(GlobalVariables.FormatCurrency);
+				c1c9ae2b9c510af5fee412d1d86ac2b88.Text = mdecTax2.ToString(GlobalVariables.FormatCurrency);
+				caa88ac7f8eeaed11f1d2950bf176ad00.Text = mdecTax3.ToString(GlobalVariables.FormatCurrency);
+				c6cc718fc76fb08e512e0ab0d39d4bd0c.Text = mdecTax4.ToString(GlobalVariables.FormatCurrency);
+				c96c76ee7505e5c4af2a369a623076daa.Text = mdecTax5.ToString(GlobalVariables.FormatCurrency);
+
+			}
+			catch(Exception err) 
+			{
+				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(err.Message,err.StackTrace,this.GetType().Name,"CalculateTax");
+			}
+		}
+
+		private void txtCurrency_LostFocus(object sender, System.EventArgs e)
+		{
+			try
+			{
+				TextEdit txt = (TextEdit)sender;
+				decimal mdecAmount;
+				// Rewrites whatever GetDecimal makes of the text in currency format, so typed
+				// values always show formatted after leaving the box.
+				mdecAmount = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(txt.Text);
+				txt.Text = mdecAmount.ToString(GlobalVariables.FormatCurrency);
+			}
+			catch(Exception err) 
+			{
+				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(err.Message,err.StackTrace,this.GetType().Name,"txtCurrency_LostFocus");
+			}
+		}
+
+		private void txtFreight_Validating(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			try
+			{
+				// An empty box is allowed and skips the message. Only non-empty text that fails
+				// the currency check is cleared and refocused.
+				if(!cd6755c31af6773d4e2bcb8671c6943f4.IsCurrency(c0e5843a8e8641e5769bf7a51acb75e1f.Text) && c0e5843a8e8641e5769bf7a51acb75e1f.Text!="")
+				{
+					XtraMessageBox.Show(cb29a0e9af4150d8482580e1eb8a1c1fd+" : "+cee809be1383e5c5dcefec0892b7f485d,c7d0c63f6287055e3016a34b740ddb513,MessageBoxButtons.OK,MessageBoxIcon.Stop);
+					c0e5843a8e8641e5769bf7a51acb75e1f.Text = "";
+					c0e5843a8e8641e5769bf7a51acb75e1f.Focus();
+				}
+				// Totals are recomputed on every call, even after invalid text was cleared, so the
+				// labels follow the box.
+				UpdateTotalAmount();
+
+			}
+			catch(Exception err) 
+			{
+				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(err.Message,err.StackTrace,this.GetType().Name,"txtFreight_Validating");
+			}
+		}
+
+		private void txtDeposit_Validating(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			try
+			{
+				// As with the other box, empty text passes without a message; the total is
+				// recomputed either way.
+				if(!cd6755c31af6773d4e2bcb8671c6943f4.IsCurrency(cba9339469456c07078571cab8a4be54e.Text))
+				{
+					if(cba9339469456c07078571cab8a4be54e.Text!="")
+					{
+						XtraMessageBox.Show(cf99d75ab13c223f44cd66fef5ddf6426+" : "+cee809be1383e5c5dcefec0892b7f485d,c7d0c63f6287055e3016a34b740ddb513,MessageBoxButtons.OK,MessageBoxIcon.Stop);
+						cba9339469456c07078571cab8a4be54e.Text = "";
+						cba9339469456c07078571cab8a4be54e.Focus();
+					}
+				}
+				UpdateTotalAmount();
+			}
+			catch(Exception err) 
+			{
+				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(err.Message,err.StackTrace,this.GetType().Name,"txtDeposit_Validating");
+			}
+		}
+
+		private void UpdateTotalAmount()
+		{
+			try
+			{
+				// All inputs are parsed back from displayed, formatted text. A label that
+				// GetDecimal cannot read feeds whatever it returns into the sum.
+				decimal mdecSubTotal = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(c5d601ca8623593a29925891272d8cfa2.Text);
+				decimal mdecTax = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(c87d50d9e3050045f31bc7926686d97af.Text);
+				decimal mdecTax2 = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(c1c9ae2b9c510af5fee412d1d86ac2b88.Text);
+				decimal mdecTax3 = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(caa88ac7f8eeaed11f1d2950bf176ad00.Text);
+				decimal mdecTax4 = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(c6cc718fc76fb08e512e0ab0d39d4bd0c.Text);
+				decimal mdecTax5 = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(c96c76ee7505e5c4af2a369a623076daa.Text);
+				decimal mdecDeposit = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(c0e5843a8e8641e5769bf7a51acb75e1f.Text);
+				decimal mdecFreight = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(cba9339469456c07078571cab8a4be54e.Text);
+				// The percentage applies to the total after deposit and freight. For example,
+				// parts summing to 210, deposit 20 and freight 10 give 200, and at 10 percent the
+				// tax is 20.
+				decimal decTotal = mdecSubTotal+mdecTax+mdecTax2+mdecTax3+mdecTax4+mdecTax5 - mdecDeposit + mdecFreight;
+				// Total Tax						
+				decimal decTaxTotal=0;
+				decTaxTotal = (caada19a63aac1e196885bea36652d128/100)*decTotal;
+				c850303f23681f12140a1f4f68f65e2ae.Text = decTaxTotal.ToString(GlobalVariables.FormatCurrency);
+				
+				// This repeats the sum above and adds the percentage tax: 200 + 20 = 220 in the
+				// example.
+				decimal decGrandTotal = mdecSubTotal+mdecTax+mdecTax2+mdecTax3+mdecTax4+mdecTax5 - mdecDeposit + mdecFreight + decTaxTotal;
+				cec114944b5d2ffe2a25efbcd31faec04.Text = decGrandTotal.ToString(GlobalVariables.FormatCurrency);
+						
+				// The words label is refreshed only when this setting is 1; otherwise it keeps its
+				// last text.
+				if(GlobalVariables.cNumberEnglish ==1)
+				{						
+					string NumberString ="";
+					// The currency prefix and ": " are added only when the setting is not blank,
+					// so a blank setting gives the words alone.
+					if(GlobalVariables.strCurrencyString.Trim()!="")
+					{
+						NumberString =GlobalVariables.strCurrencyString +" : ";
+					}
+					c5b4c9f4277672733afaf1ec3a96a0841.Text = NumberString +  NumberToEnglish.Convert(decGrandTotal);
+				}
+			}
+			catch(Exception err) 
+			{
+				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(err.Message,err.StackTrace,this.GetType().Name,"UpdateTotalAmount");
+			}
+		}
+	}
+}

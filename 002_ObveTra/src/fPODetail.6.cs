@@ -1,0 +1,332 @@
+using System;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Layout;
+using DevExpress.XtraGrid.Views.Layout.Customization;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+using System.Data;
+
+namespace ObveTra
+{
+	public partial class fPODetail : DevExpress.XtraEditors.XtraForm
+	{
+		#region Method
+
+
+		/// <summary>
+		/// Fills the vendor combo. A failure is logged and leaves the combo as it was.
+		/// </summary>
+		public void BindVendor()
+		{
+			try 
+			{
+				Vendor vendor = new Vendor();
+				System.Data.DataSet ds = vendor.List("", ObveTra.A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(29415), 1);
+				cd6755c31af6773d4e2bcb8671c6943f4.PopulateComboBox(cboVendor, ds, ObveTra.A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(34483), ObveTra.A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(34129), true,ObveTra.A.c5a4988052b7e26f9c13ce0943331737f.c7f92d74b0cd4d5c2e4b2118fa29e5186);
+			}
+			catch (System.Exception e)
+			{
+				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(e.Message, e.StackTrace, this.GetType().Name, ObveTra.A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(34626));
+			}
+		}
+
+
+		/// <summary>
+		/// Rebuilds the contact list for the currently selected vendor. Call it again whenever the
+		/// vendor changes.
+		/// </summary>
+		public void BindVendorContact()
+		{
+			try
+			{								
+				VendorContact vendorContact = new VendorContact();
+				// The selected vendor's value is read through ToString, so a vendor must already
+				// be selected before this runs. Otherwise the exception is caught and logged, and
+				// the contact list is left as it was.
+				System.Data.DataSet ds = vendorContact.List(cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboVendor.EditValue.ToString()));
+				cd6755c31af6773d4e2bcb8671c6943f4.PopulateComboBox(cboVendorContact, ds, ObveTra.A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(30018), ObveTra.A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(165410), true, ObveTra.A.c5a4988052b7e26f9c13ce0943331737f.c7f92d74b0cd4d5c2e4b2118fa29e5186);
+			}
+			catch (System.Exception e)
+			{
+				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(e.Message, e.StackTrace, this.GetType().Name, ObveTra.A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(165441));
+			}
+		}
+
+
+		/// <summary>
+		/// Fills the payment terms combo.
+		/// </summary>
+		public void BindPaymentTerms()
+		{
+			try
+			{								
+				Lookup lookup = new Lookup();
+				// Lookup list 3 supplies the payment terms options.
+				System.Data.DataSet ds = lookup.List(3, 1);
+				cd6755c31af6773d4e2bcb8671c6943f4.PopulateComboBox(cboPaymentTerms, ds, ObveTra.A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(66536), ObveTra.A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(66182), true, ObveTra.A.c5a4988052b7e26f9c13ce0943331737f.c303cff1086f145e4ad07892596d0946f);
+			}
+			catch (System.Exception e)
+			{
+				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(e.Message, e.StackTrace, this.GetType().Name, ObveTra.A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(117324));
+			}
+		}
+
+
+		private void btnPaymentTerms_Click(object sender, System.EventArgs args)
+		{
+			try
+			{
+				// The cast assumes the form is hosted as an MDI child of the ribbon main form. Any
+				// other parent throws, and the exception is logged.
+				RibbonForm mainForm = (RibbonForm) this.MdiParent;
+				// Reuses the main menu's payment terms action, so this button opens the same
+				// screen as the ribbon item.
+				mainForm.biPaymentTerms_ItemClick(null, null);
+			}
+			catch (System.Exception e)
+			{
+				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(e.Message, e.StackTrace, this.GetType().Name, ObveTra.A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(117357));
+			}
+		}
+
+
+		/// <summary>
+		/// Fills the editor from a saved order. Each failure is logged, not rethrown, so a partly
+		/// filled form can remain on screen.
+		/// </summary>
+		public void BindData(int pPOID)
+		{
+			try 
+			{
+				PO po = new PO();
+				POInfo poInfo = po.Get(pPOID);
+				
+				// When copying, the status, code, order and shipping dates and remark are left as
+				// the form already has them, so the copy does not inherit the source order's
+				// identity or dates. Vendor, terms, totals, custom fields and items are still
+				// copied.
+				if (!this.IsCopy)
+				{
+					Status = poInfo.Status;
+					Code = poInfo.Code;
+					txtCode.Text = poInfo.Code;
+
+					// Status 3 switches the form into its void display. No other status value does
+					// so here.
+					if(poInfo.Status == 3)
+					{
+						DisplayedAsVoid();
+					}
+
+
+					c28b1c868dfdf31bc9451848ed3725836.DateTime = poInfo.Date;
+					cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboDateTime, poInfo.Date.ToString(ObveTra.A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(117406)));
+
+					ceea32b861682577579dff5fd71cd5bc4.DateTime = poInfo.ShippingDate;
+					cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboShippingDateTime, poInfo.ShippingDate.ToString(ObveTra.A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(117406)));
+
+					cffe58fcc28b4be98f93222a7c5caf45c.Text = poInfo.Remark;                          
+				}
+			
+				cdf6755c4541376ad3e86e92e3b8a4c6d.Text = poInfo.CurrencyCode;
+				// The vendor must be set before the contact list is rebuilt, because the contact
+				// list is filtered by the selected vendor. Passing the vendor name lets the combo
+				// show a vendor that is no longer active.
+				cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValueHandleInactive(cboVendor, poInfo.VendorID.ToString(), poInfo.VendorName);
+				// The contact value can only be selected after this rebuild, since the contact
+				// combo is refilled from the vendor's contacts.
+				BindVendorContact();
+				cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboVendorContact, poInfo.VendorContactID.ToString());
+				cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboPaymentTerms, poInfo.PaymentTermsID.ToString());
+				
+				c8a02355a4b2274961b133af823095e18.Text = poInfo.PaymentMethod;
+				cbeeb728aab9422b2fa0812c8d11fc4e3.Text = poInfo.ShippingTerms;						
+
+				c5d601ca8623593a29925891272d8cfa2.Text = poInfo.SubTotal.ToString(ObveTra.A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc); 							
+				ccec77c06dc89bd7d1488ff867db5fa17.Text = poInfo.Discount.ToString(ObveTra.A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc);
+				c87d50d9e3050045f31bc7926686d97af.Text = poInfo.TotalTax1.ToString(ObveTra.A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc);
+				c1c9ae2b9c510af5fee412d1d86ac2b88.Text = poInfo.TotalTax2.ToString(ObveTra.A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc);
+				caa88ac7f8eeaed11f1d2950bf176ad00.Text = poInfo.TotalTax3.ToString(ObveTra.A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc);
+				c6cc718fc76fb08e512e0ab0d39d4bd0c.Text = poInfo.TotalTax4.ToString(ObveTra.A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc);
+				c96c76ee7505e5c4af2a369a623076daa.Text = poInfo.TotalTax5.ToString(ObveTra.A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc);
+				c0e5843a8e8641e5769bf7a51acb75e1f.Text = poInfo.AdditionalDiscount.ToString(ObveTra.A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc);									
+				cba9339469456c07078571cab8a4be54e.Text = poInfo.Shipping.ToString(ObveTra.A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc);				
+				c850303f23681f12140a1f4f68f65e2ae.Text = poInfo.TaxAmount.ToString(ObveTra.A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc);
+				cec114944b5d2ffe2a25efbcd31faec04.Text = poInfo.Total.ToString(ObveTra.A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc);
+				cb5eb1dc1c3fe7e2630199791874e1b3a.Text = poInfo.Note;
+                cd6755c31af6773d4e2bcb8671c6943f4.BindColumnValue(poInfo.ColumnValue1,cfba5af21bdb6928828b07a5db12913cd,cboColumnValue1,cb1df888dbe9a2c49a968341475f4eaf9);
+				cd6755c31af6773d4e2bcb8671c6943f4.BindColumnValue(poInfo.ColumnValue2,cd7a9ad64042b6a44f54acaca1c1a66e2,cboColumnValue2,cf22a68c5f03aa13430d0d2012686005f);
+				cd6755c31af6773d4e2bcb8671c6943f4.BindColumnValue(poInfo.ColumnValue3,cc7e075f0f0876088b4a63e844fb7130a,cboColumnValue3,c95ea89dfc1ba8043900cb2095bc84e01);
+				cd6755c31af6773d4e2bcb8671c6943f4.BindColumnValue(poInfo.ColumnValue4,ced26b9f3ef7fa31c71b5e72fc8fab80c,cboColumnValue4,cb1caebcf3561e02978e85482b7e1f4f2);
+				cd6755c31af6773d4e2bcb8671c6943f4.BindColumnValue(poInfo.ColumnValue5,c11727fd8de3407c65b663ee1c4b8a590,cboColumnValue5,ca522371fde225272076f57d38ddca893);				
+				// Items are bound after the header totals are filled, and the amount in words is
+				// written last.
+				BindPOItem(pPOID);
+				c5b4c9f4277672733afaf1ec3a96a0841.Text = poInfo.TotalInWord;
+			}
+			catch (System.Exception e)
+			{
+				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(e.Message, e.StackTrace, this.GetType().Name, ObveTra.A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(7339));
+			}
+		}	
+
+
+
+		/// <summary>
+		/// Loads the order's items into the form's item table, renumbers them when copying,
+		/// recalculates tax and binds the result to the grid.
+		/// </summary>
+		private void BindPOItem(int pPOID)
+		{
+			try
+			{
+				POItem poItem = new POItem();
+				
+				cf4b35d54014fe24019898e7145bcd42b = poItem.List(pPOID).Tables[0];
+
+
+				// A normal open keeps the table as loaded. Only a copy rewrites ids and sequence
+				// numbers.
+				if(this.IsCopy)
+				{
+					foreach(System.Data.DataRow row in cf4b35d54014fe24019898e7145bcd42b.Rows)
+					{
+						// When copying, the stored ids are zeroed so the items count as new rows
+						// when saved rather than pointing back at the source order's items.
+						row[ObveTra.A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(132048)] = 0;
+						// The copy's sequence numbers come from the form's running counter, so
+						// copied items continue after whatever value it held before this call.
+						// With the counter at 1 and three source rows, the rows get 1, 2 and 3,
+						// and the counter ends at 4.
+						row[ObveTra.A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(117417)] = c7b076e5d166c1ff5786873b6a6a4f937;
+						row[ObveTra.A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(113468)] = 0;
+						c7b076e5d166c1ff5786873b6a6a4f937++;
+					}
+				}
+				
+
+				CalculateTax();
+
+				// With exactly one item row, tax is calculated a second time before the grid is
+				// bound. Keep this check ahead of the binding so the grid first shows the
+				// recalculated values.
+				if(cf4b35d54014fe24019898e7145bcd42b.Rows.Count == 1)
+				{
+					CalculateTax();
+				}	
+			
+				// The grid is bound only after the ids and taxes are settled, so it never displays
+				// the table in its unmodified state.
+				c21b812f43d53d6bef62c79a92a00c746.DataSource = cf4b35d54014fe24019898e7145bcd42b;
+				cd95429cce4bb6c1d196d5bec78431b29.DataSource =  c21b812f43d53d6bef62c79a92a00c746;
+				// This flag is set only when the items loaded and bound without an exception. On
+				// failure it keeps its earlier value.
+				c183cf29d09f4eedac10b4ad5eae2bd15 = true;
+			}
+			catch (System.Exception e)
+			{
+				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(e.Message, e.StackTrace, this.GetType().Name, ObveTra.A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(165476));
+			}
+		}
+
+
+		/// <summary>
+		/// Fills the editor from a quotation. Unlike an order, it takes no status, code, vendor,
+		/// contact or order date from the quotation.
+		/// </summary>
+		public void BindQuotation(int pQuotationID)
+		{
+			try 
+			{
+				Quotation quotation = new Quotation();
+				QuotationInfo quotationInfo = quotation.Get(pQuotationID);
+				
+				cdf6755c4541376ad3e86e92e3b8a4c6d.Text = quotationInfo.CurrencyCode;
+				cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboPaymentTerms, quotationInfo.PaymentTermsID.ToString());
+				c8a02355a4b2274961b133af823095e18.Text = quotationInfo.PaymentMethod;
+
+				ceea32b861682577579dff5fd71cd5bc4.DateTime = quotationInfo.ShippingDate;
+				cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(this.cboShippingDateTime, quotationInfo.ShippingDate.ToString(ObveTra.A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(117406)));
+
+				cbeeb728aab9422b2fa0812c8d11fc4e3.Text = quotationInfo.ShippingTerms;				
+
+				c5d601ca8623593a29925891272d8cfa2.Text = quotationInfo.SubTotal.ToString(ObveTra.A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc); 							
+				ccec77c06dc89bd7d1488ff867db5fa17.Text = quotationInfo.Discount.ToString(ObveTra.A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc);
+				c87d50d9e3050045f31bc7926686d97af.Text = quotationInfo.TotalTax1.ToString(ObveTra.A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc);
+				c1c9ae2b9c510af5fee412d1d86ac2b88.Text = quotationInfo.TotalTax2.ToString(ObveTra.A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc);
+				caa88ac7f8eeaed11f1d2950bf176ad00.Text = quotationInfo.TotalTax3.ToString(ObveTra.A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc);
+				c6cc718fc76fb08e512e0ab0d39d4bd0c.Text = quotationInfo.TotalTax4.ToString(ObveTra.A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc);
+				c96c76ee7505e5c4af2a369a623076daa.Text = quotationInfo.TotalTax5.ToString(ObveTra.A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc);
+				c0e5843a8e8641e5769bf7a51acb75e1f.Text = quotationInfo.AdditionalDiscount.ToString(ObveTra.A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc);									
+				cba9339469456c07078571cab8a4be54e.Text = quotationInfo.Shipping.ToString(ObveTra.A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc);				
+				c850303f23681f12140a1f4f68f65e2ae.Text = quotationInfo.TaxAmount.ToString(ObveTra.A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc);
+				cec114944b5d2ffe2a25efbcd31faec04.Text = quotationInfo.Total.ToString(ObveTra.A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc);
+
+				Additional additional = new Additional();
+				AdditionalInfo sourceColumn = additional.Get(ObveTra.A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(5169),1);
+				AdditionalInfo targetColumn = additional.Get(ObveTra.A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(5189), 1);
+				// A custom field is copied only when the matching column in both definitions has
+				// the same trimmed label and the same type. A renamed or retyped column leaves the
+				// field untouched.
+				if(sourceColumn.ColumnLabel.Trim() == targetColumn.ColumnLabel.Trim())
+				{
+					if(sourceColumn.ColumnType == targetColumn.ColumnType)
+					{
+						cd6755c31af6773d4e2bcb8671c6943f4.BindColumnValue(quotationInfo.ColumnValue1,cfba5af21bdb6928828b07a5db12913cd,cboColumnValue1,cb1df888dbe9a2c49a968341475f4eaf9);
+					}
+				}
+				// The same check is repeated for each of the five custom columns, by position 1 to
+				// 5. Each position is decided on its own.
+				sourceColumn = additional.Get(ObveTra.A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(5169),2);
+				targetColumn = additional.Get(ObveTra.A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(5189), 2);
+				if(sourceColumn.ColumnLabel.Trim() == targetColumn.ColumnLabel.Trim())
+				{
+					if(sourceColumn.ColumnType == targetColumn.ColumnType)
+					{
+						cd6755c31af6773d4e2bcb8671c6943f4.BindColumnValue(quotationInfo.ColumnValue2,cd7a9ad64042b6a44f54acaca1c1a66e2,cboColumnValue2,cf22a68c5f03aa13430d0d2012686005f);
+					}
+				}
+				sourceColumn = additional.Get(ObveTra.A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(5169),3);
+				targetColumn = additional.Get(ObveTra.A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(5189), 3);
+				if(sourceColumn.ColumnLabel.Trim() == targetColumn.ColumnLabel.Trim())
+				{
+					if(sourceColumn.ColumnType == targetColumn.ColumnType)
+					{
+						cd6755c31af6773d4e2bcb8671c6943f4.BindColumnValue(quotationInfo.ColumnValue3,cc7e075f0f0876088b4a63e844fb7130a,cboColumnValue3,c95ea89dfc1ba8043900cb2095bc84e01);
+					}
+				}
+				sourceColumn = additional.Get(ObveTra.A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(5169),4);
+				targetColumn = additional.Get(ObveTra.A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(5189), 4);
+				if(sourceColumn.ColumnLabel.Trim() == targetColumn.ColumnLabel.Trim())
+				{
+					if(sourceColumn.ColumnType == targetColumn.ColumnType)
+					{
+						cd6755c31af6773d4e2bcb8671c6943f4.BindColumnValue(quotationInfo.ColumnValue4,ced26b9f3ef7fa31c71b5e72fc8fab80c,cboColumnValue4,cb1caebcf3561e02978e85482b7e1f4f2);
+					}
+				}
+				sourceColumn = additional.Get(ObveTra.A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(5169),5);
+				targetColumn = additional.Get(ObveTra.A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(5189), 5);
+				if(sourceColumn.ColumnLabel.Trim() == targetColumn.ColumnLabel.Trim())
+				{
+					if(sourceColumn.ColumnType == targetColumn.ColumnType)
+					{
+						cd6755c31af6773d4e2bcb8671c6943f4.BindColumnValue(quotationInfo.ColumnValue5,c11727fd8de3407c65b663ee1c4b8a590,cboColumnValue5,ca522371fde225272076f57d38ddca893);				
+					}
+				}
+				// Quotation items are bound after the header, so the amount in words is written
+				// once everything else is in place.
+				BindQuotationItem(pQuotationID);
+				c5b4c9f4277672733afaf1ec3a96a0841.Text = quotationInfo.TotalInWord;
+			}
+			catch (System.Exception e)
+			{
+				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(e.Message, e.StackTrace, this.GetType().Name, ObveTra.A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(81266));
+			}
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,182 @@
+using System;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.Utils;
+using AccountingService;
+
+namespace ObveTra
+{
+	public partial class fQuotationDetail : DevExpress.XtraEditors.XtraForm
+	{
+        #region " Private Methods "
+        private void fQuotationDetail_Load()
+        {
+            try
+            {
+                // Moving the button far off to the left keeps it on the form but outside the
+                // visible area.
+                btnDummyFocus.Left = -2000;
+                BindLanguage();
+                c4a8031f256c1081e6cf5ced78abebb01.Visible = UserPermission.PermissionToEditUnitPrice;
+                c8a9c79943d630e23194dac7499760378.Visible = UserPermission.PermissionToEditDiscount1;
+                cd4afd050480b8ba349297f25956b8912.Visible = UserPermission.PermissionToEditDiscount2;
+                c8354f39ffbb080a2bb4ad04910659ac4.Visible = UserPermission.PermissionToShowCost;
+                c72221bd378e42c59f82cdc0f06e85b37.Visible = UserPermission.PermissionToPreview;
+                c191d497e85354980075c55623b690644.Visible = UserPermission.PermissionToPrint;
+
+                RefCode rfc = new RefCode();
+                RefCodeInfo rfcInfo = rfc.Get(1);
+                if (rfcInfo.Status)
+                {
+                    // A new number is generated only for a new quotation (QuotationID 0); an
+                    // existing quotation keeps the code it was loaded with.
+                    if (QuotationID == 0)
+                    {
+                        txtCode.Text = rfc.Generate(1, true);
+                    }
+                    // When numbering is active the code is always read-only, for new and existing
+                    // quotations alike; when it is inactive the user must type the code.
+                    txtCode.Properties.ReadOnly = true;
+                }
+                else
+                {
+                    txtCode.Properties.ReadOnly = false;
+                }
+
+                Setting settingObj = new Setting();
+                SettingInfo settingInfo = settingObj.Get();
+
+                // Defaults are applied only to a new quotation so that values already saved on an
+                // existing one are not overwritten.
+                if (QuotationID == 0)
+                {
+                    cdf6755c4541376ad3e86e92e3b8a4c6d.Text = settingInfo.DefaultCurrencyCode;
+                    c8a02355a4b2274961b133af823095e18.Text = settingInfo.DefaultPaymentMethod;
+                    cb5eb1dc1c3fe7e2630199791874e1b3a.Text = settingInfo.DefaultNoteQuotation;
+                }
+                // With inventory method 1 the column is switched to a separate editor bound to
+                // InventoryCode; any other value keeps the dropdown list instead.
+                if (settingInfo.SelectInventoryMethod == 1)
+                {
+                    c9df5388a805db2b73857f31152f648bc.ColumnEdit = ca40e7f196d03ea83c05aea0262a43a86;
+                    c9df5388a805db2b73857f31152f648bc.Caption = "inventory_code";
+                    c9df5388a805db2b73857f31152f648bc.FieldName = "InventoryCode";
+                    c9df5388a805db2b73857f31152f648bc.AppearanceCell.TextOptions.HAlignment = HorzAlignment.Center;
+                }
+                else
+                {
+                    BindDropdownInventory(false);
+                }
+                
+                this.ce8d2fdd80849b4ea2da981271e66b158 = settingInfo.DefaultTaxSetting;
+                this.c0c7123280c47afb2a85c143e97372d9c = settingInfo.TaxationFormula;
+                // The percent is formatted with PercentFormat, so with TaxPercentTotal 7 the label
+                // ends in "(7%)" or "(7.00%)", depending on that format.
+                this.ce15366335c61a79811069f5e431f3f1a.Text = this.c76ece0c9999e621198cf1b84175bb469 + " (" + settingInfo.TaxPercentTotal.ToString(CurrencyFormat.PercentFormat) + "%)";
+                this.caada19a63aac1e196885bea36652d128 = settingInfo.TaxPercentTotal;
+                // Formats are set before the saved layout is restored, and the layout is applied
+                // on top of them.
+                FormatGrid();
+                // Each user has a separate layout file; if the file does not exist, the layout
+                // from the designer stays.
+                string layoutPath = CurrencyFormat.FolderAppData + @"\fQuotationDetail_" + CurrencyFormat.UserName.ToString() + ".xml";
+                if (System.IO.File.Exists(layoutPath))
+                    ccad23572a7d9d8d7343897066c4e00c4.RestoreLayoutFromXml(layoutPath);
+                InitTax();
+                BindPriceLevel();
+                // Only the date part is kept, so both date fields start at midnight of the same
+                // day.
+                DateTime d = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
+                c28b1c868dfdf31bc9451848ed3725836.Properties.EditMask = CurrencyFormat.ShortDateFormat;
+                c28b1c868dfdf31bc9451848ed3725836.DateTime = d;
+                ceea32b861682577579dff5fd71cd5bc4.Properties.EditMask = CurrencyFormat.ShortDateFormat;
+                ceea32b861682577579dff5fd71cd5bc4.DateTime = d;
+                UpdateGridSource();
+
+
+                // Zero is formatted once with the edit format, so the empty totals look the same
+                // as totals entered by the user.
+                string zero = (0m).ToString(CurrencyFormat.MainCurrencyEditFormat);
+                c5d601ca8623593a29925891272d8cfa2.Text = zero;
+                ccec77c06dc89bd7d1488ff867db5fa17.Text = zero;
+                c0e5843a8e8641e5769bf7a51acb75e1f.Text = zero;
+                cba9339469456c07078571cab8a4be54e.Text = zero;
+                c850303f23681f12140a1f4f68f65e2ae.Text = zero;
+                cec114944b5d2ffe2a25efbcd31faec04.Text = zero;
+                c87d50d9e3050045f31bc7926686d97af.Text = zero;
+                c1c9ae2b9c510af5fee412d1d86ac2b88.Text = zero;
+                caa88ac7f8eeaed11f1d2950bf176ad00.Text = zero;
+                c6cc718fc76fb08e512e0ab0d39d4bd0c.Text = zero;
+                c96c76ee7505e5c4af2a369a623076daa.Text = zero;
+
+                // Custom columns are numbered 1 to 5 and the additional item info continues with 6
+                // and 7, so the numbers must not overlap.
+                BindCustomColumn(1, c2af93961c80e20506fb4141cc02a18aa, cfba5af21bdb6928828b07a5db12913cd, cboColumnValue1, cb1df888dbe9a2c49a968341475f4eaf9);
+                BindCustomColumn(2, c9ff229358d5d47f846ec787f4f933bf3, cd7a9ad64042b6a44f54acaca1c1a66e2, cboColumnValue2, cf22a68c5f03aa13430d0d2012686005f);
+                BindCustomColumn(3, c31da20c03b4735e6e23239f166e1c3b7, cc7e075f0f0876088b4a63e844fb7130a, cboColumnValue3, c95ea89dfc1ba8043900cb2095bc84e01);
+                BindCustomColumn(4, caac2fff18c1e826a1757f8293a8fb460, ced26b9f3ef7fa31c71b5e72fc8fab80c, cboColumnValue4, cb1caebcf3561e02978e85482b7e1f4f2);
+                BindCustomColumn(5, cac947fdfb3d82b570aaf4339c907121a, c11727fd8de3407c65b663ee1c4b8a590, cboColumnValue5, ca522371fde225272076f57d38ddca893);
+
+                BindAdditionalItemInfo(6, c0318f51ec7dfaa2142d78a8881be648a);
+                BindAdditionalItemInfo(7, cf6305d531b12dc6f5a9a03211ef9fc82);
+            }
+            catch (Exception ex)
+            {
+                // Any exception ends the rest of the load, so every step after the failing one is
+                // skipped and its controls keep their designer defaults; the error is only logged.
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "query_error");
+            }
+        }
+
+        /// <summary>
+        /// Each format string is read from CurrencyFormat when this method runs, so calling it
+        /// again applies the current settings.
+        /// </summary>
+        public void FormatGrid()
+        {
+            try
+            {
+                string currencyFormat = CurrencyFormat.MainCurrencyFormat;
+                cb1c16ac30c49f7d3994f8a14cc244a49.DisplayFormat.FormatType = FormatType.Numeric;
+                cb1c16ac30c49f7d3994f8a14cc244a49.DisplayFormat.FormatString = currencyFormat;
+
+                cc974e1de8a6bf63ffc13399937b935f6.DisplayFormat.FormatType = FormatType.Numeric;
+                cc974e1de8a6bf63ffc13399937b935f6.DisplayFormat.FormatString = CurrencyFormat.UnitPriceFormat;
+
+                ce62c3cc62e80441e8ae213fbe5e33d04.DisplayFormat.FormatType = FormatType.Numeric;
+                ce62c3cc62e80441e8ae213fbe5e33d04.DisplayFormat.FormatString = currencyFormat;
+
+                cebac09ab74c1cc620d3512f762367fa4.DisplayFormat.FormatType = FormatType.Numeric;
+                // Cost columns use CostFormat and unit price uses UnitPriceFormat; the other
+                // amount columns share the main currency format.
+                cebac09ab74c1cc620d3512f762367fa4.DisplayFormat.FormatString = CurrencyFormat.CostFormat;
+
+                c2e10d5df868c18348fb2a57eda4e32c8.DisplayFormat.FormatType = FormatType.Numeric;
+                c2e10d5df868c18348fb2a57eda4e32c8.DisplayFormat.FormatString = currencyFormat;
+
+                cfa5d6385cb2c7130400edbf6a9733f41.DisplayFormat.FormatType = FormatType.Numeric;
+                cfa5d6385cb2c7130400edbf6a9733f41.DisplayFormat.FormatString = currencyFormat;
+
+                c3856c88bc2578793b88c7ff0fd450bf0.DisplayFormat.FormatType = FormatType.Numeric;
+                c3856c88bc2578793b88c7ff0fd450bf0.DisplayFormat.FormatString = currencyFormat;
+
+                cd2d8b25e4c7bfa48f9c661c88c7cb032.DisplayFormat.FormatType = FormatType.Numeric;
+                cd2d8b25e4c7bfa48f9c661c88c7cb032.DisplayFormat.FormatString = currencyFormat;
+
+                c5209471fcb4b1debfabe85e30ffc2683.DisplayFormat.FormatType = FormatType.Numeric;
+                c5209471fcb4b1debfabe85e30ffc2683.DisplayFormat.FormatString = CurrencyFormat.CostFormat;
+
+                c5a8a1110e724a7f2af69fef6b4fc767d.DisplayFormat.FormatType = FormatType.Numeric;
+                c5a8a1110e724a7f2af69fef6b4fc767d.DisplayFormat.FormatString = CurrencyFormat.CostFormat;
+            }
+            catch (Exception ex)
+            {
+                // Errors here are logged under a separate key, so a formatting failure can be told
+                // apart from a load failure.
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "format_grid_error");
+            }
+        }
+		#endregion
+	}
+}

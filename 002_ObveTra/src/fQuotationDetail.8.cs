@@ -1,0 +1,389 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraReports.UI;
+
+namespace ObveTra
+{
+	/// <summary>
+	/// Summary description for fQuotationDetail.
+	/// </summary>
+	public partial class fQuotationDetail : DevExpress.XtraEditors.XtraForm
+	{
+		#region üks Event üks
+
+		private void btnFindInventory_Click(object sender, System.EventArgs e)
+		{
+			try
+			{
+				// Nothing is done when the focused row has no row number, for example when no data
+				// row is focused.
+				if (ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue("ROW_NUMBER")==null)
+				{
+					return;
+				}
+				int currentRow = int.Parse(ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue("ROW_NUMBER").ToString());
+
+				//show inventory find form
+				fInventoryFind finventoryFind = new fInventoryFind();
+				finventoryFind.PriceLevel = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboPriceLevel.EditValue.ToString());
+				finventoryFind.CallFromModule = "PROMOTION";
+				finventoryFind.VendorID = 0;
+				finventoryFind.ShowDialog();
+
+				if(finventoryFind.txtInventoryID.Text!="")
+				{
+					
+				// The search window returns each field as one '|'-separated string, and item n in
+				// every array belongs to the same item. A field with fewer parts than the ID list
+				// throws an index exception, which is caught and logged, leaving the rows already
+				// filled as they are.
+				string[] txtInventoryID = finventoryFind.txtInventoryID.Text.Split('|');
+				string[] txtInventoryCode = finventoryFind.txtCode.Text.Split('|');
+				string[] txtInventoryName = finventoryFind.txtInventoryName.Text.Split('|');
+				string[] txtUnit = finventoryFind.txtUnit.Text.Split('|');
+				string[] txtUnitPrice = finventoryFind.txtUnitPrice.Text.Split('|');
+				string[] txtDefaultTax = finventoryFind.txtDefaultTax.Text.Split('|');
+				string[] txtDefaultTax2 = finventoryFind.txtDefaultTax2.Text.Split('|');
+				string[] txtColumnValue1 = finventoryFind.txtColumnValue1.Text.Split('|');
+				string[] txtColumnValue2 = finventoryFind.txtColumnValue2.Text.Split('|');
+				string[] txtColumnValue3 = finventoryFind.txtColumnValue3.Text.Split('|');
+				string[] txtColumnValue4 = finventoryFind.txtColumnValue4.Text.Split('|');
+                string[] txtColumnValue5 = finventoryFind.txtColumnValue5.Text.Split('|');
+
+				int xRun = 0;
+				int inJourRow = 0;
+
+				foreach(string key in txtInventoryID)
+				{
+					// The first picked item fills the focused row; every later item is written by
+					// row handle instead.
+					if(xRun==0)
+					{
+						ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("INVENTORY_ID", key);
+						ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("INVENTORY_CODE", txtInventoryCode[xRun]);
+						ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("INVENTORY_NAME", txtInventoryName[xRun]);
+						ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("QUANTITY", 1.ToString(CommonSetting.FormatDecimalQuantity));
+						ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("UNIT_NAME", txtUnit[xRun]);
+						ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("UNIT_PRICE", txtUnitPrice[xRun]);
+						ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("DISCOUNT_RATE", 0.ToString(CommonSetting.FormatPercent));
+						ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("DISCOUNT_AMOUNT", 0.ToString(CommonSetting.FormatCurrency));
+						// When the flag is 1 each item's own default tax classes are used; the
+						// text "null" marks an item without one, and the row keeps its current tax
+						// class. Otherwise the screen's fixed tax classes are applied to every
+						// item.
+						if(ce8d2fdd80849b4ea2da981271e66b158==1)
+						{
+							if(txtDefaultTax[xRun]!="null")
+							{
+								ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("COLUMN_TAX_1", txtDefaultTax[xRun]);
+							}
+							if(txtDefaultTax2[xRun]!="null")
+							{
+								ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("COLUMN_TAX_2", txtDefaultTax2[xRun]);
+							}
+						}
+						else
+						{
+							ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("COLUMN_TAX_1", c1afb8628ee9fe96eac889c8a6d54163b.ToString());
+							ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("COLUMN_TAX_2", c8b0d29f409c41c48c4870ca42a898f47.ToString());
+						}
+						// Called once with 1 and once with 2 for the same row and values.
+						LoadDataToGridViewColumn1(ccad23572a7d9d8d7343897066c4e00c4.FocusedRowHandle , 1 , txtColumnValue1[xRun] , txtColumnValue2[xRun] , txtColumnValue3[xRun] , txtColumnValue4[xRun] , txtColumnValue5[xRun]);
+                        LoadDataToGridViewColumn1(ccad23572a7d9d8d7343897066c4e00c4.FocusedRowHandle, 2, txtColumnValue1[xRun], txtColumnValue2[xRun], txtColumnValue3[xRun], txtColumnValue4[xRun] , txtColumnValue5[xRun]);
+						
+					}
+					else
+					{
+						// Extra picks after the first go to the row two above the grid's row
+						// count. This assumes the grid gains a fresh row after each previous pick,
+						// leaving one trailing row below the row to fill.
+						inJourRow = ccad23572a7d9d8d7343897066c4e00c4.RowCount-2;
+						ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(inJourRow,"INVENTORY_ID",key);
+						ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(inJourRow,"INVENTORY_CODE",txtInventoryCode[xRun]);
+						ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(inJourRow,"INVENTORY_NAME",txtInventoryName[xRun]);
+						ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(inJourRow,"QUANTITY", 1.ToString(CommonSetting.FormatDecimalQuantity));
+						ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(inJourRow,"UNIT_NAME",txtUnit[xRun]);
+						ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(inJourRow,"UNIT_PRICE", txtUnitPrice[xRun]);
+						ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(inJourRow,"DISCOUNT_RATE", 0.ToString(CommonSetting.FormatPercent));
+						ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(inJourRow,"DISCOUNT_AMOUNT", 0.ToString(CommonSetting.FormatCurrency));
+						if(ce8d2fdd80849b4ea2da981271e66b158==1)
+						{
+							if(txtDefaultTax[xRun]!="null")
+							{
+								ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(inJourRow,"COLUMN_TAX_1", txtDefaultTax[xRun]);
+							}
+							if(txtDefaultTax2[xRun]!="null")
+							{
+								ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(inJourRow,"COLUMN_TAX_2", txtDefaultTax2[xRun]);
+							}
+						}
+						else
+						{
+							ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(inJourRow,"COLUMN_TAX_1", c1afb8628ee9fe96eac889c8a6d54163b.ToString());
+							ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(inJourRow,"COLUMN_TAX_2", c8b0d29f409c41c48c4870ca42a898f47.ToString());
+						}
+						LoadDataToGridViewColumn1(inJourRow , 1, txtColumnValue1[xRun], txtColumnValue2[xRun], txtColumnValue3[xRun], txtColumnValue4[xRun], txtColumnValue5[xRun]);
+						LoadDataToGridViewColumn1(inJourRow, 2, txtColumnValue1[xRun], txtColumnValue2[xRun], txtColumnValue3[xRun], txtColumnValue4[xRun], txtColumnValue5[xRun]);
+						// Totals are only recalculated here, after each extra row; a single pick
+						// only fills the focused row and does not total it in this handler.
+						SumTotalAmountAndQuantity();
+					}
+
+					xRun++;
+				}
+				}
+			}
+			catch(Exception ex)
+			{
+				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "user_define_getFormLayout");
+			}
+		}
+
+		#endregion
+
+
+
+		#region üüüüüü Method üüüüüü
+
+		/// <summary>
+		/// The sum of the per-row discount amounts goes into its own box. The quantities, tax
+		/// totals and grand total are then refreshed in this order, because ShowTextMoney reads the
+		/// text of the boxes filled by the earlier steps.
+		/// </summary>
+		private void SumTotalAmount()
+		{
+			try
+			{
+				
+				decimal totalAmount = 0;
+				foreach(DataRow dataRow in cf4b35d54014fe24019898e7145bcd42b.Rows)
+				{
+					totalAmount  += cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(dataRow["DISCOUNT_AMOUNT"].ToString());
+				}
+
+				ccec77c06dc89bd7d1488ff867db5fa17.Text = totalAmount.ToString(CommonSetting.FormatCurrency);
+				SumTotalQuantity();
+				CalculateTax();
+				ShowTextMoney();
+			}
+			catch(Exception ex)
+			{
+				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "NZUCpwRWXwIZCvsFMg");
+			}
+		}
+
+		/// <summary>
+		/// Sums the line amounts and quantities over every row in the table, including rows with no
+		/// item.
+		/// </summary>
+		private void SumTotalQuantity()
+		{
+			try
+			{
+				decimal total = 0;
+                decimal totalQuantity = 0;
+				foreach(DataRow dataRow in cf4b35d54014fe24019898e7145bcd42b.Rows)
+				{
+					total  += cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(dataRow["AMOUNT"].ToString());
+
+                    totalQuantity += cd6755c31af6773d4e2bcb8671c6943f4.GetDecimalQuantity(dataRow["QUANTITY"].ToString());
+				}
+
+                c5d601ca8623593a29925891272d8cfa2.Text = total.ToString(CommonSetting.FormatCurrency);
+                ce032e3ca20ad06d5ebd5c8c5c50502c7.Text = totalQuantity.ToString(CommonSetting.FormatDecimalQuantity);
+				
+			}
+			catch(Exception ex)
+			{
+				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "8u3yL2XlajrkI86yjg");
+			}
+		}
+
+		/// <summary>
+		/// Each row carries two tax columns; each column's class number 1 to 5 decides which total
+		/// gets that column's tax amount. Class 1 goes to the untaxed total. Classes outside 1 to
+		/// 5, including a blank class read as 0, are left out of every total.
+		/// </summary>
+		public void CalculateTax()
+		{
+			try
+			{
+				//tax no 00
+				decimal totalNoTax = 0;
+				//tax no 01
+				decimal totalTax0 = 0;
+				//tax no 02
+				decimal totalTax1 = 0;
+				//tax no 03
+				decimal totalTax2 = 0;
+				//tax no 04
+				decimal totalTax3 = 0;
+
+				foreach(DataRow dataRow in cf4b35d54014fe24019898e7145bcd42b.Rows)
+				{
+					decimal dAmount = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(dataRow["AMOUNT"].ToString());
+					int dColumnTax1 = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(dataRow["COLUMN_TAX_1"].ToString());
+					int dColumnTax2 = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(dataRow["COLUMN_TAX_2"].ToString());
+					decimal dTaxAmount1 = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(dataRow["TAX_AMOUNT_1"].ToString());
+					decimal dTaxAmount2 = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(dataRow["TAX_AMOUNT_2"].ToString());
+
+					switch(dColumnTax1)
+					{
+						case 1: totalNoTax += dTaxAmount1;break;
+						case 2: totalTax0 += dTaxAmount1;break;
+						case 3: totalTax1 += dTaxAmount1;break;
+						case 4: totalTax2 += dTaxAmount1;break;
+						case 5: totalTax3 += dTaxAmount1;break;
+					}
+
+					switch(dColumnTax2)
+					{
+						case 1: totalNoTax += dTaxAmount2;break;
+						case 2: totalTax0 += dTaxAmount2;break;
+						case 3: totalTax1 += dTaxAmount2;break;
+						case 4: totalTax2 += dTaxAmount2;break;
+						case 5: totalTax3 += dTaxAmount2;break;
+					}
+
+
+				}
+				c87d50d9e3050045f31bc7926686d97af.Text = totalNoTax.ToString(CommonSetting.FormatCurrency);
+				
+				//tax rate 0
+				c1c9ae2b9c510af5fee412d1d86ac2b88.Text = totalTax0.ToString(CommonSetting.FormatCurrency);
+				//tax rate 1
+				caa88ac7f8eeaed11f1d2950bf176ad00.Text = totalTax1.ToString(CommonSetting.FormatCurrency);
+				//other tax
+				c6cc718fc76fb08e512e0ab0d39d4bd0c.Text = totalTax2.ToString(CommonSetting.FormatCurrency);
+				c96c76ee7505e5c4af2a369a623076daa.Text = totalTax3.ToString(CommonSetting.FormatCurrency);
+			}
+			catch(Exception ex)
+			{
+				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "irIR2TB98ZXRcfDuNQ");
+			}
+		}
+
+		/// <summary>
+		/// Reformats a typed amount to the currency format when the box loses focus.
+		/// </summary>
+		private void txt_Leave(object sender, System.EventArgs e)
+		{
+			try
+			{
+				TextEdit txt = (TextEdit)sender;
+				decimal dValue = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(txt.Text);
+				txt.Text = dValue.ToString(CommonSetting.FormatCurrency);
+			}
+			catch(Exception ex)
+			{
+				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "9RiYLXR4JDEhxre2tM");
+			}
+		}
+
+		/// <summary>
+		/// A value that is not a currency amount is cleared and focus returned so the grand total
+		/// never uses it; an empty box raises no message. The total is refreshed either way.
+		/// </summary>
+		private void txtTaxAmt2_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			try
+			{
+
+				if(!cd6755c31af6773d4e2bcb8671c6943f4.IsCurrency(c0e5843a8e8641e5769bf7a51acb75e1f.Text))
+				{
+					if(c0e5843a8e8641e5769bf7a51acb75e1f.Text != "")
+					{
+						DevExpress.XtraEditors.XtraMessageBox.Show(cb29a0e9af4150d8482580e1eb8a1c1fd +"\r\n" + cee809be1383e5c5dcefec0892b7f485d, c7d0c63f6287055e3016a34b740ddb513, MessageBoxButtons.OK, MessageBoxIcon.Error);
+						c0e5843a8e8641e5769bf7a51acb75e1f.Text = "";
+						c0e5843a8e8641e5769bf7a51acb75e1f.Focus();
+					}
+				}
+				ShowTextMoney();
+			}
+			catch(Exception ex)
+			{
+				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "w9g0yjaJKxUnFtFVEI");
+			}
+		}
+
+		private void txtTaxAmt1_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			try
+			{
+
+				if(!cd6755c31af6773d4e2bcb8671c6943f4.IsCurrency(cba9339469456c07078571cab8a4be54e.Text))
+				{
+					if(cba9339469456c07078571cab8a4be54e.Text != "")
+					{
+						DialogResult result = DevExpress.XtraEditors.XtraMessageBox.Show(cf99d75ab13c223f44cd66fef5ddf6426 +"\r\n" + cee809be1383e5c5dcefec0892b7f485d, c7d0c63f6287055e3016a34b740ddb513, MessageBoxButtons.OK, MessageBoxIcon.Error);
+						cba9339469456c07078571cab8a4be54e.Text = "";
+						cba9339469456c07078571cab8a4be54e.Focus();
+					}
+				}
+				ShowTextMoney();
+			}
+			catch(Exception ex)
+			{
+				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "0qzRRKU8art5iPGk5S");
+			}
+		}
+
+		/// <summary>
+		/// All inputs are read back from the formatted text of the total boxes, not from the rows,
+		/// so the totalling methods must have run first.
+		/// </summary>
+		private void ShowTextMoney()
+		{
+			try
+			{
+				decimal dTotalAmount = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(c5d601ca8623593a29925891272d8cfa2.Text);
+				decimal dTotalNoTax = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(c87d50d9e3050045f31bc7926686d97af.Text);
+				decimal dTotalTaxRate0 = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(c1c9ae2b9c510af5fee412d1d86ac2b88.Text);
+				decimal dTotalTaxRate1 = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(caa88ac7f8eeaed11f1d2950bf176ad00.Text);
+				decimal dTotalTaxAmountOther1 = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(c6cc718fc76fb08e512e0ab0d39d4bd0c.Text);
+				decimal dTotalTaxAmountOther2 = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(c96c76ee7505e5c4af2a369a623076daa.Text);
+				decimal dTotalDiscountAmount = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(c0e5843a8e8641e5769bf7a51acb75e1f.Text);
+				decimal dTotalReceiveAmount = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(cba9339469456c07078571cab8a4be54e.Text);
+
+                // The grand total adds every tax-class total to the amount, subtracts the box read
+                // as the discount and adds the box read as the receive amount. Example: amount
+                // 1000, tax totals 70, discount 50, receive 0 gives 1020.
+                decimal dTotalIncludeTax = dTotalAmount + dTotalNoTax + dTotalTaxRate0 + dTotalTaxRate1 + dTotalTaxAmountOther1 + dTotalTaxAmountOther2 - dTotalDiscountAmount + dTotalReceiveAmount;
+
+				// The percentage charge is taken on the total including tax, so a rate of 2 on
+				// 1020 gives 20.40, and the grand total becomes 1040.40. The rate is divided by
+				// 100 before multiplying.
+				decimal debtAmount = (caada19a63aac1e196885bea36652d128 / 100) * dTotalIncludeTax;
+				c850303f23681f12140a1f4f68f65e2ae.Text = debtAmount.ToString(CommonSetting.FormatCurrency);
+
+				// This repeats the sum above plus the charge; if a term is added to one expression
+				// it must be added to the other, or the charge is taken on a different base than
+				// the one shown.
+				decimal totalAmount = dTotalAmount + dTotalNoTax + dTotalTaxRate0 + dTotalTaxRate1 + dTotalTaxAmountOther1 + dTotalTaxAmountOther2 - dTotalDiscountAmount + dTotalReceiveAmount + debtAmount;
+				cec114944b5d2ffe2a25efbcd31faec04.Text = totalAmount.ToString(CommonSetting.FormatCurrency);
+
+
+				// When enabled, the grand total is also written in words, with the configured
+				// currency text on its own line above when it is not blank.
+				if(CommonSetting.Status_MoneyCHTran==1)
+				{
+					string preCurrencyType = "";
+					if(CommonSetting.intPosition_CHTranType.Trim()!="")
+					{
+						preCurrencyType = CommonSetting.intPosition_CHTranType + "\r\n";
+					}
+
+					c5b4c9f4277672733afaf1ec3a96a0841.Text = preCurrencyType + NumberToEnglish.Convert(totalAmount);
+				}
+			}
+			catch(Exception ex)
+			{
+				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "6HB7jK8jOWU8gFPR1D");
+			}
+		}
+
+		#endregion
+	}
+}

@@ -1,0 +1,337 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid.Views.Layout;
+using DevExpress.XtraPrinting;
+
+namespace ObveTra
+{
+    public partial class fQuotationDetail : DevExpress.XtraEditors.XtraForm
+    {
+        /// <summary>
+        /// Returns the saved QuotationID, or 0 when the user declines the update or any step
+        /// throws. Exceptions are logged here and never reach the caller.
+        /// </summary>
+        public int Save(bool pSkipMessage, bool pIsDraft)
+        {
+            DialogResult lResult = DialogResult.None;
+
+            try
+            {
+                #region saving
+
+                if (!pSkipMessage)
+                {
+                    // A new quotation is saved without asking. Only an existing one asks for
+                    // confirmation first.
+                    if (QuotationID == 0)
+                    {
+                        lResult = DialogResult.Yes;
+                    }
+                    else if(QuotationID != 0)
+                    {
+                        lResult = XtraMessageBox.Show("Do you want to update this quotation?", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                    }
+
+                }
+
+                // With pSkipMessage the confirmation is bypassed, so lResult stays None and this
+                // flag alone lets the save go ahead.
+                if (lResult == DialogResult.Yes || pSkipMessage == true)
+                {
+                    Quotation q = new Quotation();
+                    QuotationInfo sq = new QuotationInfo();
+
+                    #region saving Quotation
+                    if (QuotationID == 0)
+                    {
+                        // A read-only code field means the number is assigned here. A draft gets
+                        // the literal "DRAFT"; otherwise the next reference code is generated, and
+                        // only at the moment of the first save.
+                        if (txtCode.Properties.ReadOnly == true)
+                        {
+                            if (pIsDraft)
+                            {
+                                txtCode.Text = "DRAFT";
+                            }
+                            else
+                            {
+                                RefCode r = new RefCode();
+                                txtCode.Text = r.Generate(1, false);
+                            }
+                        }
+                    }
+
+                    // A draft replaces even a code the user typed, whether the quotation is new or
+                    // existing.
+                    if (txtCode.Properties.ReadOnly == false)
+                    {
+                        if (pIsDraft)
+                        {
+                            txtCode.Text = "DRAFT";
+                        }
+                    }
+
+                    sq.Code = txtCode.Text;
+                    sq.CurrencyCode = txtCurrency.Text;
+                    sq.PriceLevel = GlobalSetting.GetInteger(cboPriceLevel.EditValue.ToString());
+                    // An empty customer, contact or sales selection is stored as 0.
+                    sq.CustomerID = cboCustomer.EditValue == null ? 0 : GlobalSetting.GetInteger(cboCustomer.EditValue.ToString());
+                    sq.BillingCustomerContactID = cboBillingCustomerContact.EditValue == null ? 0 : GlobalSetting.GetInteger(cboBillingCustomerContact.EditValue.ToString());
+                    sq.ShippingCustomerContactID = cboShippingCustomerContact.EditValue == null ? 0 : GlobalSetting.GetInteger(cboShippingCustomerContact.EditValue.ToString());
+                    sq.Date = GlobalSetting.GenerateDateTimeValue(cboDate.DateTime, cboDateTime.EditValue.ToString());
+                    // The due date is always set to the quotation date; there is no separate input
+                    // for it.
+                    sq.DueBy = sq.Date;
+                    sq.ShippingDate = GlobalSetting.GenerateDateTimeValue(cboShippingDate.DateTime, cboShippingDateTime.EditValue.ToString());
+                    sq.ShippingTerms = cboShippingTerms.Text;
+                    sq.OrderNo = cboOrderNo.Text;
+                    sq.PaymentTermsID = GlobalSetting.GetInteger(cboPaymentTerms.EditValue.ToString());
+                    sq.PaymentMethod = cboPaymentMethod.Text;
+                    sq.SubTotal = GlobalSetting.GetDecimal(lookUpEdit22.Text);
+                    sq.Discount = GlobalSetting.GetDecimal(lookUpEdit1.Text);
+                    sq.TaxName1 = lblTaxName1;
+                    sq.TotalTax1 = GlobalSetting.GetDecimal(lookUpEdit2.Text);
+                    sq.TaxName2 = lblTaxName2;
+                    sq.TotalTax2 = GlobalSetting.GetDecimal(lookUpEdit3.Text);
+                    sq.TaxName3 = lblTaxName3;
+                    sq.TotalTax3 = GlobalSetting.GetDecimal(lookUpEdit7.Text);
+                    sq.TaxName4 = lblTaxName4;
+                    sq.TotalTax4 = GlobalSetting.GetDecimal(lookUpEdit8.Text);
+                    sq.TaxName5 = lblTaxName5;
+                    sq.TotalTax5 = GlobalSetting.GetDecimal(lookUpEdit9.Text);
+                    sq.AdditionalDiscount = GlobalSetting.GetDecimal(lookUpEdit23.Text);
+                    sq.Shipping = GlobalSetting.GetDecimal(lookUpEdit24.Text);
+                    sq.TaxAmount = GlobalSetting.GetDecimal(lookUpEdit25.Text);
+                    sq.Total = GlobalSetting.GetDecimal(lookUpEdit26.Text);
+                    sq.TotalQuantity = GlobalSetting.GetDecimalQuantity(lookUpEdit27.Text);
+                    sq.TotalInWord = lookUpEdit21.Text;
+
+                    sq.Note = memoEdit1.Text;
+                    sq.Remark = lookUpEdit12.Text;
+
+                    sq.IsDraft = pIsDraft;
+                    sq.SalesID = cboSales.EditValue == null ? 0 : GlobalSetting.GetInteger(cboSales.EditValue.ToString());
+
+                    sq.ColumnValue1 = GlobalSetting.GetColumnValue(cboCType1, cboColumnValue1, txtCType1);
+                    sq.ColumnValue2 = GlobalSetting.GetColumnValue(cboCType2, cboColumnValue2, txtCType2);
+                    sq.ColumnValue3 = GlobalSetting.GetColumnValue(cboCType3, cboColumnValue3, txtCType3);
+                    sq.ColumnValue4 = GlobalSetting.GetColumnValue(cboCType4, cboColumnValue4, txtCType4);
+                    sq.ColumnValue5 = GlobalSetting.GetColumnValue(cboCType5, cboColumnValue5, txtCType5);
+
+                    // Add returns the new key. Assigning it to QuotationID makes every later step,
+                    // and any later save of this form, work on that record as an update.
+                    if (QuotationID == 0)
+                    {
+                        QuotationID = q.Add(sq); //Insert Quotation
+
+                        ActivityLog log = new ActivityLog();
+                        ActivityLogInfo di = new ActivityLogInfo();
+                        di.ModuleName = "Quotation";
+                        di.ID = QuotationID;
+                        di.Reference = txtCode.Text;
+                        // The activity ID here differs from the one used on update, so the log can
+                        // tell creation from modification.
+                        di.ActivityID = 2;
+                        log.Add(di);
+
+                    }
+                    else
+                    {
+                        sq.QuotationID = QuotationID;
+                        q.Update(sq); //Update Quotation
+
+                        // The code can change between saves, so attachments stored under this
+                        // module and ID get their reference text refreshed.
+                        Attachment att = new Attachment();
+                        AttachmentInfo a = new AttachmentInfo();
+                        a.Reference = txtCode.Text;
+                        a.ModuleName = "Quotation";
+                        a.ID = QuotationID;
+                        att.UpdateReference(a); //Update Attachment
+
+                        ActivityLog log = new ActivityLog();
+                        ActivityLogInfo di = new ActivityLogInfo();
+                        di.ModuleName = "Quotation";
+                        di.ID = QuotationID;
+                        di.Reference = txtCode.Text;
+                        di.ActivityID = 3;
+                        log.Add(di);
+
+                    }
+                    // This runs for both insert and update, after QuotationID is final.
+                    GlobalSetting.AddRecentDocument("Quotation", QuotationID, txtCode.Text, (DevExpress.XtraBars.Ribbon.RibbonForm)this.MdiParent);
+
+                    #region QuotationItem
+
+                    // One info object is reused for every row, so each field must be assigned on
+                    // every pass.
+                    QuotationItem si = new QuotationItem();
+                    QuotationItemInfo sii = new QuotationItemInfo();
+                    // All existing items are removed first, and the grid rows are then written
+                    // back as the complete item list.
+                    si.DeleteAll(QuotationID); //Delete QuotationItem first
+
+                    // The column totals are summed before the blank-row check below, so values in
+                    // skipped rows still count toward them.
+                    decimal lTotalColumnItemValue1 = 0;
+                    decimal lTotalColumnItemValue2 = 0;
+                    foreach (DataRow row in dt.Rows)
+                    {
+                        int QuotationItemID = GlobalSetting.GetInteger(row["QuotationItemID"].ToString());
+
+                        sii.QuotationID = QuotationID;
+                        sii.ItemCode = row["ItemCode"].ToString();
+                        sii.InventoryID = GlobalSetting.GetInteger(row["InventoryID"].ToString());
+                        sii.ItemDescription = row["ItemDescription"].ToString();
+
+                        sii.Unit = row["Unit"].ToString();
+                        sii.UnitPrice = GlobalSetting.GetDecimal(row["UnitPrice"].ToString());
+                        sii.Quantity = GlobalSetting.GetDecimalQuantity(row["Quantity"].ToString());
+                        sii.Amount = GlobalSetting.GetDecimal(row["Amount"].ToString());
+
+                        sii.DiscountAmount = GlobalSetting.GetDecimal(row["DiscountAmount"].ToString());
+                        sii.DiscountPercent = GlobalSetting.GetDecimalPercentage(row["DiscountPercent"].ToString());
+                        sii.FinalAmount = GlobalSetting.GetDecimal(row["FinalAmount"].ToString());
+
+                        lTotalColumnItemValue1 = lTotalColumnItemValue1 + GlobalSetting.GetDecimal(row["ColumnItemValue1"].ToString());
+                        lTotalColumnItemValue2 = lTotalColumnItemValue2 + GlobalSetting.GetDecimal(row["ColumnItemValue2"].ToString());
+                        sii.ColumnItemValue1 = row["ColumnItemValue1"].ToString();
+                        sii.ColumnItemValue2 = row["ColumnItemValue2"].ToString();
+
+                        // "N/A" in a tax column means no tax and is stored as 0.
+                        sii.TaxCode = row["TaxCode"].ToString() == "N/A" ? 0 : GlobalSetting.GetInteger(row["TaxCode"].ToString());
+                        sii.TaxCode2 = row["TaxCode2"].ToString() == "N/A" ? 0 : GlobalSetting.GetInteger(row["TaxCode2"].ToString());
+                        sii.TaxAmount1 = GlobalSetting.GetDecimal(row["TaxAmount1"].ToString());
+                        sii.TaxAmount2 = GlobalSetting.GetDecimal(row["TaxAmount2"].ToString());
+                        sii.TaxPercent1 = GlobalSetting.GetDecimalPercentage(row["TaxPercent1"].ToString());
+                        sii.TaxPercent2 = GlobalSetting.GetDecimalPercentage(row["TaxPercent2"].ToString());
+                        sii.Seq = GlobalSetting.GetInteger(row["Seq"].ToString());
+                        int lINVAccountSchemeItemID = GlobalSetting.GetInteger(row["INVAccountSchemeItemID"].ToString());
+
+                        // A row with no code, description or unit and a zero price, quantity and
+                        // amount is treated as an empty grid line and is not stored.
+                        if (row["ItemCode"].ToString() == "" && row["ItemDescription"].ToString() == "" && row["Unit"].ToString() == "" && GlobalSetting.GetDecimal(row["UnitPrice"].ToString()) == 0 && GlobalSetting.GetDecimalQuantity(row["Quantity"].ToString()) == 0 && GlobalSetting.GetDecimal(row["Amount"].ToString()) == 0)
+                            continue;
+
+                        // A row with no existing item ID is inserted; a row that has one keeps
+                        // that ID.
+                        if (QuotationItemID == 0)
+                        {
+                            si.Add(sii); //Insert QuotationItem
+                        }
+                        else
+                        {
+                            sii.QuotationItemID = QuotationItemID;
+                            si.Update(sii); //Update QuotationItem
+                        }
+                    }
+                    // The column-item totals are only known after the loop, so the header
+                    // calculation is written in a second update.
+                    sq.TotalColumnItemValue1 = lTotalColumnItemValue1;
+                    sq.TotalColumnItemValue2 = lTotalColumnItemValue2;
+                    q.UpdateCalculation(sq);
+                    #endregion
+
+                    #endregion
+
+                    // Silent saves (pSkipMessage) also skip the success message.
+                    if (!pSkipMessage)
+                    {
+                        DialogResult result = XtraMessageBox.Show("Quotation successfully saved.", "Information", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    }
+
+                    // Clearing the copy state makes later saves act on this quotation rather than
+                    // on the one it was copied from.
+                    IsCopy = false;
+                    CopyFromQuotationID = 0;
+
+                    // The record is reloaded from storage so the form shows what was actually
+                    // saved, including the generated code and new item IDs.
+                    LoadRecord(QuotationID);
+                    // The amount-in-words text that was saved is put back after the reload.
+                    lookUpEdit21.Text = sq.TotalInWord;
+                    BindActivityLog();
+                    // Memorize must run last, so the snapshot matches the reloaded form and
+                    // nothing shows as changed right after saving.
+                    Memorize();
+
+                    return QuotationID;
+                }
+                else
+                {
+                    return 0;
+                }
+
+                #endregion
+            }
+            catch (Exception exc)
+            {
+                GlobalSetting.ErrorLog(exc.Message, exc.StackTrace, this.GetType().Name, "Save");
+                return 0;
+
+            }
+        }
+        /// <summary>
+        /// Takes a snapshot of the current field values. Later edits are detected by comparing the
+        /// form against this snapshot.
+        /// </summary>
+        private void Memorize()
+        {
+            try
+            {
+                // Text and display values are stored as strings, so the comparison sees the form
+                // exactly as shown.
+                Code = txtCode.Text;
+                CurrencyCode = txtCurrency.Text;
+                PriceLevelID = cboPriceLevel.EditValue.ToString();
+                Date = cboDate.DateTime;
+                DateTime = cboDateTime.EditValue.ToString();
+                CustomerID = GlobalSetting.GetInteger(cboCustomer.EditValue.ToString());
+                OrderNo = cboOrderNo.Text;
+                SalesID = GlobalSetting.GetInteger(cboSales.EditValue.ToString());
+                ShippingCustomerContactID = GlobalSetting.GetInteger(cboShippingCustomerContact.EditValue.ToString());
+                ShippingDate = cboShippingDate.DateTime;
+                ShippingDateTime = cboShippingDateTime.EditValue.ToString();
+                ShippingTerms = cboShippingTerms.Text;
+                BillingCustomerContactID = GlobalSetting.GetInteger(cboBillingCustomerContact.EditValue.ToString());
+                PaymentTermsID = GlobalSetting.GetInteger(cboPaymentTerms.EditValue.ToString());
+                PaymentMethod = cboPaymentMethod.Text;
+
+                // Each custom column is kept as one concatenated string of its three controls, so
+                // a change in any of them changes the stored value.
+                ColumnValue1 = txtCType1.EditValue.ToString() + cboColumnValue1.EditValue.ToString() + cboCType1.Text;
+                ColumnValue2 = txtCType2.EditValue.ToString() + cboColumnValue2.EditValue.ToString() + cboCType2.Text;
+                ColumnValue3 = txtCType3.EditValue.ToString() + cboColumnValue3.EditValue.ToString() + cboCType3.Text;
+                ColumnValue4 = txtCType4.EditValue.ToString() + cboColumnValue4.EditValue.ToString() + cboCType4.Text;
+                ColumnValue5 = txtCType5.EditValue.ToString() + cboColumnValue5.EditValue.ToString() + cboCType5.Text;
+
+                Remark = lookUpEdit12.Text;
+                // The item grid is reduced to a single hash rather than copied row by row.
+                ItemListHash = GetItemListHash();
+                TotalInWord = lookUpEdit21.Text;
+
+                Note = memoEdit1.Text;
+                Subtotal = lookUpEdit22.Text;
+                Discount = lookUpEdit1.Text;
+                TaxAmount1 = lookUpEdit2.Text;
+                TaxAmount2 = lookUpEdit3.Text;
+                TaxAmount3 = lookUpEdit7.Text;
+                TaxAmount4 = lookUpEdit8.Text;
+                TaxAmount5 = lookUpEdit9.Text;
+                AdditionalDiscount = lookUpEdit23.Text;
+                Shipping = lookUpEdit24.Text;
+                TotalTaxAmount = lookUpEdit25.Text;
+                Total = lookUpEdit26.Text;
+            }
+            catch (Exception exc)
+            {
+                // A failure here is only logged. The snapshot may then be partly updated.
+                GlobalSetting.ErrorLog(exc.Message, exc.StackTrace, this.GetType().Name, "Memorize");
+            }
+        }
+    }
+}

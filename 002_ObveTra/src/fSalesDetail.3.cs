@@ -1,0 +1,497 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Data;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using System.IO;
+using DevExpress.XtraTab;
+
+namespace ObveTra
+{
+    public partial class fSalesDetail : DevExpress.XtraEditors.XtraForm
+    {
+        #region	 *** Custom Functions ***
+        /// <summary>
+        /// Saves the form as a new record when SalesID is 0, otherwise updates it. Returns the
+        /// saved SalesID, or 0 if any step threw; steps finished before the failure stay done.
+        /// </summary>
+        public int Save()
+        {
+            try
+            {
+                Sales sales = new Sales();
+                SalesInfo info = new SalesInfo();
+
+                if (SalesID == 0)
+                {
+                    // A read-only code box means the code is not typed by the user, so a new
+                    // record gets a generated code before the value is read into info below.
+                    if (c0b75e73c721954c04f9e13b9b2110963.Properties.ReadOnly)
+                    {
+                        RefCode r = new RefCode();
+                        c0b75e73c721954c04f9e13b9b2110963.Text = r.Generate(10, false);
+                    }
+                }
+
+                // Set before any store call, so it is "1" even when a later step throws and 0 is
+                // returned.
+                txtRefresh.Text = "1";
+                info.Code = c0b75e73c721954c04f9e13b9b2110963.Text;
+                info.SalesName = cf1a53f6a0b4ec3c4d2903fbb4e98c6d5.Text;
+                info.Phone = cbfdfe656e7a7a7c4d5110e4d39378dbb.Text;
+                info.Email = c5a91f1260440cf601a0878da5b9fb9f0.Text;
+                info.Status = (Boolean)cd27c2440d8b15f41583ea5eff1dec70e.EditValue;
+                // Starts empty so a record without a chosen signature file is stored with no
+                // extension by UpdateSignature below.
+                info.SignatureExtension = "";
+
+                info.ColumnValue1 = cd6755c31af6773d4e2bcb8671c6943f4.GetColumnValue(cfba5af21bdb6928828b07a5db12913cd, cboColumnValue1, cb1df888dbe9a2c49a968341475f4eaf9);
+                info.ColumnValue2 = cd6755c31af6773d4e2bcb8671c6943f4.GetColumnValue(cd7a9ad64042b6a44f54acaca1c1a66e2, cboColumnValue2, cf22a68c5f03aa13430d0d2012686005f);
+                info.ColumnValue3 = cd6755c31af6773d4e2bcb8671c6943f4.GetColumnValue(cc7e075f0f0876088b4a63e844fb7130a, cboColumnValue3, c95ea89dfc1ba8043900cb2095bc84e01);
+                info.ColumnValue4 = cd6755c31af6773d4e2bcb8671c6943f4.GetColumnValue(ced26b9f3ef7fa31c71b5e72fc8fab80c, cboColumnValue4, cb1caebcf3561e02978e85482b7e1f4f2);
+                info.ColumnValue5 = cd6755c31af6773d4e2bcb8671c6943f4.GetColumnValue(c11727fd8de3407c65b663ee1c4b8a590, cboColumnValue5, ca522371fde225272076f57d38ddca893);
+                info.Remark = cffe58fcc28b4be98f93222a7c5caf45c.Text;
+
+                if (SalesID == 0)
+                {
+                    // Add supplies the new key. It is written back to SalesID here, so the form
+                    // edits this same record on the next save instead of adding it again, and the
+                    // log, recent-document entry and file names below use the new key.
+                    SalesID = sales.Add(info);
+                    info.SalesID = SalesID;
+
+                    ActivityLog log = new ActivityLog();
+                    ActivityLogInfo actLog = new ActivityLogInfo();
+
+                    actLog.ModuleName = "Sales";
+                    actLog.ID = SalesID;
+                    actLog.Reference = cf1a53f6a0b4ec3c4d2903fbb4e98c6d5.Text;
+                    actLog.ActivityID = (int)RefActivity.Insert;
+                    log.Add(actLog);
+                }
+                else
+                {
+                    info.SalesID = SalesID;
+                    sales.Update(info);
+
+                    // Attachments are keyed by module and ID, and their Reference is reset to the
+                    // current name so it follows a rename.
+                    Attachment att = new Attachment();
+                    AttachmentInfo attInfo = new AttachmentInfo();
+                    attInfo.Reference = cf1a53f6a0b4ec3c4d2903fbb4e98c6d5.Text;
+                    attInfo.ModuleName = "Sales";
+                    attInfo.ID = SalesID;
+                    att.UpdateReference(attInfo);
+
+                    ActivityLog log = new ActivityLog();
+                    ActivityLogInfo actLog = new ActivityLogInfo();
+
+                    actLog.ModuleName = "Sales";
+                    actLog.ID = SalesID;
+                    actLog.Reference = cf1a53f6a0b4ec3c4d2903fbb4e98c6d5.Text;
+                    actLog.ActivityID = (int)RefActivity.Edit;
+                    log.Add(actLog);
+                }
+
+                // Casts MdiParent to a RibbonForm, so this form is expected to be an MDI child of
+                // a ribbon form.
+                cd6755c31af6773d4e2bcb8671c6943f4.AddRecentDocument("Sales", SalesID, cf1a53f6a0b4ec3c4d2903fbb4e98c6d5.Text, (DevExpress.XtraBars.Ribbon.RibbonForm)this.MdiParent);
+
+                // Signature files go under AppPath\Signature, named by SalesID plus the chosen
+                // file's extension. For example, record 42 with a .png source is stored as
+                // Signature\42.png. Saving again with the same extension overwrites it.
+                String filePath = Global.AppPath + "\\Signature\\";
+                if (!System.IO.Directory.Exists(filePath))
+                {
+                    System.IO.Directory.CreateDirectory(filePath);
+                }
+
+                // With the box checked but no path, nothing is stored and the earlier signature
+                // values are left alone. With the box unchecked, UpdateSignature runs with the
+                // empty extension set above.
+                if (c1ef0aacfd3cdda752ac3f1fdb74dc71e.Checked)
+                {
+                    if (c79cb389089172b8db5170530e9c5c9d2.Text.Trim() != "")
+                    {
+                        if (c1ef0aacfd3cdda752ac3f1fdb74dc71e.Checked)
+                        {
+                            String ext = cd6755c31af6773d4e2bcb8671c6943f4.GetFileExtension(c79cb389089172b8db5170530e9c5c9d2.Text);
+                            filePath = filePath + SalesID.ToString() + ext;
+
+                            info.SignatureExtension = ext;
+                        }
+
+                        // The record is updated before the file is copied, so a failed copy leaves
+                        // the record carrying the new extension and the method returns 0.
+                        sales.UpdateSignature(info);
+
+                        if (c1ef0aacfd3cdda752ac3f1fdb74dc71e.Checked)
+                        {
+                            // The third argument lets Copy replace an existing file of the same
+                            // name.
+                            System.IO.File.Copy(c79cb389089172b8db5170530e9c5c9d2.Text, filePath, true);
+                        }
+                    }
+                }
+                else
+                {
+                    sales.UpdateSignature(info);
+                }
+
+                //-----------------------------------------------------------
+                // Create Photo
+                filePath = Global.AppPath + "\\ProfilePhoto\\";
+                if (!System.IO.Directory.Exists(filePath))
+                {
+                    System.IO.DirectoryInfo di = System.IO.Directory.CreateDirectory(filePath);
+                }
+
+                if (c3b42346d8c9ce6c7ad326ee3bcc7aa0a.Checked)
+                {
+                    if (c0157afcfc7f1c0b25c573b8016e8351a.Text.Trim() != "")
+                    {
+                        if (c3b42346d8c9ce6c7ad326ee3bcc7aa0a.Checked)
+                        {
+                            String ext = cd6755c31af6773d4e2bcb8671c6943f4.GetFileExtension(c0157afcfc7f1c0b25c573b8016e8351a.Text);
+                            filePath = filePath + SalesID.ToString() + ext;
+
+                            // info.Extension is set only here. With the box unchecked, UpdatePhoto
+                            // gets whatever value a new SalesInfo holds.
+                            info.Extension = ext;
+                        }
+
+                        sales.UpdatePhoto(info);
+
+                        if (c3b42346d8c9ce6c7ad326ee3bcc7aa0a.Checked)
+                        {
+                            System.IO.File.Copy(c0157afcfc7f1c0b25c573b8016e8351a.Text, filePath, true);
+                        }
+                    }
+                }
+                else
+                {
+                    sales.UpdatePhoto(info);
+                }
+
+                BindActivityLog();
+
+                XtraMessageBox.Show(c20ca8d7e19a3af2caa46abab03fca8c1, cc2871db52ffb5f277e7a597d524ef8e7, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+
+                // Runs only after a successful save. An exception above skips it, the message box
+                // and the refresh.
+                c3052dc217366d1143c95856f8eca39e3();
+                return SalesID;
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Save_Click-fSalesDetail");
+                return 0;
+            }
+        }
+
+        private void btnUnit_Click(object sender, System.EventArgs e)
+        {
+            try
+            {
+                fRefCode frmRC = new fRefCode();
+                frmRC.CallFromModule = "Sales";
+                // The dialog result is not used, so the form reloads nothing after the code dialog
+                // closes.
+                DialogResult frm = frmRC.ShowDialog();
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnUnit_Click-fSalesDetail");
+            }
+        }
+
+        private void btnBrowseSignature_Click(object sender, System.EventArgs e)
+        {
+            try
+            {
+                OpenFileDialog openFileDialog1 = new OpenFileDialog();
+
+                // FilterIndex is 1-based, so 0 still selects the first filter, the image files.
+                // "All Files" lets a non-image path reach the preview and Save.
+                openFileDialog1.Filter = "Image Files|*.jpg;*.jpeg;*.gif;*.png|All Files|*.*";
+                openFileDialog1.FilterIndex = 0;
+                openFileDialog1.RestoreDirectory = false;
+
+                if (openFileDialog1.ShowDialog() == DialogResult.OK)
+                {
+                    c79cb389089172b8db5170530e9c5c9d2.Text = openFileDialog1.FileName;
+
+                    // The preview loads from the chosen path. Save copies from the path in the
+                    // text box, not from this preview.
+                    c0f1e973f5da42d9147b1d062678d258f.ImageLocation = openFileDialog1.FileName;
+                }
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnBrowseSignature_Click-fSalesDetail");
+            }
+        }
+
+
+        private void chkSignature_CheckedChanged(object sender, System.EventArgs e)
+        {
+            try
+            {
+                if (c1ef0aacfd3cdda752ac3f1fdb74dc71e.Checked)
+                {
+                    c11f30698cf78945e3772013ee50a932f.Enabled = true;
+                }
+                else
+                {
+                    c11f30698cf78945e3772013ee50a932f.Enabled = false;
+                    // Clearing the path and preview means a later Save, with the box unchecked,
+                    // writes the empty signature extension.
+                    c79cb389089172b8db5170530e9c5c9d2.Text = "";
+                    c0f1e973f5da42d9147b1d062678d258f.ImageLocation = "";
+                }
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "chkSignature1_CheckedChanged-fSalesDetail");
+            }
+        }
+
+        private void btnBrowsePhoto_Click(object sender, System.EventArgs e)
+        {
+            try
+            {
+                OpenFileDialog openFileDialog1 = new OpenFileDialog();
+
+                openFileDialog1.Filter = "Image Files|*.jpg;*.jpeg;*.gif;*.png|All Files|*.*";
+                openFileDialog1.FilterIndex = 0;
+                openFileDialog1.RestoreDirectory = false;
+
+                if (openFileDialog1.ShowDialog() != DialogResult.OK)
+                {
+                    return;
+                }
+
+                c0157afcfc7f1c0b25c573b8016e8351a.Text = openFileDialog1.FileName;
+
+                c6adc1c5de0bba641b2adc020bd74784e.ImageLocation = openFileDialog1.FileName;
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnBrowsePhoto_Click-fSalesDetail");
+            }
+        }
+
+        private void chkPhoto_CheckedChanged(object sender, System.EventArgs e)
+        {
+            try
+            {
+                if (c3b42346d8c9ce6c7ad326ee3bcc7aa0a.Checked)
+                {
+                    cb4802805e1b5c6f424093ba93c886d47.Enabled = true;
+                }
+                else
+                {
+                    cb4802805e1b5c6f424093ba93c886d47.Enabled = false;
+                    // Same as the signature: clearing here makes Save write no photo file.
+                    c0157afcfc7f1c0b25c573b8016e8351a.Text = "";
+                    c6adc1c5de0bba641b2adc020bd74784e.ImageLocation = "";
+                }
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "chkPhoto1_CheckedChanged-fSalesDetail");
+            }
+        }
+
+        public void BindAttachment()
+        {
+            try
+            {
+                // Adds the attachment control to its container each time this is called, then
+                // points it at this record. Reference is the code here, while Save updates
+                // attachment references to the name.
+                c437936d2fc7ec5ea4467f0f16002233a.Controls.Add(c37d028416783f146923897778a55849b);
+                c37d028416783f146923897778a55849b.ModuleName = "Sales";
+                c37d028416783f146923897778a55849b.ModuleFullName = "Sales";
+                c37d028416783f146923897778a55849b.ID = SalesID;
+                c37d028416783f146923897778a55849b.Reference = c0b75e73c721954c04f9e13b9b2110963.Text;
+                c37d028416783f146923897778a55849b.BindLanguage();
+                c37d028416783f146923897778a55849b.BindData();
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "fSalesDetail-BindAttachment");
+            }
+        }
+
+        public void ReBindAdditionalInfo()
+        {
+            try
+            {
+                AdditionalInfoBind(1, c2af93961c80e20506fb4141cc02a18aa, cfba5af21bdb6928828b07a5db12913cd, cboColumnValue1, cb1df888dbe9a2c49a968341475f4eaf9);
+                AdditionalInfoBind(2, c9ff229358d5d47f846ec787f4f933bf3, cd7a9ad64042b6a44f54acaca1c1a66e2, cboColumnValue2, cf22a68c5f03aa13430d0d2012686005f);
+                AdditionalInfoBind(3, c31da20c03b4735e6e23239f166e1c3b7, cc7e075f0f0876088b4a63e844fb7130a, cboColumnValue3, c95ea89dfc1ba8043900cb2095bc84e01);
+                AdditionalInfoBind(4, caac2fff18c1e826a1757f8293a8fb460, ced26b9f3ef7fa31c71b5e72fc8fab80c, cboColumnValue4, cb1caebcf3561e02978e85482b7e1f4f2);
+                AdditionalInfoBind(5, cac947fdfb3d82b570aaf4339c907121a, c11727fd8de3407c65b663ee1c4b8a590, cboColumnValue5, ca522371fde225272076f57d38ddca893);
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "fSalesDetail-ReBindAdditionalInfo");
+            }
+        }
+
+        /// <summary>
+        /// Shows one of the three editors for extra field columnNo, depending on its configured
+        /// type. Tag "1" marks the active editor and "" the hidden ones. A ColumnType other than
+        /// 1-3 leaves the visibility and tags as they were.
+        /// </summary>
+        private void AdditionalInfoBind(int columnNo, Label lbl, TextEdit txtControl, LookUpEdit cboControl, RadioGroup radioCheck)
+        {
+            try
+            {
+                Additional add = new Additional();
+                AdditionalInfo info = add.Get("Sales", columnNo);
+
+                if (info.ColumnSelected)
+                {
+                    lbl.Text = info.ColumnLabel;
+                    lbl.Visible = true;
+
+                    switch (info.ColumnType)
+                    {
+                        case 1:     // Editbox
+                            txtControl.Visible = true;
+                            txtControl.Tag = "1";
+                            radioCheck.Visible = false;
+                            radioCheck.Tag = "";
+                            cboControl.Visible = false;
+                            cboControl.Tag = "";
+                            break;
+                        case 2:     // Checkbox
+                            txtControl.Visible = false;
+                            txtControl.Tag = "";
+                            radioCheck.Visible = true;
+                            radioCheck.Tag = "1";
+                            cboControl.Visible = false;
+                            cboControl.Tag = "";
+                            break;
+                        case 3:     // Listbox
+                            txtControl.Visible = false;
+                            txtControl.Tag = "";
+                            radioCheck.Visible = false;
+                            radioCheck.Tag = "";
+                            cboControl.Visible = true;
+                            cboControl.Tag = "1";
+                            break;
+                    }
+                }
+                else
+                {
+                    lbl.Visible = false;
+                    txtControl.Visible = false;
+                    txtControl.Tag = "";
+                    radioCheck.Visible = false;
+                    radioCheck.Tag = "";
+                    cboControl.Visible = false;
+                    cboControl.Tag = "";
+                }
+
+                // ColumnOption is split on '|', and each part becomes a list row whose value and
+                // display text are both that part. For example, "Red|Blue" gives two rows and
+                // selects "Red". An empty option still gives one empty row. This runs even when
+                // the field is not selected, and a null ColumnOption throws here and is logged.
+                String opt = info.ColumnOption;
+                String[] items = opt.Split('|');
+                String m = "";
+                int i = 0;
+                DataTable t = new DataTable();
+                t.Columns.Add("Value");
+                t.Columns.Add("Description");
+
+                foreach (String item in items)
+                {
+                    DataRow r = t.NewRow();
+                    r["Value"] = item;
+                    t.Rows.Add(r);
+
+                    if (i == 0)
+                    {
+                        m = item;
+                    }
+                    i++;
+                }
+
+                cboControl.Properties.DataSource = t;
+                cboControl.Properties.DisplayMember = "Value";
+                cboControl.Properties.ValueMember = "Value";
+                cboControl.Properties.BestFitMode = DevExpress.XtraEditors.Controls.BestFitMode.BestFitResizePopup;
+                cboControl.Properties.SearchMode = DevExpress.XtraEditors.Controls.SearchMode.AutoComplete;
+                // Index 1 is the Description column, which is never filled.
+                cboControl.Properties.AutoSearchColumnIndex = 1;
+                cboControl.EditValue = m;
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "AdditionalInfoBind-fSalesDetail");
+            }
+        }
+
+        private void btnNew_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                fAdditionalInfo frm = new fAdditionalInfo();
+                frm.Module = "Sales";
+                DialogResult r = frm.ShowDialog();
+                if (r == DialogResult.Yes)
+                {
+                    // Rebinds every open fSalesDetail found by form name, so all open sales forms
+                    // pick up the new field layout. The form types are matched only by name before
+                    // the cast.
+                    foreach (Form f in this.MdiParent.MdiChildren)
+                    {
+                        if (f.Name == "fSalesDetail")
+                        {
+                            fSalesDetail myForm = (fSalesDetail)f;
+                            myForm.ReBindAdditionalInfo();
+                        }
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnNew_Click-fSalesDetail");
+            }
+        }
+
+        public void BindActivityLog()
+        {
+            try
+            {
+                // Re-adds the log control each call, then reloads it for the current SalesID. A
+                // new record therefore shows its own log only after Save has set the ID.
+                c77b9c913c62d66e7cadfbee37d2ca11a.Controls.Add(cd2d33fb674cc89d419878005810e7f9c);
+                cd2d33fb674cc89d419878005810e7f9c.BindData("Sales", SalesID);
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "fSalesDetail-BindActivityLog");
+            }
+        }
+        #endregion
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                // The null check covers the case where this field was never created.
+                if (c1bf2381141cdee21c0ab93a6d68209d5 != null)
+                {
+                    c1bf2381141cdee21c0ab93a6d68209d5.Dispose();
+                }
+            }
+            base.Dispose(disposing);
+        }
+    }
+}

@@ -1,0 +1,64 @@
+using System;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+
+namespace ObveTra
+{
+    public partial class fSettingAdditionalInfo : DevExpress.XtraEditors.XtraForm
+    {
+        #region FUNCTION
+        /// <summary>
+        /// Shared handler for the five column-type drop-downs; the sender's Tag (COM1 to COM5)
+        /// picks which slot's custom text box to show or hide.
+        /// </summary>
+        private void cboColumnType_EditValueChanged(object sender, EventArgs e)
+        {
+            // A null Tag or EditValue throws here and is written to the error log instead of
+            // reaching the user.
+            try
+            {
+                LookUpEdit _sender = (LookUpEdit)sender;
+                // A Tag outside COM1 to COM5 matches no case, so nothing changes.
+                switch (_sender.Tag.ToString())
+                {
+                    case "COM1":
+                        // The text box is visible only while the drop-down value is exactly
+                        // "CUSTMY"; any other value hides it.
+                        cb6fdd6c1b4f23523359886bbd9eaa8fa.Visible = cboColumnTypeCOM1.EditValue.ToString() == "CUSTMY" ? true : false;
+                        break;
+                    case "COM2":
+                        c264cd4a487640fc3d8bfa8dcf8a6076f.Visible = cboColumnTypeCOM2.EditValue.ToString() == "CUSTMY" ? true : false;
+                        break;
+                    case "COM3":
+                        c7da0be2292acf028e73685b5c3feed84.Visible = cboColumnTypeCOM3.EditValue.ToString() == "CUSTMY" ? true : false;
+                        break;
+                    case "COM4":
+                        c5fface5a695651399a42ed3e6b57e5a7.Visible = cboColumnTypeCOM4.EditValue.ToString() == "CUSTMY" ? true : false;
+                        break;
+                    case "COM5":
+                        ca1038b027c90482ad1a74d457558c9db.Visible = cboColumnTypeCOM5.EditValue.ToString() == "CUSTMY" ? true : false;
+                        break;
+                }
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,"procedure ezyInvoiceBBISSettingAdditionalInformation");
+            }
+        }
+        #endregion
+
+        /// <summary>
+        /// Membersihkan semua sumber daya yang sedang digunakan.
+        /// </summary>
+        /// <param name="disposing">true jika sumber daya terkelola harus dibuang; false jika tidak.</param>
+        protected override void Dispose(bool disposing)
+        {
+            // Only the managed member is released here, and only when disposing is true.
+            if (disposing && (c1bf2381141cdee21c0ab93a6d68209d5 != null))
+            {
+                c1bf2381141cdee21c0ab93a6d68209d5.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}

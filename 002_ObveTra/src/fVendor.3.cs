@@ -1,0 +1,477 @@
+using ObveTra;
+using System;
+using System.IO;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+
+
+namespace ObveTra
+{
+	/// <summary>
+	/// Summary description for fVendor.
+	/// </summary>
+	public partial class fVendor : DevExpress.XtraEditors.XtraForm
+	{
+		private void cbFilter_TextChanged(object sender, System.EventArgs e)
+		{
+			try
+			{
+				// The grid is rebound before the filter choices are saved. If BindData throws, the
+				// choices are not saved.
+				BindData();
+
+				FilterOption FilterOptionAO = new FilterOption();
+				FilterOptionInfo FilterOptionInfoAO = new FilterOptionInfo();
+				FilterOptionInfoAO.ModuleName=CommonFunction.Translate(5423);
+				FilterOptionInfoAO.FilterOption1=this.cbFilter.Text ;
+				// EditValue.ToString() throws when either combo has no value. The exception is
+				// logged and the save is skipped.
+				FilterOptionInfoAO.FilterOption2=this.cbNetAmount.EditValue.ToString() ;
+				FilterOptionInfoAO.FilterOption3=this.cbVAT.EditValue.ToString() ;
+				FilterOptionAO.Update(FilterOptionInfoAO);
+			}
+			catch (System.Exception err)
+			{
+				ClientFunction.ErrorLog(err.Message,err.StackTrace,this.GetType().Name,CommonFunction.Translate(35001));
+			}
+		}
+
+        private void txtFilter_KeyUp(object sender, KeyEventArgs e)
+        {
+            try
+            {
+                if (e.KeyCode == Keys.Enter)
+                {
+
+                    // Enter in the text box runs the same rebind and save as a change of filter
+                    // text.
+                    cbFilter_TextChanged(null, null);
+                }
+            }
+            catch (System.Exception err)
+            {
+                ClientFunction.ErrorLog(err.Message, err.StackTrace, this.GetType().Name, CommonFunction.Translate(119884));
+            }
+        }
+
+		public void ExportToExcel(string pType)
+		{
+			try
+			{
+				SaveFileDialog sfdPrintExcel = new SaveFileDialog();
+
+				sfdPrintExcel.FileName=CommonFunction.Translate(437310)+DateTime.Now.ToString(CommonFunction.Translate(119936));
+				sfdPrintExcel.Filter = CommonFunction.Translate(119953);
+				sfdPrintExcel.FilterIndex = 0;
+				sfdPrintExcel.RestoreDirectory = true;
+
+				if (sfdPrintExcel.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+				{
+					// pType chooses the export. One value exports the ticked rows, one exports the
+					// visible grid as shown, and one exports raw vendor data. Any other value lets
+					// the user pick a file and then writes nothing.
+					if (pType == CommonFunction.Translate(120004))
+					{
+						System.Data.DataTable dtSource = new System.Data.DataTable();
+						DataColumn col;
+
+						// The export table has the same column names as the data set, so the
+						// copies below can index both by the same key. A name added here must also
+						// be copied in the row loop.
+						col = dtSource.Columns.Add(CommonFunction.Translate(24920));
+						col = dtSource.Columns.Add(CommonFunction.Translate(34483));
+						col = dtSource.Columns.Add(CommonFunction.Translate(5988));
+						col = dtSource.Columns.Add(CommonFunction.Translate(5999));
+						col = dtSource.Columns.Add(CommonFunction.Translate(6006));
+						col = dtSource.Columns.Add(CommonFunction.Translate(6017));
+						col = dtSource.Columns.Add(CommonFunction.Translate(116791));
+						col = dtSource.Columns.Add(CommonFunction.Translate(29100));
+						col = dtSource.Columns.Add(CommonFunction.Translate(333308));
+						col = dtSource.Columns.Add(CommonFunction.Translate(333337));
+						col = dtSource.Columns.Add(CommonFunction.Translate(116524));
+						col = dtSource.Columns.Add(CommonFunction.Translate(116553));
+						col = dtSource.Columns.Add(CommonFunction.Translate(117002));
+						col = dtSource.Columns.Add(CommonFunction.Translate(117027));
+						col = dtSource.Columns.Add(CommonFunction.Translate(117052));
+						col = dtSource.Columns.Add(CommonFunction.Translate(117077));
+						col = dtSource.Columns.Add(CommonFunction.Translate(117102));
+						col = dtSource.Columns.Add(CommonFunction.Translate(116835));
+						col = dtSource.Columns.Add(CommonFunction.Translate(116812));
+
+						foreach (DataRow dr in cDataSet.Rows)
+						{
+							// A hard cast, so a DBNull in the tick column throws and ends the
+							// whole export through the catch below. Only rows whose tick is true
+							// are copied.
+							Boolean CheckedRow = (Boolean)dr[CommonFunction.Translate(116386)];
+							if (CheckedRow==true)
+							{
+								DataRow drSource = dtSource.NewRow();
+
+
+								// The first field is written as its string form, while the other
+								// fields are copied as the objects they are.
+								drSource[CommonFunction.Translate(24920)] = dr[CommonFunction.Translate(24920)].ToString();
+
+								drSource[CommonFunction.Translate(34483)] = dr[CommonFunction.Translate(34483)] ;
+
+								drSource[CommonFunction.Translate(5988)] = dr[CommonFunction.Translate(5988)] ;
+
+								drSource[CommonFunction.Translate(5999)] = dr[CommonFunction.Translate(5999)] ;
+
+								drSource[CommonFunction.Translate(6006)] = dr[CommonFunction.Translate(6006)] ;
+
+								drSource[CommonFunction.Translate(6017)] = dr[CommonFunction.Translate(6017)] ;
+
+								drSource[CommonFunction.Translate(116791)] = dr[CommonFunction.Translate(116791)] ;
+
+								drSource[CommonFunction.Translate(29100)] = dr[CommonFunction.Translate(29100)] ;
+
+								drSource[CommonFunction.Translate(333308)] = dr[CommonFunction.Translate(333308)] ;
+
+								drSource[CommonFunction.Translate(333337)] = dr[CommonFunction.Translate(333337)] ;
+
+								drSource[CommonFunction.Translate(116524)] = dr[CommonFunction.Translate(116524)] ;
+
+								drSource[CommonFunction.Translate(116553)] = dr[CommonFunction.Translate(116553)] ;
+
+								drSource[CommonFunction.Translate(117002)] = dr[CommonFunction.Translate(117002)] ;
+
+								drSource[CommonFunction.Translate(117027)] = dr[CommonFunction.Translate(117027)] ;
+
+								drSource[CommonFunction.Translate(117052)] = dr[CommonFunction.Translate(117052)] ;
+
+								drSource[CommonFunction.Translate(117077)] = dr[CommonFunction.Translate(117077)] ;
+
+								drSource[CommonFunction.Translate(117102)] = dr[CommonFunction.Translate(117102)] ;
+
+								drSource[CommonFunction.Translate(116835)] = dr[CommonFunction.Translate(116835)] ;
+
+								drSource[CommonFunction.Translate(116812)] = dr[CommonFunction.Translate(116812)] ;
+
+								dtSource.Rows.Add(drSource);
+							}
+						}
+
+								
+						// Copies the visibility each column has in the visible grid onto the
+						// matching export grid column, so the file holds only the columns the user
+						// can see there. The copy is made on every export, so changes in the
+						// visible grid carry over.
+						this.cVendorID.Visible=this.cVendorIDDataGrid.Visible;
+						this.cCode.Visible=this.cCodeDataGrid.Visible;
+						this.cVendorName.Visible=this.cVendorNameDataGrid.Visible;
+						this.cAddress.Visible=this.cAddressDataGrid.Visible;
+						this.cCity.Visible=this.cCityDataGrid.Visible;
+						this.cCountry.Visible=this.cCountryDataGrid.Visible;
+						this.cLastAuditedDate.Visible=this.cLastAuditedDateDataGrid.Visible;
+						this.cBalance.Visible=this.cBalanceDataGrid.Visible;
+						this.cAddress2.Visible=this.cAddress2DataGrid.Visible;
+						this.cAdress3.Visible=this.cAdress3DataGrid.Visible;
+						this.cPhone.Visible=this.cPhoneDataGrid.Visible;
+						this.cFax.Visible=this.cFaxDataGrid.Visible;
+						this.cPostalCode.Visible=this.cPostalCodeDataGrid.Visible;
+						this.cContactPerson.Visible=this.cContactPersonDataGrid.Visible;
+						this.cContactPhone.Visible=this.cContactPhoneDataGrid.Visible;
+						this.cContactEmail.Visible=this.cContactEmailDataGrid.Visible;
+						this.cCreditTerm.Visible=this.cCreditTermDataGrid.Visible;
+						this.cNote.Visible=this.cNoteDataGrid.Visible;
+						// The export grid is rebound to the ticked rows only, leaving the visible
+						// grid as it is. If no row is ticked, the file holds headers and no data.
+						this.dgDataControl.DataSource=dtSource;
+
+						this.gvDataView.ExportToXls(sfdPrintExcel.FileName);
+					}
+					else if (pType == CommonFunction.Translate(120029))
+					{
+						this.gvDataGridView.ExportToXls(sfdPrintExcel.FileName);
+					}
+					else if (pType == CommonFunction.Translate(120046))
+					{
+						Vendor vendorAO = new Vendor();
+						// Raw data goes through a separate grid, so the main grid's binding and
+						// layout stay as they are.
+						this.dgActiveControl.DataSource=vendorAO.ListRawData().Tables[0];
+						this.gvActiveView.ExportToXls(sfdPrintExcel.FileName);
+					}
+				}
+			}
+			catch (System.Exception err)
+			{
+				ClientFunction.ErrorLog(err.Message,err.StackTrace,this.GetType().Name,CommonFunction.Translate(120127));
+			}
+		}
+
+		public int SelectedVendorID()
+		{
+			// The focused handle is not checked. With no focused data row, dr can be null and the
+			// indexer throws, and this method has no catch.
+			DataRow dr = this.gvDataGridView.GetDataRow(this.gvDataGridView.FocusedRowHandle);
+			return ClientFunction.GetInteger(dr[CommonFunction.Translate(34129)].ToString());	
+		}
+
+
+		#region Pilih grid
+
+		private void gvDataGridView_RowCellStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowCellStyleEventArgs e)
+		{
+			try
+			{
+				// Give a specific color in its row
+				e.Appearance.ForeColor = Color.FromArgb (50,50,50);
+
+				// Give a different color even and odd rows
+				if (e.RowHandle % 2 == 0) 
+				{
+					if (e.Column.VisibleIndex % 2==0)
+					{
+						// Even rows, and color
+						e.Appearance.BackColor = Color.FromArgb (233,236,238);
+					}
+					else
+					{
+						//  Even rows
+						e.Appearance.BackColor = Color.FromArgb (239, 243, 246);
+					}
+				}// end if handle 
+				else 
+				{		
+					if (e.Column.VisibleIndex % 2==0)
+					{
+						// Odd rows, and color
+						e.Appearance.BackColor = Color.FromArgb (243,244,244);
+					}
+					else
+					{
+						// Odd rows
+						e.Appearance.BackColor = Color.White;
+					}
+				}// end else
+
+				// Makes cell bold for selected rows
+				if (gvDataGridView.IsRowSelected(e.RowHandle))
+				{
+					// Builds a bold font for every cell drawn in a selected row.
+					e.Appearance.Font = new Font(e.Appearance.Font, FontStyle.Bold);
+				}
+
+			}
+			catch (System.Exception err)
+			{
+				ClientFunction.ErrorLog( err.Message, err.StackTrace,this.GetType().Name,CommonFunction.Translate(81327));
+			}
+		}
+
+		private void gvActiveView_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
+		{
+			try 
+			{
+				if (this.gvDataGridView.RowCount !=0)
+				{
+					if (this.gvDataGridView.GetFocusedRowCellValue(CommonFunction.Translate(34129)) != null)
+					{
+						int FullPeriod=ClientFunction.GetInteger(this.gvDataGridView.GetFocusedRowCellValue(CommonFunction.Translate(34129)).ToString());
+						RibbonForm MainForm = (RibbonForm)this.MdiParent;
+					}
+				}
+			}
+			catch (System.Exception ){}
+		}
+
+		private void gvDataGridView_DoubleClick(object sender, EventArgs e)
+		{
+			this.Edit();
+		}
+
+
+		private void gvDataGridView_Click(object sender, EventArgs e)
+		{
+			try
+			{
+				GridHitInfo info;
+				Point pt = gvDataGridView.GridControl.PointToClient(Control.MousePosition);
+				info = gvDataGridView.CalcHitInfo(pt);
+				// CalcHitInfo returns no column when the click lands outside a column, for example
+				// on empty grid space.
+				if (info.Column == null) return; // Prevent exception if the click is not on a column header,
+				// Only a click on the tick column's header flips checkAll and writes it to every
+				// row in cDataSet, including rows a filter may hide.
+				if (info.Column.Name == CommonFunction.Translate(112192) && info.InColumn) // column header
+				{
+					// checkAll is also what the header checkbox draws, so the header and the rows
+					// stay in step after each header click.
+					checkAll = ! checkAll;
+
+					foreach (DataRow dr in cDataSet.Rows)
+					{
+						dr[CommonFunction.Translate(116386)] = checkAll;
+					}
+				}
+			}
+			catch (System.Exception err)
+			{
+				ClientFunction.ErrorLog(err.Message,err.StackTrace,this.GetType().Name,CommonFunction.Translate(120235));
+			}
+		}
+
+		private void gvDataGridView_CustomDrawColumnHeader(object sender, DevExpress.XtraGrid.Views.Grid.ColumnHeaderCustomDrawEventArgs e)
+		{
+			if (e.Column == null) return;
+			if (e.Column.Name == CommonFunction.Translate(112192))
+			{
+				((DevExpress.Utils.Drawing.HeaderObjectInfoArgs)e.Info).InnerElements.Clear();
+				e.Painter.DrawObject(e.Info);
+				ClientFunction.DrawCheckBox(e.Graphics, e.Bounds, checkAll);
+				e.Handled = true;
+			}
+		}
+
+		#endregion
+
+		private void gvDataGridView_CustomColumnDisplayText(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventArgs e)
+		{
+			// Columns with an empty field name act as row counters. Row handle 0 shows as 1.
+			// Negative handles (group and special rows) show blank.
+			if (e.Column.FieldName == "")
+			{
+				if (e.RowHandle < 0)
+				{
+					e.DisplayText = "";
+				}
+				else
+				{
+					e.DisplayText = (e.RowHandle + 1).ToString();
+				}
+			}
+		}
+
+		private void cbSaveLayout_Click(object sender, System.EventArgs e)
+		{
+			try
+			{
+				string fullPath = CommonFunction.FullPath + CommonFunction.Translate(118152);
+
+				// Creates the layout folder when it is missing. The file path below is built from
+				// other translated parts, so it relies on those parts resolving into this folder.
+				if (!Directory.Exists(fullPath))
+				{
+					DirectoryInfo di = Directory.CreateDirectory(fullPath);
+				}
+				// One layout file per user, keyed by the user ID. The reset handler must build
+				// this same path.
+				string fullPathfileLayout = CommonFunction.FullPath + CommonFunction.Translate(437039) + CommonFunction._UserID.ToString()+ CommonFunction.Translate(115461);
+
+				this.gvDataGridView.SaveLayoutToXml(fullPathfileLayout);
+
+				// Reset is offered once a layout exists to remove.
+				this.cbResetLayout.Visible = true;
+			}
+			catch (System.Exception err)
+			{
+				ClientFunction.ErrorLog(err.Message,err.StackTrace,this.GetType().Name,CommonFunction.Translate(118177));
+			}
+		}
+
+ 		private void cbResetLayout_Click(object sender, System.EventArgs e)
+		{
+			try
+			{
+				DialogResult Result =
+					DevExpress.XtraEditors.XtraMessageBox.Show(cTitle + CommonFunction.Translate(15495),
+					cMessage,
+					System.Windows.Forms.MessageBoxButtons.YesNo,
+					System.Windows.Forms.MessageBoxIcon.Question);
+
+				if (Result == DialogResult.Yes)
+				{
+					string fullPathfileLayout = CommonFunction.FullPath + CommonFunction.Translate(437039) + CommonFunction._UserID.ToString()+ CommonFunction.Translate(115461);
+					// If no saved layout exists, the reset does nothing and shows no message.
+					if (File.Exists(fullPathfileLayout))
+					{
+						File.Delete(fullPathfileLayout);
+						DevExpress.XtraEditors.XtraMessageBox.Show(InformationResetLayout,cMessage,MessageBoxButtons.OK,MessageBoxIcon.Information);
+						// Closes the form after the file is deleted, so the grid's default layout
+						// shows only when the form is opened again.
+						this.Close();
+					}
+				}
+			}
+			catch (System.Exception err)
+			{
+				ClientFunction.ErrorLog(err.Message,err.StackTrace,this.GetType().Name,CommonFunction.Translate(120266));
+			}
+		}
+
+		#region Edit
+		public void Edit()
+		{
+			try
+			{
+				string vendorIDList = this.VendorIDList;
+				// A non-empty VendorIDList takes priority over the focused row. Each
+				// comma-separated ID opens its own edit form.
+				if (vendorIDList=="")
+				{
+					if (this.gvDataGridView.FocusedRowHandle >=0)
+					{
+						// int.Parse throws on a null or non-numeric cell. The error is logged and
+						// no form opens.
+						int VendorID=int.Parse(this.gvDataGridView.GetFocusedRowCellValue(CommonFunction.Translate(34129)).ToString());
+						ClientFunction.OpenFile(CommonFunction.Translate(5423),(RibbonForm)this.MdiParent,VendorID);
+					}
+				}
+				else
+				{
+					string[] array = vendorIDList.Split(',');
+
+					foreach (string st in array)
+					{
+						// GetInteger is applied to every piece of the split, including empty ones
+						// from stray commas.
+						int VendorID=ClientFunction.GetInteger(st);
+						ClientFunction.OpenFile(CommonFunction.Translate(5423),(RibbonForm)this.MdiParent,VendorID);
+					}
+				}
+			}
+			catch (System.Exception err)
+			{
+				ClientFunction.ErrorLog(err.Message,err.StackTrace,this.GetType().Name,CommonFunction.Translate(30795));
+			}
+		}
+		#endregion
+
+		public int Print(int pTemplateID)
+		{
+			try
+			{
+				// The focused vendor's ID is returned to the caller. On any failure this returns
+				// 0, and pTemplateID is not used here.
+				int VendorID=int.Parse(this.gvDataGridView.GetFocusedRowCellValue(CommonFunction.Translate(34129)).ToString());
+				return VendorID;
+			}
+			catch (System.Exception err)
+			{
+				ClientFunction.ErrorLog(err.Message,err.StackTrace,this.GetType().Name,CommonFunction.Translate(25991));
+				return 0;
+			}
+		}
+
+
+		protected override void Dispose( bool disposing )
+		{
+            // Releases designer components only on explicit disposal, not from the finalizer.
+            if (disposing && (components != null))
+			{
+				components.Dispose();
+			}
+			base.Dispose( disposing );
+		}
+	}
+}

@@ -1,0 +1,357 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Layout;
+using DevExpress.XtraReports.UI;
+using DevExpress.XtraTab;
+using DevExpress.XtraWizard;
+using System.Diagnostics;
+using System.Drawing.Imaging;
+using DevExpress.XtraEditors.Controls;
+
+namespace ObveTra
+{
+	public partial class fVendorDetail : XtraForm
+	{
+		/// <summary>
+		/// Builds one key/value list shared by both default-tax lookups, fills it from the tax
+		/// settings, preselects a value and shows only the tax fields the taxation method needs.
+		/// Any exception is logged, not rethrown, so the form may be left partly bound.
+		/// </summary>
+		public void BindTax()
+		{
+			try
+			{
+				Setting _Setting = new Setting();
+
+				SettingInfo _SettingInfo = _Setting.Get();
+				bool _hastax = false;
+
+
+				DataTable dt = new DataTable();
+
+				// Keys are stored as strings, so every later lookup ("-2", DefaultTax.ToString())
+				// must compare by text, not by number.
+				dt.Columns.Add("key");
+
+				DataColumn dx2 = dt.Columns.Add("value");
+
+				// The two negative keys are always present, even when no tax is configured, so the
+				// list is never empty.
+				DataRow row = dt.NewRow();
+
+				row["key"] = "-1";
+
+				row["value"] = "[ " + this.cd7f52a6f3a224ce96b6efa90599761da + " ]";
+
+				dt.Rows.Add(row);
+
+
+				row = dt.NewRow();
+
+				row["key"] = "-2";
+
+				row["value"] = this.cd11a254df1fda5ac3e593079aa77a273;
+
+				dt.Rows.Add(row);
+
+
+				// Each enabled tax adds a row whose key is its number, "1" to "5"; disabled taxes
+				// leave gaps, e.g. only Tax1 and Tax3 gives keys -1, -2, 1, 3.
+				if (_SettingInfo.HasTax1)
+				{
+
+					_hastax = true;
+
+					DataRow dt2 = dt.NewRow();
+
+					dt2["key"] = "1";
+
+					dt2["value"] = "[ Tax 1 ] : " + _SettingInfo.TaxName1;
+
+					dt.Rows.Add(dt2);
+
+				}
+
+				if (_SettingInfo.HasTax2)
+				{
+
+					_hastax = true;
+
+					DataRow dt3 = dt.NewRow();
+
+					dt3["key"] = "2";
+
+					dt3["value"] = "[ Tax 2 ] : " + _SettingInfo.TaxName2;
+
+					dt.Rows.Add(dt3);
+
+				}
+
+				if (_SettingInfo.HasTax3)
+				{
+
+					_hastax = true;
+
+					DataRow dt4 = dt.NewRow();
+
+					dt4["key"] = "3";
+
+					dt4["value"] = "[ Tax 3 ] : " + _SettingInfo.TaxName3;
+
+					dt.Rows.Add(dt4);
+
+				}
+
+				if (_SettingInfo.HasTax4)
+				{
+
+					_hastax = true;
+
+					DataRow dt5 = dt.NewRow();
+
+					dt5["key"] = "4";
+
+					dt5["value"] = "[ Tax 4 ] : " + _SettingInfo.TaxName4;
+
+					dt.Rows.Add(dt5);
+
+				}
+
+				if (_SettingInfo.HasTax5)
+				{
+
+					_hastax = true;
+
+					DataRow dt6 = dt.NewRow();
+
+					dt6["key"] = "5";
+
+					dt6["value"] = "[ Tax 5 ] : " + _SettingInfo.TaxName5;
+
+					dt.Rows.Add(dt6);
+
+				}
+
+				// Both lookups share the same DataTable, so a change to its rows shows in both.
+				this.cboDefaultTax.Properties.DataSource = dt;
+
+				this.cboDefaultTax.Properties.PopulateColumns();
+
+				// Columns[0] is "key", since columns are populated in the order they were added;
+				// hiding it leaves only the label in the dropdown.
+				this.cboDefaultTax.Properties.Columns[0].Visible = false;
+
+				this.cboDefaultTax.Properties.DisplayMember = "value";
+
+				this.cboDefaultTax.Properties.ValueMember = "key";
+
+
+				this.cboDefaultTax2.Properties.DataSource = dt;
+
+				this.cboDefaultTax2.Properties.PopulateColumns();
+
+				this.cboDefaultTax2.Properties.Columns[0].Visible = false;
+
+				this.cboDefaultTax2.Properties.DisplayMember = "value";
+
+				this.cboDefaultTax2.Properties.ValueMember = "key";
+
+
+				// A VendorID of 0 marks a new supplier, which takes the configured defaults; an
+				// existing supplier starts at "-2". If the configured default names a tax that is
+				// now disabled, no matching row exists.
+				if (this.VendorID == 0)
+				{
+					this.cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(this.cboDefaultTax, _SettingInfo.DefaultTax.ToString());
+
+					this.cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(this.cboDefaultTax2, _SettingInfo.DefaultTax2.ToString());
+				}
+				else
+				{
+
+					this.cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(this.cboDefaultTax, "-2");
+
+					this.cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(this.cboDefaultTax2, "-2");
+				}
+
+				// The value is set before this check, so with no taxes the hidden lookups still
+				// hold a selection.
+				if (_hastax == false)
+				{
+
+					this.c1630ff3a44daeb74f09a20a72581d184.Visible = false;
+
+					this.c73fabff5064c5eecff8cfa5deefa7f06.Visible = false;
+
+					this.cboDefaultTax.Visible = false;
+
+					this.cboDefaultTax2.Visible = false;
+
+					return;
+				}
+
+				// Taxation method 1 uses a single default tax, so only the first label and lookup
+				// are shown; any other method shows both.
+				if (_SettingInfo.TaxationMethod == 1)
+				{
+
+					this.c1630ff3a44daeb74f09a20a72581d184.Visible = true;
+
+					this.c73fabff5064c5eecff8cfa5deefa7f06.Visible = false;
+
+					this.cboDefaultTax.Visible = true;
+
+					this.cboDefaultTax2.Visible = false;
+
+					return;
+				}
+
+				this.c1630ff3a44daeb74f09a20a72581d184.Visible = true;
+
+				this.c73fabff5064c5eecff8cfa5deefa7f06.Visible = true;
+
+				this.cboDefaultTax.Visible = true;
+
+				this.cboDefaultTax2.Visible = true;
+			}
+			catch (Exception ex)
+			{
+
+				this.cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, base.GetType().Name, "BindTax");
+			}
+		}
+
+		/// <summary>
+		/// Lays out the fields from the current form size. The order matters because later widths
+		/// and positions read values set just before, e.g. a form 1000 wide gives a left panel 500
+		/// wide and a right panel starting 5 past its edge and reaching 5 short of the form edge.
+		/// </summary>
+		private void ChangeWindowState()
+		{
+			try
+			{
+				this.cd056bd8c1947331e31790957951117b3.Width = base.Width / 2;
+
+				this.c4b6807f5d876fefde67c333b28069f83.Left = this.cd056bd8c1947331e31790957951117b3.Left + this.cd056bd8c1947331e31790957951117b3.Width + 5;
+
+				this.c4b6807f5d876fefde67c333b28069f83.Width = base.Width - this.c4b6807f5d876fefde67c333b28069f83.Left - 5;
+
+				this.cd2d33fb674cc89d419878005810e7f9c.Width = this.c4b6807f5d876fefde67c333b28069f83.Width - 5;
+
+				// The 30 subtracted from the height is kept on both inner controls so they stay
+				// inside their container.
+				this.cd2d33fb674cc89d419878005810e7f9c.Height = this.c4b6807f5d876fefde67c333b28069f83.Height - 30;
+
+				this.c37d028416783f146923897778a55849b.Width = this.c4b6807f5d876fefde67c333b28069f83.Width - 5;
+
+				this.c37d028416783f146923897778a55849b.Height = this.c4b6807f5d876fefde67c333b28069f83.Height - 30;
+
+				// Resize is called explicitly after the size is set so the control lays out its
+				// content at the new size.
+				this.c37d028416783f146923897778a55849b.Resize();
+
+				this.c8420f445d6f024e7f45324267e066736.Width = this.cd056bd8c1947331e31790957951117b3.Width;
+
+				this.c7a38df9ef22826443a47b38bcf673c19.Width = this.c4b6807f5d876fefde67c333b28069f83.Width / 2;
+
+				this.c7a38df9ef22826443a47b38bcf673c19.Left = this.c4b6807f5d876fefde67c333b28069f83.Left;
+
+				this.c1bce2c6cb0b2eeec492d79da59aa21e4.Left = this.c7a38df9ef22826443a47b38bcf673c19.Left + this.c7a38df9ef22826443a47b38bcf673c19.Width + 5;
+
+				this.c1bce2c6cb0b2eeec492d79da59aa21e4.Width = base.Width - this.c1bce2c6cb0b2eeec492d79da59aa21e4.Left - 5;
+
+				this.c6f276c5f587942fb9127df566223ca24.Width = base.Width - this.c6f276c5f587942fb9127df566223ca24.Left - 5;
+
+				this.c6f276c5f587942fb9127df566223ca24.Height = base.Height - this.c6f276c5f587942fb9127df566223ca24.Top;
+
+				// New suppliers have no saved record yet, so these two tabs are hidden. They are
+				// never shown again here, so a form that later gets an ID keeps them hidden.
+				if (this.VendorID == 0)
+				{
+
+					this.c437936d2fc7ec5ea4467f0f16002233a.PageVisible = false;
+
+					this.c77b9c913c62d66e7cadfbee37d2ca11a.PageVisible = false;
+				}
+
+				this.c191d497e85354980075c55623b690644.Left = this.c4b6807f5d876fefde67c333b28069f83.Width - this.c191d497e85354980075c55623b690644.Width - 7;
+
+				this.c0b75e73c721954c04f9e13b9b2110963.Width = this.cd056bd8c1947331e31790957951117b3.Width - this.c0b75e73c721954c04f9e13b9b2110963.Left - 30;
+
+				this.c8354f39ffbb080a2bb4ad04910659ac4.Left = this.c0b75e73c721954c04f9e13b9b2110963.Left + this.c0b75e73c721954c04f9e13b9b2110963.Width + 2;
+
+				this.c7a7036b9420a8ab96f9bdcb31b752bf3.Width = this.c0b75e73c721954c04f9e13b9b2110963.Width;
+
+				this.c5a91f1260440cf601a0878da5b9fb9f0.Width = this.c7a7036b9420a8ab96f9bdcb31b752bf3.Width;
+
+				this.c979762f1f6e2d9ee6c29a20c5aaa90db.Width = this.c7a7036b9420a8ab96f9bdcb31b752bf3.Width;
+
+				this.cfb20fd0987098eae6dba0323e253d90d.Width = this.c7a7036b9420a8ab96f9bdcb31b752bf3.Width;
+
+				this.c5dcf4399ec457f270abdcf4a99e5348c.Width = this.c7a7036b9420a8ab96f9bdcb31b752bf3.Width;
+
+				this.ceb2084351ba818f12a2461e93316e8a3.Width = this.c7a7036b9420a8ab96f9bdcb31b752bf3.Width;
+
+				// Half the reference width less 40 leaves room for the control placed 2 after it
+				// and the one placed 5 after that, which stretches to end at the reference
+				// control's right edge.
+				this.cbfdfe656e7a7a7c4d5110e4d39378dbb.Width = this.c7a7036b9420a8ab96f9bdcb31b752bf3.Width / 2 - 40;
+
+				this.c3a9e57c9569999a37570797167e40455.Left = this.cbfdfe656e7a7a7c4d5110e4d39378dbb.Left + this.cbfdfe656e7a7a7c4d5110e4d39378dbb.Width + 2;
+
+				this.c9bde72318043fc49c97bb803ae878ab7.Left = this.c3a9e57c9569999a37570797167e40455.Left + this.c3a9e57c9569999a37570797167e40455.Width + 5;
+
+				this.c9bde72318043fc49c97bb803ae878ab7.Width = this.c7a7036b9420a8ab96f9bdcb31b752bf3.Left + this.c7a7036b9420a8ab96f9bdcb31b752bf3.Width - this.c9bde72318043fc49c97bb803ae878ab7.Left;
+
+				this.c76d742dcdbc0cbb72abd3e321789a704.Width = this.c7a38df9ef22826443a47b38bcf673c19.Width - this.c76d742dcdbc0cbb72abd3e321789a704.Left - 30;
+
+				this.c229031c6ad2f90965d5979d59552ed59.Width = this.c76d742dcdbc0cbb72abd3e321789a704.Width;
+
+				this.cboPaymentTerms.Width = this.c76d742dcdbc0cbb72abd3e321789a704.Width;
+
+				this.cd4afd050480b8ba349297f25956b8912.Left = this.cboPaymentTerms.Left + this.cboPaymentTerms.Width + 3;
+
+
+				// Both tax lookups follow the same width even when hidden, so showing them later
+				// needs no extra layout.
+				this.cboDefaultTax.Width = this.c76d742dcdbc0cbb72abd3e321789a704.Width;
+
+				this.cboDefaultTax2.Width = this.c76d742dcdbc0cbb72abd3e321789a704.Width;
+
+
+				this.cboPOTemplate.Width = this.c1bce2c6cb0b2eeec492d79da59aa21e4.Width - this.cboPOTemplate.Left - 20;
+
+				this.cfba5af21bdb6928828b07a5db12913cd.Width = this.c93fc1448523249ee0b58c80d241bcdf4.Width - this.cfba5af21bdb6928828b07a5db12913cd.Left - 20;
+
+				this.cd7a9ad64042b6a44f54acaca1c1a66e2.Width = this.cfba5af21bdb6928828b07a5db12913cd.Width;
+
+				this.cc7e075f0f0876088b4a63e844fb7130a.Width = this.cfba5af21bdb6928828b07a5db12913cd.Width;
+
+				this.ced26b9f3ef7fa31c71b5e72fc8fab80c.Width = this.cfba5af21bdb6928828b07a5db12913cd.Width;
+
+				this.c11727fd8de3407c65b663ee1c4b8a590.Width = this.cfba5af21bdb6928828b07a5db12913cd.Width;
+
+				this.cboColumnValue1.Width = this.cfba5af21bdb6928828b07a5db12913cd.Width;
+
+				this.cboColumnValue2.Width = this.cfba5af21bdb6928828b07a5db12913cd.Width;
+
+				this.cboColumnValue3.Width = this.cfba5af21bdb6928828b07a5db12913cd.Width;
+
+				this.cboColumnValue4.Width = this.cfba5af21bdb6928828b07a5db12913cd.Width;
+
+				this.cboColumnValue5.Width = this.cfba5af21bdb6928828b07a5db12913cd.Width;
+			}
+			catch (Exception ex)
+			{
+
+				this.cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, base.GetType().Name, "ChangeWindowState");
+			}
+		}
+	}
+}

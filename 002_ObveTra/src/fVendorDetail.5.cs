@@ -1,0 +1,432 @@
+using System;
+using System.Collections.Generic;
+
+namespace ObveTra
+{
+    using System.Drawing;
+    using System.ComponentModel;
+    using System.Data;
+using DevExpress.XtraEditors;
+    using DevExpress.XtraGrid;
+    using DevExpress.XtraGrid.Columns;
+    using DevExpress.XtraGrid.Views.Grid;
+    using DevExpress.XtraBars.Ribbon;
+    using System.Windows.Forms;
+    
+   public partial class fVendorDetail : DevExpress.XtraEditors.XtraForm
+    {
+        /// <summary>
+        /// Saves the form to the vendor record and returns its ID, or 0 when any step throws. A
+        /// failure after the vendor row is written still returns 0, although VendorID on the form
+        /// already holds the new ID.
+        /// </summary>
+        public int Save()
+        {
+            try
+            {
+                Vendor A = new Vendor();
+                VendorInfo B = new VendorInfo();
+
+                // Only a new vendor gets a generated code, and only when the code box is
+                // read-only; an editable code box keeps whatever the user typed.
+                if (VendorID == 0)
+                {
+                    if (c0b75e73c721954c04f9e13b9b2110963.Properties.ReadOnly)
+                    {
+                        RefCode objRefCode = new RefCode();
+                        c0b75e73c721954c04f9e13b9b2110963.Text = objRefCode.Generate(9, false);
+                    }
+                }
+
+                this.txtRefresh.Text = ApplicationSetting.Language(931);
+
+                B.Code = c0b75e73c721954c04f9e13b9b2110963.Text;
+                B.VendorName = c7a7036b9420a8ab96f9bdcb31b752bf3.Text;
+                B.TaxNumberLabel = c76d742dcdbc0cbb72abd3e321789a704.Text;
+                B.TaxNumber = c229031c6ad2f90965d5979d59552ed59.Text;
+                B.Phone = cbfdfe656e7a7a7c4d5110e4d39378dbb.Text;
+                B.Fax = c9bde72318043fc49c97bb803ae878ab7.Text;
+                B.Email = c5a91f1260440cf601a0878da5b9fb9f0.Text;
+                B.Address1 = c979762f1f6e2d9ee6c29a20c5aaa90db.Text;
+                B.Address2 = cfb20fd0987098eae6dba0323e253d90d.Text;
+                B.Address3 = c5dcf4399ec457f270abdcf4a99e5348c.Text;
+                B.Address4 = ceb2084351ba818f12a2461e93316e8a3.Text;
+                B.Status = (bool)cd27c2440d8b15f41583ea5eff1dec70e.EditValue;
+                B.POTemplateID = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboPOTemplate.EditValue.ToString());
+                B.PaymentTermsID = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboPaymentTerms.EditValue.ToString());
+                B.ColumnValue1 = cd6755c31af6773d4e2bcb8671c6943f4.GetColumnValue(cfba5af21bdb6928828b07a5db12913cd, cboColumnValue1, cb1df888dbe9a2c49a968341475f4eaf9);
+                B.ColumnValue2 = cd6755c31af6773d4e2bcb8671c6943f4.GetColumnValue(cd7a9ad64042b6a44f54acaca1c1a66e2, cboColumnValue2, cf22a68c5f03aa13430d0d2012686005f);
+                B.ColumnValue3 = cd6755c31af6773d4e2bcb8671c6943f4.GetColumnValue(cc7e075f0f0876088b4a63e844fb7130a, cboColumnValue3, c95ea89dfc1ba8043900cb2095bc84e01);
+                B.ColumnValue4 = cd6755c31af6773d4e2bcb8671c6943f4.GetColumnValue(ced26b9f3ef7fa31c71b5e72fc8fab80c, cboColumnValue4, cb1caebcf3561e02978e85482b7e1f4f2);
+                B.ColumnValue5 = cd6755c31af6773d4e2bcb8671c6943f4.GetColumnValue(c11727fd8de3407c65b663ee1c4b8a590, cboColumnValue5, ca522371fde225272076f57d38ddca893);
+                B.DefaultTax = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboDefaultTax.EditValue.ToString());
+                B.DefaultTax2 = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboDefaultTax2.EditValue.ToString());
+                B.Remark = cffe58fcc28b4be98f93222a7c5caf45c.Text;
+
+                // VendorID is 0 until the first successful Add, so a second Save on the same form
+                // takes the update branch instead of inserting again.
+                if (VendorID == 0)
+                {
+                    VendorID = A.Add(B);
+                    // The ID returned by Add has to be copied into B, because the contact and
+                    // photo steps below use it to attach rows and name the photo file.
+                    B.VendorID = VendorID;
+
+                    ActivityLog objActivityLog = new ActivityLog();
+                    ActivityLogInfo objActivityLogInfo = new ActivityLogInfo();
+
+                    objActivityLogInfo.ModuleName = "VENDOR";
+                    objActivityLogInfo.ID = VendorID;
+                    objActivityLogInfo.Reference = c7a7036b9420a8ab96f9bdcb31b752bf3.Text;
+                    // Activity 2 is logged for a new vendor and activity 3 for an update.
+                    objActivityLogInfo.ActivityID = 2;
+                    objActivityLog.Add(objActivityLogInfo);
+                }
+                else
+                {
+                    B.VendorID = VendorID;
+                    A.Update(B);
+
+                    // Only an existing vendor can have attachments, so the attachment reference is
+                    // refreshed with the vendor name just on update.
+                    Attachment objAttachment = new Attachment();
+                    AttachmentInfo objAttachmentInfo = new AttachmentInfo();
+
+                    objAttachmentInfo.Reference = c7a7036b9420a8ab96f9bdcb31b752bf3.Text;
+                    objAttachmentInfo.ModuleName = "VENDOR";
+                    objAttachmentInfo.ID = VendorID;
+                    objAttachment.UpdateReference(objAttachmentInfo);
+
+                    ActivityLog objActivityLog = new ActivityLog();
+                    ActivityLogInfo objActivityLogInfo = new ActivityLogInfo();
+
+                    objActivityLogInfo.ModuleName = "VENDOR";
+                    objActivityLogInfo.ID = VendorID;
+                    objActivityLogInfo.Reference = c7a7036b9420a8ab96f9bdcb31b752bf3.Text;
+                    objActivityLogInfo.ActivityID = 3; //3 Update
+                    objActivityLog.Add(objActivityLogInfo);
+                }
+
+                // The recent-document entry is added on every save, for both new and existing
+                // vendors, and casts MdiParent to RibbonForm, so the form has to be opened as an
+                // MDI child of that ribbon form.
+                cd6755c31af6773d4e2bcb8671c6943f4.AddRecentDocument("frmVendorDetail", VendorID, c7a7036b9420a8ab96f9bdcb31b752bf3.Text, (RibbonForm)MdiParent);
+
+                // One info object is reused for every row. VendorContactID is set only on the
+                // update path, so it keeps the value from an earlier updated row when a later row
+                // is added.
+                VendorContact objContact = new VendorContact();
+                VendorContactInfo objContactInfo = new VendorContactInfo();
+                //Add Contact
+                objContact.DeleteAll(VendorID);
+                // After DeleteAll, rows with ContactID 0 are added and rows with a nonzero
+                // ContactID go to Update. Rows that held an empty ContactID also read as 0 through
+                // GetInteger.
+                foreach (DataRow r in this.cf4b35d54014fe24019898e7145bcd42b.Rows)
+                {
+                    int contactid = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(r["ContactID"].ToString());
+                    string name = r["Name"].ToString();
+                    string email = r["Email"].ToString();
+                    string phone = r["Phone"].ToString();
+                    string fax = r["Fax"].ToString();
+                    // rowid is read here but never used in the save.
+                    int rowid = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(r["RowID"].ToString());
+
+                    objContactInfo.VendorID = VendorID;
+                    objContactInfo.Name = name;
+                    objContactInfo.Email = email;
+                    objContactInfo.Phone = phone;
+                    objContactInfo.Fax = fax;
+
+                    if (contactid == 0) objContact.Add(objContactInfo);
+                    else
+                    {
+                        objContactInfo.VendorContactID = contactid;
+                        objContact.Update(objContactInfo);
+                    }
+                }
+
+                string path;
+                // Photos are stored in a Vendor subfolder under a base path. The folder is created
+                // on first use, so a later copy into it does not fail for a missing directory.
+                path = global::A.cab97020f746e7e9ac527db7f342c3769.c414764769774b6365ed1eecc5b120bdc + "\\Vendor\\";
+                if (!System.IO.Directory.Exists(path)) System.IO.Directory.CreateDirectory(path);
+
+                // With the photo box checked and a file chosen, the file is saved as
+                // "<VendorID><extension>". For example, vendor 42 with C:\img\logo.png becomes
+                // ...\Vendor\42.png.
+                if (c3b42346d8c9ce6c7ad326ee3bcc7aa0a.Checked)
+                {
+                    // When the box is checked but no file is chosen, nothing about the photo is
+                    // changed.
+                    if (c0157afcfc7f1c0b25c573b8016e8351a.Text.Trim() != "")
+                    {
+                        if (c3b42346d8c9ce6c7ad326ee3bcc7aa0a.Checked)
+                        {
+                            path = path + VendorID.ToString() + this.cd6755c31af6773d4e2bcb8671c6943f4.GetFileExtension(this.c0157afcfc7f1c0b25c573b8016e8351a.Text);
+                            B.Extension = this.cd6755c31af6773d4e2bcb8671c6943f4.GetFileExtension(this.c0157afcfc7f1c0b25c573b8016e8351a.Text);
+                        }
+                        // UpdatePhoto runs before the file copy, so the stored extension can point
+                        // to a file that was never copied if the copy fails.
+                        A.UpdatePhoto(B);
+                        if (c3b42346d8c9ce6c7ad326ee3bcc7aa0a.Checked)
+                            System.IO.File.Copy(c0157afcfc7f1c0b25c573b8016e8351a.Text, path, true);
+                    }
+                }
+                else
+                {
+                    // With the photo box unchecked, B.Extension is never set, and UpdatePhoto is
+                    // called with that value.
+                    A.UpdatePhoto(B);
+                }
+
+                // The contact grid and activity log are rebound after the confirmation message, so
+                // they show the rows as now stored, with their real IDs.
+                System.Windows.Forms.DialogResult D = DevExpress.XtraEditors.XtraMessageBox.Show(c20ca8d7e19a3af2caa46abab03fca8c1, this.cc2871db52ffb5f277e7a597d524ef8e7, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+                BindContact(VendorID);
+                BindActivityLog();
+                c3052dc217366d1143c95856f8eca39e3();
+                return VendorID;
+            }
+            catch (Exception e)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(e.Message,e.StackTrace,this.GetType().Name, "Save");
+                return 0;
+            }
+        }
+
+        private void btnCode_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                fRefCode f = new fRefCode();
+                f.CallFromModule = "VENDOR";
+                f.ShowDialog();
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnCode_Click");
+            }
+        }
+
+        private void btnPOTemplate_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                RibbonForm rh = (RibbonForm)MdiParent;
+                rh.biTemplate_ItemClick(null, null);
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnPOTemplate_Click");
+            }
+        }
+
+        private void gridView1_RowCellStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowCellStyleEventArgs e)
+        {
+            try
+            {
+                e.Appearance.ForeColor = Color.FromArgb(50, 50, 50);
+
+                // Row parity and column parity together give a four-colour checkerboard. Even rows
+                // use the two bluish greys and odd rows use the light grey and white.
+                if (e.RowHandle % 2 == 0)
+                {
+                    if (e.Column.VisibleIndex % 2 == 0)
+                        e.Appearance.BackColor = Color.FromArgb(233, 236, 238);
+                    else
+                        e.Appearance.BackColor = Color.FromArgb(239, 243, 246);
+                }
+                else
+                {
+                    if (e.Column.VisibleIndex % 2 == 0)
+                        e.Appearance.BackColor = Color.FromArgb(243, 244, 244);
+                    else
+                        e.Appearance.BackColor = Color.White;
+                }
+
+                if (c52eb5bb2f3b12407eeb3b6652638bf43.IsRowSelected(e.RowHandle) == true)
+                {
+                    // In selected rows every cell except the contact-ID column is drawn in bold.
+                    if (e.Column.Name != "colVendorContactID")
+                    {
+                        e.Appearance.Font = new Font(e.Appearance.Font, FontStyle.Bold);
+                    }
+                }
+            }
+            catch (Exception ex)
+            {                
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "gridView1_CustomDrawColumnHeader"); // Record Error log
+            }
+        }
+
+        #region CONTACT
+        private void btnAddContact_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                // The flag is false while a delete is running, so no numbering happens until the
+                // delete is finished.
+                if (c183cf29d09f4eedac10b4ad5eae2bd15)
+                {
+                    DataRow r;
+                    foreach (DataRow r_loopVariable in cf4b35d54014fe24019898e7145bcd42b.Rows)
+                    {
+                        r = r_loopVariable;
+                        // New grid rows arrive with an empty ContactID. They are marked 0, meaning
+                        // not yet stored, and given the next local RowID so that rows added in one
+                        // pass can be told apart.
+                        if (r["ContactID"].ToString() == "")
+                        {
+                            r["ContactID"] = 0;
+                            r["RowID"] = c7b076e5d166c1ff5786873b6a6a4f937;
+                            c7b076e5d166c1ff5786873b6a6a4f937++;
+                        }
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnAddContact_Click"); // Record Error log
+            }
+        }
+
+        private void btnDeleteContact_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                // No focused row, or a row with no ContactID, means there is nothing to delete. A
+                // row whose ContactID is still empty makes int.Parse throw, and that is caught
+                // below.
+                if (((object)c52eb5bb2f3b12407eeb3b6652638bf43.GetFocusedRowCellValue("ContactID")) == null) return;
+                int contactid = int.Parse(((object)c52eb5bb2f3b12407eeb3b6652638bf43.GetFocusedRowCellValue("ContactID")).ToString());
+                string name = ((object)c52eb5bb2f3b12407eeb3b6652638bf43.GetFocusedRowCellValue("Name")).ToString();
+                int rowid = int.Parse(((object)c52eb5bb2f3b12407eeb3b6652638bf43.GetFocusedRowCellValue("RowID")).ToString());
+
+                DialogResult drDelete;
+                drDelete = DevExpress.XtraEditors.XtraMessageBox.Show(cef0d4cbb7d5ad3891ba7789cf1529015 + " : " + name + "?", this.c9fe85cdbdfea624de4113f8fb94c258e, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                if (drDelete == DialogResult.Yes)
+                {
+                    DataRow rowdelete = null;
+                    // Row numbering in the add handler is turned off while rows are scanned and
+                    // removed, and turned back on only when the delete succeeds.
+                    this.c183cf29d09f4eedac10b4ad5eae2bd15 = false;
+
+                    foreach (DataRow r in this.cf4b35d54014fe24019898e7145bcd42b.Rows)
+                    {
+                        // ContactID alone is not unique, since every unsaved row has 0, so the row
+                        // to remove has to match both ContactID and RowID.
+                        if (int.Parse(r["ContactID"].ToString()) == contactid)
+                        {
+                            if (int.Parse(r["RowID"].ToString()) == rowid) rowdelete = r;
+                        }
+                    }
+
+                    if (rowdelete != null) cf4b35d54014fe24019898e7145bcd42b.Rows.Remove(rowdelete);
+
+                    // Unsaved rows, with ContactID 0, exist only in the grid, so only stored
+                    // contacts go to the database delete.
+                    if (contactid != 0)
+                    {
+                        CustomerContact objCustomerContact = new CustomerContact();
+                        objCustomerContact.Delete(contactid);
+                    }
+
+                    c183cf29d09f4eedac10b4ad5eae2bd15 = true;
+                }
+            }
+            catch (Exception ex)
+            {                
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "gridView1_CustomColumnDisplayText"); // Record Error log
+            }
+        }
+        #endregion
+
+        #region Photo
+        private void btnBrowse_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                OpenFileDialog openFileDialog1 = new OpenFileDialog();
+                openFileDialog1.Filter = ApplicationSetting.Language(7356);
+                // FilterIndex is 1-based, so 0 falls back to the first filter.
+                openFileDialog1.FilterIndex = 0;
+                openFileDialog1.RestoreDirectory = false;
+                if (openFileDialog1.ShowDialog() != DialogResult.OK)
+                {
+                    return;
+                }
+                c0157afcfc7f1c0b25c573b8016e8351a.Text = openFileDialog1.FileName;
+                c0f1e973f5da42d9147b1d062678d258f.ImageLocation = openFileDialog1.FileName;
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnBrowse_Click"); // Record Error log
+            }
+        }
+
+        private void chkGeneratePhoto_CheckedChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                if (c3b42346d8c9ce6c7ad326ee3bcc7aa0a.Checked)
+                {
+                    c11f30698cf78945e3772013ee50a932f.Enabled = true;
+                }
+                else
+                {
+                    c11f30698cf78945e3772013ee50a932f.Enabled = false;
+                    // Unchecking clears the chosen file and its preview, so a later Save with the
+                    // box unchecked does not copy a photo.
+                    c0157afcfc7f1c0b25c573b8016e8351a.Text = "";
+                    c0f1e973f5da42d9147b1d062678d258f.ImageLocation = "";
+                }
+            }
+            catch (Exception ex)
+            {                
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "chkGeneratePhoto_CheckedChanged"); // Record Error log
+            }
+        }
+        #endregion
+
+        public void BindAttachment()
+        {
+            try
+            {
+                // The attachment control is bound with this vendor's ID and code. When VendorID is
+                // still 0, as for a new vendor, it is bound to ID 0.
+                this.c437936d2fc7ec5ea4467f0f16002233a.Controls.Add(c37d028416783f146923897778a55849b);
+                c37d028416783f146923897778a55849b.ModuleName = "VENDOR";
+                c37d028416783f146923897778a55849b.ModuleFullName = "frmVendorDetail";
+                c37d028416783f146923897778a55849b.ID = VendorID;
+                c37d028416783f146923897778a55849b.Reference = c0b75e73c721954c04f9e13b9b2110963.Text;
+                c37d028416783f146923897778a55849b.BindLanguage();
+                c37d028416783f146923897778a55849b.BindData();
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindAttachment"); // Record Error log
+            }
+        }
+
+        public void ReBindAdditionalInfo()
+        {
+            try
+            {
+                // The five additional-info slots are rebound in order 1 to 5, each with its own
+                // label, setting, combo and value control, matching ColumnValue1 to ColumnValue5
+                // in Save.
+                caf106112c5eb75d8bbac5bbf1dfd1eaf(1, c2af93961c80e20506fb4141cc02a18aa, cfba5af21bdb6928828b07a5db12913cd, cboColumnValue1, cb1df888dbe9a2c49a968341475f4eaf9);
+                caf106112c5eb75d8bbac5bbf1dfd1eaf(2, c9ff229358d5d47f846ec787f4f933bf3, cd7a9ad64042b6a44f54acaca1c1a66e2, cboColumnValue2, cf22a68c5f03aa13430d0d2012686005f);
+                caf106112c5eb75d8bbac5bbf1dfd1eaf(3, c31da20c03b4735e6e23239f166e1c3b7, cc7e075f0f0876088b4a63e844fb7130a, cboColumnValue3, c95ea89dfc1ba8043900cb2095bc84e01);
+                caf106112c5eb75d8bbac5bbf1dfd1eaf(4, caac2fff18c1e826a1757f8293a8fb460, ced26b9f3ef7fa31c71b5e72fc8fab80c, cboColumnValue4, cb1caebcf3561e02978e85482b7e1f4f2);
+                caf106112c5eb75d8bbac5bbf1dfd1eaf(5, cac947fdfb3d82b570aaf4339c907121a, c11727fd8de3407c65b663ee1c4b8a590, cboColumnValue5, ca522371fde225272076f57d38ddca893);
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "ReBindAdditionalInfo"); // Record Error log
+            }
+        }
+    }
+}
