@@ -268,7 +268,7 @@ namespace DBCustomAction
        {
           try
           {
-             Type objectType = Type.GetTypeFromProgID( "HNetCfg.FWOpenPort" );
+             Type objectType = GetTypeFromProgID( "HNetCfg.FWOpenPort" );
 
              INetFwOpenPort objectPort = Activator.CreateInstance( objectType ) as INetFwOpenPort;
              objectPort.Name = "Rentetia Inventory TCP";
@@ -277,7 +277,7 @@ namespace DBCustomAction
              objectPort.Protocol = NET_FW_IP_PROTOCOL_.NET_FW_IP_PROTOCOL_TCP;
 
              // Firewall manager interface
-             Type objectType2 = Type.GetTypeFromProgID("HNetCfg.FwMgr", false);
+             Type objectType2 = GetTypeFromProgID("HNetCfg.FwMgr", false);
              INetFwMgr firewall = (INetFwMgr)Activator.CreateInstance( objectType2 );
              
              // In case firewall disables        
@@ -338,6 +338,30 @@ namespace DBCustomAction
           catch(Exception ex)
           {
              throw ex;
+          }
+       }
+
+
+       // Mono has no COM activation (Type.GetTypeFromProgID throws there); the class of the
+       // firewall type library that carries the ProgID is taken instead.
+       private static Type GetTypeFromProgID( String progID, bool throwOnError = false )
+       {
+          try
+          {
+             return Type.GetTypeFromProgID( progID, throwOnError );
+          }
+          catch( NotImplementedException )
+          {
+             foreach( Type t in typeof( INetFwMgr ).Assembly.GetTypes() )
+             {
+                System.Runtime.InteropServices.ProgIdAttribute id = (System.Runtime.InteropServices.ProgIdAttribute)
+                   Attribute.GetCustomAttribute( t, typeof( System.Runtime.InteropServices.ProgIdAttribute ) );
+                if( id != null && id.Value == progID )
+                {
+                   return t;
+                }
+             }
+             throw;
           }
        }
        #endregion             
@@ -486,7 +510,7 @@ namespace DBCustomAction
             System.Data.SqlServerCe.SqlCeConnection myConnLocal;
             System.Data.SqlServerCe.SqlCeCommand sqlCmdLocal;
 
-            string DataSource = installDir + "\\LanleVan.sdf";
+            string DataSource = installDir + "\\Rentetia_Warehouse_DB.sdf";
             string sPSWD = "<SDF_PASSWORD>";
             string strmyConn = string.Format("DataSource=\"{0}\"; Password='{1}'", DataSource, sPSWD);
 
@@ -495,7 +519,7 @@ namespace DBCustomAction
 
             // Sets the row with this id to the instance name. If no such row exists, nothing
             // changes.
-            string sqlStrLocalConfig = "UPDATE tblSysLocalConfig SET  Value = @Value  WHERE LocalConfigID = " + pConfigID;
+            string sqlStrLocalConfig = "UPDATE sys_local_config SET  S_Value = @Value  WHERE S_LocalConfigID = " + pConfigID;
             sqlCmdLocal = new System.Data.SqlServerCe.SqlCeCommand(sqlStrLocalConfig, myConnLocal);
             sqlCmdLocal.CommandType = CommandType.Text;
             // A null value is stored as DBNull.
@@ -621,7 +645,7 @@ namespace DBCustomAction
        #endregion
 
       private SqlConnection m_masterConnection = new SqlConnection();
-      private String m_DatabseName = "LanleVan";
+      private String m_DatabseName = "NTR";
       private String m_UserName = "RentetiaUser";
       private String m_Password = "<DB_USER_PASSWORD>";
       private String m_ServerName = "";

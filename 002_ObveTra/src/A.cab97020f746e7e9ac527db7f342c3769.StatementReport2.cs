@@ -242,7 +242,7 @@ namespace ObveTra {
             // The result follows GlobalSettings.CurrencyFormat under the current culture. With a
             // format such as "N2" in an English culture, a text of 1234.5 prints as "1,234.50".
             // Changing the format setting changes all three amount columns at once.
-            instance.Text = total.ToString(GlobalSettings.CurrencyFormat);
+            instance.Text = total.ToString(GlobalVariable.AmountFormat);
         }
         
         /// <summary>

@@ -31,7 +31,7 @@ namespace ObveTra
 		{
 			InitializeComponent();
 			DevExpress.Skins.SkinManager.EnableFormSkins();
-			DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(GlobalVariables.cSkinStyle);
+			DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(GlobalVariable.SkinName);
 
 			linkLabel2.LinkClicked += new LinkLabelLinkClickedEventHandler(linkLabel2_LinkClicked);
 			lbLinkToWeb.LinkClicked += new LinkLabelLinkClickedEventHandler(lbLinkToWeb_LinkClicked);
@@ -58,11 +58,11 @@ namespace ObveTra
 			{
 				case 1:
 					//Link to web
-					this.lbLinkToWeb.Text = GlobalFunction.GetLangText(165733);
+					this.lbLinkToWeb.Text = EmbeddedStrings.StringTable.GetString(165733);
 					break;
 				case 2:
 					//Link to web
-					this.lbLinkToWeb.Text = GlobalFunction.GetLangText(165774);
+					this.lbLinkToWeb.Text = EmbeddedStrings.StringTable.GetString(165774);
 					// Type 2 hides the second link and its label.
 					this.lbTypeOpen.Visible = false;
 					this.linkLabel2.Visible = false;
@@ -95,12 +95,12 @@ namespace ObveTra
 				//Header Form
 				rm = new ResourceManager("ObveTra.Lang.Form.Header.Header", Assembly.GetExecutingAssembly());
 				//Button
-				this.btnOK.Text = rm.GetString(GlobalFunction.GetLangText(1336), locCul);
+				this.btnOK.Text = rm.GetString(EmbeddedStrings.StringTable.GetString(1336), locCul);
 				//Version
 				lbVersion.Text = GlobalVariables.Version;
 				// The title is the localized "About" text, then a separator text, then the
 				// version.
-				this.Text = rm.GetString("About", locCul) + GlobalFunction.GetLangText(8209) + GlobalVariables.Version;
+				this.Text = rm.GetString("About", locCul) + EmbeddedStrings.StringTable.GetString(8209) + GlobalVariables.Version;
 			}
 			catch (Exception ex)
 			{
@@ -147,7 +147,7 @@ namespace ObveTra
 				lbPIN.Text = Mpin;
 				lbSerialKey.Text = FormateKeysTo8digits(sSerialKey);
 				// An installation number of 0 shows a text instead of the digit.
-				lbInstallationCode.Text = GlobalVariables.bytInstallationNumber == 0 ? GlobalFunction.GetLangText(165929)
+				lbInstallationCode.Text = GlobalVariables.bytInstallationNumber == 0 ? EmbeddedStrings.StringTable.GetString(165929)
 					: GlobalVariables.bytInstallationNumber.ToString();
 			}
 			else
@@ -169,11 +169,11 @@ namespace ObveTra
 			string[] sSplit = new string[7];
 			//
 			sSplit[0] = seral.Substring(0, 4);
-			sSplit[1] = GlobalFunction.GetLangText(165948);
+			sSplit[1] = EmbeddedStrings.StringTable.GetString(165948);
 			sSplit[2] = seral.Substring(4, 4);
-			sSplit[3] = GlobalFunction.GetLangText(165948);
+			sSplit[3] = EmbeddedStrings.StringTable.GetString(165948);
 			sSplit[4] = seral.Substring(8, 4);
-			sSplit[5] = GlobalFunction.GetLangText(165948);
+			sSplit[5] = EmbeddedStrings.StringTable.GetString(165948);
 			sSplit[6] = seral.Substring(12, 4);
 			ResultSerial = string.Concat(sSplit);
 			return ResultSerial;

@@ -21,8 +21,8 @@ namespace ObveTra
 			CommonFunction cf = new CommonFunction();
 
 			string strSQL = "INSERT INTO ActivityLog(ModuleName,DataID,Reference,Action,ActivityID,LoginID ) VALUES('" + cf.HandleSingleQuote(pInfo.ModuleName) + "'" +
-					",'" + pInfo.ID.ToString() + "','" + cf.HandleSingleQuote(pInfo.Reference) + "','" + Common.ActiveUser.ActionType.ToString() + "','" + pInfo.ActivityID.ToString() + "'" +  
-					",'" + Common.ActiveUser.ID.ToString() + "')";
+					",'" + pInfo.ID.ToString() + "','" + cf.HandleSingleQuote(pInfo.Reference) + "','" + GlobalVariable.ActionType.ToString() + "','" + pInfo.ActivityID.ToString() + "'" +  
+					",'" + GlobalVariable.UserID.ToString() + "')";
 			
 			DbAdapter DBA = new DbAdapter();
 			DBA.ExecuteNonQuery(strSQL);
@@ -60,7 +60,7 @@ namespace ObveTra
 			CommonFunction cf = new CommonFunction();
 			CultureInfo ci = CultureInfo.CurrentCulture;
 			ci = System.Globalization.CultureInfo.CreateSpecificCulture(
-				Common.ActiveUser.LanguageID.ToString());
+				GlobalVariable.LanguageCode.ToString());
 
 			ResourceManager rm = new ResourceManager(RentetiaInvoice.Localization.Constant.RENTETIA_INVOICE_CONSTANT, 
 				Assembly.GetExecutingAssembly());
@@ -116,7 +116,7 @@ namespace ObveTra
 			string TaxCode = rmNo.GetString("tax_code", ci);	
 			
 			
-			string strSQL = @" WHERE AL.ActiveUserID=" + Common.ActiveUser.ID.ToString();
+			string strSQL = @" WHERE AL.ActiveUserID=" + GlobalVariable.UserID.ToString();
 
 			if(pSearchText.Trim()!="")
 			{

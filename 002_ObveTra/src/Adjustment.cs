@@ -16,27 +16,27 @@ namespace ObveTra
             CommonFunction function = new CommonFunction();
             string newValue = function.FormatDate(pInfo.Date);
             object[] objArray1 = new object[13];
-            objArray1[0] = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(223804);
+            objArray1[0] = EmbeddedStrings.StringTable.GetString(223804);
             objArray1[1] = pInfo.InventoryID;
-            objArray1[2] = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(38163);
+            objArray1[2] = EmbeddedStrings.StringTable.GetString(38163);
             objArray1[3] = function.FormatNumber(pInfo.AdjustedQuantity);
-            objArray1[4] = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(145250);
+            objArray1[4] = EmbeddedStrings.StringTable.GetString(145250);
             objArray1[5] = newValue;
-            objArray1[6] = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(38149);
+            objArray1[6] = EmbeddedStrings.StringTable.GetString(38149);
             objArray1[7] = pInfo.AdjustmentReasonID;
-            objArray1[8] = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(38135);
+            objArray1[8] = EmbeddedStrings.StringTable.GetString(38135);
             objArray1[9] = function.HandleSingleQuote(pInfo.Remark);
-            objArray1[10] = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(38149);
+            objArray1[10] = EmbeddedStrings.StringTable.GetString(38149);
             objArray1[11] = A.cab97020f746e7e9ac527db7f342c3769.c18381f89944e311c09b00b90005cf6e5.ToString();
-            objArray1[12] = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(68815);
+            objArray1[12] = EmbeddedStrings.StringTable.GetString(68815);
             string strSql = string.Concat(objArray1);
             DbAdapter adapter = new DbAdapter();
             adapter.ExecuteNonQuery(strSql);
-            strSql = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(224070);
+            strSql = EmbeddedStrings.StringTable.GetString(224070);
             adapter = new DbAdapter();
             SqlDataReader reader = adapter.GetDataReader(strSql);
             reader.Read();
-            int integer = function.GetInteger(reader[A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(224197)].ToString());
+            int integer = function.GetInteger(reader[EmbeddedStrings.StringTable.GetString(224197)].ToString());
             if (!reader.IsClosed)
             {
                 reader.Close();
@@ -47,7 +47,7 @@ namespace ObveTra
 
         public void Delete(int pAdjustmentID)
         {
-            string sQLText = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(224222) + pAdjustmentID.ToString();
+            string sQLText = EmbeddedStrings.StringTable.GetString(224222) + pAdjustmentID.ToString();
             DbAdapter adapter = new DbAdapter();
             adapter.ExecuteNonQuery(sQLText);
             adapter.Dispose();
@@ -56,11 +56,11 @@ namespace ObveTra
         public AdjustmentInfo Get(int pAdjustmentID)
         {
             CommonFunction function = new CommonFunction();
-            string sQLText = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(224347) + pAdjustmentID.ToString();
+            string sQLText = EmbeddedStrings.StringTable.GetString(224347) + pAdjustmentID.ToString();
             DbAdapter adapter = new DbAdapter();
             SqlDataReader dataReader = adapter.GetDataReader(sQLText);
             bool flag = dataReader.Read();
-            AdjustmentInfo info = new AdjustmentInfo(function.GetInteger(dataReader[A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(224197)].ToString()), function.GetInteger(dataReader[A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(34543)].ToString()), function.GetDecimalQuantity(dataReader[A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(224617)].ToString()), (DateTime) dataReader[A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(24778)], function.GetInteger(dataReader[A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(224650)].ToString()), dataReader[A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(2989)].ToString());
+            AdjustmentInfo info = new AdjustmentInfo(function.GetInteger(dataReader[EmbeddedStrings.StringTable.GetString(224197)].ToString()), function.GetInteger(dataReader[EmbeddedStrings.StringTable.GetString(34543)].ToString()), function.GetDecimalQuantity(dataReader[EmbeddedStrings.StringTable.GetString(224617)].ToString()), (DateTime) dataReader[EmbeddedStrings.StringTable.GetString(24778)], function.GetInteger(dataReader[EmbeddedStrings.StringTable.GetString(224650)].ToString()), dataReader[EmbeddedStrings.StringTable.GetString(2989)].ToString());
             if (!dataReader.IsClosed)
             {
                 dataReader.Close();
@@ -71,7 +71,7 @@ namespace ObveTra
 
         public DataSet List(int pInventoryID)
         {
-            string str2 = string.Concat(new object[] { A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(224687), pInventoryID, A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(225439) });
+            string str2 = string.Concat(new object[] { EmbeddedStrings.StringTable.GetString(224687), pInventoryID, EmbeddedStrings.StringTable.GetString(225439) });
             DbAdapter adapter = new DbAdapter();
             DataSet dataSet = adapter.GetDataSet(str2);
             adapter.Dispose();
@@ -82,15 +82,15 @@ namespace ObveTra
         {
             CommonFunction function = new CommonFunction();
             object[] objArray1 = new object[10];
-            objArray1[0] = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(225524);
+            objArray1[0] = EmbeddedStrings.StringTable.GetString(225524);
             objArray1[1] = function.FormatNumber(pInfo.AdjustedQuantity);
-            objArray1[2] = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(146459);
+            objArray1[2] = EmbeddedStrings.StringTable.GetString(146459);
             objArray1[3] = function.FormatDate(pInfo.Date);
-            objArray1[4] = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(225615);
+            objArray1[4] = EmbeddedStrings.StringTable.GetString(225615);
             objArray1[5] = pInfo.AdjustmentReasonID;
-            objArray1[6] = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(225666);
+            objArray1[6] = EmbeddedStrings.StringTable.GetString(225666);
             objArray1[7] = function.HandleSingleQuote(pInfo.Remark);
-            objArray1[8] = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(225695);
+            objArray1[8] = EmbeddedStrings.StringTable.GetString(225695);
             objArray1[9] = pInfo.AdjustmentID.ToString();
             string sQLText = string.Concat(objArray1);
             DbAdapter adapter = new DbAdapter();

@@ -36,7 +36,7 @@ namespace ObveTra
                       "'" + cFunction.HandleSingleQuote(pInfo.Name) + "'," + 
                       "'" + cFunction.HandleSingleQuote(pInfo.Description) + "'," + 
                        CommonUI.Option + "," +
-                       CommonUI.UserID + "," +
+                       GlobalVariable.UserID + "," +
                       "GETDATE())";
             dbAdapter = new DbAdapter();
             dbAdapter.ExecuteNonQuery(strSQL);
@@ -118,7 +118,7 @@ namespace ObveTra
             CommonFunction cFunction = new CommonFunction();
             //Specify culture
             CultureInfo ci = System.Globalization.CultureInfo.CurrentCulture;
-            ci = System.Globalization.CultureInfo.CreateSpecificCulture(CommonUI.Culture);
+            ci = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
 
             ResourceManager rmStandardValues = new System.Resources.ResourceManager("Release.ZalriNor.StandardValues", System.Reflection.Assembly.GetExecutingAssembly());
             String strAttachmentID = rmStandardValues.GetString("AttachmentID", ci);
@@ -187,7 +187,7 @@ namespace ObveTra
             CommonFunction cFunction = new CommonFunction();
             //Specify culture
             CultureInfo ci = System.Globalization.CultureInfo.CurrentCulture;
-            ci = System.Globalization.CultureInfo.CreateSpecificCulture(CommonUI.Culture);
+            ci = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
 
             ResourceManager rmStandardValues = new System.Resources.ResourceManager("Release.ZalriNor.StandardValues", System.Reflection.Assembly.GetExecutingAssembly());
             String strAttachmentID = rmStandardValues.GetString("AttachmentID", ci);

@@ -30,20 +30,20 @@ namespace ObveTra
                 {
                     string xLargeText = row["TREXT"].ToString().Trim();
 
-                    int xNumber = FunctionUtility.GetInteger(row["POSNR"].ToString());
+                    int xNumber = new CommonFunction().GetInteger(row["POSNR"].ToString());
                     string xProductCode = row["MATNR"].ToString().Trim();
                     string xProductCodeBarcode = row["BARCD"].ToString().Trim();
-                    decimal xQuantityBill = FunctionUtility.GetDecimal(row["FKIMG"].ToString());
-                    decimal xQuantitySales = FunctionUtility.GetDecimalQuantity(row["MENGE"].ToString());
-                    decimal xUnitPriceSales = FunctionUtility.GetDecimal(row["NETPR"].ToString());
-                    decimal xDiscount = FunctionUtility.GetDecimalPercentage(row["DISPC"].ToString());
-                    decimal xNetAfterDiscount = FunctionUtility.GetDecimal(row["NETDP"].ToString());
-                    decimal xNetAfterDiscountTax = FunctionUtility.GetDecimal(row["NETWR"].ToString());
+                    decimal xQuantityBill = new CommonFunction().GetDecimal(row["FKIMG"].ToString());
+                    decimal xQuantitySales = new CommonFunction().GetDecimalQuantity(row["MENGE"].ToString());
+                    decimal xUnitPriceSales = new CommonFunction().GetDecimal(row["NETPR"].ToString());
+                    decimal xDiscount = new CommonFunction().GetDecimalPercentage(row["DISPC"].ToString());
+                    decimal xNetAfterDiscount = new CommonFunction().GetDecimal(row["NETDP"].ToString());
+                    decimal xNetAfterDiscountTax = new CommonFunction().GetDecimal(row["NETWR"].ToString());
                     string xCurrency = row["WAERK"].ToString().Trim();
                     string xUnit = row["MEINS"].ToString().Trim();
-                    int xColorID = FunctionUtility.GetInteger(row["COLRT"].ToString());
-                    int xVolume = FunctionUtility.GetInteger(row["VOLUM"].ToString());
-                    int xCartonQty = FunctionUtility.GetInteger(row["CARTQ"].ToString());
+                    int xColorID = new CommonFunction().GetInteger(row["COLRT"].ToString());
+                    int xVolume = new CommonFunction().GetInteger(row["VOLUM"].ToString());
+                    int xCartonQty = new CommonFunction().GetInteger(row["CARTQ"].ToString());
 
                     // The fields are appended with no separator, so two different rows can produce
                     // the same string. Text "A" with number 12 and text "A1" with number 2 both
@@ -67,7 +67,7 @@ namespace ObveTra
             }
             catch (Exception Ex)
             {
-                FunctionUtility.ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "File[CreditNoteDetail.Method.GetData.cs] Function[GetContentDetails]");
+                new CommonFunction().ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "File[CreditNoteDetail.Method.GetData.cs] Function[GetContentDetails]");
                 // On any failure the result is empty, not a partial string. CheckFormHasChange
                 // treats that empty string as the current content.
                 s = "";
@@ -89,17 +89,17 @@ namespace ObveTra
             if (PriceLevel != cboPriceLevel.EditValue.ToString()) return true;
             if (Date != dtCreditNote.DateTime) return true;
             if (Time != cboDateTime.EditValue.ToString()) return true;
-            if (CustomerID != FunctionUtility.GetInteger(cboCustomer.EditValue.ToString())) return true;
+            if (CustomerID != new CommonFunction().GetInteger(cboCustomer.EditValue.ToString())) return true;
             if (BillToCustomerAddress != txtBillingAddress.Text) return true;
-            if (SalesID != FunctionUtility.GetInteger(cboSales.EditValue.ToString())) return true;
+            if (SalesID != new CommonFunction().GetInteger(cboSales.EditValue.ToString())) return true;
 
-            if (ShippingCustomerContactID != FunctionUtility.GetInteger(cboShippingCustomerContact.EditValue.ToString())) return true;
+            if (ShippingCustomerContactID != new CommonFunction().GetInteger(cboShippingCustomerContact.EditValue.ToString())) return true;
             if (ShippingDate != dtShipping.DateTime) return true;
             if (ShippingTime != cboShippingDateTime.EditValue.ToString()) return true;
             if (ShippingCustomerContactAddress != txtShippingAddress.Text) return true;
 
-            if (BillingCustomerContactID != FunctionUtility.GetInteger(cboBillingCustomerContact.EditValue.ToString())) return true;
-            if (TermOfPaymentID != FunctionUtility.GetInteger(cboPaymentTerms.EditValue.ToString())) return true;
+            if (BillingCustomerContactID != new CommonFunction().GetInteger(cboBillingCustomerContact.EditValue.ToString())) return true;
+            if (TermOfPaymentID != new CommonFunction().GetInteger(cboPaymentTerms.EditValue.ToString())) return true;
             if (ManualRef != txtCustomerRef.Text) return true;
             if (ManualRefNote != txtManualRefNote.Text) return true;
             if (CustomerNote != txtManualNote.Text) return true;
@@ -154,7 +154,7 @@ namespace ObveTra
                         // window matches the customer the note was saved under. A zero result from
                         // Save means failure, and no other window is refreshed.
                         int ok = Save(true, false);
-                        int pCustomerID = FunctionUtility.GetInteger(cboCustomer.EditValue.ToString());
+                        int pCustomerID = new CommonFunction().GetInteger(cboCustomer.EditValue.ToString());
                         if (ok != 0)
                         {
                             // Refreshes the list of credit notes, the open detail window of this
@@ -231,7 +231,7 @@ namespace ObveTra
             }
             catch (Exception Ex)
             {
-                FunctionUtility.ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "File[CreditNoteDetail.Method.CheckFormHasChanged.cs] Function[btnCustomerRef_Click]");
+                new CommonFunction().ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "File[CreditNoteDetail.Method.CheckFormHasChanged.cs] Function[btnCustomerRef_Click]");
             }
         }
 
@@ -241,7 +241,7 @@ namespace ObveTra
             {
                 // Opens at most one customer window per MDI parent; when one is already open,
                 // nothing happens.
-                if (FunctionUtility.CheckChildFormOpenned(base.MdiParent, GlobalVariableUtility.CustomerModuleName) == false)
+                if (new CommonFunction().CheckChildFormOpenned(base.MdiParent, GlobalVariableUtility.CustomerModuleName) == false)
                 {
                     fCustomer frm = new fCustomer();
                     frm.MdiParent = base.MdiParent;
@@ -250,7 +250,7 @@ namespace ObveTra
             }
             catch (Exception Ex)
             {
-                FunctionUtility.ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "File[CreditNoteDetail.Method.CheckFormHasChanged.cs] Function[btnAddCustomer_Click]");
+                new CommonFunction().ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "File[CreditNoteDetail.Method.CheckFormHasChanged.cs] Function[btnAddCustomer_Click]");
             }
         }
 
@@ -258,7 +258,7 @@ namespace ObveTra
         {
             try
             {
-                if (FunctionUtility.CheckChildFormOpenned(base.MdiParent, GlobalVariableUtility.SalesModuleName) == false)
+                if (new CommonFunction().CheckChildFormOpenned(base.MdiParent, GlobalVariableUtility.SalesModuleName) == false)
                 {
                     fSales frm = new fSales();
                     frm.MdiParent = base.MdiParent;
@@ -267,7 +267,7 @@ namespace ObveTra
             }
             catch (Exception Ex)
             {
-                FunctionUtility.ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "File[CreditNoteDetail.Method.CheckFormHasChanged.cs] Function[btnAddSales_Click]");
+                new CommonFunction().ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "File[CreditNoteDetail.Method.CheckFormHasChanged.cs] Function[btnAddSales_Click]");
             }
         }
 
@@ -286,7 +286,7 @@ namespace ObveTra
             }
             catch (Exception Ex)
             {
-                FunctionUtility.ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "File[CreditNoteDetail.Method.CheckFormHasChanged.cs] Function[btnTaxCodePrice_Click]");
+                new CommonFunction().ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "File[CreditNoteDetail.Method.CheckFormHasChanged.cs] Function[btnTaxCodePrice_Click]");
             }
         }
 
@@ -306,7 +306,7 @@ namespace ObveTra
             }
             catch (Exception Ex)
             {
-                FunctionUtility.ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "File[CreditNoteDetail.Method.CheckFormHasChanged.cs] Function[btnShowLargeFooterNote_Click]");
+                new CommonFunction().ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "File[CreditNoteDetail.Method.CheckFormHasChanged.cs] Function[btnShowLargeFooterNote_Click]");
             }
         }
 
@@ -329,7 +329,7 @@ namespace ObveTra
             }
             catch (Exception Ex) 
             {
-                FunctionUtility.ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "File[CreditNoteDetail.Method.CheckFormHasChanged.cs] Function[BindAttachment]");
+                new CommonFunction().ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "File[CreditNoteDetail.Method.CheckFormHasChanged.cs] Function[BindAttachment]");
             }
         }
 
@@ -372,7 +372,7 @@ namespace ObveTra
             }
             catch (Exception Ex)
             {
-                FunctionUtility.ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "File[CreditNoteDetail.Method.CheckFormHasChanged.cs] Function[ReBindAdditionalInfo]");
+                new CommonFunction().ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "File[CreditNoteDetail.Method.CheckFormHasChanged.cs] Function[ReBindAdditionalInfo]");
             }
         }
 
@@ -484,7 +484,7 @@ namespace ObveTra
             }
             catch (Exception Ex)
             {
-                FunctionUtility.ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "File[CreditNoteDetail.Method.CheckFormHasChanged.cs] Function[BindAdditionalInfo]");
+                new CommonFunction().ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "File[CreditNoteDetail.Method.CheckFormHasChanged.cs] Function[BindAdditionalInfo]");
             }
         }
 
@@ -508,7 +508,7 @@ namespace ObveTra
             }
             catch (Exception Ex)
             {
-                FunctionUtility.ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "File[CreditNoteDetail.Method.CheckFormHasChanged.cs] Function[BindAdditionalItemInfo]");
+                new CommonFunction().ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "File[CreditNoteDetail.Method.CheckFormHasChanged.cs] Function[BindAdditionalItemInfo]");
             }
         }
     }

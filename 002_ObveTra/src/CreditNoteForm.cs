@@ -135,11 +135,11 @@ namespace ObveTra
         {
             try
             {
-                string strUnitNoC = StringTable.Get(2021);
-                string strUnitNoD = StringTable.Get(2021);
-                string strInputBy = StringTable.Get(2021);
-                string strAuthorisedSignatureD = StringTable.Get(2021);
-                string strDONoD = StringTable.Get(2021);
+                string strUnitNoC = EmbeddedStrings.StringTable.GetString(2021);
+                string strUnitNoD = EmbeddedStrings.StringTable.GetString(2021);
+                string strInputBy = EmbeddedStrings.StringTable.GetString(2021);
+                string strAuthorisedSignatureD = EmbeddedStrings.StringTable.GetString(2021);
+                string strDONoD = EmbeddedStrings.StringTable.GetString(2021);
                 // Default of true keeps the signature branch below for custom templates, which
                 // never reach the switch.
                 bool blnIsContinueProcess = true;
@@ -159,13 +159,13 @@ namespace ObveTra
                 SettingInfo settinginfo = setting.Get();
 
                 // Add Image Column
-                cFunction.AddImageColumn(dt, StringTable.Get(88289));
+                cFunction.AddImageColumn(dt, EmbeddedStrings.StringTable.GetString(88289));
 
                 // A row whose image file is absent keeps an empty image cell, and the report still
                 // renders.
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
-                    string strFilePath = GlobalVariable.AppPath + StringTable.Get(162735) + dt.Rows[i][StringTable.Get(34543)].ToString() + dt.Rows[i][StringTable.Get(162768)].ToString();
+                    string strFilePath = GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(162735) + dt.Rows[i][EmbeddedStrings.StringTable.GetString(34543)].ToString() + dt.Rows[i][EmbeddedStrings.StringTable.GetString(162768)].ToString();
 
                     // Because AppPath and a fixed segment are always prepended, this test never
                     // fails. File.Exists is the check that actually decides whether an image is
@@ -174,7 +174,7 @@ namespace ObveTra
                     {
                         if (File.Exists(strFilePath))
                         {
-                            cFunction.LoadImage(dt.Rows[i], StringTable.Get(88289), strFilePath);
+                            cFunction.LoadImage(dt.Rows[i], EmbeddedStrings.StringTable.GetString(88289), strFilePath);
                         }
                     }
                 }
@@ -201,9 +201,9 @@ namespace ObveTra
                     {
                         case 1:
                         case 8:
-                            strUnitNoC = StringTable.Get(2021);
-                            strAuthorisedSignatureD = StringTable.Get(2021);
-                            strUnitNoD = StringTable.Get(2021);
+                            strUnitNoC = EmbeddedStrings.StringTable.GetString(2021);
+                            strAuthorisedSignatureD = EmbeddedStrings.StringTable.GetString(2021);
+                            strUnitNoD = EmbeddedStrings.StringTable.GetString(2021);
                             strInputBy = "";
                             strDONoD = "";
                             blnShowSignatureBox = false;
@@ -211,10 +211,10 @@ namespace ObveTra
                             break;
                         case 2:
                         case 9:
-                            strUnitNoC = StringTable.Get(2021);
+                            strUnitNoC = EmbeddedStrings.StringTable.GetString(2021);
                             strAuthorisedSignatureD = "";
                             strUnitNoD = "";
-                            strInputBy = StringTable.Get(2021);
+                            strInputBy = EmbeddedStrings.StringTable.GetString(2021);
                             strDONoD = "";
                             blnShowSignatureBox = false;
                             xrtReport1 = new CreditNoteReport2();
@@ -244,7 +244,7 @@ namespace ObveTra
                         case 5:
                         case 12:
                             strUnitNoC = "";
-                            strAuthorisedSignatureD = StringTable.Get(2021);
+                            strAuthorisedSignatureD = EmbeddedStrings.StringTable.GetString(2021);
                             strUnitNoD = "";
                             strInputBy = "";
                             strDONoD = "";
@@ -253,18 +253,18 @@ namespace ObveTra
                             break;
                         case 6:
                         case 13:
-                            strUnitNoC = StringTable.Get(2021);
-                            strAuthorisedSignatureD = StringTable.Get(2021);
+                            strUnitNoC = EmbeddedStrings.StringTable.GetString(2021);
+                            strAuthorisedSignatureD = EmbeddedStrings.StringTable.GetString(2021);
                             strUnitNoD = "";
-                            strInputBy = StringTable.Get(2021);
-                            strDONoD = StringTable.Get(2021);
+                            strInputBy = EmbeddedStrings.StringTable.GetString(2021);
+                            strDONoD = EmbeddedStrings.StringTable.GetString(2021);
                             blnShowSignatureBox = false;
                             xrtReport1 = new CreditNoteReport6();
                             break;
                         case 7:
                         case 14:
                             strUnitNoC = "";
-                            strAuthorisedSignatureD = StringTable.Get(2021);
+                            strAuthorisedSignatureD = EmbeddedStrings.StringTable.GetString(2021);
                             strUnitNoD = "";
                             strInputBy = "";
                             strDONoD = "";
@@ -293,17 +293,17 @@ namespace ObveTra
                     // name is built from the template key, so each custom template maps to exactly
                     // one layout file.
                     xrtReport1 = new XtraReport();
-                    xrtReport1.LoadLayout(GlobalVariable.AppPath + StringTable.Get(132236) + templateID.ToString() + StringTable.Get(132269));
+                    xrtReport1.LoadLayout(GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(132236) + templateID.ToString() + EmbeddedStrings.StringTable.GetString(132269));
 
                     // The paper kind is set before any custom size, so a custom size replaces the
                     // standard dimensions rather than being replaced by them.
                     xrtReport1.PaperKind = cFunction.GetPaperKind(customtemplateinfo.PageSize);
-                    if (customtemplateinfo.PageSize == StringTable.Get(132280))
+                    if (customtemplateinfo.PageSize == EmbeddedStrings.StringTable.GetString(132280))
                     {
                         // The divisor comes from the string table and is parsed with the current
                         // culture. A culture whose decimal separator differs from the one in that
                         // string could make the parse fail or give a different value.
-                        decimal ratioD = decimal.Parse(StringTable.Get(132293));
+                        decimal ratioD = decimal.Parse(EmbeddedStrings.StringTable.GetString(132293));
                         // Width and height are divided by the same ratio and then scaled by 100.
                         // For example, with a ratio of 2 a custom width of 50 becomes 2500.
                         // Convert.ToInt32 then rounds any .5 to the nearest even integer.
@@ -317,16 +317,16 @@ namespace ObveTra
                 // Every FindControl below searches only top-level controls (second argument
                 // false). A layout without a given control is skipped, so custom templates may
                 // omit any of them.
-                XRPictureBox picLogo = (XRPictureBox)xrtReport1.FindControl(StringTable.Get(31123), false);
+                XRPictureBox picLogo = (XRPictureBox)xrtReport1.FindControl(EmbeddedStrings.StringTable.GetString(31123), false);
                 if (picLogo != null)
-                    picLogo.ImageUrl = GlobalVariable.AppPath + StringTable.Get(7312) + GlobalVariable.CompanyID.ToString() + cmpinfo.Extension;
+                    picLogo.ImageUrl = GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(7312) + GlobalVariable.CompanyID.ToString() + cmpinfo.Extension;
 
                 // Hiding the panel covers codes 8 to 14. In the other branch the signature image
                 // is set only when the setting says one exists, and otherwise the picture box
                 // stays as designed.
                 if (!blnIsContinueProcess)
                 {
-                    XRPanel panelAuthoriseSign = (XRPanel)xrtReport1.FindControl(StringTable.Get(79298), false);
+                    XRPanel panelAuthoriseSign = (XRPanel)xrtReport1.FindControl(EmbeddedStrings.StringTable.GetString(79298), false);
                     if (panelAuthoriseSign != null)
                     {
                         panelAuthoriseSign.Visible = false;
@@ -334,48 +334,48 @@ namespace ObveTra
                 }
                 else
                 {
-                    XRPictureBox picSign = (XRPictureBox)xrtReport1.FindControl(StringTable.Get(31199), false);
+                    XRPictureBox picSign = (XRPictureBox)xrtReport1.FindControl(EmbeddedStrings.StringTable.GetString(31199), false);
                     if (picSign != null)
                     {
                         if (settinginfo.HasAuthorizedSignatureC)
-                            picSign.ImageUrl = GlobalVariable.AppPath + StringTable.Get(170705) + GlobalVariable.CompanyID.ToString() + StringTable.Get(132347) + settinginfo.ExtensionC;
+                            picSign.ImageUrl = GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(170705) + GlobalVariable.CompanyID.ToString() + EmbeddedStrings.StringTable.GetString(132347) + settinginfo.ExtensionC;
                     }
                 }
 
-                XRLabel lblDate = (XRLabel)xrtReport1.FindControl(StringTable.Get(12509), false);
+                XRLabel lblDate = (XRLabel)xrtReport1.FindControl(EmbeddedStrings.StringTable.GetString(12509), false);
                 // Dates use the application-wide format, not the culture chosen below, so they
                 // look the same in every language.
                 if (lblDate != null)
                     lblDate.Text = creditnoteinfo.Date.ToString(GlobalVariable.DateFormat);
 
-                XRLabel lblShippingDate = (XRLabel)xrtReport1.FindControl(StringTable.Get(31244), false);
+                XRLabel lblShippingDate = (XRLabel)xrtReport1.FindControl(EmbeddedStrings.StringTable.GetString(31244), false);
                 if (lblShippingDate != null)
                     lblShippingDate.Text = creditnoteinfo.ShippingDate.ToString(GlobalVariable.DateFormat);
 
                 // The current culture is read and then replaced at once. Only the culture built
                 // from GlobalVariable.Language is used for the lookups that follow.
                 System.Globalization.CultureInfo C = System.Globalization.CultureInfo.CurrentCulture;
-                C = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariable.Language);
+                C = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
 
                 // Form title, captions and one error text all come from this resource set in the
                 // chosen language. A missing key gives null, which turns a caption empty without
                 // raising an error.
-                System.Resources.ResourceManager R = new System.Resources.ResourceManager(StringTable.Get(2643), Assembly.GetExecutingAssembly());
-                this.Text = R.GetString(StringTable.Get(268819), C);
-                strErrMsg2 = R.GetString(StringTable.Get(132375), C);
+                System.Resources.ResourceManager R = new System.Resources.ResourceManager(EmbeddedStrings.StringTable.GetString(2643), Assembly.GetExecutingAssembly());
+                this.Text = R.GetString(EmbeddedStrings.StringTable.GetString(268819), C);
+                strErrMsg2 = R.GetString(EmbeddedStrings.StringTable.GetString(132375), C);
 
                 #region Resource
                 // Captions are translated only for built-in layouts. Custom templates keep the
                 // text saved in their layout file.
                 if (templateID < 0)
                 {
-                    XRLabel lblCustomerNameC = (XRLabel)xrtReport1.FindControl(StringTable.Get(76587), false);
+                    XRLabel lblCustomerNameC = (XRLabel)xrtReport1.FindControl(EmbeddedStrings.StringTable.GetString(76587), false);
                     if (lblCustomerNameC != null)
                     {
-                        lblCustomerNameC.Text = R.GetString(StringTable.Get(6668), C);
+                        lblCustomerNameC.Text = R.GetString(EmbeddedStrings.StringTable.GetString(6668), C);
                     }
 
-                    XRLabel lblAttCustomerContactNameC = (XRLabel)xrtReport1.FindControl(StringTable.Get(77019), false);
+                    XRLabel lblAttCustomerContactNameC = (XRLabel)xrtReport1.FindControl(EmbeddedStrings.StringTable.GetString(77019), false);
                     if (lblAttCustomerContactNameC != null)
                     {
                         // With the signature box on, the contact caption is wrapped in a prefix
@@ -383,239 +383,239 @@ namespace ObveTra
                         // follow the same rule.
                         if (blnShowSignatureBox)
                         {
-                            lblAttCustomerContactNameC.Text = StringTable.Get(132404) + R.GetString(StringTable.Get(5988), C) + StringTable.Get(119354);
+                            lblAttCustomerContactNameC.Text = EmbeddedStrings.StringTable.GetString(132404) + R.GetString(EmbeddedStrings.StringTable.GetString(5988), C) + EmbeddedStrings.StringTable.GetString(119354);
                         }
                         else
                         {
-                            lblAttCustomerContactNameC.Text = R.GetString(StringTable.Get(5988), C) + StringTable.Get(2021);
+                            lblAttCustomerContactNameC.Text = R.GetString(EmbeddedStrings.StringTable.GetString(5988), C) + EmbeddedStrings.StringTable.GetString(2021);
                         }
                     }
 
-                    XRLabel lblAttCustomerContactNameD = (XRLabel)xrtReport1.FindControl(StringTable.Get(76912), false);
+                    XRLabel lblAttCustomerContactNameD = (XRLabel)xrtReport1.FindControl(EmbeddedStrings.StringTable.GetString(76912), false);
                     if (lblAttCustomerContactNameD != null)
                     {
                         if (blnShowSignatureBox)
                         {
-                            lblAttCustomerContactNameD.Text = StringTable.Get(132404) + R.GetString(StringTable.Get(5999), C) + StringTable.Get(119354);
+                            lblAttCustomerContactNameD.Text = EmbeddedStrings.StringTable.GetString(132404) + R.GetString(EmbeddedStrings.StringTable.GetString(5999), C) + EmbeddedStrings.StringTable.GetString(119354);
                         }
                         else
                         {
-                            lblAttCustomerContactNameD.Text = R.GetString(StringTable.Get(5999), C) + StringTable.Get(2021);
+                            lblAttCustomerContactNameD.Text = R.GetString(EmbeddedStrings.StringTable.GetString(5999), C) + EmbeddedStrings.StringTable.GetString(2021);
                         }
                     }
 
-                    XRLabel lblAttCustomerContactPhoneNoD = (XRLabel)xrtReport1.FindControl(StringTable.Get(76809), false);
+                    XRLabel lblAttCustomerContactPhoneNoD = (XRLabel)xrtReport1.FindControl(EmbeddedStrings.StringTable.GetString(76809), false);
                     if (lblAttCustomerContactPhoneNoD != null)
                     {
-                        lblAttCustomerContactPhoneNoD.Text = R.GetString(StringTable.Get(6006), C) + StringTable.Get(2021);
+                        lblAttCustomerContactPhoneNoD.Text = R.GetString(EmbeddedStrings.StringTable.GetString(6006), C) + EmbeddedStrings.StringTable.GetString(2021);
                     }
 
-                    XRLabel lblBillingAddressD = (XRLabel)xrtReport1.FindControl(StringTable.Get(76694), false);
+                    XRLabel lblBillingAddressD = (XRLabel)xrtReport1.FindControl(EmbeddedStrings.StringTable.GetString(76694), false);
                     if (lblBillingAddressD != null)
                     {
-                        lblBillingAddressD.Text = R.GetString(StringTable.Get(5894), C) + StringTable.Get(2021);
+                        lblBillingAddressD.Text = R.GetString(EmbeddedStrings.StringTable.GetString(5894), C) + EmbeddedStrings.StringTable.GetString(2021);
                     }
 
-                    XRLabel lblTermD = (XRLabel)xrtReport1.FindControl(StringTable.Get(73298), false);
+                    XRLabel lblTermD = (XRLabel)xrtReport1.FindControl(EmbeddedStrings.StringTable.GetString(73298), false);
                     if (lblTermD != null)
                     {
-                        lblTermD.Text = R.GetString(StringTable.Get(5857), C) + StringTable.Get(2021);
+                        lblTermD.Text = R.GetString(EmbeddedStrings.StringTable.GetString(5857), C) + EmbeddedStrings.StringTable.GetString(2021);
                     }
 
-                    XRLabel lblCreditNoteNoD = (XRLabel)xrtReport1.FindControl(StringTable.Get(73384), false);
+                    XRLabel lblCreditNoteNoD = (XRLabel)xrtReport1.FindControl(EmbeddedStrings.StringTable.GetString(73384), false);
                     if (lblCreditNoteNoD != null)
                     {
                         // The suffixes strUnitNoC, strUnitNoD, strInputBy, strDONoD and
                         // strAuthorisedSignatureD are set per layout in the switch, so the same
                         // caption can end differently between layouts.
-                        lblCreditNoteNoD.Text = R.GetString(StringTable.Get(24920), C) + strUnitNoC;
+                        lblCreditNoteNoD.Text = R.GetString(EmbeddedStrings.StringTable.GetString(24920), C) + strUnitNoC;
                     }
 
-                    XRLabel lblPONoD = (XRLabel)xrtReport1.FindControl(StringTable.Get(74300), false);
+                    XRLabel lblPONoD = (XRLabel)xrtReport1.FindControl(EmbeddedStrings.StringTable.GetString(74300), false);
                     if (lblPONoD != null)
                     {
-                        lblPONoD.Text = R.GetString(StringTable.Get(6460), C) + strUnitNoD;
+                        lblPONoD.Text = R.GetString(EmbeddedStrings.StringTable.GetString(6460), C) + strUnitNoD;
                     }
 
-                    XRLabel lbldptC = (XRLabel)xrtReport1.FindControl(StringTable.Get(77427), false);
+                    XRLabel lbldptC = (XRLabel)xrtReport1.FindControl(EmbeddedStrings.StringTable.GetString(77427), false);
                     if (lbldptC != null)
                     {
-                        lbldptC.Text = R.GetString(StringTable.Get(115642), C) + StringTable.Get(2021);
+                        lbldptC.Text = R.GetString(EmbeddedStrings.StringTable.GetString(115642), C) + EmbeddedStrings.StringTable.GetString(2021);
                     }
 
-                    XRLabel lblPageD = (XRLabel)xrtReport1.FindControl(StringTable.Get(75011), false);
+                    XRLabel lblPageD = (XRLabel)xrtReport1.FindControl(EmbeddedStrings.StringTable.GetString(75011), false);
                     if (lblPageD != null)
                     {
-                        lblPageD.Text = R.GetString(StringTable.Get(5988), C) + StringTable.Get(2021);
+                        lblPageD.Text = R.GetString(EmbeddedStrings.StringTable.GetString(5988), C) + EmbeddedStrings.StringTable.GetString(2021);
                     }
 
-                    XRLabel lblnettD = (XRLabel)xrtReport1.FindControl(StringTable.Get(74974), false);
+                    XRLabel lblnettD = (XRLabel)xrtReport1.FindControl(EmbeddedStrings.StringTable.GetString(74974), false);
                     if (lblnettD != null)
                     {
-                        lblnettD.Text = R.GetString(StringTable.Get(5999), C) + StringTable.Get(2021);
+                        lblnettD.Text = R.GetString(EmbeddedStrings.StringTable.GetString(5999), C) + EmbeddedStrings.StringTable.GetString(2021);
                     }
 
-                    XRLabel lblShippingDateD = (XRLabel)xrtReport1.FindControl(StringTable.Get(76541), false);
+                    XRLabel lblShippingDateD = (XRLabel)xrtReport1.FindControl(EmbeddedStrings.StringTable.GetString(76541), false);
                     if (lblShippingDateD != null)
                     {
-                        lblShippingDateD.Text = R.GetString(StringTable.Get(115579), C) + StringTable.Get(2021);
+                        lblShippingDateD.Text = R.GetString(EmbeddedStrings.StringTable.GetString(115579), C) + EmbeddedStrings.StringTable.GetString(2021);
                     }
 
-                    XRLabel lblDateD = (XRLabel)xrtReport1.FindControl(StringTable.Get(74789), false);
+                    XRLabel lblDateD = (XRLabel)xrtReport1.FindControl(EmbeddedStrings.StringTable.GetString(74789), false);
                     if (lblDateD != null)
                     {
-                        lblDateD.Text = R.GetString(StringTable.Get(5988), C) + StringTable.Get(2021);
+                        lblDateD.Text = R.GetString(EmbeddedStrings.StringTable.GetString(5988), C) + EmbeddedStrings.StringTable.GetString(2021);
                     }
 
-                    XRLabel lblTotalAmountD = (XRLabel)xrtReport1.FindControl(StringTable.Get(74600), false);
+                    XRLabel lblTotalAmountD = (XRLabel)xrtReport1.FindControl(EmbeddedStrings.StringTable.GetString(74600), false);
                     if (lblTotalAmountD != null)
                     {
-                        lblTotalAmountD.Text = R.GetString(StringTable.Get(5999), C) + StringTable.Get(2021);
+                        lblTotalAmountD.Text = R.GetString(EmbeddedStrings.StringTable.GetString(5999), C) + EmbeddedStrings.StringTable.GetString(2021);
                     }
 
-                    XRLabel lblCompanyNameD = (XRLabel)xrtReport1.FindControl(StringTable.Get(24751), false);
+                    XRLabel lblCompanyNameD = (XRLabel)xrtReport1.FindControl(EmbeddedStrings.StringTable.GetString(24751), false);
                     if (lblCompanyNameD != null)
                     {
-                        lblCompanyNameD.Text = R.GetString(StringTable.Get(24778), C) + strInputBy;
+                        lblCompanyNameD.Text = R.GetString(EmbeddedStrings.StringTable.GetString(24778), C) + strInputBy;
                     }
 
-                    XRLabel lblCompanyRegNoD = (XRLabel)xrtReport1.FindControl(StringTable.Get(34647), false);
+                    XRLabel lblCompanyRegNoD = (XRLabel)xrtReport1.FindControl(EmbeddedStrings.StringTable.GetString(34647), false);
                     if (lblCompanyRegNoD != null)
                     {
-                        lblCompanyRegNoD.Text = R.GetString(StringTable.Get(34345), C);
+                        lblCompanyRegNoD.Text = R.GetString(EmbeddedStrings.StringTable.GetString(34345), C);
                     }
 
-                    XRLabel lblCompanyTaxIDD = (XRLabel)xrtReport1.FindControl(StringTable.Get(74149), false);
+                    XRLabel lblCompanyTaxIDD = (XRLabel)xrtReport1.FindControl(EmbeddedStrings.StringTable.GetString(74149), false);
                     if (lblCompanyTaxIDD != null)
                     {
-                        lblCompanyTaxIDD.Text = R.GetString(StringTable.Get(115564), C);
+                        lblCompanyTaxIDD.Text = R.GetString(EmbeddedStrings.StringTable.GetString(115564), C);
                     }
 
-                    XRLabel lblBillingName = (XRLabel)xrtReport1.FindControl(StringTable.Get(73812), false);
+                    XRLabel lblBillingName = (XRLabel)xrtReport1.FindControl(EmbeddedStrings.StringTable.GetString(73812), false);
                     if (lblBillingName != null)
                     {
-                        lblBillingName.Text = R.GetString(StringTable.Get(115592), C);
+                        lblBillingName.Text = R.GetString(EmbeddedStrings.StringTable.GetString(115592), C);
                     }
 
-                    XRLabel lblBillingCustomerContactD = (XRLabel)xrtReport1.FindControl(StringTable.Get(73999), false);
+                    XRLabel lblBillingCustomerContactD = (XRLabel)xrtReport1.FindControl(EmbeddedStrings.StringTable.GetString(73999), false);
                     if (lblBillingCustomerContactD != null)
                     {
-                        lblBillingCustomerContactD.Text = R.GetString(StringTable.Get(6285), C);
+                        lblBillingCustomerContactD.Text = R.GetString(EmbeddedStrings.StringTable.GetString(6285), C);
                     }
 
-                    XRLabel lblDateBillingCustomerContactD = (XRLabel)xrtReport1.FindControl(StringTable.Get(73596), false);
+                    XRLabel lblDateBillingCustomerContactD = (XRLabel)xrtReport1.FindControl(EmbeddedStrings.StringTable.GetString(73596), false);
                     if (lblDateBillingCustomerContactD != null)
                     {
-                        lblDateBillingCustomerContactD.Text = R.GetString(StringTable.Get(29100), C) + strDONoD;
+                        lblDateBillingCustomerContactD.Text = R.GetString(EmbeddedStrings.StringTable.GetString(29100), C) + strDONoD;
                     }
 
-                    XRLabel lblShippingName = (XRLabel)xrtReport1.FindControl(StringTable.Get(77674), false);
+                    XRLabel lblShippingName = (XRLabel)xrtReport1.FindControl(EmbeddedStrings.StringTable.GetString(77674), false);
                     if (lblShippingName != null)
                     {
-                        lblShippingName.Text = R.GetString(StringTable.Get(39887), C);
+                        lblShippingName.Text = R.GetString(EmbeddedStrings.StringTable.GetString(39887), C);
                     }
 
-                    XRLabel lblShippingCustomerContactD = (XRLabel)xrtReport1.FindControl(StringTable.Get(130423), false);
+                    XRLabel lblShippingCustomerContactD = (XRLabel)xrtReport1.FindControl(EmbeddedStrings.StringTable.GetString(130423), false);
                     if (lblShippingCustomerContactD != null)
                     {
-                        lblShippingCustomerContactD.Text = R.GetString(StringTable.Get(112267), C);
+                        lblShippingCustomerContactD.Text = R.GetString(EmbeddedStrings.StringTable.GetString(112267), C);
                     }
 
-                    XRLabel lblSubTotalD = (XRLabel)xrtReport1.FindControl(StringTable.Get(77598), false);
+                    XRLabel lblSubTotalD = (XRLabel)xrtReport1.FindControl(EmbeddedStrings.StringTable.GetString(77598), false);
                     if (lblSubTotalD != null)
                     {
-                        lblSubTotalD.Text = R.GetString(StringTable.Get(112328), C);
+                        lblSubTotalD.Text = R.GetString(EmbeddedStrings.StringTable.GetString(112328), C);
                     }
 
-                    XRLabel lblDiscountD = (XRLabel)xrtReport1.FindControl(StringTable.Get(77561), false);
+                    XRLabel lblDiscountD = (XRLabel)xrtReport1.FindControl(EmbeddedStrings.StringTable.GetString(77561), false);
                     if (lblDiscountD != null)
                     {
-                        lblDiscountD.Text = R.GetString(StringTable.Get(112482), C);
+                        lblDiscountD.Text = R.GetString(EmbeddedStrings.StringTable.GetString(112482), C);
                     }
 
-                    XRLabel lblTaxD = (XRLabel)xrtReport1.FindControl(StringTable.Get(77519), false);
+                    XRLabel lblTaxD = (XRLabel)xrtReport1.FindControl(EmbeddedStrings.StringTable.GetString(77519), false);
                     if (lblTaxD != null)
                     {
-                        lblTaxD.Text = R.GetString(StringTable.Get(34433), C);
+                        lblTaxD.Text = R.GetString(EmbeddedStrings.StringTable.GetString(34433), C);
                     }
 
-                    XRLabel lblGrandTotalD = (XRLabel)xrtReport1.FindControl(StringTable.Get(78965), false);
+                    XRLabel lblGrandTotalD = (XRLabel)xrtReport1.FindControl(EmbeddedStrings.StringTable.GetString(78965), false);
                     if (lblGrandTotalD != null)
                     {
-                        lblGrandTotalD.Text = R.GetString(StringTable.Get(24655), C);
+                        lblGrandTotalD.Text = R.GetString(EmbeddedStrings.StringTable.GetString(24655), C);
                     }
 
-                    XRLabel lblRemarkD = (XRLabel)xrtReport1.FindControl(StringTable.Get(77488), false);
+                    XRLabel lblRemarkD = (XRLabel)xrtReport1.FindControl(EmbeddedStrings.StringTable.GetString(77488), false);
                     if (lblRemarkD != null)
                     {
-                        lblRemarkD.Text = R.GetString(StringTable.Get(38585), C);
+                        lblRemarkD.Text = R.GetString(EmbeddedStrings.StringTable.GetString(38585), C);
                     }
 
-                    XRLabel lblAuthorisedSignatureD = (XRLabel)xrtReport1.FindControl(StringTable.Get(78303), false);
+                    XRLabel lblAuthorisedSignatureD = (XRLabel)xrtReport1.FindControl(EmbeddedStrings.StringTable.GetString(78303), false);
                     if (lblAuthorisedSignatureD != null)
                     {
-                        lblAuthorisedSignatureD.Text = R.GetString(StringTable.Get(115753), C) + StringTable.Get(2021);
+                        lblAuthorisedSignatureD.Text = R.GetString(EmbeddedStrings.StringTable.GetString(115753), C) + EmbeddedStrings.StringTable.GetString(2021);
                     }
 
-                    XRLabel lblIssuedByD = (XRLabel)xrtReport1.FindControl(StringTable.Get(78169), false);
+                    XRLabel lblIssuedByD = (XRLabel)xrtReport1.FindControl(EmbeddedStrings.StringTable.GetString(78169), false);
                     if (lblIssuedByD != null)
                     {
-                        lblIssuedByD.Text = R.GetString(StringTable.Get(115699), C) + strAuthorisedSignatureD;
+                        lblIssuedByD.Text = R.GetString(EmbeddedStrings.StringTable.GetString(115699), C) + strAuthorisedSignatureD;
                     }
 
-                    XRLabel lblDeliveryByD = (XRLabel)xrtReport1.FindControl(StringTable.Get(78113), false);
+                    XRLabel lblDeliveryByD = (XRLabel)xrtReport1.FindControl(EmbeddedStrings.StringTable.GetString(78113), false);
                     if (lblDeliveryByD != null)
                     {
-                        lblDeliveryByD.Text = R.GetString(StringTable.Get(24655), C) + strAuthorisedSignatureD;
+                        lblDeliveryByD.Text = R.GetString(EmbeddedStrings.StringTable.GetString(24655), C) + strAuthorisedSignatureD;
                     }
 
-                    XRLabel lblReceivedByD = (XRLabel)xrtReport1.FindControl(StringTable.Get(80420), false);
+                    XRLabel lblReceivedByD = (XRLabel)xrtReport1.FindControl(EmbeddedStrings.StringTable.GetString(80420), false);
                     if (lblReceivedByD != null)
                     {
-                        lblReceivedByD.Text = R.GetString(StringTable.Get(115716), C) + strAuthorisedSignatureD;
+                        lblReceivedByD.Text = R.GetString(EmbeddedStrings.StringTable.GetString(115716), C) + strAuthorisedSignatureD;
                     }
 
-                    XRLabel lblNameD = (XRLabel)xrtReport1.FindControl(StringTable.Get(77781), false);
+                    XRLabel lblNameD = (XRLabel)xrtReport1.FindControl(EmbeddedStrings.StringTable.GetString(77781), false);
                     if (lblNameD != null)
                     {
-                        lblNameD.Text = R.GetString(StringTable.Get(24822), C) + strAuthorisedSignatureD;
+                        lblNameD.Text = R.GetString(EmbeddedStrings.StringTable.GetString(24822), C) + strAuthorisedSignatureD;
                     }
 
-                    XRLabel lblNRICD = (XRLabel)xrtReport1.FindControl(StringTable.Get(79250), false);
+                    XRLabel lblNRICD = (XRLabel)xrtReport1.FindControl(EmbeddedStrings.StringTable.GetString(79250), false);
                     if (lblNRICD != null)
                     {
-                        lblNRICD.Text = R.GetString(StringTable.Get(24613), C) + strAuthorisedSignatureD;
+                        lblNRICD.Text = R.GetString(EmbeddedStrings.StringTable.GetString(24613), C) + strAuthorisedSignatureD;
                     }
 
-                    XRLabel lblMobileNoD = (XRLabel)xrtReport1.FindControl(StringTable.Get(80144), false);
+                    XRLabel lblMobileNoD = (XRLabel)xrtReport1.FindControl(EmbeddedStrings.StringTable.GetString(80144), false);
                     if (lblMobileNoD != null)
                     {
-                        lblMobileNoD.Text = R.GetString(StringTable.Get(24577), C) + strAuthorisedSignatureD;
+                        lblMobileNoD.Text = R.GetString(EmbeddedStrings.StringTable.GetString(24577), C) + strAuthorisedSignatureD;
                     }
 
-                    XRLabel lblReceiveDateD = (XRLabel)xrtReport1.FindControl(StringTable.Get(132733), false);
+                    XRLabel lblReceiveDateD = (XRLabel)xrtReport1.FindControl(EmbeddedStrings.StringTable.GetString(132733), false);
                     if (lblReceiveDateD != null)
                     {
-                        lblReceiveDateD.Text = R.GetString(StringTable.Get(132778), C) + StringTable.Get(38163);
+                        lblReceiveDateD.Text = R.GetString(EmbeddedStrings.StringTable.GetString(132778), C) + EmbeddedStrings.StringTable.GetString(38163);
                     }
                 }
 
                 // Toolbar captions are replaced after InitializeComponent, so the designer strings
                 // are only placeholders until Load gets this far. Fax reuses the same resource key
                 // as some report labels.
-                string strFind = R.GetString(StringTable.Get(28239), C);
-                string strPrint = R.GetString(StringTable.Get(25991), C);
-                string strFax = R.GetString(StringTable.Get(5999), C);
-                string strZoomOut = R.GetString(StringTable.Get(29198), C);
-                string strZoomIn = R.GetString(StringTable.Get(29213), C);
-                string strZoom = R.GetString(StringTable.Get(27754), C);
-                string strExport = R.GetString(StringTable.Get(29226), C);
-                string strFirstPage = R.GetString(StringTable.Get(29255), C);
-                string strPreviousPage = R.GetString(StringTable.Get(29274), C);
-                string strNextPage = R.GetString(StringTable.Get(29299), C);
-                string strLastPage = R.GetString(StringTable.Get(29316), C);
-                string strMultiplePages = R.GetString(StringTable.Get(29333), C);
-                string strSendEmail = R.GetString(StringTable.Get(132817), C);
+                string strFind = R.GetString(EmbeddedStrings.StringTable.GetString(28239), C);
+                string strPrint = R.GetString(EmbeddedStrings.StringTable.GetString(25991), C);
+                string strFax = R.GetString(EmbeddedStrings.StringTable.GetString(5999), C);
+                string strZoomOut = R.GetString(EmbeddedStrings.StringTable.GetString(29198), C);
+                string strZoomIn = R.GetString(EmbeddedStrings.StringTable.GetString(29213), C);
+                string strZoom = R.GetString(EmbeddedStrings.StringTable.GetString(27754), C);
+                string strExport = R.GetString(EmbeddedStrings.StringTable.GetString(29226), C);
+                string strFirstPage = R.GetString(EmbeddedStrings.StringTable.GetString(29255), C);
+                string strPreviousPage = R.GetString(EmbeddedStrings.StringTable.GetString(29274), C);
+                string strNextPage = R.GetString(EmbeddedStrings.StringTable.GetString(29299), C);
+                string strLastPage = R.GetString(EmbeddedStrings.StringTable.GetString(29316), C);
+                string strMultiplePages = R.GetString(EmbeddedStrings.StringTable.GetString(29333), C);
+                string strSendEmail = R.GetString(EmbeddedStrings.StringTable.GetString(132817), C);
 
                 btnFind.Caption = strFind;
                 btnFind.Hint = strFind;
@@ -623,7 +623,7 @@ namespace ObveTra
                 btnPrint.Hint = strPrint;
                 btnPrintDirect.Caption = strPrint;
                 // The direct-print button keeps the shared print caption but gets its own hint.
-                btnPrintDirect.Hint = R.GetString(StringTable.Get(29360), C);
+                btnPrintDirect.Hint = R.GetString(EmbeddedStrings.StringTable.GetString(29360), C);
                 btnZoomOut.Caption = strZoomOut;
                 btnZoomOut.Hint = strZoomOut;
                 btnZoomIn.Caption = strZoomIn;
@@ -649,8 +649,8 @@ namespace ObveTra
 
                 // The caption for error dialogs comes from a second resource set, looked up in the
                 // same culture.
-                System.Resources.ResourceManager rm = new System.Resources.ResourceManager(StringTable.Get(1898), Assembly.GetExecutingAssembly());
-                strErrMsg1 = rm.GetString(StringTable.Get(7228), C);
+                System.Resources.ResourceManager rm = new System.Resources.ResourceManager(EmbeddedStrings.StringTable.GetString(1898), Assembly.GetExecutingAssembly());
+                strErrMsg1 = rm.GetString(EmbeddedStrings.StringTable.GetString(7228), C);
 
                 // The report name becomes the document name. It is therefore the default file name
                 // when saving and the attachment name when e-mailing from the preview, so
@@ -686,7 +686,7 @@ namespace ObveTra
                     // print itself can still fail after the entry exists.
                     ActivityLog activityLog = new ActivityLog();
                     ActivityLogInfo info = new ActivityLogInfo();
-                    info.ModuleName = StringTable.Get(5176);
+                    info.ModuleName = EmbeddedStrings.StringTable.GetString(5176);
                     info.ID = CreditNoteID;
                     info.Reference = creditnoteinfo.Code;
                     info.ActivityID = 8;
@@ -696,7 +696,7 @@ namespace ObveTra
                     // only logged. Only the first matching detail form is refreshed.
                     foreach (System.Windows.Forms.Form frm in this.MdiParent.MdiChildren)
                     {
-                        if (frm.Name == StringTable.Get(268850))
+                        if (frm.Name == EmbeddedStrings.StringTable.GetString(268850))
                         {
                             fCreditNoteDetail f = (fCreditNoteDetail)frm;
                             if (f.CreditNoteID == CreditNoteID)
@@ -719,7 +719,7 @@ namespace ObveTra
             }
             catch (System.Exception ex)
             {
-                cFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, StringTable.Get(268885));
+                cFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(268885));
             }
         }
 
@@ -735,12 +735,12 @@ namespace ObveTra
             {
                 string retStr = htmlContent;
                 // Company
-                retStr = retStr.Replace(StringTable.Get(16286), cmpinfo.CompanyName);
-                retStr = retStr.Replace(StringTable.Get(16315), cFunction.FormatAddress(cmpinfo.Address1, cmpinfo.Address2, cmpinfo.Address3, cmpinfo.Address4));
-                retStr = retStr.Replace(StringTable.Get(16350), cmpinfo.Phone);
-                retStr = retStr.Replace(StringTable.Get(16381), cmpinfo.Fax);
-                retStr = retStr.Replace(StringTable.Get(16408), cmpinfo.Email);
-                retStr = retStr.Replace(StringTable.Get(16439), cmpinfo.Website);
+                retStr = retStr.Replace(EmbeddedStrings.StringTable.GetString(16286), cmpinfo.CompanyName);
+                retStr = retStr.Replace(EmbeddedStrings.StringTable.GetString(16315), cFunction.FormatAddress(cmpinfo.Address1, cmpinfo.Address2, cmpinfo.Address3, cmpinfo.Address4));
+                retStr = retStr.Replace(EmbeddedStrings.StringTable.GetString(16350), cmpinfo.Phone);
+                retStr = retStr.Replace(EmbeddedStrings.StringTable.GetString(16381), cmpinfo.Fax);
+                retStr = retStr.Replace(EmbeddedStrings.StringTable.GetString(16408), cmpinfo.Email);
+                retStr = retStr.Replace(EmbeddedStrings.StringTable.GetString(16439), cmpinfo.Website);
 
                 Customer customer = new Customer();
                 CustomerInfo customerinfo = customer.Get(creditnoteinfo.CustomerID);
@@ -750,45 +750,45 @@ namespace ObveTra
                 // a different contact.
                 CustomerContactInfo shippingcustomercontactinfo = new CustomerContact().Get(creditnoteinfo.ShippingCustomerContactID);
 
-                retStr = retStr.Replace(StringTable.Get(16474), customerinfo.CustomerName);
-                retStr = retStr.Replace(StringTable.Get(16505), billingcustomercontactinfo.Name);
-                retStr = retStr.Replace(StringTable.Get(16566), billingcustomercontactinfo.Email);
-                retStr = retStr.Replace(StringTable.Get(16629), customerinfo.BillingAddress1);
-                retStr = retStr.Replace(StringTable.Get(16686), customerinfo.BillingAddress2);
-                retStr = retStr.Replace(StringTable.Get(16743), customerinfo.BillingAddress3);
-                retStr = retStr.Replace(StringTable.Get(16800), customerinfo.BillingAddress4);
-                retStr = retStr.Replace(StringTable.Get(16857), shippingcustomercontactinfo.Name);
-                retStr = retStr.Replace(StringTable.Get(16918), shippingcustomercontactinfo.Email);
-                retStr = retStr.Replace(StringTable.Get(16981), customerinfo.ShippingAddress1);
-                retStr = retStr.Replace(StringTable.Get(17040), customerinfo.ShippingAddress2);
-                retStr = retStr.Replace(StringTable.Get(17099), customerinfo.ShippingAddress3);
-                retStr = retStr.Replace(StringTable.Get(17158), customerinfo.ShippingAddress4);
-                retStr = retStr.Replace(StringTable.Get(17217), customerinfo.ColumnValue1);
-                retStr = retStr.Replace(StringTable.Get(17274), customerinfo.ColumnValue2);
-                retStr = retStr.Replace(StringTable.Get(17331), customerinfo.ColumnValue3);
-                retStr = retStr.Replace(StringTable.Get(17388), customerinfo.ColumnValue4);
-                retStr = retStr.Replace(StringTable.Get(17445), customerinfo.ColumnValue5);
+                retStr = retStr.Replace(EmbeddedStrings.StringTable.GetString(16474), customerinfo.CustomerName);
+                retStr = retStr.Replace(EmbeddedStrings.StringTable.GetString(16505), billingcustomercontactinfo.Name);
+                retStr = retStr.Replace(EmbeddedStrings.StringTable.GetString(16566), billingcustomercontactinfo.Email);
+                retStr = retStr.Replace(EmbeddedStrings.StringTable.GetString(16629), customerinfo.BillingAddress1);
+                retStr = retStr.Replace(EmbeddedStrings.StringTable.GetString(16686), customerinfo.BillingAddress2);
+                retStr = retStr.Replace(EmbeddedStrings.StringTable.GetString(16743), customerinfo.BillingAddress3);
+                retStr = retStr.Replace(EmbeddedStrings.StringTable.GetString(16800), customerinfo.BillingAddress4);
+                retStr = retStr.Replace(EmbeddedStrings.StringTable.GetString(16857), shippingcustomercontactinfo.Name);
+                retStr = retStr.Replace(EmbeddedStrings.StringTable.GetString(16918), shippingcustomercontactinfo.Email);
+                retStr = retStr.Replace(EmbeddedStrings.StringTable.GetString(16981), customerinfo.ShippingAddress1);
+                retStr = retStr.Replace(EmbeddedStrings.StringTable.GetString(17040), customerinfo.ShippingAddress2);
+                retStr = retStr.Replace(EmbeddedStrings.StringTable.GetString(17099), customerinfo.ShippingAddress3);
+                retStr = retStr.Replace(EmbeddedStrings.StringTable.GetString(17158), customerinfo.ShippingAddress4);
+                retStr = retStr.Replace(EmbeddedStrings.StringTable.GetString(17217), customerinfo.ColumnValue1);
+                retStr = retStr.Replace(EmbeddedStrings.StringTable.GetString(17274), customerinfo.ColumnValue2);
+                retStr = retStr.Replace(EmbeddedStrings.StringTable.GetString(17331), customerinfo.ColumnValue3);
+                retStr = retStr.Replace(EmbeddedStrings.StringTable.GetString(17388), customerinfo.ColumnValue4);
+                retStr = retStr.Replace(EmbeddedStrings.StringTable.GetString(17445), customerinfo.ColumnValue5);
 
                 Sales sales = new Sales();
                 SalesInfo salesinfo = sales.Get(creditnoteinfo.SalesID);
-                retStr = retStr.Replace(StringTable.Get(19467), creditnoteinfo.Code);
+                retStr = retStr.Replace(EmbeddedStrings.StringTable.GetString(19467), creditnoteinfo.Code);
                 // Date and amount use the application-wide formats, the same as the printed
                 // report.
-                retStr = retStr.Replace(StringTable.Get(19502), creditnoteinfo.Date.ToString(GlobalVariable.DateFormat));
-                retStr = retStr.Replace(StringTable.Get(19537), creditnoteinfo.CurrencyCode);
-                retStr = retStr.Replace(StringTable.Get(19590), creditnoteinfo.Total.ToString(GlobalVariable.AmountFormat));
-                retStr = retStr.Replace(StringTable.Get(19629), salesinfo.SalesName);
-                retStr = retStr.Replace(StringTable.Get(19674), creditnoteinfo.ColumnValue1);
-                retStr = retStr.Replace(StringTable.Get(19735), creditnoteinfo.ColumnValue2);
-                retStr = retStr.Replace(StringTable.Get(19796), creditnoteinfo.ColumnValue3);
-                retStr = retStr.Replace(StringTable.Get(19857), creditnoteinfo.ColumnValue4);
-                retStr = retStr.Replace(StringTable.Get(19918), creditnoteinfo.ColumnValue5);
+                retStr = retStr.Replace(EmbeddedStrings.StringTable.GetString(19502), creditnoteinfo.Date.ToString(GlobalVariable.DateFormat));
+                retStr = retStr.Replace(EmbeddedStrings.StringTable.GetString(19537), creditnoteinfo.CurrencyCode);
+                retStr = retStr.Replace(EmbeddedStrings.StringTable.GetString(19590), creditnoteinfo.Total.ToString(GlobalVariable.AmountFormat));
+                retStr = retStr.Replace(EmbeddedStrings.StringTable.GetString(19629), salesinfo.SalesName);
+                retStr = retStr.Replace(EmbeddedStrings.StringTable.GetString(19674), creditnoteinfo.ColumnValue1);
+                retStr = retStr.Replace(EmbeddedStrings.StringTable.GetString(19735), creditnoteinfo.ColumnValue2);
+                retStr = retStr.Replace(EmbeddedStrings.StringTable.GetString(19796), creditnoteinfo.ColumnValue3);
+                retStr = retStr.Replace(EmbeddedStrings.StringTable.GetString(19857), creditnoteinfo.ColumnValue4);
+                retStr = retStr.Replace(EmbeddedStrings.StringTable.GetString(19918), creditnoteinfo.ColumnValue5);
 
                 return retStr;
             }
             catch (Exception ex)
             {
-                cFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, StringTable.Get(132875));
+                cFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(132875));
             }
 
             return "";
@@ -806,7 +806,7 @@ namespace ObveTra
         private void SetDefaultValue()
         {
             cFunction.PopulateExportTypeRepository(repositoryExportType);
-            eExportType.EditValue = StringTable.Get(27500);
+            eExportType.EditValue = EmbeddedStrings.StringTable.GetString(27500);
         }
 
         /// <summary>
@@ -822,7 +822,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, StringTable.Get(15228));
+                cFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(15228));
             }
         }
 
@@ -834,8 +834,8 @@ namespace ObveTra
         {
             try
             {
-                string EmailAttachmentFolder = GlobalVariable.AppPath + StringTable.Get(268924);
-                string strFilePath = EmailAttachmentFolder + CreditNoteID.ToString() + StringTable.Get(132941);
+                string EmailAttachmentFolder = GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(268924);
+                string strFilePath = EmailAttachmentFolder + CreditNoteID.ToString() + EmbeddedStrings.StringTable.GetString(132941);
 
                 // The folder is created on demand so the export has somewhere to write.
                 if (Directory.Exists(EmailAttachmentFolder) == false)
@@ -846,14 +846,14 @@ namespace ObveTra
                 printControl1.PrintingSystem.ExportToPdf(strFilePath);
 
                 fSendFax frm = new fSendFax();
-                frm.Type = StringTable.Get(167838);
+                frm.Type = EmbeddedStrings.StringTable.GetString(167838);
                 frm.DocumentID = CreditNoteID;
                 frm.FilePath = strFilePath;
                 DialogResult result = frm.ShowDialog();
             }
             catch (Exception ex)
             {
-                cFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, StringTable.Get(132953));
+                cFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(132953));
             }
         }
 
@@ -875,29 +875,29 @@ namespace ObveTra
                 if (SaveFileDialog1.ShowDialog() == DialogResult.OK)
                 {
                     string strSelectedType = eExportType.EditValue.ToString();
-                    if (strSelectedType == StringTable.Get(27500))
+                    if (strSelectedType == EmbeddedStrings.StringTable.GetString(27500))
                         printControl1.PrintingSystem.ExportToPdf(SaveFileDialog1.FileName);
-                    else if (strSelectedType == StringTable.Get(27309))
+                    else if (strSelectedType == EmbeddedStrings.StringTable.GetString(27309))
                         printControl1.PrintingSystem.ExportToHtml(SaveFileDialog1.FileName);
-                    else if (strSelectedType == StringTable.Get(27432))
+                    else if (strSelectedType == EmbeddedStrings.StringTable.GetString(27432))
                         printControl1.PrintingSystem.ExportToMht(SaveFileDialog1.FileName);
-                    else if (strSelectedType == StringTable.Get(27188))
+                    else if (strSelectedType == EmbeddedStrings.StringTable.GetString(27188))
                         printControl1.PrintingSystem.ExportToXls(SaveFileDialog1.FileName);
-                    else if (strSelectedType == StringTable.Get(26825))
+                    else if (strSelectedType == EmbeddedStrings.StringTable.GetString(26825))
                         printControl1.PrintingSystem.ExportToXlsx(SaveFileDialog1.FileName);
-                    else if (strSelectedType == StringTable.Get(25732))
+                    else if (strSelectedType == EmbeddedStrings.StringTable.GetString(25732))
                         printControl1.PrintingSystem.ExportToCsv(SaveFileDialog1.FileName);
-                    else if (strSelectedType == StringTable.Get(26757))
+                    else if (strSelectedType == EmbeddedStrings.StringTable.GetString(26757))
                         printControl1.PrintingSystem.ExportToRtf(SaveFileDialog1.FileName);
-                    else if (strSelectedType == StringTable.Get(25800))
+                    else if (strSelectedType == EmbeddedStrings.StringTable.GetString(25800))
                         printControl1.PrintingSystem.ExportToText(SaveFileDialog1.FileName);
-                    else if (strSelectedType == StringTable.Get(26200))
+                    else if (strSelectedType == EmbeddedStrings.StringTable.GetString(26200))
                         printControl1.PrintingSystem.ExportToImage(SaveFileDialog1.FileName);
                 }
             }
             catch (Exception ex)
             {
-                cFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, StringTable.Get(132984));
+                cFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(132984));
             }
         }
 
@@ -915,7 +915,7 @@ namespace ObveTra
                 CreditNoteInfo creditnoteinfo = creditnote.Get(CreditNoteID);
 
                 string strExportType = cFunction.GetExportType(eExportType.EditValue.ToString());
-                string strEMAttachmentFolder = GlobalVariable.AppPath + StringTable.Get(268924);
+                string strEMAttachmentFolder = GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(268924);
                 string strEMAttachment = "";
 
                 // From the preview the attachment is named after the document. On the direct path
@@ -923,11 +923,11 @@ namespace ObveTra
                 // from the record.
                 if (!ToEmailDirectly)
                 {
-                    strEMAttachment = strEMAttachmentFolder + printControl1.PrintingSystem.Document.Name + StringTable.Get(132347) + strExportType;
+                    strEMAttachment = strEMAttachmentFolder + printControl1.PrintingSystem.Document.Name + EmbeddedStrings.StringTable.GetString(132347) + strExportType;
                 }
                 else
                 {
-                    strEMAttachment = strEMAttachmentFolder + creditnoteinfo.Code + StringTable.Get(132347) + strExportType;
+                    strEMAttachment = strEMAttachmentFolder + creditnoteinfo.Code + EmbeddedStrings.StringTable.GetString(132347) + strExportType;
                 }
 
                 if (!Directory.Exists(strEMAttachmentFolder))
@@ -944,29 +944,29 @@ namespace ObveTra
                 }
 
                 string strSelectedType = eExportType.EditValue.ToString();
-                if (strSelectedType == StringTable.Get(27500))
+                if (strSelectedType == EmbeddedStrings.StringTable.GetString(27500))
                     printControl1.PrintingSystem.ExportToPdf(strEMAttachment);
-                else if (strSelectedType == StringTable.Get(27309))
+                else if (strSelectedType == EmbeddedStrings.StringTable.GetString(27309))
                     printControl1.PrintingSystem.ExportToHtml(strEMAttachment);
-                else if (strSelectedType == StringTable.Get(27432))
+                else if (strSelectedType == EmbeddedStrings.StringTable.GetString(27432))
                     printControl1.PrintingSystem.ExportToMht(strEMAttachment);
-                else if (strSelectedType == StringTable.Get(27188))
+                else if (strSelectedType == EmbeddedStrings.StringTable.GetString(27188))
                     printControl1.PrintingSystem.ExportToXls(strEMAttachment);
-                else if (strSelectedType == StringTable.Get(26825))
+                else if (strSelectedType == EmbeddedStrings.StringTable.GetString(26825))
                     printControl1.PrintingSystem.ExportToXlsx(strEMAttachment);
-                else if (strSelectedType == StringTable.Get(25732))
+                else if (strSelectedType == EmbeddedStrings.StringTable.GetString(25732))
                     printControl1.PrintingSystem.ExportToCsv(strEMAttachment);
-                else if (strSelectedType == StringTable.Get(26757))
+                else if (strSelectedType == EmbeddedStrings.StringTable.GetString(26757))
                     printControl1.PrintingSystem.ExportToRtf(strEMAttachment);
-                else if (strSelectedType == StringTable.Get(25800))
+                else if (strSelectedType == EmbeddedStrings.StringTable.GetString(25800))
                     printControl1.PrintingSystem.ExportToText(strEMAttachment);
-                else if (strSelectedType == StringTable.Get(26200))
+                else if (strSelectedType == EmbeddedStrings.StringTable.GetString(26200))
                     printControl1.PrintingSystem.ExportToImage(strEMAttachment);
 
                 EmailTemplate emailtemplate = new EmailTemplate();
                 // One template is used for all credit-note e-mails, keyed by the same module name
                 // as the activity log.
-                EmailTemplateInfo emailtemplateinfo = emailtemplate.Get(StringTable.Get(5176));
+                EmailTemplateInfo emailtemplateinfo = emailtemplate.Get(EmbeddedStrings.StringTable.GetString(5176));
 
                 Company com = new Company();
                 CompanyInfo cominfo = com.Get(GlobalVariable.CompanyID);
@@ -1013,7 +1013,7 @@ namespace ObveTra
                     frm.txtSubject.Text = strSubject;
                     frm.txtBody.Text = strContents;
                     // An empty code falls back to a fixed attachment label.
-                    frm.lblAttachment.Text = creditnoteinfo.Code.Trim() == "" ? StringTable.Get(268949) : creditnoteinfo.Code;
+                    frm.lblAttachment.Text = creditnoteinfo.Code.Trim() == "" ? EmbeddedStrings.StringTable.GetString(268949) : creditnoteinfo.Code;
                     frm.FilePath = strEMAttachment;
                     frm.SMTPServer = settinginfo.SMTPServer;
                     frm.Port = settinginfo.Port;
@@ -1027,7 +1027,7 @@ namespace ObveTra
 
                 ActivityLog activityLog = new ActivityLog();
                 ActivityLogInfo activityLoginfo = new ActivityLogInfo();
-                activityLoginfo.ModuleName = StringTable.Get(5176);
+                activityLoginfo.ModuleName = EmbeddedStrings.StringTable.GetString(5176);
                 activityLoginfo.ID = CreditNoteID;
                 activityLoginfo.Reference = creditnoteinfo.Code;
                 activityLoginfo.ActivityID = 20;
@@ -1037,7 +1037,7 @@ namespace ObveTra
                 // its activity list so the new entry appears.
                 foreach (System.Windows.Forms.Form frm in this.MdiParent.MdiChildren)
                 {
-                    if (frm.Name == StringTable.Get(268850))
+                    if (frm.Name == EmbeddedStrings.StringTable.GetString(268850))
                     {
                         fCreditNoteDetail f = (fCreditNoteDetail)frm;
                         if (f.CreditNoteID == CreditNoteID)
@@ -1050,7 +1050,7 @@ namespace ObveTra
             }
             catch (System.Exception ex)
             {
-                cFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, StringTable.Get(133065));
+                cFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(133065));
                 DialogResult result = DevExpress.XtraEditors.XtraMessageBox.Show(strErrMsg2, strErrMsg1, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -1166,266 +1166,266 @@ namespace ObveTra
             this.printControl1.ForeColor = System.Drawing.Color.Empty;
             this.printControl1.IsMetric = false;
             this.printControl1.Location = new System.Drawing.Point(0, 27);
-            this.printControl1.Name = StringTable.Get(27727);
+            this.printControl1.Name = EmbeddedStrings.StringTable.GetString(27727);
             this.printControl1.Size = new System.Drawing.Size(900, 561);
             this.printControl1.TabIndex = 50;
-            this.printControl1.TooltipFont = new System.Drawing.Font(StringTable.Get(1002), 8.25F);
+            this.printControl1.TooltipFont = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F);
             // 
             // subBackground
             // 
-            this.subBackground.Caption = StringTable.Get(26895);
+            this.subBackground.Caption = EmbeddedStrings.StringTable.GetString(26895);
             this.subBackground.Command = DevExpress.XtraPrinting.PrintingSystemCommand.Background;
             this.subBackground.Id = 34;
-            this.subBackground.Name = StringTable.Get(26918);
+            this.subBackground.Name = EmbeddedStrings.StringTable.GetString(26918);
             // 
             // chkExportPdf
             // 
-            this.chkExportPdf.Caption = StringTable.Get(27500);
+            this.chkExportPdf.Caption = EmbeddedStrings.StringTable.GetString(27500);
             this.chkExportPdf.Checked = true;
             this.chkExportPdf.Command = DevExpress.XtraPrinting.PrintingSystemCommand.ExportPdf;
             this.chkExportPdf.Enabled = false;
             this.chkExportPdf.GroupIndex = 2;
-            this.chkExportPdf.Hint = StringTable.Get(27500);
+            this.chkExportPdf.Hint = EmbeddedStrings.StringTable.GetString(27500);
             this.chkExportPdf.Id = 39;
-            this.chkExportPdf.Name = StringTable.Get(27517);
+            this.chkExportPdf.Name = EmbeddedStrings.StringTable.GetString(27517);
             // 
             // chkExportHtm
             // 
-            this.chkExportHtm.Caption = StringTable.Get(27309);
+            this.chkExportHtm.Caption = EmbeddedStrings.StringTable.GetString(27309);
             this.chkExportHtm.Command = DevExpress.XtraPrinting.PrintingSystemCommand.ExportHtm;
             this.chkExportHtm.Enabled = false;
             this.chkExportHtm.GroupIndex = 2;
-            this.chkExportHtm.Hint = StringTable.Get(27309);
+            this.chkExportHtm.Hint = EmbeddedStrings.StringTable.GetString(27309);
             this.chkExportHtm.Id = 40;
-            this.chkExportHtm.Name = StringTable.Get(27328);
+            this.chkExportHtm.Name = EmbeddedStrings.StringTable.GetString(27328);
             // 
             // chkExportMht
             // 
-            this.chkExportMht.Caption = StringTable.Get(27432);
+            this.chkExportMht.Caption = EmbeddedStrings.StringTable.GetString(27432);
             this.chkExportMht.Command = DevExpress.XtraPrinting.PrintingSystemCommand.ExportMht;
             this.chkExportMht.Enabled = false;
             this.chkExportMht.GroupIndex = 2;
-            this.chkExportMht.Hint = StringTable.Get(27432);
+            this.chkExportMht.Hint = EmbeddedStrings.StringTable.GetString(27432);
             this.chkExportMht.Id = 41;
-            this.chkExportMht.Name = StringTable.Get(27449);
+            this.chkExportMht.Name = EmbeddedStrings.StringTable.GetString(27449);
             // 
             // chkExportRtf
             // 
-            this.chkExportRtf.Caption = StringTable.Get(26757);
+            this.chkExportRtf.Caption = EmbeddedStrings.StringTable.GetString(26757);
             this.chkExportRtf.Command = DevExpress.XtraPrinting.PrintingSystemCommand.ExportRtf;
             this.chkExportRtf.Enabled = false;
             this.chkExportRtf.GroupIndex = 2;
-            this.chkExportRtf.Hint = StringTable.Get(26757);
+            this.chkExportRtf.Hint = EmbeddedStrings.StringTable.GetString(26757);
             this.chkExportRtf.Id = 42;
-            this.chkExportRtf.Name = StringTable.Get(26774);
+            this.chkExportRtf.Name = EmbeddedStrings.StringTable.GetString(26774);
             // 
             // barToolbarsListItem1
             // 
-            this.barToolbarsListItem1.Caption = StringTable.Get(25870);
+            this.barToolbarsListItem1.Caption = EmbeddedStrings.StringTable.GetString(25870);
             this.barToolbarsListItem1.Id = 38;
-            this.barToolbarsListItem1.Name = StringTable.Get(25879);
+            this.barToolbarsListItem1.Name = EmbeddedStrings.StringTable.GetString(25879);
             // 
             // btnPageLayoutContinuous
             // 
             this.btnPageLayoutContinuous.ButtonStyle = DevExpress.XtraBars.BarButtonStyle.Check;
-            this.btnPageLayoutContinuous.Caption = StringTable.Get(26272);
+            this.btnPageLayoutContinuous.Caption = EmbeddedStrings.StringTable.GetString(26272);
             this.btnPageLayoutContinuous.Command = DevExpress.XtraPrinting.PrintingSystemCommand.PageLayoutContinuous;
             this.btnPageLayoutContinuous.Enabled = false;
             this.btnPageLayoutContinuous.GroupIndex = 100;
             this.btnPageLayoutContinuous.Id = 37;
-            this.btnPageLayoutContinuous.Name = StringTable.Get(26295);
+            this.btnPageLayoutContinuous.Name = EmbeddedStrings.StringTable.GetString(26295);
             // 
             // subFile
             // 
-            this.subFile.Caption = StringTable.Get(25920);
+            this.subFile.Caption = EmbeddedStrings.StringTable.GetString(25920);
             this.subFile.Command = DevExpress.XtraPrinting.PrintingSystemCommand.File;
             this.subFile.Id = 32;
             this.subFile.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
                 new DevExpress.XtraBars.LinkPersistInfo(this.btnPrint),
                 new DevExpress.XtraBars.LinkPersistInfo(this.btnPrintDirect)});
-            this.subFile.Name = StringTable.Get(25931);
+            this.subFile.Name = EmbeddedStrings.StringTable.GetString(25931);
             // 
             // btnPrint
             // 
             this.btnPrint.ButtonStyle = DevExpress.XtraBars.BarButtonStyle.Check;
-            this.btnPrint.Caption = StringTable.Get(25972);
+            this.btnPrint.Caption = EmbeddedStrings.StringTable.GetString(25972);
             this.btnPrint.Command = DevExpress.XtraPrinting.PrintingSystemCommand.Print;
             this.btnPrint.Enabled = false;
-            this.btnPrint.Hint = StringTable.Get(25991);
+            this.btnPrint.Hint = EmbeddedStrings.StringTable.GetString(25991);
             this.btnPrint.Id = 12;
             this.btnPrint.ImageIndex = 0;
-            this.btnPrint.Name = StringTable.Get(26002);
+            this.btnPrint.Name = EmbeddedStrings.StringTable.GetString(26002);
             // 
             // btnPrintDirect
             // 
-            this.btnPrintDirect.Caption = StringTable.Get(26043);
+            this.btnPrintDirect.Caption = EmbeddedStrings.StringTable.GetString(26043);
             this.btnPrintDirect.Command = DevExpress.XtraPrinting.PrintingSystemCommand.PrintDirect;
             this.btnPrintDirect.Enabled = false;
-            this.btnPrintDirect.Hint = StringTable.Get(26056);
+            this.btnPrintDirect.Hint = EmbeddedStrings.StringTable.GetString(26056);
             this.btnPrintDirect.Id = 13;
             this.btnPrintDirect.ImageIndex = 1;
-            this.btnPrintDirect.Name = StringTable.Get(26079);
+            this.btnPrintDirect.Name = EmbeddedStrings.StringTable.GetString(26079);
             // 
             // subView
             // 
-            this.subView.Caption = StringTable.Get(26959);
+            this.subView.Caption = EmbeddedStrings.StringTable.GetString(26959);
             this.subView.Command = DevExpress.XtraPrinting.PrintingSystemCommand.View;
             this.subView.Id = 33;
             this.subView.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
                 new DevExpress.XtraBars.LinkPersistInfo(this.subPageLayout, true),
                 new DevExpress.XtraBars.LinkPersistInfo(this.barToolbarsListItem1, true)});
-            this.subView.Name = StringTable.Get(26970);
+            this.subView.Name = EmbeddedStrings.StringTable.GetString(26970);
             // 
             // subPageLayout
             // 
-            this.subPageLayout.Caption = StringTable.Get(27011);
+            this.subPageLayout.Caption = EmbeddedStrings.StringTable.GetString(27011);
             this.subPageLayout.Command = DevExpress.XtraPrinting.PrintingSystemCommand.PageLayout;
             this.subPageLayout.Id = 35;
             this.subPageLayout.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
                 new DevExpress.XtraBars.LinkPersistInfo(this.btnPageLayoutFacing),
                 new DevExpress.XtraBars.LinkPersistInfo(this.btnPageLayoutContinuous)});
-            this.subPageLayout.Name = StringTable.Get(27036);
+            this.subPageLayout.Name = EmbeddedStrings.StringTable.GetString(27036);
             // 
             // btnPageLayoutFacing
             // 
             this.btnPageLayoutFacing.ButtonStyle = DevExpress.XtraBars.BarButtonStyle.Check;
-            this.btnPageLayoutFacing.Caption = StringTable.Get(27077);
+            this.btnPageLayoutFacing.Caption = EmbeddedStrings.StringTable.GetString(27077);
             this.btnPageLayoutFacing.Command = DevExpress.XtraPrinting.PrintingSystemCommand.PageLayoutFacing;
             this.btnPageLayoutFacing.Enabled = false;
             this.btnPageLayoutFacing.GroupIndex = 100;
             this.btnPageLayoutFacing.Id = 36;
-            this.btnPageLayoutFacing.Name = StringTable.Get(27092);
+            this.btnPageLayoutFacing.Name = EmbeddedStrings.StringTable.GetString(27092);
             // 
             // chkExportXls
             // 
-            this.chkExportXls.Caption = StringTable.Get(27188);
+            this.chkExportXls.Caption = EmbeddedStrings.StringTable.GetString(27188);
             this.chkExportXls.Command = DevExpress.XtraPrinting.PrintingSystemCommand.ExportXls;
             this.chkExportXls.Enabled = false;
             this.chkExportXls.GroupIndex = 2;
-            this.chkExportXls.Hint = StringTable.Get(27188);
+            this.chkExportXls.Hint = EmbeddedStrings.StringTable.GetString(27188);
             this.chkExportXls.Id = 43;
-            this.chkExportXls.Name = StringTable.Get(27205);
+            this.chkExportXls.Name = EmbeddedStrings.StringTable.GetString(27205);
             // 
             // chkExportXlsx
             // 
-            this.chkExportXlsx.Caption = StringTable.Get(26825);
+            this.chkExportXlsx.Caption = EmbeddedStrings.StringTable.GetString(26825);
             this.chkExportXlsx.Command = DevExpress.XtraPrinting.PrintingSystemCommand.ExportXlsx;
             this.chkExportXlsx.Enabled = false;
             this.chkExportXlsx.GroupIndex = 2;
-            this.chkExportXlsx.Hint = StringTable.Get(26825);
+            this.chkExportXlsx.Hint = EmbeddedStrings.StringTable.GetString(26825);
             this.chkExportXlsx.Id = 44;
-            this.chkExportXlsx.Name = StringTable.Get(26844);
+            this.chkExportXlsx.Name = EmbeddedStrings.StringTable.GetString(26844);
             // 
             // chkSendXlsx
             // 
-            this.chkSendXlsx.Caption = StringTable.Get(26825);
+            this.chkSendXlsx.Caption = EmbeddedStrings.StringTable.GetString(26825);
             this.chkSendXlsx.Command = DevExpress.XtraPrinting.PrintingSystemCommand.SendXlsx;
             this.chkSendXlsx.Enabled = false;
             this.chkSendXlsx.GroupIndex = 1;
-            this.chkSendXlsx.Hint = StringTable.Get(26825);
+            this.chkSendXlsx.Hint = EmbeddedStrings.StringTable.GetString(26825);
             this.chkSendXlsx.Id = 52;
-            this.chkSendXlsx.Name = StringTable.Get(27135);
+            this.chkSendXlsx.Name = EmbeddedStrings.StringTable.GetString(27135);
             // 
             // chkSendCsv
             // 
-            this.chkSendCsv.Caption = StringTable.Get(25732);
+            this.chkSendCsv.Caption = EmbeddedStrings.StringTable.GetString(25732);
             this.chkSendCsv.Command = DevExpress.XtraPrinting.PrintingSystemCommand.SendCsv;
             this.chkSendCsv.Enabled = false;
             this.chkSendCsv.GroupIndex = 1;
-            this.chkSendCsv.Hint = StringTable.Get(25732);
+            this.chkSendCsv.Hint = EmbeddedStrings.StringTable.GetString(25732);
             this.chkSendCsv.Id = 53;
-            this.chkSendCsv.Name = StringTable.Get(27256);
+            this.chkSendCsv.Name = EmbeddedStrings.StringTable.GetString(27256);
             // 
             // chkSendTxt
             // 
-            this.chkSendTxt.Caption = StringTable.Get(25800);
+            this.chkSendTxt.Caption = EmbeddedStrings.StringTable.GetString(25800);
             this.chkSendTxt.Command = DevExpress.XtraPrinting.PrintingSystemCommand.SendTxt;
             this.chkSendTxt.Enabled = false;
             this.chkSendTxt.GroupIndex = 1;
-            this.chkSendTxt.Hint = StringTable.Get(25800);
+            this.chkSendTxt.Hint = EmbeddedStrings.StringTable.GetString(25800);
             this.chkSendTxt.Id = 54;
-            this.chkSendTxt.Name = StringTable.Get(27621);
+            this.chkSendTxt.Name = EmbeddedStrings.StringTable.GetString(27621);
             // 
             // chkSendGraphic
             // 
-            this.chkSendGraphic.Caption = StringTable.Get(26200);
+            this.chkSendGraphic.Caption = EmbeddedStrings.StringTable.GetString(26200);
             this.chkSendGraphic.Command = DevExpress.XtraPrinting.PrintingSystemCommand.SendGraphic;
             this.chkSendGraphic.Enabled = false;
             this.chkSendGraphic.GroupIndex = 1;
-            this.chkSendGraphic.Hint = StringTable.Get(26200);
+            this.chkSendGraphic.Hint = EmbeddedStrings.StringTable.GetString(26200);
             this.chkSendGraphic.Id = 55;
-            this.chkSendGraphic.Name = StringTable.Get(27674);
+            this.chkSendGraphic.Name = EmbeddedStrings.StringTable.GetString(27674);
             // 
             // chkSendXls
             // 
-            this.chkSendXls.Caption = StringTable.Get(27188);
+            this.chkSendXls.Caption = EmbeddedStrings.StringTable.GetString(27188);
             this.chkSendXls.Command = DevExpress.XtraPrinting.PrintingSystemCommand.SendXls;
             this.chkSendXls.Enabled = false;
             this.chkSendXls.GroupIndex = 1;
-            this.chkSendXls.Hint = StringTable.Get(27188);
+            this.chkSendXls.Hint = EmbeddedStrings.StringTable.GetString(27188);
             this.chkSendXls.Id = 51;
-            this.chkSendXls.Name = StringTable.Get(27568);
+            this.chkSendXls.Name = EmbeddedStrings.StringTable.GetString(27568);
             // 
             // chkSendRtf
             // 
-            this.chkSendRtf.Caption = StringTable.Get(26757);
+            this.chkSendRtf.Caption = EmbeddedStrings.StringTable.GetString(26757);
             this.chkSendRtf.Command = DevExpress.XtraPrinting.PrintingSystemCommand.SendRtf;
             this.chkSendRtf.Enabled = false;
             this.chkSendRtf.GroupIndex = 1;
-            this.chkSendRtf.Hint = StringTable.Get(26757);
+            this.chkSendRtf.Hint = EmbeddedStrings.StringTable.GetString(26757);
             this.chkSendRtf.Id = 50;
-            this.chkSendRtf.Name = StringTable.Get(27379);
+            this.chkSendRtf.Name = EmbeddedStrings.StringTable.GetString(27379);
             // 
             // chkExportCsv
             // 
-            this.chkExportCsv.Caption = StringTable.Get(25732);
+            this.chkExportCsv.Caption = EmbeddedStrings.StringTable.GetString(25732);
             this.chkExportCsv.Command = DevExpress.XtraPrinting.PrintingSystemCommand.ExportCsv;
             this.chkExportCsv.Enabled = false;
             this.chkExportCsv.GroupIndex = 2;
-            this.chkExportCsv.Hint = StringTable.Get(25732);
+            this.chkExportCsv.Hint = EmbeddedStrings.StringTable.GetString(25732);
             this.chkExportCsv.Id = 45;
-            this.chkExportCsv.Name = StringTable.Get(25749);
+            this.chkExportCsv.Name = EmbeddedStrings.StringTable.GetString(25749);
             // 
             // chkExportTxt
             // 
-            this.chkExportTxt.Caption = StringTable.Get(25800);
+            this.chkExportTxt.Caption = EmbeddedStrings.StringTable.GetString(25800);
             this.chkExportTxt.Command = DevExpress.XtraPrinting.PrintingSystemCommand.ExportTxt;
             this.chkExportTxt.Enabled = false;
             this.chkExportTxt.GroupIndex = 2;
-            this.chkExportTxt.Hint = StringTable.Get(25800);
+            this.chkExportTxt.Hint = EmbeddedStrings.StringTable.GetString(25800);
             this.chkExportTxt.Id = 46;
-            this.chkExportTxt.Name = StringTable.Get(25819);
+            this.chkExportTxt.Name = EmbeddedStrings.StringTable.GetString(25819);
             // 
             // chkExportGraphic
             // 
-            this.chkExportGraphic.Caption = StringTable.Get(26200);
+            this.chkExportGraphic.Caption = EmbeddedStrings.StringTable.GetString(26200);
             this.chkExportGraphic.Command = DevExpress.XtraPrinting.PrintingSystemCommand.ExportGraphic;
             this.chkExportGraphic.Enabled = false;
             this.chkExportGraphic.GroupIndex = 2;
-            this.chkExportGraphic.Hint = StringTable.Get(26200);
+            this.chkExportGraphic.Hint = EmbeddedStrings.StringTable.GetString(26200);
             this.chkExportGraphic.Id = 47;
-            this.chkExportGraphic.Name = StringTable.Get(26221);
+            this.chkExportGraphic.Name = EmbeddedStrings.StringTable.GetString(26221);
             // 
             // chkSendPdf
             // 
-            this.chkSendPdf.Caption = StringTable.Get(27500);
+            this.chkSendPdf.Caption = EmbeddedStrings.StringTable.GetString(27500);
             this.chkSendPdf.Checked = true;
             this.chkSendPdf.Command = DevExpress.XtraPrinting.PrintingSystemCommand.SendPdf;
             this.chkSendPdf.Enabled = false;
             this.chkSendPdf.GroupIndex = 1;
-            this.chkSendPdf.Hint = StringTable.Get(27500);
+            this.chkSendPdf.Hint = EmbeddedStrings.StringTable.GetString(27500);
             this.chkSendPdf.Id = 48;
-            this.chkSendPdf.Name = StringTable.Get(28430);
+            this.chkSendPdf.Name = EmbeddedStrings.StringTable.GetString(28430);
             // 
             // chkSendMht
             // 
-            this.chkSendMht.Caption = StringTable.Get(27432);
+            this.chkSendMht.Caption = EmbeddedStrings.StringTable.GetString(27432);
             this.chkSendMht.Command = DevExpress.XtraPrinting.PrintingSystemCommand.SendMht;
             this.chkSendMht.Enabled = false;
             this.chkSendMht.GroupIndex = 1;
-            this.chkSendMht.Hint = StringTable.Get(27432);
+            this.chkSendMht.Hint = EmbeddedStrings.StringTable.GetString(27432);
             this.chkSendMht.Id = 49;
-            this.chkSendMht.Name = StringTable.Get(28483);
+            this.chkSendMht.Name = EmbeddedStrings.StringTable.GetString(28483);
             // 
             // repositoryZoom
             // 
@@ -1433,70 +1433,70 @@ namespace ObveTra
             this.repositoryZoom.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
                 new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.repositoryZoom.DropDownRows = 11;
-            this.repositoryZoom.Name = StringTable.Get(27805);
+            this.repositoryZoom.Name = EmbeddedStrings.StringTable.GetString(27805);
             // 
             // btnZoomIn
             // 
-            this.btnZoomIn.Caption = StringTable.Get(28293);
+            this.btnZoomIn.Caption = EmbeddedStrings.StringTable.GetString(28293);
             this.btnZoomIn.Command = DevExpress.XtraPrinting.PrintingSystemCommand.ZoomIn;
             this.btnZoomIn.Enabled = false;
-            this.btnZoomIn.Hint = StringTable.Get(28293);
+            this.btnZoomIn.Hint = EmbeddedStrings.StringTable.GetString(28293);
             this.btnZoomIn.Id = 21;
             this.btnZoomIn.ImageIndex = 4;
-            this.btnZoomIn.Name = StringTable.Get(28308);
+            this.btnZoomIn.Name = EmbeddedStrings.StringTable.GetString(28308);
             // 
             // btnFirstPage
             // 
-            this.btnFirstPage.Caption = StringTable.Get(28366);
+            this.btnFirstPage.Caption = EmbeddedStrings.StringTable.GetString(28366);
             this.btnFirstPage.Command = DevExpress.XtraPrinting.PrintingSystemCommand.ShowFirstPage;
             this.btnFirstPage.Enabled = false;
-            this.btnFirstPage.Hint = StringTable.Get(28366);
+            this.btnFirstPage.Hint = EmbeddedStrings.StringTable.GetString(28366);
             this.btnFirstPage.Id = 22;
             this.btnFirstPage.ImageIndex = 7;
-            this.btnFirstPage.Name = StringTable.Get(28387);
+            this.btnFirstPage.Name = EmbeddedStrings.StringTable.GetString(28387);
             // 
             // btnPreviousPage
             // 
-            this.btnPreviousPage.Caption = StringTable.Get(28035);
+            this.btnPreviousPage.Caption = EmbeddedStrings.StringTable.GetString(28035);
             this.btnPreviousPage.Command = DevExpress.XtraPrinting.PrintingSystemCommand.ShowPrevPage;
             this.btnPreviousPage.Enabled = false;
-            this.btnPreviousPage.Hint = StringTable.Get(28035);
+            this.btnPreviousPage.Hint = EmbeddedStrings.StringTable.GetString(28035);
             this.btnPreviousPage.Id = 23;
             this.btnPreviousPage.ImageIndex = 8;
-            this.btnPreviousPage.Name = StringTable.Get(28062);
+            this.btnPreviousPage.Name = EmbeddedStrings.StringTable.GetString(28062);
             // 
             // eZoom
             // 
-            this.eZoom.Caption = StringTable.Get(27754);
+            this.eZoom.Caption = EmbeddedStrings.StringTable.GetString(27754);
             this.eZoom.Edit = this.repositoryZoom;
-            this.eZoom.EditValue = StringTable.Get(27763);
+            this.eZoom.EditValue = EmbeddedStrings.StringTable.GetString(27763);
             this.eZoom.Enabled = false;
-            this.eZoom.Hint = StringTable.Get(27754);
+            this.eZoom.Hint = EmbeddedStrings.StringTable.GetString(27754);
             this.eZoom.Id = 20;
-            this.eZoom.Name = StringTable.Get(27772);
+            this.eZoom.Name = EmbeddedStrings.StringTable.GetString(27772);
             this.eZoom.Width = 70;
             // 
             // btnZoomOut
             // 
-            this.btnZoomOut.Caption = StringTable.Get(27964);
+            this.btnZoomOut.Caption = EmbeddedStrings.StringTable.GetString(27964);
             this.btnZoomOut.Command = DevExpress.XtraPrinting.PrintingSystemCommand.ZoomOut;
             this.btnZoomOut.Enabled = false;
-            this.btnZoomOut.Hint = StringTable.Get(27964);
+            this.btnZoomOut.Hint = EmbeddedStrings.StringTable.GetString(27964);
             this.btnZoomOut.Id = 19;
             this.btnZoomOut.ImageIndex = 5;
-            this.btnZoomOut.Name = StringTable.Get(27981);
+            this.btnZoomOut.Name = EmbeddedStrings.StringTable.GetString(27981);
             // 
             // btnSendFax
             // 
-            this.btnSendFax.Caption = StringTable.Get(5999);
-            this.btnSendFax.Hint = StringTable.Get(5999);
+            this.btnSendFax.Caption = EmbeddedStrings.StringTable.GetString(5999);
+            this.btnSendFax.Hint = EmbeddedStrings.StringTable.GetString(5999);
             this.btnSendFax.Id = 56;
             this.btnSendFax.ImageIndex = 26;
-            this.btnSendFax.Name = StringTable.Get(133100);
+            this.btnSendFax.Name = EmbeddedStrings.StringTable.GetString(133100);
             // 
             // previewBar1
             // 
-            this.previewBar1.BarName = StringTable.Get(28351);
+            this.previewBar1.BarName = EmbeddedStrings.StringTable.GetString(28351);
             this.previewBar1.DockCol = 0;
             this.previewBar1.DockRow = 0;
             this.previewBar1.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
@@ -1516,55 +1516,55 @@ namespace ObveTra
                 new DevExpress.XtraBars.LinkPersistInfo(DevExpress.XtraBars.BarLinkUserDefines.Width, this.eExportType, "", true, true, true, 87),
                 new DevExpress.XtraBars.LinkPersistInfo(this.btnSaveExportType),
                 new DevExpress.XtraBars.LinkPersistInfo(this.btnSendEmail)});
-            this.previewBar1.Text = StringTable.Get(28351);
+            this.previewBar1.Text = EmbeddedStrings.StringTable.GetString(28351);
             // 
             // btnFind
             // 
-            this.btnFind.Caption = StringTable.Get(28239);
+            this.btnFind.Caption = EmbeddedStrings.StringTable.GetString(28239);
             this.btnFind.Command = DevExpress.XtraPrinting.PrintingSystemCommand.Find;
             this.btnFind.Enabled = false;
-            this.btnFind.Hint = StringTable.Get(28239);
+            this.btnFind.Hint = EmbeddedStrings.StringTable.GetString(28239);
             this.btnFind.Id = 8;
             this.btnFind.ImageIndex = 20;
-            this.btnFind.Name = StringTable.Get(28252);
+            this.btnFind.Name = EmbeddedStrings.StringTable.GetString(28252);
             // 
             // btnNextPage
             // 
-            this.btnNextPage.Caption = StringTable.Get(27876);
+            this.btnNextPage.Caption = EmbeddedStrings.StringTable.GetString(27876);
             this.btnNextPage.Command = DevExpress.XtraPrinting.PrintingSystemCommand.ShowNextPage;
             this.btnNextPage.Enabled = false;
-            this.btnNextPage.Hint = StringTable.Get(27876);
+            this.btnNextPage.Hint = EmbeddedStrings.StringTable.GetString(27876);
             this.btnNextPage.Id = 24;
             this.btnNextPage.ImageIndex = 9;
-            this.btnNextPage.Name = StringTable.Get(27895);
+            this.btnNextPage.Name = EmbeddedStrings.StringTable.GetString(27895);
             // 
             // btnLastPage
             // 
-            this.btnLastPage.Caption = StringTable.Get(28105);
+            this.btnLastPage.Caption = EmbeddedStrings.StringTable.GetString(28105);
             this.btnLastPage.Command = DevExpress.XtraPrinting.PrintingSystemCommand.ShowLastPage;
             this.btnLastPage.Enabled = false;
-            this.btnLastPage.Hint = StringTable.Get(28105);
+            this.btnLastPage.Hint = EmbeddedStrings.StringTable.GetString(28105);
             this.btnLastPage.Id = 25;
             this.btnLastPage.ImageIndex = 10;
-            this.btnLastPage.Name = StringTable.Get(28124);
+            this.btnLastPage.Name = EmbeddedStrings.StringTable.GetString(28124);
             // 
             // btnMultiplePages
             // 
             this.btnMultiplePages.ButtonStyle = DevExpress.XtraBars.BarButtonStyle.DropDown;
-            this.btnMultiplePages.Caption = StringTable.Get(28167);
+            this.btnMultiplePages.Caption = EmbeddedStrings.StringTable.GetString(28167);
             this.btnMultiplePages.Command = DevExpress.XtraPrinting.PrintingSystemCommand.MultiplePages;
             this.btnMultiplePages.Enabled = false;
-            this.btnMultiplePages.Hint = StringTable.Get(28167);
+            this.btnMultiplePages.Hint = EmbeddedStrings.StringTable.GetString(28167);
             this.btnMultiplePages.Id = 26;
             this.btnMultiplePages.ImageIndex = 11;
-            this.btnMultiplePages.Name = StringTable.Get(28196);
+            this.btnMultiplePages.Name = EmbeddedStrings.StringTable.GetString(28196);
             // 
             // eExportType
             // 
-            this.eExportType.Caption = StringTable.Get(133111);
+            this.eExportType.Caption = EmbeddedStrings.StringTable.GetString(133111);
             this.eExportType.Edit = this.repositoryExportType;
             this.eExportType.Id = 65;
-            this.eExportType.Name = StringTable.Get(133124);
+            this.eExportType.Name = EmbeddedStrings.StringTable.GetString(133124);
             // 
             // repositoryExportType
             // 
@@ -1572,7 +1572,7 @@ namespace ObveTra
             this.repositoryExportType.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
                 new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.repositoryExportType.DropDownRows = 9;
-            this.repositoryExportType.Name = StringTable.Get(133141);
+            this.repositoryExportType.Name = EmbeddedStrings.StringTable.GetString(133141);
             this.repositoryExportType.PopupWidth = 100;
             this.repositoryExportType.ShowFooter = false;
             this.repositoryExportType.ShowHeader = false;
@@ -1580,28 +1580,28 @@ namespace ObveTra
             // 
             // btnSaveExportType
             // 
-            this.btnSaveExportType.Caption = StringTable.Get(26120);
-            this.btnSaveExportType.Hint = StringTable.Get(26120);
+            this.btnSaveExportType.Caption = EmbeddedStrings.StringTable.GetString(26120);
+            this.btnSaveExportType.Hint = EmbeddedStrings.StringTable.GetString(26120);
             this.btnSaveExportType.Id = 66;
             this.btnSaveExportType.ImageIndex = 18;
-            this.btnSaveExportType.Name = StringTable.Get(133158);
+            this.btnSaveExportType.Name = EmbeddedStrings.StringTable.GetString(133158);
             // 
             // btnSendEmail
             // 
-            this.btnSendEmail.Caption = StringTable.Get(133175);
-            this.btnSendEmail.Hint = StringTable.Get(133175);
+            this.btnSendEmail.Caption = EmbeddedStrings.StringTable.GetString(133175);
+            this.btnSendEmail.Hint = EmbeddedStrings.StringTable.GetString(133175);
             this.btnSendEmail.Id = 67;
             this.btnSendEmail.ImageIndex = 17;
-            this.btnSendEmail.Name = StringTable.Get(133212);
+            this.btnSendEmail.Name = EmbeddedStrings.StringTable.GetString(133212);
             // 
             // btnStop
             // 
-            this.btnStop.Caption = StringTable.Get(26575);
+            this.btnStop.Caption = EmbeddedStrings.StringTable.GetString(26575);
             this.btnStop.Command = DevExpress.XtraPrinting.PrintingSystemCommand.StopPageBuilding;
             this.btnStop.Enabled = false;
-            this.btnStop.Hint = StringTable.Get(26575);
+            this.btnStop.Hint = EmbeddedStrings.StringTable.GetString(26575);
             this.btnStop.Id = 3;
-            this.btnStop.Name = StringTable.Get(26584);
+            this.btnStop.Name = EmbeddedStrings.StringTable.GetString(26584);
             this.btnStop.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
             // 
             // barButtonItem1
@@ -1609,29 +1609,29 @@ namespace ObveTra
             this.barButtonItem1.Alignment = DevExpress.XtraBars.BarItemLinkAlignment.Left;
             this.barButtonItem1.Enabled = false;
             this.barButtonItem1.Id = 4;
-            this.barButtonItem1.Name = StringTable.Get(26625);
+            this.barButtonItem1.Name = EmbeddedStrings.StringTable.GetString(26625);
             // 
             // staticZoomFactor
             // 
             this.staticZoomFactor.Alignment = DevExpress.XtraBars.BarItemLinkAlignment.Right;
             this.staticZoomFactor.Border = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-            this.staticZoomFactor.Caption = StringTable.Get(26654);
+            this.staticZoomFactor.Caption = EmbeddedStrings.StringTable.GetString(26654);
             this.staticZoomFactor.Id = 5;
-            this.staticZoomFactor.Name = StringTable.Get(26689);
+            this.staticZoomFactor.Name = EmbeddedStrings.StringTable.GetString(26689);
             this.staticZoomFactor.TextAlignment = System.Drawing.StringAlignment.Near;
-            this.staticZoomFactor.Type = StringTable.Get(26736);
+            this.staticZoomFactor.Type = EmbeddedStrings.StringTable.GetString(26736);
             this.staticZoomFactor.Width = 40;
             // 
             // repositoryItemProgressBar1
             // 
-            this.repositoryItemProgressBar1.Name = StringTable.Get(26522);
+            this.repositoryItemProgressBar1.Name = EmbeddedStrings.StringTable.GetString(26522);
             // 
             // progressBarEditItem1
             // 
             this.progressBarEditItem1.Edit = this.repositoryItemProgressBar1;
             this.progressBarEditItem1.EditHeight = 12;
             this.progressBarEditItem1.Id = 2;
-            this.progressBarEditItem1.Name = StringTable.Get(26481);
+            this.progressBarEditItem1.Name = EmbeddedStrings.StringTable.GetString(26481);
             this.progressBarEditItem1.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
             this.progressBarEditItem1.Width = 150;
             // 
@@ -1639,12 +1639,12 @@ namespace ObveTra
             // 
             this.barStaticItem1.Border = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
             this.barStaticItem1.Id = 1;
-            this.barStaticItem1.Name = StringTable.Get(26452);
+            this.barStaticItem1.Name = EmbeddedStrings.StringTable.GetString(26452);
             this.barStaticItem1.TextAlignment = System.Drawing.StringAlignment.Near;
             // 
             // previewBar2
             // 
-            this.previewBar2.BarName = StringTable.Get(26338);
+            this.previewBar2.BarName = EmbeddedStrings.StringTable.GetString(26338);
             this.previewBar2.CanDockStyle = DevExpress.XtraBars.BarCanDockStyle.Bottom;
             this.previewBar2.DockCol = 0;
             this.previewBar2.DockRow = 0;
@@ -1659,18 +1659,18 @@ namespace ObveTra
             this.previewBar2.OptionsBar.AllowQuickCustomization = false;
             this.previewBar2.OptionsBar.DrawDragBorder = false;
             this.previewBar2.OptionsBar.UseWholeRow = true;
-            this.previewBar2.Text = StringTable.Get(26338);
+            this.previewBar2.Text = EmbeddedStrings.StringTable.GetString(26338);
             // 
             // staticPageOfPages
             // 
             this.staticPageOfPages.Border = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-            this.staticPageOfPages.Caption = StringTable.Get(26359);
+            this.staticPageOfPages.Caption = EmbeddedStrings.StringTable.GetString(26359);
             this.staticPageOfPages.Id = 0;
             this.staticPageOfPages.LeftIndent = 1;
-            this.staticPageOfPages.Name = StringTable.Get(26382);
+            this.staticPageOfPages.Name = EmbeddedStrings.StringTable.GetString(26382);
             this.staticPageOfPages.RightIndent = 1;
             this.staticPageOfPages.TextAlignment = System.Drawing.StringAlignment.Near;
-            this.staticPageOfPages.Type = StringTable.Get(26429);
+            this.staticPageOfPages.Type = EmbeddedStrings.StringTable.GetString(26429);
             // 
             // printBarManager1
             // 
@@ -1682,7 +1682,7 @@ namespace ObveTra
             this.printBarManager1.DockControls.Add(this.barDockControlLeft);
             this.printBarManager1.DockControls.Add(this.barDockControlRight);
             this.printBarManager1.Form = this;
-            this.printBarManager1.ImageStream = ((DevExpress.Utils.ImageCollectionStreamer)(resources.GetObject(StringTable.Get(28536))));
+            this.printBarManager1.ImageStream = ((DevExpress.Utils.ImageCollectionStreamer)(resources.GetObject(EmbeddedStrings.StringTable.GetString(28536))));
             this.printBarManager1.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
                 this.staticPageOfPages,
                 this.barStaticItem1,
@@ -1754,9 +1754,9 @@ namespace ObveTra
             this.Controls.Add(this.barDockControlTop);
             this.Enabled = false;
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
-            this.Icon = ((System.Drawing.Icon)(resources.GetObject(StringTable.Get(1459))));
-            this.Name = StringTable.Get(268976);
-            this.Text = StringTable.Get(269005);
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject(EmbeddedStrings.StringTable.GetString(1459))));
+            this.Name = EmbeddedStrings.StringTable.GetString(268976);
+            this.Text = EmbeddedStrings.StringTable.GetString(269005);
             ((System.ComponentModel.ISupportInitialize)(this.repositoryZoom)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryExportType)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemProgressBar1)).EndInit();

@@ -15,7 +15,7 @@ namespace ObveTra
             decimal stringToDecimal = myCommonFunction.GetDecimal(label.Text);
             // The label's own text is replaced, so a second BeforePrint on the same label reparses
             // already-formatted text; the format string comes from Global.DecimalChars.
-            label.Text = stringToDecimal.ToString(Global.DecimalChars);
+            label.Text = stringToDecimal.ToString(GlobalVariable.AmountFormat);
         }
 
         private void LabelQuantity_BeforePrint(object sender, PrintEventArgs e)
@@ -24,7 +24,7 @@ namespace ObveTra
             // Quantities use GetDecimalQuantity and Global.DecimalPlace, separate from currency
             // formatting, so the two can show different decimal places.
             decimal stringToDecimal = myCommonFunction.GetDecimalQuantity(label.Text);
-            label.Text = stringToDecimal.ToString(Global.DecimalPlace);
+            label.Text = stringToDecimal.ToString(GlobalVariable.AmountFormat);
         }
    
     }

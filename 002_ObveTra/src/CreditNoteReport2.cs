@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
-using ObveTra.General;
 using ObveTra.ElsaBex.Structures;
 using ObveTra.ElsaBex.Implementor;
 

@@ -10,7 +10,7 @@ namespace ObveTra {
             XRLabel label = (XRLabel)sender;
 
             decimal Amount = myCommonFunction.GetDecimal (label.Text);
-            label.Text = Amount.ToString (RentetiaInvCommon.CurrencyFormat);
+            label.Text = Amount.ToString (GlobalVariable.AmountFormat);
         }
 
         /// <summary>
@@ -19,7 +19,7 @@ namespace ObveTra {
         void LabelQuantity_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e) {
             XRLabel label = (XRLabel)sender;
             decimal Quantity = myCommonFunction.GetDecimalQuantity(label.Text);
-            label.Text = Quantity.ToString(RentetiaInvCommon.QuantityFormat);
+            label.Text = Quantity.ToString(GlobalVariable.QtyFormat);
         }
     }
 }

@@ -15,7 +15,7 @@ namespace ObveTra
             this.xrLabel1.SizeF = new System.Drawing.SizeF(368.8889F, 69.95506F);
             this.xrLabel1.StylePriority.UseFont = false;
             this.xrLabel1.StylePriority.UseTextAlignment = false;
-            this.xrLabel1.Text = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(24102);
+            this.xrLabel1.Text = EmbeddedStrings.StringTable.GetString(24102);
             this.xrLabel1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
             // pnSignature
@@ -25,34 +25,34 @@ namespace ObveTra
                 this.xrLine6,
             this.picAuthorizedSignature});
             this.pnSignature.LocationFloat = new DevExpress.Utils.PointFloat(0F, 208.1619F);
-            this.pnSignature.Name = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(79298);
+            this.pnSignature.Name = EmbeddedStrings.StringTable.GetString(79298);
             this.pnSignature.SizeF = new System.Drawing.SizeF(304.9946F, 149.4404F);
             // 
             // lblAuthorizedSignature
             // 
             this.lblAuthorizedSignature.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.lblAuthorizedSignature.CanShrink = true;
-            this.lblAuthorizedSignature.Font = new System.Drawing.Font(A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblAuthorizedSignature.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblAuthorizedSignature.LocationFloat = new DevExpress.Utils.PointFloat(0F, 10.00001F);
-            this.lblAuthorizedSignature.Name = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(132733);
+            this.lblAuthorizedSignature.Name = EmbeddedStrings.StringTable.GetString(132733);
             this.lblAuthorizedSignature.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
             this.lblAuthorizedSignature.SizeF = new System.Drawing.SizeF(142.19F, 17.79002F);
             this.lblAuthorizedSignature.StylePriority.UseFont = false;
             this.lblAuthorizedSignature.StylePriority.UseTextAlignment = false;
-            this.lblAuthorizedSignature.Text = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(135389);
+            this.lblAuthorizedSignature.Text = EmbeddedStrings.StringTable.GetString(135389);
             this.lblAuthorizedSignature.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // xrLine6
             // 
             this.xrLine6.KeepTogether = false;
             this.xrLine6.LocationFloat = new DevExpress.Utils.PointFloat(0F, 137.9821F);
-            this.xrLine6.Name = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(79513);
+            this.xrLine6.Name = EmbeddedStrings.StringTable.GetString(79513);
             this.xrLine6.SizeF = new System.Drawing.SizeF(273.9583F, 11.45831F);
             //
             // picAuthorizedSignature
             // 
             this.picAuthorizedSignature.LocationFloat = new DevExpress.Utils.PointFloat(60.81329F, 37.98211F);
-            this.picAuthorizedSignature.Name = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(31199);
+            this.picAuthorizedSignature.Name = EmbeddedStrings.StringTable.GetString(31199);
             this.picAuthorizedSignature.SizeF = new System.Drawing.SizeF(160F, 100F);
             this.picAuthorizedSignature.Sizing = DevExpress.XtraPrinting.ImageSizeMode.StretchImage;
             // 
@@ -63,7 +63,7 @@ namespace ObveTra
             this.xrCrossBandLine1.EndPointFloat = new DevExpress.Utils.PointFloat(137.5F, 5F);
             this.xrCrossBandLine1.ForeColor = System.Drawing.Color.Black;
             this.xrCrossBandLine1.LocationFloat = new DevExpress.Utils.PointFloat(137.5F, 0F);
-            this.xrCrossBandLine1.Name = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(80255);
+            this.xrCrossBandLine1.Name = EmbeddedStrings.StringTable.GetString(80255);
             this.xrCrossBandLine1.StartBand = this.GroupHeader1;
             this.xrCrossBandLine1.StartPointFloat = new DevExpress.Utils.PointFloat(137.5F, 0F);
             this.xrCrossBandLine1.WidthF = 1.041672F;
@@ -74,7 +74,7 @@ namespace ObveTra
             this.xrCrossBandLine2.EndBand = this.GroupFooter1;
             this.xrCrossBandLine2.EndPointFloat = new DevExpress.Utils.PointFloat(487.5F, 5F);
             this.xrCrossBandLine2.LocationFloat = new DevExpress.Utils.PointFloat(487.5F, 0F);
-            this.xrCrossBandLine2.Name = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(80288);
+            this.xrCrossBandLine2.Name = EmbeddedStrings.StringTable.GetString(80288);
             this.xrCrossBandLine2.StartBand = this.GroupHeader1;
             this.xrCrossBandLine2.StartPointFloat = new DevExpress.Utils.PointFloat(487.5F, 0F);
             this.xrCrossBandLine2.WidthF = 1.041656F;
@@ -85,7 +85,7 @@ namespace ObveTra
             this.xrCrossBandLine3.EndBand = this.GroupFooter1;
             this.xrCrossBandLine3.EndPointFloat = new DevExpress.Utils.PointFloat(225F, 5F);
             this.xrCrossBandLine3.LocationFloat = new DevExpress.Utils.PointFloat(225F, 0F);
-            this.xrCrossBandLine3.Name = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(80321);
+            this.xrCrossBandLine3.Name = EmbeddedStrings.StringTable.GetString(80321);
             this.xrCrossBandLine3.StartBand = this.GroupHeader1;
             this.xrCrossBandLine3.StartPointFloat = new DevExpress.Utils.PointFloat(225F, 0F);
             this.xrCrossBandLine3.WidthF = 1.041667F;
@@ -96,7 +96,7 @@ namespace ObveTra
             this.xrCrossBandLine4.EndBand = this.GroupFooter1;
             this.xrCrossBandLine4.EndPointFloat = new DevExpress.Utils.PointFloat(662.5F, 5F);
             this.xrCrossBandLine4.LocationFloat = new DevExpress.Utils.PointFloat(662.5F, 0F);
-            this.xrCrossBandLine4.Name = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(80354);
+            this.xrCrossBandLine4.Name = EmbeddedStrings.StringTable.GetString(80354);
             this.xrCrossBandLine4.StartBand = this.GroupHeader1;
             this.xrCrossBandLine4.StartPointFloat = new DevExpress.Utils.PointFloat(662.5F, 0F);
             this.xrCrossBandLine4.WidthF = 1.041667F;
@@ -108,7 +108,7 @@ namespace ObveTra
             this.xrCrossBandLine5.EndPointFloat = new DevExpress.Utils.PointFloat(45F, 5F);
             this.xrCrossBandLine5.ForeColor = System.Drawing.Color.Black;
             this.xrCrossBandLine5.LocationFloat = new DevExpress.Utils.PointFloat(45F, 1F);
-            this.xrCrossBandLine5.Name = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(80387);
+            this.xrCrossBandLine5.Name = EmbeddedStrings.StringTable.GetString(80387);
             this.xrCrossBandLine5.StartBand = this.GroupHeader1;
             this.xrCrossBandLine5.StartPointFloat = new DevExpress.Utils.PointFloat(45F, 1F);
             this.xrCrossBandLine5.WidthF = 1F;
@@ -119,7 +119,7 @@ namespace ObveTra
             this.xrCrossBandLine6.EndBand = this.GroupFooter1;
             this.xrCrossBandLine6.EndPointFloat = new DevExpress.Utils.PointFloat(575F, 5F);
             this.xrCrossBandLine6.LocationFloat = new DevExpress.Utils.PointFloat(575F, 1F);
-            this.xrCrossBandLine6.Name = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(131825);
+            this.xrCrossBandLine6.Name = EmbeddedStrings.StringTable.GetString(131825);
             this.xrCrossBandLine6.StartBand = this.GroupHeader1;
             this.xrCrossBandLine6.StartPointFloat = new DevExpress.Utils.PointFloat(575F, 1F);
             this.xrCrossBandLine6.WidthF = 1.041667F;
@@ -127,9 +127,9 @@ namespace ObveTra
             // xrTable2
             // 
             this.xrTable2.Borders = DevExpress.XtraPrinting.BorderSide.All;
-            this.xrTable2.Font = new System.Drawing.Font(A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrTable2.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.xrTable2.LocationFloat = new DevExpress.Utils.PointFloat(0F, 8F);
-            this.xrTable2.Name = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(131062);
+            this.xrTable2.Name = EmbeddedStrings.StringTable.GetString(131062);
             this.xrTable2.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
                 this.xrTableRow3,
                 this.xrTableRow4,
@@ -147,30 +147,30 @@ namespace ObveTra
                 this.lblSummaryAdditionalDiscount,
                 this.lblSummaryShipping,
                 this.lblSummaryTotal});
-            this.xrTableRow3.Name = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(131079);
+            this.xrTableRow3.Name = EmbeddedStrings.StringTable.GetString(131079);
             this.xrTableRow3.Weight = 1D;
             //
             // lblSummarySubTotal
             // 
             this.lblSummarySubTotal.BackColor = System.Drawing.Color.Transparent;
             this.lblSummarySubTotal.CanGrow = false;
-            this.lblSummarySubTotal.Font = new System.Drawing.Font(A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblSummarySubTotal.Name = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(78169);
+            this.lblSummarySubTotal.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblSummarySubTotal.Name = EmbeddedStrings.StringTable.GetString(78169);
             this.lblSummarySubTotal.StylePriority.UseBackColor = false;
             this.lblSummarySubTotal.StylePriority.UseFont = false;
             this.lblSummarySubTotal.StylePriority.UseTextAlignment = false;
-            this.lblSummarySubTotal.Text = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(24874);
+            this.lblSummarySubTotal.Text = EmbeddedStrings.StringTable.GetString(24874);
             this.lblSummarySubTotal.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.lblSummarySubTotal.Weight = 0.6158455296671372D;
             //
             // lblSummaryDiscount
             // 
             this.lblSummaryDiscount.CanGrow = false;
-            this.lblSummaryDiscount.Font = new System.Drawing.Font(A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblSummaryDiscount.Name = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(78113);
+            this.lblSummaryDiscount.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblSummaryDiscount.Name = EmbeddedStrings.StringTable.GetString(78113);
             this.lblSummaryDiscount.StylePriority.UseFont = false;
             this.lblSummaryDiscount.StylePriority.UseTextAlignment = false;
-            this.lblSummaryDiscount.Text = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(24655);
+            this.lblSummaryDiscount.Text = EmbeddedStrings.StringTable.GetString(24655);
             this.lblSummaryDiscount.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.lblSummaryDiscount.Weight = 0.6025082208019623D;
             //
@@ -178,34 +178,34 @@ namespace ObveTra
             // 
             this.lblSummaryAdditionalDiscount.BackColor = System.Drawing.Color.Transparent;
             this.lblSummaryAdditionalDiscount.CanGrow = false;
-            this.lblSummaryAdditionalDiscount.Font = new System.Drawing.Font(A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblSummaryAdditionalDiscount.Name = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(80420);
+            this.lblSummaryAdditionalDiscount.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblSummaryAdditionalDiscount.Name = EmbeddedStrings.StringTable.GetString(80420);
             this.lblSummaryAdditionalDiscount.StylePriority.UseBackColor = false;
             this.lblSummaryAdditionalDiscount.StylePriority.UseFont = false;
             this.lblSummaryAdditionalDiscount.StylePriority.UseTextAlignment = false;
-            this.lblSummaryAdditionalDiscount.Text = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(24984);
+            this.lblSummaryAdditionalDiscount.Text = EmbeddedStrings.StringTable.GetString(24984);
             this.lblSummaryAdditionalDiscount.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.lblSummaryAdditionalDiscount.Weight = 0.5750684580596034D;
             // 
             // lblSummaryShipping
             // 
             this.lblSummaryShipping.CanGrow = false;
-            this.lblSummaryShipping.Font = new System.Drawing.Font(A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(1002), 8.25F, System.Drawing.FontStyle.Bold);
-            this.lblSummaryShipping.Name = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(77781);
+            this.lblSummaryShipping.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Bold);
+            this.lblSummaryShipping.Name = EmbeddedStrings.StringTable.GetString(77781);
             this.lblSummaryShipping.StylePriority.UseFont = false;
             this.lblSummaryShipping.StylePriority.UseTextAlignment = false;
-            this.lblSummaryShipping.Text = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(24822);
+            this.lblSummaryShipping.Text = EmbeddedStrings.StringTable.GetString(24822);
             this.lblSummaryShipping.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.lblSummaryShipping.Weight = 0.6053693737181304D;
             // 
             // lblSummaryTotal
             // 
             this.lblSummaryTotal.CanGrow = false;
-            this.lblSummaryTotal.Font = new System.Drawing.Font(A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblSummaryTotal.Name = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(80144);
+            this.lblSummaryTotal.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblSummaryTotal.Name = EmbeddedStrings.StringTable.GetString(80144);
             this.lblSummaryTotal.StylePriority.UseFont = false;
             this.lblSummaryTotal.StylePriority.UseTextAlignment = false;
-            this.lblSummaryTotal.Text = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(24577);
+            this.lblSummaryTotal.Text = EmbeddedStrings.StringTable.GetString(24577);
             this.lblSummaryTotal.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.lblSummaryTotal.Weight = 0.6012084177531669D;
             // 
@@ -217,7 +217,7 @@ namespace ObveTra
                 this.dataSummaryAdditionalDiscount,
                 this.dataSummaryShipping,
                 this.dataSummaryTotal});
-            this.xrTableRow4.Name = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(131102);
+            this.xrTableRow4.Name = EmbeddedStrings.StringTable.GetString(131102);
             this.xrTableRow4.Weight = 1D;
             // 
             // dataSummarySubTotal
@@ -225,11 +225,11 @@ namespace ObveTra
             this.dataSummarySubTotal.BackColor = System.Drawing.Color.Transparent;
             this.dataSummarySubTotal.CanGrow = false;
             this.dataSummarySubTotal.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                new DevExpress.XtraReports.UI.XRBinding(A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(23776), null, A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(230941))});
-            this.dataSummarySubTotal.Name = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(79725);
+                new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(230941))});
+            this.dataSummarySubTotal.Name = EmbeddedStrings.StringTable.GetString(79725);
             this.dataSummarySubTotal.StylePriority.UseBackColor = false;
             this.dataSummarySubTotal.StylePriority.UseTextAlignment = false;
-            this.dataSummarySubTotal.Text = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(79725);
+            this.dataSummarySubTotal.Text = EmbeddedStrings.StringTable.GetString(79725);
             this.dataSummarySubTotal.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.dataSummarySubTotal.Weight = 0.61584552966713712D;
             //
@@ -237,10 +237,10 @@ namespace ObveTra
             // 
             this.dataSummaryDiscount.CanGrow = false;
             this.dataSummaryDiscount.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                new DevExpress.XtraReports.UI.XRBinding(A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(23776), null, A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(230996))});
-            this.dataSummaryDiscount.Name = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(79817);
+                new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(230996))});
+            this.dataSummaryDiscount.Name = EmbeddedStrings.StringTable.GetString(79817);
             this.dataSummaryDiscount.StylePriority.UseTextAlignment = false;
-            this.dataSummaryDiscount.Text = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(79817);
+            this.dataSummaryDiscount.Text = EmbeddedStrings.StringTable.GetString(79817);
             this.dataSummaryDiscount.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.dataSummaryDiscount.Weight = 0.6025082512789045D;
             // 
@@ -249,21 +249,21 @@ namespace ObveTra
             this.dataSummaryAdditionalDiscount.BackColor = System.Drawing.Color.Transparent;
             this.dataSummaryAdditionalDiscount.CanGrow = false;
             this.dataSummaryAdditionalDiscount.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                new DevExpress.XtraReports.UI.XRBinding(A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(23776), null, A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(231051))});
-            this.dataSummaryAdditionalDiscount.Name = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(80579);
+                new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(231051))});
+            this.dataSummaryAdditionalDiscount.Name = EmbeddedStrings.StringTable.GetString(80579);
             this.dataSummaryAdditionalDiscount.StylePriority.UseBackColor = false;
             this.dataSummaryAdditionalDiscount.StylePriority.UseTextAlignment = false;
-            this.dataSummaryAdditionalDiscount.Text = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(80579);
+            this.dataSummaryAdditionalDiscount.Text = EmbeddedStrings.StringTable.GetString(80579);
             this.dataSummaryAdditionalDiscount.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.dataSummaryAdditionalDiscount.Weight = 0.5750685492168313D;
             // 
             // dataSummaryShipping
             // 
             this.dataSummaryShipping.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                new DevExpress.XtraReports.UI.XRBinding(A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(23776), null, A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(231126))});
-            this.dataSummaryShipping.Name = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(79596);
+                new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(231126))});
+            this.dataSummaryShipping.Name = EmbeddedStrings.StringTable.GetString(79596);
             this.dataSummaryShipping.StylePriority.UseTextAlignment = false;
-            this.dataSummaryShipping.Text = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(79596);
+            this.dataSummaryShipping.Text = EmbeddedStrings.StringTable.GetString(79596);
             this.dataSummaryShipping.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.dataSummaryShipping.Weight = 0.6053691300393919D;
             // 
@@ -271,10 +271,10 @@ namespace ObveTra
             // 
             this.dataSummaryTotal.CanGrow = false;
             this.dataSummaryTotal.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                new DevExpress.XtraReports.UI.XRBinding(A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(23776), null, A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(231181))});
-            this.dataSummaryTotal.Name = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(80222);
+                new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(231181))});
+            this.dataSummaryTotal.Name = EmbeddedStrings.StringTable.GetString(80222);
             this.dataSummaryTotal.StylePriority.UseTextAlignment = false;
-            this.dataSummaryTotal.Text = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(80222);
+            this.dataSummaryTotal.Text = EmbeddedStrings.StringTable.GetString(80222);
             this.dataSummaryTotal.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.dataSummaryTotal.Weight = 0.60120853979773491D;
             // 
@@ -286,15 +286,15 @@ namespace ObveTra
                 this.xrTableCell13,
                 this.lblSummaryTaxAmount,
                 this.lblTemp});
-            this.xrTableRow5.Name = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(131301);
+            this.xrTableRow5.Name = EmbeddedStrings.StringTable.GetString(131301);
             this.xrTableRow5.Weight = 1D;
             // 
             // xrTableCell11
             // 
             this.xrTableCell11.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
                 this.dataSummaryTaxName1});
-            this.xrTableCell11.Font = new System.Drawing.Font(A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(1002), 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.xrTableCell11.Name = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(131324);
+            this.xrTableCell11.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrTableCell11.Name = EmbeddedStrings.StringTable.GetString(131324);
             this.xrTableCell11.StylePriority.UseFont = false;
             this.xrTableCell11.StylePriority.UseTextAlignment = false;
             this.xrTableCell11.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
@@ -306,24 +306,24 @@ namespace ObveTra
             this.dataSummaryTaxName1.Borders = DevExpress.XtraPrinting.BorderSide.None;
             this.dataSummaryTaxName1.CanGrow = false;
             this.dataSummaryTaxName1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                new DevExpress.XtraReports.UI.XRBinding(A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(23776), null, A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(231230))});
-            this.dataSummaryTaxName1.Font = new System.Drawing.Font(A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(231230))});
+            this.dataSummaryTaxName1.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataSummaryTaxName1.LocationFloat = new DevExpress.Utils.PointFloat(4.680125F, 2.999979F);
-            this.dataSummaryTaxName1.Name = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(78074);
+            this.dataSummaryTaxName1.Name = EmbeddedStrings.StringTable.GetString(78074);
             this.dataSummaryTaxName1.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
             this.dataSummaryTaxName1.SizeF = new System.Drawing.SizeF(143F, 17.79003F);
             this.dataSummaryTaxName1.StylePriority.UseBorders = false;
             this.dataSummaryTaxName1.StylePriority.UseFont = false;
             this.dataSummaryTaxName1.StylePriority.UseTextAlignment = false;
-            this.dataSummaryTaxName1.Text = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(78074);
+            this.dataSummaryTaxName1.Text = EmbeddedStrings.StringTable.GetString(78074);
             this.dataSummaryTaxName1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             // 
             // xrTableCell12
             // 
             this.xrTableCell12.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
                 this.dataSummaryTaxName2});
-            this.xrTableCell12.Font = new System.Drawing.Font(A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(1002), 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.xrTableCell12.Name = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(131351);
+            this.xrTableCell12.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrTableCell12.Name = EmbeddedStrings.StringTable.GetString(131351);
             this.xrTableCell12.StylePriority.UseFont = false;
             this.xrTableCell12.StylePriority.UseTextAlignment = false;
             this.xrTableCell12.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
@@ -335,24 +335,24 @@ namespace ObveTra
             this.dataSummaryTaxName2.Borders = DevExpress.XtraPrinting.BorderSide.None;
             this.dataSummaryTaxName2.CanGrow = false;
             this.dataSummaryTaxName2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                new DevExpress.XtraReports.UI.XRBinding(A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(23776), null, A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(231285))});
-            this.dataSummaryTaxName2.Font = new System.Drawing.Font(A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(231285))});
+            this.dataSummaryTaxName2.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataSummaryTaxName2.LocationFloat = new DevExpress.Utils.PointFloat(4.156677F, 3.00004F);
-            this.dataSummaryTaxName2.Name = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(77982);
+            this.dataSummaryTaxName2.Name = EmbeddedStrings.StringTable.GetString(77982);
             this.dataSummaryTaxName2.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
             this.dataSummaryTaxName2.SizeF = new System.Drawing.SizeF(140F, 17.79004F);
             this.dataSummaryTaxName2.StylePriority.UseBorders = false;
             this.dataSummaryTaxName2.StylePriority.UseFont = false;
             this.dataSummaryTaxName2.StylePriority.UseTextAlignment = false;
-            this.dataSummaryTaxName2.Text = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(77982);
+            this.dataSummaryTaxName2.Text = EmbeddedStrings.StringTable.GetString(77982);
             this.dataSummaryTaxName2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             // 
             // xrTableCell13
             // 
             this.xrTableCell13.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
                 this.dataSummaryTaxName3});
-            this.xrTableCell13.Font = new System.Drawing.Font(A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(1002), 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.xrTableCell13.Name = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(131378);
+            this.xrTableCell13.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrTableCell13.Name = EmbeddedStrings.StringTable.GetString(131378);
             this.xrTableCell13.StylePriority.UseFont = false;
             this.xrTableCell13.StylePriority.UseTextAlignment = false;
             this.xrTableCell13.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
@@ -364,32 +364,32 @@ namespace ObveTra
             this.dataSummaryTaxName3.Borders = DevExpress.XtraPrinting.BorderSide.None;
             this.dataSummaryTaxName3.CanGrow = false;
             this.dataSummaryTaxName3.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                new DevExpress.XtraReports.UI.XRBinding(A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(23776), null, A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(231340))});
-            this.dataSummaryTaxName3.Font = new System.Drawing.Font(A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(231340))});
+            this.dataSummaryTaxName3.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataSummaryTaxName3.LocationFloat = new DevExpress.Utils.PointFloat(0F, 3.00004F);
-            this.dataSummaryTaxName3.Name = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(77890);
+            this.dataSummaryTaxName3.Name = EmbeddedStrings.StringTable.GetString(77890);
             this.dataSummaryTaxName3.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
             this.dataSummaryTaxName3.SizeF = new System.Drawing.SizeF(140F, 17.79004F);
             this.dataSummaryTaxName3.StylePriority.UseBorders = false;
             this.dataSummaryTaxName3.StylePriority.UseFont = false;
             this.dataSummaryTaxName3.StylePriority.UseTextAlignment = false;
-            this.dataSummaryTaxName3.Text = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(77890);
+            this.dataSummaryTaxName3.Text = EmbeddedStrings.StringTable.GetString(77890);
             this.dataSummaryTaxName3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             // 
             // lblSummaryTaxAmount
             // 
-            this.lblSummaryTaxAmount.Font = new System.Drawing.Font(A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblSummaryTaxAmount.Name = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(79250);
+            this.lblSummaryTaxAmount.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblSummaryTaxAmount.Name = EmbeddedStrings.StringTable.GetString(79250);
             this.lblSummaryTaxAmount.StylePriority.UseFont = false;
             this.lblSummaryTaxAmount.StylePriority.UseTextAlignment = false;
-            this.lblSummaryTaxAmount.Text = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(24613);
+            this.lblSummaryTaxAmount.Text = EmbeddedStrings.StringTable.GetString(24613);
             this.lblSummaryTaxAmount.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.lblSummaryTaxAmount.Weight = 0.6032887739646791D;
             //
             // lblTemp
             // 
-            this.lblTemp.Font = new System.Drawing.Font(A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblTemp.Name = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(162679);
+            this.lblTemp.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblTemp.Name = EmbeddedStrings.StringTable.GetString(162679);
             this.lblTemp.StylePriority.UseFont = false;
             this.lblTemp.StylePriority.UseTextAlignment = false;
             this.lblTemp.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
@@ -403,52 +403,52 @@ namespace ObveTra
                 this.dataSummaryTotalTax3,
                 this.dataSummaryTaxAmount,
                 this.dataSummaryAmountDue});
-            this.xrTableRow6.Name = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(131405);
+            this.xrTableRow6.Name = EmbeddedStrings.StringTable.GetString(131405);
             this.xrTableRow6.Weight = 1D;
             // 
             // dataSummaryTotalTax1
             // 
             this.dataSummaryTotalTax1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                new DevExpress.XtraReports.UI.XRBinding(A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(23776), null, A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(231395))});
-            this.dataSummaryTotalTax1.Name = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(79911);
+                new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(231395))});
+            this.dataSummaryTotalTax1.Name = EmbeddedStrings.StringTable.GetString(79911);
             this.dataSummaryTotalTax1.StylePriority.UseTextAlignment = false;
-            this.dataSummaryTotalTax1.Text = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(79911);
+            this.dataSummaryTotalTax1.Text = EmbeddedStrings.StringTable.GetString(79911);
             this.dataSummaryTotalTax1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.dataSummaryTotalTax1.Weight = 0.61584552966713712D;
             // 
             // dataSummaryTotalTax2
             // 
             this.dataSummaryTotalTax2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                new DevExpress.XtraReports.UI.XRBinding(A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(23776), null, A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(231452))});
-            this.dataSummaryTotalTax2.Name = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(80007);
+                new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(231452))});
+            this.dataSummaryTotalTax2.Name = EmbeddedStrings.StringTable.GetString(80007);
             this.dataSummaryTotalTax2.StylePriority.UseTextAlignment = false;
-            this.dataSummaryTotalTax2.Text = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(80007);
+            this.dataSummaryTotalTax2.Text = EmbeddedStrings.StringTable.GetString(80007);
             this.dataSummaryTotalTax2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.dataSummaryTotalTax2.Weight = 0.6025081293711356D;
             //
             // dataSummaryTotalTax3
             // 
             this.dataSummaryTotalTax3.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                new DevExpress.XtraReports.UI.XRBinding(A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(23776), null, A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(231509))});
-            this.dataSummaryTotalTax3.Name = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(80103);
+                new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(231509))});
+            this.dataSummaryTotalTax3.Name = EmbeddedStrings.StringTable.GetString(80103);
             this.dataSummaryTotalTax3.StylePriority.UseTextAlignment = false;
-            this.dataSummaryTotalTax3.Text = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(80103);
+            this.dataSummaryTotalTax3.Text = EmbeddedStrings.StringTable.GetString(80103);
             this.dataSummaryTotalTax3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.dataSummaryTotalTax3.Weight = 0.575068793032369D;
             // 
             // dataSummaryTaxAmount
             // 
             this.dataSummaryTaxAmount.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                new DevExpress.XtraReports.UI.XRBinding(A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(23776), null, A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(231566))});
-            this.dataSummaryTaxAmount.Name = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(79209);
+                new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(231566))});
+            this.dataSummaryTaxAmount.Name = EmbeddedStrings.StringTable.GetString(79209);
             this.dataSummaryTaxAmount.StylePriority.UseTextAlignment = false;
-            this.dataSummaryTaxAmount.Text = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(79209);
+            this.dataSummaryTaxAmount.Text = EmbeddedStrings.StringTable.GetString(79209);
             this.dataSummaryTaxAmount.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.dataSummaryTaxAmount.Weight = 0.60536913970060764D;
             // 
             // dataSummaryAmountDue
             // 
-            this.dataSummaryAmountDue.Name = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(162694);
+            this.dataSummaryAmountDue.Name = EmbeddedStrings.StringTable.GetString(162694);
             this.dataSummaryAmountDue.StylePriority.UseTextAlignment = false;
             this.dataSummaryAmountDue.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.dataSummaryAmountDue.Weight = 0.6012084082287505D;
@@ -474,13 +474,13 @@ namespace ObveTra
             this.xrCrossBandLine2,
             this.xrCrossBandLine1,
             this.xrCrossBandBox1});
-            this.DataMember = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(6668);
+            this.DataMember = EmbeddedStrings.StringTable.GetString(6668);
             this.DataSource = this.creditNoteDataSet1;
-            this.Font = new System.Drawing.Font(A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(80638), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(80638), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Margins = new System.Drawing.Printing.Margins(48, 51, 43, 42);
             this.StyleSheet.AddRange(new DevExpress.XtraReports.UI.XRControlStyle[] {
             this.xrControlStyle1});
-            this.Version = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(25173);
+            this.Version = EmbeddedStrings.StringTable.GetString(25173);
             ((System.ComponentModel.ISupportInitialize)(this.xrTable1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.creditNoteDataSet1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.xrTable2)).EndInit();

@@ -22,7 +22,7 @@ namespace ObveTra
 			// The text is parsed back to a decimal before formatting with the configured currency
 			// format.
 			E = myCommonFunction.GetDecimal(T.Text);
-			T.Text = E.ToString(myCommonFunction.CurrencyFormatQuantity); 
+			T.Text = E.ToString(GlobalVariable.AmountFormat); 
 		}
 
 		private void LabelQuantity_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
@@ -32,7 +32,7 @@ namespace ObveTra
 			decimal E;
 			// Quantities go through their own parser and format.
 			E = myCommonFunction.GetDecimalQuantity(T.Text);
-			T.Text = E.ToString(myCommonFunction.QuantityFormatQuantity); 
+			T.Text = E.ToString(GlobalVariable.QtyFormat); 
 		}	
 	}
 }

@@ -196,7 +196,7 @@ namespace ObveTra
 			// so the bound text must stay in a form that GetDecimal can read. Giving the label a
 			// display format string of its own would change that text before this step sees it.
 			decimal Value = myCommonFunction.GetDecimal(lbl.Text);
-			lbl.Text = Value.ToString(DecimalFormatter.Currency);
+			lbl.Text = Value.ToString(GlobalVariable.AmountFormat);
 		}
 
 		/// <summary>
@@ -210,7 +210,7 @@ namespace ObveTra
 			// its own rule. It then leaves through DecimalFormatter.Quantity, not the currency
 			// format.
 			decimal Value = myCommonFunction.GetDecimalQuantity(lbl.Text);
-			lbl.Text = Value.ToString(DecimalFormatter.Quantity);
+			lbl.Text = Value.ToString(GlobalVariable.QtyFormat);
 		}
 
 		/// <summary> 

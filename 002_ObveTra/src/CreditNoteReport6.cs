@@ -21,7 +21,7 @@ namespace ObveTra
             decimal val = myCommonFunction.GetDecimal(label.Text);
             // Text is replaced by the reformatted number, so the next print pass parses this
             // formatted output again.
-            label.Text = val.ToString(Rounding.CurrencyFormat);
+            label.Text = val.ToString(GlobalVariable.AmountFormat);
         }
 
         private void LabelQuantity_BeforePrint(object sender,
@@ -31,7 +31,7 @@ namespace ObveTra
             DevExpress.XtraReports.UI.XRLabel label = (DevExpress.XtraReports.UI.XRLabel)sender;
             // Quantities are parsed separately from currency.
             decimal val = myCommonFunction.GetDecimalQuantity(label.Text);
-            label.Text = val.ToString(Rounding.QuantityFormat);
+            label.Text = val.ToString(GlobalVariable.QtyFormat);
         }
 
         #endregion

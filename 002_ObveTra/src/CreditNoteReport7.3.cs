@@ -18,7 +18,7 @@ namespace ObveTra
             XRLabel labelCurrency = ((XRLabel)(sender));
             decimal price = myCommonFunction.GetDecimal(labelCurrency.Text);
             // The label's text is overwritten in the shop's price format just before printing.
-            labelCurrency.Text = price.ToString(CommonFunction.ReportPriceFormat);
+            labelCurrency.Text = price.ToString(GlobalVariable.AmountFormat);
         }
 
         private void LabelQuantity_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
@@ -26,7 +26,7 @@ namespace ObveTra
             XRLabel labelCurrency = ((XRLabel)(sender));
             decimal price = myCommonFunction.GetDecimalQuantity(labelCurrency.Text);
             // Quantities use the quantity format, not the price format.
-            labelCurrency.Text = price.ToString(CommonFunction.ReportQudationFormat);
+            labelCurrency.Text = price.ToString(GlobalVariable.QtyFormat);
         }
     }
 }

@@ -29,7 +29,7 @@ namespace ObveTra
                      "(" + 
                      "'" + oComFunction.HandleSingleQuote(pInfo.FileName) + "'," +
                      "'" + oComFunction.HandleSingleQuote(pInfo.Type) + "'," +
-                     "" + UserInfo.UserID + "," +
+                     "" + GlobalVariable.UserID + "," +
 					 "'" + DateTime.Now + "')";
 
 			DbAdapter oDB	= new DbAdapter();

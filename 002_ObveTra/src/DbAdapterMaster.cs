@@ -27,10 +27,10 @@ namespace ObveTra
                 string myConnectionString ="";
                 // A.Lc.L returns the connection string pieces; the web-service branch omits
                 // ServerName, so only UserGrpID varies there.
-                if (A.GlobalTyp.USEWS == A.Lc.L(931))
-                    myConnectionString = A.Lc.L(3637) + A.GlobalTyp.UserGrpID + A.Lc.L(500383);
+                if (A.GlobalTyp.USEWS == EmbeddedStrings.StringTable.GetString(931))
+                    myConnectionString = EmbeddedStrings.StringTable.GetString(3637) + A.GlobalTyp.UserGrpID + EmbeddedStrings.StringTable.GetString(500383);
                 else
-                    myConnectionString = A.Lc.L(4149) + A.GlobalTyp.ServerName + A.Lc.L(4164) + A.GlobalTyp.UserGrpID + A.Lc.L(500383);
+                    myConnectionString = EmbeddedStrings.StringTable.GetString(4149) + A.GlobalTyp.ServerName + EmbeddedStrings.StringTable.GetString(4164) + A.GlobalTyp.UserGrpID + EmbeddedStrings.StringTable.GetString(500383);
 
 
                        cnnConn = new System.Data.SqlClient.SqlConnection(myConnectionString);

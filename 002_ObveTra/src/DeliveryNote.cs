@@ -56,7 +56,7 @@ namespace ObveTra
 				+ vCommonFunction.HandleSingleQuote(pInfo.ColumnValue4) + "','" 
 				+ vCommonFunction.HandleSingleQuote(pInfo.ColumnValue5) + "'," 
 				+ Invariable.CompanyTemplateID + "," 
-				+ Invariable.CompanyID + "," 
+				+ GlobalVariable.CompanyID + "," 
 				+ (pInfo.IsDraft ? "1" : "0") + ",'" 
 				+ vCommonFunction.HandleSingleQuote(pInfo.Remark) + "')";
 			
@@ -159,7 +159,7 @@ namespace ObveTra
 		
 			// The company condition always comes first, so every further condition is appended
 			// with " AND".
-			string vWhere = "WHERE CompanyID=" + Invariable.CompanyID.ToString();
+			string vWhere = "WHERE CompanyID=" + GlobalVariable.CompanyID.ToString();
 			
 			// Whitespace-only search text is treated as no search. The text itself is not trimmed
 			// before use, so leading or trailing spaces take part in the LIKE pattern.
@@ -197,7 +197,7 @@ namespace ObveTra
 			// Invariable.LanguageCode. Resource strings therefore follow the application language,
 			// not the Windows setting.
 			System.Globalization.CultureInfo vCultureInfo = System.Globalization.CultureInfo.CurrentCulture;
-			vCultureInfo = System.Globalization.CultureInfo.CreateSpecificCulture(Invariable.LanguageCode);
+			vCultureInfo = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
 			
 			System.Resources.ResourceManager vResourceManager = new System.Resources.ResourceManager("ObveTra.AboutFunction", System.Reflection.Assembly.GetExecutingAssembly());
 			string vStringMode = vResourceManager.GetString("StringMode", vCultureInfo);
@@ -229,7 +229,7 @@ namespace ObveTra
 			
 			System.Globalization.CultureInfo vCultureInfo = System.Globalization.CultureInfo.CurrentCulture;
 			// Same culture choice as List: resource lookups use Invariable.LanguageCode.
-			vCultureInfo = System.Globalization.CultureInfo.CreateSpecificCulture(Invariable.LanguageCode);
+			vCultureInfo = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
 			
 			System.Resources.ResourceManager vResourceManager = new System.Resources.ResourceManager("ObveTra.AboutFunction", System.Reflection.Assembly.GetExecutingAssembly());
 			string vStringMode = vResourceManager.GetString("StringMode", vCultureInfo);
@@ -248,7 +248,7 @@ namespace ObveTra
 			string vSQL = "SELECT [DeliveryNoteID] AS [ID], [Code], [DateTime], CustomerName, OrderNo, Note, TotalQuantity, IsDraft, "
 				+ "CASE WHEN IsDraft = 1 THEN '" + vStringMode + "' ELSE '" + vStringAnd + "' END AS Mode, "
 				+ "CONVERT(CHAR(10), [DateTime], 103) + '; ' + Code + '; ' + CustomerName + '; ' + CAST(DeliveryNoteID AS VARCHAR) AS [ColumnCalendarEvent] "
-				+ "FROM InventoryDeliveryNote WHERE CompanyID=" + Invariable.CompanyID.ToString() + " "
+				+ "FROM InventoryDeliveryNote WHERE CompanyID=" + GlobalVariable.CompanyID.ToString() + " "
 				+ "ORDER BY [DateTime] DESC";
 			
 			DbAdapter vDbAdapter = new DbAdapter();
@@ -389,7 +389,7 @@ namespace ObveTra
 			System.Globalization.CultureInfo vCultureInfo = System.Globalization.CultureInfo.CurrentCulture;
 			// Same culture choice as List: the two resource strings below follow
 			// Invariable.LanguageCode.
-			vCultureInfo = System.Globalization.CultureInfo.CreateSpecificCulture(Invariable.LanguageCode);
+			vCultureInfo = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
 			
 			System.Resources.ResourceManager vResourceManagerEnum = new System.Resources.ResourceManager("ObveTra.AboutEnumeration", System.Reflection.Assembly.GetExecutingAssembly());
 			// For fields of type 3, a stored "1" prints the CaseDocumentNo text and any other
@@ -550,7 +550,7 @@ namespace ObveTra
 			Company vCompany = new Company();
 			// Company details come from the current company via CompanyInfo. Every text value is
 			// escaped before being embedded, like the labels.
-			CompanyInfo vCompanyInfo = vCompany.Get(Invariable.CompanyID);
+			CompanyInfo vCompanyInfo = vCompany.Get(GlobalVariable.CompanyID);
 			
 			Setting vSetting = new Setting();
 			SettingInfo vSettingInfo = vSetting.Get();

@@ -16,13 +16,13 @@ namespace ObveTra
         {
             DevExpress.XtraReports.UI.XRLabel myLabelQuantity = (DevExpress.XtraReports.UI.XRLabel)sender;
             // The cast assumes this handler is only attached to an XRLabel.
-            myLabelQuantity.Text = myCommonFunction.GetDecimalQuantity(myLabelQuantity.Text).ToString(CommonFunction.GeneralFormatQuantity.FormatString);
+            myLabelQuantity.Text = myCommonFunction.GetDecimalQuantity(myLabelQuantity.Text).ToString(GlobalVariable.QtyFormat);
         }
 
         private void LabelWeight_BeforePrint(object sender, PrintEventArgs e)
         {
             DevExpress.XtraReports.UI.XRLabel myLabelWeight = (DevExpress.XtraReports.UI.XRLabel)sender;
-            myLabelWeight.Text = myCommonFunction.GetDecimalWeight(myLabelWeight.Text).ToString(CommonFunction.GeneralFormatWeight.FormatString);
+            myLabelWeight.Text = myCommonFunction.GetDecimalWeight(myLabelWeight.Text).ToString(GlobalVariable.WeightFormat);
         }
     }
 }

@@ -15,7 +15,7 @@ namespace ObveTra
 
             decimal myDecimal = myCommonFunction.GetDecimalQuantity(myXrLabel.Text);
             // Replaces the label's own text, so the reformatted value is what prints.
-            myXrLabel.Text = myDecimal.ToString(CommonCulture.QuantityMaskFormat);
+            myXrLabel.Text = myDecimal.ToString(GlobalVariable.QtyFormat);
         }
         #endregion
 
@@ -25,7 +25,7 @@ namespace ObveTra
             XRLabel myXrLabel = (XRLabel)sender;
 
             decimal myDecimal = myCommonFunction.GetDecimalWeight(myXrLabel.Text);
-            myXrLabel.Text = myDecimal.ToString(CommonCulture.MeasureMaskFormat);
+            myXrLabel.Text = myDecimal.ToString(GlobalVariable.AmountFormat);
         }
         #endregion
     }

@@ -42,7 +42,7 @@ namespace ObveTra
         public EmailServerInfo Get()
         {
             CommonFunction lObjCore = new CommonFunction();
-            string lStrSQL = @"Select * from emailserver Where CompanyID=" + App.CompanyID.ToString();
+            string lStrSQL = @"Select * from emailserver Where CompanyID=" + GlobalVariable.CompanyID.ToString();
 
             DbAdapter lObjDb = new DbAdapter();
             SqlDataReader lObjRd = lObjDb.GetDataReader(lStrSQL);
@@ -78,7 +78,7 @@ namespace ObveTra
                             NeedAuthentication = " + (pInfo.NeedAuthentication ? "1" : "0") + @",
                             UserID = " + lObjCore.HandleSingleQuote(pInfo.UserID) + @",
                             Password = " + lObjCore.HandleSingleQuote(pInfo.Password) + @"
-                             Where CompanyID = " + App.CompanyID.ToString();
+                             Where CompanyID = " + GlobalVariable.CompanyID.ToString();
 
             DbAdapter lObjDb = new DbAdapter();
             lObjDb.ExecuteNonQuery(lStrSQL);

@@ -74,7 +74,7 @@ namespace ObveTra
 
 		public EmailTemplateInfo Get(string pModuleName)
 		{
-			string sqlCommand = @"SELECT [To],[CC],[Subject],Content FROM M021_EmailTemplate WHERE ModuleName='" + EscapeSql(pModuleName) + "' AND CompanyID=" + GlobalVariable.gCompanyID.ToString();
+			string sqlCommand = @"SELECT [To],[CC],[Subject],Content FROM M021_EmailTemplate WHERE ModuleName='" + EscapeSql(pModuleName) + "' AND CompanyID=" + GlobalVariable.CompanyID.ToString();
 
 			DbAdapter dbAdapter = new DbAdapter();
 			SqlDataReader reader = dbAdapter.GetDataReader(sqlCommand);

@@ -162,14 +162,14 @@ namespace ObveTra
 
                 m_TaxationMethod = si.DefaultTaxSetting;
                 m_TaxationFormula = si.TaxationFormula;
-                lblTaxationFormula.Text = DefaultTaxationFormula + " (" + si.TaxPercentTotal.ToString(SystemSettings.TaxPercent) + "%)";
+                lblTaxationFormula.Text = DefaultTaxationFormula + " (" + si.TaxPercentTotal.ToString(GlobalVariable.PercentageFormat) + "%)";
                 m_TotalTaxPercent = si.TaxPercentTotal;
 
                 FormatGrid();
 
                 // The layout file is chosen per language. It is restored after FormatGrid, so a
                 // saved layout is applied on top of the formats set there.
-                String xmlPath = SystemSettings.ConfigFolder + "/fPODetail_" + SystemSettings.LanguageCode.ToString() + ".xml";
+                String xmlPath = SystemSettings.ConfigFolder + "/fPODetail_" + GlobalVariable.LanguageCode.ToString() + ".xml";
 
                 if (File.Exists(xmlPath)) gvPOItem.RestoreLayoutFromXml(xmlPath);
 
@@ -177,9 +177,9 @@ namespace ObveTra
 
                 // This keeps only the date part, so today becomes midnight of today.
                 DateTime dt = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
-                txtTxDate.Properties.EditMask = SystemSettings.ShortDatePattern;
+                txtTxDate.Properties.EditMask = GlobalVariable.DateFormat;
                 txtTxDate.DateTime = dt;
-                txtRequiredDate.Properties.EditMask = SystemSettings.ShortDatePattern;
+                txtRequiredDate.Properties.EditMask = GlobalVariable.DateFormat;
                 txtRequiredDate.DateTime = dt;
 
                 UpdateTaxPercent();
@@ -187,7 +187,7 @@ namespace ObveTra
                 // Zero is formatted once with the currency pattern and shared by every total box
                 // until CalcTotalValues fills them.
                 decimal d = 0;
-                string v = d.ToString(SystemSettings.Currency);
+                string v = d.ToString(GlobalVariable.AmountFormat);
                 txtSubTotal.Text = v;
                 txtTotalTax.Text = v;
                 txtDocExTax.Text = v;
@@ -226,34 +226,34 @@ namespace ObveTra
             try
             {
                 dgvcCostCalculated.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                dgvcCostCalculated.DisplayFormat.FormatString = SystemSettings.Decimal;
+                dgvcCostCalculated.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 
                 dgvcCost.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                dgvcCost.DisplayFormat.FormatString = SystemSettings.Cost;
+                dgvcCost.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 
                 dgvcDocExTax.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                dgvcDocExTax.DisplayFormat.FormatString = SystemSettings.Decimal;
+                dgvcDocExTax.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 
                 dgvcDocTax.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                dgvcDocTax.DisplayFormat.FormatString = SystemSettings.Amount;
+                dgvcDocTax.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 
                 dgvcQty.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                dgvcQty.DisplayFormat.FormatString = SystemSettings.Decimal;
+                dgvcQty.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 
                 dgvcTaxCost.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                dgvcTaxCost.DisplayFormat.FormatString = SystemSettings.Decimal;
+                dgvcTaxCost.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 
                 dgvcTotalAmt.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                dgvcTotalAmt.DisplayFormat.FormatString = SystemSettings.Decimal;
+                dgvcTotalAmt.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 
                 dgvcTotalTax.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                dgvcTotalTax.DisplayFormat.FormatString = SystemSettings.Decimal;
+                dgvcTotalTax.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 
                 dgvcOtherItemCost1.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                dgvcOtherItemCost1.DisplayFormat.FormatString = SystemSettings.Amount;
+                dgvcOtherItemCost1.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 
                 dgvcOtherItemCost2.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                dgvcOtherItemCost2.DisplayFormat.FormatString = SystemSettings.Amount;
+                dgvcOtherItemCost2.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
             }
             catch (System.Exception ex)
             {

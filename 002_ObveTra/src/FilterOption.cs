@@ -21,7 +21,7 @@ namespace ObveTra
             CommonFunction aCF = new CommonFunction();
 
             string Sql = "Select * From filteroption Where ModuleName='" + aCF.HandleSingleQuote(pModuleName) + 
-                         "' and UserAutoID=" + CommonVariable.UserAutoID.ToString() + " and CompanyCode=" + CommonVariable.CompanyCode.ToString();
+                         "' and UserAutoID=" + GlobalVariable.UserID.ToString() + " and CompanyCode=" + CommonVariable.CompanyCode.ToString();
 
             DbAdapter aDA = new DbAdapter();
             System.Data.SqlClient.SqlDataReader aDR=aDA.GetDataReader(Sql);
@@ -54,7 +54,7 @@ namespace ObveTra
         public FilterOptionInfo GetCOM()
         {
             string Sql = "Select * From filteroption Where ModuleName='COM'" +
-               " and UserAutoID=" + CommonVariable.UserAutoID.ToString();
+               " and UserAutoID=" + GlobalVariable.UserID.ToString();
 
             DbAdapter aDA = new DbAdapter();
             System.Data.SqlClient.SqlDataReader aDR=aDA.GetDataReader(Sql);
@@ -86,7 +86,7 @@ namespace ObveTra
             CommonFunction aCF = new CommonFunction();
 
             string Sql = "Select * From filteroption Where ModuleName='" + aCF.HandleSingleQuote(pInfo.ModuleName) + 
-                         "' and UserAutoID=" + CommonVariable.UserAutoID.ToString() + " and CompanyCode=" + CommonVariable.CompanyCode.ToString();
+                         "' and UserAutoID=" + GlobalVariable.UserID.ToString() + " and CompanyCode=" + CommonVariable.CompanyCode.ToString();
 
             DbAdapter aDA = new DbAdapter();
             System.Data.SqlClient.SqlDataReader aDR = aDA.GetDataReader(Sql);
@@ -103,7 +103,7 @@ namespace ObveTra
                                        FilterOption8='" + aCF.HandleSingleQuote(pInfo.FilterOption8) + @"',
                                        FilterOption9='" + aCF.HandleSingleQuote(pInfo.FilterOption9) + @"',
                                        FilterOption10='" + aCF.HandleSingleQuote(pInfo.FilterOption10) + @"'
-                       Where ModuleName='" + aCF.HandleSingleQuote(pInfo.ModuleName) + "' and UserAutoID=" + CommonVariable.UserAutoID.ToString() + @" and CompanyCode=" + CommonVariable.CompanyCode.ToString();
+                       Where ModuleName='" + aCF.HandleSingleQuote(pInfo.ModuleName) + "' and UserAutoID=" + GlobalVariable.UserID.ToString() + @" and CompanyCode=" + CommonVariable.CompanyCode.ToString();
             }
             else
             {
@@ -114,7 +114,7 @@ namespace ObveTra
                 '" + aCF.HandleSingleQuote(pInfo.ModuleName) + "','" + aCF.HandleSingleQuote(pInfo.FilterOption1) + "','" + aCF.HandleSingleQuote(pInfo.FilterOption2)
                 + "','" + aCF.HandleSingleQuote(pInfo.FilterOption3) + "','" + aCF.HandleSingleQuote(pInfo.FilterOption4) + "','" + aCF.HandleSingleQuote(pInfo.FilterOption5)
                 + "','" + aCF.HandleSingleQuote(pInfo.FilterOption6) + "','" + aCF.HandleSingleQuote(pInfo.FilterOption7) + "','" + aCF.HandleSingleQuote(pInfo.FilterOption8)
-                + "','" + aCF.HandleSingleQuote(pInfo.FilterOption9) + "','" + aCF.HandleSingleQuote(pInfo.FilterOption10) + @"'," + CommonVariable.UserAutoID.ToString() + @",'" + CommonVariable.CompanyCode.ToString() + @"')";
+                + "','" + aCF.HandleSingleQuote(pInfo.FilterOption9) + "','" + aCF.HandleSingleQuote(pInfo.FilterOption10) + @"'," + GlobalVariable.UserID.ToString() + @",'" + CommonVariable.CompanyCode.ToString() + @"')";
             }
 
             if (!aDR.IsClosed)
@@ -144,7 +144,7 @@ namespace ObveTra
                                        FilterOption8='" + aCF.HandleSingleQuote(pInfo.FilterOption8) + @"',
                                        FilterOption9='" + aCF.HandleSingleQuote(pInfo.FilterOption9) + @"',
                                        FilterOption10='" + aCF.HandleSingleQuote(pInfo.FilterOption10) + @"'
-                                       Where ModuleName='COM' and UserAutoID=" + CommonVariable.UserAutoID.ToString();
+                                       Where ModuleName='COM' and UserAutoID=" + GlobalVariable.UserID.ToString();
 
             DbAdapter aDA = new DbAdapter();
             aDA.ExecuteNonQuery(Sql);

@@ -134,7 +134,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                ClsCommon.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindLanguage");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindLanguage");
             }
         }
         /// <summary>
@@ -156,7 +156,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                ClsCommon.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindLanguageFormTitle");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindLanguageFormTitle");
             }
         }
         /// <summary>
@@ -217,7 +217,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                ClsCommon.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "NewValuetoColumn");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "NewValuetoColumn");
             }
         }
         /// <summary>
@@ -239,7 +239,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                ClsCommon.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "CheckBanding");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "CheckBanding");
                 return "";
             }
         }

@@ -76,7 +76,7 @@ namespace ObveTra
 		{
 			CommonFunction oCF = new CommonFunction();
 
-			string strSQL = "EXEC uspInventoryVendor_List @InventoryID = " + pInventoryID + @", @CompanyID=" + CompanyID.Company1 + " ORDER BY SortID";
+			string strSQL = "EXEC uspInventoryVendor_List @InventoryID = " + pInventoryID + @", @CompanyID=" + GlobalVariable.CompanyID + " ORDER BY SortID";
 			
 			DbAdapter oDB = new DbAdapter();
 			DataSet oDS = oDB.GetDataSet(strSQL);

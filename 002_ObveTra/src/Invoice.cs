@@ -121,7 +121,7 @@ namespace ObveTra
                     "'" + cf.HandleSingleQuote(pInfo.ColumnValue3) + "', " +
                     "'" + cf.HandleSingleQuote(pInfo.ColumnValue4) + "', " +
                     "'" + cf.HandleSingleQuote(pInfo.ColumnValue5) + "'," +
-                    Global.CompanyID + "," +
+                    GlobalVariable.CompanyID + "," +
                     pInfo.Status + ", " +
                     pInfo.PriceLevel + ", " +
                     Global.PriceIncludeTax + ",'" +
@@ -374,7 +374,7 @@ namespace ObveTra
                 + " FROM [Invoice] [Invoice] "
                 + " INNER JOIN [Customer] As [Customer] ON [Invoice].[CustomerID] = [Customer].[CustomerID] "
                 + " INNER JOIN [CustomerContact] As [CustomerContact] ON [Invoice].[BillingCustomerContactID] = [CustomerContact].[CustomerContactID] LEFT OUTER JOIN [PaymentTerms] As [PaymentTerms] on [Invoice].[PaymentTermsID] = [PaymentTerms].[PaymentTermsID] LEFT OUTER JOIN [Sales] As [Sales] on [Invoice].[SalesID] = [Sales].[SalesID] LEFT OUTER JOIN  [CustomerCategory] As [CustomerCategory] ON [Customer].[CustomerCategoryID] = [CustomerCategory].[CustomerCategoryID]"
-                + " WHERE [Invoice].[CompanyID] = " + Global.CompanyID
+                + " WHERE [Invoice].[CompanyID] = " + GlobalVariable.CompanyID
                 + " AND [Invoice].[InvoiceID] IN (" + invoiceIDList + ")"
                 + " AND [Invoice].[Date] BETWEEN '" + cf.FormatDate(pDateFrom) + "' AND '" + cf.FormatDate(pDateTo) + "' ORDER BY [Invoice].[Date] DESC, [Invoice].[Code]";
 
@@ -422,7 +422,7 @@ namespace ObveTra
 								[PaymentTerms] As [PaymentTerms] on [Invoice].[PaymentTermsID] = [PaymentTerms].[PaymentTermsID] 
 							LEFT OUTER JOIN 
 								[Sales] As [Sales] on [Invoice].[SalesID] = [Sales].[SalesID] 
-							WHERE [Invoice].[CompanyID] = " + Global.CompanyID.ToString();
+							WHERE [Invoice].[CompanyID] = " + GlobalVariable.CompanyID.ToString();
 
             // pSearchText must not be null, because Trim is called on it directly. A blank or
             // whitespace-only text disables the search entirely.
@@ -716,7 +716,7 @@ namespace ObveTra
                          [Invoice].[Remark] as [Remark]
                         FROM [Invoice] [Invoice] INNER JOIN [Customer] As [Customer] ON [Invoice].[CustomerID] = [Customer].[CustomerID]
                         INNER JOIN [CustomerContact] As [CustomerContact] ON [Invoice].[ShippingCustomerContactID] = [CustomerContact].[CustomerContactID]  LEFT OUTER JOIN [PaymentTerms] As [PaymentTerms] on [Invoice].[PaymentTermsID] = [PaymentTerms].[PaymentTermsID] LEFT OUTER JOIN [Sales] As [Sales] on [Invoice].[SalesID] = [Sales].[SalesID]
-                        WHERE [Invoice].[CompanyID] = " + Global.CompanyID.ToString() + " ORDER BY [Invoice].[Date] DESC, [Invoice].[Code]";
+                        WHERE [Invoice].[CompanyID] = " + GlobalVariable.CompanyID.ToString() + " ORDER BY [Invoice].[Date] DESC, [Invoice].[Code]";
 
             DbAdapter dba = new DbAdapter();
             DataSet objDS = dba.GetDataSet(strSQL);
@@ -732,7 +732,7 @@ namespace ObveTra
         public DataSet ListRecurring()
         {
             CommonFunction cf = new CommonFunction();
-            String strSQL = "SELECT [Invoice].[InvoiceID], [Invoice].[Code], [Invoice].[Date], [Invoice].[CustomerID], [Customer].[Name] as [CustomerName], [Invoice].[DueBy], [Invoice].[CurrencyCode], [Invoice].[Total], [Invoice].[RecurringFrequency], [Invoice].[RecurringYear], [Invoice].[RecurringNextDate], [Invoice].[RecurringCount], [Invoice].[RecurringStopAfter] FROM [Invoice] [Invoice] INNER JOIN [Customer] As [Customer] ON [Invoice].[CustomerID] = [Customer].[CustomerID] WHERE [Invoice].[CompanyID] = " + Global.CompanyID.ToString() + " AND [Invoice].[IsRecurring] = 1";
+            String strSQL = "SELECT [Invoice].[InvoiceID], [Invoice].[Code], [Invoice].[Date], [Invoice].[CustomerID], [Customer].[Name] as [CustomerName], [Invoice].[DueBy], [Invoice].[CurrencyCode], [Invoice].[Total], [Invoice].[RecurringFrequency], [Invoice].[RecurringYear], [Invoice].[RecurringNextDate], [Invoice].[RecurringCount], [Invoice].[RecurringStopAfter] FROM [Invoice] [Invoice] INNER JOIN [Customer] As [Customer] ON [Invoice].[CustomerID] = [Customer].[CustomerID] WHERE [Invoice].[CompanyID] = " + GlobalVariable.CompanyID.ToString() + " AND [Invoice].[IsRecurring] = 1";
 
             DbAdapter dba = new DbAdapter();
             DataSet objDS = dba.GetDataSet(strSQL);
@@ -1103,7 +1103,7 @@ namespace ObveTra
        {
             CommonFunction aCF = new CommonFunction();
             Company pC = new Company();
-            CompanyInfo _CompanyInfo = pC.Get(Global.CompanyID);
+            CompanyInfo _CompanyInfo = pC.Get(GlobalVariable.CompanyID);
             Setting pS = new Setting();
             SettingInfo _SettingInfo = pS.Get();
             

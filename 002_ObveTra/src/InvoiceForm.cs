@@ -57,7 +57,7 @@ namespace ObveTra {
                 ComponentArtInitializeComponent();
                 // Load Company related
                 Company dbCompany = new Company();
-                CompanyInfo companyInfo = dbCompany.Get(Global.User.CauserID);
+                CompanyInfo companyInfo = dbCompany.Get(GlobalVariable.CompanyID);
                 Invoice dbInvoice = new Invoice();
                 InvoiceInfo invoiceInfo = dbInvoice.Get(InvoiceID);
                 DataTable invoiceData = dbInvoice.Print(InvoiceID).Tables[0];
@@ -69,7 +69,7 @@ namespace ObveTra {
                 // company ID. Rows without one keep an empty image column, which the report shows
                 // as blank.
                 for (int i = 0; i < invoiceData.Rows.Count; i++) {
-                    string srcFile = Global.User.FolderPath + Global.Const.FormatConstant.Slash + invoiceData.Rows[i]["CompanyID"] + invoiceData.Rows[i][Global.Const.FormatConstant.ProductDBField.Photo];
+                    string srcFile = GlobalVariable.AppPath + Global.Const.FormatConstant.Slash + invoiceData.Rows[i]["CompanyID"] + invoiceData.Rows[i][Global.Const.FormatConstant.ProductDBField.Photo];
                     if (srcFile != "") {
                         if (File.Exists(srcFile)) {
                             common.LoadImage(invoiceData.Rows[i], Global.Const.FormatConstant.ProductDBField.PhotoObject, srcFile);
@@ -191,7 +191,7 @@ namespace ObveTra {
                     CustomTemplate dbCustomTemplate = new CustomTemplate();
                     CustomTemplateInfo customTemplateInfo = dbCustomTemplate.Get(selectedTemplateID);
                     report1 = new DevExpress.XtraReports.UI.XtraReport();
-                    report1.LoadLayout(Global.User.FolderPath + Global.Const.Value.ReportCustom + selectedTemplateID.ToString() + Global.Const.FormatConstant.CustomReportSuffix);
+                    report1.LoadLayout(GlobalVariable.AppPath + Global.Const.Value.ReportCustom + selectedTemplateID.ToString() + Global.Const.FormatConstant.CustomReportSuffix);
                     report1.PaperKind = common.GetPaperKind(customTemplateInfo.PageSize);
                     // Only the custom page size overrides PageWidth and PageHeight; the other
                     // sizes rely on PaperKind alone. Each dimension is divided by the configured
@@ -209,18 +209,18 @@ namespace ObveTra {
                     }
                 }
                 DevExpress.XtraReports.UI.XRPictureBox picLogo = (DevExpress.XtraReports.UI.XRPictureBox)report1.FindControl(Global.Const.FormatConstant.InvoiceForm.PicLogo, false);
-                if (picLogo != null) picLogo.ImageUrl = Global.User.FolderPath + Global.Const.FormatConstant.UnderScore + Global.User.CauserID.ToString() + companyInfo.Extension;
+                if (picLogo != null) picLogo.ImageUrl = GlobalVariable.AppPath + Global.Const.FormatConstant.UnderScore + GlobalVariable.CompanyID.ToString() + companyInfo.Extension;
                 if (!printFullSignature) {
                     DevExpress.XtraReports.UI.XRPanel pnlTandC = (DevExpress.XtraReports.UI.XRPanel)report1.FindControl(Global.Const.FormatConstant.InvoiceForm.PnlTandC, false);
                     if (pnlTandC != null) pnlTandC.Visible = false;
                 } else {
                     DevExpress.XtraReports.UI.XRPictureBox picAuthSign1 = (DevExpress.XtraReports.UI.XRPictureBox)report1.FindControl(Global.Const.FormatConstant.InvoiceForm.PicAuthSign1, false);
-                    if (picAuthSign1 != null && settingInfo.HasAuthorizedSignatureI == true) picAuthSign1.ImageUrl = Global.User.FolderPath + Global.Const.FormatConstant.AuthorizedSignaturePicture + Global.User.CauserID.ToString() + Global.Const.FormatConstant.Dot + settingInfo.ExtensionI;
+                    if (picAuthSign1 != null && settingInfo.HasAuthorizedSignatureI == true) picAuthSign1.ImageUrl = GlobalVariable.AppPath + Global.Const.FormatConstant.AuthorizedSignaturePicture + GlobalVariable.CompanyID.ToString() + Global.Const.FormatConstant.Dot + settingInfo.ExtensionI;
                 }
                 DevExpress.XtraReports.UI.XRLabel lblDate = (DevExpress.XtraReports.UI.XRLabel)report1.FindControl(Global.Const.FormatConstant.InvoiceForm.LblDate, false);
-                if (lblDate != null) lblDate.Text = invoiceInfo.Date.ToString(Global.User.FormatDateTime);
+                if (lblDate != null) lblDate.Text = invoiceInfo.Date.ToString(GlobalVariable.DateTimeFormat);
                 DevExpress.XtraReports.UI.XRLabel lblShipping = (DevExpress.XtraReports.UI.XRLabel)report1.FindControl(Global.Const.FormatConstant.InvoiceForm.LblShipping, false);
-                if (lblShipping != null) lblShipping.Text = invoiceInfo.ShippingDate.ToString(Global.User.FormatDateTime);
+                if (lblShipping != null) lblShipping.Text = invoiceInfo.ShippingDate.ToString(GlobalVariable.DateTimeFormat);
                 // Payment related
                 DevExpress.XtraReports.UI.XRPictureBox picPayPal = (DevExpress.XtraReports.UI.XRPictureBox)report1.FindControl(Global.Const.FormatConstant.InvoiceForm.PicPayPal, false);
                 if (picPayPal != null) {
@@ -246,7 +246,7 @@ namespace ObveTra {
                 // Text is localized with the user's configured culture, not the thread culture, so
                 // the form can differ from the OS language. CreateSpecificCulture throws for an
                 // unknown culture name, which ends the load through the catch block.
-                currentCultureInfo = CultureInfo.CreateSpecificCulture(Global.User.CultureName);
+                currentCultureInfo = CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
                 ResourceManager resManager = new System.Resources.ResourceManager(Global.Const.FormatConstant.InvoiceForm.Resources, System.Reflection.Assembly.GetExecutingAssembly());
                 this.Text = resManager.GetString(Global.Const.FormatConstant.InvoiceForm.ResourceInvoice, currentCultureInfo);
                 string strVoid = resManager.GetString(Global.Const.FormatConstant.InvoiceForm.ResourceVoid, currentCultureInfo);
@@ -432,7 +432,7 @@ namespace ObveTra {
                 printControl1.PrintingSystem = report1.PrintingSystem; // stimulate print view
                                                                        // Show up
                 if (!ToEmailDirectly) {
-                    if (Global.User.PreviewMode == 1) {
+                    if (GlobalVariable.PrintMode == 1) {
                         report1.CreateDocument(); // displtay print view
                         this.Enabled = true;
                     } else {
@@ -492,7 +492,7 @@ namespace ObveTra {
             try {
                 // Get all supplier related
                 Company dbCompany = new Company();
-                dbCompany.Get(Global.User.CauserID);
+                dbCompany.Get(GlobalVariable.CompanyID);
                 string sb = content;
                 // Replace Company Information
                 sb = sb.Replace(Global.Const.FormatConstant.VariableCompanyName, companyInfo.CompanyName);
@@ -536,12 +536,12 @@ namespace ObveTra {
                 sb = sb.Replace(Global.Const.FormatConstant.VariableInvoiceNo, invoiceInfo.Code);
                 // Dates use the user's own format string, the same one the printed labels use, so
                 // email and report agree.
-                sb = sb.Replace(Global.Const.FormatConstant.VariableInvoiceDate, invoiceInfo.Date.ToString(Global.User.FormatDateTime));
-                sb = sb.Replace(Global.Const.FormatConstant.VariableInvoiceDueDate, invoiceInfo.DueBy.ToString(Global.User.FormatDateTime));
+                sb = sb.Replace(Global.Const.FormatConstant.VariableInvoiceDate, invoiceInfo.Date.ToString(GlobalVariable.DateTimeFormat));
+                sb = sb.Replace(Global.Const.FormatConstant.VariableInvoiceDueDate, invoiceInfo.DueBy.ToString(GlobalVariable.DateTimeFormat));
                 sb = sb.Replace(Global.Const.FormatConstant.VariableCurrency, invoiceInfo.CurrencyCode);
                 // The amount is formatted with the user's monetary format, while the payment link
                 // uses the raw decimal.
-                sb = sb.Replace(Global.Const.FormatConstant.VariableInvoiceAmount, invoiceInfo.Total.ToString(Global.User.MonetaryFormat));
+                sb = sb.Replace(Global.Const.FormatConstant.VariableInvoiceAmount, invoiceInfo.Total.ToString(GlobalVariable.AmountFormat));
                 sb = sb.Replace(Global.Const.FormatConstant.VariableSalesPerson, salesInfo.SalesName);
                 sb = sb.Replace(Global.Const.FormatConstant.VariablePaymentTerms, paymentLookupInfo.LookupName);
                 sb = sb.Replace(Global.Const.FormatConstant.VariablePaymentMethod, invoiceInfo.PaymentMethod);
@@ -593,7 +593,7 @@ namespace ObveTra {
         /// </summary>
         private void barButtonItem7_ItemClick(object sender, ItemClickEventArgs e) {
             try {
-                string pdfPath = Global.User.FolderPath + Global.Const.FormatConstant.InvoiceForm.FolderPathInvoice;
+                string pdfPath = GlobalVariable.AppPath + Global.Const.FormatConstant.InvoiceForm.FolderPathInvoice;
                 string pdfFile = pdfPath + InvoiceID.ToString() + Global.Const.FormatConstant.InvoiceForm.PDFExtension;
                 if (!Directory.Exists(pdfPath)) {
                     Directory.CreateDirectory(pdfPath);
@@ -669,7 +669,7 @@ namespace ObveTra {
                 Invoice dbInvoice = new Invoice();
                 InvoiceInfo invoiceInfo = dbInvoice.Get(InvoiceID);
                 string exportType = common.GetExportType(barEditItem1.EditValue.ToString());
-                string exportPath = Global.User.FolderPath + Global.Const.FormatConstant.InvoiceForm.FolderPathInvoice;
+                string exportPath = GlobalVariable.AppPath + Global.Const.FormatConstant.InvoiceForm.FolderPathInvoice;
                 string exportFile = "";
                 if (!ToEmailDirectly) {
                     exportFile = exportPath + printControl1.PrintingSystem.Document.Name + Global.Const.FormatConstant.Dot + exportType;
@@ -724,7 +724,7 @@ namespace ObveTra {
                 EmailTemplateInfo emailTemplateInfo = dbEmailTemplate.Get(Global.Const.FormatConstant.ActivityLockData.ModuleInvoice);
                 // Fet Company Info
                 Company dbCompany = new Company();
-                CompanyInfo CompanyInfo = dbCompany.Get(Global.User.CauserID);
+                CompanyInfo CompanyInfo = dbCompany.Get(GlobalVariable.CompanyID);
                 string sto = GetReplaceText(emailTemplateInfo.To, CompanyInfo, invoiceInfo);
                 string sCC = GetReplaceText(emailTemplateInfo.CC, CompanyInfo, invoiceInfo);
                 string sSubject = GetReplaceText(emailTemplateInfo.Subject, CompanyInfo, invoiceInfo);

@@ -20,7 +20,7 @@ namespace ObveTra
             // The label's text is parsed back to a decimal so the configured money mask governs
             // display, whatever form the bound value arrived in.
             decimal vlCurrency = myCommonFunction.GetDecimal(labelCurrency.Text);
-            labelCurrency.Text = vlCurrency.ToString(Global.gMoneyMask);
+            labelCurrency.Text = vlCurrency.ToString(GlobalVariable.AmountFormat);
         }
 
         private void LabelQuantity_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
@@ -30,7 +30,7 @@ namespace ObveTra
             // Quantities use their own parser and mask, so quantity display can differ from money
             // formatting.
             decimal quantity = myCommonFunction.GetDecimalQuantity(labelQuantity.Text);
-            labelQuantity.Text = quantity.ToString(Global.gQuantityMask);
+            labelQuantity.Text = quantity.ToString(GlobalVariable.QtyFormat);
         }
     }
 }

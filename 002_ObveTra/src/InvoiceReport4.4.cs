@@ -18,7 +18,7 @@ namespace ObveTra
 
             decimal d = myCommonFunction.GetDecimal(label.Text);
 
-            label.Text = d.ToString(Const.DECIMAL_SHORT_FORMAT);
+            label.Text = d.ToString(GlobalVariable.AmountFormat);
         }
 
         /// <summary>
@@ -30,7 +30,7 @@ namespace ObveTra
 
             decimal d = myCommonFunction.GetDecimalQuantity(label.Text);
 
-            label.Text = d.ToString(Const.DECIMAL_QUANTITY_FORMAT);
+            label.Text = d.ToString(GlobalVariable.QtyFormat);
         }
 	}
 }

@@ -15,7 +15,7 @@ namespace ObveTra {
             XRLabel xr = (XRLabel)sender;
             decimal price = myCommonFunction.GetDecimal(xr.Text);
 
-            xr.Text = price.ToString(Global.classApp.CurrencyFormatString);
+            xr.Text = price.ToString(GlobalVariable.AmountFormat);
 
         }
 
@@ -27,7 +27,7 @@ namespace ObveTra {
             XRLabel xr = (XRLabel)sender;
             decimal price = myCommonFunction.GetDecimalQuantity(xr.Text);
 
-            xr.Text = price.ToString(Global.classApp.QuantityFormatString);
+            xr.Text = price.ToString(GlobalVariable.QtyFormat);
 
         }
 

@@ -145,7 +145,7 @@ namespace ObveTra {
             // 
             this.Detail.Expanded = false;
             this.Detail.HeightF = 100F;
-            this.Detail.Name = StringTable.Get(23575);
+            this.Detail.Name = EmbeddedStrings.StringTable.GetString(23575);
             this.Detail.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
             this.Detail.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.Detail.Visible = false;
@@ -153,7 +153,7 @@ namespace ObveTra {
             // TopMargin
             // 
             this.TopMargin.HeightF = 43F;
-            this.TopMargin.Name = StringTable.Get(23588);
+            this.TopMargin.Name = EmbeddedStrings.StringTable.GetString(23588);
             this.TopMargin.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
             this.TopMargin.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -161,21 +161,21 @@ namespace ObveTra {
             // 
             this.dataCompanyName.CanGrow = false;
             this.dataCompanyName.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                        new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(265069))});
-            this.dataCompanyName.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                        new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(265069))});
+            this.dataCompanyName.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataCompanyName.LocationFloat = new DevExpress.Utils.PointFloat(141.6817F, 23F);
-            this.dataCompanyName.Name = StringTable.Get(72925);
+            this.dataCompanyName.Name = EmbeddedStrings.StringTable.GetString(72925);
             this.dataCompanyName.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.dataCompanyName.SizeF = new System.Drawing.SizeF(308.3182F, 17.79167F);
             this.dataCompanyName.StylePriority.UseFont = false;
             this.dataCompanyName.StylePriority.UseTextAlignment = false;
-            this.dataCompanyName.Text = StringTable.Get(72925);
+            this.dataCompanyName.Text = EmbeddedStrings.StringTable.GetString(72925);
             this.dataCompanyName.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // BottomMargin
             // 
             this.BottomMargin.HeightF = 43F;
-            this.BottomMargin.Name = StringTable.Get(23607);
+            this.BottomMargin.Name = EmbeddedStrings.StringTable.GetString(23607);
             this.BottomMargin.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
             this.BottomMargin.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -227,18 +227,18 @@ namespace ObveTra {
                         this.dataCompanyAddress1,
                         this.dataCompanyName,
                         this.lblHeaderBillTo});
-            this.PageHeader.Font = new System.Drawing.Font(StringTable.Get(1002), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.PageHeader.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.PageHeader.HeightF = 395F;
-            this.PageHeader.Name = StringTable.Get(24527);
+            this.PageHeader.Name = EmbeddedStrings.StringTable.GetString(24527);
             this.PageHeader.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 2, 2, 100F);
             this.PageHeader.StylePriority.UseFont = false;
             this.PageHeader.StylePriority.UsePadding = false;
             // 
             // picPayPal
             // 
-            this.picPayPal.ImageUrl = StringTable.Get(265110);
+            this.picPayPal.ImageUrl = EmbeddedStrings.StringTable.GetString(265110);
             this.picPayPal.LocationFloat = new DevExpress.Utils.PointFloat(6.153679F, 152.74F);
-            this.picPayPal.Name = StringTable.Get(31339);
+            this.picPayPal.Name = EmbeddedStrings.StringTable.GetString(31339);
             this.picPayPal.SizeF = new System.Drawing.SizeF(74.16211F, 53.36987F);
             this.picPayPal.Sizing = DevExpress.XtraPrinting.ImageSizeMode.CenterImage;
             // 
@@ -246,89 +246,89 @@ namespace ObveTra {
             // 
             this.xrLabel5.CanGrow = false;
             this.xrLabel5.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                        new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(267109))});
-            this.xrLabel5.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                        new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(267109))});
+            this.xrLabel5.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.xrLabel5.LocationFloat = new DevExpress.Utils.PointFloat(0F, 373.8983F);
-            this.xrLabel5.Name = StringTable.Get(73021);
+            this.xrLabel5.Name = EmbeddedStrings.StringTable.GetString(73021);
             this.xrLabel5.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.xrLabel5.SizeF = new System.Drawing.SizeF(62.49498F, 17.79001F);
             this.xrLabel5.StylePriority.UseFont = false;
             this.xrLabel5.StylePriority.UseTextAlignment = false;
-            this.xrLabel5.Text = StringTable.Get(73021);
+            this.xrLabel5.Text = EmbeddedStrings.StringTable.GetString(73021);
             this.xrLabel5.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // xrLabel6
             // 
             this.xrLabel6.CanGrow = false;
             this.xrLabel6.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                        new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(267052))});
-            this.xrLabel6.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                        new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(267052))});
+            this.xrLabel6.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.xrLabel6.LocationFloat = new DevExpress.Utils.PointFloat(62.49498F, 373.8983F);
-            this.xrLabel6.Name = StringTable.Get(73099);
+            this.xrLabel6.Name = EmbeddedStrings.StringTable.GetString(73099);
             this.xrLabel6.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.xrLabel6.SizeF = new System.Drawing.SizeF(287.8667F, 17.79001F);
             this.xrLabel6.StylePriority.UseFont = false;
             this.xrLabel6.StylePriority.UseTextAlignment = false;
-            this.xrLabel6.Text = StringTable.Get(73099);
+            this.xrLabel6.Text = EmbeddedStrings.StringTable.GetString(73099);
             this.xrLabel6.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // xrLabel10
             // 
             this.xrLabel10.CanGrow = false;
             this.xrLabel10.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                        new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(265221))});
-            this.xrLabel10.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                        new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(265221))});
+            this.xrLabel10.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.xrLabel10.LocationFloat = new DevExpress.Utils.PointFloat(141.69F, 198F);
-            this.xrLabel10.Name = StringTable.Get(24243);
+            this.xrLabel10.Name = EmbeddedStrings.StringTable.GetString(24243);
             this.xrLabel10.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.xrLabel10.SizeF = new System.Drawing.SizeF(69.99998F, 17.79001F);
             this.xrLabel10.StylePriority.UseFont = false;
             this.xrLabel10.StylePriority.UseTextAlignment = false;
-            this.xrLabel10.Text = StringTable.Get(24243);
+            this.xrLabel10.Text = EmbeddedStrings.StringTable.GetString(24243);
             this.xrLabel10.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // xrLabel11
             // 
             this.xrLabel11.CanGrow = false;
             this.xrLabel11.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                        new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(265268))});
-            this.xrLabel11.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                        new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(265268))});
+            this.xrLabel11.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.xrLabel11.LocationFloat = new DevExpress.Utils.PointFloat(211.69F, 198F);
-            this.xrLabel11.Name = StringTable.Get(73163);
+            this.xrLabel11.Name = EmbeddedStrings.StringTable.GetString(73163);
             this.xrLabel11.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.xrLabel11.SizeF = new System.Drawing.SizeF(236.6531F, 17.79001F);
             this.xrLabel11.StylePriority.UseFont = false;
             this.xrLabel11.StylePriority.UseTextAlignment = false;
-            this.xrLabel11.Text = StringTable.Get(73163);
+            this.xrLabel11.Text = EmbeddedStrings.StringTable.GetString(73163);
             this.xrLabel11.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // lblCompanyRegNo
             // 
             this.lblCompanyRegNo.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.lblCompanyRegNo.CanGrow = false;
-            this.lblCompanyRegNo.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblCompanyRegNo.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblCompanyRegNo.LocationFloat = new DevExpress.Utils.PointFloat(141.69F, 180.21F);
-            this.lblCompanyRegNo.Name = StringTable.Get(73298);
+            this.lblCompanyRegNo.Name = EmbeddedStrings.StringTable.GetString(73298);
             this.lblCompanyRegNo.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.lblCompanyRegNo.SizeF = new System.Drawing.SizeF(70F, 17.78999F);
             this.lblCompanyRegNo.StylePriority.UseFont = false;
             this.lblCompanyRegNo.StylePriority.UseTextAlignment = false;
-            this.lblCompanyRegNo.Text = StringTable.Get(73329);
+            this.lblCompanyRegNo.Text = EmbeddedStrings.StringTable.GetString(73329);
             this.lblCompanyRegNo.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // xrLabel2
             // 
             this.xrLabel2.CanGrow = false;
             this.xrLabel2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                        new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(265311))});
-            this.xrLabel2.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                        new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(265311))});
+            this.xrLabel2.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.xrLabel2.LocationFloat = new DevExpress.Utils.PointFloat(211.69F, 180.21F);
-            this.xrLabel2.Name = StringTable.Get(24052);
+            this.xrLabel2.Name = EmbeddedStrings.StringTable.GetString(24052);
             this.xrLabel2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.xrLabel2.SizeF = new System.Drawing.SizeF(236.6531F, 17.79002F);
             this.xrLabel2.StylePriority.UseFont = false;
             this.xrLabel2.StylePriority.UseTextAlignment = false;
-            this.xrLabel2.Text = StringTable.Get(24052);
+            this.xrLabel2.Text = EmbeddedStrings.StringTable.GetString(24052);
             this.xrLabel2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // xrTable1
@@ -336,9 +336,9 @@ namespace ObveTra {
             this.xrTable1.Borders = ((DevExpress.XtraPrinting.BorderSide)(((((DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Right) 
                         | DevExpress.XtraPrinting.BorderSide.Top) 
                         | DevExpress.XtraPrinting.BorderSide.Bottom))));
-            this.xrTable1.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrTable1.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.xrTable1.LocationFloat = new DevExpress.Utils.PointFloat(449.9999F, 23F);
-            this.xrTable1.Name = StringTable.Get(73344);
+            this.xrTable1.Name = EmbeddedStrings.StringTable.GetString(73344);
             this.xrTable1.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
                         this.xrTableRow1,
                         this.xrTableRow2,
@@ -357,19 +357,19 @@ namespace ObveTra {
             this.xrTableRow1.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
                         this.lblCode,
                         this.lblHeaderShippingDate2});
-            this.xrTableRow1.Name = StringTable.Get(73361);
+            this.xrTableRow1.Name = EmbeddedStrings.StringTable.GetString(73361);
             this.xrTableRow1.Weight = 1D;
             // 
             // lblCode
             // 
             this.lblCode.BackColor = System.Drawing.Color.Transparent;
             this.lblCode.CanGrow = false;
-            this.lblCode.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblCode.Name = StringTable.Get(73384);
+            this.lblCode.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblCode.Name = EmbeddedStrings.StringTable.GetString(73384);
             this.lblCode.StylePriority.UseBackColor = false;
             this.lblCode.StylePriority.UseFont = false;
             this.lblCode.StylePriority.UseTextAlignment = false;
-            this.lblCode.Text = StringTable.Get(268444);
+            this.lblCode.Text = EmbeddedStrings.StringTable.GetString(268444);
             this.lblCode.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             this.lblCode.Weight = 1.1561461628194958;
             // 
@@ -377,12 +377,12 @@ namespace ObveTra {
             // 
             this.lblHeaderShippingDate2.CanGrow = false;
             this.lblHeaderShippingDate2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                        new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(266620))});
-            this.lblHeaderShippingDate2.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblHeaderShippingDate2.Name = StringTable.Get(73469);
+                        new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(266620))});
+            this.lblHeaderShippingDate2.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblHeaderShippingDate2.Name = EmbeddedStrings.StringTable.GetString(73469);
             this.lblHeaderShippingDate2.StylePriority.UseFont = false;
             this.lblHeaderShippingDate2.StylePriority.UseTextAlignment = false;
-            this.lblHeaderShippingDate2.Text = StringTable.Get(73469);
+            this.lblHeaderShippingDate2.Text = EmbeddedStrings.StringTable.GetString(73469);
             this.lblHeaderShippingDate2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             this.lblHeaderShippingDate2.Weight = 1.8438538371805038;
             // 
@@ -391,19 +391,19 @@ namespace ObveTra {
             this.xrTableRow2.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
                         this.lblHeaderDate,
                         this.cellOrderNo});
-            this.xrTableRow2.Name = StringTable.Get(73514);
+            this.xrTableRow2.Name = EmbeddedStrings.StringTable.GetString(73514);
             this.xrTableRow2.Weight = 1D;
             // 
             // lblHeaderDate
             // 
             this.lblHeaderDate.BackColor = System.Drawing.Color.Transparent;
             this.lblHeaderDate.CanGrow = false;
-            this.lblHeaderDate.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblHeaderDate.Name = StringTable.Get(24751);
+            this.lblHeaderDate.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblHeaderDate.Name = EmbeddedStrings.StringTable.GetString(24751);
             this.lblHeaderDate.StylePriority.UseBackColor = false;
             this.lblHeaderDate.StylePriority.UseFont = false;
             this.lblHeaderDate.StylePriority.UseTextAlignment = false;
-            this.lblHeaderDate.Text = StringTable.Get(24778);
+            this.lblHeaderDate.Text = EmbeddedStrings.StringTable.GetString(24778);
             this.lblHeaderDate.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             this.lblHeaderDate.Weight = 1.1561462159263154;
             // 
@@ -412,7 +412,7 @@ namespace ObveTra {
             this.cellOrderNo.CanGrow = false;
             this.cellOrderNo.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
                         this.lblDateFormat});
-            this.cellOrderNo.Name = StringTable.Get(73537);
+            this.cellOrderNo.Name = EmbeddedStrings.StringTable.GetString(73537);
             this.cellOrderNo.StylePriority.UseTextAlignment = false;
             this.cellOrderNo.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             this.cellOrderNo.Weight = 1.8438537840736844;
@@ -422,15 +422,15 @@ namespace ObveTra {
             this.lblDateFormat.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.lblDateFormat.Borders = DevExpress.XtraPrinting.BorderSide.None;
             this.lblDateFormat.CanGrow = false;
-            this.lblDateFormat.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblDateFormat.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblDateFormat.LocationFloat = new DevExpress.Utils.PointFloat(0F, 3F);
-            this.lblDateFormat.Name = StringTable.Get(12509);
+            this.lblDateFormat.Name = EmbeddedStrings.StringTable.GetString(12509);
             this.lblDateFormat.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.lblDateFormat.SizeF = new System.Drawing.SizeF(181.2504F, 17.79F);
             this.lblDateFormat.StylePriority.UseBorders = false;
             this.lblDateFormat.StylePriority.UseFont = false;
             this.lblDateFormat.StylePriority.UseTextAlignment = false;
-            this.lblDateFormat.Text = StringTable.Get(73560);
+            this.lblDateFormat.Text = EmbeddedStrings.StringTable.GetString(73560);
             this.lblDateFormat.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // xrTableRow9
@@ -438,26 +438,26 @@ namespace ObveTra {
             this.xrTableRow9.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
                         this.lblHeaderTerms,
                         this.xrTableCell26});
-            this.xrTableRow9.Name = StringTable.Get(73573);
+            this.xrTableRow9.Name = EmbeddedStrings.StringTable.GetString(73573);
             this.xrTableRow9.Weight = 1D;
             // 
             // lblHeaderTerms
             // 
-            this.lblHeaderTerms.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblHeaderTerms.Name = StringTable.Get(73596);
+            this.lblHeaderTerms.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblHeaderTerms.Name = EmbeddedStrings.StringTable.GetString(73596);
             this.lblHeaderTerms.StylePriority.UseFont = false;
             this.lblHeaderTerms.StylePriority.UseTextAlignment = false;
-            this.lblHeaderTerms.Text = StringTable.Get(73625);
+            this.lblHeaderTerms.Text = EmbeddedStrings.StringTable.GetString(73625);
             this.lblHeaderTerms.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             this.lblHeaderTerms.Weight = 1.1561462159263154;
             // 
             // xrTableCell26
             // 
             this.xrTableCell26.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                        new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(265890))});
-            this.xrTableCell26.Name = StringTable.Get(73681);
+                        new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(265890))});
+            this.xrTableCell26.Name = EmbeddedStrings.StringTable.GetString(73681);
             this.xrTableCell26.StylePriority.UseTextAlignment = false;
-            this.xrTableCell26.Text = StringTable.Get(73681);
+            this.xrTableCell26.Text = EmbeddedStrings.StringTable.GetString(73681);
             this.xrTableCell26.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             this.xrTableCell26.Weight = 1.8438537840736844;
             // 
@@ -466,16 +466,16 @@ namespace ObveTra {
             this.xrTableRow10.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
                         this.lblHeaderShippingDate,
                         this.xrTableCell28});
-            this.xrTableRow10.Name = StringTable.Get(73708);
+            this.xrTableRow10.Name = EmbeddedStrings.StringTable.GetString(73708);
             this.xrTableRow10.Weight = 1D;
             // 
             // lblHeaderShippingDate
             // 
-            this.lblHeaderShippingDate.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblHeaderShippingDate.Name = StringTable.Get(34647);
+            this.lblHeaderShippingDate.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblHeaderShippingDate.Name = EmbeddedStrings.StringTable.GetString(34647);
             this.lblHeaderShippingDate.StylePriority.UseFont = false;
             this.lblHeaderShippingDate.StylePriority.UseTextAlignment = false;
-            this.lblHeaderShippingDate.Text = StringTable.Get(73733);
+            this.lblHeaderShippingDate.Text = EmbeddedStrings.StringTable.GetString(73733);
             this.lblHeaderShippingDate.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             this.lblHeaderShippingDate.Weight = 1.1561462159263154;
             // 
@@ -483,7 +483,7 @@ namespace ObveTra {
             // 
             this.xrTableCell28.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
                         this.lblShippingDateFormat});
-            this.xrTableCell28.Name = StringTable.Get(73760);
+            this.xrTableCell28.Name = EmbeddedStrings.StringTable.GetString(73760);
             this.xrTableCell28.StylePriority.UseTextAlignment = false;
             this.xrTableCell28.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             this.xrTableCell28.Weight = 1.8438537840736844;
@@ -493,15 +493,15 @@ namespace ObveTra {
             this.lblShippingDateFormat.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.lblShippingDateFormat.Borders = DevExpress.XtraPrinting.BorderSide.None;
             this.lblShippingDateFormat.CanGrow = false;
-            this.lblShippingDateFormat.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblShippingDateFormat.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblShippingDateFormat.LocationFloat = new DevExpress.Utils.PointFloat(0F, 3F);
-            this.lblShippingDateFormat.Name = StringTable.Get(31244);
+            this.lblShippingDateFormat.Name = EmbeddedStrings.StringTable.GetString(31244);
             this.lblShippingDateFormat.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.lblShippingDateFormat.SizeF = new System.Drawing.SizeF(180.59F, 17.78999F);
             this.lblShippingDateFormat.StylePriority.UseBorders = false;
             this.lblShippingDateFormat.StylePriority.UseFont = false;
             this.lblShippingDateFormat.StylePriority.UseTextAlignment = false;
-            this.lblShippingDateFormat.Text = StringTable.Get(73560);
+            this.lblShippingDateFormat.Text = EmbeddedStrings.StringTable.GetString(73560);
             this.lblShippingDateFormat.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // xrTableRow11
@@ -509,26 +509,26 @@ namespace ObveTra {
             this.xrTableRow11.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
                         this.lblHeaderShippingTerms,
                         this.xrTableCell30});
-            this.xrTableRow11.Name = StringTable.Get(73787);
+            this.xrTableRow11.Name = EmbeddedStrings.StringTable.GetString(73787);
             this.xrTableRow11.Weight = 1D;
             // 
             // lblHeaderShippingTerms
             // 
-            this.lblHeaderShippingTerms.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblHeaderShippingTerms.Name = StringTable.Get(73812);
+            this.lblHeaderShippingTerms.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblHeaderShippingTerms.Name = EmbeddedStrings.StringTable.GetString(73812);
             this.lblHeaderShippingTerms.StylePriority.UseFont = false;
             this.lblHeaderShippingTerms.StylePriority.UseTextAlignment = false;
-            this.lblHeaderShippingTerms.Text = StringTable.Get(73857);
+            this.lblHeaderShippingTerms.Text = EmbeddedStrings.StringTable.GetString(73857);
             this.lblHeaderShippingTerms.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             this.lblHeaderShippingTerms.Weight = 1.1561462159263156;
             // 
             // xrTableCell30
             // 
             this.xrTableCell30.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                        new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(265833))});
-            this.xrTableCell30.Name = StringTable.Get(73947);
+                        new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(265833))});
+            this.xrTableCell30.Name = EmbeddedStrings.StringTable.GetString(73947);
             this.xrTableCell30.StylePriority.UseTextAlignment = false;
-            this.xrTableCell30.Text = StringTable.Get(73947);
+            this.xrTableCell30.Text = EmbeddedStrings.StringTable.GetString(73947);
             this.xrTableCell30.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             this.xrTableCell30.Weight = 1.8438537840736842;
             // 
@@ -537,26 +537,26 @@ namespace ObveTra {
             this.xrTableRow12.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
                         this.lblHeaderSalesPerson,
                         this.xrTableCell32});
-            this.xrTableRow12.Name = StringTable.Get(73974);
+            this.xrTableRow12.Name = EmbeddedStrings.StringTable.GetString(73974);
             this.xrTableRow12.Weight = 1D;
             // 
             // lblHeaderSalesPerson
             // 
-            this.lblHeaderSalesPerson.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblHeaderSalesPerson.Name = StringTable.Get(73999);
+            this.lblHeaderSalesPerson.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblHeaderSalesPerson.Name = EmbeddedStrings.StringTable.GetString(73999);
             this.lblHeaderSalesPerson.StylePriority.UseFont = false;
             this.lblHeaderSalesPerson.StylePriority.UseTextAlignment = false;
-            this.lblHeaderSalesPerson.Text = StringTable.Get(14720);
+            this.lblHeaderSalesPerson.Text = EmbeddedStrings.StringTable.GetString(14720);
             this.lblHeaderSalesPerson.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             this.lblHeaderSalesPerson.Weight = 1.1561462159263154;
             // 
             // xrTableCell32
             // 
             this.xrTableCell32.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                        new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(265780))});
-            this.xrTableCell32.Name = StringTable.Get(74097);
+                        new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(265780))});
+            this.xrTableCell32.Name = EmbeddedStrings.StringTable.GetString(74097);
             this.xrTableCell32.StylePriority.UseTextAlignment = false;
-            this.xrTableCell32.Text = StringTable.Get(74097);
+            this.xrTableCell32.Text = EmbeddedStrings.StringTable.GetString(74097);
             this.xrTableCell32.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             this.xrTableCell32.Weight = 1.8438537840736844;
             // 
@@ -565,26 +565,26 @@ namespace ObveTra {
             this.xrTableRow13.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
                         this.lblHeaderOrderNo,
                         this.xrTableCell34});
-            this.xrTableRow13.Name = StringTable.Get(74124);
+            this.xrTableRow13.Name = EmbeddedStrings.StringTable.GetString(74124);
             this.xrTableRow13.Weight = 1D;
             // 
             // lblHeaderOrderNo
             // 
-            this.lblHeaderOrderNo.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblHeaderOrderNo.Name = StringTable.Get(74149);
+            this.lblHeaderOrderNo.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblHeaderOrderNo.Name = EmbeddedStrings.StringTable.GetString(74149);
             this.lblHeaderOrderNo.StylePriority.UseFont = false;
             this.lblHeaderOrderNo.StylePriority.UseTextAlignment = false;
-            this.lblHeaderOrderNo.Text = StringTable.Get(74182);
+            this.lblHeaderOrderNo.Text = EmbeddedStrings.StringTable.GetString(74182);
             this.lblHeaderOrderNo.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             this.lblHeaderOrderNo.Weight = 1.1561462159263154;
             // 
             // xrTableCell34
             // 
             this.xrTableCell34.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                        new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(265735))});
-            this.xrTableCell34.Name = StringTable.Get(74248);
+                        new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(265735))});
+            this.xrTableCell34.Name = EmbeddedStrings.StringTable.GetString(74248);
             this.xrTableCell34.StylePriority.UseTextAlignment = false;
-            this.xrTableCell34.Text = StringTable.Get(74248);
+            this.xrTableCell34.Text = EmbeddedStrings.StringTable.GetString(74248);
             this.xrTableCell34.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             this.xrTableCell34.Weight = 1.8438537840736844;
             // 
@@ -593,26 +593,26 @@ namespace ObveTra {
             this.xrTableRow14.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
                         this.lblHeaderCurrencyCode,
                         this.xrTableCell36});
-            this.xrTableRow14.Name = StringTable.Get(74275);
+            this.xrTableRow14.Name = EmbeddedStrings.StringTable.GetString(74275);
             this.xrTableRow14.Weight = 1D;
             // 
             // lblHeaderCurrencyCode
             // 
-            this.lblHeaderCurrencyCode.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblHeaderCurrencyCode.Name = StringTable.Get(74300);
+            this.lblHeaderCurrencyCode.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblHeaderCurrencyCode.Name = EmbeddedStrings.StringTable.GetString(74300);
             this.lblHeaderCurrencyCode.StylePriority.UseFont = false;
             this.lblHeaderCurrencyCode.StylePriority.UseTextAlignment = false;
-            this.lblHeaderCurrencyCode.Text = StringTable.Get(74343);
+            this.lblHeaderCurrencyCode.Text = EmbeddedStrings.StringTable.GetString(74343);
             this.lblHeaderCurrencyCode.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             this.lblHeaderCurrencyCode.Weight = 1.1561462159263154;
             // 
             // xrTableCell36
             // 
             this.xrTableCell36.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                        new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(265372))});
-            this.xrTableCell36.Name = StringTable.Get(74429);
+                        new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(265372))});
+            this.xrTableCell36.Name = EmbeddedStrings.StringTable.GetString(74429);
             this.xrTableCell36.StylePriority.UseTextAlignment = false;
-            this.xrTableCell36.Text = StringTable.Get(74429);
+            this.xrTableCell36.Text = EmbeddedStrings.StringTable.GetString(74429);
             this.xrTableCell36.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             this.xrTableCell36.Weight = 1.8438537840736844;
             // 

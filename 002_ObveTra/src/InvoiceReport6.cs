@@ -167,7 +167,7 @@ namespace ObveTra
             decimal newAmount = myCommonFunction.GetDecimal(label.Text);
             // The label's text is replaced in place with the currency format, so every money field
             // on the invoice shows the same number of decimals and the same separators.
-            label.Text = newAmount.ToString(A.Const.Format.CurrencyOutput);
+            label.Text = newAmount.ToString(GlobalVariable.AmountFormat);
         }
 
         private void LabelQuantity_BeforePrint(object sender, PrintEventArgs e)
@@ -177,7 +177,7 @@ namespace ObveTra
             // than the currency pair. Switching to the currency handler would show quantities in
             // money format.
             decimal newAmount = myCommonFunction.GetDecimalQuantity(label.Text);
-            label.Text = newAmount.ToString(A.Const.Format.QuantityOutput);
+            label.Text = newAmount.ToString(GlobalVariable.QtyFormat);
         }
 
         /// <summary> 

@@ -16,7 +16,7 @@ namespace ObveTra
         {
             var labelCurrency = (XRLabel) sender;
             var labelValue = myCommonFunction.GetDecimal(labelCurrency.Text);
-            labelCurrency.Text = labelValue.ToString(G.AppInformation.CurrencyFormat);
+            labelCurrency.Text = labelValue.ToString(GlobalVariable.AmountFormat);
         }
 
         /// <summary>
@@ -27,7 +27,7 @@ namespace ObveTra
         {
             var labelCurrency = (XRLabel)sender;
             var label = myCommonFunction.GetDecimalQuantity(labelCurrency.Text);
-            labelCurrency.Text = label.ToString(G.AppInformation.QtyFormat);
+            labelCurrency.Text = label.ToString(GlobalVariable.QtyFormat);
         }
     }
 }

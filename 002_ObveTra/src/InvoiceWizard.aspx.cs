@@ -27,7 +27,7 @@ namespace ObveTra
             }
             catch (Exception err)
             {
-                MyCode.ErrorLog(err.Message, err.StackTrace, GetType().Name, GlobalSysMsg.CurrentMethodName());
+                new CommonFunction().ErrorLog(err.Message, err.StackTrace, GetType().Name, new CommonFunction().GetObjectSessionID());
             }
         }
 
@@ -37,7 +37,7 @@ namespace ObveTra
             {
                 // An invalid percentage is rejected on each key release, so a half-typed value
                 // that IsCurrency refuses is cleared at once and focus returns to the box.
-                if (!MyCode.IsCurrency(txtTaxPercent1.Text))
+                if (!new CommonFunction().IsCurrency(txtTaxPercent1.Text))
                 {
                     // An empty box is accepted without a message so the user can clear the field.
                     if (txtTaxPercent1.Text != "")
@@ -50,7 +50,7 @@ namespace ObveTra
             }
             catch (Exception err)
             {
-                MyCode.ErrorLog(err.Message, err.StackTrace, GetType().Name, GlobalSysMsg.CurrentMethodName());
+                new CommonFunction().ErrorLog(err.Message, err.StackTrace, GetType().Name, new CommonFunction().GetObjectSessionID());
             }
         }
 
@@ -58,7 +58,7 @@ namespace ObveTra
         {
             try
             {
-                if (!MyCode.IsCurrency(txtTaxPercent2.Text))
+                if (!new CommonFunction().IsCurrency(txtTaxPercent2.Text))
                 {
                     if (txtTaxPercent2.Text != "")
                     {
@@ -70,7 +70,7 @@ namespace ObveTra
             }
             catch (Exception err)
             {
-                MyCode.ErrorLog(err.Message, err.StackTrace, GetType().Name, GlobalSysMsg.CurrentMethodName());
+                new CommonFunction().ErrorLog(err.Message, err.StackTrace, GetType().Name, new CommonFunction().GetObjectSessionID());
             }
         }
 
@@ -78,7 +78,7 @@ namespace ObveTra
         {
             try
             {
-                if (!MyCode.IsCurrency(txtTaxPercent3.Text))
+                if (!new CommonFunction().IsCurrency(txtTaxPercent3.Text))
                 {
                     if (txtTaxPercent3.Text != "")
                     {
@@ -90,7 +90,7 @@ namespace ObveTra
             }
             catch (Exception err)
             {
-                MyCode.ErrorLog(err.Message, err.StackTrace, GetType().Name, GlobalSysMsg.CurrentMethodName());
+                new CommonFunction().ErrorLog(err.Message, err.StackTrace, GetType().Name, new CommonFunction().GetObjectSessionID());
             }
         }
 
@@ -98,7 +98,7 @@ namespace ObveTra
         {
             try
             {
-                if (!MyCode.IsCurrency(txtTaxPercent4.Text))
+                if (!new CommonFunction().IsCurrency(txtTaxPercent4.Text))
                 {
                     if (txtTaxPercent4.Text != "")
                     {
@@ -110,7 +110,7 @@ namespace ObveTra
             }
             catch (Exception err)
             {
-                MyCode.ErrorLog(err.Message, err.StackTrace, GetType().Name, GlobalSysMsg.CurrentMethodName());
+                new CommonFunction().ErrorLog(err.Message, err.StackTrace, GetType().Name, new CommonFunction().GetObjectSessionID());
             }
         }
 
@@ -118,7 +118,7 @@ namespace ObveTra
         {
             try
             {
-                if (!MyCode.IsCurrency(txtTaxPercent5.Text))
+                if (!new CommonFunction().IsCurrency(txtTaxPercent5.Text))
                 {
                     if (txtTaxPercent5.Text != "")
                     {
@@ -130,7 +130,7 @@ namespace ObveTra
             }
             catch (Exception err)
             {
-                MyCode.ErrorLog(err.Message, err.StackTrace, GetType().Name, GlobalSysMsg.CurrentMethodName());
+                new CommonFunction().ErrorLog(err.Message, err.StackTrace, GetType().Name, new CommonFunction().GetObjectSessionID());
             }
         }
 
@@ -157,7 +157,7 @@ namespace ObveTra
             }
             catch (Exception err)
             {
-                MyCode.ErrorLog(err.Message, err.StackTrace, GetType().Name, GlobalSysMsg.CurrentMethodName());
+                new CommonFunction().ErrorLog(err.Message, err.StackTrace, GetType().Name, new CommonFunction().GetObjectSessionID());
             }
         }
 
@@ -165,7 +165,7 @@ namespace ObveTra
         {
             try
             {
-                if (!MyCode.IsCurrency(txtTaxPercentTotal.Text))
+                if (!new CommonFunction().IsCurrency(txtTaxPercentTotal.Text))
                 {
                     if (txtTaxPercentTotal.Text != "")
                     {
@@ -177,7 +177,7 @@ namespace ObveTra
             }
             catch (Exception err)
             {
-                MyCode.ErrorLog(err.Message, err.StackTrace, GetType().Name, GlobalSysMsg.CurrentMethodName());
+                new CommonFunction().ErrorLog(err.Message, err.StackTrace, GetType().Name, new CommonFunction().GetObjectSessionID());
             }
         }
 
@@ -243,7 +243,7 @@ namespace ObveTra
                 }
                 else
                 {
-                    CompID = MyGL.CompanyID;
+                    CompID = GlobalVariable.CompanyID;
                     objCompanyInfo.CompanyID = CompID;
                     objCompany.Update(objCompanyInfo);
 
@@ -269,7 +269,7 @@ namespace ObveTra
                     string sLogoFileExtention = "";
                     if (chkUploadToDB.Checked)
                     {
-                        sLogoFileExtention = MyCode.GetFileExtension(picLogo.Text);
+                        sLogoFileExtention = new CommonFunction().GetFileExtension(picLogo.Text);
                         // With the upload option on, the stored file is named by company ID plus
                         // the picked file's extension, e.g. company 7 and "logo.png" gives
                         // "<folder>7.png", so each company keeps one logo file that a new upload
@@ -357,7 +357,7 @@ namespace ObveTra
                 if (hasTax1.Checked)
                 {
                     tax1_Name = txtTaxName1.Text;
-                    tax1_Per = MyCode.GetDecimalPercentage(txtTaxPercent1.Text);
+                    tax1_Per = new CommonFunction().GetDecimalPercentage(txtTaxPercent1.Text);
                 }
 
                 string tax2_Name = "";
@@ -365,7 +365,7 @@ namespace ObveTra
                 if (hasTax2.Checked)
                 {
                     tax2_Name = txtTaxName2.Text;
-                    tax2_Per = MyCode.GetDecimalPercentage(txtTaxPercent2.Text);
+                    tax2_Per = new CommonFunction().GetDecimalPercentage(txtTaxPercent2.Text);
                 }
 
                 string tax3_Name = "";
@@ -373,7 +373,7 @@ namespace ObveTra
                 if (hasTax3.Checked)
                 {
                     tax3_Name = txtTaxName3.Text;
-                    tax3_Per = MyCode.GetDecimalPercentage(txtTaxPercent3.Text);
+                    tax3_Per = new CommonFunction().GetDecimalPercentage(txtTaxPercent3.Text);
                 }
 
                 string tax4_Name = "";
@@ -381,7 +381,7 @@ namespace ObveTra
                 if (hasTax4.Checked)
                 {
                     tax4_Name = txtTaxName4.Text;
-                    tax4_Per = MyCode.GetDecimalPercentage(txtTaxPercent4.Text);
+                    tax4_Per = new CommonFunction().GetDecimalPercentage(txtTaxPercent4.Text);
                 }
 
                 string tax5_Name = "";
@@ -389,7 +389,7 @@ namespace ObveTra
                 if (hasTax5.Checked)
                 {
                     tax5_Name = txtTaxName5.Text;
-                    tax5_Per = MyCode.GetDecimalPercentage(txtTaxPercent5.Text);
+                    tax5_Per = new CommonFunction().GetDecimalPercentage(txtTaxPercent5.Text);
                 }
 
                 objSettingInfo.HasTax0 = hasTax0.Checked;
@@ -414,15 +414,15 @@ namespace ObveTra
                 objSettingInfo.TaxName5 = tax5_Name;
                 objSettingInfo.TaxPercent5 = tax5_Per;
 
-                objSettingInfo.DefaultTax = MyCode.GetInteger(cbTax1.EditValue.ToString());
-                objSettingInfo.DefaultTax2 = MyCode.GetInteger(cbTax2.EditValue.ToString());
+                objSettingInfo.DefaultTax = new CommonFunction().GetInteger(cbTax1.EditValue.ToString());
+                objSettingInfo.DefaultTax2 = new CommonFunction().GetInteger(cbTax2.EditValue.ToString());
 
-                objSettingInfo.TaxationMethod = MyCode.GetInteger(cbTaxation.EditValue.ToString());
-                objSettingInfo.TaxationFormula = MyCode.GetInteger(cbTaxation2.EditValue.ToString());
+                objSettingInfo.TaxationMethod = new CommonFunction().GetInteger(cbTaxation.EditValue.ToString());
+                objSettingInfo.TaxationFormula = new CommonFunction().GetInteger(cbTaxation2.EditValue.ToString());
 
-                objSettingInfo.DefaultTaxSetting = MyCode.GetInteger(cbDefTaxSetting.EditValue.ToString());
+                objSettingInfo.DefaultTaxSetting = new CommonFunction().GetInteger(cbDefTaxSetting.EditValue.ToString());
                 // The total percentage is read whether or not any tax slot is enabled.
-                objSettingInfo.TaxPercentTotal = MyCode.GetDecimalPercentage(txtTaxPercentTotal.Text);
+                objSettingInfo.TaxPercentTotal = new CommonFunction().GetDecimalPercentage(txtTaxPercentTotal.Text);
 
                 objSetting.UpdateTax(objSettingInfo, CompID);
 
@@ -459,10 +459,10 @@ namespace ObveTra
                 #endregion
                 
                 //refresh MyGL
-                MyGL.DefaultCurrencyName = objSettingInfo.DefaultCurrencyName;
-                MyGL.DefaultCentName = objSettingInfo.DefaultCentName;
-                MyGL.IncreaseStockAt = objSettingInfo.IncreaseStockAt;
-                MyGL.DecreaseStockAt = objSettingInfo.DecreaseStockAt;
+                GlobalVariable.CurrencyName = objSettingInfo.DefaultCurrencyName;
+                GlobalVariable.CentName = objSettingInfo.DefaultCentName;
+                GlobalVariable.IncreaseStockAt = objSettingInfo.IncreaseStockAt;
+                GlobalVariable.DecreaseStockAt = objSettingInfo.DecreaseStockAt;
 
 
                 #endregion
@@ -477,7 +477,7 @@ namespace ObveTra
             {
                 // Errors are logged and swallowed, so closing is never cancelled and a partial
                 // save can go unnoticed by the user.
-                MyCode.ErrorLog(err.Message, err.StackTrace, GetType().Name, GlobalSysMsg.CurrentMethodName());
+                new CommonFunction().ErrorLog(err.Message, err.StackTrace, GetType().Name, new CommonFunction().GetObjectSessionID());
             }
         }
         #endregion

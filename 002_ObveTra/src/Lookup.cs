@@ -23,7 +23,7 @@ namespace ObveTra
 				+",'"+HandleStr.HandleSingleQuote(pInfo.Value2)+"'"
 				+",'"+((pInfo.Status)?LEnumerator.statAct:LEnumerator.statInact)+"'"
 				+",'"+pCompanyID.ToString()+"'"					
-				+",'"+Global.UserID.ToString()+"'"					
+				+",'"+GlobalVariable.UserID.ToString()+"'"					
 				+") ";
 			dbAdap = new DbAdapter();
 			dbAdap.ExecuteNonQuery(sQuery);
@@ -71,7 +71,7 @@ namespace ObveTra
 			string sQuery="Select * from tblCommonLookup "
 				+"Where LookupName='"+HandleStr.HandleSingleQuote(pLookupName)+"'"	
 				+" And LookupTypeID="+pLookupTypeID.ToString()					
-				+" And CompanyID="+Global.CompanyID.ToString()				
+				+" And CompanyID="+GlobalVariable.CompanyID.ToString()				
 				;
 			DbAdapter dbAdap=new DbAdapter();
 			SqlDataReader dr;
@@ -95,11 +95,11 @@ namespace ObveTra
 			string sQuery="select LookupID,LookupName,Value1,Value2,ZeroIfEnglish(v5.LanCode) as LanCode,ZeroIfThai(v5.LanCode) as LanName "
 				+" from tblCommonLookup l Left Outer Join VLanguage v5 on l.CompanyID=v5.companyID Where  "
 				+" LookupTypeID="+pLookupTypeID.ToString()
-				+" And l.CompanyID="+Global.CompanyID.ToString();
+				+" And l.CompanyID="+GlobalVariable.CompanyID.ToString();
 			if (pStatus != -1) sQuery+=" And Status="+pStatus.ToString();
 
 			System.Globalization.CultureInfo ci = System.Globalization.CultureInfo.CurrentCulture;
-			ci = System.Globalization.CultureInfo.CreateSpecificCulture(Global.LanguageCulture);
+			ci = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
 
 			System.Resources.ResourceManager rm = new System.Resources.ResourceManager("ObveTra.CurLang",System.Reflection.Assembly.GetExecutingAssembly());
 			string LanSQL=rm.GetString("strZeroIfEnglish",ci);

@@ -26,7 +26,7 @@ namespace ObveTra
             // CompanyID and CreatedBy come from the signed-in user, not from pInfo. Text values
             // pass through HandleSingleQuote, and amounts pass through FormatNumber so the SQL
             // literal does not depend on the UI culture.
-            string cmdText = "" + "INSERT INTO POs" + " (" + "POCode, " + "CurrencyCode, " + "VendorID, " + "VendorContactID, " + "Date, " + "ShippingDate, " + "ShippingTerms, " + "PaymentTermsID, " + "PaymentMethod, " + "SubTotal, " + "Discount, " + "TaxName1, " + "TotalTax1, " + "TaxName2, " + "TotalTax2, " + "TaxName3, " + "TotalTax3, " + "TaxName4, " + "TotalTax4, " + "TaxName5, " + "TotalTax5, " + "AdditionalDiscount, " + "Shipping, " + "TaxAmount, " + "Total, " + "TotalInWord, " + "Note, " + "Status, " + "CompanyID, " + "ColumnValue1, " + "ColumnValue2, " + "ColumnValue3, " + "ColumnValue4, " + "ColumnValue5, " + "PriceLevel, " + "CreatedBy, " + "Remark" + ")" + " VALUES (" + "'" + function.HandleSingleQuote(pInfo.Code) + "', " + "'" + function.HandleSingleQuote(pInfo.CurrencyCode) + "', " + pInfo.VendorID + ", " + pInfo.VendorContactID + ", " + "'" + str + "', " + "'" + str2 + "', " + "'" + function.HandleSingleQuote(pInfo.ShippingTerms) + "', " + pInfo.PaymentTermsID + ", " + "'" + function.HandleSingleQuote(pInfo.PaymentMethod) + "', " + function.FormatNumber(pInfo.SubTotal) + ", " + function.FormatNumber(pInfo.Discount) + ", " + "'" + function.HandleSingleQuote(pInfo.TaxName1) + "', " + function.FormatNumber(pInfo.TotalTax1) + ", " + "'" + function.HandleSingleQuote(pInfo.TaxName2) + "', " + function.FormatNumber(pInfo.TotalTax2) + ", " + "'" + function.HandleSingleQuote(pInfo.TaxName3) + "', " + function.FormatNumber(pInfo.TotalTax3) + ", " + "'" + function.HandleSingleQuote(pInfo.TaxName4) + "', " + function.FormatNumber(pInfo.TotalTax4) + ", " + "'" + function.HandleSingleQuote(pInfo.TaxName5) + "', " + function.FormatNumber(pInfo.TotalTax5) + ", " + function.FormatNumber(pInfo.AdditionalDiscount) + ", " + function.FormatNumber(pInfo.Shipping) + ", " + function.FormatNumber(pInfo.TaxAmount) + ", " + function.FormatNumber(pInfo.Total) + ", " + "'" + function.HandleSingleQuote(pInfo.TotalInWord) + "', " + "'" + function.HandleSingleQuote(pInfo.Note) + "', " + pInfo.Status + ", " + "'" + UserInfo.CompanyID.ToString() + "', " + "'" + function.HandleSingleQuote(pInfo.ColumnValue1) + "', " + "'" + function.HandleSingleQuote(pInfo.ColumnValue2) + "', " + "'" + function.HandleSingleQuote(pInfo.ColumnValue3) + "', " + "'" + function.HandleSingleQuote(pInfo.ColumnValue4) + "', " + "'" + function.HandleSingleQuote(pInfo.ColumnValue5) + "', " + pInfo.PriceLevel + ", " + "'" + UserInfo.UserID.ToString() + "', " + "'" + function.HandleSingleQuote(pInfo.Remark) + "'" + ")";
+            string cmdText = "" + "INSERT INTO POs" + " (" + "POCode, " + "CurrencyCode, " + "VendorID, " + "VendorContactID, " + "Date, " + "ShippingDate, " + "ShippingTerms, " + "PaymentTermsID, " + "PaymentMethod, " + "SubTotal, " + "Discount, " + "TaxName1, " + "TotalTax1, " + "TaxName2, " + "TotalTax2, " + "TaxName3, " + "TotalTax3, " + "TaxName4, " + "TotalTax4, " + "TaxName5, " + "TotalTax5, " + "AdditionalDiscount, " + "Shipping, " + "TaxAmount, " + "Total, " + "TotalInWord, " + "Note, " + "Status, " + "CompanyID, " + "ColumnValue1, " + "ColumnValue2, " + "ColumnValue3, " + "ColumnValue4, " + "ColumnValue5, " + "PriceLevel, " + "CreatedBy, " + "Remark" + ")" + " VALUES (" + "'" + function.HandleSingleQuote(pInfo.Code) + "', " + "'" + function.HandleSingleQuote(pInfo.CurrencyCode) + "', " + pInfo.VendorID + ", " + pInfo.VendorContactID + ", " + "'" + str + "', " + "'" + str2 + "', " + "'" + function.HandleSingleQuote(pInfo.ShippingTerms) + "', " + pInfo.PaymentTermsID + ", " + "'" + function.HandleSingleQuote(pInfo.PaymentMethod) + "', " + function.FormatNumber(pInfo.SubTotal) + ", " + function.FormatNumber(pInfo.Discount) + ", " + "'" + function.HandleSingleQuote(pInfo.TaxName1) + "', " + function.FormatNumber(pInfo.TotalTax1) + ", " + "'" + function.HandleSingleQuote(pInfo.TaxName2) + "', " + function.FormatNumber(pInfo.TotalTax2) + ", " + "'" + function.HandleSingleQuote(pInfo.TaxName3) + "', " + function.FormatNumber(pInfo.TotalTax3) + ", " + "'" + function.HandleSingleQuote(pInfo.TaxName4) + "', " + function.FormatNumber(pInfo.TotalTax4) + ", " + "'" + function.HandleSingleQuote(pInfo.TaxName5) + "', " + function.FormatNumber(pInfo.TotalTax5) + ", " + function.FormatNumber(pInfo.AdditionalDiscount) + ", " + function.FormatNumber(pInfo.Shipping) + ", " + function.FormatNumber(pInfo.TaxAmount) + ", " + function.FormatNumber(pInfo.Total) + ", " + "'" + function.HandleSingleQuote(pInfo.TotalInWord) + "', " + "'" + function.HandleSingleQuote(pInfo.Note) + "', " + pInfo.Status + ", " + "'" + GlobalVariable.CompanyID.ToString() + "', " + "'" + function.HandleSingleQuote(pInfo.ColumnValue1) + "', " + "'" + function.HandleSingleQuote(pInfo.ColumnValue2) + "', " + "'" + function.HandleSingleQuote(pInfo.ColumnValue3) + "', " + "'" + function.HandleSingleQuote(pInfo.ColumnValue4) + "', " + "'" + function.HandleSingleQuote(pInfo.ColumnValue5) + "', " + pInfo.PriceLevel + ", " + "'" + GlobalVariable.UserID.ToString() + "', " + "'" + function.HandleSingleQuote(pInfo.Remark) + "'" + ")";
             DbAdapter adapter = new DbAdapter();
             adapter.ExecuteNonQuery(cmdText);
             // The new key is read back with a second query on a fresh adapter. It is returned as
@@ -104,7 +104,7 @@ namespace ObveTra
         /// </summary>
         public string GetOnOrder(int pInventoryID)
         {
-            string cmdText = "SELECT DISTINCT POCode FROM POVIEW WHERE (PurchasedItemID = " + pInventoryID.ToString() + ") AND Void <> 1 AND CompanyID = " + UserInfo.CompanyID.ToString() + " AND (Status = 0 OR Status = 1) ORDER BY POCode";
+            string cmdText = "SELECT DISTINCT POCode FROM POVIEW WHERE (PurchasedItemID = " + pInventoryID.ToString() + ") AND Void <> 1 AND CompanyID = " + GlobalVariable.CompanyID.ToString() + " AND (Status = 0 OR Status = 1) ORDER BY POCode";
             DbAdapter adapter = new DbAdapter();
             DataSet dataSet = adapter.GetDataSet(cmdText);
             string str2 = "";
@@ -129,7 +129,7 @@ namespace ObveTra
         public DataSet List(string pSearchText, string pColumnName, bool pIsFilterDate, DateTime pDateFrom, DateTime pDateTo, bool pPaid, bool pVoid, bool pUnpaid, bool pIsDraft)
         {
             CommonFunction function = new CommonFunction();
-            string cmdText = " WHERE CompanyID = " + UserInfo.CompanyID.ToString();
+            string cmdText = " WHERE CompanyID = " + GlobalVariable.CompanyID.ToString();
             if (pSearchText.Trim() != "")
             {
                 // "All" compares the text with several columns at once using equality, not LIKE.
@@ -224,7 +224,7 @@ namespace ObveTra
             // The CASE labels come from the resource file in the user's culture. They are embedded
             // as literals, so the grid shows localized text instead of the status numbers.
             CultureInfo currentCulture = CultureInfo.CurrentCulture;
-            currentCulture = CultureInfo.CreateSpecificCulture(UserInfo.CultureName);
+            currentCulture = CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
             ResourceManager manager = new ResourceManager("ObveTra.Resource", Assembly.GetExecutingAssembly());
             string str3 = manager.GetString("POCode", currentCulture);
             string str4 = manager.GetString("Date", currentCulture);
@@ -247,7 +247,7 @@ namespace ObveTra
         {
             CommonFunction function = new CommonFunction();
             CultureInfo currentCulture = CultureInfo.CurrentCulture;
-            currentCulture = CultureInfo.CreateSpecificCulture(UserInfo.CultureName);
+            currentCulture = CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
             ResourceManager manager = new ResourceManager("ObveTra.Resource", Assembly.GetExecutingAssembly());
             string str2 = manager.GetString("POCode", currentCulture);
             string str3 = manager.GetString("Date", currentCulture);
@@ -272,7 +272,7 @@ namespace ObveTra
         {
             CommonFunction function = new CommonFunction();
             CultureInfo currentCulture = CultureInfo.CurrentCulture;
-            currentCulture = CultureInfo.CreateSpecificCulture(UserInfo.CultureName);
+            currentCulture = CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
             ResourceManager manager = new ResourceManager("ObveTra.Resource", Assembly.GetExecutingAssembly());
             string str2 = manager.GetString("POCode", currentCulture);
             string str3 = manager.GetString("POCumulativeDiscount", currentCulture);
@@ -283,7 +283,7 @@ namespace ObveTra
             string str8 = manager.GetString("Remark", currentCulture);
             Setting setting = new Setting();
             SettingInfo info = setting.Get();
-            string cmdText = "SELECT POID, POCode, Date, ShippingDate, ShippingTerms, VendorName AS [Vendor Name], VendorAddress AS [Vendor Address], CurrencyCode, CurrencyRate, SubTotal, AdditionalDiscount, Discount, CASE WHEN Shipping IS NULL then 0 else Shipping END AS Shipping, " + "CASE Status WHEN 1 THEN '" + str6 + "' WHEN 2 THEN '" + str7 + "' WHEN 3 THEN '" + str8 + "' END AS Status, " + "CASE TaxGroup1 WHEN 1 THEN '" + function.HandleSingleQuote(info.TaxName1) + "' WHEN 2 THEN '" + function.HandleSingleQuote(info.TaxName2) + "' WHEN 3 THEN '" + function.HandleSingleQuote(info.TaxName3) + "' WHEN 4 THEN '" + function.HandleSingleQuote(info.TaxName4) + "' WHEN 5 THEN '" + function.HandleSingleQuote(info.TaxName5) + "' ELSE '' END AS [Tax 1], " + "CASE TaxGroup2 WHEN 1 THEN '" + function.HandleSingleQuote(info.TaxName1) + "' WHEN 2 THEN '" + function.HandleSingleQuote(info.TaxName2) + "' WHEN 3 THEN '" + function.HandleSingleQuote(info.TaxName3) + "' WHEN 4 THEN '" + function.HandleSingleQuote(info.TaxName4) + "' WHEN 5 THEN '" + function.HandleSingleQuote(info.TaxName5) + "' ELSE '' END AS [Tax 2], " + "TotalTax1, " + "TotalTax2, " + "TotalTax3, " + "TotalTax4, " + "TotalTax5, " + "TaxAmount, " + "Total, " + "TotalInWord, " + "Note, " + "PaymentMethod AS [Payment Method], " + "PaymentTerms AS [Payment Terms], " + "Void, " + "TotalQuantity, " + "TotalReceived" + " FROM POVIEW " + " WHERE CompanyID = " + UserInfo.CompanyID.ToString() + " ORDER BY POID";
+            string cmdText = "SELECT POID, POCode, Date, ShippingDate, ShippingTerms, VendorName AS [Vendor Name], VendorAddress AS [Vendor Address], CurrencyCode, CurrencyRate, SubTotal, AdditionalDiscount, Discount, CASE WHEN Shipping IS NULL then 0 else Shipping END AS Shipping, " + "CASE Status WHEN 1 THEN '" + str6 + "' WHEN 2 THEN '" + str7 + "' WHEN 3 THEN '" + str8 + "' END AS Status, " + "CASE TaxGroup1 WHEN 1 THEN '" + function.HandleSingleQuote(info.TaxName1) + "' WHEN 2 THEN '" + function.HandleSingleQuote(info.TaxName2) + "' WHEN 3 THEN '" + function.HandleSingleQuote(info.TaxName3) + "' WHEN 4 THEN '" + function.HandleSingleQuote(info.TaxName4) + "' WHEN 5 THEN '" + function.HandleSingleQuote(info.TaxName5) + "' ELSE '' END AS [Tax 1], " + "CASE TaxGroup2 WHEN 1 THEN '" + function.HandleSingleQuote(info.TaxName1) + "' WHEN 2 THEN '" + function.HandleSingleQuote(info.TaxName2) + "' WHEN 3 THEN '" + function.HandleSingleQuote(info.TaxName3) + "' WHEN 4 THEN '" + function.HandleSingleQuote(info.TaxName4) + "' WHEN 5 THEN '" + function.HandleSingleQuote(info.TaxName5) + "' ELSE '' END AS [Tax 2], " + "TotalTax1, " + "TotalTax2, " + "TotalTax3, " + "TotalTax4, " + "TotalTax5, " + "TaxAmount, " + "Total, " + "TotalInWord, " + "Note, " + "PaymentMethod AS [Payment Method], " + "PaymentTerms AS [Payment Terms], " + "Void, " + "TotalQuantity, " + "TotalReceived" + " FROM POVIEW " + " WHERE CompanyID = " + GlobalVariable.CompanyID.ToString() + " ORDER BY POID";
             DbAdapter adapter = new DbAdapter();
             DataSet dataSet = adapter.GetDataSet(cmdText);
             adapter.Dispose();
@@ -379,7 +379,7 @@ namespace ObveTra
             decimal decimal12 = this.GetDetailedNetAmount(pPOID, 4);
             decimal decimal13 = this.GetDetailedNetAmount(pPOID, 5);
             CultureInfo currentCulture = CultureInfo.CurrentCulture;
-            currentCulture = CultureInfo.CreateSpecificCulture(UserInfo.CultureName);
+            currentCulture = CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
             ResourceManager manager = new ResourceManager("ObveTra.ResourcePurchase", Assembly.GetExecutingAssembly());
             string str18 = manager.GetString("PONetExpression", currentCulture);
             string str19 = manager.GetString("PONetAmountCurrency", currentCulture);
@@ -475,7 +475,7 @@ namespace ObveTra
         {
             CommonFunction function = new CommonFunction();
             Company company = new Company();
-            CompanyInfo info = company.Get(UserInfo.CompanyID);
+            CompanyInfo info = company.Get(GlobalVariable.CompanyID);
             Setting setting = new Setting();
             SettingInfo info2 = setting.Get();
 

@@ -867,7 +867,7 @@ namespace ObveTra {
                 // later in this method, reads barEditItem1.EditValue.
                 initRepository();
                 Company oCompany = new Company();
-                CompanyInfo oCompanyInfo = oCompany.Get(ObveTra.GlobalData.CompanyID);
+                CompanyInfo oCompanyInfo = oCompany.Get(GlobalVariable.CompanyID);
                 PO oPO = new PO();
                 POInfo oPOInfo = oPO.Get(POID);
                 // Only the first table of the print data set is bound; the layouts read their line
@@ -881,7 +881,7 @@ namespace ObveTra {
                     // The picture path is AppPath, a backslash, then ItemCode and ItemName joined
                     // with no separator. For example, code "A1" and name "Bolt" give
                     // "<AppPath>\A1Bolt". Rows without a matching file keep an empty image.
-                    string picPath = (ObveTra.GlobalData.AppPath + @"\" 
+                    string picPath = (GlobalVariable.AppPath + @"\" 
                                     + dtSource.Rows[iLoop]["ItemCode"] 
                                     + dtSource.Rows[iLoop]["ItemName"]);
                     if ((picPath != "")) {
@@ -1007,7 +1007,7 @@ namespace ObveTra {
                     CustomTemplate oCustomTemplate = new CustomTemplate();
                     CustomTemplateInfo oCustomTemplateInfo = oCustomTemplate.Get(iTemplateFileID);
                     report = new DevExpress.XtraReports.UI.XtraReport();
-                    report.LoadLayout(ObveTra.GlobalData.AppPath
+                    report.LoadLayout(GlobalVariable.AppPath
                                     + ("PO" 
                                     + (iTemplateFileID.ToString() + ".repx")));
                     // The paper kind comes from the template's page size name. Explicit width and
@@ -1072,9 +1072,9 @@ namespace ObveTra {
                 if ((xrLogo != null)) {
                     // The logo is read from the Logo folder as the company ID plus the stored file
                     // extension. For example, company 3 with ".png" gives "<AppPath>\Logo\3.png".
-                    xrLogo.ImageUrl = (ObveTra.GlobalData.AppPath
+                    xrLogo.ImageUrl = (GlobalVariable.AppPath
                                 + ("\\Logo\\" 
-                                + (ObveTra.GlobalData.CompanyID.ToString() + oCompanyInfo.Extension)));
+                                + (GlobalVariable.CompanyID.ToString() + oCompanyInfo.Extension)));
                 }
                 xrLabelPONo = ((DevExpress.XtraReports.UI.XRLabel)(report.FindControl("xrLabelPONo", false)));
                 if ((xrLabelPONo != null)) {
@@ -1098,7 +1098,7 @@ namespace ObveTra {
                 System.Globalization.CultureInfo currentculture = System.Globalization.CultureInfo.CurrentCulture;
                 // Labels use the culture configured in GlobalData.CultureName, not the thread's
                 // current culture.
-                currentculture = System.Globalization.CultureInfo.CreateSpecificCulture(ObveTra.GlobalData.CultureName);
+                currentculture = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
                 // Lang holds captions, Msg holds a few field names, and Common, loaded further
                 // down, holds the error caption.
                 System.Resources.ResourceManager rm = new System.Resources.ResourceManager("ObveTra.Lang", System.Reflection.Assembly.GetExecutingAssembly());
@@ -1346,7 +1346,7 @@ namespace ObveTra {
                     // In DevMode the document is built synchronously and the form, created
                     // disabled, is enabled for use. Otherwise the timer prints and closes the form
                     // 500 ms later. The blank title keeps that short-lived window unlabeled.
-                    if ((ObveTra.GlobalData.DevMode == 1)) {
+                    if ((GlobalVariable.PrintMode == 1)) {
                         report.CreateDocument();
                         this.Enabled = true;
                     }
@@ -1428,7 +1428,7 @@ namespace ObveTra {
                 s = s.Replace("#TrxDate#", poInfo.Date.ToString(GlobalData.SQLDateFormat));
                 s = s.Replace("#TrxCurrencyCode#", poInfo.CurrencyCode);
                 // The total uses the unit-cost decimal format, not a currency format.
-                s = s.Replace("#TrxTotalAmount#", poInfo.Total.ToString(GlobalData.UnitCostDecimalFormat));
+                s = s.Replace("#TrxTotalAmount#", poInfo.Total.ToString(GlobalVariable.AmountFormat));
                 s = s.Replace("#VendorPaymentTerms#", oLookupInfo.LookupName);
                 s = s.Replace("#TrxCustomValue1#", poInfo.ColumnValue1);
                 s = s.Replace("#TrxCustomValue2#", poInfo.ColumnValue2);
@@ -1477,7 +1477,7 @@ namespace ObveTra {
             try {
                 // The directory is created if it is missing. The file path joins the directory
                 // string directly to the POID, with no separator.
-                string sDirectory = ObveTra.GlobalData.AppPath + "\\Fax";
+                string sDirectory = GlobalVariable.AppPath + "\\Fax";
                 string sFilePath = sDirectory + POID.ToString() + ".pdf";
                 if (!System.IO.Directory.Exists(sDirectory)) {
                     DirectoryInfo oDirectoryInfo = System.IO.Directory.CreateDirectory(sDirectory);
@@ -1551,7 +1551,7 @@ namespace ObveTra {
                 PO oPO = new PO();
                 POInfo oPOInfo = oPO.Get(POID);
                 string extension = commonFunction.GetExportType(this.barEditItem1.EditValue.ToString());
-                string sDirectory = ObveTra.GlobalData.AppPath + ("\\Fax");
+                string sDirectory = GlobalVariable.AppPath + ("\\Fax");
                 string sFilePath = "";
                 // On the direct path the file is named after the order code. Otherwise it is named
                 // after the document name, which Load sets to the sanitized code. The directory
@@ -1602,7 +1602,7 @@ namespace ObveTra {
                 EmailTemplate oEmailTemplate = new EmailTemplate();
                 EmailTemplateInfo oEmailTemplateInfo = oEmailTemplate.Get("PO");
                 Company oCompany = new Company();
-                CompanyInfo oCompanyInfo = oCompany.Get(ObveTra.GlobalData.CompanyID);
+                CompanyInfo oCompanyInfo = oCompany.Get(GlobalVariable.CompanyID);
                 string sEmailTo = ReplaceTemplateText(oEmailTemplateInfo.To, oCompanyInfo, oPOInfo);
                 string sCCTo = ReplaceTemplateText(oEmailTemplateInfo.CC, oCompanyInfo, oPOInfo);
                 string sSubject = ReplaceTemplateText(oEmailTemplateInfo.Subject, oCompanyInfo, oPOInfo);

@@ -179,7 +179,7 @@ namespace ObveTra
             // the format string, so an already-formatted label is simply reformatted rather than
             // reformatted from the original value. That is why the display format is applied here
             // at print time rather than in the binding itself.
-            lblSender.Text = dValue.ToString(GlobalVariable.sCurrencyFormat);
+            lblSender.Text = dValue.ToString(GlobalVariable.AmountFormat);
 
         }
 
@@ -194,7 +194,7 @@ namespace ObveTra
             XRLabel lblSender = (XRLabel)sender;
             decimal dValue = myCommonFunction.GetDecimalQuantity(lblSender.Text);
 
-            lblSender.Text = dValue.ToString(GlobalVariable.sQuantityFormat);
+            lblSender.Text = dValue.ToString(GlobalVariable.QtyFormat);
 
         }
 

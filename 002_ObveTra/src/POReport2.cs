@@ -178,7 +178,7 @@ namespace ObveTra
             // SysInfo.DecimalPlaces is passed to decimal.ToString as a format. The output depends
             // on the current culture. With a format such as "N2" under an English culture, 1234.5
             // prints as "1,234.50".
-            lbl.Text = me.ToString(SysInfo.DecimalPlaces);
+            lbl.Text = me.ToString(GlobalVariable.AmountFormat);
         }
 
         /// <summary>
@@ -193,7 +193,7 @@ namespace ObveTra
             // its own rules.
             decimal me = myCommonFunction.GetDecimalQuantity(lbl.Text);
             // With a format such as "N0", a quantity of 12 prints as "12" with no fraction digits.
-            lbl.Text = me.ToString(SysInfo.DecimalPlacesForQuantity);
+            lbl.Text = me.ToString(GlobalVariable.QtyFormat);
         }
 
         /// <summary> 

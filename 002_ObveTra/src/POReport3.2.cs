@@ -16,7 +16,7 @@ namespace ObveTra
         {
             XRLabel l = (XRLabel)sender;
             decimal myAmount = myCommonFunction.GetDecimal(l.Text);
-            l.Text = myAmount.ToString(StringConstants.CurrencyFormat);
+            l.Text = myAmount.ToString(GlobalVariable.AmountFormat);
         }
         /// <summary>
         /// Same in-place pattern as the currency label, but parsed and formatted with the quantity
@@ -27,7 +27,7 @@ namespace ObveTra
             XRLabel l = (XRLabel)sender;
 
             decimal myAmount = myCommonFunction.GetDecimalQuantity(l.Text);
-            l.Text = myAmount.ToString(StringConstants.QuantityFormat);
+            l.Text = myAmount.ToString(GlobalVariable.QtyFormat);
         }
 
     }

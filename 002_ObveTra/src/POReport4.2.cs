@@ -18,14 +18,14 @@ namespace ObveTra
             // The cast throws unless the handler is attached to an XRLabel.
             XRLabel myLabel = (XRLabel)sender;
             decimal myNumber = myCommonFunction.GetDecimal(myLabel.Text);
-            myLabel.Text = myNumber.ToString(Defaults.currency2DecimalPlaces);
+            myLabel.Text = myNumber.ToString(GlobalVariable.AmountFormat);
         }
 
         private void LabelQuantity_BeforePrint(object sender, PrintEventArgs e)
         {
             XRLabel myLabel = (XRLabel)sender;
             decimal myNumber = myCommonFunction.GetDecimalQuantity(myLabel.Text);
-            myLabel.Text = myNumber.ToString(Defaults.quantity5DecimalPlaces);
+            myLabel.Text = myNumber.ToString(GlobalVariable.QtyFormat);
         }
 
 

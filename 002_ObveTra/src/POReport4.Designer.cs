@@ -175,8 +175,8 @@ namespace ObveTra
             // 
             this.dataCompanyName.CanGrow = false;
             this.dataCompanyName.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(129258))});
-            this.dataCompanyName.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(129258))});
+            this.dataCompanyName.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataCompanyName.LocationFloat = new DevExpress.Utils.PointFloat(144.13F, 37.66502F);
             this.dataCompanyName.Name = "dataCompanyName";
             this.dataCompanyName.Padding = new DevExpress.XtraPrinting.PaddingInfo(2,2,0,0,100F);
@@ -230,7 +230,7 @@ namespace ObveTra
             this.dataCompanyName,
             this.lblHeaderBillTo,
             this.xrShape1});
-            this.PageHeader.Font = new System.Drawing.Font(StringTable.Get(1002), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.PageHeader.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.PageHeader.HeightF = 368F;
             this.PageHeader.Name = "PageHeader";
             this.PageHeader.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 2, 2, 100F);
@@ -241,8 +241,8 @@ namespace ObveTra
             // 
             this.xrLabel6.CanGrow = false;
             this.xrLabel6.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(129289))});
-            this.xrLabel6.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(129289))});
+            this.xrLabel6.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.xrLabel6.LocationFloat = new DevExpress.Utils.PointFloat(69.17509F, 343.685F);
             this.xrLabel6.Name = "xrLabel6";
             this.xrLabel6.Padding = new DevExpress.XtraPrinting.PaddingInfo(2,2,0,0,100F);
@@ -256,8 +256,8 @@ namespace ObveTra
             // 
             this.xrLabel5.CanGrow = false;
             this.xrLabel5.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(129332))});
-            this.xrLabel5.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(129332))});
+            this.xrLabel5.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.xrLabel5.LocationFloat = new DevExpress.Utils.PointFloat(6.675085F, 343.685F);
             this.xrLabel5.Name = "xrLabel5";
             this.xrLabel5.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
@@ -271,8 +271,8 @@ namespace ObveTra
             // 
             this.xrLabel2.CanGrow = false;
             this.xrLabel2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(129379))});
-            this.xrLabel2.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(129379))});
+            this.xrLabel2.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.xrLabel2.LocationFloat = new DevExpress.Utils.PointFloat(201.13F, 179.9867F);
             this.xrLabel2.Name = "xrLabel2";
             this.xrLabel2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2,2,0,0,100F);
@@ -286,7 +286,7 @@ namespace ObveTra
             // 
             this.lblCompanyRegNo.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.lblCompanyRegNo.CanGrow = false;
-            this.lblCompanyRegNo.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblCompanyRegNo.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblCompanyRegNo.LocationFloat = new DevExpress.Utils.PointFloat(144.13F, 179.9867F);
             this.lblCompanyRegNo.Name = "lblCompanyRegNo";
             this.lblCompanyRegNo.Padding = new DevExpress.XtraPrinting.PaddingInfo(2,2,0,0,100F);
@@ -309,8 +309,8 @@ namespace ObveTra
             // 
             this.dataCompanyEmail.CanGrow = false;
             this.dataCompanyEmail.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(130172))});
-            this.dataCompanyEmail.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(130172))});
+            this.dataCompanyEmail.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataCompanyEmail.LocationFloat = new DevExpress.Utils.PointFloat(201.13F, 144.4067F);
             this.dataCompanyEmail.Name = "dataCompanyEmail";
             this.dataCompanyEmail.Padding = new DevExpress.XtraPrinting.PaddingInfo(2,2,0,0,100F);
@@ -324,7 +324,7 @@ namespace ObveTra
             // 
             this.lblCompanyEmail.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.lblCompanyEmail.CanGrow = false;
-            this.lblCompanyEmail.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblCompanyEmail.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblCompanyEmail.LocationFloat = new DevExpress.Utils.PointFloat(144.13F, 144.4067F);
             this.lblCompanyEmail.Name = "lblCompanyEmail";
             this.lblCompanyEmail.Padding = new DevExpress.XtraPrinting.PaddingInfo(2,2,0,0,100F);
@@ -338,8 +338,8 @@ namespace ObveTra
             // 
             this.dataCompanyWebsite.CanGrow = false;
             this.dataCompanyWebsite.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(130135))});
-            this.dataCompanyWebsite.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(130135))});
+            this.dataCompanyWebsite.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataCompanyWebsite.LocationFloat = new DevExpress.Utils.PointFloat(201.13F, 162.1967F);
             this.dataCompanyWebsite.Name = "dataCompanyWebsite";
             this.dataCompanyWebsite.Padding = new DevExpress.XtraPrinting.PaddingInfo(2,2,0,0,100F);
@@ -353,7 +353,7 @@ namespace ObveTra
             // 
             this.lblCompanyWebsite.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.lblCompanyWebsite.CanGrow = false;
-            this.lblCompanyWebsite.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblCompanyWebsite.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblCompanyWebsite.LocationFloat = new DevExpress.Utils.PointFloat(144.13F, 162.1967F);
             this.lblCompanyWebsite.Name = "lblCompanyWebsite";
             this.lblCompanyWebsite.Padding = new DevExpress.XtraPrinting.PaddingInfo(2,2,0,0,100F);
@@ -367,8 +367,8 @@ namespace ObveTra
             // 
             this.dataCompanyPhone.CanGrow = false;
             this.dataCompanyPhone.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(130234))});
-            this.dataCompanyPhone.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(130234))});
+            this.dataCompanyPhone.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataCompanyPhone.LocationFloat = new DevExpress.Utils.PointFloat(201.13F, 126.6167F);
             this.dataCompanyPhone.Name = "dataCompanyPhone";
             this.dataCompanyPhone.Padding = new DevExpress.XtraPrinting.PaddingInfo(2,2,0,0,100F);
@@ -382,7 +382,7 @@ namespace ObveTra
             // 
             this.lblCompanyPhone.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.lblCompanyPhone.CanGrow = false;
-            this.lblCompanyPhone.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblCompanyPhone.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblCompanyPhone.LocationFloat = new DevExpress.Utils.PointFloat(144.13F, 126.6167F);
             this.lblCompanyPhone.Name = "lblCompanyPhone";
             this.lblCompanyPhone.Padding = new DevExpress.XtraPrinting.PaddingInfo(2,2,0,0,100F);
@@ -396,8 +396,8 @@ namespace ObveTra
             // 
             this.dataCompanyFax.CanGrow = false;
             this.dataCompanyFax.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(130205))});
-            this.dataCompanyFax.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(130205))});
+            this.dataCompanyFax.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataCompanyFax.LocationFloat = new DevExpress.Utils.PointFloat(336.0516F, 126.6167F);
             this.dataCompanyFax.Name = "dataCompanyFax";
             this.dataCompanyFax.Padding = new DevExpress.XtraPrinting.PaddingInfo(2,2,0,0,100F);
@@ -411,7 +411,7 @@ namespace ObveTra
             // 
             this.lblCompanyFax.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.lblCompanyFax.CanGrow = false;
-            this.lblCompanyFax.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblCompanyFax.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblCompanyFax.LocationFloat = new DevExpress.Utils.PointFloat(295.4316F, 126.62F);
             this.lblCompanyFax.Name = "lblCompanyFax";
             this.lblCompanyFax.Padding = new DevExpress.XtraPrinting.PaddingInfo(2,2,0,0,100F);
@@ -431,8 +431,8 @@ namespace ObveTra
             // 
             this.dataHeaderBillToContactPersonFax.CanGrow = false;
             this.dataHeaderBillToContactPersonFax.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(129441))});
-            this.dataHeaderBillToContactPersonFax.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(129441))});
+            this.dataHeaderBillToContactPersonFax.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataHeaderBillToContactPersonFax.LocationFloat = new DevExpress.Utils.PointFloat(234.7449F, 325.8949F);
             this.dataHeaderBillToContactPersonFax.Name = "dataHeaderBillToContactPersonFax";
             this.dataHeaderBillToContactPersonFax.Padding = new DevExpress.XtraPrinting.PaddingInfo(2,2,0,0,100F);
@@ -446,7 +446,7 @@ namespace ObveTra
             // 
             this.lblHeaderBillToFax.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.lblHeaderBillToFax.CanGrow = false;
-            this.lblHeaderBillToFax.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblHeaderBillToFax.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblHeaderBillToFax.LocationFloat = new DevExpress.Utils.PointFloat(188.5418F, 325.8949F);
             this.lblHeaderBillToFax.Name = "lblHeaderBillToFax";
             this.lblHeaderBillToFax.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
@@ -460,7 +460,7 @@ namespace ObveTra
             // 
             this.lblHeaderBillToPhone.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.lblHeaderBillToPhone.CanGrow = false;
-            this.lblHeaderBillToPhone.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblHeaderBillToPhone.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblHeaderBillToPhone.LocationFloat = new DevExpress.Utils.PointFloat(6.680068F, 325.8948F);
             this.lblHeaderBillToPhone.Name = "lblHeaderBillToPhone";
             this.lblHeaderBillToPhone.Padding = new DevExpress.XtraPrinting.PaddingInfo(2,2,0,0,100F);
@@ -474,8 +474,8 @@ namespace ObveTra
             // 
             this.dataHeaderBillToContactPersonPhone.CanGrow = false;
             this.dataHeaderBillToContactPersonPhone.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(129506))});
-            this.dataHeaderBillToContactPersonPhone.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(129506))});
+            this.dataHeaderBillToContactPersonPhone.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataHeaderBillToContactPersonPhone.LocationFloat = new DevExpress.Utils.PointFloat(69.17509F, 325.8949F);
             this.dataHeaderBillToContactPersonPhone.Name = "dataHeaderBillToContactPersonPhone";
             this.dataHeaderBillToContactPersonPhone.Padding = new DevExpress.XtraPrinting.PaddingInfo(2,2,0,0,100F);
@@ -488,7 +488,7 @@ namespace ObveTra
             // xrTable1
             // 
             this.xrTable1.Borders = DevExpress.XtraPrinting.BorderSide.None;
-            this.xrTable1.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrTable1.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.xrTable1.LocationFloat = new DevExpress.Utils.PointFloat(471.83F, 45.46F);
             this.xrTable1.Name = "xrTable1";
             this.xrTable1.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
@@ -514,7 +514,7 @@ namespace ObveTra
             // 
             this.lblCode.BackColor = System.Drawing.Color.Transparent;
             this.lblCode.CanGrow = false;
-            this.lblCode.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblCode.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblCode.Name = "lblCode";
             this.lblCode.StylePriority.UseBackColor = false;
             this.lblCode.StylePriority.UseFont = false;
@@ -527,8 +527,8 @@ namespace ObveTra
             // 
             this.lblHeaderShippingDate2.CanGrow = false;
             this.lblHeaderShippingDate2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(130064))});
-            this.lblHeaderShippingDate2.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(130064))});
+            this.lblHeaderShippingDate2.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblHeaderShippingDate2.Name = "lblHeaderShippingDate2";
             this.lblHeaderShippingDate2.StylePriority.UseFont = false;
             this.lblHeaderShippingDate2.StylePriority.UseTextAlignment = false;
@@ -548,7 +548,7 @@ namespace ObveTra
             // 
             this.lblHeaderDate.BackColor = System.Drawing.Color.Transparent;
             this.lblHeaderDate.CanGrow = false;
-            this.lblHeaderDate.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblHeaderDate.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblHeaderDate.Name = "lblHeaderDate";
             this.lblHeaderDate.StylePriority.UseBackColor = false;
             this.lblHeaderDate.StylePriority.UseFont = false;
@@ -572,7 +572,7 @@ namespace ObveTra
             this.lblDateFormat.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.lblDateFormat.Borders = DevExpress.XtraPrinting.BorderSide.None;
             this.lblDateFormat.CanGrow = false;
-            this.lblDateFormat.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblDateFormat.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblDateFormat.LocationFloat = new DevExpress.Utils.PointFloat(3.051758E-05F, 2.786736F);
             this.lblDateFormat.Name = "lblDateFormat";
             this.lblDateFormat.Padding = new DevExpress.XtraPrinting.PaddingInfo(2,2,0,0,100F);
@@ -593,7 +593,7 @@ namespace ObveTra
             // 
             // lblHeaderTerms
             // 
-            this.lblHeaderTerms.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblHeaderTerms.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblHeaderTerms.Name = "lblHeaderTerms";
             this.lblHeaderTerms.StylePriority.UseFont = false;
             this.lblHeaderTerms.StylePriority.UseTextAlignment = false;
@@ -604,7 +604,7 @@ namespace ObveTra
             // xrTableCell26
             // 
             this.xrTableCell26.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(129688))});
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(129688))});
             this.xrTableCell26.Name = "xrTableCell26";
             this.xrTableCell26.StylePriority.UseTextAlignment = false;
             this.xrTableCell26.Text = "xrTableCell26";
@@ -621,7 +621,7 @@ namespace ObveTra
             // 
             // lblHeaderShippingDate
             // 
-            this.lblHeaderShippingDate.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblHeaderShippingDate.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblHeaderShippingDate.Name = "lblHeaderShippingDate";
             this.lblHeaderShippingDate.StylePriority.UseFont = false;
             this.lblHeaderShippingDate.StylePriority.UseTextAlignment = false;
@@ -643,7 +643,7 @@ namespace ObveTra
             this.lblShippingDateFormat.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.lblShippingDateFormat.Borders = DevExpress.XtraPrinting.BorderSide.None;
             this.lblShippingDateFormat.CanGrow = false;
-            this.lblShippingDateFormat.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblShippingDateFormat.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblShippingDateFormat.LocationFloat = new DevExpress.Utils.PointFloat(6.103516E-05F, 4.159996F);
             this.lblShippingDateFormat.Name = "lblShippingDateFormat";
             this.lblShippingDateFormat.Padding = new DevExpress.XtraPrinting.PaddingInfo(2,2,0,0,100F);
@@ -664,7 +664,7 @@ namespace ObveTra
             // 
             // lblHeaderShippingTerms
             // 
-            this.lblHeaderShippingTerms.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblHeaderShippingTerms.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblHeaderShippingTerms.Name = "lblHeaderShippingTerms";
             this.lblHeaderShippingTerms.StylePriority.UseFont = false;
             this.lblHeaderShippingTerms.StylePriority.UseTextAlignment = false;
@@ -675,7 +675,7 @@ namespace ObveTra
             // xrTableCell30
             // 
             this.xrTableCell30.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(129606))});
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(129606))});
             this.xrTableCell30.Name = "xrTableCell30";
             this.xrTableCell30.StylePriority.UseTextAlignment = false;
             this.xrTableCell30.Text = "xrTableCell30";
@@ -692,7 +692,7 @@ namespace ObveTra
             // 
             // lblHeaderCurrencyCode
             // 
-            this.lblHeaderCurrencyCode.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblHeaderCurrencyCode.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblHeaderCurrencyCode.Name = "lblHeaderCurrencyCode";
             this.lblHeaderCurrencyCode.StylePriority.UseFont = false;
             this.lblHeaderCurrencyCode.StylePriority.UseTextAlignment = false;
@@ -703,7 +703,7 @@ namespace ObveTra
             // xrTableCell36
             // 
             this.xrTableCell36.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(129738))});
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(129738))});
             this.xrTableCell36.Name = "xrTableCell36";
             this.xrTableCell36.StylePriority.UseTextAlignment = false;
             this.xrTableCell36.Text = "xrTableCell36";
@@ -714,8 +714,8 @@ namespace ObveTra
             // 
             this.dataHeaderBillToAddress4.CanGrow = false;
             this.dataHeaderBillToAddress4.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(129816))});
-            this.dataHeaderBillToAddress4.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(129816))});
+            this.dataHeaderBillToAddress4.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataHeaderBillToAddress4.LocationFloat = new DevExpress.Utils.PointFloat(6.680059F, 308.1051F);
             this.dataHeaderBillToAddress4.Name = "dataHeaderBillToAddress4";
             this.dataHeaderBillToAddress4.Padding = new DevExpress.XtraPrinting.PaddingInfo(2,2,0,0,100F);
@@ -729,8 +729,8 @@ namespace ObveTra
             // 
             this.dataHeaderBillToAddress3.CanGrow = false;
             this.dataHeaderBillToAddress3.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(129853))});
-            this.dataHeaderBillToAddress3.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(129853))});
+            this.dataHeaderBillToAddress3.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataHeaderBillToAddress3.LocationFloat = new DevExpress.Utils.PointFloat(6.680059F, 290.315F);
             this.dataHeaderBillToAddress3.Name = "dataHeaderBillToAddress3";
             this.dataHeaderBillToAddress3.Padding = new DevExpress.XtraPrinting.PaddingInfo(2,2,0,0,100F);
@@ -744,8 +744,8 @@ namespace ObveTra
             // 
             this.dataHeaderBillToAddress2.CanGrow = false;
             this.dataHeaderBillToAddress2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(129890))});
-            this.dataHeaderBillToAddress2.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(129890))});
+            this.dataHeaderBillToAddress2.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataHeaderBillToAddress2.LocationFloat = new DevExpress.Utils.PointFloat(6.680059F, 272.5251F);
             this.dataHeaderBillToAddress2.Name = "dataHeaderBillToAddress2";
             this.dataHeaderBillToAddress2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2,2,0,0,100F);
@@ -759,8 +759,8 @@ namespace ObveTra
             // 
             this.dataHeaderBillToAddress1.CanGrow = false;
             this.dataHeaderBillToAddress1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(129927))});
-            this.dataHeaderBillToAddress1.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(129927))});
+            this.dataHeaderBillToAddress1.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataHeaderBillToAddress1.LocationFloat = new DevExpress.Utils.PointFloat(6.680059F, 254.7349F);
             this.dataHeaderBillToAddress1.Name = "dataHeaderBillToAddress1";
             this.dataHeaderBillToAddress1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
@@ -774,8 +774,8 @@ namespace ObveTra
             // 
             this.dataHeaderCustomerName1.CanGrow = false;
             this.dataHeaderCustomerName1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(129964))});
-            this.dataHeaderCustomerName1.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(129964))});
+            this.dataHeaderCustomerName1.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataHeaderCustomerName1.LocationFloat = new DevExpress.Utils.PointFloat(6.680059F, 236.9448F);
             this.dataHeaderCustomerName1.Name = "dataHeaderCustomerName1";
             this.dataHeaderCustomerName1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
@@ -789,8 +789,8 @@ namespace ObveTra
             // 
             this.dataHeaderBillToContactPerson.CanGrow = false;
             this.dataHeaderBillToContactPerson.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(130005))});
-            this.dataHeaderBillToContactPerson.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(130005))});
+            this.dataHeaderBillToContactPerson.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataHeaderBillToContactPerson.LocationFloat = new DevExpress.Utils.PointFloat(65.41503F, 214.9749F);
             this.dataHeaderBillToContactPerson.Name = "dataHeaderBillToContactPerson";
             this.dataHeaderBillToContactPerson.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
@@ -804,7 +804,7 @@ namespace ObveTra
             // 
             this.lblHeader.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.lblHeader.CanGrow = false;
-            this.lblHeader.Font = new System.Drawing.Font(StringTable.Get(1002), 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblHeader.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblHeader.LocationFloat = new DevExpress.Utils.PointFloat(595.7918F, 3.000005F);
             this.lblHeader.Name = "lblHeader";
             this.lblHeader.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
@@ -825,8 +825,8 @@ namespace ObveTra
             // 
             this.dataCompanyAddress4.CanGrow = false;
             this.dataCompanyAddress4.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(130267))});
-            this.dataCompanyAddress4.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(130267))});
+            this.dataCompanyAddress4.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataCompanyAddress4.LocationFloat = new DevExpress.Utils.PointFloat(144.13F, 108.8267F);
             this.dataCompanyAddress4.Name = "dataCompanyAddress4";
             this.dataCompanyAddress4.Padding = new DevExpress.XtraPrinting.PaddingInfo(2,2,0,0,100F);
@@ -840,8 +840,8 @@ namespace ObveTra
             // 
             this.dataCompanyAddress3.CanGrow = false;
             this.dataCompanyAddress3.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(130306))});
-            this.dataCompanyAddress3.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(130306))});
+            this.dataCompanyAddress3.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataCompanyAddress3.LocationFloat = new DevExpress.Utils.PointFloat(144.13F, 91.0367F);
             this.dataCompanyAddress3.Name = "dataCompanyAddress3";
             this.dataCompanyAddress3.Padding = new DevExpress.XtraPrinting.PaddingInfo(2,2,0,0,100F);
@@ -855,8 +855,8 @@ namespace ObveTra
             // 
             this.dataCompanyAddress2.CanGrow = false;
             this.dataCompanyAddress2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(130345))});
-            this.dataCompanyAddress2.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(130345))});
+            this.dataCompanyAddress2.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataCompanyAddress2.LocationFloat = new DevExpress.Utils.PointFloat(144.13F, 73.24673F);
             this.dataCompanyAddress2.Name = "dataCompanyAddress2";
             this.dataCompanyAddress2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2,2,0,0,100F);
@@ -870,8 +870,8 @@ namespace ObveTra
             // 
             this.dataCompanyAddress1.CanGrow = false;
             this.dataCompanyAddress1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(130384))});
-            this.dataCompanyAddress1.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(130384))});
+            this.dataCompanyAddress1.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataCompanyAddress1.LocationFloat = new DevExpress.Utils.PointFloat(144.13F, 55.4567F);
             this.dataCompanyAddress1.Name = "dataCompanyAddress1";
             this.dataCompanyAddress1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2,2,0,0,100F);
@@ -885,7 +885,7 @@ namespace ObveTra
             // 
             this.lblHeaderBillTo.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.lblHeaderBillTo.CanGrow = false;
-            this.lblHeaderBillTo.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblHeaderBillTo.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblHeaderBillTo.LocationFloat = new DevExpress.Utils.PointFloat(6.67998F, 214.9749F);
             this.lblHeaderBillTo.Name = "lblHeaderBillTo";
             this.lblHeaderBillTo.Padding = new DevExpress.XtraPrinting.PaddingInfo(2,2,0,0,100F);
@@ -916,7 +916,7 @@ namespace ObveTra
             // 
             this.lblDetailAmount.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.lblDetailAmount.CanGrow = false;
-            this.lblDetailAmount.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblDetailAmount.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblDetailAmount.LocationFloat = new DevExpress.Utils.PointFloat(667.2501F, 2.041658F);
             this.lblDetailAmount.Name = "lblDetailAmount";
             this.lblDetailAmount.Padding = new DevExpress.XtraPrinting.PaddingInfo(2,2,0,0,100F);
@@ -930,7 +930,7 @@ namespace ObveTra
             // 
             this.lblDetailQuantity.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.lblDetailQuantity.CanGrow = false;
-            this.lblDetailQuantity.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblDetailQuantity.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblDetailQuantity.LocationFloat = new DevExpress.Utils.PointFloat(48.35F, 2.04169F);
             this.lblDetailQuantity.Name = "lblDetailQuantity";
             this.lblDetailQuantity.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
@@ -944,7 +944,7 @@ namespace ObveTra
             // 
             this.lblDetailUnitPrice.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.lblDetailUnitPrice.CanGrow = false;
-            this.lblDetailUnitPrice.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblDetailUnitPrice.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblDetailUnitPrice.LocationFloat = new DevExpress.Utils.PointFloat(490F, 2.041658F);
             this.lblDetailUnitPrice.Name = "lblDetailUnitPrice";
             this.lblDetailUnitPrice.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
@@ -958,7 +958,7 @@ namespace ObveTra
             // 
             this.lblDetailDescription.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.lblDetailDescription.CanGrow = false;
-            this.lblDetailDescription.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblDetailDescription.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblDetailDescription.LocationFloat = new DevExpress.Utils.PointFloat(225F, 2.04169F);
             this.lblDetailDescription.Name = "lblDetailDescription";
             this.lblDetailDescription.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
@@ -972,7 +972,7 @@ namespace ObveTra
             // 
             this.lblDetailItemCode.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.lblDetailItemCode.CanGrow = false;
-            this.lblDetailItemCode.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblDetailItemCode.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblDetailItemCode.LocationFloat = new DevExpress.Utils.PointFloat(139.6549F, 2.041658F);
             this.lblDetailItemCode.Name = "lblDetailItemCode";
             this.lblDetailItemCode.Padding = new DevExpress.XtraPrinting.PaddingInfo(2,2,0,0,100F);
@@ -986,7 +986,7 @@ namespace ObveTra
             // 
             this.PageFooter.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
             this.xrPageInfo1});
-            this.PageFooter.Font = new System.Drawing.Font(StringTable.Get(1002), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.PageFooter.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.PageFooter.HeightF = 23F;
             this.PageFooter.Name = "PageFooter";
             this.PageFooter.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 2, 2, 100F);
@@ -995,8 +995,8 @@ namespace ObveTra
             // 
             // xrPageInfo1
             // 
-            this.xrPageInfo1.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.xrPageInfo1.Format = StringTable.Get(77723);
+            this.xrPageInfo1.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrPageInfo1.Format = EmbeddedStrings.StringTable.GetString(77723);
             this.xrPageInfo1.LocationFloat = new DevExpress.Utils.PointFloat(647.2501F, 0F);
             this.xrPageInfo1.Name = "xrPageInfo1";
             this.xrPageInfo1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
@@ -1010,8 +1010,8 @@ namespace ObveTra
             this.dataSummaryNote.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.dataSummaryNote.CanShrink = true;
             this.dataSummaryNote.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(130575))});
-            this.dataSummaryNote.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(130575))});
+            this.dataSummaryNote.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataSummaryNote.LocationFloat = new DevExpress.Utils.PointFloat(0F, 166.875F);
             this.dataSummaryNote.Multiline = true;
             this.dataSummaryNote.Name = "dataSummaryNote";
@@ -1052,8 +1052,8 @@ namespace ObveTra
             this.dataDetailDiscount.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.dataDetailDiscount.CanGrow = false;
             this.dataDetailDiscount.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(130693))});
-            this.dataDetailDiscount.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(130693))});
+            this.dataDetailDiscount.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataDetailDiscount.LocationFloat = new DevExpress.Utils.PointFloat(578F, 5.209923F);
             this.dataDetailDiscount.Name = "dataDetailDiscount";
             this.dataDetailDiscount.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
@@ -1066,7 +1066,7 @@ namespace ObveTra
             // xrRowNumber
             // 
             this.xrRowNumber.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
-            this.xrRowNumber.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrRowNumber.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.xrRowNumber.LocationFloat = new DevExpress.Utils.PointFloat(4.170036F, 5.209923F);
             this.xrRowNumber.Name = "xrRowNumber";
             this.xrRowNumber.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
@@ -1083,8 +1083,8 @@ namespace ObveTra
             this.dataDetailUOM.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.dataDetailUOM.CanGrow = false;
             this.dataDetailUOM.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(130765))});
-            this.dataDetailUOM.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(130765))});
+            this.dataDetailUOM.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataDetailUOM.LocationFloat = new DevExpress.Utils.PointFloat(86.28F, 5.209955F);
             this.dataDetailUOM.Name = "dataDetailUOM";
             this.dataDetailUOM.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
@@ -1100,8 +1100,8 @@ namespace ObveTra
             this.dataDetailAmount.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.dataDetailAmount.CanGrow = false;
             this.dataDetailAmount.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(130792))});
-            this.dataDetailAmount.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(130792))});
+            this.dataDetailAmount.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataDetailAmount.LocationFloat = new DevExpress.Utils.PointFloat(667.2501F, 5.209955F);
             this.dataDetailAmount.Name = "dataDetailAmount";
             this.dataDetailAmount.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
@@ -1116,8 +1116,8 @@ namespace ObveTra
             this.dataDetailQuantity.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.dataDetailQuantity.CanGrow = false;
             this.dataDetailQuantity.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(130835))});
-            this.dataDetailQuantity.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(130835))});
+            this.dataDetailQuantity.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataDetailQuantity.LocationFloat = new DevExpress.Utils.PointFloat(46.28F, 5.209955F);
             this.dataDetailQuantity.Name = "dataDetailQuantity";
             this.dataDetailQuantity.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
@@ -1132,8 +1132,8 @@ namespace ObveTra
             this.dataDetailUnitPrice.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.dataDetailUnitPrice.CanGrow = false;
             this.dataDetailUnitPrice.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(130872))});
-            this.dataDetailUnitPrice.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(130872))});
+            this.dataDetailUnitPrice.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataDetailUnitPrice.LocationFloat = new DevExpress.Utils.PointFloat(490F, 5.209986F);
             this.dataDetailUnitPrice.Name = "dataDetailUnitPrice";
             this.dataDetailUnitPrice.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
@@ -1147,8 +1147,8 @@ namespace ObveTra
             // 
             this.dataDetailDescription.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.dataDetailDescription.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(130911))});
-            this.dataDetailDescription.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(130911))});
+            this.dataDetailDescription.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataDetailDescription.LocationFloat = new DevExpress.Utils.PointFloat(225F, 5.209923F);
             this.dataDetailDescription.Multiline = true;
             this.dataDetailDescription.Name = "dataDetailDescription";
@@ -1163,8 +1163,8 @@ namespace ObveTra
             // 
             this.dataDetailItemCode.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.dataDetailItemCode.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(130954))});
-            this.dataDetailItemCode.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(130954))});
+            this.dataDetailItemCode.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataDetailItemCode.LocationFloat = new DevExpress.Utils.PointFloat(139.6549F, 5.209986F);
             this.dataDetailItemCode.Name = "dataDetailItemCode";
             this.dataDetailItemCode.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
@@ -1193,7 +1193,7 @@ namespace ObveTra
             // 
             this.lblDetailDiscount.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.lblDetailDiscount.CanGrow = false;
-            this.lblDetailDiscount.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblDetailDiscount.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblDetailDiscount.LocationFloat = new DevExpress.Utils.PointFloat(578F, 2.04169F);
             this.lblDetailDiscount.Name = "lblDetailDiscount";
             this.lblDetailDiscount.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
@@ -1207,7 +1207,7 @@ namespace ObveTra
             // 
             this.lblDetailNo.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.lblDetailNo.CanGrow = false;
-            this.lblDetailNo.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblDetailNo.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblDetailNo.LocationFloat = new DevExpress.Utils.PointFloat(4.170036F, 2.041658F);
             this.lblDetailNo.Name = "lblDetailNo";
             this.lblDetailNo.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
@@ -1226,12 +1226,12 @@ namespace ObveTra
             // 
             // poDataSet1
             // 
-            this.poDataSet1.DataSetName = StringTable.Get(130998);
+            this.poDataSet1.DataSetName = EmbeddedStrings.StringTable.GetString(130998);
             this.poDataSet1.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
             // 
             // xrControlStyle1
             // 
-            this.xrControlStyle1.Name = StringTable.Get(79033);
+            this.xrControlStyle1.Name = EmbeddedStrings.StringTable.GetString(79033);
             this.xrControlStyle1.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
             // 
             // xrCrossBandBox1
@@ -1263,7 +1263,7 @@ namespace ObveTra
             this.xrTable2.Borders = ((DevExpress.XtraPrinting.BorderSide)((((DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Right) 
             | DevExpress.XtraPrinting.BorderSide.Top) 
             | DevExpress.XtraPrinting.BorderSide.Bottom)));
-            this.xrTable2.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrTable2.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.xrTable2.LocationFloat = new DevExpress.Utils.PointFloat(0F, 8F);
             this.xrTable2.Name = "xrTable2";
             this.xrTable2.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
@@ -1291,7 +1291,7 @@ namespace ObveTra
             // 
             this.lblSummarySubTotal.BackColor = System.Drawing.Color.Transparent;
             this.lblSummarySubTotal.CanGrow = false;
-            this.lblSummarySubTotal.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblSummarySubTotal.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblSummarySubTotal.Name = "lblSummarySubTotal";
             this.lblSummarySubTotal.StylePriority.UseBackColor = false;
             this.lblSummarySubTotal.StylePriority.UseFont = false;
@@ -1303,7 +1303,7 @@ namespace ObveTra
             // lblSummaryDiscount
             // 
             this.lblSummaryDiscount.CanGrow = false;
-            this.lblSummaryDiscount.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblSummaryDiscount.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblSummaryDiscount.Name = "lblSummaryDiscount";
             this.lblSummaryDiscount.StylePriority.UseFont = false;
             this.lblSummaryDiscount.StylePriority.UseTextAlignment = false;
@@ -1315,7 +1315,7 @@ namespace ObveTra
             // 
             this.lblSummaryAdditionalDiscount.BackColor = System.Drawing.Color.Transparent;
             this.lblSummaryAdditionalDiscount.CanGrow = false;
-            this.lblSummaryAdditionalDiscount.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblSummaryAdditionalDiscount.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblSummaryAdditionalDiscount.Name = "lblSummaryAdditionalDiscount";
             this.lblSummaryAdditionalDiscount.StylePriority.UseBackColor = false;
             this.lblSummaryAdditionalDiscount.StylePriority.UseFont = false;
@@ -1327,7 +1327,7 @@ namespace ObveTra
             // lblSummaryShipping
             // 
             this.lblSummaryShipping.CanGrow = false;
-            this.lblSummaryShipping.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblSummaryShipping.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblSummaryShipping.Name = "lblSummaryShipping";
             this.lblSummaryShipping.StylePriority.UseFont = false;
             this.lblSummaryShipping.StylePriority.UseTextAlignment = false;
@@ -1350,7 +1350,7 @@ namespace ObveTra
             this.dataSummarySubTotal.BackColor = System.Drawing.Color.Transparent;
             this.dataSummarySubTotal.CanGrow = false;
             this.dataSummarySubTotal.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(131125))});
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(131125))});
             this.dataSummarySubTotal.Name = "dataSummarySubTotal";
             this.dataSummarySubTotal.StylePriority.UseBackColor = false;
             this.dataSummarySubTotal.StylePriority.UseTextAlignment = false;
@@ -1362,7 +1362,7 @@ namespace ObveTra
             // 
             this.dataSummaryDiscount.CanGrow = false;
             this.dataSummaryDiscount.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(131164))});
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(131164))});
             this.dataSummaryDiscount.Name = "dataSummaryDiscount";
             this.dataSummaryDiscount.StylePriority.UseTextAlignment = false;
             this.dataSummaryDiscount.Text = "dataSummaryDiscount";
@@ -1374,7 +1374,7 @@ namespace ObveTra
             this.dataSummaryAdditionalDiscount.BackColor = System.Drawing.Color.Transparent;
             this.dataSummaryAdditionalDiscount.CanGrow = false;
             this.dataSummaryAdditionalDiscount.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(131203))});
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(131203))});
             this.dataSummaryAdditionalDiscount.Name = "dataSummaryAdditionalDiscount";
             this.dataSummaryAdditionalDiscount.StylePriority.UseBackColor = false;
             this.dataSummaryAdditionalDiscount.StylePriority.UseTextAlignment = false;
@@ -1386,7 +1386,7 @@ namespace ObveTra
             // 
             this.dataSummaryShipping.CanGrow = false;
             this.dataSummaryShipping.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(131262))});
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(131262))});
             this.dataSummaryShipping.Name = "dataSummaryShipping";
             this.dataSummaryShipping.StylePriority.UseTextAlignment = false;
             this.dataSummaryShipping.Text = "dataSummaryShipping";
@@ -1407,7 +1407,7 @@ namespace ObveTra
             // 
             this.xrTableCell11.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
             this.dataSummaryTaxName1});
-            this.xrTableCell11.Font = new System.Drawing.Font(StringTable.Get(1002), 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrTableCell11.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.xrTableCell11.Name = "xrTableCell11";
             this.xrTableCell11.StylePriority.UseFont = false;
             this.xrTableCell11.StylePriority.UseTextAlignment = false;
@@ -1420,8 +1420,8 @@ namespace ObveTra
             this.dataSummaryTaxName1.Borders = DevExpress.XtraPrinting.BorderSide.None;
             this.dataSummaryTaxName1.CanGrow = false;
             this.dataSummaryTaxName1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(130536))});
-            this.dataSummaryTaxName1.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(130536))});
+            this.dataSummaryTaxName1.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataSummaryTaxName1.LocationFloat = new DevExpress.Utils.PointFloat(4.680125F, 3F);
             this.dataSummaryTaxName1.Name = "dataSummaryTaxName1";
             this.dataSummaryTaxName1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
@@ -1436,7 +1436,7 @@ namespace ObveTra
             // 
             this.xrTableCell12.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
             this.dataSummaryTaxName2});
-            this.xrTableCell12.Font = new System.Drawing.Font(StringTable.Get(1002), 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrTableCell12.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.xrTableCell12.Name = "xrTableCell12";
             this.xrTableCell12.StylePriority.UseFont = false;
             this.xrTableCell12.StylePriority.UseTextAlignment = false;
@@ -1449,8 +1449,8 @@ namespace ObveTra
             this.dataSummaryTaxName2.Borders = DevExpress.XtraPrinting.BorderSide.None;
             this.dataSummaryTaxName2.CanGrow = false;
             this.dataSummaryTaxName2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(130497))});
-            this.dataSummaryTaxName2.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(130497))});
+            this.dataSummaryTaxName2.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataSummaryTaxName2.LocationFloat = new DevExpress.Utils.PointFloat(4.156693F, 3.00004F);
             this.dataSummaryTaxName2.Name = "dataSummaryTaxName2";
             this.dataSummaryTaxName2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
@@ -1465,7 +1465,7 @@ namespace ObveTra
             // 
             this.xrTableCell13.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
             this.dataSummaryTaxName3});
-            this.xrTableCell13.Font = new System.Drawing.Font(StringTable.Get(1002), 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrTableCell13.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.xrTableCell13.Name = "xrTableCell13";
             this.xrTableCell13.StylePriority.UseFont = false;
             this.xrTableCell13.StylePriority.UseTextAlignment = false;
@@ -1478,8 +1478,8 @@ namespace ObveTra
             this.dataSummaryTaxName3.Borders = DevExpress.XtraPrinting.BorderSide.None;
             this.dataSummaryTaxName3.CanGrow = false;
             this.dataSummaryTaxName3.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(130458))});
-            this.dataSummaryTaxName3.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(130458))});
+            this.dataSummaryTaxName3.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataSummaryTaxName3.LocationFloat = new DevExpress.Utils.PointFloat(3.051758E-05F, 3.00004F);
             this.dataSummaryTaxName3.Name = "dataSummaryTaxName3";
             this.dataSummaryTaxName3.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
@@ -1492,7 +1492,7 @@ namespace ObveTra
             // 
             // lblSummaryTaxAmount
             // 
-            this.lblSummaryTaxAmount.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblSummaryTaxAmount.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblSummaryTaxAmount.Name = "lblSummaryTaxAmount";
             this.lblSummaryTaxAmount.StylePriority.UseFont = false;
             this.lblSummaryTaxAmount.StylePriority.UseTextAlignment = false;
@@ -1513,7 +1513,7 @@ namespace ObveTra
             // dataSummaryTotalTax1
             // 
             this.dataSummaryTotalTax1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(131428))});
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(131428))});
             this.dataSummaryTotalTax1.Name = "dataSummaryTotalTax1";
             this.dataSummaryTotalTax1.StylePriority.UseTextAlignment = false;
             this.dataSummaryTotalTax1.Text = "dataSummaryTotalTax1";
@@ -1523,7 +1523,7 @@ namespace ObveTra
             // dataSummaryTotalTax2
             // 
             this.dataSummaryTotalTax2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(131469))});
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(131469))});
             this.dataSummaryTotalTax2.Name = "dataSummaryTotalTax2";
             this.dataSummaryTotalTax2.StylePriority.UseTextAlignment = false;
             this.dataSummaryTotalTax2.Text = "dataSummaryTotalTax2";
@@ -1533,7 +1533,7 @@ namespace ObveTra
             // dataSummaryTotalTax3
             // 
             this.dataSummaryTotalTax3.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(131510))});
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(131510))});
             this.dataSummaryTotalTax3.Name = "dataSummaryTotalTax3";
             this.dataSummaryTotalTax3.StylePriority.UseTextAlignment = false;
             this.dataSummaryTotalTax3.Text = "dataSummaryTotalTax3";
@@ -1543,7 +1543,7 @@ namespace ObveTra
             // dataSummaryTaxAmount
             // 
             this.dataSummaryTaxAmount.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(131551))});
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(131551))});
             this.dataSummaryTaxAmount.Name = "dataSummaryTaxAmount";
             this.dataSummaryTaxAmount.StylePriority.UseTextAlignment = false;
             this.dataSummaryTaxAmount.Text = "dataSummaryTaxAmount";
@@ -1593,7 +1593,7 @@ namespace ObveTra
             this.lblSummaryTotal.Borders = ((DevExpress.XtraPrinting.BorderSide)((((DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Right) 
             | DevExpress.XtraPrinting.BorderSide.Top) 
             | DevExpress.XtraPrinting.BorderSide.Bottom)));
-            this.lblSummaryTotal.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblSummaryTotal.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblSummaryTotal.Name = "lblSummaryTotal";
             this.lblSummaryTotal.StylePriority.UseBorders = false;
             this.lblSummaryTotal.StylePriority.UseFont = false;
@@ -1626,7 +1626,7 @@ namespace ObveTra
             this.lblNoteTitle.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.lblNoteTitle.Borders = DevExpress.XtraPrinting.BorderSide.None;
             this.lblNoteTitle.CanShrink = true;
-            this.lblNoteTitle.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblNoteTitle.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblNoteTitle.LocationFloat = new DevExpress.Utils.PointFloat(0F, 7.209937F);
             this.lblNoteTitle.Name = "lblNoteTitle";
             this.lblNoteTitle.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
@@ -1654,7 +1654,7 @@ namespace ObveTra
             // dataSummaryTotal
             // 
             this.dataSummaryTotal.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(131792))});
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(131792))});
             this.dataSummaryTotal.Name = "dataSummaryTotal";
             this.dataSummaryTotal.StylePriority.UseTextAlignment = false;
             this.dataSummaryTotal.Text = "dataSummaryTotal";
@@ -1666,8 +1666,8 @@ namespace ObveTra
             this.xrLabel1.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.xrLabel1.CanShrink = true;
             this.xrLabel1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(131017))});
-            this.xrLabel1.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(131017))});
+            this.xrLabel1.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.xrLabel1.LocationFloat = new DevExpress.Utils.PointFloat(381.2916F, 166.875F);
             this.xrLabel1.Multiline = true;
             this.xrLabel1.Name = "xrLabel1";
@@ -1694,7 +1694,7 @@ namespace ObveTra
             // 
             this.lblSummaryPreparedBy.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.lblSummaryPreparedBy.CanShrink = true;
-            this.lblSummaryPreparedBy.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblSummaryPreparedBy.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblSummaryPreparedBy.LocationFloat = new DevExpress.Utils.PointFloat(2.998447F, 0F);
             this.lblSummaryPreparedBy.Name = "lblSummaryPreparedBy";
             this.lblSummaryPreparedBy.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
@@ -1723,7 +1723,7 @@ namespace ObveTra
             // 
             this.lblSummaryApprovedBy.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.lblSummaryApprovedBy.CanShrink = true;
-            this.lblSummaryApprovedBy.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblSummaryApprovedBy.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblSummaryApprovedBy.LocationFloat = new DevExpress.Utils.PointFloat(398.3183F, 0F);
             this.lblSummaryApprovedBy.Name = "lblSummaryApprovedBy";
             this.lblSummaryApprovedBy.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
@@ -1826,13 +1826,13 @@ namespace ObveTra
             this.xrCrossBandLine2,
             this.xrCrossBandLine1,
             this.xrCrossBandBox1});
-            this.DataMember = StringTable.Get(5189);
+            this.DataMember = EmbeddedStrings.StringTable.GetString(5189);
             this.DataSource = this.poDataSet1;
-            this.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Margins = new System.Drawing.Printing.Margins(48, 51, 42, 44);
             this.StyleSheet.AddRange(new DevExpress.XtraReports.UI.XRControlStyle[] {
             this.xrControlStyle1});
-            this.Version = StringTable.Get(25173);
+            this.Version = EmbeddedStrings.StringTable.GetString(25173);
             ((System.ComponentModel.ISupportInitialize)(this.xrTable1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.poDataSet1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.xrTable2)).EndInit();

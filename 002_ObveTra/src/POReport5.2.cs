@@ -17,7 +17,7 @@ namespace ObveTra
             // label is rewritten in place, so its text must still be parseable when this handler
             // runs.
             decimal num = this.myCommonFunction.GetDecimal(label.Text);
-            label.Text = num.ToString(A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc);
+            label.Text = num.ToString(GlobalVariable.AmountFormat);
         }
 
         private void LabelQuantity_BeforePrint(object sender, PrintEventArgs e)
@@ -25,7 +25,7 @@ namespace ObveTra
             XRLabel label = (XRLabel) sender;
             // Quantity uses its own parse and format rather than the currency ones.
             decimal num = this.myCommonFunction.GetDecimalQuantity(label.Text);
-            label.Text = num.ToString(A.cab97020f746e7e9ac527db7f342c3769.c80395fee2bfc4b309bee5ddfdec38468);
+            label.Text = num.ToString(GlobalVariable.QtyFormat);
         }
     }
 }

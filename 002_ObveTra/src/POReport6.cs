@@ -152,7 +152,7 @@ namespace ObveTra
 			decimal thisValue=myCommonFunction.GetDecimal(thisLabel.Text);
 			// The format string is read at every print, so a change to the setting shows up the
 			// next time the report is rendered.
-			thisLabel.Text=thisValue.ToString(ClassLibrary12.cErp.NumberFormatString);
+			thisLabel.Text=thisValue.ToString(GlobalVariable.AmountFormat);
 		}
 
 		/// <summary>
@@ -163,7 +163,7 @@ namespace ObveTra
 		{
 			XRLabel thisLabel=(XRLabel)sender;
 			decimal thisValue=myCommonFunction.GetDecimalQuantity(thisLabel.Text);
-			thisLabel.Text=thisValue.ToString(ClassLibrary12.cErp.QuantityFormatString);
+			thisLabel.Text=thisValue.ToString(GlobalVariable.QtyFormat);
 		}
 
 

@@ -24,13 +24,13 @@ namespace ObveTra
             decimal decCurrencyValue = myCommonFunction.GetDecimal(xlbl.Text);
             // Overwrites the label's text in place, so the formatted string replaces the raw value
             // it was parsed from.
-            xlbl.Text = decCurrencyValue.ToString(StrEnum.CURRENT_FORMAT);
+            xlbl.Text = decCurrencyValue.ToString(GlobalVariable.AmountFormat);
         }
         private void LabelQuantity_BeforePrint(object sender, PrintEventArgs e)
         {
             XRLabel xlbl = (XRLabel)sender;
             decimal decQuantityValue = myCommonFunction.GetDecimalQuantity(xlbl.Text);
-            xlbl.Text = decQuantityValue.ToString(StrEnum.QUANTITY_FORMAT);
+            xlbl.Text = decQuantityValue.ToString(GlobalVariable.QtyFormat);
         }
 
 

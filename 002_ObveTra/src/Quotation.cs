@@ -71,7 +71,7 @@ namespace ObveTra
                             + "', " + Global.CompanyCode.ToString()
                             + ", " + ((pInfo.IsDraft) ? "1" : "0")
                             + ", " + pInfo.PriceLevel
-                            + ", 0, 0, " + Global.UserID.ToString()
+                            + ", 0, 0, " + GlobalVariable.UserID.ToString()
                             + ", '" + function.HandleSingleQuote(pInfo.Remark) + "');";
             DbAdapter adp = new DbAdapter();
             adp.ExecuteNonQuery(sql);
@@ -225,7 +225,7 @@ namespace ObveTra
             CommonFunction function = new CommonFunction();
 
             CultureInfo culture = CultureInfo.CurrentCulture;
-            culture = CultureInfo.CreateSpecificCulture(Global.CultureInfo);
+            culture = CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
 
             ResourceManager rm = new ResourceManager("dorsaVo.Strings", Assembly.GetExecutingAssembly());
             string cqty = function.HandleSingleQuote(rm.GetString("ColumnQuantity", culture));
@@ -381,7 +381,7 @@ namespace ObveTra
             colITotalItemValue6 = ColumnTotalItemValue(pQuotationID, 5);
 
             CultureInfo culture = CultureInfo.CurrentCulture;
-            culture = CultureInfo.CreateSpecificCulture(Global.CultureInfo);
+            culture = CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
 
             ResourceManager rm = new ResourceManager("dorsaVo.Strings", Assembly.GetExecutingAssembly());
             string cqty = function.HandleSingleQuote(rm.GetString("ColumnQuantity", culture));

@@ -140,7 +140,7 @@ namespace ObveTra
                 this.PopulateColumnComboBox();
 
                 Company oCompany = new Company();
-                CompanyInfo oCompanyInfo = oCompany.Get(Common.CompanyID);
+                CompanyInfo oCompanyInfo = oCompany.Get(GlobalVariable.CompanyID);
 
                 Quotation oQuotation = new Quotation();
                 QuotationInfo oQuotationInfo = oQuotation.Get(this.QuotationID);
@@ -164,7 +164,7 @@ namespace ObveTra
                     // The item picture is looked up by code and stored extension. For example,
                     // ItemCode "A100" with PictureExtension ".jpg" gives UserFolder\A100.jpg. Rows
                     // without a matching file keep an empty image cell.
-                    string FileName = Common.UserFolder + @"\" + oDataTable.Rows[i]["ItemCode"] + oDataTable.Rows[i]["PictureExtension"];
+                    string FileName = GlobalVariable.AppPath + @"\" + oDataTable.Rows[i]["ItemCode"] + oDataTable.Rows[i]["PictureExtension"];
                     if (FileName != "")
                     {
                         if (System.IO.File.Exists(FileName) == true)
@@ -306,7 +306,7 @@ namespace ObveTra
                     // A blank report is created first so the user layout can be loaded into it.
                     m_XtraReport1 = new XtraReport();
 
-                    m_XtraReport1.LoadLayout(Common.UserFolder + @"\Template\" + CustomTemplateID.ToString() + ".repx");
+                    m_XtraReport1.LoadLayout(GlobalVariable.AppPath + @"\Template\" + CustomTemplateID.ToString() + ".repx");
                     // The paper kind comes from the template's stored page size name. Width and
                     // height are overridden only for "Custom".
                     m_XtraReport1.PaperKind = oCommon.GetPaperKind(oCustomTemplateInfo.PageSize);
@@ -333,7 +333,7 @@ namespace ObveTra
                 {
                     // The logo file is Logo\<CompanyID><Extension> under the user folder. The
                     // picture box loads it from this path when the report is rendered.
-                    picCompanyLogo.ImageUrl = Common.UserFolder + @"\Logo\" + Common.CompanyID.ToString() + oCompanyInfo.Extension;
+                    picCompanyLogo.ImageUrl = GlobalVariable.AppPath + @"\Logo\" + GlobalVariable.CompanyID.ToString() + oCompanyInfo.Extension;
                 }
 
                 XRPictureBox picSalesSignature = (XRPictureBox)m_XtraReport1.FindControl("picSalesSignature", false);
@@ -341,20 +341,20 @@ namespace ObveTra
                 {
                     // The signature file is keyed by SalesID. With no salesperson this becomes
                     // Signature\0 plus an empty extension.
-                    picSalesSignature.ImageUrl = Common.UserFolder + @"\Signature\" + oQuotationInfo.SalesID.ToString() + oSalesInfo.SignatureExtension;
+                    picSalesSignature.ImageUrl = GlobalVariable.AppPath + @"\Signature\" + oQuotationInfo.SalesID.ToString() + oSalesInfo.SignatureExtension;
                 }
 
                 XRLabel lblDate = (XRLabel)m_XtraReport1.FindControl("lblDate", false);
 
                 if (lblDate != null)
                 {
-                    lblDate.Text = oQuotationInfo.Date.ToString(Common.DefaultDateFormat);
+                    lblDate.Text = oQuotationInfo.Date.ToString(GlobalVariable.DateFormat);
                 }
 
                 XRLabel lblShippingDate = (XRLabel)m_XtraReport1.FindControl("lblShippingDate", false);
                 if (lblShippingDate != null)
                 {
-                    lblShippingDate.Text = oQuotationInfo.ShippingDate.ToString(Common.DefaultDateFormat);
+                    lblShippingDate.Text = oQuotationInfo.ShippingDate.ToString(GlobalVariable.DateFormat);
                 }               
 
                 // Only the built-in branch can set BoolDate to false. User layouts always keep
@@ -372,7 +372,7 @@ namespace ObveTra
                 CultureInfo oCultureInfo = System.Globalization.CultureInfo.CurrentCulture;
                 // The current culture is replaced by the configured default culture, so every
                 // translated string follows the application setting, not Windows.
-                oCultureInfo = System.Globalization.CultureInfo.CreateSpecificCulture(Common.DefaultCultureInfo);
+                oCultureInfo = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
                 ResourceManager resSource = new ResourceManager("ObveTra.Resource", System.Reflection.Assembly.GetExecutingAssembly());
                 this.Text = resSource.GetString("Quotation", oCultureInfo);
                 MessageException = resSource.GetString("UMsg1", oCultureInfo);
@@ -677,7 +677,7 @@ namespace ObveTra
                     // In CRUDMode 1 the document is built for on-screen preview, and the form,
                     // which the designer leaves disabled, is enabled. In any other mode the form
                     // stays disabled and untitled while the timer prints and closes it.
-                    if (Common.CRUDMode == 1)
+                    if (GlobalVariable.PrintMode == 1)
                     {
                         rpt.CreateDocument();
                         this.Enabled = true;
@@ -792,11 +792,11 @@ namespace ObveTra
 
                 // <InventoryNo> is filled with the quotation code.
                 FileText = FileText.Replace("<InventoryNo>", oQuotationInfo.Code);
-                FileText = FileText.Replace("<Date>", oQuotationInfo.Date.ToString(Common.DefaultDateFormat));
+                FileText = FileText.Replace("<Date>", oQuotationInfo.Date.ToString(GlobalVariable.DateFormat));
                 FileText = FileText.Replace("<CurrencyCode>", oQuotationInfo.CurrencyCode);
                 // The total is formatted with the application's currency format, not the
                 // culture's.
-                FileText = FileText.Replace("<TotalPrice>", oQuotationInfo.Total.ToString(Common.DefaultCurrencyFormat));
+                FileText = FileText.Replace("<TotalPrice>", oQuotationInfo.Total.ToString(GlobalVariable.AmountFormat));
                 FileText = FileText.Replace("<SalesName>", oSalesInfo.SalesName);
                 FileText = FileText.Replace("<PaymentTermsName>", oPaymentTermsLookupInfo.LookupName);
                 FileText = FileText.Replace("<PaymentMethod>", oQuotationInfo.PaymentMethod);
@@ -859,7 +859,7 @@ namespace ObveTra
         {
             try
             {
-                string DocumentFolder = Common.UserFolder + @"\Temporary\";
+                string DocumentFolder = GlobalVariable.AppPath + @"\Temporary\";
                 string TempFile = DocumentFolder + this.QuotationID.ToString() + ".pdf";
                 // The temporary folder is created when needed, so the export never fails because
                 // the folder is missing.
@@ -956,7 +956,7 @@ namespace ObveTra
 
                 string FileExtensionExport = FileExtension;
                 
-                string DocumentFolder = Common.UserFolder + @"\Temporary\";
+                string DocumentFolder = GlobalVariable.AppPath + @"\Temporary\";
                 string TempFile = "";
 
                 // In the direct-email case the file is named after the quotation code, not after
@@ -1019,7 +1019,7 @@ namespace ObveTra
                 EmailTemplateInfo oEmailTemplateInfo = oEmailTemplate.Get(THIS);
 
                 Company oCompany = new Company();
-                CompanyInfo oCompanyInfo = oCompany.Get(Common.CompanyID);
+                CompanyInfo oCompanyInfo = oCompany.Get(GlobalVariable.CompanyID);
 
                 string To = this.GetEmailText(oEmailTemplateInfo.To, oCompanyInfo,oQuotationInfo);
                 string CC = this.GetEmailText(oEmailTemplateInfo.CC, oCompanyInfo,oQuotationInfo);

@@ -14,7 +14,7 @@ namespace ObveTra {
             XRLabel l = (XRLabel)sender;
             decimal labelText = myCommonFunction.GetDecimal(l.Text);
 
-            l.Text = labelText.ToString(RENREREL.GlobalConstants.DecimalFormat);
+            l.Text = labelText.ToString(GlobalVariable.AmountFormat);
         }
 
         /// <summary>
@@ -24,7 +24,7 @@ namespace ObveTra {
             XRLabel l = (XRLabel)sender;
             decimal labelText = myCommonFunction.GetDecimalQuantity (l.Text);
 
-            l.Text = labelText.ToString(RENREREL.GlobalConstants.QuantityFormat);
+            l.Text = labelText.ToString(GlobalVariable.QtyFormat);
         }
     }
 }

@@ -193,7 +193,7 @@ namespace ObveTra {
             decimal decimalValue = myCommonFunction.GetDecimal(myXRControl.Text);
 			// The display format comes from AppSettings.CurrencyMask at print time, so a changed
 			// setting affects the next preview without rebuilding the report.
-			myXRControl.Text = decimalValue.ToString(AppSettings.CurrencyMask);
+			myXRControl.Text = decimalValue.ToString(GlobalVariable.AmountFormat);
 		}
 
 		/// <summary>
@@ -205,7 +205,7 @@ namespace ObveTra {
 			// Quantities have their own parser and mask, so quantity precision can differ from
 			// money precision.
 			decimal decimalValue = myCommonFunction.GetDecimalQuantity(myXRControl.Text);
-			myXRControl.Text = decimalValue.ToString(AppSettings.QuantityMask);
+			myXRControl.Text = decimalValue.ToString(GlobalVariable.QtyFormat);
 		}
 
 		protected override void Dispose(bool disposing) {

@@ -197,7 +197,7 @@ namespace ObveTra
 			decimal nValue = myCommonFunction.GetDecimal(lb1.Text);
 			// DecimalPoint is used as a .NET numeric format string. Its rounding and separators
 			// decide every currency figure on the quotation.
-			lb1.Text = nValue.ToString(Global.objGlobalPreference.DecimalPoint);
+			lb1.Text = nValue.ToString(GlobalVariable.AmountFormat);
 		}
 
 		/// <summary>
@@ -211,7 +211,7 @@ namespace ObveTra
 			decimal nValue = myCommonFunction.GetDecimalQuantity(lb1.Text);
 			// QtyDigit is used as a .NET numeric format string. Changing it affects only the
 			// quantity column.
-			lb1.Text = nValue.ToString(Global.objGlobalPreference.QtyDigit);
+			lb1.Text = nValue.ToString(GlobalVariable.QtyFormat);
 		}
 
 		/// <summary>

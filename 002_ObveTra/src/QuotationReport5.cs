@@ -184,7 +184,7 @@ namespace ObveTra
             decimal value = myCommonFunction.GetDecimal(lbl.Text);
             // Overwrites the label text in place. The handler depends on seeing unformatted text,
             // so the same label should not also carry a binding format string.
-            lbl.Text = value.ToString(StringFormat.DecimalPlaceWithSeperator);
+            lbl.Text = value.ToString(GlobalVariable.AmountFormat);
         }
 
         /// <summary>
@@ -198,7 +198,7 @@ namespace ObveTra
             // quantities stays separate from the money one.
             decimal value = myCommonFunction.GetDecimalQuantity(lbl.Text);
             // Same in-place rewrite as the money handler, but with the quantity format string.
-            lbl.Text = value.ToString(StringFormat.QuantityDecimalPlaceWithSeperator);
+            lbl.Text = value.ToString(GlobalVariable.QtyFormat);
         }
 
 		/// <summary>

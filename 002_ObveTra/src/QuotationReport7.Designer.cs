@@ -1,21 +1,6 @@
 namespace ObveTra {
     partial class QuotationReport7 {
 
-        public QuotationReport7(){
-            InitializeComponent();
-        }
-
-        /// <summary> 
-        /// Clean up any resources being used.
-        /// </summary>
-        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
-        protected override void Dispose(bool disposing) {
-            if(disposing && (components != null)) {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         #region Component Designer generated code
         /// <summary>
         /// Required method for Designer support - do not modify
@@ -150,7 +135,7 @@ namespace ObveTra {
             // 
             this.Detail.Expanded = false;
             this.Detail.HeightF = 100F;
-            this.Detail.Name = StringTable.Get(23575);
+            this.Detail.Name = EmbeddedStrings.StringTable.GetString(23575);
             this.Detail.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
             this.Detail.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.Detail.Visible = false;
@@ -158,7 +143,7 @@ namespace ObveTra {
             // TopMargin
             // 
             this.TopMargin.HeightF = 42F;
-            this.TopMargin.Name = StringTable.Get(23588);
+            this.TopMargin.Name = EmbeddedStrings.StringTable.GetString(23588);
             this.TopMargin.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
             this.TopMargin.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -166,21 +151,21 @@ namespace ObveTra {
             // 
             this.dataCompanyName.CanGrow = false;
             this.dataCompanyName.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(72880))});
-            this.dataCompanyName.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(72880))});
+            this.dataCompanyName.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataCompanyName.LocationFloat = new DevExpress.Utils.PointFloat(1.681677F, 0F);
-            this.dataCompanyName.Name = StringTable.Get(72925);
+            this.dataCompanyName.Name = EmbeddedStrings.StringTable.GetString(72925);
             this.dataCompanyName.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.dataCompanyName.SizeF = new System.Drawing.SizeF(348.3115F, 17.79167F);
             this.dataCompanyName.StylePriority.UseFont = false;
             this.dataCompanyName.StylePriority.UseTextAlignment = false;
-            this.dataCompanyName.Text = StringTable.Get(72925);
+            this.dataCompanyName.Text = EmbeddedStrings.StringTable.GetString(72925);
             this.dataCompanyName.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // BottomMargin
             // 
             this.BottomMargin.HeightF = 42F;
-            this.BottomMargin.Name = StringTable.Get(23607);
+            this.BottomMargin.Name = EmbeddedStrings.StringTable.GetString(23607);
             this.BottomMargin.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
             this.BottomMargin.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -220,9 +205,9 @@ namespace ObveTra {
             this.lblHeader,
             this.dataCompanyName,
             this.lblHeaderBillTo});
-            this.PageHeader.Font = new System.Drawing.Font(StringTable.Get(1002), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.PageHeader.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.PageHeader.HeightF = 292F;
-            this.PageHeader.Name = StringTable.Get(24527);
+            this.PageHeader.Name = EmbeddedStrings.StringTable.GetString(24527);
             this.PageHeader.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 2, 2, 100F);
             this.PageHeader.StylePriority.UseFont = false;
             this.PageHeader.StylePriority.UsePadding = false;
@@ -231,123 +216,123 @@ namespace ObveTra {
             // 
             this.xrLabel6.CanGrow = false;
             this.xrLabel6.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(73038))});
-            this.xrLabel6.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(73038))});
+            this.xrLabel6.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.xrLabel6.LocationFloat = new DevExpress.Utils.PointFloat(85.04314F, 268.69F);
-            this.xrLabel6.Name = StringTable.Get(73099);
+            this.xrLabel6.Name = EmbeddedStrings.StringTable.GetString(73099);
             this.xrLabel6.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.xrLabel6.SizeF = new System.Drawing.SizeF(264.9568F, 17.79001F);
             this.xrLabel6.StylePriority.UseFont = false;
             this.xrLabel6.StylePriority.UseTextAlignment = false;
-            this.xrLabel6.Text = StringTable.Get(73099);
+            this.xrLabel6.Text = EmbeddedStrings.StringTable.GetString(73099);
             this.xrLabel6.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // xrLabel5
             // 
             this.xrLabel5.CanGrow = false;
             this.xrLabel5.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(72956))});
-            this.xrLabel5.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(72956))});
+            this.xrLabel5.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.xrLabel5.LocationFloat = new DevExpress.Utils.PointFloat(22.54318F, 268.69F);
-            this.xrLabel5.Name = StringTable.Get(73021);
+            this.xrLabel5.Name = EmbeddedStrings.StringTable.GetString(73021);
             this.xrLabel5.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.xrLabel5.SizeF = new System.Drawing.SizeF(62.49498F, 17.79001F);
             this.xrLabel5.StylePriority.UseFont = false;
             this.xrLabel5.StylePriority.UseTextAlignment = false;
-            this.xrLabel5.Text = StringTable.Get(73021);
+            this.xrLabel5.Text = EmbeddedStrings.StringTable.GetString(73021);
             this.xrLabel5.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // xrLabel3
             // 
             this.xrLabel3.CanGrow = false;
             this.xrLabel3.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(73182))});
-            this.xrLabel3.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(73182))});
+            this.xrLabel3.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.xrLabel3.LocationFloat = new DevExpress.Utils.PointFloat(490.6441F, 56.41998F);
-            this.xrLabel3.Name = StringTable.Get(34085);
+            this.xrLabel3.Name = EmbeddedStrings.StringTable.GetString(34085);
             this.xrLabel3.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.xrLabel3.SizeF = new System.Drawing.SizeF(81.9758F, 17.79F);
             this.xrLabel3.StylePriority.UseFont = false;
             this.xrLabel3.StylePriority.UseTextAlignment = false;
-            this.xrLabel3.Text = StringTable.Get(34085);
+            this.xrLabel3.Text = EmbeddedStrings.StringTable.GetString(34085);
             this.xrLabel3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // xrLabel4
             // 
             this.xrLabel4.CanGrow = false;
             this.xrLabel4.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(73116))});
-            this.xrLabel4.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(73116))});
+            this.xrLabel4.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.xrLabel4.LocationFloat = new DevExpress.Utils.PointFloat(572.62F, 56.41998F);
-            this.xrLabel4.Name = StringTable.Get(133533);
+            this.xrLabel4.Name = EmbeddedStrings.StringTable.GetString(133533);
             this.xrLabel4.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.xrLabel4.SizeF = new System.Drawing.SizeF(174.6251F, 17.79F);
             this.xrLabel4.StylePriority.UseFont = false;
             this.xrLabel4.StylePriority.UseTextAlignment = false;
-            this.xrLabel4.Text = StringTable.Get(133533);
+            this.xrLabel4.Text = EmbeddedStrings.StringTable.GetString(133533);
             this.xrLabel4.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // xrLabel9
             // 
             this.xrLabel9.CanGrow = false;
             this.xrLabel9.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(73233))});
-            this.xrLabel9.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(73233))});
+            this.xrLabel9.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.xrLabel9.LocationFloat = new DevExpress.Utils.PointFloat(572.6249F, 38.63001F);
-            this.xrLabel9.Name = StringTable.Get(24295);
+            this.xrLabel9.Name = EmbeddedStrings.StringTable.GetString(24295);
             this.xrLabel9.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.xrLabel9.SizeF = new System.Drawing.SizeF(174.6251F, 17.79F);
             this.xrLabel9.StylePriority.UseFont = false;
             this.xrLabel9.StylePriority.UseTextAlignment = false;
-            this.xrLabel9.Text = StringTable.Get(24295);
+            this.xrLabel9.Text = EmbeddedStrings.StringTable.GetString(24295);
             this.xrLabel9.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // lblCompanyRegNo
             // 
             this.lblCompanyRegNo.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.lblCompanyRegNo.CanGrow = false;
-            this.lblCompanyRegNo.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblCompanyRegNo.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblCompanyRegNo.LocationFloat = new DevExpress.Utils.PointFloat(490.6441F, 38.63001F);
-            this.lblCompanyRegNo.Name = StringTable.Get(73298);
+            this.lblCompanyRegNo.Name = EmbeddedStrings.StringTable.GetString(73298);
             this.lblCompanyRegNo.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.lblCompanyRegNo.SizeF = new System.Drawing.SizeF(81.9808F, 17.79F);
             this.lblCompanyRegNo.StylePriority.UseFont = false;
             this.lblCompanyRegNo.StylePriority.UseTextAlignment = false;
-            this.lblCompanyRegNo.Text = StringTable.Get(73329);
+            this.lblCompanyRegNo.Text = EmbeddedStrings.StringTable.GetString(73329);
             this.lblCompanyRegNo.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // xrLine2
             // 
             this.xrLine2.LocationFloat = new DevExpress.Utils.PointFloat(401.0416F, 131.6601F);
-            this.xrLine2.Name = StringTable.Get(25593);
+            this.xrLine2.Name = EmbeddedStrings.StringTable.GetString(25593);
             this.xrLine2.SizeF = new System.Drawing.SizeF(327.4384F, 8.626625F);
             // 
             // xrLine1
             // 
             this.xrLine1.LocationFloat = new DevExpress.Utils.PointFloat(22.56153F, 131.6601F);
-            this.xrLine1.Name = StringTable.Get(24474);
+            this.xrLine1.Name = EmbeddedStrings.StringTable.GetString(24474);
             this.xrLine1.SizeF = new System.Drawing.SizeF(327.4384F, 8.626625F);
             // 
             // lblHeaderShipTo
             // 
             this.lblHeaderShipTo.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.lblHeaderShipTo.CanGrow = false;
-            this.lblHeaderShipTo.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblHeaderShipTo.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblHeaderShipTo.LocationFloat = new DevExpress.Utils.PointFloat(401.0416F, 113.8701F);
-            this.lblHeaderShipTo.Name = StringTable.Get(76541);
+            this.lblHeaderShipTo.Name = EmbeddedStrings.StringTable.GetString(76541);
             this.lblHeaderShipTo.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.lblHeaderShipTo.SizeF = new System.Drawing.SizeF(327.4383F, 17.79F);
             this.lblHeaderShipTo.StylePriority.UseFont = false;
             this.lblHeaderShipTo.StylePriority.UseTextAlignment = false;
-            this.lblHeaderShipTo.Text = StringTable.Get(114181);
+            this.lblHeaderShipTo.Text = EmbeddedStrings.StringTable.GetString(114181);
             this.lblHeaderShipTo.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // xrTable1
             // 
             this.xrTable1.Borders = DevExpress.XtraPrinting.BorderSide.All;
-            this.xrTable1.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrTable1.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.xrTable1.LocationFloat = new DevExpress.Utils.PointFloat(4.680125F, 28.62501F);
-            this.xrTable1.Name = StringTable.Get(73344);
+            this.xrTable1.Name = EmbeddedStrings.StringTable.GetString(73344);
             this.xrTable1.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
             this.xrTableRow1,
             this.xrTableRow2,
@@ -361,19 +346,19 @@ namespace ObveTra {
             this.xrTableRow1.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
             this.lblCode,
             this.lblHeaderShippingDate});
-            this.xrTableRow1.Name = StringTable.Get(73361);
+            this.xrTableRow1.Name = EmbeddedStrings.StringTable.GetString(73361);
             this.xrTableRow1.Weight = 1D;
             // 
             // lblCode
             // 
             this.lblCode.BackColor = System.Drawing.Color.Transparent;
             this.lblCode.CanGrow = false;
-            this.lblCode.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblCode.Name = StringTable.Get(73384);
+            this.lblCode.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblCode.Name = EmbeddedStrings.StringTable.GetString(73384);
             this.lblCode.StylePriority.UseBackColor = false;
             this.lblCode.StylePriority.UseFont = false;
             this.lblCode.StylePriority.UseTextAlignment = false;
-            this.lblCode.Text = StringTable.Get(73399);
+            this.lblCode.Text = EmbeddedStrings.StringTable.GetString(73399);
             this.lblCode.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             this.lblCode.Weight = 1.2148108795456531D;
             // 
@@ -381,12 +366,12 @@ namespace ObveTra {
             // 
             this.lblHeaderShippingDate.CanGrow = false;
             this.lblHeaderShippingDate.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(73424))});
-            this.lblHeaderShippingDate.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblHeaderShippingDate.Name = StringTable.Get(34647);
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(73424))});
+            this.lblHeaderShippingDate.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblHeaderShippingDate.Name = EmbeddedStrings.StringTable.GetString(34647);
             this.lblHeaderShippingDate.StylePriority.UseFont = false;
             this.lblHeaderShippingDate.StylePriority.UseTextAlignment = false;
-            this.lblHeaderShippingDate.Text = StringTable.Get(34647);
+            this.lblHeaderShippingDate.Text = EmbeddedStrings.StringTable.GetString(34647);
             this.lblHeaderShippingDate.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             this.lblHeaderShippingDate.Weight = 1.7851891204543464D;
             // 
@@ -395,19 +380,19 @@ namespace ObveTra {
             this.xrTableRow2.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
             this.lblHeaderDate,
             this.cellOrderNo});
-            this.xrTableRow2.Name = StringTable.Get(73514);
+            this.xrTableRow2.Name = EmbeddedStrings.StringTable.GetString(73514);
             this.xrTableRow2.Weight = 1D;
             // 
             // lblHeaderDate
             // 
             this.lblHeaderDate.BackColor = System.Drawing.Color.Transparent;
             this.lblHeaderDate.CanGrow = false;
-            this.lblHeaderDate.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblHeaderDate.Name = StringTable.Get(24751);
+            this.lblHeaderDate.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblHeaderDate.Name = EmbeddedStrings.StringTable.GetString(24751);
             this.lblHeaderDate.StylePriority.UseBackColor = false;
             this.lblHeaderDate.StylePriority.UseFont = false;
             this.lblHeaderDate.StylePriority.UseTextAlignment = false;
-            this.lblHeaderDate.Text = StringTable.Get(24778);
+            this.lblHeaderDate.Text = EmbeddedStrings.StringTable.GetString(24778);
             this.lblHeaderDate.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             this.lblHeaderDate.Weight = 1.2148108000876268D;
             // 
@@ -416,7 +401,7 @@ namespace ObveTra {
             this.cellOrderNo.CanGrow = false;
             this.cellOrderNo.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
             this.lblDateFormat});
-            this.cellOrderNo.Name = StringTable.Get(73537);
+            this.cellOrderNo.Name = EmbeddedStrings.StringTable.GetString(73537);
             this.cellOrderNo.StylePriority.UseTextAlignment = false;
             this.cellOrderNo.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             this.cellOrderNo.Weight = 1.785189199912373D;
@@ -426,15 +411,15 @@ namespace ObveTra {
             this.lblDateFormat.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.lblDateFormat.Borders = DevExpress.XtraPrinting.BorderSide.None;
             this.lblDateFormat.CanGrow = false;
-            this.lblDateFormat.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblDateFormat.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblDateFormat.LocationFloat = new DevExpress.Utils.PointFloat(0F, 3F);
-            this.lblDateFormat.Name = StringTable.Get(12509);
+            this.lblDateFormat.Name = EmbeddedStrings.StringTable.GetString(12509);
             this.lblDateFormat.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.lblDateFormat.SizeF = new System.Drawing.SizeF(181.2504F, 17.79F);
             this.lblDateFormat.StylePriority.UseBorders = false;
             this.lblDateFormat.StylePriority.UseFont = false;
             this.lblDateFormat.StylePriority.UseTextAlignment = false;
-            this.lblDateFormat.Text = StringTable.Get(73560);
+            this.lblDateFormat.Text = EmbeddedStrings.StringTable.GetString(73560);
             this.lblDateFormat.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // xrTableRow9
@@ -442,26 +427,26 @@ namespace ObveTra {
             this.xrTableRow9.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
             this.lblHeaderTerms,
             this.xrTableCell26});
-            this.xrTableRow9.Name = StringTable.Get(73573);
+            this.xrTableRow9.Name = EmbeddedStrings.StringTable.GetString(73573);
             this.xrTableRow9.Weight = 1D;
             // 
             // lblHeaderTerms
             // 
-            this.lblHeaderTerms.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblHeaderTerms.Name = StringTable.Get(73596);
+            this.lblHeaderTerms.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblHeaderTerms.Name = EmbeddedStrings.StringTable.GetString(73596);
             this.lblHeaderTerms.StylePriority.UseFont = false;
             this.lblHeaderTerms.StylePriority.UseTextAlignment = false;
-            this.lblHeaderTerms.Text = StringTable.Get(73625);
+            this.lblHeaderTerms.Text = EmbeddedStrings.StringTable.GetString(73625);
             this.lblHeaderTerms.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             this.lblHeaderTerms.Weight = 1.2148108000876268D;
             // 
             // xrTableCell26
             // 
             this.xrTableCell26.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(73636))});
-            this.xrTableCell26.Name = StringTable.Get(73681);
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(73636))});
+            this.xrTableCell26.Name = EmbeddedStrings.StringTable.GetString(73681);
             this.xrTableCell26.StylePriority.UseTextAlignment = false;
-            this.xrTableCell26.Text = StringTable.Get(73681);
+            this.xrTableCell26.Text = EmbeddedStrings.StringTable.GetString(73681);
             this.xrTableCell26.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             this.xrTableCell26.Weight = 1.785189199912373D;
             // 
@@ -469,577 +454,577 @@ namespace ObveTra {
             // 
             this.dataHeaderShipToContactPersonFax.CanGrow = false;
             this.dataHeaderShipToContactPersonFax.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(74456))});
-            this.dataHeaderShipToContactPersonFax.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(74456))});
+            this.dataHeaderShipToContactPersonFax.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataHeaderShipToContactPersonFax.LocationFloat = new DevExpress.Utils.PointFloat(612.4067F, 247.0268F);
-            this.dataHeaderShipToContactPersonFax.Name = StringTable.Get(74535);
+            this.dataHeaderShipToContactPersonFax.Name = EmbeddedStrings.StringTable.GetString(74535);
             this.dataHeaderShipToContactPersonFax.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.dataHeaderShipToContactPersonFax.SizeF = new System.Drawing.SizeF(119.5284F, 17.79001F);
             this.dataHeaderShipToContactPersonFax.StylePriority.UseFont = false;
             this.dataHeaderShipToContactPersonFax.StylePriority.UseTextAlignment = false;
-            this.dataHeaderShipToContactPersonFax.Text = StringTable.Get(74535);
+            this.dataHeaderShipToContactPersonFax.Text = EmbeddedStrings.StringTable.GetString(74535);
             this.dataHeaderShipToContactPersonFax.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // lblHeaderShipToFax
             // 
             this.lblHeaderShipToFax.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.lblHeaderShipToFax.CanGrow = false;
-            this.lblHeaderShipToFax.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblHeaderShipToFax.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblHeaderShipToFax.LocationFloat = new DevExpress.Utils.PointFloat(570.4066F, 247.0268F);
-            this.lblHeaderShipToFax.Name = StringTable.Get(74600);
+            this.lblHeaderShipToFax.Name = EmbeddedStrings.StringTable.GetString(74600);
             this.lblHeaderShipToFax.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.lblHeaderShipToFax.SizeF = new System.Drawing.SizeF(42F, 17.79001F);
             this.lblHeaderShipToFax.StylePriority.UseFont = false;
             this.lblHeaderShipToFax.StylePriority.UseTextAlignment = false;
-            this.lblHeaderShipToFax.Text = StringTable.Get(11136);
+            this.lblHeaderShipToFax.Text = EmbeddedStrings.StringTable.GetString(11136);
             this.lblHeaderShipToFax.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // dataHeaderShipToContactPersonPhone
             // 
             this.dataHeaderShipToContactPersonPhone.CanGrow = false;
             this.dataHeaderShipToContactPersonPhone.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(74637))});
-            this.dataHeaderShipToContactPersonPhone.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(74637))});
+            this.dataHeaderShipToContactPersonPhone.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataHeaderShipToContactPersonPhone.LocationFloat = new DevExpress.Utils.PointFloat(452.0668F, 247.0268F);
-            this.dataHeaderShipToContactPersonPhone.Name = StringTable.Get(74720);
+            this.dataHeaderShipToContactPersonPhone.Name = EmbeddedStrings.StringTable.GetString(74720);
             this.dataHeaderShipToContactPersonPhone.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.dataHeaderShipToContactPersonPhone.SizeF = new System.Drawing.SizeF(118.34F, 17.79001F);
             this.dataHeaderShipToContactPersonPhone.StylePriority.UseFont = false;
             this.dataHeaderShipToContactPersonPhone.StylePriority.UseTextAlignment = false;
-            this.dataHeaderShipToContactPersonPhone.Text = StringTable.Get(74720);
+            this.dataHeaderShipToContactPersonPhone.Text = EmbeddedStrings.StringTable.GetString(74720);
             this.dataHeaderShipToContactPersonPhone.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // lblHeaderShipToPhone
             // 
             this.lblHeaderShipToPhone.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.lblHeaderShipToPhone.CanGrow = false;
-            this.lblHeaderShipToPhone.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblHeaderShipToPhone.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblHeaderShipToPhone.LocationFloat = new DevExpress.Utils.PointFloat(401.0301F, 247.0268F);
-            this.lblHeaderShipToPhone.Name = StringTable.Get(74789);
+            this.lblHeaderShipToPhone.Name = EmbeddedStrings.StringTable.GetString(74789);
             this.lblHeaderShipToPhone.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.lblHeaderShipToPhone.SizeF = new System.Drawing.SizeF(51.03664F, 17.79001F);
             this.lblHeaderShipToPhone.StylePriority.UseFont = false;
             this.lblHeaderShipToPhone.StylePriority.UseTextAlignment = false;
-            this.lblHeaderShipToPhone.Text = StringTable.Get(11094);
+            this.lblHeaderShipToPhone.Text = EmbeddedStrings.StringTable.GetString(11094);
             this.lblHeaderShipToPhone.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // dataHeaderBillToContactPersonFax
             // 
             this.dataHeaderBillToContactPersonFax.CanGrow = false;
             this.dataHeaderBillToContactPersonFax.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(74830))});
-            this.dataHeaderBillToContactPersonFax.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(74830))});
+            this.dataHeaderBillToContactPersonFax.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataHeaderBillToContactPersonFax.LocationFloat = new DevExpress.Utils.PointFloat(245.3864F, 250.9F);
-            this.dataHeaderBillToContactPersonFax.Name = StringTable.Get(74909);
+            this.dataHeaderBillToContactPersonFax.Name = EmbeddedStrings.StringTable.GetString(74909);
             this.dataHeaderBillToContactPersonFax.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.dataHeaderBillToContactPersonFax.SizeF = new System.Drawing.SizeF(119.5284F, 17.79001F);
             this.dataHeaderBillToContactPersonFax.StylePriority.UseFont = false;
             this.dataHeaderBillToContactPersonFax.StylePriority.UseTextAlignment = false;
-            this.dataHeaderBillToContactPersonFax.Text = StringTable.Get(74909);
+            this.dataHeaderBillToContactPersonFax.Text = EmbeddedStrings.StringTable.GetString(74909);
             this.dataHeaderBillToContactPersonFax.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // lblHeaderBillToFax
             // 
             this.lblHeaderBillToFax.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.lblHeaderBillToFax.CanGrow = false;
-            this.lblHeaderBillToFax.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblHeaderBillToFax.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblHeaderBillToFax.LocationFloat = new DevExpress.Utils.PointFloat(203.3864F, 250.9F);
-            this.lblHeaderBillToFax.Name = StringTable.Get(74974);
+            this.lblHeaderBillToFax.Name = EmbeddedStrings.StringTable.GetString(74974);
             this.lblHeaderBillToFax.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.lblHeaderBillToFax.SizeF = new System.Drawing.SizeF(42F, 17.79001F);
             this.lblHeaderBillToFax.StylePriority.UseFont = false;
             this.lblHeaderBillToFax.StylePriority.UseTextAlignment = false;
-            this.lblHeaderBillToFax.Text = StringTable.Get(11136);
+            this.lblHeaderBillToFax.Text = EmbeddedStrings.StringTable.GetString(11136);
             this.lblHeaderBillToFax.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // lblHeaderBillToPhone
             // 
             this.lblHeaderBillToPhone.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.lblHeaderBillToPhone.CanGrow = false;
-            this.lblHeaderBillToPhone.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblHeaderBillToPhone.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblHeaderBillToPhone.LocationFloat = new DevExpress.Utils.PointFloat(22.55507F, 250.9F);
-            this.lblHeaderBillToPhone.Name = StringTable.Get(75011);
+            this.lblHeaderBillToPhone.Name = EmbeddedStrings.StringTable.GetString(75011);
             this.lblHeaderBillToPhone.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.lblHeaderBillToPhone.SizeF = new System.Drawing.SizeF(51.03664F, 17.79001F);
             this.lblHeaderBillToPhone.StylePriority.UseFont = false;
             this.lblHeaderBillToPhone.StylePriority.UseTextAlignment = false;
-            this.lblHeaderBillToPhone.Text = StringTable.Get(11094);
+            this.lblHeaderBillToPhone.Text = EmbeddedStrings.StringTable.GetString(11094);
             this.lblHeaderBillToPhone.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // dataHeaderBillToContactPersonPhone
             // 
             this.dataHeaderBillToContactPersonPhone.CanGrow = false;
             this.dataHeaderBillToContactPersonPhone.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(75052))});
-            this.dataHeaderBillToContactPersonPhone.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(75052))});
+            this.dataHeaderBillToContactPersonPhone.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataHeaderBillToContactPersonPhone.LocationFloat = new DevExpress.Utils.PointFloat(85.04314F, 250.9F);
-            this.dataHeaderBillToContactPersonPhone.Name = StringTable.Get(75135);
+            this.dataHeaderBillToContactPersonPhone.Name = EmbeddedStrings.StringTable.GetString(75135);
             this.dataHeaderBillToContactPersonPhone.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.dataHeaderBillToContactPersonPhone.SizeF = new System.Drawing.SizeF(118.3433F, 17.79001F);
             this.dataHeaderBillToContactPersonPhone.StylePriority.UseFont = false;
             this.dataHeaderBillToContactPersonPhone.StylePriority.UseTextAlignment = false;
-            this.dataHeaderBillToContactPersonPhone.Text = StringTable.Get(75135);
+            this.dataHeaderBillToContactPersonPhone.Text = EmbeddedStrings.StringTable.GetString(75135);
             this.dataHeaderBillToContactPersonPhone.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // dataHeaderShipToAddress4
             // 
             this.dataHeaderShipToAddress4.CanGrow = false;
             this.dataHeaderShipToAddress4.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(75668))});
-            this.dataHeaderShipToAddress4.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(75668))});
+            this.dataHeaderShipToAddress4.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataHeaderShipToAddress4.LocationFloat = new DevExpress.Utils.PointFloat(401.03F, 229.2369F);
-            this.dataHeaderShipToAddress4.Name = StringTable.Get(75271);
+            this.dataHeaderShipToAddress4.Name = EmbeddedStrings.StringTable.GetString(75271);
             this.dataHeaderShipToAddress4.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.dataHeaderShipToAddress4.SizeF = new System.Drawing.SizeF(327.4499F, 17.79001F);
             this.dataHeaderShipToAddress4.StylePriority.UseFont = false;
             this.dataHeaderShipToAddress4.StylePriority.UseTextAlignment = false;
-            this.dataHeaderShipToAddress4.Text = StringTable.Get(75271);
+            this.dataHeaderShipToAddress4.Text = EmbeddedStrings.StringTable.GetString(75271);
             this.dataHeaderShipToAddress4.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // dataHeaderShipToAddress3
             // 
             this.dataHeaderShipToAddress3.CanGrow = false;
             this.dataHeaderShipToAddress3.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(75320))});
-            this.dataHeaderShipToAddress3.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(75320))});
+            this.dataHeaderShipToAddress3.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataHeaderShipToAddress3.LocationFloat = new DevExpress.Utils.PointFloat(401.0301F, 211.4469F);
-            this.dataHeaderShipToAddress3.Name = StringTable.Get(75387);
+            this.dataHeaderShipToAddress3.Name = EmbeddedStrings.StringTable.GetString(75387);
             this.dataHeaderShipToAddress3.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.dataHeaderShipToAddress3.SizeF = new System.Drawing.SizeF(327.4498F, 17.79001F);
             this.dataHeaderShipToAddress3.StylePriority.UseFont = false;
             this.dataHeaderShipToAddress3.StylePriority.UseTextAlignment = false;
-            this.dataHeaderShipToAddress3.Text = StringTable.Get(75387);
+            this.dataHeaderShipToAddress3.Text = EmbeddedStrings.StringTable.GetString(75387);
             this.dataHeaderShipToAddress3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // dataHeaderShipToAddress2
             // 
             this.dataHeaderShipToAddress2.CanGrow = false;
             this.dataHeaderShipToAddress2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(75436))});
-            this.dataHeaderShipToAddress2.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(75436))});
+            this.dataHeaderShipToAddress2.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataHeaderShipToAddress2.LocationFloat = new DevExpress.Utils.PointFloat(401.03F, 193.6568F);
-            this.dataHeaderShipToAddress2.Name = StringTable.Get(75503);
+            this.dataHeaderShipToAddress2.Name = EmbeddedStrings.StringTable.GetString(75503);
             this.dataHeaderShipToAddress2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.dataHeaderShipToAddress2.SizeF = new System.Drawing.SizeF(327.4499F, 17.79001F);
             this.dataHeaderShipToAddress2.StylePriority.UseFont = false;
             this.dataHeaderShipToAddress2.StylePriority.UseTextAlignment = false;
-            this.dataHeaderShipToAddress2.Text = StringTable.Get(75503);
+            this.dataHeaderShipToAddress2.Text = EmbeddedStrings.StringTable.GetString(75503);
             this.dataHeaderShipToAddress2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // dataHeaderShipToAddress1
             // 
             this.dataHeaderShipToAddress1.CanGrow = false;
             this.dataHeaderShipToAddress1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(75552))});
-            this.dataHeaderShipToAddress1.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(75552))});
+            this.dataHeaderShipToAddress1.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataHeaderShipToAddress1.LocationFloat = new DevExpress.Utils.PointFloat(401.03F, 175.8669F);
-            this.dataHeaderShipToAddress1.Name = StringTable.Get(75619);
+            this.dataHeaderShipToAddress1.Name = EmbeddedStrings.StringTable.GetString(75619);
             this.dataHeaderShipToAddress1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.dataHeaderShipToAddress1.SizeF = new System.Drawing.SizeF(327.45F, 17.79004F);
             this.dataHeaderShipToAddress1.StylePriority.UseFont = false;
             this.dataHeaderShipToAddress1.StylePriority.UseTextAlignment = false;
-            this.dataHeaderShipToAddress1.Text = StringTable.Get(75619);
+            this.dataHeaderShipToAddress1.Text = EmbeddedStrings.StringTable.GetString(75619);
             this.dataHeaderShipToAddress1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // dataHeaderBillToAddress4
             // 
             this.dataHeaderBillToAddress4.CanGrow = false;
             this.dataHeaderBillToAddress4.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(75668))});
-            this.dataHeaderBillToAddress4.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(75668))});
+            this.dataHeaderBillToAddress4.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataHeaderBillToAddress4.LocationFloat = new DevExpress.Utils.PointFloat(22.55494F, 233.11F);
-            this.dataHeaderBillToAddress4.Name = StringTable.Get(75733);
+            this.dataHeaderBillToAddress4.Name = EmbeddedStrings.StringTable.GetString(75733);
             this.dataHeaderBillToAddress4.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.dataHeaderBillToAddress4.SizeF = new System.Drawing.SizeF(327.445F, 17.79001F);
             this.dataHeaderBillToAddress4.StylePriority.UseFont = false;
             this.dataHeaderBillToAddress4.StylePriority.UseTextAlignment = false;
-            this.dataHeaderBillToAddress4.Text = StringTable.Get(75733);
+            this.dataHeaderBillToAddress4.Text = EmbeddedStrings.StringTable.GetString(75733);
             this.dataHeaderBillToAddress4.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // dataHeaderBillToAddress3
             // 
             this.dataHeaderBillToAddress3.CanGrow = false;
             this.dataHeaderBillToAddress3.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(75782))});
-            this.dataHeaderBillToAddress3.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(75782))});
+            this.dataHeaderBillToAddress3.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataHeaderBillToAddress3.LocationFloat = new DevExpress.Utils.PointFloat(22.55494F, 215.3201F);
-            this.dataHeaderBillToAddress3.Name = StringTable.Get(75847);
+            this.dataHeaderBillToAddress3.Name = EmbeddedStrings.StringTable.GetString(75847);
             this.dataHeaderBillToAddress3.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.dataHeaderBillToAddress3.SizeF = new System.Drawing.SizeF(327.4383F, 17.79001F);
             this.dataHeaderBillToAddress3.StylePriority.UseFont = false;
             this.dataHeaderBillToAddress3.StylePriority.UseTextAlignment = false;
-            this.dataHeaderBillToAddress3.Text = StringTable.Get(75847);
+            this.dataHeaderBillToAddress3.Text = EmbeddedStrings.StringTable.GetString(75847);
             this.dataHeaderBillToAddress3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // dataHeaderBillToAddress2
             // 
             this.dataHeaderBillToAddress2.CanGrow = false;
             this.dataHeaderBillToAddress2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(75896))});
-            this.dataHeaderBillToAddress2.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(75896))});
+            this.dataHeaderBillToAddress2.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataHeaderBillToAddress2.LocationFloat = new DevExpress.Utils.PointFloat(22.55494F, 197.53F);
-            this.dataHeaderBillToAddress2.Name = StringTable.Get(75961);
+            this.dataHeaderBillToAddress2.Name = EmbeddedStrings.StringTable.GetString(75961);
             this.dataHeaderBillToAddress2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.dataHeaderBillToAddress2.SizeF = new System.Drawing.SizeF(327.445F, 17.79001F);
             this.dataHeaderBillToAddress2.StylePriority.UseFont = false;
             this.dataHeaderBillToAddress2.StylePriority.UseTextAlignment = false;
-            this.dataHeaderBillToAddress2.Text = StringTable.Get(75961);
+            this.dataHeaderBillToAddress2.Text = EmbeddedStrings.StringTable.GetString(75961);
             this.dataHeaderBillToAddress2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // dataHeaderBillToAddress1
             // 
             this.dataHeaderBillToAddress1.CanGrow = false;
             this.dataHeaderBillToAddress1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(76010))});
-            this.dataHeaderBillToAddress1.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(76010))});
+            this.dataHeaderBillToAddress1.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataHeaderBillToAddress1.LocationFloat = new DevExpress.Utils.PointFloat(22.55494F, 179.7401F);
-            this.dataHeaderBillToAddress1.Name = StringTable.Get(76075);
+            this.dataHeaderBillToAddress1.Name = EmbeddedStrings.StringTable.GetString(76075);
             this.dataHeaderBillToAddress1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.dataHeaderBillToAddress1.SizeF = new System.Drawing.SizeF(327.445F, 17.79004F);
             this.dataHeaderBillToAddress1.StylePriority.UseFont = false;
             this.dataHeaderBillToAddress1.StylePriority.UseTextAlignment = false;
-            this.dataHeaderBillToAddress1.Text = StringTable.Get(76075);
+            this.dataHeaderBillToAddress1.Text = EmbeddedStrings.StringTable.GetString(76075);
             this.dataHeaderBillToAddress1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // dataHeaderCustomerName2
             // 
             this.dataHeaderCustomerName2.CanGrow = false;
             this.dataHeaderCustomerName2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(76124))});
-            this.dataHeaderCustomerName2.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(76124))});
+            this.dataHeaderCustomerName2.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataHeaderCustomerName2.LocationFloat = new DevExpress.Utils.PointFloat(401.03F, 158.0769F);
-            this.dataHeaderCustomerName2.Name = StringTable.Get(76183);
+            this.dataHeaderCustomerName2.Name = EmbeddedStrings.StringTable.GetString(76183);
             this.dataHeaderCustomerName2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.dataHeaderCustomerName2.SizeF = new System.Drawing.SizeF(327.45F, 17.78999F);
             this.dataHeaderCustomerName2.StylePriority.UseFont = false;
             this.dataHeaderCustomerName2.StylePriority.UseTextAlignment = false;
-            this.dataHeaderCustomerName2.Text = StringTable.Get(76183);
+            this.dataHeaderCustomerName2.Text = EmbeddedStrings.StringTable.GetString(76183);
             this.dataHeaderCustomerName2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // dataHeaderCustomerName1
             // 
             this.dataHeaderCustomerName1.CanGrow = false;
             this.dataHeaderCustomerName1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(76124))});
-            this.dataHeaderCustomerName1.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(76124))});
+            this.dataHeaderCustomerName1.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataHeaderCustomerName1.LocationFloat = new DevExpress.Utils.PointFloat(22.55494F, 161.95F);
-            this.dataHeaderCustomerName1.Name = StringTable.Get(76230);
+            this.dataHeaderCustomerName1.Name = EmbeddedStrings.StringTable.GetString(76230);
             this.dataHeaderCustomerName1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.dataHeaderCustomerName1.SizeF = new System.Drawing.SizeF(327.445F, 17.78998F);
             this.dataHeaderCustomerName1.StylePriority.UseFont = false;
             this.dataHeaderCustomerName1.StylePriority.UseTextAlignment = false;
-            this.dataHeaderCustomerName1.Text = StringTable.Get(76230);
+            this.dataHeaderCustomerName1.Text = EmbeddedStrings.StringTable.GetString(76230);
             this.dataHeaderCustomerName1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // dataHeaderShipToContactPerson
             // 
             this.dataHeaderShipToContactPerson.CanGrow = false;
             this.dataHeaderShipToContactPerson.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(76277))});
-            this.dataHeaderShipToContactPerson.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(76277))});
+            this.dataHeaderShipToContactPerson.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataHeaderShipToContactPerson.LocationFloat = new DevExpress.Utils.PointFloat(401.03F, 140.2868F);
-            this.dataHeaderShipToContactPerson.Name = StringTable.Get(76350);
+            this.dataHeaderShipToContactPerson.Name = EmbeddedStrings.StringTable.GetString(76350);
             this.dataHeaderShipToContactPerson.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.dataHeaderShipToContactPerson.SizeF = new System.Drawing.SizeF(327.45F, 17.79F);
             this.dataHeaderShipToContactPerson.StylePriority.UseFont = false;
             this.dataHeaderShipToContactPerson.StylePriority.UseTextAlignment = false;
-            this.dataHeaderShipToContactPerson.Text = StringTable.Get(76350);
+            this.dataHeaderShipToContactPerson.Text = EmbeddedStrings.StringTable.GetString(76350);
             this.dataHeaderShipToContactPerson.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // dataHeaderBillToContactPerson
             // 
             this.dataHeaderBillToContactPerson.CanGrow = false;
             this.dataHeaderBillToContactPerson.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(76409))});
-            this.dataHeaderBillToContactPerson.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(76409))});
+            this.dataHeaderBillToContactPerson.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataHeaderBillToContactPerson.LocationFloat = new DevExpress.Utils.PointFloat(22.55494F, 144.16F);
-            this.dataHeaderBillToContactPerson.Name = StringTable.Get(76482);
+            this.dataHeaderBillToContactPerson.Name = EmbeddedStrings.StringTable.GetString(76482);
             this.dataHeaderBillToContactPerson.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.dataHeaderBillToContactPerson.SizeF = new System.Drawing.SizeF(327.445F, 17.78999F);
             this.dataHeaderBillToContactPerson.StylePriority.UseFont = false;
             this.dataHeaderBillToContactPerson.StylePriority.UseTextAlignment = false;
-            this.dataHeaderBillToContactPerson.Text = StringTable.Get(76482);
+            this.dataHeaderBillToContactPerson.Text = EmbeddedStrings.StringTable.GetString(76482);
             this.dataHeaderBillToContactPerson.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // lblHeader
             // 
             this.lblHeader.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.lblHeader.CanGrow = false;
-            this.lblHeader.Font = new System.Drawing.Font(StringTable.Get(1002), 14F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblHeader.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 14F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblHeader.LocationFloat = new DevExpress.Utils.PointFloat(631.2501F, 0F);
-            this.lblHeader.Name = StringTable.Get(76587);
+            this.lblHeader.Name = EmbeddedStrings.StringTable.GetString(76587);
             this.lblHeader.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.lblHeader.SizeF = new System.Drawing.SizeF(118.7081F, 28.20668F);
             this.lblHeader.StylePriority.UseFont = false;
             this.lblHeader.StylePriority.UseTextAlignment = false;
-            this.lblHeader.Text = StringTable.Get(6649);
+            this.lblHeader.Text = EmbeddedStrings.StringTable.GetString(6649);
             this.lblHeader.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             // 
             // lblHeaderBillTo
             // 
             this.lblHeaderBillTo.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.lblHeaderBillTo.CanGrow = false;
-            this.lblHeaderBillTo.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblHeaderBillTo.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblHeaderBillTo.LocationFloat = new DevExpress.Utils.PointFloat(22.56153F, 113.8701F);
-            this.lblHeaderBillTo.Name = StringTable.Get(77427);
+            this.lblHeaderBillTo.Name = EmbeddedStrings.StringTable.GetString(77427);
             this.lblHeaderBillTo.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.lblHeaderBillTo.SizeF = new System.Drawing.SizeF(327.4316F, 17.79F);
             this.lblHeaderBillTo.StylePriority.UseFont = false;
             this.lblHeaderBillTo.StylePriority.UseTextAlignment = false;
-            this.lblHeaderBillTo.Text = StringTable.Get(113850);
+            this.lblHeaderBillTo.Text = EmbeddedStrings.StringTable.GetString(113850);
             this.lblHeaderBillTo.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // dataCompanyWebsite
             // 
             this.dataCompanyWebsite.CanGrow = false;
             this.dataCompanyWebsite.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(76606))});
-            this.dataCompanyWebsite.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(76606))});
+            this.dataCompanyWebsite.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataCompanyWebsite.LocationFloat = new DevExpress.Utils.PointFloat(461.6896F, 419.5803F);
-            this.dataCompanyWebsite.Name = StringTable.Get(76657);
+            this.dataCompanyWebsite.Name = EmbeddedStrings.StringTable.GetString(76657);
             this.dataCompanyWebsite.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.dataCompanyWebsite.SizeF = new System.Drawing.SizeF(243.7349F, 17.78999F);
             this.dataCompanyWebsite.StylePriority.UseFont = false;
             this.dataCompanyWebsite.StylePriority.UseTextAlignment = false;
-            this.dataCompanyWebsite.Text = StringTable.Get(76657);
+            this.dataCompanyWebsite.Text = EmbeddedStrings.StringTable.GetString(76657);
             this.dataCompanyWebsite.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // lblCompanyWebsite
             // 
             this.lblCompanyWebsite.CanGrow = false;
-            this.lblCompanyWebsite.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblCompanyWebsite.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblCompanyWebsite.LocationFloat = new DevExpress.Utils.PointFloat(404.685F, 419.5803F);
-            this.lblCompanyWebsite.Name = StringTable.Get(76694);
+            this.lblCompanyWebsite.Name = EmbeddedStrings.StringTable.GetString(76694);
             this.lblCompanyWebsite.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.lblCompanyWebsite.SizeF = new System.Drawing.SizeF(57F, 17.79F);
             this.lblCompanyWebsite.StylePriority.UseFont = false;
             this.lblCompanyWebsite.StylePriority.UseTextAlignment = false;
-            this.lblCompanyWebsite.Text = StringTable.Get(9605);
+            this.lblCompanyWebsite.Text = EmbeddedStrings.StringTable.GetString(9605);
             this.lblCompanyWebsite.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // dataCompanyEmail
             // 
             this.dataCompanyEmail.CanGrow = false;
             this.dataCompanyEmail.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(76729))});
-            this.dataCompanyEmail.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(76729))});
+            this.dataCompanyEmail.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataCompanyEmail.LocationFloat = new DevExpress.Utils.PointFloat(461.6851F, 401.6666F);
-            this.dataCompanyEmail.Name = StringTable.Get(76776);
+            this.dataCompanyEmail.Name = EmbeddedStrings.StringTable.GetString(76776);
             this.dataCompanyEmail.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.dataCompanyEmail.SizeF = new System.Drawing.SizeF(243.7394F, 17.78995F);
             this.dataCompanyEmail.StylePriority.UseFont = false;
             this.dataCompanyEmail.StylePriority.UseTextAlignment = false;
-            this.dataCompanyEmail.Text = StringTable.Get(76776);
+            this.dataCompanyEmail.Text = EmbeddedStrings.StringTable.GetString(76776);
             this.dataCompanyEmail.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // lblCompanyEmail
             // 
             this.lblCompanyEmail.CanGrow = false;
-            this.lblCompanyEmail.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblCompanyEmail.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblCompanyEmail.LocationFloat = new DevExpress.Utils.PointFloat(404.6851F, 401.7903F);
-            this.lblCompanyEmail.Name = StringTable.Get(76809);
+            this.lblCompanyEmail.Name = EmbeddedStrings.StringTable.GetString(76809);
             this.lblCompanyEmail.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.lblCompanyEmail.SizeF = new System.Drawing.SizeF(57F, 17.79F);
             this.lblCompanyEmail.StylePriority.UseFont = false;
             this.lblCompanyEmail.StylePriority.UseTextAlignment = false;
-            this.lblCompanyEmail.Text = StringTable.Get(11178);
+            this.lblCompanyEmail.Text = EmbeddedStrings.StringTable.GetString(11178);
             this.lblCompanyEmail.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // dataCompanyFax
             // 
             this.dataCompanyFax.CanGrow = false;
             this.dataCompanyFax.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(76840))});
-            this.dataCompanyFax.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(76840))});
+            this.dataCompanyFax.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataCompanyFax.LocationFloat = new DevExpress.Utils.PointFloat(614.2938F, 383.8767F);
-            this.dataCompanyFax.Name = StringTable.Get(76883);
+            this.dataCompanyFax.Name = EmbeddedStrings.StringTable.GetString(76883);
             this.dataCompanyFax.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.dataCompanyFax.SizeF = new System.Drawing.SizeF(135.6646F, 17.78998F);
             this.dataCompanyFax.StylePriority.UseFont = false;
             this.dataCompanyFax.StylePriority.UseTextAlignment = false;
-            this.dataCompanyFax.Text = StringTable.Get(76883);
+            this.dataCompanyFax.Text = EmbeddedStrings.StringTable.GetString(76883);
             this.dataCompanyFax.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // lblCompanyFax
             // 
             this.lblCompanyFax.CanGrow = false;
-            this.lblCompanyFax.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblCompanyFax.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblCompanyFax.LocationFloat = new DevExpress.Utils.PointFloat(568.9432F, 383.8766F);
-            this.lblCompanyFax.Name = StringTable.Get(76912);
+            this.lblCompanyFax.Name = EmbeddedStrings.StringTable.GetString(76912);
             this.lblCompanyFax.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.lblCompanyFax.SizeF = new System.Drawing.SizeF(45F, 17.79F);
             this.lblCompanyFax.StylePriority.UseFont = false;
             this.lblCompanyFax.StylePriority.UseTextAlignment = false;
-            this.lblCompanyFax.Text = StringTable.Get(11136);
+            this.lblCompanyFax.Text = EmbeddedStrings.StringTable.GetString(11136);
             this.lblCompanyFax.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // dataCompanyPhone
             // 
             this.dataCompanyPhone.CanGrow = false;
             this.dataCompanyPhone.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(76939))});
-            this.dataCompanyPhone.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(76939))});
+            this.dataCompanyPhone.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataCompanyPhone.LocationFloat = new DevExpress.Utils.PointFloat(461.6851F, 383.8766F);
-            this.dataCompanyPhone.Name = StringTable.Get(76986);
+            this.dataCompanyPhone.Name = EmbeddedStrings.StringTable.GetString(76986);
             this.dataCompanyPhone.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.dataCompanyPhone.SizeF = new System.Drawing.SizeF(107.2581F, 17.79F);
             this.dataCompanyPhone.StylePriority.UseFont = false;
             this.dataCompanyPhone.StylePriority.UseTextAlignment = false;
-            this.dataCompanyPhone.Text = StringTable.Get(76986);
+            this.dataCompanyPhone.Text = EmbeddedStrings.StringTable.GetString(76986);
             this.dataCompanyPhone.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // lblCompanyPhone
             // 
             this.lblCompanyPhone.CanGrow = false;
-            this.lblCompanyPhone.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblCompanyPhone.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblCompanyPhone.LocationFloat = new DevExpress.Utils.PointFloat(404.6851F, 383.8767F);
-            this.lblCompanyPhone.Name = StringTable.Get(77019);
+            this.lblCompanyPhone.Name = EmbeddedStrings.StringTable.GetString(77019);
             this.lblCompanyPhone.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.lblCompanyPhone.SizeF = new System.Drawing.SizeF(57F, 17.79F);
             this.lblCompanyPhone.StylePriority.UseFont = false;
             this.lblCompanyPhone.StylePriority.UseTextAlignment = false;
-            this.lblCompanyPhone.Text = StringTable.Get(77050);
+            this.lblCompanyPhone.Text = EmbeddedStrings.StringTable.GetString(77050);
             this.lblCompanyPhone.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // dataCompanyAddress4
             // 
             this.dataCompanyAddress4.CanGrow = false;
             this.dataCompanyAddress4.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(77059))});
-            this.dataCompanyAddress4.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(77059))});
+            this.dataCompanyAddress4.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataCompanyAddress4.LocationFloat = new DevExpress.Utils.PointFloat(2.07382F, 437.3703F);
-            this.dataCompanyAddress4.Name = StringTable.Get(77112);
+            this.dataCompanyAddress4.Name = EmbeddedStrings.StringTable.GetString(77112);
             this.dataCompanyAddress4.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.dataCompanyAddress4.SizeF = new System.Drawing.SizeF(308.313F, 17.79F);
             this.dataCompanyAddress4.StylePriority.UseFont = false;
             this.dataCompanyAddress4.StylePriority.UseTextAlignment = false;
-            this.dataCompanyAddress4.Text = StringTable.Get(77112);
+            this.dataCompanyAddress4.Text = EmbeddedStrings.StringTable.GetString(77112);
             this.dataCompanyAddress4.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // dataCompanyAddress3
             // 
             this.dataCompanyAddress3.CanGrow = false;
             this.dataCompanyAddress3.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(77151))});
-            this.dataCompanyAddress3.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(77151))});
+            this.dataCompanyAddress3.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataCompanyAddress3.LocationFloat = new DevExpress.Utils.PointFloat(2.07382F, 419.5803F);
-            this.dataCompanyAddress3.Name = StringTable.Get(77204);
+            this.dataCompanyAddress3.Name = EmbeddedStrings.StringTable.GetString(77204);
             this.dataCompanyAddress3.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.dataCompanyAddress3.SizeF = new System.Drawing.SizeF(308.313F, 17.79F);
             this.dataCompanyAddress3.StylePriority.UseFont = false;
             this.dataCompanyAddress3.StylePriority.UseTextAlignment = false;
-            this.dataCompanyAddress3.Text = StringTable.Get(77204);
+            this.dataCompanyAddress3.Text = EmbeddedStrings.StringTable.GetString(77204);
             this.dataCompanyAddress3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // dataCompanyAddress2
             // 
             this.dataCompanyAddress2.CanGrow = false;
             this.dataCompanyAddress2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(77243))});
-            this.dataCompanyAddress2.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(77243))});
+            this.dataCompanyAddress2.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataCompanyAddress2.LocationFloat = new DevExpress.Utils.PointFloat(2.07382F, 401.7903F);
-            this.dataCompanyAddress2.Name = StringTable.Get(77296);
+            this.dataCompanyAddress2.Name = EmbeddedStrings.StringTable.GetString(77296);
             this.dataCompanyAddress2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.dataCompanyAddress2.SizeF = new System.Drawing.SizeF(308.3131F, 17.79F);
             this.dataCompanyAddress2.StylePriority.UseFont = false;
             this.dataCompanyAddress2.StylePriority.UseTextAlignment = false;
-            this.dataCompanyAddress2.Text = StringTable.Get(77296);
+            this.dataCompanyAddress2.Text = EmbeddedStrings.StringTable.GetString(77296);
             this.dataCompanyAddress2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // dataCompanyAddress1
             // 
             this.dataCompanyAddress1.CanGrow = false;
             this.dataCompanyAddress1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(77335))});
-            this.dataCompanyAddress1.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(77335))});
+            this.dataCompanyAddress1.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataCompanyAddress1.LocationFloat = new DevExpress.Utils.PointFloat(2.068583F, 383.8767F);
-            this.dataCompanyAddress1.Name = StringTable.Get(77388);
+            this.dataCompanyAddress1.Name = EmbeddedStrings.StringTable.GetString(77388);
             this.dataCompanyAddress1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.dataCompanyAddress1.SizeF = new System.Drawing.SizeF(308.3182F, 17.79F);
             this.dataCompanyAddress1.StylePriority.UseFont = false;
             this.dataCompanyAddress1.StylePriority.UseTextAlignment = false;
-            this.dataCompanyAddress1.Text = StringTable.Get(77388);
+            this.dataCompanyAddress1.Text = EmbeddedStrings.StringTable.GetString(77388);
             this.dataCompanyAddress1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // xrLine3
             // 
             this.xrLine3.LocationFloat = new DevExpress.Utils.PointFloat(0.0001373291F, 19.83167F);
-            this.xrLine3.Name = StringTable.Get(77473);
+            this.xrLine3.Name = EmbeddedStrings.StringTable.GetString(77473);
             this.xrLine3.SizeF = new System.Drawing.SizeF(750.9999F, 8.626617F);
             // 
             // lblDetailAmount
             // 
             this.lblDetailAmount.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.lblDetailAmount.CanGrow = false;
-            this.lblDetailAmount.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblDetailAmount.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblDetailAmount.LocationFloat = new DevExpress.Utils.PointFloat(667.2451F, 2.041658F);
-            this.lblDetailAmount.Name = StringTable.Get(77488);
+            this.lblDetailAmount.Name = EmbeddedStrings.StringTable.GetString(77488);
             this.lblDetailAmount.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.lblDetailAmount.SizeF = new System.Drawing.SizeF(80F, 17.79004F);
             this.lblDetailAmount.StylePriority.UseFont = false;
             this.lblDetailAmount.StylePriority.UseTextAlignment = false;
-            this.lblDetailAmount.Text = StringTable.Get(38585);
+            this.lblDetailAmount.Text = EmbeddedStrings.StringTable.GetString(38585);
             this.lblDetailAmount.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             // 
             // lblDetailQuantity
             // 
             this.lblDetailQuantity.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.lblDetailQuantity.CanGrow = false;
-            this.lblDetailQuantity.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblDetailQuantity.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblDetailQuantity.LocationFloat = new DevExpress.Utils.PointFloat(398.9719F, 2.04169F);
-            this.lblDetailQuantity.Name = StringTable.Get(77519);
+            this.lblDetailQuantity.Name = EmbeddedStrings.StringTable.GetString(77519);
             this.lblDetailQuantity.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.lblDetailQuantity.SizeF = new System.Drawing.SizeF(84.99997F, 17.79F);
             this.lblDetailQuantity.StylePriority.UseFont = false;
             this.lblDetailQuantity.StylePriority.UseTextAlignment = false;
-            this.lblDetailQuantity.Text = StringTable.Get(77554);
+            this.lblDetailQuantity.Text = EmbeddedStrings.StringTable.GetString(77554);
             this.lblDetailQuantity.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             // 
             // lblDetailUnitPrice
             // 
             this.lblDetailUnitPrice.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.lblDetailUnitPrice.CanGrow = false;
-            this.lblDetailUnitPrice.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblDetailUnitPrice.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblDetailUnitPrice.LocationFloat = new DevExpress.Utils.PointFloat(492.6249F, 2.04169F);
-            this.lblDetailUnitPrice.Name = StringTable.Get(77561);
+            this.lblDetailUnitPrice.Name = EmbeddedStrings.StringTable.GetString(77561);
             this.lblDetailUnitPrice.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.lblDetailUnitPrice.SizeF = new System.Drawing.SizeF(80F, 17.79F);
             this.lblDetailUnitPrice.StylePriority.UseFont = false;
             this.lblDetailUnitPrice.StylePriority.UseTextAlignment = false;
-            this.lblDetailUnitPrice.Text = StringTable.Get(36138);
+            this.lblDetailUnitPrice.Text = EmbeddedStrings.StringTable.GetString(36138);
             this.lblDetailUnitPrice.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             // 
             // lblDetailDescription
             // 
             this.lblDetailDescription.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.lblDetailDescription.CanGrow = false;
-            this.lblDetailDescription.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblDetailDescription.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblDetailDescription.LocationFloat = new DevExpress.Utils.PointFloat(52.9F, 2.041658F);
-            this.lblDetailDescription.Name = StringTable.Get(77598);
+            this.lblDetailDescription.Name = EmbeddedStrings.StringTable.GetString(77598);
             this.lblDetailDescription.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.lblDetailDescription.SizeF = new System.Drawing.SizeF(332.71F, 17.79001F);
             this.lblDetailDescription.StylePriority.UseFont = false;
             this.lblDetailDescription.StylePriority.UseTextAlignment = false;
-            this.lblDetailDescription.Text = StringTable.Get(112328);
+            this.lblDetailDescription.Text = EmbeddedStrings.StringTable.GetString(112328);
             this.lblDetailDescription.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // PageFooter
             // 
             this.PageFooter.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
             this.xrPageInfo1});
-            this.PageFooter.Font = new System.Drawing.Font(StringTable.Get(1002), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.PageFooter.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.PageFooter.HeightF = 23F;
-            this.PageFooter.Name = StringTable.Get(77702);
+            this.PageFooter.Name = EmbeddedStrings.StringTable.GetString(77702);
             this.PageFooter.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 2, 2, 100F);
             this.PageFooter.StylePriority.UseFont = false;
             this.PageFooter.StylePriority.UsePadding = false;
             // 
             // xrPageInfo1
             // 
-            this.xrPageInfo1.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.xrPageInfo1.Format = StringTable.Get(77723);
+            this.xrPageInfo1.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrPageInfo1.Format = EmbeddedStrings.StringTable.GetString(77723);
             this.xrPageInfo1.LocationFloat = new DevExpress.Utils.PointFloat(647.2501F, 0F);
-            this.xrPageInfo1.Name = StringTable.Get(77758);
+            this.xrPageInfo1.Name = EmbeddedStrings.StringTable.GetString(77758);
             this.xrPageInfo1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.xrPageInfo1.SizeF = new System.Drawing.SizeF(100F, 23F);
             this.xrPageInfo1.StylePriority.UseFont = false;
@@ -1050,14 +1035,14 @@ namespace ObveTra {
             // 
             this.lblSummaryShipping.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.lblSummaryShipping.CanGrow = false;
-            this.lblSummaryShipping.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblSummaryShipping.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblSummaryShipping.LocationFloat = new DevExpress.Utils.PointFloat(448.9584F, 116.1601F);
-            this.lblSummaryShipping.Name = StringTable.Get(77781);
+            this.lblSummaryShipping.Name = EmbeddedStrings.StringTable.GetString(77781);
             this.lblSummaryShipping.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.lblSummaryShipping.SizeF = new System.Drawing.SizeF(145.8091F, 17.79003F);
             this.lblSummaryShipping.StylePriority.UseFont = false;
             this.lblSummaryShipping.StylePriority.UseTextAlignment = false;
-            this.lblSummaryShipping.Text = StringTable.Get(77818);
+            this.lblSummaryShipping.Text = EmbeddedStrings.StringTable.GetString(77818);
             this.lblSummaryShipping.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             // 
             // dataSummaryTaxName3
@@ -1065,15 +1050,15 @@ namespace ObveTra {
             this.dataSummaryTaxName3.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.dataSummaryTaxName3.CanGrow = false;
             this.dataSummaryTaxName3.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(77837))});
-            this.dataSummaryTaxName3.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(77837))});
+            this.dataSummaryTaxName3.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataSummaryTaxName3.LocationFloat = new DevExpress.Utils.PointFloat(448.9583F, 98.37004F);
-            this.dataSummaryTaxName3.Name = StringTable.Get(77890);
+            this.dataSummaryTaxName3.Name = EmbeddedStrings.StringTable.GetString(77890);
             this.dataSummaryTaxName3.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.dataSummaryTaxName3.SizeF = new System.Drawing.SizeF(145.8091F, 17.79003F);
             this.dataSummaryTaxName3.StylePriority.UseFont = false;
             this.dataSummaryTaxName3.StylePriority.UseTextAlignment = false;
-            this.dataSummaryTaxName3.Text = StringTable.Get(77890);
+            this.dataSummaryTaxName3.Text = EmbeddedStrings.StringTable.GetString(77890);
             this.dataSummaryTaxName3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             // 
             // dataSummaryTaxName2
@@ -1081,15 +1066,15 @@ namespace ObveTra {
             this.dataSummaryTaxName2.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.dataSummaryTaxName2.CanGrow = false;
             this.dataSummaryTaxName2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(77929))});
-            this.dataSummaryTaxName2.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(77929))});
+            this.dataSummaryTaxName2.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataSummaryTaxName2.LocationFloat = new DevExpress.Utils.PointFloat(448.9584F, 80.58001F);
-            this.dataSummaryTaxName2.Name = StringTable.Get(77982);
+            this.dataSummaryTaxName2.Name = EmbeddedStrings.StringTable.GetString(77982);
             this.dataSummaryTaxName2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.dataSummaryTaxName2.SizeF = new System.Drawing.SizeF(145.8091F, 17.79004F);
             this.dataSummaryTaxName2.StylePriority.UseFont = false;
             this.dataSummaryTaxName2.StylePriority.UseTextAlignment = false;
-            this.dataSummaryTaxName2.Text = StringTable.Get(77982);
+            this.dataSummaryTaxName2.Text = EmbeddedStrings.StringTable.GetString(77982);
             this.dataSummaryTaxName2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             // 
             // dataSummaryTaxName1
@@ -1097,43 +1082,43 @@ namespace ObveTra {
             this.dataSummaryTaxName1.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.dataSummaryTaxName1.CanGrow = false;
             this.dataSummaryTaxName1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(78021))});
-            this.dataSummaryTaxName1.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(78021))});
+            this.dataSummaryTaxName1.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataSummaryTaxName1.LocationFloat = new DevExpress.Utils.PointFloat(448.9586F, 62.78998F);
-            this.dataSummaryTaxName1.Name = StringTable.Get(78074);
+            this.dataSummaryTaxName1.Name = EmbeddedStrings.StringTable.GetString(78074);
             this.dataSummaryTaxName1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.dataSummaryTaxName1.SizeF = new System.Drawing.SizeF(145.8091F, 17.79003F);
             this.dataSummaryTaxName1.StylePriority.UseFont = false;
             this.dataSummaryTaxName1.StylePriority.UseTextAlignment = false;
-            this.dataSummaryTaxName1.Text = StringTable.Get(78074);
+            this.dataSummaryTaxName1.Text = EmbeddedStrings.StringTable.GetString(78074);
             this.dataSummaryTaxName1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             // 
             // lblSummaryDiscount
             // 
             this.lblSummaryDiscount.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.lblSummaryDiscount.CanGrow = false;
-            this.lblSummaryDiscount.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblSummaryDiscount.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblSummaryDiscount.LocationFloat = new DevExpress.Utils.PointFloat(448.9586F, 27.20992F);
-            this.lblSummaryDiscount.Name = StringTable.Get(78113);
+            this.lblSummaryDiscount.Name = EmbeddedStrings.StringTable.GetString(78113);
             this.lblSummaryDiscount.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.lblSummaryDiscount.SizeF = new System.Drawing.SizeF(145.8091F, 17.79003F);
             this.lblSummaryDiscount.StylePriority.UseFont = false;
             this.lblSummaryDiscount.StylePriority.UseTextAlignment = false;
-            this.lblSummaryDiscount.Text = StringTable.Get(78150);
+            this.lblSummaryDiscount.Text = EmbeddedStrings.StringTable.GetString(78150);
             this.lblSummaryDiscount.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             // 
             // lblSummarySubTotal
             // 
             this.lblSummarySubTotal.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.lblSummarySubTotal.CanGrow = false;
-            this.lblSummarySubTotal.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblSummarySubTotal.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblSummarySubTotal.LocationFloat = new DevExpress.Utils.PointFloat(448.9584F, 8.406766F);
-            this.lblSummarySubTotal.Name = StringTable.Get(78169);
+            this.lblSummarySubTotal.Name = EmbeddedStrings.StringTable.GetString(78169);
             this.lblSummarySubTotal.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.lblSummarySubTotal.SizeF = new System.Drawing.SizeF(145.8091F, 17.79003F);
             this.lblSummarySubTotal.StylePriority.UseFont = false;
             this.lblSummarySubTotal.StylePriority.UseTextAlignment = false;
-            this.lblSummarySubTotal.Text = StringTable.Get(78206);
+            this.lblSummarySubTotal.Text = EmbeddedStrings.StringTable.GetString(78206);
             this.lblSummarySubTotal.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             // 
             // dataSummaryNote
@@ -1141,30 +1126,30 @@ namespace ObveTra {
             this.dataSummaryNote.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.dataSummaryNote.CanShrink = true;
             this.dataSummaryNote.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(78227))});
-            this.dataSummaryNote.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(78227))});
+            this.dataSummaryNote.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataSummaryNote.LocationFloat = new DevExpress.Utils.PointFloat(4.680125F, 80.58001F);
             this.dataSummaryNote.Multiline = true;
-            this.dataSummaryNote.Name = StringTable.Get(78272);
+            this.dataSummaryNote.Name = EmbeddedStrings.StringTable.GetString(78272);
             this.dataSummaryNote.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.dataSummaryNote.SizeF = new System.Drawing.SizeF(421.9715F, 94.23199F);
             this.dataSummaryNote.StylePriority.UseFont = false;
             this.dataSummaryNote.StylePriority.UseTextAlignment = false;
-            this.dataSummaryNote.Text = StringTable.Get(78272);
+            this.dataSummaryNote.Text = EmbeddedStrings.StringTable.GetString(78272);
             this.dataSummaryNote.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
             // lblNoteTitle
             // 
             this.lblNoteTitle.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.lblNoteTitle.CanShrink = true;
-            this.lblNoteTitle.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblNoteTitle.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblNoteTitle.LocationFloat = new DevExpress.Utils.PointFloat(4.680125F, 62.78998F);
-            this.lblNoteTitle.Name = StringTable.Get(78303);
+            this.lblNoteTitle.Name = EmbeddedStrings.StringTable.GetString(78303);
             this.lblNoteTitle.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.lblNoteTitle.SizeF = new System.Drawing.SizeF(178.6483F, 17.79003F);
             this.lblNoteTitle.StylePriority.UseFont = false;
             this.lblNoteTitle.StylePriority.UseTextAlignment = false;
-            this.lblNoteTitle.Text = StringTable.Get(78328);
+            this.lblNoteTitle.Text = EmbeddedStrings.StringTable.GetString(78328);
             this.lblNoteTitle.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // DetailReport
@@ -1175,7 +1160,7 @@ namespace ObveTra {
             this.GroupFooter1});
             this.DetailReport.DataSource = this.quotationDataSet1;
             this.DetailReport.Level = 0;
-            this.DetailReport.Name = StringTable.Get(24312);
+            this.DetailReport.Name = EmbeddedStrings.StringTable.GetString(24312);
             this.DetailReport.PrintOnEmptyDataSource = false;
             // 
             // Detail1
@@ -1189,30 +1174,30 @@ namespace ObveTra {
             this.dataDetailUnitPrice,
             this.dataDetailDescription});
             this.Detail1.HeightF = 28F;
-            this.Detail1.Name = StringTable.Get(23761);
+            this.Detail1.Name = EmbeddedStrings.StringTable.GetString(23761);
             // 
             // dataDetailDiscount
             // 
             this.dataDetailDiscount.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.dataDetailDiscount.CanGrow = false;
             this.dataDetailDiscount.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(78339))});
-            this.dataDetailDiscount.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(78339))});
+            this.dataDetailDiscount.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataDetailDiscount.LocationFloat = new DevExpress.Utils.PointFloat(580.0001F, 5.210018F);
-            this.dataDetailDiscount.Name = StringTable.Get(78402);
+            this.dataDetailDiscount.Name = EmbeddedStrings.StringTable.GetString(78402);
             this.dataDetailDiscount.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.dataDetailDiscount.SizeF = new System.Drawing.SizeF(80F, 17.79004F);
             this.dataDetailDiscount.StylePriority.UseFont = false;
             this.dataDetailDiscount.StylePriority.UseTextAlignment = false;
-            this.dataDetailDiscount.Text = StringTable.Get(78402);
+            this.dataDetailDiscount.Text = EmbeddedStrings.StringTable.GetString(78402);
             this.dataDetailDiscount.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             // 
             // xrRowNumber
             // 
             this.xrRowNumber.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
-            this.xrRowNumber.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xrRowNumber.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.xrRowNumber.LocationFloat = new DevExpress.Utils.PointFloat(4.680125F, 5.209986F);
-            this.xrRowNumber.Name = StringTable.Get(130742);
+            this.xrRowNumber.Name = EmbeddedStrings.StringTable.GetString(130742);
             this.xrRowNumber.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.xrRowNumber.SizeF = new System.Drawing.SizeF(38.19F, 17.79003F);
             this.xrRowNumber.StylePriority.UseFont = false;
@@ -1227,16 +1212,16 @@ namespace ObveTra {
             this.dataDetailUOM.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.dataDetailUOM.CanGrow = false;
             this.dataDetailUOM.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(78439))});
-            this.dataDetailUOM.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(78439))});
+            this.dataDetailUOM.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataDetailUOM.LocationFloat = new DevExpress.Utils.PointFloat(438.9719F, 5.210018F);
-            this.dataDetailUOM.Name = StringTable.Get(78480);
+            this.dataDetailUOM.Name = EmbeddedStrings.StringTable.GetString(78480);
             this.dataDetailUOM.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.dataDetailUOM.SizeF = new System.Drawing.SizeF(45F, 17.79001F);
             this.dataDetailUOM.StylePriority.UseFont = false;
             this.dataDetailUOM.StylePriority.UsePadding = false;
             this.dataDetailUOM.StylePriority.UseTextAlignment = false;
-            this.dataDetailUOM.Text = StringTable.Get(78480);
+            this.dataDetailUOM.Text = EmbeddedStrings.StringTable.GetString(78480);
             this.dataDetailUOM.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // dataDetailAmount
@@ -1244,15 +1229,15 @@ namespace ObveTra {
             this.dataDetailAmount.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.dataDetailAmount.CanGrow = false;
             this.dataDetailAmount.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(78507))});
-            this.dataDetailAmount.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(78507))});
+            this.dataDetailAmount.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataDetailAmount.LocationFloat = new DevExpress.Utils.PointFloat(667.2451F, 5.209955F);
-            this.dataDetailAmount.Name = StringTable.Get(78564);
+            this.dataDetailAmount.Name = EmbeddedStrings.StringTable.GetString(78564);
             this.dataDetailAmount.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.dataDetailAmount.SizeF = new System.Drawing.SizeF(80F, 17.79004F);
             this.dataDetailAmount.StylePriority.UseFont = false;
             this.dataDetailAmount.StylePriority.UseTextAlignment = false;
-            this.dataDetailAmount.Text = StringTable.Get(78564);
+            this.dataDetailAmount.Text = EmbeddedStrings.StringTable.GetString(78564);
             this.dataDetailAmount.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             // 
             // dataDetailQuantity
@@ -1260,15 +1245,15 @@ namespace ObveTra {
             this.dataDetailQuantity.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.dataDetailQuantity.CanGrow = false;
             this.dataDetailQuantity.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(78597))});
-            this.dataDetailQuantity.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(78597))});
+            this.dataDetailQuantity.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataDetailQuantity.LocationFloat = new DevExpress.Utils.PointFloat(398.9719F, 5.209986F);
-            this.dataDetailQuantity.Name = StringTable.Get(78648);
+            this.dataDetailQuantity.Name = EmbeddedStrings.StringTable.GetString(78648);
             this.dataDetailQuantity.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.dataDetailQuantity.SizeF = new System.Drawing.SizeF(40F, 17.79001F);
             this.dataDetailQuantity.StylePriority.UseFont = false;
             this.dataDetailQuantity.StylePriority.UseTextAlignment = false;
-            this.dataDetailQuantity.Text = StringTable.Get(78648);
+            this.dataDetailQuantity.Text = EmbeddedStrings.StringTable.GetString(78648);
             this.dataDetailQuantity.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             // 
             // dataDetailUnitPrice
@@ -1276,31 +1261,31 @@ namespace ObveTra {
             this.dataDetailUnitPrice.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.dataDetailUnitPrice.CanGrow = false;
             this.dataDetailUnitPrice.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(78685))});
-            this.dataDetailUnitPrice.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(78685))});
+            this.dataDetailUnitPrice.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataDetailUnitPrice.LocationFloat = new DevExpress.Utils.PointFloat(492.6249F, 5.210018F);
-            this.dataDetailUnitPrice.Name = StringTable.Get(78738);
+            this.dataDetailUnitPrice.Name = EmbeddedStrings.StringTable.GetString(78738);
             this.dataDetailUnitPrice.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.dataDetailUnitPrice.SizeF = new System.Drawing.SizeF(80F, 17.79F);
             this.dataDetailUnitPrice.StylePriority.UseFont = false;
             this.dataDetailUnitPrice.StylePriority.UseTextAlignment = false;
-            this.dataDetailUnitPrice.Text = StringTable.Get(78738);
+            this.dataDetailUnitPrice.Text = EmbeddedStrings.StringTable.GetString(78738);
             this.dataDetailUnitPrice.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             // 
             // dataDetailDescription
             // 
             this.dataDetailDescription.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.dataDetailDescription.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(78777))});
-            this.dataDetailDescription.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(78777))});
+            this.dataDetailDescription.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataDetailDescription.LocationFloat = new DevExpress.Utils.PointFloat(52.9F, 5.209986F);
             this.dataDetailDescription.Multiline = true;
-            this.dataDetailDescription.Name = StringTable.Get(78834);
+            this.dataDetailDescription.Name = EmbeddedStrings.StringTable.GetString(78834);
             this.dataDetailDescription.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.dataDetailDescription.SizeF = new System.Drawing.SizeF(332.71F, 17.79003F);
             this.dataDetailDescription.StylePriority.UseFont = false;
             this.dataDetailDescription.StylePriority.UseTextAlignment = false;
-            this.dataDetailDescription.Text = StringTable.Get(78834);
+            this.dataDetailDescription.Text = EmbeddedStrings.StringTable.GetString(78834);
             this.dataDetailDescription.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // GroupHeader1
@@ -1314,52 +1299,52 @@ namespace ObveTra {
             this.lblDetailAmount,
             this.lblDetailNo});
             this.GroupHeader1.HeightF = 28.45829F;
-            this.GroupHeader1.Name = StringTable.Get(25295);
+            this.GroupHeader1.Name = EmbeddedStrings.StringTable.GetString(25295);
             this.GroupHeader1.RepeatEveryPage = true;
             // 
             // lblDetailDiscount
             // 
             this.lblDetailDiscount.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.lblDetailDiscount.CanGrow = false;
-            this.lblDetailDiscount.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblDetailDiscount.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblDetailDiscount.LocationFloat = new DevExpress.Utils.PointFloat(580F, 2.04169F);
-            this.lblDetailDiscount.Name = StringTable.Get(78965);
+            this.lblDetailDiscount.Name = EmbeddedStrings.StringTable.GetString(78965);
             this.lblDetailDiscount.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.lblDetailDiscount.SizeF = new System.Drawing.SizeF(80F, 17.79004F);
             this.lblDetailDiscount.StylePriority.UseFont = false;
             this.lblDetailDiscount.StylePriority.UseTextAlignment = false;
-            this.lblDetailDiscount.Text = StringTable.Get(24655);
+            this.lblDetailDiscount.Text = EmbeddedStrings.StringTable.GetString(24655);
             this.lblDetailDiscount.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             // 
             // lblDetailNo
             // 
             this.lblDetailNo.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.lblDetailNo.CanGrow = false;
-            this.lblDetailNo.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblDetailNo.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblDetailNo.LocationFloat = new DevExpress.Utils.PointFloat(4.680125F, 2.04169F);
-            this.lblDetailNo.Name = StringTable.Get(77674);
+            this.lblDetailNo.Name = EmbeddedStrings.StringTable.GetString(77674);
             this.lblDetailNo.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.lblDetailNo.SizeF = new System.Drawing.SizeF(38.19F, 17.79003F);
             this.lblDetailNo.StylePriority.UseFont = false;
             this.lblDetailNo.StylePriority.UseTextAlignment = false;
-            this.lblDetailNo.Text = StringTable.Get(130991);
+            this.lblDetailNo.Text = EmbeddedStrings.StringTable.GetString(130991);
             this.lblDetailNo.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             // 
             // GroupFooter1
             // 
             this.GroupFooter1.HeightF = 7F;
-            this.GroupFooter1.Name = StringTable.Get(25361);
+            this.GroupFooter1.Name = EmbeddedStrings.StringTable.GetString(25361);
             this.GroupFooter1.PrintAtBottom = true;
             this.GroupFooter1.RepeatEveryPage = true;
             // 
             // quotationDataSet1
             // 
-            this.quotationDataSet1.DataSetName = StringTable.Get(79000);
+            this.quotationDataSet1.DataSetName = EmbeddedStrings.StringTable.GetString(79000);
             this.quotationDataSet1.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
             // 
             // xrControlStyle1
             // 
-            this.xrControlStyle1.Name = StringTable.Get(79033);
+            this.xrControlStyle1.Name = EmbeddedStrings.StringTable.GetString(79033);
             this.xrControlStyle1.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
             // 
             // xrCrossBandBox1
@@ -1369,7 +1354,7 @@ namespace ObveTra {
             this.xrCrossBandBox1.EndBand = this.GroupFooter1;
             this.xrCrossBandBox1.EndPointFloat = new DevExpress.Utils.PointFloat(0F, 5F);
             this.xrCrossBandBox1.LocationFloat = new DevExpress.Utils.PointFloat(0F, 1F);
-            this.xrCrossBandBox1.Name = StringTable.Get(79064);
+            this.xrCrossBandBox1.Name = EmbeddedStrings.StringTable.GetString(79064);
             this.xrCrossBandBox1.StartBand = this.GroupHeader1;
             this.xrCrossBandBox1.StartPointFloat = new DevExpress.Utils.PointFloat(0F, 1F);
             this.xrCrossBandBox1.WidthF = 750.9999F;
@@ -1416,7 +1401,7 @@ namespace ObveTra {
             this.dataCompanyAddress1});
             this.ReportFooter.HeightF = 464F;
             this.ReportFooter.KeepTogether = true;
-            this.ReportFooter.Name = StringTable.Get(24337);
+            this.ReportFooter.Name = EmbeddedStrings.StringTable.GetString(24337);
             this.ReportFooter.PrintAtBottom = true;
             // 
             // xrLabel1
@@ -1424,45 +1409,45 @@ namespace ObveTra {
             this.xrLabel1.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.xrLabel1.CanShrink = true;
             this.xrLabel1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(79095))});
-            this.xrLabel1.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(79095))});
+            this.xrLabel1.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.xrLabel1.LocationFloat = new DevExpress.Utils.PointFloat(4.680125F, 9.999974F);
             this.xrLabel1.Multiline = true;
-            this.xrLabel1.Name = StringTable.Get(24102);
+            this.xrLabel1.Name = EmbeddedStrings.StringTable.GetString(24102);
             this.xrLabel1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.xrLabel1.SizeF = new System.Drawing.SizeF(421.9715F, 52.78994F);
             this.xrLabel1.StylePriority.UseFont = false;
             this.xrLabel1.StylePriority.UseTextAlignment = false;
-            this.xrLabel1.Text = StringTable.Get(24102);
+            this.xrLabel1.Text = EmbeddedStrings.StringTable.GetString(24102);
             this.xrLabel1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
             // dataSummaryTaxAmount
             // 
             this.dataSummaryTaxAmount.CanGrow = false;
             this.dataSummaryTaxAmount.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(79154))});
-            this.dataSummaryTaxAmount.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(79154))});
+            this.dataSummaryTaxAmount.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataSummaryTaxAmount.LocationFloat = new DevExpress.Utils.PointFloat(605.2033F, 133.9501F);
-            this.dataSummaryTaxAmount.Name = StringTable.Get(79209);
+            this.dataSummaryTaxAmount.Name = EmbeddedStrings.StringTable.GetString(79209);
             this.dataSummaryTaxAmount.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.dataSummaryTaxAmount.SizeF = new System.Drawing.SizeF(142.0418F, 17.79003F);
             this.dataSummaryTaxAmount.StylePriority.UseFont = false;
             this.dataSummaryTaxAmount.StylePriority.UseTextAlignment = false;
-            this.dataSummaryTaxAmount.Text = StringTable.Get(79209);
+            this.dataSummaryTaxAmount.Text = EmbeddedStrings.StringTable.GetString(79209);
             this.dataSummaryTaxAmount.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             // 
             // lblSummaryTaxAmount
             // 
             this.lblSummaryTaxAmount.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.lblSummaryTaxAmount.CanGrow = false;
-            this.lblSummaryTaxAmount.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblSummaryTaxAmount.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblSummaryTaxAmount.LocationFloat = new DevExpress.Utils.PointFloat(448.9582F, 133.9501F);
-            this.lblSummaryTaxAmount.Name = StringTable.Get(79250);
+            this.lblSummaryTaxAmount.Name = EmbeddedStrings.StringTable.GetString(79250);
             this.lblSummaryTaxAmount.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.lblSummaryTaxAmount.SizeF = new System.Drawing.SizeF(145.8091F, 17.79003F);
             this.lblSummaryTaxAmount.StylePriority.UseFont = false;
             this.lblSummaryTaxAmount.StylePriority.UseTextAlignment = false;
-            this.lblSummaryTaxAmount.Text = StringTable.Get(79289);
+            this.lblSummaryTaxAmount.Text = EmbeddedStrings.StringTable.GetString(79289);
             this.lblSummaryTaxAmount.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             // 
             // pnSignature
@@ -1475,28 +1460,28 @@ namespace ObveTra {
             this.lblSummaryApprovedBy,
             this.dataSummarySalesPerson});
             this.pnSignature.LocationFloat = new DevExpress.Utils.PointFloat(4.680125F, 198F);
-            this.pnSignature.Name = StringTable.Get(79298);
+            this.pnSignature.Name = EmbeddedStrings.StringTable.GetString(79298);
             this.pnSignature.SizeF = new System.Drawing.SizeF(723.9F, 156.7283F);
             // 
             // lblSummaryPreparedBy
             // 
             this.lblSummaryPreparedBy.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.lblSummaryPreparedBy.CanShrink = true;
-            this.lblSummaryPreparedBy.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblSummaryPreparedBy.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblSummaryPreparedBy.LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F);
-            this.lblSummaryPreparedBy.Name = StringTable.Get(79321);
+            this.lblSummaryPreparedBy.Name = EmbeddedStrings.StringTable.GetString(79321);
             this.lblSummaryPreparedBy.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.lblSummaryPreparedBy.SizeF = new System.Drawing.SizeF(142.19F, 17.79002F);
             this.lblSummaryPreparedBy.StylePriority.UseFont = false;
             this.lblSummaryPreparedBy.StylePriority.UseTextAlignment = false;
-            this.lblSummaryPreparedBy.Text = StringTable.Get(79362);
+            this.lblSummaryPreparedBy.Text = EmbeddedStrings.StringTable.GetString(79362);
             this.lblSummaryPreparedBy.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // picSalesPersonSignature
             // 
             this.picSalesPersonSignature.KeepTogether = false;
             this.picSalesPersonSignature.LocationFloat = new DevExpress.Utils.PointFloat(62.5F, 25F);
-            this.picSalesPersonSignature.Name = StringTable.Get(31152);
+            this.picSalesPersonSignature.Name = EmbeddedStrings.StringTable.GetString(31152);
             this.picSalesPersonSignature.SizeF = new System.Drawing.SizeF(160F, 100F);
             this.picSalesPersonSignature.Sizing = DevExpress.XtraPrinting.ImageSizeMode.StretchImage;
             // 
@@ -1504,189 +1489,189 @@ namespace ObveTra {
             // 
             this.xrLine9.KeepTogether = false;
             this.xrLine9.LocationFloat = new DevExpress.Utils.PointFloat(0F, 125F);
-            this.xrLine9.Name = StringTable.Get(164895);
+            this.xrLine9.Name = EmbeddedStrings.StringTable.GetString(164895);
             this.xrLine9.SizeF = new System.Drawing.SizeF(273.9583F, 11.45831F);
             // 
             // xrLine5
             // 
             this.xrLine5.KeepTogether = false;
             this.xrLine5.LocationFloat = new DevExpress.Utils.PointFloat(400F, 125F);
-            this.xrLine5.Name = StringTable.Get(79387);
+            this.xrLine5.Name = EmbeddedStrings.StringTable.GetString(79387);
             this.xrLine5.SizeF = new System.Drawing.SizeF(273.9583F, 11.45831F);
             // 
             // lblSummaryApprovedBy
             // 
             this.lblSummaryApprovedBy.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.lblSummaryApprovedBy.CanShrink = true;
-            this.lblSummaryApprovedBy.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblSummaryApprovedBy.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblSummaryApprovedBy.LocationFloat = new DevExpress.Utils.PointFloat(400F, 0F);
-            this.lblSummaryApprovedBy.Name = StringTable.Get(79447);
+            this.lblSummaryApprovedBy.Name = EmbeddedStrings.StringTable.GetString(79447);
             this.lblSummaryApprovedBy.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.lblSummaryApprovedBy.SizeF = new System.Drawing.SizeF(142.19F, 17.79002F);
             this.lblSummaryApprovedBy.StylePriority.UseFont = false;
             this.lblSummaryApprovedBy.StylePriority.UseTextAlignment = false;
-            this.lblSummaryApprovedBy.Text = StringTable.Get(79488);
+            this.lblSummaryApprovedBy.Text = EmbeddedStrings.StringTable.GetString(79488);
             this.lblSummaryApprovedBy.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // dataSummarySalesPerson
             // 
             this.dataSummarySalesPerson.CanGrow = false;
             this.dataSummarySalesPerson.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(74040))});
-            this.dataSummarySalesPerson.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(74040))});
+            this.dataSummarySalesPerson.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataSummarySalesPerson.LocationFloat = new DevExpress.Utils.PointFloat(0F, 137.5F);
-            this.dataSummarySalesPerson.Name = StringTable.Get(79402);
+            this.dataSummarySalesPerson.Name = EmbeddedStrings.StringTable.GetString(79402);
             this.dataSummarySalesPerson.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.dataSummarySalesPerson.SizeF = new System.Drawing.SizeF(275.64F, 17.7901F);
             this.dataSummarySalesPerson.StylePriority.UseFont = false;
             this.dataSummarySalesPerson.StylePriority.UseTextAlignment = false;
-            this.dataSummarySalesPerson.Text = StringTable.Get(79402);
+            this.dataSummarySalesPerson.Text = EmbeddedStrings.StringTable.GetString(79402);
             this.dataSummarySalesPerson.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             // 
             // xrLabel2
             // 
             this.xrLabel2.CanGrow = false;
             this.xrLabel2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(72880))});
-            this.xrLabel2.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(72880))});
+            this.xrLabel2.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.xrLabel2.LocationFloat = new DevExpress.Utils.PointFloat(0F, 357.4584F);
-            this.xrLabel2.Name = StringTable.Get(24052);
+            this.xrLabel2.Name = EmbeddedStrings.StringTable.GetString(24052);
             this.xrLabel2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.xrLabel2.SizeF = new System.Drawing.SizeF(308.3182F, 17.79167F);
             this.xrLabel2.StylePriority.UseFont = false;
             this.xrLabel2.StylePriority.UseTextAlignment = false;
-            this.xrLabel2.Text = StringTable.Get(24052);
+            this.xrLabel2.Text = EmbeddedStrings.StringTable.GetString(24052);
             this.xrLabel2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // xrLine6
             // 
             this.xrLine6.LocationFloat = new DevExpress.Utils.PointFloat(0F, 375.25F);
-            this.xrLine6.Name = StringTable.Get(79513);
+            this.xrLine6.Name = EmbeddedStrings.StringTable.GetString(79513);
             this.xrLine6.SizeF = new System.Drawing.SizeF(750.9999F, 8.626617F);
             // 
             // xrLine4
             // 
             this.xrLine4.LocationFloat = new DevExpress.Utils.PointFloat(490.6441F, 154.1381F);
-            this.xrLine4.Name = StringTable.Get(79528);
+            this.xrLine4.Name = EmbeddedStrings.StringTable.GetString(79528);
             this.xrLine4.SizeF = new System.Drawing.SizeF(256.6062F, 5.28183F);
             // 
             // dataSummaryShipping
             // 
             this.dataSummaryShipping.CanGrow = false;
             this.dataSummaryShipping.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(79543))});
-            this.dataSummaryShipping.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(79543))});
+            this.dataSummaryShipping.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataSummaryShipping.LocationFloat = new DevExpress.Utils.PointFloat(605.2083F, 116.1601F);
-            this.dataSummaryShipping.Name = StringTable.Get(79596);
+            this.dataSummaryShipping.Name = EmbeddedStrings.StringTable.GetString(79596);
             this.dataSummaryShipping.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.dataSummaryShipping.SizeF = new System.Drawing.SizeF(142.0418F, 17.79003F);
             this.dataSummaryShipping.StylePriority.UseFont = false;
             this.dataSummaryShipping.StylePriority.UseTextAlignment = false;
-            this.dataSummaryShipping.Text = StringTable.Get(79596);
+            this.dataSummaryShipping.Text = EmbeddedStrings.StringTable.GetString(79596);
             this.dataSummaryShipping.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             // 
             // dataSummarySubTotal
             // 
             this.dataSummarySubTotal.CanGrow = false;
             this.dataSummarySubTotal.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(79672))});
-            this.dataSummarySubTotal.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(79672))});
+            this.dataSummarySubTotal.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataSummarySubTotal.LocationFloat = new DevExpress.Utils.PointFloat(605.2085F, 8.406766F);
-            this.dataSummarySubTotal.Name = StringTable.Get(79725);
+            this.dataSummarySubTotal.Name = EmbeddedStrings.StringTable.GetString(79725);
             this.dataSummarySubTotal.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.dataSummarySubTotal.SizeF = new System.Drawing.SizeF(142.0417F, 17.79003F);
             this.dataSummarySubTotal.StylePriority.UseFont = false;
             this.dataSummarySubTotal.StylePriority.UseTextAlignment = false;
-            this.dataSummarySubTotal.Text = StringTable.Get(79725);
+            this.dataSummarySubTotal.Text = EmbeddedStrings.StringTable.GetString(79725);
             this.dataSummarySubTotal.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             // 
             // dataSummaryDiscount
             // 
             this.dataSummaryDiscount.CanGrow = false;
             this.dataSummaryDiscount.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(79764))});
-            this.dataSummaryDiscount.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(79764))});
+            this.dataSummaryDiscount.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataSummaryDiscount.LocationFloat = new DevExpress.Utils.PointFloat(605.2085F, 27.20992F);
-            this.dataSummaryDiscount.Name = StringTable.Get(79817);
+            this.dataSummaryDiscount.Name = EmbeddedStrings.StringTable.GetString(79817);
             this.dataSummaryDiscount.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.dataSummaryDiscount.SizeF = new System.Drawing.SizeF(142.0417F, 17.79003F);
             this.dataSummaryDiscount.StylePriority.UseFont = false;
             this.dataSummaryDiscount.StylePriority.UseTextAlignment = false;
-            this.dataSummaryDiscount.Text = StringTable.Get(79817);
+            this.dataSummaryDiscount.Text = EmbeddedStrings.StringTable.GetString(79817);
             this.dataSummaryDiscount.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             // 
             // dataSummaryTotalTax1
             // 
             this.dataSummaryTotalTax1.CanGrow = false;
             this.dataSummaryTotalTax1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(79856))});
-            this.dataSummaryTotalTax1.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(79856))});
+            this.dataSummaryTotalTax1.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataSummaryTotalTax1.LocationFloat = new DevExpress.Utils.PointFloat(605.2084F, 62.78998F);
-            this.dataSummaryTotalTax1.Name = StringTable.Get(79911);
+            this.dataSummaryTotalTax1.Name = EmbeddedStrings.StringTable.GetString(79911);
             this.dataSummaryTotalTax1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.dataSummaryTotalTax1.SizeF = new System.Drawing.SizeF(142.0417F, 17.79003F);
             this.dataSummaryTotalTax1.StylePriority.UseFont = false;
             this.dataSummaryTotalTax1.StylePriority.UseTextAlignment = false;
-            this.dataSummaryTotalTax1.Text = StringTable.Get(79911);
+            this.dataSummaryTotalTax1.Text = EmbeddedStrings.StringTable.GetString(79911);
             this.dataSummaryTotalTax1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             // 
             // dataSummaryTotalTax2
             // 
             this.dataSummaryTotalTax2.CanGrow = false;
             this.dataSummaryTotalTax2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(79952))});
-            this.dataSummaryTotalTax2.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(79952))});
+            this.dataSummaryTotalTax2.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataSummaryTotalTax2.LocationFloat = new DevExpress.Utils.PointFloat(605.2085F, 80.58001F);
-            this.dataSummaryTotalTax2.Name = StringTable.Get(80007);
+            this.dataSummaryTotalTax2.Name = EmbeddedStrings.StringTable.GetString(80007);
             this.dataSummaryTotalTax2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.dataSummaryTotalTax2.SizeF = new System.Drawing.SizeF(142.0417F, 17.79003F);
             this.dataSummaryTotalTax2.StylePriority.UseFont = false;
             this.dataSummaryTotalTax2.StylePriority.UseTextAlignment = false;
-            this.dataSummaryTotalTax2.Text = StringTable.Get(80007);
+            this.dataSummaryTotalTax2.Text = EmbeddedStrings.StringTable.GetString(80007);
             this.dataSummaryTotalTax2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             // 
             // dataSummaryTotalTax3
             // 
             this.dataSummaryTotalTax3.CanGrow = false;
             this.dataSummaryTotalTax3.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(80048))});
-            this.dataSummaryTotalTax3.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(80048))});
+            this.dataSummaryTotalTax3.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataSummaryTotalTax3.LocationFloat = new DevExpress.Utils.PointFloat(605.2085F, 98.37004F);
-            this.dataSummaryTotalTax3.Name = StringTable.Get(80103);
+            this.dataSummaryTotalTax3.Name = EmbeddedStrings.StringTable.GetString(80103);
             this.dataSummaryTotalTax3.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.dataSummaryTotalTax3.SizeF = new System.Drawing.SizeF(142.0417F, 17.79003F);
             this.dataSummaryTotalTax3.StylePriority.UseFont = false;
             this.dataSummaryTotalTax3.StylePriority.UseTextAlignment = false;
-            this.dataSummaryTotalTax3.Text = StringTable.Get(80103);
+            this.dataSummaryTotalTax3.Text = EmbeddedStrings.StringTable.GetString(80103);
             this.dataSummaryTotalTax3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             // 
             // lblSummaryTotal
             // 
             this.lblSummaryTotal.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.lblSummaryTotal.CanGrow = false;
-            this.lblSummaryTotal.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblSummaryTotal.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblSummaryTotal.LocationFloat = new DevExpress.Utils.PointFloat(448.9583F, 159.42F);
-            this.lblSummaryTotal.Name = StringTable.Get(80144);
+            this.lblSummaryTotal.Name = EmbeddedStrings.StringTable.GetString(80144);
             this.lblSummaryTotal.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.lblSummaryTotal.SizeF = new System.Drawing.SizeF(145.8091F, 17.79003F);
             this.lblSummaryTotal.StylePriority.UseFont = false;
             this.lblSummaryTotal.StylePriority.UseTextAlignment = false;
-            this.lblSummaryTotal.Text = StringTable.Get(24379);
+            this.lblSummaryTotal.Text = EmbeddedStrings.StringTable.GetString(24379);
             this.lblSummaryTotal.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             // 
             // dataSummaryTotal
             // 
             this.dataSummaryTotal.CanGrow = false;
             this.dataSummaryTotal.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(80175))});
-            this.dataSummaryTotal.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(80175))});
+            this.dataSummaryTotal.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataSummaryTotal.LocationFloat = new DevExpress.Utils.PointFloat(605.2085F, 159.42F);
-            this.dataSummaryTotal.Name = StringTable.Get(80222);
+            this.dataSummaryTotal.Name = EmbeddedStrings.StringTable.GetString(80222);
             this.dataSummaryTotal.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.dataSummaryTotal.SizeF = new System.Drawing.SizeF(142.0417F, 17.79003F);
             this.dataSummaryTotal.StylePriority.UseFont = false;
             this.dataSummaryTotal.StylePriority.UseTextAlignment = false;
-            this.dataSummaryTotal.Text = StringTable.Get(80222);
+            this.dataSummaryTotal.Text = EmbeddedStrings.StringTable.GetString(80222);
             this.dataSummaryTotal.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             // 
             // xrCrossBandLine2
@@ -1695,7 +1680,7 @@ namespace ObveTra {
             this.xrCrossBandLine2.EndBand = this.GroupFooter1;
             this.xrCrossBandLine2.EndPointFloat = new DevExpress.Utils.PointFloat(391.6667F, 2.916654F);
             this.xrCrossBandLine2.LocationFloat = new DevExpress.Utils.PointFloat(391.6667F, 0F);
-            this.xrCrossBandLine2.Name = StringTable.Get(80288);
+            this.xrCrossBandLine2.Name = EmbeddedStrings.StringTable.GetString(80288);
             this.xrCrossBandLine2.StartBand = this.GroupHeader1;
             this.xrCrossBandLine2.StartPointFloat = new DevExpress.Utils.PointFloat(391.6667F, 0F);
             this.xrCrossBandLine2.WidthF = 1.041687F;
@@ -1706,7 +1691,7 @@ namespace ObveTra {
             this.xrCrossBandLine3.EndBand = this.GroupFooter1;
             this.xrCrossBandLine3.EndPointFloat = new DevExpress.Utils.PointFloat(487.5F, 2.916654F);
             this.xrCrossBandLine3.LocationFloat = new DevExpress.Utils.PointFloat(487.5F, 0F);
-            this.xrCrossBandLine3.Name = StringTable.Get(80321);
+            this.xrCrossBandLine3.Name = EmbeddedStrings.StringTable.GetString(80321);
             this.xrCrossBandLine3.StartBand = this.GroupHeader1;
             this.xrCrossBandLine3.StartPointFloat = new DevExpress.Utils.PointFloat(487.5F, 0F);
             this.xrCrossBandLine3.WidthF = 1.041656F;
@@ -1717,7 +1702,7 @@ namespace ObveTra {
             this.xrCrossBandLine4.EndBand = this.GroupFooter1;
             this.xrCrossBandLine4.EndPointFloat = new DevExpress.Utils.PointFloat(662.5F, 5F);
             this.xrCrossBandLine4.LocationFloat = new DevExpress.Utils.PointFloat(662.5F, 1.000023F);
-            this.xrCrossBandLine4.Name = StringTable.Get(80354);
+            this.xrCrossBandLine4.Name = EmbeddedStrings.StringTable.GetString(80354);
             this.xrCrossBandLine4.StartBand = this.GroupHeader1;
             this.xrCrossBandLine4.StartPointFloat = new DevExpress.Utils.PointFloat(662.5F, 1.000023F);
             this.xrCrossBandLine4.WidthF = 1.041687F;
@@ -1728,7 +1713,7 @@ namespace ObveTra {
             this.xrCrossBandLine1.EndBand = this.GroupFooter1;
             this.xrCrossBandLine1.EndPointFloat = new DevExpress.Utils.PointFloat(47F, 5F);
             this.xrCrossBandLine1.LocationFloat = new DevExpress.Utils.PointFloat(47F, 1F);
-            this.xrCrossBandLine1.Name = StringTable.Get(80255);
+            this.xrCrossBandLine1.Name = EmbeddedStrings.StringTable.GetString(80255);
             this.xrCrossBandLine1.StartBand = this.GroupHeader1;
             this.xrCrossBandLine1.StartPointFloat = new DevExpress.Utils.PointFloat(47F, 1F);
             this.xrCrossBandLine1.WidthF = 1F;
@@ -1739,7 +1724,7 @@ namespace ObveTra {
             this.xrCrossBandLine5.EndBand = this.GroupFooter1;
             this.xrCrossBandLine5.EndPointFloat = new DevExpress.Utils.PointFloat(575F, 5F);
             this.xrCrossBandLine5.LocationFloat = new DevExpress.Utils.PointFloat(575F, 1F);
-            this.xrCrossBandLine5.Name = StringTable.Get(80387);
+            this.xrCrossBandLine5.Name = EmbeddedStrings.StringTable.GetString(80387);
             this.xrCrossBandLine5.StartBand = this.GroupHeader1;
             this.xrCrossBandLine5.StartPointFloat = new DevExpress.Utils.PointFloat(575F, 1F);
             this.xrCrossBandLine5.WidthF = 1.041687F;
@@ -1748,29 +1733,29 @@ namespace ObveTra {
             // 
             this.lblSummaryAdditionalDiscount.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.lblSummaryAdditionalDiscount.CanGrow = false;
-            this.lblSummaryAdditionalDiscount.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblSummaryAdditionalDiscount.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblSummaryAdditionalDiscount.LocationFloat = new DevExpress.Utils.PointFloat(448.9582F, 44.99995F);
-            this.lblSummaryAdditionalDiscount.Name = StringTable.Get(80420);
+            this.lblSummaryAdditionalDiscount.Name = EmbeddedStrings.StringTable.GetString(80420);
             this.lblSummaryAdditionalDiscount.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.lblSummaryAdditionalDiscount.SizeF = new System.Drawing.SizeF(145.8091F, 17.79003F);
             this.lblSummaryAdditionalDiscount.StylePriority.UseFont = false;
             this.lblSummaryAdditionalDiscount.StylePriority.UseTextAlignment = false;
-            this.lblSummaryAdditionalDiscount.Text = StringTable.Get(80477);
+            this.lblSummaryAdditionalDiscount.Text = EmbeddedStrings.StringTable.GetString(80477);
             this.lblSummaryAdditionalDiscount.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             // 
             // dataSummaryAdditionalDiscount
             // 
             this.dataSummaryAdditionalDiscount.CanGrow = false;
             this.dataSummaryAdditionalDiscount.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding(StringTable.Get(23776), null, StringTable.Get(80506))});
-            this.dataSummaryAdditionalDiscount.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            new DevExpress.XtraReports.UI.XRBinding(EmbeddedStrings.StringTable.GetString(23776), null, EmbeddedStrings.StringTable.GetString(80506))});
+            this.dataSummaryAdditionalDiscount.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataSummaryAdditionalDiscount.LocationFloat = new DevExpress.Utils.PointFloat(605.2086F, 44.99989F);
-            this.dataSummaryAdditionalDiscount.Name = StringTable.Get(80579);
+            this.dataSummaryAdditionalDiscount.Name = EmbeddedStrings.StringTable.GetString(80579);
             this.dataSummaryAdditionalDiscount.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.dataSummaryAdditionalDiscount.SizeF = new System.Drawing.SizeF(142.0417F, 17.79003F);
             this.dataSummaryAdditionalDiscount.StylePriority.UseFont = false;
             this.dataSummaryAdditionalDiscount.StylePriority.UseTextAlignment = false;
-            this.dataSummaryAdditionalDiscount.Text = StringTable.Get(80579);
+            this.dataSummaryAdditionalDiscount.Text = EmbeddedStrings.StringTable.GetString(80579);
             this.dataSummaryAdditionalDiscount.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             // 
             // QuotationReport7
@@ -1790,13 +1775,13 @@ namespace ObveTra {
             this.xrCrossBandLine3,
             this.xrCrossBandLine2,
             this.xrCrossBandBox1});
-            this.DataMember = StringTable.Get(6649);
+            this.DataMember = EmbeddedStrings.StringTable.GetString(6649);
             this.DataSource = this.quotationDataSet1;
-            this.Font = new System.Drawing.Font(StringTable.Get(80638), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(80638), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Margins = new System.Drawing.Printing.Margins(48, 51, 42, 42);
             this.StyleSheet.AddRange(new DevExpress.XtraReports.UI.XRControlStyle[] {
             this.xrControlStyle1});
-            this.Version = StringTable.Get(25173);
+            this.Version = EmbeddedStrings.StringTable.GetString(25173);
             ((System.ComponentModel.ISupportInitialize)(this.xrTable1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.quotationDataSet1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
@@ -1805,125 +1790,6 @@ namespace ObveTra {
 
         #endregion
 
-        private DevExpress.XtraReports.UI.DetailBand Detail;
-        private DevExpress.XtraReports.UI.TopMarginBand TopMargin;
-        private DevExpress.XtraReports.UI.XRLabel dataCompanyName;
-        private DevExpress.XtraReports.UI.BottomMarginBand BottomMargin;
-        private DevExpress.XtraReports.UI.XRControlStyle xrControlStyle1;
-        private DevExpress.XtraReports.UI.PageHeaderBand PageHeader;
-        private DevExpress.XtraReports.UI.PageFooterBand PageFooter;
-        private DevExpress.XtraReports.UI.DetailReportBand DetailReport;
-        private DevExpress.XtraReports.UI.DetailBand Detail1;
-        private DevExpress.XtraReports.UI.ReportFooterBand ReportFooter;
-        private DevExpress.XtraReports.UI.XRLabel xrLabel6;
-        private DevExpress.XtraReports.UI.XRLabel xrLabel5;
-        private DevExpress.XtraReports.UI.XRLabel xrLabel3;
-        private DevExpress.XtraReports.UI.XRLabel xrLabel4;
-        private DevExpress.XtraReports.UI.XRLabel xrLabel9;
-        private DevExpress.XtraReports.UI.XRLabel lblCompanyRegNo;
-        private DevExpress.XtraReports.UI.XRLine xrLine2;
-        private DevExpress.XtraReports.UI.XRLine xrLine1;
-        private DevExpress.XtraReports.UI.XRLabel lblHeaderShipTo;
-        private DevExpress.XtraReports.UI.XRTable xrTable1;
-        private DevExpress.XtraReports.UI.XRTableRow xrTableRow1;
-        private DevExpress.XtraReports.UI.XRTableCell lblCode;
-        private DevExpress.XtraReports.UI.XRTableCell lblHeaderShippingDate;
-        private DevExpress.XtraReports.UI.XRTableRow xrTableRow2;
-        private DevExpress.XtraReports.UI.XRTableCell lblHeaderDate;
-        private DevExpress.XtraReports.UI.XRTableCell cellOrderNo;
-        private DevExpress.XtraReports.UI.XRTableRow xrTableRow9;
-        private DevExpress.XtraReports.UI.XRTableCell lblHeaderTerms;
-        private DevExpress.XtraReports.UI.XRTableCell xrTableCell26;
-        private DevExpress.XtraReports.UI.XRLabel lblDateFormat;
-        private DevExpress.XtraReports.UI.XRLabel dataHeaderShipToContactPersonFax;
-        private DevExpress.XtraReports.UI.XRLabel lblHeaderShipToFax;
-        private DevExpress.XtraReports.UI.XRLabel dataHeaderShipToContactPersonPhone;
-        private DevExpress.XtraReports.UI.XRLabel lblHeaderShipToPhone;
-        private DevExpress.XtraReports.UI.XRLabel dataHeaderBillToContactPersonFax;
-        private DevExpress.XtraReports.UI.XRLabel lblHeaderBillToFax;
-        private DevExpress.XtraReports.UI.XRLabel lblHeaderBillToPhone;
-        private DevExpress.XtraReports.UI.XRLabel dataHeaderBillToContactPersonPhone;
-        private DevExpress.XtraReports.UI.XRLabel dataHeaderShipToAddress4;
-        private DevExpress.XtraReports.UI.XRLabel dataHeaderShipToAddress3;
-        private DevExpress.XtraReports.UI.XRLabel dataHeaderShipToAddress2;
-        private DevExpress.XtraReports.UI.XRLabel dataHeaderShipToAddress1;
-        private DevExpress.XtraReports.UI.XRLabel dataHeaderBillToAddress4;
-        private DevExpress.XtraReports.UI.XRLabel dataHeaderBillToAddress3;
-        private DevExpress.XtraReports.UI.XRLabel dataHeaderBillToAddress2;
-        private DevExpress.XtraReports.UI.XRLabel dataHeaderBillToAddress1;
-        private DevExpress.XtraReports.UI.XRLabel dataHeaderCustomerName2;
-        private DevExpress.XtraReports.UI.XRLabel dataHeaderCustomerName1;
-        private DevExpress.XtraReports.UI.XRLabel dataHeaderShipToContactPerson;
-        private DevExpress.XtraReports.UI.XRLabel dataHeaderBillToContactPerson;
-        private DevExpress.XtraReports.UI.XRLabel lblHeader;
-        private DevExpress.XtraReports.UI.XRLabel lblHeaderBillTo;
-        private DevExpress.XtraReports.UI.XRLabel dataCompanyWebsite;
-        private DevExpress.XtraReports.UI.XRLabel lblCompanyWebsite;
-        private DevExpress.XtraReports.UI.XRLabel dataCompanyEmail;
-        private DevExpress.XtraReports.UI.XRLabel lblCompanyEmail;
-        private DevExpress.XtraReports.UI.XRLabel dataCompanyFax;
-        private DevExpress.XtraReports.UI.XRLabel lblCompanyFax;
-        private DevExpress.XtraReports.UI.XRLabel dataCompanyPhone;
-        private DevExpress.XtraReports.UI.XRLabel lblCompanyPhone;
-        private DevExpress.XtraReports.UI.XRLabel dataCompanyAddress4;
-        private DevExpress.XtraReports.UI.XRLabel dataCompanyAddress3;
-        private DevExpress.XtraReports.UI.XRLabel dataCompanyAddress2;
-        private DevExpress.XtraReports.UI.XRLabel dataCompanyAddress1;
-        private DevExpress.XtraReports.UI.XRLine xrLine3;
-        private DevExpress.XtraReports.UI.XRLabel lblDetailAmount;
-        private DevExpress.XtraReports.UI.XRLabel lblDetailQuantity;
-        private DevExpress.XtraReports.UI.XRLabel lblDetailUnitPrice;
-        private DevExpress.XtraReports.UI.XRLabel lblDetailDescription;
-        private DevExpress.XtraReports.UI.XRPageInfo xrPageInfo1;
-        private DevExpress.XtraReports.UI.XRLabel lblSummaryShipping;
-        private DevExpress.XtraReports.UI.XRLabel dataSummaryTaxName3;
-        private DevExpress.XtraReports.UI.XRLabel dataSummaryTaxName2;
-        private DevExpress.XtraReports.UI.XRLabel dataSummaryTaxName1;
-        private DevExpress.XtraReports.UI.XRLabel lblSummaryDiscount;
-        private DevExpress.XtraReports.UI.XRLabel lblSummarySubTotal;
-        private DevExpress.XtraReports.UI.XRLabel dataSummaryNote;
-        private DevExpress.XtraReports.UI.XRLabel lblNoteTitle;
-        private DevExpress.XtraReports.UI.XRLabel dataDetailDiscount;
-        private DevExpress.XtraReports.UI.XRLabel xrRowNumber;
-        private DevExpress.XtraReports.UI.XRLabel dataDetailUOM;
-        private DevExpress.XtraReports.UI.XRLabel dataDetailAmount;
-        private DevExpress.XtraReports.UI.XRLabel dataDetailQuantity;
-        private DevExpress.XtraReports.UI.XRLabel dataDetailUnitPrice;
-        private DevExpress.XtraReports.UI.XRLabel dataDetailDescription;
-        private DevExpress.XtraReports.UI.GroupHeaderBand GroupHeader1;
-        private DevExpress.XtraReports.UI.XRLabel lblDetailDiscount;
-        private DevExpress.XtraReports.UI.XRLabel lblDetailNo;
-        private DevExpress.XtraReports.UI.GroupFooterBand GroupFooter1;
-        private ObveTra.Business.QuotationDataSet quotationDataSet1;
-        private DevExpress.XtraReports.UI.XRCrossBandBox xrCrossBandBox1;
-        private DevExpress.XtraReports.UI.XRLabel xrLabel1;
-        private DevExpress.XtraReports.UI.XRLabel dataSummaryTaxAmount;
-        private DevExpress.XtraReports.UI.XRLabel lblSummaryTaxAmount;
-        private DevExpress.XtraReports.UI.XRPanel pnSignature;
-        private DevExpress.XtraReports.UI.XRLabel lblSummaryPreparedBy;
-        private DevExpress.XtraReports.UI.XRPictureBox picSalesPersonSignature;
-        private DevExpress.XtraReports.UI.XRLine xrLine9;
-        private DevExpress.XtraReports.UI.XRLine xrLine5;
-        private DevExpress.XtraReports.UI.XRLabel lblSummaryApprovedBy;
-        private DevExpress.XtraReports.UI.XRLabel dataSummarySalesPerson;
-        private DevExpress.XtraReports.UI.XRLabel xrLabel2;
-        private DevExpress.XtraReports.UI.XRLine xrLine6;
-        private DevExpress.XtraReports.UI.XRLine xrLine4;
-        private DevExpress.XtraReports.UI.XRLabel dataSummaryShipping;
-        private DevExpress.XtraReports.UI.XRLabel dataSummarySubTotal;
-        private DevExpress.XtraReports.UI.XRLabel dataSummaryDiscount;
-        private DevExpress.XtraReports.UI.XRLabel dataSummaryTotalTax1;
-        private DevExpress.XtraReports.UI.XRLabel dataSummaryTotalTax2;
-        private DevExpress.XtraReports.UI.XRLabel dataSummaryTotalTax3;
-        private DevExpress.XtraReports.UI.XRLabel lblSummaryTotal;
-        private DevExpress.XtraReports.UI.XRLabel dataSummaryTotal;
-        private DevExpress.XtraReports.UI.XRCrossBandLine xrCrossBandLine2;
-        private DevExpress.XtraReports.UI.XRCrossBandLine xrCrossBandLine3;
-        private DevExpress.XtraReports.UI.XRCrossBandLine xrCrossBandLine4;
-        private DevExpress.XtraReports.UI.XRCrossBandLine xrCrossBandLine1;
-        private DevExpress.XtraReports.UI.XRCrossBandLine xrCrossBandLine5;
-        private DevExpress.XtraReports.UI.XRLabel lblSummaryAdditionalDiscount;
-        private DevExpress.XtraReports.UI.XRLabel dataSummaryAdditionalDiscount;
            
     }
 }

@@ -852,11 +852,11 @@ namespace ObveTra
             try
             {
                 // Declaring and initializing variables
-                string InvoiceNo = clsCommon.ResString(2021);
-                string DeliveryNo = clsCommon.ResString(2021);
-                string PONo = clsCommon.ResString(2021);
-                string RefNo = clsCommon.ResString(2021);
-                string OrderNo = clsCommon.ResString(2021);
+                string InvoiceNo = EmbeddedStrings.StringTable.GetString(2021);
+                string DeliveryNo = EmbeddedStrings.StringTable.GetString(2021);
+                string PONo = EmbeddedStrings.StringTable.GetString(2021);
+                string RefNo = EmbeddedStrings.StringTable.GetString(2021);
+                string OrderNo = EmbeddedStrings.StringTable.GetString(2021);
                 bool blnDonTakeShippingInfo = false;
                 bool blnShowItemizedItem = true;
 
@@ -901,20 +901,20 @@ namespace ObveTra
                     {
                         case 1:
                         case 8:
-                            InvoiceNo = clsCommon.ResString(2021);
-                            DeliveryNo = clsCommon.ResString(2021);
-                            PONo = clsCommon.ResString(2021);
-                            RefNo = clsCommon.ResString(2021);
+                            InvoiceNo = EmbeddedStrings.StringTable.GetString(2021);
+                            DeliveryNo = EmbeddedStrings.StringTable.GetString(2021);
+                            PONo = EmbeddedStrings.StringTable.GetString(2021);
+                            RefNo = EmbeddedStrings.StringTable.GetString(2021);
                             OrderNo = "";
                             blnDonTakeShippingInfo = false;
                             XRpt1 = new ReceiptReport1();
                             break;
                         case 2:
                         case 9:
-                            InvoiceNo = clsCommon.ResString(2021);
+                            InvoiceNo = EmbeddedStrings.StringTable.GetString(2021);
                             DeliveryNo = "";
-                            PONo = clsCommon.ResString(2021);
-                            RefNo = clsCommon.ResString(2021);
+                            PONo = EmbeddedStrings.StringTable.GetString(2021);
+                            RefNo = EmbeddedStrings.StringTable.GetString(2021);
                             OrderNo = "";
                             blnDonTakeShippingInfo = false;
                             XRpt1 = new ReceiptReport2();
@@ -942,7 +942,7 @@ namespace ObveTra
                         case 5:
                         case 12:
                             InvoiceNo = "";
-                            DeliveryNo = clsCommon.ResString(2021);
+                            DeliveryNo = EmbeddedStrings.StringTable.GetString(2021);
                             PONo = "";
                             RefNo = "";
                             OrderNo = "";
@@ -951,18 +951,18 @@ namespace ObveTra
                             break;
                         case 6:
                         case 13:
-                            InvoiceNo = clsCommon.ResString(2021);
-                            DeliveryNo = clsCommon.ResString(2021);
+                            InvoiceNo = EmbeddedStrings.StringTable.GetString(2021);
+                            DeliveryNo = EmbeddedStrings.StringTable.GetString(2021);
                             PONo = "";
-                            RefNo = clsCommon.ResString(2021);
-                            OrderNo = clsCommon.ResString(2021);
+                            RefNo = EmbeddedStrings.StringTable.GetString(2021);
+                            OrderNo = EmbeddedStrings.StringTable.GetString(2021);
                             blnDonTakeShippingInfo = false;
                             XRpt1 = new ReceiptReport6();
                             break;
                         case 7:
                         case 14:
                             InvoiceNo = "";
-                            DeliveryNo = clsCommon.ResString(2021);
+                            DeliveryNo = EmbeddedStrings.StringTable.GetString(2021);
                             PONo = "";
                             RefNo = "";
                             OrderNo = "";
@@ -993,7 +993,7 @@ namespace ObveTra
                     XRpt1 = new DevExpress.XtraReports.UI.XtraReport();
                     XRpt1.LoadLayout(clsGlobal.gStrSharePublicFolderPath + "\\CustomTemplates\\" + intTemplateID.ToString() + ".repx");
                     XRpt1.PaperKind = clsCommon.GetPaperKind(objInfoCustomTemplate.PageSize);
-                    if(objInfoCustomTemplate.PageSize == clsCommon.ResString(132280))
+                    if(objInfoCustomTemplate.PageSize == EmbeddedStrings.StringTable.GetString(132280))
                     {
                         // Custom width and height are divided by 8.25 and then multiplied by 100.
                         // With a custom width of 8.25 this gives a PageWidth of 100, and with a
@@ -1037,7 +1037,7 @@ namespace ObveTra
                     {
                         if (objInfoSetting.HasAuthorizedSignatureR == true)
                         {
-                            AuthorisedSignitureRep.ImageUrl = clsGlobal.gStrSharePublicFolderPath + "\\DownloadPhoto\\Support\\AuthoriSigatureR_" + clsGlobal.gintCompanyID.ToString() + clsCommon.ResString(132347) + objInfoSetting.ExtensionR;
+                            AuthorisedSignitureRep.ImageUrl = clsGlobal.gStrSharePublicFolderPath + "\\DownloadPhoto\\Support\\AuthoriSigatureR_" + clsGlobal.gintCompanyID.ToString() + EmbeddedStrings.StringTable.GetString(132347) + objInfoSetting.ExtensionR;
                         }
                     }
                 }
@@ -1060,15 +1060,15 @@ namespace ObveTra
 				System.Resources.ResourceManager rm = new ResourceManager("ObveTra.Language",System.Reflection.Assembly.GetExecutingAssembly()); 
 
 				// Get a text from the language file
-				this.Text = rm.GetString(clsCommon.ResString(132350), culture);
-				XtraMessageBoxText = rm.GetString(clsCommon.ResString(132375), culture);
+				this.Text = rm.GetString(EmbeddedStrings.StringTable.GetString(132350), culture);
+				XtraMessageBoxText = rm.GetString(EmbeddedStrings.StringTable.GetString(132375), culture);
 				// Set the captions of the built-in report labels
 				if(intTemplateID < 0)
                 {
                     DevExpress.XtraReports.UI.XRLabel xrLblCustomer = (DevExpress.XtraReports.UI.XRLabel) XRpt1.FindControl("xrLabel4", false);
                     if (xrLblCustomer != null)
                     {
-                        xrLblCustomer.Text = rm.GetString(clsCommon.ResString(6221), culture);
+                        xrLblCustomer.Text = rm.GetString(EmbeddedStrings.StringTable.GetString(6221), culture);
                     }
 					// Get a Text from the Language file then assign to a control
 					DevExpress.XtraReports.UI.XRLabel xrLblNote = (DevExpress.XtraReports.UI.XRLabel) XRpt1.FindControl("xrLabel16", false);
@@ -1079,11 +1079,11 @@ namespace ObveTra
 						// same suffix that is used for the other captions.
 						if (blnDonTakeShippingInfo == true)
 						{
-							xrLblNote.Text = clsCommon.ResString(132404) + rm.GetString(clsCommon.ResString(5988), culture) + clsCommon.ResString(119354);
+							xrLblNote.Text = EmbeddedStrings.StringTable.GetString(132404) + rm.GetString(EmbeddedStrings.StringTable.GetString(5988), culture) + EmbeddedStrings.StringTable.GetString(119354);
 						}
 						else
 						{
-							xrLblNote.Text = rm.GetString(clsCommon.ResString(5988), culture) + clsCommon.ResString(2021);
+							xrLblNote.Text = rm.GetString(EmbeddedStrings.StringTable.GetString(5988), culture) + EmbeddedStrings.StringTable.GetString(2021);
 						}
 					}
 					DevExpress.XtraReports.UI.XRLabel xrLblAttention = (DevExpress.XtraReports.UI.XRLabel) XRpt1.FindControl("xrLabel19", false);
@@ -1091,159 +1091,159 @@ namespace ObveTra
 					{
 						if (blnDonTakeShippingInfo == true)
 						{
-							xrLblAttention.Text = clsCommon.ResString(132404) + rm.GetString(clsCommon.ResString(5999), culture) + clsCommon.ResString(119354);
+							xrLblAttention.Text = EmbeddedStrings.StringTable.GetString(132404) + rm.GetString(EmbeddedStrings.StringTable.GetString(5999), culture) + EmbeddedStrings.StringTable.GetString(119354);
 						}
 						else
 						{
-							xrLblAttention.Text = rm.GetString(clsCommon.ResString(5999), culture) + clsCommon.ResString(2021);
+							xrLblAttention.Text = rm.GetString(EmbeddedStrings.StringTable.GetString(5999), culture) + EmbeddedStrings.StringTable.GetString(2021);
 						}
 					}
 					DevExpress.XtraReports.UI.XRLabel xrLblAddress = (DevExpress.XtraReports.UI.XRLabel) XRpt1.FindControl("xrLabel18", false);
 					if (xrLblAddress != null)
 					{
-						xrLblAddress.Text = rm.GetString(clsCommon.ResString(6006), culture) + clsCommon.ResString(2021);
+						xrLblAddress.Text = rm.GetString(EmbeddedStrings.StringTable.GetString(6006), culture) + EmbeddedStrings.StringTable.GetString(2021);
 					}
 					DevExpress.XtraReports.UI.XRLabel xrLblPhone = (DevExpress.XtraReports.UI.XRLabel) XRpt1.FindControl("xrLabel17", false);
 					if (xrLblPhone != null)
 					{
-						xrLblPhone.Text = rm.GetString(clsCommon.ResString(5894), culture) + clsCommon.ResString(2021);							
+						xrLblPhone.Text = rm.GetString(EmbeddedStrings.StringTable.GetString(5894), culture) + EmbeddedStrings.StringTable.GetString(2021);							
 					}
 					DevExpress.XtraReports.UI.XRLabel xrLblFax = (DevExpress.XtraReports.UI.XRLabel) XRpt1.FindControl("xrLabel131", false);
 					if (xrLblFax != null)
 					{
-						xrLblFax.Text = rm.GetString(clsCommon.ResString(5857), culture) + clsCommon.ResString(2021);							
+						xrLblFax.Text = rm.GetString(EmbeddedStrings.StringTable.GetString(5857), culture) + EmbeddedStrings.StringTable.GetString(2021);							
 					}
-					DevExpress.XtraReports.UI.XRLabel xrLblInvoiceNo = (DevExpress.XtraReports.UI.XRLabel) XRpt1.FindControl(clsCommon.ResString(73384), false);
+					DevExpress.XtraReports.UI.XRLabel xrLblInvoiceNo = (DevExpress.XtraReports.UI.XRLabel) XRpt1.FindControl(EmbeddedStrings.StringTable.GetString(73384), false);
 					if(xrLblInvoiceNo != null)
 					{
-						xrLblInvoiceNo.Text = rm.GetString(clsCommon.ResString(24920), culture) + InvoiceNo;					
+						xrLblInvoiceNo.Text = rm.GetString(EmbeddedStrings.StringTable.GetString(24920), culture) + InvoiceNo;					
 					}
 					DevExpress.XtraReports.UI.XRLabel xrLblPONo = (DevExpress.XtraReports.UI.XRLabel) XRpt1.FindControl("xrLabel62", false);
 					if(xrLblPONo != null)
 					{
-						xrLblPONo.Text = rm.GetString(clsCommon.ResString(6460), culture) + PONo;					
+						xrLblPONo.Text = rm.GetString(EmbeddedStrings.StringTable.GetString(6460), culture) + PONo;					
 					}
-					DevExpress.XtraReports.UI.XRLabel xrLblCaption1 = (DevExpress.XtraReports.UI.XRLabel) XRpt1.FindControl(clsCommon.ResString(77427), false);
+					DevExpress.XtraReports.UI.XRLabel xrLblCaption1 = (DevExpress.XtraReports.UI.XRLabel) XRpt1.FindControl(EmbeddedStrings.StringTable.GetString(77427), false);
 					if(xrLblCaption1 != null)
 					{
-						xrLblCaption1.Text = rm.GetString(clsCommon.ResString(115642), culture) + clsCommon.ResString(2021);					
+						xrLblCaption1.Text = rm.GetString(EmbeddedStrings.StringTable.GetString(115642), culture) + EmbeddedStrings.StringTable.GetString(2021);					
 					}
 					DevExpress.XtraReports.UI.XRLabel xrLblLimit = (DevExpress.XtraReports.UI.XRLabel) XRpt1.FindControl("xrLabel5", false);
 					if(xrLblLimit != null)
 					{
-						xrLblLimit.Text = rm.GetString(clsCommon.ResString(5988), culture) + clsCommon.ResString(2021);					
+						xrLblLimit.Text = rm.GetString(EmbeddedStrings.StringTable.GetString(5988), culture) + EmbeddedStrings.StringTable.GetString(2021);					
 					}
 					DevExpress.XtraReports.UI.XRLabel xrLblCurrency = (DevExpress.XtraReports.UI.XRLabel) XRpt1.FindControl("xrLabel9", false);
 					if(xrLblCurrency != null)
 					{
-						xrLblCurrency.Text = rm.GetString(clsCommon.ResString(5999), culture) + clsCommon.ResString(2021);					
+						xrLblCurrency.Text = rm.GetString(EmbeddedStrings.StringTable.GetString(5999), culture) + EmbeddedStrings.StringTable.GetString(2021);					
 					}
-					DevExpress.XtraReports.UI.XRLabel xrLblCaption2 = (DevExpress.XtraReports.UI.XRLabel) XRpt1.FindControl(clsCommon.ResString(76541), false);
+					DevExpress.XtraReports.UI.XRLabel xrLblCaption2 = (DevExpress.XtraReports.UI.XRLabel) XRpt1.FindControl(EmbeddedStrings.StringTable.GetString(76541), false);
 					if(xrLblCaption2 != null)
 					{
-						xrLblCaption2.Text = rm.GetString(clsCommon.ResString(115579), culture) + clsCommon.ResString(2021);					
+						xrLblCaption2.Text = rm.GetString(EmbeddedStrings.StringTable.GetString(115579), culture) + EmbeddedStrings.StringTable.GetString(2021);					
 					}
 					DevExpress.XtraReports.UI.XRLabel xrLblRate = (DevExpress.XtraReports.UI.XRLabel) XRpt1.FindControl("xrLabel58", false);
 					if(xrLblRate != null)
 					{
-						xrLblRate.Text = rm.GetString(clsCommon.ResString(5988), culture) + clsCommon.ResString(2021);					
+						xrLblRate.Text = rm.GetString(EmbeddedStrings.StringTable.GetString(5988), culture) + EmbeddedStrings.StringTable.GetString(2021);					
 					}
 					DevExpress.XtraReports.UI.XRLabel xrLblTotal = (DevExpress.XtraReports.UI.XRLabel) XRpt1.FindControl("xrLabel59", false);
 					if(xrLblTotal != null)
 					{
-						xrLblTotal.Text = rm.GetString(clsCommon.ResString(5999), culture) + clsCommon.ResString(2021);					
+						xrLblTotal.Text = rm.GetString(EmbeddedStrings.StringTable.GetString(5999), culture) + EmbeddedStrings.StringTable.GetString(2021);					
 					}
 					DevExpress.XtraReports.UI.XRLabel xrLblRefNo = (DevExpress.XtraReports.UI.XRLabel) XRpt1.FindControl("xrLabel53", false);
 					if(xrLblRefNo != null)
 					{
-						xrLblRefNo.Text = rm.GetString(clsCommon.ResString(24778), culture) + RefNo;					
+						xrLblRefNo.Text = rm.GetString(EmbeddedStrings.StringTable.GetString(24778), culture) + RefNo;					
 					}
 					DevExpress.XtraReports.UI.XRLabel xrLblAmountNote = (DevExpress.XtraReports.UI.XRLabel) XRpt1.FindControl("xrLabel49", false);
 					if(xrLblAmountNote != null)
 					{
-						xrLblAmountNote.Text = rm.GetString(clsCommon.ResString(115564), culture);					
+						xrLblAmountNote.Text = rm.GetString(EmbeddedStrings.StringTable.GetString(115564), culture);					
 					}
-					DevExpress.XtraReports.UI.XRLabel xrLblCaption3 = (DevExpress.XtraReports.UI.XRLabel) XRpt1.FindControl(clsCommon.ResString(73999), false);
+					DevExpress.XtraReports.UI.XRLabel xrLblCaption3 = (DevExpress.XtraReports.UI.XRLabel) XRpt1.FindControl(EmbeddedStrings.StringTable.GetString(73999), false);
 					if(xrLblCaption3 != null)
 					{
-						xrLblCaption3.Text = rm.GetString(clsCommon.ResString(6285), culture);					
+						xrLblCaption3.Text = rm.GetString(EmbeddedStrings.StringTable.GetString(6285), culture);					
 					}
 					DevExpress.XtraReports.UI.XRLabel xrLblPaymentTerms = (DevExpress.XtraReports.UI.XRLabel) XRpt1.FindControl("xrLabel75", false);
 					if(xrLblPaymentTerms != null)
 					{
-						xrLblPaymentTerms.Text = rm.GetString(clsCommon.ResString(29100), culture) + OrderNo;					
+						xrLblPaymentTerms.Text = rm.GetString(EmbeddedStrings.StringTable.GetString(29100), culture) + OrderNo;					
 					}
-					DevExpress.XtraReports.UI.XRLabel xrLblCaption4 = (DevExpress.XtraReports.UI.XRLabel) XRpt1.FindControl(clsCommon.ResString(77674), false);
+					DevExpress.XtraReports.UI.XRLabel xrLblCaption4 = (DevExpress.XtraReports.UI.XRLabel) XRpt1.FindControl(EmbeddedStrings.StringTable.GetString(77674), false);
 					if(xrLblCaption4 != null)
 					{
-						xrLblCaption4.Text = rm.GetString(clsCommon.ResString(39887), culture);					
+						xrLblCaption4.Text = rm.GetString(EmbeddedStrings.StringTable.GetString(39887), culture);					
 					}
 					DevExpress.XtraReports.UI.XRLabel xrLblTax = (DevExpress.XtraReports.UI.XRLabel) XRpt1.FindControl("xrLabel156", false);
 					if(xrLblTax != null)
 					{
-						xrLblTax.Text = rm.GetString(clsCommon.ResString(24742), culture);					
+						xrLblTax.Text = rm.GetString(EmbeddedStrings.StringTable.GetString(24742), culture);					
 					}
-					DevExpress.XtraReports.UI.XRLabel xrLblCaption5 = (DevExpress.XtraReports.UI.XRLabel) XRpt1.FindControl(clsCommon.ResString(132434), false);
+					DevExpress.XtraReports.UI.XRLabel xrLblCaption5 = (DevExpress.XtraReports.UI.XRLabel) XRpt1.FindControl(EmbeddedStrings.StringTable.GetString(132434), false);
 					if(xrLblCaption5 != null)
 					{
-						xrLblCaption5.Text = rm.GetString(clsCommon.ResString(6334), culture);					
+						xrLblCaption5.Text = rm.GetString(EmbeddedStrings.StringTable.GetString(6334), culture);					
 					}
-					DevExpress.XtraReports.UI.XRLabel xrLblCaption6 = (DevExpress.XtraReports.UI.XRLabel) XRpt1.FindControl(clsCommon.ResString(132467), false);
+					DevExpress.XtraReports.UI.XRLabel xrLblCaption6 = (DevExpress.XtraReports.UI.XRLabel) XRpt1.FindControl(EmbeddedStrings.StringTable.GetString(132467), false);
 					if(xrLblCaption6 != null)
 					{
-						xrLblCaption6.Text = rm.GetString(clsCommon.ResString(123288), culture);					
+						xrLblCaption6.Text = rm.GetString(EmbeddedStrings.StringTable.GetString(123288), culture);					
 					}
-					DevExpress.XtraReports.UI.XRLabel xrLblCaption7 = (DevExpress.XtraReports.UI.XRLabel) XRpt1.FindControl(clsCommon.ResString(132508), false);
+					DevExpress.XtraReports.UI.XRLabel xrLblCaption7 = (DevExpress.XtraReports.UI.XRLabel) XRpt1.FindControl(EmbeddedStrings.StringTable.GetString(132508), false);
 					if(xrLblCaption7 != null)
 					{
-						xrLblCaption7.Text = rm.GetString(clsCommon.ResString(132549), culture);					
+						xrLblCaption7.Text = rm.GetString(EmbeddedStrings.StringTable.GetString(132549), culture);					
 					}
-					DevExpress.XtraReports.UI.XRLabel xrLblCaption8 = (DevExpress.XtraReports.UI.XRLabel) XRpt1.FindControl(clsCommon.ResString(77488), false);
+					DevExpress.XtraReports.UI.XRLabel xrLblCaption8 = (DevExpress.XtraReports.UI.XRLabel) XRpt1.FindControl(EmbeddedStrings.StringTable.GetString(77488), false);
 					if(xrLblCaption8 != null)
 					{
-						xrLblCaption8.Text = rm.GetString(clsCommon.ResString(38585), culture);					
+						xrLblCaption8.Text = rm.GetString(EmbeddedStrings.StringTable.GetString(38585), culture);					
 					}
-					DevExpress.XtraReports.UI.XRLabel xrLblCaption9 = (DevExpress.XtraReports.UI.XRLabel) XRpt1.FindControl(clsCommon.ResString(78303), false);
+					DevExpress.XtraReports.UI.XRLabel xrLblCaption9 = (DevExpress.XtraReports.UI.XRLabel) XRpt1.FindControl(EmbeddedStrings.StringTable.GetString(78303), false);
 					if(xrLblCaption9 != null)
 					{
-						xrLblCaption9.Text = rm.GetString(clsCommon.ResString(115753), culture) + clsCommon.ResString(2021);					
+						xrLblCaption9.Text = rm.GetString(EmbeddedStrings.StringTable.GetString(115753), culture) + EmbeddedStrings.StringTable.GetString(2021);					
 					}
-					DevExpress.XtraReports.UI.XRLabel xrLblDeliveryNo1 = (DevExpress.XtraReports.UI.XRLabel) XRpt1.FindControl(clsCommon.ResString(132572), false);
+					DevExpress.XtraReports.UI.XRLabel xrLblDeliveryNo1 = (DevExpress.XtraReports.UI.XRLabel) XRpt1.FindControl(EmbeddedStrings.StringTable.GetString(132572), false);
 					if(xrLblDeliveryNo1 != null)
 					{
-						xrLblDeliveryNo1.Text = rm.GetString(clsCommon.ResString(38953), culture) + DeliveryNo;					
+						xrLblDeliveryNo1.Text = rm.GetString(EmbeddedStrings.StringTable.GetString(38953), culture) + DeliveryNo;					
 					}
-					DevExpress.XtraReports.UI.XRLabel xrLblDeliveryNo2 = (DevExpress.XtraReports.UI.XRLabel) XRpt1.FindControl(clsCommon.ResString(132611), false);
+					DevExpress.XtraReports.UI.XRLabel xrLblDeliveryNo2 = (DevExpress.XtraReports.UI.XRLabel) XRpt1.FindControl(EmbeddedStrings.StringTable.GetString(132611), false);
 					if(xrLblDeliveryNo2 != null)
 					{
-						xrLblDeliveryNo2.Text = rm.GetString(clsCommon.ResString(132658), culture) + DeliveryNo;					
+						xrLblDeliveryNo2.Text = rm.GetString(EmbeddedStrings.StringTable.GetString(132658), culture) + DeliveryNo;					
 					}
-					DevExpress.XtraReports.UI.XRLabel xrLblDeliveryNo3 = (DevExpress.XtraReports.UI.XRLabel) XRpt1.FindControl(clsCommon.ResString(132685), false);
+					DevExpress.XtraReports.UI.XRLabel xrLblDeliveryNo3 = (DevExpress.XtraReports.UI.XRLabel) XRpt1.FindControl(EmbeddedStrings.StringTable.GetString(132685), false);
 					if(xrLblDeliveryNo3 != null)
 					{
-						xrLblDeliveryNo3.Text = rm.GetString(clsCommon.ResString(132724), culture) + DeliveryNo;					
+						xrLblDeliveryNo3.Text = rm.GetString(EmbeddedStrings.StringTable.GetString(132724), culture) + DeliveryNo;					
 					}
-					DevExpress.XtraReports.UI.XRLabel xrLblCaption10 = (DevExpress.XtraReports.UI.XRLabel) XRpt1.FindControl(clsCommon.ResString(132733), false);
+					DevExpress.XtraReports.UI.XRLabel xrLblCaption10 = (DevExpress.XtraReports.UI.XRLabel) XRpt1.FindControl(EmbeddedStrings.StringTable.GetString(132733), false);
 					if(xrLblCaption10 != null)
 					{
-						xrLblCaption10.Text = rm.GetString(clsCommon.ResString(132778), culture) + clsCommon.ResString(38163);					
+						xrLblCaption10.Text = rm.GetString(EmbeddedStrings.StringTable.GetString(132778), culture) + EmbeddedStrings.StringTable.GetString(38163);					
 					}
 				}
 
 				// Get the toolbar captions from the language file
-				string strFindCaption = rm.GetString(clsCommon.ResString(28239), culture);
-				string strPrintCaption = rm.GetString(clsCommon.ResString(25991), culture);
-				string strFaxCaption = rm.GetString(clsCommon.ResString(5999), culture);
-				string strZoomOutCaption = rm.GetString(clsCommon.ResString(29198), culture);
-				string strZoomInCaption = rm.GetString(clsCommon.ResString(29213), culture);
-				string strZoomCaption = rm.GetString(clsCommon.ResString(27754), culture);
-				string strExportCaption = rm.GetString(clsCommon.ResString(29226), culture);
-				string strFirstPageCaption = rm.GetString(clsCommon.ResString(29255), culture);
-				string strPrevPageCaption = rm.GetString(clsCommon.ResString(29274), culture);
-				string strNextPageCaption = rm.GetString(clsCommon.ResString(29299), culture);
-				string strLastPageCaption = rm.GetString(clsCommon.ResString(29316), culture);
-				string strMultiplePagesCaption = rm.GetString(clsCommon.ResString(29333), culture);
-				string strEmailCaption = rm.GetString(clsCommon.ResString(132817), culture);
+				string strFindCaption = rm.GetString(EmbeddedStrings.StringTable.GetString(28239), culture);
+				string strPrintCaption = rm.GetString(EmbeddedStrings.StringTable.GetString(25991), culture);
+				string strFaxCaption = rm.GetString(EmbeddedStrings.StringTable.GetString(5999), culture);
+				string strZoomOutCaption = rm.GetString(EmbeddedStrings.StringTable.GetString(29198), culture);
+				string strZoomInCaption = rm.GetString(EmbeddedStrings.StringTable.GetString(29213), culture);
+				string strZoomCaption = rm.GetString(EmbeddedStrings.StringTable.GetString(27754), culture);
+				string strExportCaption = rm.GetString(EmbeddedStrings.StringTable.GetString(29226), culture);
+				string strFirstPageCaption = rm.GetString(EmbeddedStrings.StringTable.GetString(29255), culture);
+				string strPrevPageCaption = rm.GetString(EmbeddedStrings.StringTable.GetString(29274), culture);
+				string strNextPageCaption = rm.GetString(EmbeddedStrings.StringTable.GetString(29299), culture);
+				string strLastPageCaption = rm.GetString(EmbeddedStrings.StringTable.GetString(29316), culture);
+				string strMultiplePagesCaption = rm.GetString(EmbeddedStrings.StringTable.GetString(29333), culture);
+				string strEmailCaption = rm.GetString(EmbeddedStrings.StringTable.GetString(132817), culture);
 				// Designer captions do not match their commands: item8 runs Find, items 27 and 28
 				// run Print and PrintDirect, and items 3, 9, 10 and 11 run page navigation. Each
 				// caption here is chosen by the item's command, not by its designer caption.
@@ -1252,7 +1252,7 @@ namespace ObveTra
 				this.printPreviewBarItem27.Caption = strPrintCaption;
 				this.printPreviewBarItem27.Hint = strPrintCaption;
 				this.printPreviewBarItem28.Caption = strPrintCaption;
-				this.printPreviewBarItem28.Hint = rm.GetString(clsCommon.ResString(29360), culture);
+				this.printPreviewBarItem28.Hint = rm.GetString(EmbeddedStrings.StringTable.GetString(29360), culture);
 				this.printPreviewBarItem4.Caption = strZoomOutCaption;
 				this.printPreviewBarItem4.Hint = strZoomOutCaption;
 				this.printPreviewBarItem2.Caption = strZoomInCaption;
@@ -1278,8 +1278,8 @@ namespace ObveTra
 				this.barButtonItem1.Hint = strFaxCaption;
 
 				// Get the message box caption from the language file
-				System.Resources.ResourceManager rmMessage = new ResourceManager(clsCommon.ResString(1898), System.Reflection.Assembly.GetExecutingAssembly());
-				XtraMessageBoxCaption = rmMessage.GetString(clsCommon.ResString(7228), culture);
+				System.Resources.ResourceManager rmMessage = new ResourceManager(EmbeddedStrings.StringTable.GetString(1898), System.Reflection.Assembly.GetExecutingAssembly());
+				XtraMessageBoxCaption = rmMessage.GetString(EmbeddedStrings.StringTable.GetString(7228), culture);
 				// Language Filter Code End
 
                 this.XRpt1.Name = clsCommon.ReplaceFileCharacter(ReceiveCode);
@@ -1338,7 +1338,7 @@ namespace ObveTra
 			catch (Exception ex)
 			{
 				// Call error message function
-				clsCommon.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, clsCommon.ResString(132842));
+				clsCommon.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(132842));
 			}
 		}
 
@@ -1403,7 +1403,7 @@ namespace ObveTra
                 Lookup objLookup = new Lookup();
                 LookupInfo objInfoLookup = objLookup.Get(objInfoInvoice.PaymentTermsID);
                 //Receive profile tag
-                returncontents = returncontents.Replace(clsCommon.ResString(23167), strReceiveCode);
+                returncontents = returncontents.Replace(EmbeddedStrings.StringTable.GetString(23167), strReceiveCode);
                 returncontents = returncontents.Replace("@ReceiveDate", ReceiveDate.ToString(clsGlobal.gstrShortDateFormatShowTime));
                 returncontents = returncontents.Replace("@ReceiveAmount", ReceiveAmount.ToString(clsGlobal.gstrTotalAmountFormat));
 
@@ -1429,7 +1429,7 @@ namespace ObveTra
             catch (Exception ex)
             {
                 // Call error message function
-                clsCommon.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, clsCommon.ResString(132875));
+                clsCommon.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(132875));
                 // On any failure the empty string is returned. The email caller then treats To or
                 // CC as absent and sends an empty subject or body.
                 return "";
@@ -1453,7 +1453,7 @@ namespace ObveTra
             clsCommon.PopulateExportTypeRepository(repositoryItemLookUpEdit1);
             // The default export type has to match one of the Chinese case labels used in the
             // export switches; otherwise export and email write no file.
-            barEditItem1.EditValue = clsCommon.ResString(27500);
+            barEditItem1.EditValue = EmbeddedStrings.StringTable.GetString(27500);
         }
 
 		// Resize the form
@@ -1469,7 +1469,7 @@ namespace ObveTra
 			catch(Exception ex)
 			{
 				// Call error message function
-				clsCommon.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, clsCommon.ResString(15228));
+				clsCommon.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(15228));
 			}
 		}		
 
@@ -1480,11 +1480,11 @@ namespace ObveTra
 		{
 			try
 			{
-				string exportfolder = clsGlobal.gStrSharePublicFolderPath + clsCommon.ResString(132916);
+				string exportfolder = clsGlobal.gStrSharePublicFolderPath + EmbeddedStrings.StringTable.GetString(132916);
 
 				// The fax PDF path is built from the receive ID alone. A later fax of the same
 				// receipt overwrites the earlier file.
-				string pdfFilePath = exportfolder + ReceiveID.ToString() + clsCommon.ResString(132941);
+				string pdfFilePath = exportfolder + ReceiveID.ToString() + EmbeddedStrings.StringTable.GetString(132941);
 											
 				// Check Directory
 				if (!Directory.Exists(exportfolder))
@@ -1498,7 +1498,7 @@ namespace ObveTra
 
 				fSendFax frmSendFax = new fSendFax();
 
-				frmSendFax.Type = clsCommon.ResString(132950);
+				frmSendFax.Type = EmbeddedStrings.StringTable.GetString(132950);
 				frmSendFax.DocumentID = ReceiveID;
 				frmSendFax.FilePath = pdfFilePath;
 				DialogResult dialogResult = frmSendFax.ShowDialog();
@@ -1506,7 +1506,7 @@ namespace ObveTra
 			catch (Exception ex)
 			{
 				// Call error message function
-				clsCommon.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, clsCommon.ResString(132953));
+				clsCommon.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(132953));
 			}
 		}
 
@@ -1560,7 +1560,7 @@ namespace ObveTra
 			catch (Exception ex)
 			{
 				// Call error message function
-				clsCommon.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, clsCommon.ResString(132984));
+				clsCommon.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(132984));
 			}
 		}
 
@@ -1573,11 +1573,11 @@ namespace ObveTra
 			{
                 //Declaring and initializing variables
                 string strExportType = clsCommon.GetExportType(barEditItem1.EditValue.ToString());
-                string strpath = clsGlobal.gStrSharePublicFolderPath + clsCommon.ResString(133021);
+                string strpath = clsGlobal.gStrSharePublicFolderPath + EmbeddedStrings.StringTable.GetString(133021);
 				// The attachment name is the document name plus a separator and an extension. Any
 				// earlier file with that name is deleted first, so every email gets a fresh
 				// export.
-				string strExportFile = strpath + this.printControl1.PrintingSystem.Document.Name + clsCommon.ResString(132347) + strExportType;
+				string strExportFile = strpath + this.printControl1.PrintingSystem.Document.Name + EmbeddedStrings.StringTable.GetString(132347) + strExportType;
                 if (!Directory.Exists(strpath))
                 {
                     DirectoryInfo di = Directory.CreateDirectory(strpath);
@@ -1672,7 +1672,7 @@ namespace ObveTra
                     frmSendEmail.txtBody.Text = strContent;
                     // If the invoice code is blank, a fixed resource text is shown as the
                     // attachment label.
-                    frmSendEmail.lblAttachment.Text = objInfoInvoiceForRec.Code.Trim() == "" ? clsCommon.ResString(133046) : objInfoInvoiceForRec.Code;
+                    frmSendEmail.lblAttachment.Text = objInfoInvoiceForRec.Code.Trim() == "" ? EmbeddedStrings.StringTable.GetString(133046) : objInfoInvoiceForRec.Code;
                     frmSendEmail.FilePath = strExportFile;
                     frmSendEmail.SMTPServer = objInfoEmailServer.SMTPServer;
                     frmSendEmail.Port = objInfoEmailServer.Port;
@@ -1696,7 +1696,7 @@ namespace ObveTra
 			catch (Exception ex)
 			{
 				// Call error message function
-				clsCommon.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, clsCommon.ResString(133065));	
+				clsCommon.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(133065));	
 
                 // Show the error message in the selected language
                 System.Windows.Forms.DialogResult dialogResult = DevExpress.XtraEditors.XtraMessageBox.Show(XtraMessageBoxText, XtraMessageBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Error);

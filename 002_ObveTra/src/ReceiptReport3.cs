@@ -15,7 +15,7 @@ namespace ObveTra
             XRLabel rtxt = (XRLabel)sender;
 
             decimal gPrice = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(rtxt.Text);
-            rtxt.Text = gPrice.ToString(CommonData.AmtNo);
+            rtxt.Text = gPrice.ToString(GlobalVariable.AmountFormat);
         }
         private void xrLabel3_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
@@ -23,7 +23,7 @@ namespace ObveTra
 
             // Quantity uses a separate parser and QtyNo format.
             decimal gPrice = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimalQuantity(rtxt.Text);
-            rtxt.Text = gPrice.ToString(CommonData.QtyNo);
+            rtxt.Text = gPrice.ToString(GlobalVariable.QtyFormat);
         }
     }
 }

@@ -10,7 +10,7 @@ namespace ObveTra
             // another control type throws InvalidCastException at print time.
             XRLabel label = (XRLabel)sender;
             decimal dAmount = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(label.Text);
-            label.Text = dAmount.ToString(AccessData.format_Currency);
+            label.Text = dAmount.ToString(GlobalVariable.AmountFormat);
         }
 
         private void r_Qty_PrintOnPage(object sender, System.Drawing.Printing.PrintEventArgs e)
@@ -19,7 +19,7 @@ namespace ObveTra
             // Quantity text goes through GetDecimalQuantity, not GetDecimal, then prints in the
             // numeric format rather than currency.
             decimal dAmount = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimalQuantity(label.Text);
-            label.Text = dAmount.ToString(AccessData.format_Numeric);
+            label.Text = dAmount.ToString(GlobalVariable.AmountFormat);
         }
     }
 }

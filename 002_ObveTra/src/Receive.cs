@@ -77,7 +77,7 @@ namespace ObveTra
 		{
 			new CommonFunction();
 			CultureInfo currentCulture = CultureInfo.CurrentCulture;
-			currentCulture = CultureInfo.CreateSpecificCulture(CommonModule.gCultureName);
+			currentCulture = CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
 			string obj = new ResourceManager("MainStrings", Assembly.GetExecutingAssembly()).GetString("Paid", currentCulture);
 			string str = string.Concat(new string[] { "SELECT ReceiveID, Number, Date, Amount, TotalInWord, tbl_ReceiveType.Description AS ReceiveType, Remark, '", obj, "' AS Status FROM tbl_Receive INNER JOIN tbl_ReceiveType ON tbl_Receive.ReceiveTypeID = tbl_ReceiveType.ReceiveTypeID WHERE tbl_Receive.InvoiceID = ", pInvoiceID.ToString(), " ORDER BY tbl_Receive.Number" });
 			DbAdapter dbAdapter = new DbAdapter();
@@ -155,7 +155,7 @@ namespace ObveTra
 			string columnLabel8 = additionalInfo.ColumnLabel;
 			int columnType8 = additionalInfo.ColumnType;
 			CultureInfo currentCulture = CultureInfo.CurrentCulture;
-			currentCulture = CultureInfo.CreateSpecificCulture(CommonModule.gCultureName);
+			currentCulture = CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
 			ResourceManager resourceManager = new ResourceManager("RegStrings", Assembly.GetExecutingAssembly());
 			string @string = resourceManager.GetString("AdditionalSuffixID", currentCulture);
 			string str12 = resourceManager.GetString("AdditionalSuffixName", currentCulture);
@@ -189,7 +189,7 @@ namespace ObveTra
 		{
 			CommonFunction commonFunction = new CommonFunction();
 			Company company = new Company();
-			CompanyInfo companyInfo = company.Get(CommonModule.gCurrentCompanyID);
+			CompanyInfo companyInfo = company.Get(GlobalVariable.CompanyID);
 			Setting setting = new Setting();
 			setting.Get();
 			Additional additional = new Additional();
@@ -253,7 +253,7 @@ namespace ObveTra
 			string columnLabel13 = additionalInfo.ColumnLabel;
 			int num8 = additionalInfo.ColumnType;
 			CultureInfo currentCulture = CultureInfo.CurrentCulture;
-			currentCulture = CultureInfo.CreateSpecificCulture(CommonModule.gCultureName);
+			currentCulture = CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
 			string str8 = new ResourceManager("MainStrings", Assembly.GetExecutingAssembly()).GetString("Paid", currentCulture);
 			string str9 = string.Concat(new string[] { "SELECT tbl_Receive.ReceiveID, tbl_Receive.Number, tbl_Receive.Date, tbl_Receive.Amount, tbl_Receive.TotalInWord, tbl_ReceiveType.Description AS ReceiveType, tbl_Receive.Remark, tbl_Receive.InvoiceID, tbl_Invoice.Number AS InvoiceNumber, tbl_Invoice.Date AS InvoiceDate, tbl_Invoice.DueDate AS InvoiceDueDate, tbl_Invoice.Amount AS InvoiceAmount, tbl_Invoice.", columnLabel4, " AS ProductAdditional1, tbl_Invoice.", str3, " AS ProductAdditional2, tbl_Invoice.", str4, " AS ProductAdditional3, tbl_Invoice.", str5, " AS ProductAdditional4, tbl_Invoice.", columnLabel5, " AS ProductAdditional5, tbl_Invoice.", columnLabel9, " AS SupplierAdditional1, tbl_Invoice.", columnLabel10, " AS SupplierAdditional2, tbl_Invoice.", columnLabel11, " AS SupplierAdditional3, tbl_Invoice.", columnLabel12, " AS SupplierAdditional4, tbl_Invoice.", columnLabel13, " AS SupplierAdditional5, '", commonFunction.HandleSingleQuote(companyInfo.CompanyName), "' AS CompanyName, '", commonFunction.HandleSingleQuote(companyInfo.RegistrationNo), "' AS RegistrationNo, '", commonFunction.HandleSingleQuote(companyInfo.TaxNumberLabel), "' AS TaxNumberLabel, '", commonFunction.HandleSingleQuote(companyInfo.TaxNumber), "' AS TaxNumber, '", commonFunction.HandleSingleQuote(companyInfo.Phone), "' AS CompPhone, '", commonFunction.HandleSingleQuote(companyInfo.Fax), "' AS CompFax, '", commonFunction.HandleSingleQuote(companyInfo.Email), "' AS Email, '", commonFunction.HandleSingleQuote(companyInfo.Website), "' AS Website, '", commonFunction.HandleSingleQuote(companyInfo.Address1), "' AS CompAddress1, '", commonFunction.HandleSingleQuote(companyInfo.Address2), "' AS CompAddress2, '", commonFunction.HandleSingleQuote(companyInfo.Address3), "' AS CompAddress3, '", commonFunction.HandleSingleQuote(companyInfo.Address4), "' AS CompAddress4, '", commonFunction.HandleSingleQuote(companyInfo.ContactPerson), "' AS CompContactPerson, '", commonFunction.HandleSingleQuote(companyInfo.ShippingContactPerson), "' AS CompShippingContactPerson, '", commonFunction.HandleSingleQuote(companyInfo.ShippingPhone), "' AS CompShippingPhone, '", commonFunction.HandleSingleQuote(companyInfo.ShippingFax), "' AS CompShippingFax, '", commonFunction.HandleSingleQuote(companyInfo.ShippingEmail), "' AS CompShippingEmail, '", commonFunction.HandleSingleQuote(companyInfo.ShippingAddress1), "' AS CompShippingAddress1, '", commonFunction.HandleSingleQuote(companyInfo.ShippingAddress2), "' AS CompShippingAddress2, '", commonFunction.HandleSingleQuote(companyInfo.ShippingAddress3), "' AS CompShippingAddress3, '", commonFunction.HandleSingleQuote(companyInfo.ShippingAddress4), "' AS CompShippingAddress4, tbl_Invoice.", str6, " AS InvoiceAdditional1, tbl_Invoice.", columnLabel6, " AS InvoiceAdditional2, tbl_Invoice.", columnLabel7, " AS InvoiceAdditional3, tbl_Invoice.", str7, " AS InvoiceAdditional4, tbl_Invoice.", columnLabel8, " AS InvoiceAdditional5, tbl_Invoice.TotalExcludeTax, tbl_Invoice.TotalAmount AS InvoiceTotalAmount, tbl_Invoice.Amount, tbl_Invoice.GST, '", str8, "' AS Status, tbl_Invoice.", columnLabel, " AS CustomerAdditional1, tbl_Invoice.", str, " AS CustomerAdditional2, tbl_Invoice.", str1, " AS CustomerAdditional3, tbl_Invoice.", str2, " AS CustomerAdditional4, tbl_Invoice.", columnLabel1, " AS CustomerAdditional5 FROM tbl_Receive INNER JOIN tbl_Invoice ON tbl_Receive.InvoiceID = tbl_Invoice.InvoiceID INNER JOIN tbl_ReceiveType ON tbl_Receive.ReceiveTypeID = tbl_ReceiveType.ReceiveTypeID LEFT OUTER JOIN tbl_Product ON tbl_Invoice.ProductID = tbl_Product.ProductID WHERE tbl_Receive.ReceiveID = 0" });
 			DbAdapter dbAdapter = new DbAdapter();

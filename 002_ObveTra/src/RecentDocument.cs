@@ -38,7 +38,7 @@ namespace ObveTra
 				     "" +  pInfo.ID + "," + 
                      "'" +  oComFunction.HandleSingleQuote(pInfo.Description) + "'," + 
                      "'" + DateTime.Now.ToString() + "'," + 
-                     "" +  UserInfo.UserID + ")";
+                     "" +  GlobalVariable.UserID + ")";
 		
 			DbAdapter oDB	= new DbAdapter();
 			oDB.ExecuteNonQuery(strSQL);
@@ -63,7 +63,7 @@ namespace ObveTra
 
 			// No space comes before AND; the closing quote of the module name ends that token.
 			strSQL = "DELETE RecentDocument WHERE ModuleName = " + "'" + oComFunction.HandleSingleQuote(pModuleName) + "'" +
-				     "AND ID = " + pID.ToString() + " AND AddedBy = " + UserInfo.UserID;
+				     "AND ID = " + pID.ToString() + " AND AddedBy = " + GlobalVariable.UserID;
 
 			DbAdapter oDB	= new DbAdapter();
 			oDB.ExecuteNonQuery(strSQL);
@@ -81,11 +81,11 @@ namespace ObveTra
 			// on DELETE, which Add always issues first, and trims this user's rows older than the
 			// newest MaxRecentDocument dates. For example, with MaxRecentDocument 10 and 12 rows,
 			// the two oldest go.
-			strSQL = "CREATE TRIGGER RecentDocument" + UserInfo.UserID + " ON RecentDocument " +
+			strSQL = "CREATE TRIGGER RecentDocument" + GlobalVariable.UserID + " ON RecentDocument " +
 					 "FOR DELETE AS DELETE RecentDocument WHERE [Date] < " +
 					 "(SELECT MIN([Date]) FROM (SELECT TOP " + UserInfo.MaxRecentDocument + "[Date] " +
-					 "FROM RecentDocument WHERE AddedBy = " + UserInfo.UserID + " ORDER BY [Date] DESC) AS TEMP)" +
-					 "AND AddedBy = " + UserInfo.UserID;
+					 "FROM RecentDocument WHERE AddedBy = " + GlobalVariable.UserID + " ORDER BY [Date] DESC) AS TEMP)" +
+					 "AND AddedBy = " + GlobalVariable.UserID;
 
 			DbAdapter oDB	= new DbAdapter();
 			oDB.ExecuteNonQuery(strSQL);
@@ -128,7 +128,7 @@ namespace ObveTra
 					 "RecentDocument.[Date] " +
 					 "FROM RecentDocument " +
 					 "INNER JOIN ISSetup ON RecentDocument.ID = ISSetup.ID " +
-					 "WHERE ModuleName = 'Inventory Setup' AND AddedBy = "+ UserInfo.UserID +" " +
+					 "WHERE ModuleName = 'Inventory Setup' AND AddedBy = "+ GlobalVariable.UserID +" " +
 							"UNION ALL " +
 					 "SELECT ModuleName = ISNULL('Location',''), " +
 					 "ID = ISNULL(ICLocation.ID,0), " +
@@ -136,7 +136,7 @@ namespace ObveTra
 					 "RecentDocument.[Date] " +
 					 "FROM RecentDocument " +
 					 "INNER JOIN ICLocation ON RecentDocument.ID = ICLocation.ID " +
-					 "WHERE ModuleName = 'Location' AND AddedBy = "+ UserInfo.UserID +" " +
+					 "WHERE ModuleName = 'Location' AND AddedBy = "+ GlobalVariable.UserID +" " +
 						    "UNION ALL " +
 					 "SELECT ModuleName = ISNULL('Transaction Review',''), " +
 					 "ID = ISNULL(ICTransaction.TransactionID,0), " +
@@ -144,7 +144,7 @@ namespace ObveTra
 					 "RecentDocument.[Date] " +
 					 "FROM RecentDocument " +
 					 "INNER JOIN ICTransaction ON RecentDocument.ID = ICTransaction.TransactionID " +
-					 "WHERE ModuleName = 'Transaction Review' AND AddedBy = "+ UserInfo.UserID + " " +
+					 "WHERE ModuleName = 'Transaction Review' AND AddedBy = "+ GlobalVariable.UserID + " " +
 								"UNION ALL " +
 					 "SELECT ModuleName = ISNULL('Delivery Review',''), " +
 					 "ID = ISNULL(ICDO.DOID,0), " +
@@ -152,7 +152,7 @@ namespace ObveTra
 					 "RecentDocument.[Date] " +
 					 "FROM RecentDocument " +
 					 "INNER JOIN ICDO ON RecentDocument.ID = ICDO.DOID " +
-					 "WHERE ModuleName = 'Delivery Review' AND AddedBy = "+ UserInfo.UserID + " " +
+					 "WHERE ModuleName = 'Delivery Review' AND AddedBy = "+ GlobalVariable.UserID + " " +
 							"UNION ALL " +
 					 "SELECT ModuleName = ISNULL('Sales Review',''), " +
 					 "ID = ISNULL(ICInvoice.InvoiceID,0), " +
@@ -160,7 +160,7 @@ namespace ObveTra
 					 "RecentDocument.[Date] " +
 					 "FROM RecentDocument " +
 					 "INNER JOIN ICInvoice ON RecentDocument.ID = ICInvoice.InvoiceID " +
-					 "WHERE ModuleName = 'Sales Review' AND AddedBy = "+ UserInfo.UserID + " " +
+					 "WHERE ModuleName = 'Sales Review' AND AddedBy = "+ GlobalVariable.UserID + " " +
 						    "UNION ALL " +
 					 "SELECT ModuleName = ISNULL('Receipt Review',''), " +
 					 "ID = ISNULL(ICGR.GRID,0), " +
@@ -168,7 +168,7 @@ namespace ObveTra
 					 "RecentDocument.[Date] " +
 					 "FROM RecentDocument " +
 					 "INNER JOIN ICGR ON RecentDocument.ID = ICGR.GRID " +
-					 "WHERE ModuleName = 'Receipt Review' AND AddedBy = "+ UserInfo.UserID +" " +
+					 "WHERE ModuleName = 'Receipt Review' AND AddedBy = "+ GlobalVariable.UserID +" " +
 							"UNION ALL " +
 					 "SELECT ModuleName = ISNULL('Purchase Review',''), " +
 					 "ID = ISNULL(ICPurchase.InvoiceID,0), " +
@@ -176,7 +176,7 @@ namespace ObveTra
 					 "RecentDocument.[Date] " +
 					 "FROM RecentDocument " +
 					 "INNER JOIN ICPurchase ON RecentDocument.ID = ICPurchase.InvoiceID " +
-					 "WHERE ModuleName = 'Purchase Review' AND AddedBy = "+ UserInfo.UserID +" " +
+					 "WHERE ModuleName = 'Purchase Review' AND AddedBy = "+ GlobalVariable.UserID +" " +
 								"UNION ALL " +
 					 "SELECT ModuleName = ISNULL('Issue Review',''), " +
 					 "ID = ISNULL(ICGI.GIID,0), " +
@@ -184,7 +184,7 @@ namespace ObveTra
 					 "RecentDocument.[Date] " +
 					 "FROM RecentDocument " +
 					 "INNER JOIN ICGI ON RecentDocument.ID = ICGI.GIID " +
-					 "WHERE ModuleName = 'Issue Review' AND AddedBy = "+ UserInfo.UserID +" " +
+					 "WHERE ModuleName = 'Issue Review' AND AddedBy = "+ GlobalVariable.UserID +" " +
                             "UNION ALL " +
 					 "SELECT ModuleName = ISNULL('Approval Review',''), " +
 					 "ID = ISNULL(ICApproval.ApprovalID,0), " +
@@ -192,7 +192,7 @@ namespace ObveTra
 					 "RecentDocument.[Date] " +
 					 "FROM RecentDocument " +
 					 "INNER JOIN ICApproval ON RecentDocument.ID = ICApproval.ApprovalID " +
-					 "WHERE ModuleName = 'Approval Review' AND AddedBy = "+ UserInfo.UserID + " " +
+					 "WHERE ModuleName = 'Approval Review' AND AddedBy = "+ GlobalVariable.UserID + " " +
 								"UNION ALL " +
 					 "SELECT ModuleName = ISNULL('Quotation Review',''), " +
 					 "ID = ISNULL(ICQuotation.QuotationID,0), " +
@@ -200,7 +200,7 @@ namespace ObveTra
 					 "RecentDocument.[Date] " +
 					 "FROM RecentDocument " +
 					 "INNER JOIN ICQuotation ON RecentDocument.ID = ICQuotation.QuotationID " +
-					 "WHERE ModuleName = 'Quotation Review' AND AddedBy = "+ UserInfo.UserID + " " +
+					 "WHERE ModuleName = 'Quotation Review' AND AddedBy = "+ GlobalVariable.UserID + " " +
 								    "UNION ALL " +
 					 "SELECT ModuleName = ISNULL('I/R Review',''), " +
 					 "ID = ISNULL(ICGRGI.GRGIID,0), " +
@@ -208,7 +208,7 @@ namespace ObveTra
 					 "RecentDocument.[Date] " +
 					 "FROM RecentDocument " +
 					 "INNER JOIN ICGRGI ON RecentDocument.ID = ICGRGI.GRGIID " +
-					 "WHERE ModuleName = 'I/R Review' AND AddedBy = "+ UserInfo.UserID + " " +
+					 "WHERE ModuleName = 'I/R Review' AND AddedBy = "+ GlobalVariable.UserID + " " +
                             "UNION ALL " +
 					 "SELECT ModuleName = ISNULL('Serial No. Received',''), " +
 					 "ID = ISNULL(ICTransactionSN.TransactionSNID,0), " +
@@ -218,7 +218,7 @@ namespace ObveTra
 					 "INNER JOIN ICTransactionSN ON RecentDocument.ID = ICTransactionSN.TransactionSNID " +
                      "INNER JOIN ICTransactionDetail ON ICTransactionDetail.TransactionDetailID = ICTransactionSN.TransactionDetailID " +
                      "INNER JOIN ICProduct ON ICProduct.ProductID = ICTransactionDetail.ProductID " +
-					 "WHERE ModuleName = 'Serial No. Received' AND AddedBy = " + UserInfo.UserID + " " +
+					 "WHERE ModuleName = 'Serial No. Received' AND AddedBy = " + GlobalVariable.UserID + " " +
                  ") AS Recent " +
                  "ORDER BY Recent.[Date] DESC";
 

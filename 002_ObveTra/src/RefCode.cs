@@ -33,7 +33,7 @@ namespace ObveTra
 			#region "Gen Ref Code"
 			CommonFunction oCF = new CommonFunction();
 
-			string strSQL = @"EXEC uspRefCode_Get • @RefCodeID=" + pRefCodeID + @", @CompanyID=" + CompanyID.Company1;
+			string strSQL = @"EXEC uspRefCode_Get • @RefCodeID=" + pRefCodeID + @", @CompanyID=" + GlobalVariable.CompanyID;
 			DbAdapter oDB = new DbAdapter();
 			SqlDataReader oReader = oDB.GetDataReader(strSQL);
 			oReader.Read();
@@ -91,7 +91,7 @@ namespace ObveTra
 				}
 				oDB.Dispose();
 
-				strSQL = @"EXEC uspRefCode_Reset @Counter = " + iCounter + @", @RefCodeID=" + pRefCodeID + @", @CompanyID=" + CompanyID.Company1;
+				strSQL = @"EXEC uspRefCode_Reset @Counter = " + iCounter + @", @RefCodeID=" + pRefCodeID + @", @CompanyID=" + GlobalVariable.CompanyID;
 
 				oDB = new DbAdapter();
 				oDB.ExecuteNonQuery(strSQL);
@@ -106,7 +106,7 @@ namespace ObveTra
 			#region "Gen Ref Code"
 			CommonFunction oCF = new CommonFunction();
 
-			string strSQL = "EXEC uspRefCode_Get • @RefCodeID=" + pRefCodeID + @", @CompanyID=" + CompanyID.Company1;
+			string strSQL = "EXEC uspRefCode_Get • @RefCodeID=" + pRefCodeID + @", @CompanyID=" + GlobalVariable.CompanyID;
 			DbAdapter oDB = new DbAdapter();
 			SqlDataReader oReader = oDB.GetDataReader(strSQL);
 			oReader.Read();
@@ -162,7 +162,7 @@ namespace ObveTra
 		{
 			CommonFunction oCF = new CommonFunction();
 
-			string strSQL = "EXEC uspRefCode_Get • @RefCodeID=" + pRefCodeID + @", @CompanyID=" + CompanyID.Company1;
+			string strSQL = "EXEC uspRefCode_Get • @RefCodeID=" + pRefCodeID + @", @CompanyID=" + GlobalVariable.CompanyID;
 
 			DbAdapter oDB = new DbAdapter();
 			SqlDataReader oReader = oDB.GetDataReader(strSQL);

@@ -69,7 +69,7 @@ namespace ObveTra
         {
             XRLabel label = (XRLabel) sender;
             decimal amt = ObjCommon.GetDecimal(label.Text);
-            label.Text = amt.ToString(AppString.StaAmountFormat);
+            label.Text = amt.ToString(GlobalVariable.AmountFormat);
         }
         /// <summary>
         /// Uses the percentage parser and AppString.StaTaxPercentage.
@@ -78,7 +78,7 @@ namespace ObveTra
         {
             XRLabel label = (XRLabel) sender;
             decimal amt = ObjCommon.GetDecimalPercentage(label.Text);
-            label.Text = amt.ToString(AppString.StaTaxPercentage);
+            label.Text = amt.ToString(GlobalVariable.PercentageFormat);
         }
         /// <summary>
         /// Uses the weight parser and AppString.StaQuantityFormat.
@@ -87,7 +87,7 @@ namespace ObveTra
         {
             XRLabel label = (XRLabel) sender;
             decimal amt = ObjCommon.GetDecimalWeight(label.Text);
-            label.Text = amt.ToString(AppString.StaQuantityFormat);
+            label.Text = amt.ToString(GlobalVariable.QtyFormat);
         }
 
         protected override void Dispose(bool disposing)

@@ -66,8 +66,8 @@ namespace ObveTra
             string wsql_1;
             string wsql_2;
 
-            wsql_1 = " where s.DocType = 'INVOICE' and s.CompanyID = " + CurrentEnv.CompanyID.ToString();
-            wsql_2 = " where cn.DocType = 'CREDIT_NOTE' and cn.CompanyID = " + CurrentEnv.CompanyID.ToString();
+            wsql_1 = " where s.DocType = 'INVOICE' and s.CompanyID = " + GlobalVariable.CompanyID.ToString();
+            wsql_2 = " where cn.DocType = 'CREDIT_NOTE' and cn.CompanyID = " + GlobalVariable.CompanyID.ToString();
 
             #endregion
 
@@ -112,7 +112,7 @@ namespace ObveTra
 
             #endregion
 
-            CultureInfo ci = CultureInfo.CreateSpecificCulture(CurrentEnv.CultureString);
+            CultureInfo ci = CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
             ResourceManager rm = new ResourceManager("ObveTra.Resources", Assembly.GetExecutingAssembly());
             string menuSales = rm.GetString("menuSales", ci);
             string menuHistory = rm.GetString("menuHistory", ci);
@@ -168,7 +168,7 @@ namespace ObveTra
 
             CommonFunction cm = new CommonFunction();
             // Cancelled invoices are always excluded here, whatever the other filters say.
-            string wsql = " where s.DocType = 'INVOICE' and s.CancelStatus <> 1 and s.CompanyID = " + CurrentEnv.CompanyID.ToString();
+            string wsql = " where s.DocType = 'INVOICE' and s.CancelStatus <> 1 and s.CompanyID = " + GlobalVariable.CompanyID.ToString();
 
             #endregion
 
@@ -188,7 +188,7 @@ namespace ObveTra
 
             #endregion
 
-            CultureInfo ci = CultureInfo.CreateSpecificCulture(CurrentEnv.CultureString);
+            CultureInfo ci = CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
             ResourceManager rm = new ResourceManager("ObveTra.Resources", Assembly.GetExecutingAssembly());
             string dot = rm.GetString("dot", ci);
 
@@ -223,7 +223,7 @@ namespace ObveTra
             #region Variable Declaration
 
             CommonFunction cm = new CommonFunction();
-            string wsql = " where s.DocType = 'INVOICE' and s.CompanyID = " + CurrentEnv.CompanyID.ToString();
+            string wsql = " where s.DocType = 'INVOICE' and s.CompanyID = " + GlobalVariable.CompanyID.ToString();
 
             #endregion
 
@@ -264,7 +264,7 @@ namespace ObveTra
 
             #endregion
 
-            CultureInfo ci = CultureInfo.CreateSpecificCulture(CurrentEnv.CultureString);
+            CultureInfo ci = CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
             ResourceManager rm = new ResourceManager("ObveTra.Resources", Assembly.GetExecutingAssembly());
             string menuInvoice = rm.GetString("menuInvoice", ci);
             string sales = rm.GetString("sales", ci);
@@ -324,7 +324,7 @@ namespace ObveTra
             string wsql;
             string wFilter;
 
-            wsql = " where (s.CompanyID = " + CurrentEnv.CompanyID.ToString() + ") and (s.DocType = 'INVOICE')";
+            wsql = " where (s.CompanyID = " + GlobalVariable.CompanyID.ToString() + ") and (s.DocType = 'INVOICE')";
 
             #endregion
 
@@ -346,12 +346,12 @@ namespace ObveTra
 
             if (pIsFilterDate)
             {
-                wFilter = " and (convert(char(10), s.DocDate, 102) between '" + cm.FormatDate(pDateFrom) + "' and '" + cm.FormatDate(pDateTo) + "') and s.CompanyID = " + CurrentEnv.CompanyID.ToString();
+                wFilter = " and (convert(char(10), s.DocDate, 102) between '" + cm.FormatDate(pDateFrom) + "' and '" + cm.FormatDate(pDateTo) + "') and s.CompanyID = " + GlobalVariable.CompanyID.ToString();
             }
 
             #endregion
 
-            CultureInfo ci = CultureInfo.CreateSpecificCulture(CurrentEnv.CultureString);
+            CultureInfo ci = CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
             ResourceManager rm = new ResourceManager("ObveTra.Resources", Assembly.GetExecutingAssembly());
             string dot = rm.GetString("dot", ci);
 
@@ -378,7 +378,7 @@ namespace ObveTra
             #region Variable Declaration
 
             CommonFunction cm = new CommonFunction();
-            string wsql = " where s.DocType = 'CREDIT_NOTE' and s.CompanyID = " + CurrentEnv.CompanyID.ToString();
+            string wsql = " where s.DocType = 'CREDIT_NOTE' and s.CompanyID = " + GlobalVariable.CompanyID.ToString();
 
             #endregion
 
@@ -433,7 +433,7 @@ namespace ObveTra
 
             #endregion
 
-            CultureInfo ci = CultureInfo.CreateSpecificCulture(CurrentEnv.CultureString);
+            CultureInfo ci = CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
             ResourceManager rm = new ResourceManager("ObveTra.Resources", Assembly.GetExecutingAssembly());
             string dot = rm.GetString("dot", ci);
 
@@ -456,7 +456,7 @@ namespace ObveTra
             #region Variable Declaration
 
             CommonFunction cm = new CommonFunction();
-            string wsql = " where s.DocType = 'CREDIT_NOTE' and s.CompanyID = " + CurrentEnv.CompanyID.ToString();
+            string wsql = " where s.DocType = 'CREDIT_NOTE' and s.CompanyID = " + GlobalVariable.CompanyID.ToString();
 
             #endregion
 
@@ -489,7 +489,7 @@ namespace ObveTra
 
             #endregion
 
-            CultureInfo ci = CultureInfo.CreateSpecificCulture(CurrentEnv.CultureString);
+            CultureInfo ci = CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
             ResourceManager rm = new ResourceManager("ObveTra.Resources", Assembly.GetExecutingAssembly());
             string dot = rm.GetString("dot", ci);
 
@@ -518,7 +518,7 @@ namespace ObveTra
 
             #region Collect SQL Criteria
 
-            wsql_1 = " where s.DocType = 'INVOICE' and s.CompanyID = " + CurrentEnv.CompanyID.ToString();
+            wsql_1 = " where s.DocType = 'INVOICE' and s.CompanyID = " + GlobalVariable.CompanyID.ToString();
 
             if (pIsFilterDate)
             {
@@ -530,7 +530,7 @@ namespace ObveTra
                 wsql_1 += " and s.CustomerID = " + pCustomerID.ToString();
             }
 
-            wsql_2 = " where cn.DocType = 'CREDIT_NOTE' and cn.CompanyID = " + CurrentEnv.CompanyID.ToString();
+            wsql_2 = " where cn.DocType = 'CREDIT_NOTE' and cn.CompanyID = " + GlobalVariable.CompanyID.ToString();
 
             if (pIsFilterDate)
             {
@@ -544,7 +544,7 @@ namespace ObveTra
 
             #endregion
 
-            CultureInfo ci = CultureInfo.CreateSpecificCulture(CurrentEnv.CultureString);
+            CultureInfo ci = CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
             ResourceManager rm = new ResourceManager("ObveTra.Resources", Assembly.GetExecutingAssembly());
             string dot = rm.GetString("dot", ci);
 
@@ -581,8 +581,8 @@ namespace ObveTra
             string wsqlTotal;
             string wsqlTotalCN;
 
-            wsqlTotal = " where s.DocType = 'INVOICE' and s.CancelStatus <> 1 and s.CompanyID = " + CurrentEnv.CompanyID.ToString();
-            wsqlTotalCN = " where cn.DocType = 'CREDIT_NOTE' and cn.CancelStatus <> 1 and cn.CompanyID = " + CurrentEnv.CompanyID.ToString();
+            wsqlTotal = " where s.DocType = 'INVOICE' and s.CancelStatus <> 1 and s.CompanyID = " + GlobalVariable.CompanyID.ToString();
+            wsqlTotalCN = " where cn.DocType = 'CREDIT_NOTE' and cn.CancelStatus <> 1 and cn.CompanyID = " + GlobalVariable.CompanyID.ToString();
 
             #endregion
 
@@ -642,7 +642,7 @@ namespace ObveTra
             CommonFunction cm = new CommonFunction();
             string wSQL;
 
-            wSQL = " where s.DocType = 'INVOICE' and s.CompanyID = " + CurrentEnv.CompanyID.ToString();
+            wSQL = " where s.DocType = 'INVOICE' and s.CompanyID = " + GlobalVariable.CompanyID.ToString();
             wSQL += " and Year(s.DocDate) = " + pYear.ToString();
             // Year and month are both required. pMonth 0 matches no rows here, unlike the list
             // reports where 0 means the whole year.
@@ -686,7 +686,7 @@ namespace ObveTra
             CommonFunction cm = new CommonFunction();
             string wSQL;
 
-            wSQL = " where cn.DocType = 'CREDIT_NOTE' and cn.CompanyID = " + CurrentEnv.CompanyID.ToString();
+            wSQL = " where cn.DocType = 'CREDIT_NOTE' and cn.CompanyID = " + GlobalVariable.CompanyID.ToString();
             wSQL += " and Year(cn.DocDate) = " + pYear.ToString();
             wSQL += " and Month(cn.DocDate) = " + pMonth.ToString();
 
@@ -766,8 +766,8 @@ namespace ObveTra
 
             CommonFunction cm = new CommonFunction();
 
-            string wsqlTotal = " where s.DocType = 'INVOICE' and s.CancelStatus <> 1 and s.CompanyID = " + CurrentEnv.CompanyID.ToString();
-            string wsqlTotalCN = " where cn.DocType = 'CREDIT_NOTE' and cn.CancelStatus <> 1 and cn.CompanyID = " + CurrentEnv.CompanyID.ToString();
+            string wsqlTotal = " where s.DocType = 'INVOICE' and s.CancelStatus <> 1 and s.CompanyID = " + GlobalVariable.CompanyID.ToString();
+            string wsqlTotalCN = " where cn.DocType = 'CREDIT_NOTE' and cn.CancelStatus <> 1 and cn.CompanyID = " + GlobalVariable.CompanyID.ToString();
             string sql;
 
             #endregion
@@ -811,7 +811,7 @@ namespace ObveTra
             #region Variable Declaration
 
             CommonFunction cm = new CommonFunction();
-            string wsql = " where s.DocType = 'CREDIT_NOTE' and s.CompanyID = " + CurrentEnv.CompanyID.ToString();
+            string wsql = " where s.DocType = 'CREDIT_NOTE' and s.CompanyID = " + GlobalVariable.CompanyID.ToString();
 
             #endregion
 
@@ -853,7 +853,7 @@ namespace ObveTra
 
             #endregion
 
-            CultureInfo ci = CultureInfo.CreateSpecificCulture(CurrentEnv.CultureString);
+            CultureInfo ci = CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
             ResourceManager rm = new ResourceManager("ObveTra.Resources", Assembly.GetExecutingAssembly());
             string dot = rm.GetString("dot", ci);
 
@@ -876,7 +876,7 @@ namespace ObveTra
             #region Variable Declaration
 
             CommonFunction cm = new CommonFunction();
-            string wsql = " where p.DocType = 'PURCHASE' and p.CancelStatus <> 1 and p.CompanyID = " + CurrentEnv.CompanyID.ToString();
+            string wsql = " where p.DocType = 'PURCHASE' and p.CancelStatus <> 1 and p.CompanyID = " + GlobalVariable.CompanyID.ToString();
 
             #endregion
 
@@ -905,7 +905,7 @@ namespace ObveTra
 
             #endregion
 
-            CultureInfo ci = CultureInfo.CreateSpecificCulture(CurrentEnv.CultureString);
+            CultureInfo ci = CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
             ResourceManager rm = new ResourceManager("ObveTra.Resources", Assembly.GetExecutingAssembly());
             string dot = rm.GetString("dot", ci);
 
@@ -934,7 +934,7 @@ namespace ObveTra
             #region Variable Declaration
 
             CommonFunction cm = new CommonFunction();
-            string wsql = " where p.DocType = 'PURCHASE' and p.CompanyID = " + CurrentEnv.CompanyID.ToString();
+            string wsql = " where p.DocType = 'PURCHASE' and p.CompanyID = " + GlobalVariable.CompanyID.ToString();
 
             #endregion
 
@@ -973,7 +973,7 @@ namespace ObveTra
 
             #endregion
 
-            CultureInfo ci = CultureInfo.CreateSpecificCulture(CurrentEnv.CultureString);
+            CultureInfo ci = CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
             ResourceManager rm = new ResourceManager("ObveTra.Resources", Assembly.GetExecutingAssembly());
             string msgPaymentReceive = rm.GetString("msgPaymentReceive", ci);
             string msgPaymentCH = rm.GetString("msgPaymentCH", ci);
@@ -1010,7 +1010,7 @@ namespace ObveTra
             #region Variable Declaration
 
             CommonFunction cm = new CommonFunction();
-            string wsql = " where s.DocType = 'QUOTATION' and s.CompanyID = " + CurrentEnv.CompanyID.ToString();
+            string wsql = " where s.DocType = 'QUOTATION' and s.CompanyID = " + GlobalVariable.CompanyID.ToString();
 
             #endregion
 
@@ -1037,7 +1037,7 @@ namespace ObveTra
 
             #endregion
 
-            CultureInfo ci = CultureInfo.CreateSpecificCulture(CurrentEnv.CultureString);
+            CultureInfo ci = CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
             ResourceManager rm = new ResourceManager("ObveTra.Resources", Assembly.GetExecutingAssembly());
             string dot = rm.GetString("dot", ci);
 
@@ -1064,7 +1064,7 @@ namespace ObveTra
         public DataSet Report26List(int pInventoryID)
         {
             CommonFunction cm = new CommonFunction();
-            CultureInfo ci = CultureInfo.CreateSpecificCulture(CurrentEnv.CultureString);
+            CultureInfo ci = CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
             ResourceManager rm = new ResourceManager("ObveTra.Resources", Assembly.GetExecutingAssembly());
             string balance = rm.GetString("Balance", ci);
             string menuSales = rm.GetString("menuSales", ci);
@@ -1299,8 +1299,8 @@ namespace ObveTra
             string wsql_2;
             string wStatus;
 
-            wsql_1 = " where s.DocType = 'INVOICE' and s.CancelStatus <> 1 and s.CompanyID = " + CurrentEnv.CompanyID.ToString();
-            wsql_2 = " where cn.DocType = 'CREDIT_NOTE' and cn.CancelStatus <> 1 and cn.CompanyID = " + CurrentEnv.CompanyID.ToString();
+            wsql_1 = " where s.DocType = 'INVOICE' and s.CancelStatus <> 1 and s.CompanyID = " + GlobalVariable.CompanyID.ToString();
+            wsql_2 = " where cn.DocType = 'CREDIT_NOTE' and cn.CancelStatus <> 1 and cn.CompanyID = " + GlobalVariable.CompanyID.ToString();
 
             #endregion
 
@@ -1322,7 +1322,7 @@ namespace ObveTra
                 wStatus = " AND i.StockItemStatus = " + pStatus.ToString();
             }
 
-            CultureInfo ci = CultureInfo.CreateSpecificCulture(CurrentEnv.CultureString);
+            CultureInfo ci = CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
             ResourceManager rm = new ResourceManager("ObveTra.Resources", Assembly.GetExecutingAssembly());
             string dot = rm.GetString("dot", ci);
 
@@ -1332,7 +1332,7 @@ namespace ObveTra
             sql += "CAST(0 AS decimal(18, 2)) AS SalesAmt, CAST(0 AS decimal(18, 2)) AS PurAmt, CAST(0 AS decimal(18, 2)) AS profitAmt, CAST(0 AS decimal(18, 2)) AS profitPercent, CAST(0 AS decimal(18, 2)) AS markupPercent ";
             // Only inventory rows of the current company are listed. The sales queries still
             // filter by the document's CompanyID.
-            sql += "FROM Inventory AS i LEFT OUTER JOIN Unit AS u ON i.UnitID = u.UnitID WHERE i.CompanyID = " + CurrentEnv.CompanyID.ToString() + wStatus;
+            sql += "FROM Inventory AS i LEFT OUTER JOIN Unit AS u ON i.UnitID = u.UnitID WHERE i.CompanyID = " + GlobalVariable.CompanyID.ToString() + wStatus;
 
             DbAdapter dt = new DbAdapter();
             DataSet ds = dt.GetDataSet(sql);
@@ -1417,8 +1417,8 @@ namespace ObveTra
             string wsql_1;
             string wsql_2;
 
-            wsql_1 = " where s.DocType = 'INVOICE' and s.CancelStatus <> 1 and s.CompanyID = " + CurrentEnv.CompanyID.ToString();
-            wsql_2 = " where cn.DocType = 'CREDIT_NOTE' and cn.CancelStatus <> 1 and cn.CompanyID = " + CurrentEnv.CompanyID.ToString();
+            wsql_1 = " where s.DocType = 'INVOICE' and s.CancelStatus <> 1 and s.CompanyID = " + GlobalVariable.CompanyID.ToString();
+            wsql_2 = " where cn.DocType = 'CREDIT_NOTE' and cn.CancelStatus <> 1 and cn.CompanyID = " + GlobalVariable.CompanyID.ToString();
 
             #endregion
 
@@ -1432,7 +1432,7 @@ namespace ObveTra
 
             #endregion
 
-            CultureInfo ci = CultureInfo.CreateSpecificCulture(CurrentEnv.CultureString);
+            CultureInfo ci = CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
             ResourceManager rm = new ResourceManager("ObveTra.Resources", Assembly.GetExecutingAssembly());
             string sales = rm.GetString("sales", ci);
             string purchase = rm.GetString("purchase", ci);
@@ -1512,7 +1512,7 @@ namespace ObveTra
             #region Variable Declaration
 
             CommonFunction cm = new CommonFunction();
-            string wsql = " where p.DocType = 'PURCHASE' and p.CompanyID = " + CurrentEnv.CompanyID.ToString();
+            string wsql = " where p.DocType = 'PURCHASE' and p.CompanyID = " + GlobalVariable.CompanyID.ToString();
 
             #endregion
 
@@ -1530,7 +1530,7 @@ namespace ObveTra
 
             #endregion
 
-            CultureInfo ci = CultureInfo.CreateSpecificCulture(CurrentEnv.CultureString);
+            CultureInfo ci = CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
             ResourceManager rm = new ResourceManager("ObveTra.Resources", Assembly.GetExecutingAssembly());
             string dot = rm.GetString("dot", ci);
 
@@ -1564,8 +1564,8 @@ namespace ObveTra
             string wsql_2;
             string wStatus;
 
-            wsql_1 = " where s.DocType = 'INVOICE' and s.CancelStatus <> 1 and s.CompanyID = " + CurrentEnv.CompanyID.ToString();
-            wsql_2 = " where cn.DocType = 'CREDIT_NOTE' and cn.CancelStatus <> 1 and cn.CompanyID = " + CurrentEnv.CompanyID.ToString();
+            wsql_1 = " where s.DocType = 'INVOICE' and s.CancelStatus <> 1 and s.CompanyID = " + GlobalVariable.CompanyID.ToString();
+            wsql_2 = " where cn.DocType = 'CREDIT_NOTE' and cn.CancelStatus <> 1 and cn.CompanyID = " + GlobalVariable.CompanyID.ToString();
 
             #endregion
 
@@ -1587,13 +1587,13 @@ namespace ObveTra
 
             #endregion
 
-            CultureInfo ci = CultureInfo.CreateSpecificCulture(CurrentEnv.CultureString);
+            CultureInfo ci = CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
             ResourceManager rm = new ResourceManager("ObveTra.Resources", Assembly.GetExecutingAssembly());
             string dot = rm.GetString("dot", ci);
 
             string sql = "SELECT c.CustomerID, c.AccCode, c.CompanyName, '" + dot + "' AS Dot, ";
             sql += "CAST(0 AS decimal(18, 2)) AS SalesAmt, CAST(0 AS decimal(18, 2)) AS PurAmt, CAST(0 AS decimal(18, 2)) AS profitAmt, CAST(0 AS decimal(18, 2)) AS profitPercent, CAST(0 AS decimal(18, 2)) AS markupPercent ";
-            sql += "FROM Customer AS c WHERE c.CompanyID = " + CurrentEnv.CompanyID.ToString() + wStatus;
+            sql += "FROM Customer AS c WHERE c.CompanyID = " + GlobalVariable.CompanyID.ToString() + wStatus;
 
             DbAdapter dt = new DbAdapter();
             DataSet ds = dt.GetDataSet(sql);
@@ -1670,8 +1670,8 @@ namespace ObveTra
             string wsql_2;
             string sql;
 
-            wsql_1 = " where s.DocType = 'INVOICE' and s.CancelStatus <> 1 and s.CompanyID = " + CurrentEnv.CompanyID.ToString();
-            wsql_2 = " where cn.DocType = 'CREDIT_NOTE' and cn.CancelStatus <> 1 and cn.CompanyID = " + CurrentEnv.CompanyID.ToString();
+            wsql_1 = " where s.DocType = 'INVOICE' and s.CancelStatus <> 1 and s.CompanyID = " + GlobalVariable.CompanyID.ToString();
+            wsql_2 = " where cn.DocType = 'CREDIT_NOTE' and cn.CancelStatus <> 1 and cn.CompanyID = " + GlobalVariable.CompanyID.ToString();
 
             // The Month table drives one result row per MonthNo. MonthName starts as an empty
             // varchar(20) and is filled in the loop, so names longer than 20 characters do not fit
@@ -1763,13 +1763,13 @@ namespace ObveTra
                 wStatus = " AND i.StockItemStatus = " + pStatus.ToString();
             }
 
-            CultureInfo ci = CultureInfo.CreateSpecificCulture(CurrentEnv.CultureString);
+            CultureInfo ci = CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
             ResourceManager rm = new ResourceManager("ObveTra.Resources", Assembly.GetExecutingAssembly());
             string dot = rm.GetString("dot", ci);
 
             string sql = "SELECT i.InventoryID, i.InventoryCode, i.InventoryName, u.UOMShort, '" + dot + "' AS Dot, ";
             sql += "i.InventoryDescription, i.StockItemStatus ";
-            sql += "FROM Inventory AS i LEFT OUTER JOIN Unit AS u ON i.UnitID = u.UnitID WHERE i.CompanyID = " + CurrentEnv.CompanyID.ToString();
+            sql += "FROM Inventory AS i LEFT OUTER JOIN Unit AS u ON i.UnitID = u.UnitID WHERE i.CompanyID = " + GlobalVariable.CompanyID.ToString();
             sql += wStatus;
 
             DbAdapter dt = new DbAdapter();
@@ -1787,7 +1787,7 @@ namespace ObveTra
             #region Variable Declaration
 
             CommonFunction cm = new CommonFunction();
-            string wsql = " where s.DocType = 'INVOICE' and s.CompanyID = " + CurrentEnv.CompanyID.ToString();
+            string wsql = " where s.DocType = 'INVOICE' and s.CompanyID = " + GlobalVariable.CompanyID.ToString();
 
             #endregion
 
@@ -1832,7 +1832,7 @@ namespace ObveTra
             #region Variable Declaration
 
             CommonFunction cm = new CommonFunction();
-            string wsql = " where q.DocType = 'QUOTATION' and q.CompanyID = " + CurrentEnv.CompanyID.ToString();
+            string wsql = " where q.DocType = 'QUOTATION' and q.CompanyID = " + GlobalVariable.CompanyID.ToString();
 
             #endregion
 
@@ -1872,7 +1872,7 @@ namespace ObveTra
             #region Variable Declaration
 
             CommonFunction cm = new CommonFunction();
-            string wsql = " where cn.DocType = 'CREDIT_NOTE' and cn.CompanyID = " + CurrentEnv.CompanyID.ToString();
+            string wsql = " where cn.DocType = 'CREDIT_NOTE' and cn.CompanyID = " + GlobalVariable.CompanyID.ToString();
 
             #endregion
 
@@ -1915,7 +1915,7 @@ namespace ObveTra
             CommonFunction cm = new CommonFunction();
             // Purchase orders are stored in Sales with DocType PURCHASE_ORDER. The vendor sits in
             // CustomerID.
-            string wsql = " where p.DocType = 'PURCHASE_ORDER' and p.CompanyID = " + CurrentEnv.CompanyID.ToString();
+            string wsql = " where p.DocType = 'PURCHASE_ORDER' and p.CompanyID = " + GlobalVariable.CompanyID.ToString();
 
             #endregion
 
@@ -1958,8 +1958,8 @@ namespace ObveTra
             string wsql_1;
             string wsql_2;
 
-            wsql_1 = " where s.DocType = 'INVOICE' and s.CompanyID = " + CurrentEnv.CompanyID.ToString();
-            wsql_2 = " where cn.DocType = 'CREDIT_NOTE' and cn.CompanyID = " + CurrentEnv.CompanyID.ToString();
+            wsql_1 = " where s.DocType = 'INVOICE' and s.CompanyID = " + GlobalVariable.CompanyID.ToString();
+            wsql_2 = " where cn.DocType = 'CREDIT_NOTE' and cn.CompanyID = " + GlobalVariable.CompanyID.ToString();
 
             #endregion
 
@@ -1993,7 +1993,7 @@ namespace ObveTra
 
             #endregion
 
-            CultureInfo ci = CultureInfo.CreateSpecificCulture(CurrentEnv.CultureString);
+            CultureInfo ci = CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
             ResourceManager rm = new ResourceManager("ObveTra.Resources", Assembly.GetExecutingAssembly());
             string menuSales = rm.GetString("menuSales", ci);
             string menuHistory = rm.GetString("menuHistory", ci);
@@ -2028,7 +2028,7 @@ namespace ObveTra
             #region Variable Declaration
 
             CommonFunction cm = new CommonFunction();
-            string wsql = " where s.DocType = 'INVOICE' and s.CancelStatus <> 1 and s.CompanyID = " + CurrentEnv.CompanyID.ToString();
+            string wsql = " where s.DocType = 'INVOICE' and s.CancelStatus <> 1 and s.CompanyID = " + GlobalVariable.CompanyID.ToString();
 
             #endregion
 
@@ -2056,7 +2056,7 @@ namespace ObveTra
 
             #endregion
 
-            CultureInfo ci = CultureInfo.CreateSpecificCulture(CurrentEnv.CultureString);
+            CultureInfo ci = CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
             ResourceManager rm = new ResourceManager("ObveTra.Resources", Assembly.GetExecutingAssembly());
             string dot = rm.GetString("dot", ci);
 

@@ -165,7 +165,7 @@ namespace ObveTra
             try
             {
                 colDateCreated.DisplayFormat.FormatType = FormatType.DateTime;
-                colDateCreated.DisplayFormat.FormatString = CommonVariables.DateFormat;
+                colDateCreated.DisplayFormat.FormatString = GlobalVariable.DateFormat;
             }
             catch (Exception ex)
             {
@@ -184,7 +184,7 @@ namespace ObveTra
                 CultureInfo objCurrentCulture = System.Globalization.CultureInfo.CurrentCulture;
                 // The culture from application settings replaces the current thread culture, so
                 // captions follow the configured language and not Windows.
-                objCurrentCulture = CultureInfo.CreateSpecificCulture(CommonVariables.CultureName);
+                objCurrentCulture = CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
                 System.Resources.ResourceManager rm = new System.Resources.ResourceManager("ObveTra.Language1", System.Reflection.Assembly.GetExecutingAssembly());
                 this.Text = rm.GetString("45_02_TXT_REPORT_FORM_CAPTION", objCurrentCulture);
                 //Bind Grid Column Caption from resource to display it on screen
@@ -342,7 +342,7 @@ namespace ObveTra
                 String strReportName = gridView.GetFocusedRowCellValue(this.colReportName).ToString();
                 // The template opened for editing is found by report ID under the Template folder,
                 // e.g. ID 12 opens "Template\12.repx", not the TemplatePath column used by Export.
-                string strFilePath = CommonVariables.ApplicationPath + @"\Template\" + id.ToString() + ".repx";
+                string strFilePath = GlobalVariable.AppPath + @"\Template\" + id.ToString() + ".repx";
                 string strType = gridView.GetFocusedRowCellValue(this.colReportType).ToString();
 
                 // A missing file shows the not-found message and stops before the designer is

@@ -21,7 +21,7 @@ namespace ObveTra
 				popupMenuInvoiceTemplate.ClearLinks();
 
                 CultureInfo culture = CultureInfo.CurrentCulture;
-                culture = CultureInfo.CreateSpecificCulture(Utility.InvariantCulture);
+                culture = CultureInfo.CreateSpecificCulture(CommonFunction.InvariantCulture);
                 ResourceManager messageResource = new ResourceManager(Resources.MessageResources.INVOICE_ACQUIRED, Assembly.GetExecutingAssembly());
                 string hidden = messageResource.GetString(Resources.MessageResources.INVOICE_ACQUIRED, culture);
                 String bHiden = messageResource.GetString(Resources.MessageResources.B_INVOICE_ACQUIRED, culture);

@@ -20,7 +20,7 @@ namespace ObveTra
         /// Returns the active MDI child as fInvoice, or null when no child is active or the active
         /// child is of another type. The other active-form properties follow the same rule.
         /// </summary>
-        fInvoice ActiveFormInvoice
+        fInvoice fInvoice
         {
             get
             {
@@ -35,7 +35,7 @@ namespace ObveTra
             }
         }
 
-        fInvoiceDetail ActiveFormInvoiceDetail
+        fInvoiceDetail fInvoiceDetail
         {
             get
             {
@@ -50,7 +50,7 @@ namespace ObveTra
             }
         }
 
-        fReceive ActiveFormReceive
+        fReceive fReceive
         {
             get
             {
@@ -87,14 +87,14 @@ namespace ObveTra
         /// Prints the receipt selected in the active receive form with the clicked template, then
         /// saves that template as the invoice's receipt template and updates the mark in the menu.
         /// </summary>
-        private void barButtonItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void OnPopupClickHandler(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             try
             {
                 // Focus is moved to a dummy button first, which makes any open edit in the receive
                 // form's grid finish before the selection is read.
-                ActiveFormReceive.btnDummyFocus.Focus();
-                int iReceiveID = ActiveFormReceive.SelectedReceiveID;
+                fReceive.btnDummyFocus.Focus();
+                int iReceiveID = fReceive.SelectedReceiveID;
                 // The clicked item's Name holds the template ID.
                 int getNewTemplate = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(e.Item.Name);
 
@@ -106,7 +106,7 @@ namespace ObveTra
                     return;
                 }
 
-                int getInvoiceID = ActiveFormReceive.InvoiceID;
+                int getInvoiceID = fReceive.InvoiceID;
                 ReceiptForm fReceiptForm = new ReceiptForm();
                 fReceiptForm.MdiParent = this;
                 fReceiptForm.ReceiveID = iReceiveID;
@@ -135,7 +135,7 @@ namespace ObveTra
 
         #region Delivery Note
 
-        private fDeliveryNote ActiveFormDeliveryNote
+        private fDeliveryNote fDeliveryNote
         {
             get
             {
@@ -150,7 +150,7 @@ namespace ObveTra
             }
         }
 
-        private fDeliveryNoteDetail ActiveFormDeliveryNoteDetail
+        private fDeliveryNoteDetail fDeliveryNoteDetail
         {
             get
             {
@@ -256,13 +256,13 @@ namespace ObveTra
                     // The ID is taken from whichever delivery note form owns the selected tab. The
                     // active-form properties return null for any other form type, so each one is
                     // read only under its own case.
-                    switch (c1b2a4edd9c6ad1f1dc0f03e3bd5b0049.SelectedPage.MdiChild.Name)
+                    switch (xtraTabbedMdiManager1.SelectedPage.MdiChild.Name)
                     {
                         case fcSystem.DELIVERY_NOTE_NAME:
-                            iDeliveryNoteID = ActiveFormDeliveryNote.DeliveryNoteID;
+                            iDeliveryNoteID = fDeliveryNote.DeliveryNoteID;
                             break;
                         case fcSystem.DELIVERY_NOTE_DETAIL_NAME:
-                            iDeliveryNoteID = ActiveFormDeliveryNoteDetail.DeliveryNoteID;
+                            iDeliveryNoteID = fDeliveryNoteDetail.DeliveryNoteID;
                             break;
                         default:
                             break;
@@ -485,19 +485,19 @@ namespace ObveTra
         {
             try
             {
-                switch (c1b2a4edd9c6ad1f1dc0f03e3bd5b0049.SelectedPage.MdiChild.Name)
+                switch (xtraTabbedMdiManager1.SelectedPage.MdiChild.Name)
                 {
                     case fcSystem.DELIVERY_NOTE_NAME:
-                        this.ActiveFormDeliveryNote.btnDummyFocus.Focus();
+                        this.fDeliveryNote.btnDummyFocus.Focus();
                         // A template ID of 0 is passed for preview, the same value the detail
                         // branch gives the print form.
-                        this.ActiveFormDeliveryNote.Print(0);
+                        this.fDeliveryNote.Print(0);
                         break;
 
                     case fcSystem.DELIVERY_NOTE_DETAIL_NAME:
                         DeliveryNoteForm fDeliveryNoteForm = new DeliveryNoteForm();
                         fDeliveryNoteForm.MdiParent = this;
-                        fDeliveryNoteForm.DeliveryNoteID = this.ActiveFormDeliveryNoteDetail.DeliveryNoteID;
+                        fDeliveryNoteForm.DeliveryNoteID = this.fDeliveryNoteDetail.DeliveryNoteID;
                         fDeliveryNoteForm.TemplateID = 0;
                         fDeliveryNoteForm.ToEmailDirectly = false;
                         fDeliveryNoteForm.Show();
@@ -627,16 +627,16 @@ namespace ObveTra
                 int getNewTemplate = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(e.Item.Name);
                 int iDeliveryNoteID = 0;
 
-                switch (c1b2a4edd9c6ad1f1dc0f03e3bd5b0049.SelectedPage.MdiChild.Name)
+                switch (xtraTabbedMdiManager1.SelectedPage.MdiChild.Name)
                 {
                     case fcSystem.DELIVERY_NOTE_NAME:
-                        ((Control)this.ActiveFormDeliveryNote.btnDummyFocus).Focus();
-                        iDeliveryNoteID = this.ActiveFormDeliveryNote.Print(getNewTemplate);
+                        ((Control)this.fDeliveryNote.btnDummyFocus).Focus();
+                        iDeliveryNoteID = this.fDeliveryNote.Print(getNewTemplate);
                         break;
                     
                     case fcSystem.DELIVERY_NOTE_DETAIL_NAME:
                         
-                        iDeliveryNoteID = this.ActiveFormDeliveryNoteDetail.DeliveryNoteID;
+                        iDeliveryNoteID = this.fDeliveryNoteDetail.DeliveryNoteID;
                         DeliveryNoteForm fDeliveryNoteForm = new DeliveryNoteForm();
                         fDeliveryNoteForm.MdiParent = this;
                         fDeliveryNoteForm.DeliveryNoteID = iDeliveryNoteID;

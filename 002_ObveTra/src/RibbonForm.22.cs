@@ -60,7 +60,7 @@ namespace ObveTra
                              // Each document type is tied to one ribbon page. A list and its
                              // detail form share the same page, so moving between them does not
                              // change the visible ribbon.
-                             xtraTabControl1.SelectedTabPage = xtraTabPage_main;
+                             ribbonControl1.SelectedPage = ribbonPage1;
                             asmdataBarButtonItem_new.Enabled = true;
                             fQuotation_NoDefault.Enabled = false;
                             asmdataBarButtonItem_search.Enabled = true;
@@ -69,10 +69,10 @@ namespace ObveTra
                             // least one row, so an empty list leaves them in their earlier state.
                             if (fQuotation.RecordCount > 0)
                             {
-                                asmdataBarButtonItem_edit.Enabled = true;
-                                asmdataBarButtonItem_delete.Enabled = true;
-                                asmdataBarButtonItem_copy.Enabled = true;
-                                asmdataBarButtonItem_printQuotation.Enabled = true;
+                                biEdit.Enabled = true;
+                                biDelete.Enabled = true;
+                                biCopy.Enabled = true;
+                                biPrintQuotation.Enabled = true;
                             }
                             // This is called after the list-level buttons are set, so anything the
                             // grid handler sets for the focused row is applied last. If it were
@@ -81,51 +81,51 @@ namespace ObveTra
                             fQuotation.gridView1_FocusedRowChanged(null, null);
                             break;
                         case ChildWindow.QuotationDetail:
-                            xtraTabControl1.SelectedTabPage = xtraTabPage_main;
-                            asmdataBarButtonItem_save.Enabled = true;
+                            ribbonControl1.SelectedPage = ribbonPage1;
+                            biSave.Enabled = true;
                             asmdataBarButtonItem_new.Enabled = true;
                             // A detail form that has never been saved has no record behind it, so
                             // delete, copy, print, attachment and template choice stay off until
                             // it is saved.
                             if (!fQuotationDetail.IsNew)
                             {
-                                asmdataBarButtonItem_delete.Enabled = true;
-                                asmdataBarButtonItem_copy.Enabled = true;
-                                asmdataBarButtonItem_printQuotation.Enabled = true;                                
-                                barButtonItem_attachment.Enabled = true;
+                                biDelete.Enabled = true;
+                                biCopy.Enabled = true;
+                                biPrintQuotation.Enabled = true;                                
+                                barButtonItem57.Enabled = true;
                                 // The default template is chosen only after the saved state is
                                 // known, because it needs the quotation ID of a stored record.
                                 SelectDefaultQuotationTemplate(fQuotationDetail.QuotationID);
 
                                 // Generating is offered only while the quotation is still a draft.
                                 if (fQuotationDetail.IsDraft)
-                                    asmdataBarButtonItem_generateQuotation.Enabled = true;
+                                    biGenerateQuotation.Enabled = true;
                                 else
-                                    asmdataBarButtonItem_generateQuotation.Enabled = false;
+                                    biGenerateQuotation.Enabled = false;
                             }
                             break;
                         case ChildWindow.QuotationTemplate:
-                            xtraTabControl1.SelectedTabPage = xtraTabPage_main;
+                            ribbonControl1.SelectedPage = ribbonPage1;
                             asmdataBarButtonItem_new.Enabled = true;
                             break;
                         case ChildWindow.Invoice:
-                            xtraTabControl1.SelectedTabPage = xtraTabPage_sales;
+                            ribbonControl1.SelectedPage = ribbonPageSale;
                             asmdataBarButtonItem_new.Enabled = true;
                             fInvoice_NoDefault.Enabled = false;
                             asmdataBarButtonItem_search.Enabled = true;
                             if(fInvoice.RecordCount > 0)
                             {
-                                asmdataBarButtonItem_edit.Enabled = true;
-                                asmdataBarButtonItem_delete.Enabled = true;
-                                asmdataBarButtonItem_copy.Enabled = true;
+                                biEdit.Enabled = true;
+                                biDelete.Enabled = true;
+                                biCopy.Enabled = true;
                                 // These are enabled for the list as a whole, whatever the status
                                 // of the row. The focused-row handler called below runs later.
-                                asmdataBarButtonItem_payment.Enabled = true;                                
-                                asmdataBarButtonItem_printInvoice.Enabled = true;
-                                asmdataBarButtonItem_printDeliveryNote.Enabled = true;
-                                asmdataBarButtonItem_void.Enabled = true;
-                                asmdataBarButtonItem_unvoid.Enabled = true;
-                                asmdataBarButtonItem_recurring.Enabled = true;
+                                biPayment.Enabled = true;                                
+                                biPrintInvoice.Enabled = true;
+                                biPrintDeliveryNote.Enabled = true;
+                                biVoid.Enabled = true;
+                                biUnVoid.Enabled = true;
+                                biRecurring.Enabled = true;
                             }
 
                             // The invoice page shows a single default print button instead of the
@@ -136,21 +136,21 @@ namespace ObveTra
                             fInvoice.gridView1_FocusedRowChanged(null, null);
                             break;
                         case ChildWindow.InvoiceDetail:
-                            xtraTabControl1.SelectedTabPage = xtraTabPage_sales;
-                            asmdataBarButtonItem_save.Enabled = true;
+                            ribbonControl1.SelectedPage = ribbonPageSale;
+                            biSave.Enabled = true;
                             asmdataBarButtonItem_new.Enabled = true;
 
                             if (!fInvoiceDetail.IsNew)
                             {
-                                asmdataBarButtonItem_delete.Enabled = true;
-                                asmdataBarButtonItem_copy.Enabled = true;                                
-                                asmdataBarButtonItem_payment.Enabled = true;                                
-                                asmdataBarButtonItem_printInvoice.Enabled = true;
-                                asmdataBarButtonItem_printDeliveryNote.Enabled = true;
+                                biDelete.Enabled = true;
+                                biCopy.Enabled = true;                                
+                                biPayment.Enabled = true;                                
+                                biPrintInvoice.Enabled = true;
+                                biPrintDeliveryNote.Enabled = true;
                                 // Recurring is set to true here. Only status 1 turns it off, and
                                 // status 3 leaves it on.
-                                asmdataBarButtonItem_recurring.Enabled = true;
-                                barButtonItem_attachment.Enabled = true;
+                                biRecurring.Enabled = true;
+                                barButtonItem57.Enabled = true;
                                 // The ID is read only for a stored invoice, so the template lookup
                                 // never receives the ID of a new, unsaved form.
                                 int _id = fInvoiceDetail.InvoiceID;
@@ -162,32 +162,32 @@ namespace ObveTra
                                 {
                                     //Draft
                                     case 1:
-                                        asmdataBarButtonItem_generateInvoice.Enabled = true;
+                                        biGenerateInvoice.Enabled = true;
                                         // Draft invoices cannot take payment, be made recurring,
                                         // or be voided or unvoided until they are generated.
-                                        asmdataBarButtonItem_payment.Enabled = false;
-                                        asmdataBarButtonItem_recurring.Enabled = false;
-                                        asmdataBarButtonItem_void.Enabled = false;
-                                        asmdataBarButtonItem_unvoid.Enabled = false;
+                                        biPayment.Enabled = false;
+                                        biRecurring.Enabled = false;
+                                        biVoid.Enabled = false;
+                                        biUnVoid.Enabled = false;
                                         break;
                                     //Invoice
                                     case 2:
-                                        asmdataBarButtonItem_generateInvoice.Enabled = false;
+                                        biGenerateInvoice.Enabled = false;
                                         // A generated invoice can take payment and be voided, but
                                         // it cannot be generated again or unvoided.
-                                        asmdataBarButtonItem_payment.Enabled = true;
-                                        asmdataBarButtonItem_recurring.Enabled = true;
-                                        asmdataBarButtonItem_void.Enabled = true;
-                                        asmdataBarButtonItem_unvoid.Enabled = false;
+                                        biPayment.Enabled = true;
+                                        biRecurring.Enabled = true;
+                                        biVoid.Enabled = true;
+                                        biUnVoid.Enabled = false;
                                         break;
                                     //Void
                                     case 3:
                                         // A voided invoice offers only unvoid, and payment is
                                         // turned off again after being enabled above.
-                                        asmdataBarButtonItem_void.Enabled = false;
-                                        asmdataBarButtonItem_unvoid.Enabled = true;
+                                        biVoid.Enabled = false;
+                                        biUnVoid.Enabled = true;
 
-                                        asmdataBarButtonItem_payment.Enabled = false;
+                                        biPayment.Enabled = false;
                                         break;
                                 }
                             }
@@ -197,17 +197,17 @@ namespace ObveTra
                             btnPrintInvoiceDefault.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
                             break;
                         case ChildWindow.InvoiceTemplate:
-                            xtraTabControl1.SelectedTabPage = xtraTabPage_sales;
+                            ribbonControl1.SelectedPage = ribbonPageSale;
                             asmdataBarButtonItem_new.Enabled = true;
                             break;
                         case ChildWindow.Receipt:
-                            xtraTabControl1.SelectedTabPage = xtraTabPage_sales;
+                            ribbonControl1.SelectedPage = ribbonPageSale;
                             asmdataBarButtonItem_new.Enabled = true;
                             // Unlike the other lists, the receipt list enables edit, delete and
                             // copy without checking that it has any rows.
-                            asmdataBarButtonItem_edit.Enabled = true;
-                            asmdataBarButtonItem_delete.Enabled = true;
-                            asmdataBarButtonItem_copy.Enabled = true;
+                            biEdit.Enabled = true;
+                            biDelete.Enabled = true;
+                            biCopy.Enabled = true;
 
                             // By default receipts print through the drop-down.
                             pop_printInvoice.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
@@ -223,7 +223,7 @@ namespace ObveTra
 
                             break;
                         case ChildWindow.DeliveryNote:
-                            xtraTabControl1.SelectedTabPage = xtraTabPage_Deliverynote;
+                            ribbonControl1.SelectedPage = ribbonPageDelivery;
                             asmdataBarButtonItem_new.Enabled = true;
                             fDeliveryNote_NoDefault.Enabled = false;
                             asmdataBarButtonItem_search.Enabled = true;
@@ -231,66 +231,66 @@ namespace ObveTra
                             // actions are enabled only when the list has rows.
                             if (fDeliveryNote.RecordCount > 0)
                             {
-                                asmdataBarButtonItem_edit.Enabled = true;
-                                asmdataBarButtonItem_delete.Enabled = true;
-                                asmdataBarButtonItem_copy.Enabled = true;                              
-                                asmdataBarButtonItem_printDeliveryNote.Enabled = true;
+                                biEdit.Enabled = true;
+                                biDelete.Enabled = true;
+                                biCopy.Enabled = true;                              
+                                biPrintDeliveryNote.Enabled = true;
                             }
                             fDeliveryNote.gridView1_FocusedRowChanged(null, null);
                             break;
                         case ChildWindow.DeliveryNoteDetail:
-                            xtraTabControl1.SelectedTabPage = xtraTabPage_Deliverynote;
-                            asmdataBarButtonItem_save.Enabled = true;
+                            ribbonControl1.SelectedPage = ribbonPageDelivery;
+                            biSave.Enabled = true;
                             asmdataBarButtonItem_new.Enabled = true;
                             if (!fDeliveryNoteDetail.IsNew)
                             {
-                                asmdataBarButtonItem_delete.Enabled = true;
-                                asmdataBarButtonItem_copy.Enabled = true;                              
-                                asmdataBarButtonItem_printDeliveryNote.Enabled = true;
-                                barButtonItem_attachment.Enabled = true;
+                                biDelete.Enabled = true;
+                                biCopy.Enabled = true;                              
+                                biPrintDeliveryNote.Enabled = true;
+                                barButtonItem57.Enabled = true;
                                 SelectDefaultDeliveryNoteTemplate(fDeliveryNoteDetail.DeliveryNoteID);
                                 // Generating is offered only while the delivery note is still a
                                 // draft.
                                 if (fDeliveryNoteDetail.IsDraft)
-                                    asmdataBarButtonItem_generateDeliveryNote.Enabled = true;
+                                    biGenerateDeliveryNote.Enabled = true;
                                 else
-                                    asmdataBarButtonItem_generateDeliveryNote.Enabled = false;
+                                    biGenerateDeliveryNote.Enabled = false;
                             }
                             break;
                         case ChildWindow.DeliveryNoteTemplate:
-                            xtraTabControl1.SelectedTabPage = xtraTabPage_Deliverynote;
+                            ribbonControl1.SelectedPage = ribbonPageDelivery;
                             asmdataBarButtonItem_new.Enabled = true;
                             break;
                         case ChildWindow.PO:
-                            xtraTabControl1.SelectedTabPage = xtraTabPage_purchase;
+                            ribbonControl1.SelectedPage = ribbonPagePurchase;
                             asmdataBarButtonItem_new.Enabled = true;
                             fPO_NoDefault.Enabled = false;
                             asmdataBarButtonItem_search.Enabled = true;
                             if (fPO.RecordCount > 0)
                             {
-                                asmdataBarButtonItem_edit.Enabled = true;
-                                asmdataBarButtonItem_delete.Enabled = true;
-                                asmdataBarButtonItem_copy.Enabled = true;                                
+                                biEdit.Enabled = true;
+                                biDelete.Enabled = true;
+                                biCopy.Enabled = true;                                
                                 // Receive, void and unvoid are enabled for the whole list. The
                                 // focused-row handler called below may refine them for each row.
-                                asmdataBarButtonItem_receive.Enabled = true;
-                                asmdataBarButtonItem_void.Enabled = true;
-                                asmdataBarButtonItem_unvoid.Enabled = true;
-                                asmdataBarButtonItem_printPO.Enabled = true;
+                                biReceive.Enabled = true;
+                                biVoid.Enabled = true;
+                                biUnVoid.Enabled = true;
+                                barButtonItem29.Enabled = true;
                             }
                             fPO.gridView1_FocusedRowChanged(null, null);
                             break;
                         case ChildWindow.PODetail:
-                            xtraTabControl1.SelectedTabPage = xtraTabPage_purchase;
-                            asmdataBarButtonItem_save.Enabled = true;
+                            ribbonControl1.SelectedPage = ribbonPagePurchase;
+                            biSave.Enabled = true;
                             asmdataBarButtonItem_new.Enabled = true;
                             if (!fPODetail.IsNew)
                             {
-                                asmdataBarButtonItem_delete.Enabled = true;
-                                asmdataBarButtonItem_copy.Enabled = true;                              
-                                asmdataBarButtonItem_receive.Enabled = true;
-                                asmdataBarButtonItem_printPO.Enabled = true;
-                                barButtonItem_attachment.Enabled = true;
+                                biDelete.Enabled = true;
+                                biCopy.Enabled = true;                              
+                                biReceive.Enabled = true;
+                                barButtonItem29.Enabled = true;
+                                barButtonItem57.Enabled = true;
 
                                 SelectDefaultPOTemplate(fPODetail.POID);
 
@@ -301,37 +301,37 @@ namespace ObveTra
                                 {
                                     //Draft
                                     case 1:
-                                        asmdataBarButtonItem_generatePO.Enabled = true;
+                                        biGeneratePO.Enabled = true;
                                         // A draft purchase order can be generated but not voided
                                         // or unvoided. Receive stays enabled from above.
-                                        asmdataBarButtonItem_void.Enabled = false;
-                                        asmdataBarButtonItem_unvoid.Enabled = false;
+                                        biVoid.Enabled = false;
+                                        biUnVoid.Enabled = false;
                                         break;
                                     //Invoice
                                     case 2:
-                                        asmdataBarButtonItem_generatePO.Enabled = false;
-                                        asmdataBarButtonItem_void.Enabled = true;
-                                        asmdataBarButtonItem_unvoid.Enabled = false;
+                                        biGeneratePO.Enabled = false;
+                                        biVoid.Enabled = true;
+                                        biUnVoid.Enabled = false;
                                         break;
                                     //Void
                                     case 3:
                                         // A voided purchase order offers unvoid only, and receive
                                         // is turned off again after being enabled above. The
                                         // generate button keeps its earlier state.
-                                        asmdataBarButtonItem_void.Enabled = false;
-                                        asmdataBarButtonItem_unvoid.Enabled = true;
+                                        biVoid.Enabled = false;
+                                        biUnVoid.Enabled = true;
 
-                                        asmdataBarButtonItem_receive.Enabled = false;
+                                        biReceive.Enabled = false;
                                         break;
                                 }
                             }
                             break;
                         case ChildWindow.POTemplate:
-                            xtraTabControl1.SelectedTabPage = xtraTabPage_purchase;
+                            ribbonControl1.SelectedPage = ribbonPagePurchase;
                             asmdataBarButtonItem_new.Enabled = true;
                             break;
                         case ChildWindow.Customer:
-                            xtraTabControl1.SelectedTabPage = xtraTabPage_contact;
+                            ribbonControl1.SelectedPage = ribbonPage3;
                             // The contact page enables new-distributor for every contact view
                             // except attachments, which turn it off explicitly.
                             asmdataBarButtonItem_newDistributor.Enabled = true;
@@ -339,107 +339,107 @@ namespace ObveTra
                             // Statements are offered from the customer list whether or not it has
                             // rows. From the customer detail they are offered only for a stored
                             // customer.
-                            asmdataBarButtonItem_statement.Enabled = true;
-                            asmdataBarButtonItem_export.Enabled = true;
+                            barButtonItem28.Enabled = true;
+                            biExport.Enabled = true;
                             asmdataBarButtonItem_search.Enabled = true;
                             if (fCustomer.RecordCount > 0)
                             {
-                                asmdataBarButtonItem_edit.Enabled = true;
-                                asmdataBarButtonItem_delete.Enabled = true;                                
+                                biEdit.Enabled = true;
+                                biDelete.Enabled = true;                                
                             }
                             break;
                         case ChildWindow.CustomerDetail:
-                            xtraTabControl1.SelectedTabPage = xtraTabPage_contact;
+                            ribbonControl1.SelectedPage = ribbonPage3;
                             asmdataBarButtonItem_newDistributor.Enabled = true;
                             asmdataBarButtonItem_new.Enabled = true;
-                            asmdataBarButtonItem_save.Enabled = true;
+                            biSave.Enabled = true;
                             // A CustomerID of 0 marks a customer that has not been saved yet. It
                             // cannot be deleted, sent a statement, or have a statement template
                             // chosen.
                             if (fCustomerDetail.CustomerID != 0)
                             {
-                                asmdataBarButtonItem_delete.Enabled = true;
-                                asmdataBarButtonItem_statement.Enabled = true;
+                                biDelete.Enabled = true;
+                                barButtonItem28.Enabled = true;
                                 SelectDefaultStatementTemplate(fCustomerDetail.CustomerID);
                             }
                             break;
                         case ChildWindow.ExportStatementTemplate:
-                            xtraTabControl1.SelectedTabPage = xtraTabPage_contact;
+                            ribbonControl1.SelectedPage = ribbonPage3;
                             asmdataBarButtonItem_newDistributor.Enabled = true;
                             asmdataBarButtonItem_new.Enabled = true;
-                            asmdataBarButtonItem_export.Enabled = true;
+                            biExport.Enabled = true;
                             asmdataBarButtonItem_search.Enabled = true;
                             if (fExportStatementTemplate.RecordCount > 0)
                             {
-                                asmdataBarButtonItem_edit.Enabled = true;
-                                asmdataBarButtonItem_delete.Enabled = true;
+                                biEdit.Enabled = true;
+                                biDelete.Enabled = true;
                             }
                             break;
                         case ChildWindow.Vendor:
-                            xtraTabControl1.SelectedTabPage = xtraTabPage_contact;
+                            ribbonControl1.SelectedPage = ribbonPage3;
                             asmdataBarButtonItem_newDistributor.Enabled = true;
                             asmdataBarButtonItem_new.Enabled = true;
-                            asmdataBarButtonItem_export.Enabled = true;
+                            biExport.Enabled = true;
                             asmdataBarButtonItem_search.Enabled = true;
                             if (fVendor.RecordCount > 0)
                             {
-                                asmdataBarButtonItem_edit.Enabled = true;
-                                asmdataBarButtonItem_delete.Enabled = true;
+                                biEdit.Enabled = true;
+                                biDelete.Enabled = true;
                             }
                             break;
                         case ChildWindow.VendorDetail:
-                            xtraTabControl1.SelectedTabPage = xtraTabPage_contact;
+                            ribbonControl1.SelectedPage = ribbonPage3;
                             asmdataBarButtonItem_newDistributor.Enabled = true;
                             asmdataBarButtonItem_new.Enabled = true;
-                            asmdataBarButtonItem_save.Enabled = true;
+                            biSave.Enabled = true;
                             // A VendorID of 0 marks a vendor that has not been saved, so delete
                             // stays off.
                             if (fVendorDetail.VendorID != 0)
                             {
-                                asmdataBarButtonItem_delete.Enabled = true;
+                                biDelete.Enabled = true;
                             }
                             break;
                         case ChildWindow.Sales:
-                            xtraTabControl1.SelectedTabPage = xtraTabPage_contact;
+                            ribbonControl1.SelectedPage = ribbonPage3;
                             asmdataBarButtonItem_newDistributor.Enabled = true;
                             asmdataBarButtonItem_new.Enabled = true;
-                            asmdataBarButtonItem_export.Enabled = true;
+                            biExport.Enabled = true;
                             asmdataBarButtonItem_search.Enabled = true;
                             if (fSales.RecordCount > 0)
                             {
-                                asmdataBarButtonItem_edit.Enabled = true;
-                                asmdataBarButtonItem_delete.Enabled = true;
+                                biEdit.Enabled = true;
+                                biDelete.Enabled = true;
                             }
                             break;
                         case ChildWindow.SalesDetail:
-                            xtraTabControl1.SelectedTabPage = xtraTabPage_contact;
+                            ribbonControl1.SelectedPage = ribbonPage3;
                             asmdataBarButtonItem_newDistributor.Enabled = true;
                             asmdataBarButtonItem_new.Enabled = true;
-                            asmdataBarButtonItem_save.Enabled = true;
+                            biSave.Enabled = true;
                             // A SalesID of 0 marks an unsaved record, so delete stays off.
                             if (fSalesDetail.SalesID != 0)
                             {
-                                asmdataBarButtonItem_delete.Enabled = true;
+                                biDelete.Enabled = true;
                             }
                             break;
                         case ChildWindow.Attachment:
-                            xtraTabControl1.SelectedTabPage = xtraTabPage_contact;
+                            ribbonControl1.SelectedPage = ribbonPage3;
                             // Attachments belong to other records, so new-distributor is turned
                             // off here instead of being left in its earlier state.
                             asmdataBarButtonItem_newDistributor.Enabled = false;
-                            asmdataBarButtonItem_export.Enabled = true;
+                            biExport.Enabled = true;
                             asmdataBarButtonItem_search.Enabled = true;
                             if (fAttachment.RecordCount > 0)
                             {
-                                asmdataBarButtonItem_edit.Enabled = true;
-                                asmdataBarButtonItem_delete.Enabled = true;
+                                biEdit.Enabled = true;
+                                biDelete.Enabled = true;
                             }
                             break;
                         case ChildWindow.Report:
                             // Opening the report view disables the report editor box and expand.
                             // Collapse and refresh are offered because the report starts expanded.
                             beteditoritemReport.Enabled = false;
-                            xtraTabControl1.SelectedTabPage = xtraTabPage_report;
+                            ribbonControl1.SelectedPage = ribbonPage4;
                             btnExpand.Enabled = false;
                             btnCollapse.Enabled = true;
                             btnRefresh.Enabled = true;
@@ -449,12 +449,12 @@ namespace ObveTra
                             {
                                 barbtnprintpreview.Enabled = true;
                                 barbtnpagesetup.Enabled = true;
-                                barButtonItem_export.Enabled = true;
-                                asmdataBarButtonItem_Email.Enabled = true;
+                                biExport.Enabled = true;
+                                barButtonItem30.Enabled = true;
                             }
                             break;
                         case ChildWindow.Inventory:
-                            xtraTabControl1.SelectedTabPage = xtraTabPage_Inventory;                                
+                            ribbonControl1.SelectedPage = ribbonPageWarehouse;                                
                             asmdataBarButtonItem_new.Enabled = true;
                             // A new inventory adjustment is not started from the list. Adjusting
                             // an existing item is offered only when rows exist.
@@ -462,38 +462,38 @@ namespace ObveTra
                             asmdataBarButtonItem_search.Enabled = true;
                             if (fInventory.RecordCount > 0)
                             {
-                                asmdataBarButtonItem_edit.Enabled = true;
-                                asmdataBarButtonItem_delete.Enabled = true;
-                                asmdataBarButtonItem_copy.Enabled = true;
-                                asmdataBarButtonItem_adjustment.Enabled = true;
+                                biEdit.Enabled = true;
+                                biDelete.Enabled = true;
+                                biCopy.Enabled = true;
+                                biAdjustment.Enabled = true;
                             }
                             fInventory.gridView1_FocusedRowChanged(null, null);
                             break;
                         case ChildWindow.InventoryDetail:
-                            xtraTabControl1.SelectedTabPage = xtraTabPage_Inventory;
-                            asmdataBarButtonItem_save.Enabled = true;
+                            ribbonControl1.SelectedPage = ribbonPageWarehouse;
+                            biSave.Enabled = true;
                             asmdataBarButtonItem_new.Enabled = true;
                             // An InventoryID of 0 marks an unsaved item.
                             if (fInventoryDetail.InventoryID != 0)
                             {
-                                asmdataBarButtonItem_delete.Enabled = true;
-                                asmdataBarButtonItem_copy.Enabled = true;
+                                biDelete.Enabled = true;
+                                biCopy.Enabled = true;
                                 // object.Equals compares the boxed EditValue with a boxed Int32 1,
                                 // so it matches only when the editor holds an Int32. A 1 stored as
                                 // another numeric type, or as a string, does not enable
                                 // adjustment.
                                 if (object.Equals(this.fInventoryDetail.rdbInventoryType.EditValue, 1))  
-                                    asmdataBarButtonItem_adjustment.Enabled = true;                                    
+                                    biAdjustment.Enabled = true;                                    
                             }
                             break;
                         case ChildWindow.Report_Manage:
-                            xtraTabControl1.SelectedTabPage = xtraTabPage_setting;
-                            asmdataBarButtonItem_save.Enabled = true;
+                            ribbonControl1.SelectedPage = ribbonPage5;
+                            biSave.Enabled = true;
                             // Expand-all starts disabled on the report management page.
                             btnExpandall.Enabled = false;
                             // Default, setting and preview act on a chosen report, so they need at
                             // least one row.
-                            if (fReportManage.RecordCount > 0)
+                            if (ReportManage.RecordCount > 0)
                             {
                                 barButtonItem_default.Enabled = true;
                                 barButtonItem_setting.Enabled = true;
@@ -517,17 +517,17 @@ namespace ObveTra
                         case ChildWindow.Customize_QuickBookExport:
                         case ChildWindow.Customize_MLM:
                         case ChildWindow.Customize_WarehouseSetting:
-                            xtraTabControl1.SelectedTabPage = xtraTabPage_setting;
-                            asmdataBarButtonItem_save.Enabled = true;
+                            ribbonControl1.SelectedPage = ribbonPage5;
+                            biSave.Enabled = true;
                             break;
                         case ChildWindow.Company:
-                            xtraTabControl1.SelectedTabPage = xtraTabPage_company;
+                            ribbonControl1.SelectedPage = ribbonPageCompanySetup;
                             // The company list never enables new or save; only edit and delete are
                             // enabled, and only when rows exist.
                             if (fCompany.RecordCount > 0)
                             {
-                                asmdataBarButtonItem_edit.Enabled = true;
-                                asmdataBarButtonItem_delete.Enabled = true;
+                                biEdit.Enabled = true;
+                                biDelete.Enabled = true;
                             }
                             break;
                         case ChildWindow.CompanySplash:
@@ -535,22 +535,22 @@ namespace ObveTra
                             // on the company page, and delete is not offered.
                             if (fCompanyDetail.CompanyID == Company.CompanyID)
                             {
-                                xtraTabControl1.SelectedTabPage = xtraTabPage_company;
-                                asmdataBarButtonItem_save.Enabled = true;
+                                ribbonControl1.SelectedPage = ribbonPageCompanySetup;
+                                biSave.Enabled = true;
                                 asmdataBarButtonItem_new.Enabled = true;
-                                asmdataBarButtonItem_copy.Enabled = true;
+                                biCopy.Enabled = true;
                             }
                             else
                             {
                                 // Any other company is managed from the settings page. A CompanyID
                                 // of 0 marks an unsaved company, so delete and copy stay off.
-                                xtraTabControl1.SelectedTabPage = xtraTabPage_setting;
+                                ribbonControl1.SelectedPage = ribbonPage5;
                                 asmdataBarButtonItem_new.Enabled = true;
-                                asmdataBarButtonItem_save.Enabled = true;
+                                biSave.Enabled = true;
                                 if (fCompanyDetail.CompanyID != 0)
                                 {
-                                    asmdataBarButtonItem_delete.Enabled = true;
-                                    asmdataBarButtonItem_copy.Enabled = true;
+                                    biDelete.Enabled = true;
+                                    biCopy.Enabled = true;
                                 }
                             }
                             break;
@@ -558,13 +558,13 @@ namespace ObveTra
                         case ChildWindow.Backup_Excel:
                         case ChildWindow.Backup_Xml:
                         case ChildWindow.Backup_Database:
-                            xtraTabControl1.SelectedTabPage = xtraTabPage_setting;
+                            ribbonControl1.SelectedPage = ribbonPage5;
                             asmdataBarButtonItem_new.Enabled = true;
-                            asmdataBarButtonItem_save.Enabled = true;
+                            biSave.Enabled = true;
                             break;
                         case ChildWindow.Activity_Log:
-                            xtraTabControl1.SelectedTabPage = xtraTabPage_setting;
-                            asmdataBarButtonItem_save.Enabled = true;
+                            ribbonControl1.SelectedPage = ribbonPage5;
+                            biSave.Enabled = true;
                             // The log can be exported only when it has entries.
                             if (fActivityLog.RecordCount > 0)
                             {
@@ -572,36 +572,36 @@ namespace ObveTra
                             }
                             break;
                         case ChildWindow.User_Management:
-                            xtraTabControl1.SelectedTabPage = xtraTabPage_setting;
-                            asmdataBarButtonItem_save.Enabled = true;
+                            ribbonControl1.SelectedPage = ribbonPage5;
+                            biSave.Enabled = true;
                             // Edit and delete act on a selected group, so they need at least one
                             // row. Save is always offered.
                             if (fUserGroup.RecordCount > 0)
                             {
-                                asmdataBarButtonItem_edit.Enabled = true;
-                                asmdataBarButtonItem_delete.Enabled = true;
+                                biEdit.Enabled = true;
+                                biDelete.Enabled = true;
                             }
                             break;
                         case ChildWindow.Look_Up:
-                            xtraTabControl1.SelectedTabPage = xtraTabPage_setting;
-                            asmdataBarButtonItem_save.Enabled = true;
+                            ribbonControl1.SelectedPage = ribbonPage5;
+                            biSave.Enabled = true;
                             if (fLookup.RecordCount > 0)
                             {
-                                asmdataBarButtonItem_edit.Enabled = true;
-                                asmdataBarButtonItem_delete.Enabled = true;
+                                biEdit.Enabled = true;
+                                biDelete.Enabled = true;
                             }
                             break;
                         case ChildWindow.User_Setting:
-                            xtraTabControl1.SelectedTabPage = xtraTabPage_setting;
-                            asmdataBarButtonItem_save.Enabled = true;
+                            ribbonControl1.SelectedPage = ribbonPage5;
+                            biSave.Enabled = true;
                             if (fUserSetting.RecordCount > 0)
                             {
-                                asmdataBarButtonItem_edit.Enabled = true;
-                                asmdataBarButtonItem_delete.Enabled = true;
+                                biEdit.Enabled = true;
+                                biDelete.Enabled = true;
                             }
                             break;                    
                         case ChildWindow.CreditNote:
-                            xtraTabControl1.SelectedTabPage = xtraTabPage_creditnote;
+                            ribbonControl1.SelectedPage = ribbonPage2;
                             asmdataBarButtonItem_new.Enabled = true;
                             // Credit notes follow the list rule: record-level actions are enabled
                             // only when rows exist, and the focused-row handler runs last.
@@ -609,9 +609,9 @@ namespace ObveTra
                             asmdataBarButtonItem_search.Enabled = true;
                             if (fCreditNote.RecordCount > 0)
                             {
-                                asmdataBarButtonItem_edit.Enabled = true;
-                                asmdataBarButtonItem_delete.Enabled = true;
-                                asmdataBarButtonItem_copy.Enabled = true;
+                                biEdit.Enabled = true;
+                                biDelete.Enabled = true;
+                                biCopy.Enabled = true;
                                 // Receive1 is the credit note's own receive button. It is separate
                                 // from the purchase order receive button.
                                 asmdataBarButtonItem_receive1.Enabled = true;
@@ -619,28 +619,28 @@ namespace ObveTra
                             fCreditNote.gridView1_FocusedRowChanged(null, null);
                             break;
                         case ChildWindow.CreditNoteDetail:
-                            xtraTabControl1.SelectedTabPage = xtraTabPage_creditnote;
-                            asmdataBarButtonItem_save.Enabled = true;
+                            ribbonControl1.SelectedPage = ribbonPage2;
+                            biSave.Enabled = true;
                             asmdataBarButtonItem_new.Enabled = true; 
                             // An unsaved credit note gets only save and new.
                             if (!fCreditNoteDetail.IsNew)
                             {
-                                asmdataBarButtonItem_delete.Enabled = true;
-                                asmdataBarButtonItem_copy.Enabled = true;
+                                biDelete.Enabled = true;
+                                biCopy.Enabled = true;
                                 asmdataBarButtonItem_receive1.Enabled = true;
-                                barButtonItem_attachment.Enabled = true;
+                                barButtonItem57.Enabled = true;
                                 SelectDefaultCreditNoteTemplate(fCreditNoteDetail.CreditNoteID);
 
                                 // Generating is offered only while the credit note is still a
                                 // draft.
                                 if (fCreditNoteDetail.IsDraft)
-                                    asmdataBarButtonItem_generateCreditNote.Enabled = true;
+                                    biGenerateCreditNote.Enabled = true;
                                 else
-                                    asmdataBarButtonItem_generateCreditNote.Enabled = false;
+                                    biGenerateCreditNote.Enabled = false;
                             }
                             break;
                         case ChildWindow.CreditNoteTemplate:
-                            xtraTabControl1.SelectedTabPage = xtraTabPage_creditnote;
+                            ribbonControl1.SelectedPage = ribbonPage2;
                             asmdataBarButtonItem_new.Enabled = true; 
                             break;
                     }
@@ -653,7 +653,7 @@ namespace ObveTra
             {
                 // Errors are logged instead of thrown, so a failed tab switch leaves the ribbon
                 // partly updated but keeps the window usable.
-                Common.ErrorLog(ee.Message, ee.StackTrace, this.GetType().Name, "xtraTabbedMdiManager1_SelectedPageChanged");
+                new CommonFunction().ErrorLog(ee.Message, ee.StackTrace, this.GetType().Name, "xtraTabbedMdiManager1_SelectedPageChanged");
             }
         }
     }

@@ -69,7 +69,7 @@ namespace ObveTra
 			}
 			catch(Exception E)
 			{
-				appClas.ErrorLog(E.Message, E.StackTrace, this.GetType().Name, General.GetObjectSessionID());
+				appClas.ErrorLog(E.Message, E.StackTrace, this.GetType().Name, new CommonFunction().GetObjectSessionID());
 			}
 		}
 
@@ -87,7 +87,7 @@ namespace ObveTra
 			}
 			catch(Exception E)
 			{
-				appClas.ErrorLog(E.Message, E.StackTrace, this.GetType().Name, General.GetObjectSessionID());
+				appClas.ErrorLog(E.Message, E.StackTrace, this.GetType().Name, new CommonFunction().GetObjectSessionID());
 			}
 		}
 
@@ -131,7 +131,7 @@ namespace ObveTra
 			}
 			catch(Exception E)
 			{
-				appClas.ErrorLog(E.Message, E.StackTrace, this.GetType().Name, General.GetObjectSessionID());
+				appClas.ErrorLog(E.Message, E.StackTrace, this.GetType().Name, new CommonFunction().GetObjectSessionID());
 			}
 		}
 
@@ -164,7 +164,7 @@ namespace ObveTra
 			}
 			catch(Exception E)
 			{
-				appClas.ErrorLog(E.Message, E.StackTrace, this.GetType().Name, General.GetObjectSessionID());
+				appClas.ErrorLog(E.Message, E.StackTrace, this.GetType().Name, new CommonFunction().GetObjectSessionID());
 			}
 		}
 
@@ -182,7 +182,7 @@ namespace ObveTra
 			}
 			catch(Exception E)
 			{
-				appClas.ErrorLog(E.Message, E.StackTrace, this.GetType().Name, General.GetObjectSessionID());
+				appClas.ErrorLog(E.Message, E.StackTrace, this.GetType().Name, new CommonFunction().GetObjectSessionID());
 			}
 		}
 
@@ -207,7 +207,7 @@ namespace ObveTra
 			}
 			catch(Exception E)
 			{
-				appClas.ErrorLog(E.Message, E.StackTrace, this.GetType().Name, General.GetObjectSessionID());
+				appClas.ErrorLog(E.Message, E.StackTrace, this.GetType().Name, new CommonFunction().GetObjectSessionID());
 			}
 		}
 
@@ -223,7 +223,7 @@ namespace ObveTra
 			}
 			catch (Exception E)
 			{
-				appClas.ErrorLog(E.Message, E.StackTrace, this.GetType().Name, General.GetObjectSessionID());
+				appClas.ErrorLog(E.Message, E.StackTrace, this.GetType().Name, new CommonFunction().GetObjectSessionID());
 			}
 		}
 		
@@ -236,7 +236,7 @@ namespace ObveTra
 			}
 			catch (Exception E)
 			{
-				appClas.ErrorLog(E.Message, E.StackTrace, this.GetType().Name, General.GetObjectSessionID());
+				appClas.ErrorLog(E.Message, E.StackTrace, this.GetType().Name, new CommonFunction().GetObjectSessionID());
 			}
 		}
 
@@ -248,7 +248,7 @@ namespace ObveTra
 			}
 			catch (Exception E)
 			{
-				appClas.ErrorLog(E.Message, E.StackTrace, this.GetType().Name, General.GetObjectSessionID());
+				appClas.ErrorLog(E.Message, E.StackTrace, this.GetType().Name, new CommonFunction().GetObjectSessionID());
 			}
 		}
 
@@ -260,7 +260,7 @@ namespace ObveTra
 			}
 			catch (Exception E)
 			{
-				appClas.ErrorLog(E.Message, E.StackTrace, this.GetType().Name, General.GetObjectSessionID());
+				appClas.ErrorLog(E.Message, E.StackTrace, this.GetType().Name, new CommonFunction().GetObjectSessionID());
 			}
 		}
 
@@ -272,7 +272,7 @@ namespace ObveTra
 			}
 			catch (Exception E)
 			{
-				appClas.ErrorLog(E.Message, E.StackTrace, this.GetType().Name, General.GetObjectSessionID());
+				appClas.ErrorLog(E.Message, E.StackTrace, this.GetType().Name, new CommonFunction().GetObjectSessionID());
 			}
 		}
 
@@ -284,7 +284,7 @@ namespace ObveTra
 			}
 			catch (Exception E)
 			{
-				appClas.ErrorLog(E.Message, E.StackTrace, this.GetType().Name, General.GetObjectSessionID());
+				appClas.ErrorLog(E.Message, E.StackTrace, this.GetType().Name, new CommonFunction().GetObjectSessionID());
 			}
 		}
 
@@ -299,7 +299,7 @@ namespace ObveTra
 			}
 			catch (Exception E)
 			{
-				appClas.ErrorLog(E.Message, E.StackTrace, this.GetType().Name, General.GetObjectSessionID());
+				appClas.ErrorLog(E.Message, E.StackTrace, this.GetType().Name, new CommonFunction().GetObjectSessionID());
 			}
 		}
 
@@ -314,7 +314,7 @@ namespace ObveTra
 			}
 			catch (Exception E)
 			{
-				appClas.ErrorLog(E.Message, E.StackTrace, this.GetType().Name, General.GetObjectSessionID());
+				appClas.ErrorLog(E.Message, E.StackTrace, this.GetType().Name, new CommonFunction().GetObjectSessionID());
 			}
 		}
 
@@ -329,7 +329,7 @@ namespace ObveTra
 			}
 			catch (Exception E)
 			{
-				appClas.ErrorLog(E.Message, E.StackTrace, this.GetType().Name, General.GetObjectSessionID());
+				appClas.ErrorLog(E.Message, E.StackTrace, this.GetType().Name, new CommonFunction().GetObjectSessionID());
 			}
 		}
 
@@ -341,7 +341,7 @@ namespace ObveTra
 			}
 			catch (Exception E)
 			{
-				appClas.ErrorLog(E.Message, E.StackTrace, this.GetType().Name, General.GetObjectSessionID());
+				appClas.ErrorLog(E.Message, E.StackTrace, this.GetType().Name, new CommonFunction().GetObjectSessionID());
 			}
 		}
 
@@ -353,7 +353,7 @@ namespace ObveTra
 			}
 			catch (Exception E)
 			{
-				appClas.ErrorLog(E.Message, E.StackTrace, this.GetType().Name, General.GetObjectSessionID());
+				appClas.ErrorLog(E.Message, E.StackTrace, this.GetType().Name, new CommonFunction().GetObjectSessionID());
 			}
 		}
 
@@ -363,11 +363,11 @@ namespace ObveTra
 			{
 				// Passes a single space as the argument, so the configured program starts without
 				// a page.
-				System.Diagnostics.Process.Start(General.supportBrowserFilePath, " ");
+				System.Diagnostics.Process.Start(CommonFunction.supportBrowserFilePath, " ");
 			}
 			catch (Exception E)
 			{
-				appClas.ErrorLog(E.Message, E.StackTrace, this.GetType().Name, General.GetObjectSessionID());
+				appClas.ErrorLog(E.Message, E.StackTrace, this.GetType().Name, new CommonFunction().GetObjectSessionID());
 			}
 		}
 
@@ -376,19 +376,19 @@ namespace ObveTra
 			try
 			{
 				// Only support IDs 1 and 2 open a page. Any other value does nothing.
-				switch (General.systemCanHelpSupportID)
+				switch (CommonFunction.systemCanHelpSupportID)
 				{
 					case 1:
-						System.Diagnostics.Process.Start(General.supportBrowserFilePath, General.appDefaultSupportWeb);
+						System.Diagnostics.Process.Start(CommonFunction.supportBrowserFilePath, CommonFunction.appDefaultSupportWeb);
 						break;
 					case 2:
-						System.Diagnostics.Process.Start(General.supportBrowserFilePath, General.appDefaultSupportWebMalay);
+						System.Diagnostics.Process.Start(CommonFunction.supportBrowserFilePath, CommonFunction.appDefaultSupportWebMalay);
 						break;
 				}
 			}
 			catch (Exception E)
 			{
-				appClas.ErrorLog(E.Message, E.StackTrace, this.GetType().Name, General.GetObjectSessionID());
+				appClas.ErrorLog(E.Message, E.StackTrace, this.GetType().Name, new CommonFunction().GetObjectSessionID());
 			}
 		}
 
@@ -425,7 +425,7 @@ namespace ObveTra
 			}
 			catch (Exception E)
 			{
-				appClas.ErrorLog(E.Message, E.StackTrace, this.GetType().Name, General.GetObjectSessionID());
+				appClas.ErrorLog(E.Message, E.StackTrace, this.GetType().Name, new CommonFunction().GetObjectSessionID());
 			}
 		}
 
@@ -471,7 +471,7 @@ namespace ObveTra
 			}
 			catch (Exception E)
 			{
-				appClas.ErrorLog(E.Message, E.StackTrace, this.GetType().Name, General.GetObjectSessionID());
+				appClas.ErrorLog(E.Message, E.StackTrace, this.GetType().Name, new CommonFunction().GetObjectSessionID());
 			}
         }
 
@@ -515,7 +515,7 @@ namespace ObveTra
 			}
 			catch (Exception E)
 			{
-				appClas.ErrorLog(E.Message, E.StackTrace, this.GetType().Name, General.GetObjectSessionID());
+				appClas.ErrorLog(E.Message, E.StackTrace, this.GetType().Name, new CommonFunction().GetObjectSessionID());
 			}
 		}
 
@@ -585,7 +585,7 @@ namespace ObveTra
 			}
 			catch (Exception E)
 			{
-				appClas.ErrorLog(E.Message, E.StackTrace, this.GetType().Name, General.GetObjectSessionID());
+				appClas.ErrorLog(E.Message, E.StackTrace, this.GetType().Name, new CommonFunction().GetObjectSessionID());
 			}
 		}
 
@@ -605,7 +605,7 @@ namespace ObveTra
 			}
 			catch (Exception E)
 			{
-				appClas.ErrorLog(E.Message, E.StackTrace, this.GetType().Name, General.GetObjectSessionID());
+				appClas.ErrorLog(E.Message, E.StackTrace, this.GetType().Name, new CommonFunction().GetObjectSessionID());
 			}
 		}
 
@@ -648,7 +648,7 @@ namespace ObveTra
 			}
 			catch (Exception E)
 			{
-				appClas.ErrorLog(E.Message, E.StackTrace, this.GetType().Name, General.GetObjectSessionID());
+				appClas.ErrorLog(E.Message, E.StackTrace, this.GetType().Name, new CommonFunction().GetObjectSessionID());
 			}
 		}
 

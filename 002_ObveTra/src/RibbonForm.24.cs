@@ -33,7 +33,7 @@ namespace ObveTra
                     if (LatestPatchAssemblyInformation != RuntimeForm.vAssemblyInformation && LatestPatchAssemblyInformation != "")
                     {
                         //检查补丁计时器
-                        this.c64de3e4eb44d68c73161bd032878bc4c.Enabled = true;
+                        this.timer1.Enabled = true;
                         // Stores the patch string so timerSupportDate_Tick can pass it to
                         // fAutoUpdate later. The timer enabled above is what eventually shows it.
                         this.c9370e27a34c5be5453e386bb3b607912 = LatestPatchAssemblyInformation;
@@ -60,12 +60,12 @@ namespace ObveTra
                 // The tick runs once: it shows the bar, stretches the interval to 300 s and
                 // disables itself. It fires again only when something re-enables it, for example
                 // CheckLatestPatch.
-                this.c64de3e4eb44d68c73161bd032878bc4c.Interval = 300 * 1000;
-                this.c64de3e4eb44d68c73161bd032878bc4c.Enabled = false;
+                this.timer1.Interval = 300 * 1000;
+                this.timer1.Enabled = false;
             }
             catch (Exception ex)
             {
-                this.cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, GetText.SearchString(309567));
+                this.cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(309567));
             }
         }
 
@@ -82,7 +82,7 @@ namespace ObveTra
                 WebRefCheckSupportPlan.CheckSupportPlan myCheckSupportPlan = new WebRefCheckSupportPlan.CheckSupportPlan();
                 // The web call runs before the empty-LID test, so the service is queried even when
                 // no LID is stored. Either condition leads to the forced update path.
-                if (myCheckSupportPlan.GetSupportLastDate(LID) == GetText.SearchString(931) || LID == "")
+                if (myCheckSupportPlan.GetSupportLastDate(LID) == EmbeddedStrings.StringTable.GetString(931) || LID == "")
                 { 
                     //没有支持计划, 强制并且自动更新
                     fAutoUpdate frmAutoUpdate = new fAutoUpdate();
@@ -95,7 +95,7 @@ namespace ObveTra
                         // shutdown can see that an update was chosen.
                         c03e85a5f34243e3b4a8c213367aa91f3 = true;
                         //重新调用未更新的文件修复模块
-                        System.Diagnostics.Process.Start(GetText.SearchString(309608));
+                        System.Diagnostics.Process.Start(EmbeddedStrings.StringTable.GetString(309608));
                         // The helper process is started first and the application exits only
                         // afterwards, so the update can proceed without this instance running.
                         Application.Exit();
@@ -109,13 +109,13 @@ namespace ObveTra
                     //续期
                     if (frmSupportExpired.DialogResult == DialogResult.Yes)
                     {
-                        System.Diagnostics.Process.Start(GetText.SearchString(4771), GetText.SearchString(309637) + LID);
+                        System.Diagnostics.Process.Start(EmbeddedStrings.StringTable.GetString(4771), EmbeddedStrings.StringTable.GetString(309637) + LID);
                     }
                 }
             }
             catch (Exception ex)
             {
-                this.cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, GetText.SearchString(309783));
+                this.cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(309783));
             }
         }
 
@@ -132,7 +132,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                this.cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, GetText.SearchString(309822));
+                this.cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(309822));
             }
         }
 
@@ -143,15 +143,15 @@ namespace ObveTra
         {
             try
             {
-                this.c22c73d62ec27d594d68146f36ddfeaf9.Enabled = true;
+                this.timer3.Enabled = true;
                 // The bar starts just below the form's bottom edge. timerHideAnnouncement_Tick
                 // then slides it upward.
-                this.c1a5848b8af369c08e2b5d5cb98a4552d.Top = this.Height;
-                this.c1a5848b8af369c08e2b5d5cb98a4552d.Visible = true;
+                this.panel3.Top = this.Height;
+                this.panel3.Visible = true;
             }
             catch (Exception ex)
             {
-                this.cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, GetText.SearchString(309863));
+                this.cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(309863));
             }
 
         }
@@ -163,11 +163,11 @@ namespace ObveTra
         {
             try
             {
-                this.c1a5848b8af369c08e2b5d5cb98a4552d.Visible = false;
+                this.panel3.Visible = false;
             }
             catch (Exception ex)
             {
-                this.cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, GetText.SearchString(309902));
+                this.cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(309902));
             }
             
         }
@@ -179,18 +179,18 @@ namespace ObveTra
         {
             try
             {
-                this.c1a5848b8af369c08e2b5d5cb98a4552d.Top = this.c1a5848b8af369c08e2b5d5cb98a4552d.Top - 5;
+                this.panel3.Top = this.panel3.Top - 5;
                 // Movement is 5 px per tick and stops once the bar's top reaches Height - bar
                 // height - 25. Example: with Height 600 and a 40 px bar, it stops at 535 or just
                 // above, after 13 ticks (600 - 13*5 = 535).
-                if (this.c1a5848b8af369c08e2b5d5cb98a4552d.Top <= this.Height - this.c1a5848b8af369c08e2b5d5cb98a4552d.Height - 25)
+                if (this.panel3.Top <= this.Height - this.panel3.Height - 25)
                 {
-                    this.c22c73d62ec27d594d68146f36ddfeaf9.Enabled = false;
+                    this.timer3.Enabled = false;
                 }
             }
             catch (Exception ex)
             {
-                this.cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, GetText.SearchString(309941));
+                this.cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(309941));
             }
         }
 
@@ -202,12 +202,12 @@ namespace ObveTra
             try
             {
                 //先清空公告信息
-                this.c36e07183822f0b3711127bad83f78713.Text = "";
+                this.label8.Text = "";
                 // When announcements are turned off, the label keeps the empty text set above and
                 // the marquee timer stays off.
                 if (!RuntimeForm.mShowAnnouncement)
                 {
-                    this.ce98212c7f11b489fb7b39b920fcee1b7.Enabled = false;
+                    this.timer4.Enabled = false;
                     return;
                 }
                 // This is a process-wide setting that affects every later request made through
@@ -218,7 +218,7 @@ namespace ObveTra
                 string AnnouncementInformation = myAnnouncement.GetAnnouncement(RuntimeForm.vSID);
                 if (AnnouncementInformation == "")
                 {
-                    this.ce98212c7f11b489fb7b39b920fcee1b7.Enabled = false;
+                    this.timer4.Enabled = false;
                 }
                 else
                 {
@@ -227,7 +227,7 @@ namespace ObveTra
                     // fields the indexing throws and the catch below turns the marquee off.
                     string[] strAnnouncement = AnnouncementInformation.Split('|');
                     //是否有链接
-                    bool bHaveUrl = strAnnouncement[0] == GetText.SearchString(931) ? true : false;
+                    bool bHaveUrl = strAnnouncement[0] == EmbeddedStrings.StringTable.GetString(931) ? true : false;
                     string TmpAnnouncementUrl = strAnnouncement[1];
 
                     cdeda8bdaf3e98d5a5807a9b3666f04a7 = strAnnouncement[2];
@@ -244,19 +244,19 @@ namespace ObveTra
                     //如果有URL ,增加Click事件
                     if (bHaveUrl)
                     {
-                        this.c36e07183822f0b3711127bad83f78713.Cursor = Cursors.Hand;
+                        this.label8.Cursor = Cursors.Hand;
                         // The URL is kept in Tag because labelAnnouncement_openurl reads it from
                         // there when the label is clicked.
-                        this.c36e07183822f0b3711127bad83f78713.Tag = TmpAnnouncementUrl;
-                        this.c36e07183822f0b3711127bad83f78713.Click += new System.EventHandler(this.labelAnnouncement_openurl);
+                        this.label8.Tag = TmpAnnouncementUrl;
+                        this.label8.Click += new System.EventHandler(this.labelAnnouncement_openurl);
 
                     }
-                    this.c36e07183822f0b3711127bad83f78713.Visible = true;
+                    this.label8.Visible = true;
 
                     // The text is chosen only after all ten text fields are stored, because
                     // setAnnouncementText reads those fields.
                     this.setAnnouncementText();
-                    this.ce98212c7f11b489fb7b39b920fcee1b7.Enabled = true;
+                    this.timer4.Enabled = true;
                  
                 }
             }
@@ -264,7 +264,7 @@ namespace ObveTra
             {
                 // Any failure, whether in the service call or in parsing, simply stops the marquee
                 // without logging.
-                this.ce98212c7f11b489fb7b39b920fcee1b7.Enabled = false;
+                this.timer4.Enabled = false;
             }
   
         }
@@ -277,50 +277,50 @@ namespace ObveTra
                 // strings. If none matches, field 2 of the reply is used.
                 string AnnouncementFirstCategory = RuntimeForm.vAWARDPRONAME;
                 //互动公告信息
-                if (AnnouncementFirstCategory == GetText.SearchString(1685))
+                if (AnnouncementFirstCategory == EmbeddedStrings.StringTable.GetString(1685))
                 {
-                    this.c36e07183822f0b3711127bad83f78713.Text = cdf86f1ec58990324ed0e00056bb2eb7d;
+                    this.label8.Text = cdf86f1ec58990324ed0e00056bb2eb7d;
                 }
-                else if (AnnouncementFirstCategory == GetText.SearchString(1823))
+                else if (AnnouncementFirstCategory == EmbeddedStrings.StringTable.GetString(1823))
                 {
-                    this.c36e07183822f0b3711127bad83f78713.Text = c1ddc5058b73340a1cd069d6df5e1eb7b;
+                    this.label8.Text = c1ddc5058b73340a1cd069d6df5e1eb7b;
                 }
-                else if (AnnouncementFirstCategory == GetText.SearchString(1705))
+                else if (AnnouncementFirstCategory == EmbeddedStrings.StringTable.GetString(1705))
                 {
-                    this.c36e07183822f0b3711127bad83f78713.Text = c5b9dc379838263d81b12ad66aab06820;
+                    this.label8.Text = c5b9dc379838263d81b12ad66aab06820;
                 }
-                else if (AnnouncementFirstCategory == GetText.SearchString(1675))
+                else if (AnnouncementFirstCategory == EmbeddedStrings.StringTable.GetString(1675))
                 {
-                    this.c36e07183822f0b3711127bad83f78713.Text = c4800bcae743e9b99ac8eca1fa3762a11;
+                    this.label8.Text = c4800bcae743e9b99ac8eca1fa3762a11;
                 }
-                else if (AnnouncementFirstCategory == GetText.SearchString(1733))
+                else if (AnnouncementFirstCategory == EmbeddedStrings.StringTable.GetString(1733))
                 {
-                    this.c36e07183822f0b3711127bad83f78713.Text = c346611c6291a8c9a4de6a49ecb2738b9;
+                    this.label8.Text = c346611c6291a8c9a4de6a49ecb2738b9;
                 }
-                else if (AnnouncementFirstCategory == GetText.SearchString(1807))
+                else if (AnnouncementFirstCategory == EmbeddedStrings.StringTable.GetString(1807))
                 {
-                    this.c36e07183822f0b3711127bad83f78713.Text = c94a0f4b0cd92a866bd1cfd70a5a1b509;
+                    this.label8.Text = c94a0f4b0cd92a866bd1cfd70a5a1b509;
                 }
-                else if (AnnouncementFirstCategory == GetText.SearchString(1783))
+                else if (AnnouncementFirstCategory == EmbeddedStrings.StringTable.GetString(1783))
                 {
-                    this.c36e07183822f0b3711127bad83f78713.Text = c5f7482bd9f9289b9c800b547638ca11e;
+                    this.label8.Text = c5f7482bd9f9289b9c800b547638ca11e;
                 }
-                else if (AnnouncementFirstCategory == GetText.SearchString(1755))
+                else if (AnnouncementFirstCategory == EmbeddedStrings.StringTable.GetString(1755))
                 {
-                    this.c36e07183822f0b3711127bad83f78713.Text = c5321a7d2673d6c11d6793e67e2b4d4c5;
+                    this.label8.Text = c5321a7d2673d6c11d6793e67e2b4d4c5;
                 }
-                else if (AnnouncementFirstCategory == GetText.SearchString(1659))
+                else if (AnnouncementFirstCategory == EmbeddedStrings.StringTable.GetString(1659))
                 {
-                    this.c36e07183822f0b3711127bad83f78713.Text = c07356fb85a23b2869dd960b801cbe2c4;
+                    this.label8.Text = c07356fb85a23b2869dd960b801cbe2c4;
                 }
                 else
                 {
-                    this.c36e07183822f0b3711127bad83f78713.Text = cdeda8bdaf3e98d5a5807a9b3666f04a7;
+                    this.label8.Text = cdeda8bdaf3e98d5a5807a9b3666f04a7;
                 }
             }
             catch (Exception ex)
             {
-                this.cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, GetText.SearchString(309998));
+                this.cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(309998));
             }
         }
 
@@ -331,18 +331,18 @@ namespace ObveTra
         {
             try
             {
-                this.c36e07183822f0b3711127bad83f78713.Left = this.c36e07183822f0b3711127bad83f78713.Left - 1;
+                this.label8.Left = this.label8.Left - 1;
                 // The label moves left 1 px per tick. Once its right edge passes the form's left
                 // edge, it restarts at the form's right edge. Example: a 200 px label wraps when
                 // Left reaches -201.
-                if (this.c36e07183822f0b3711127bad83f78713.Left + this.c36e07183822f0b3711127bad83f78713.Width < 0)
+                if (this.label8.Left + this.label8.Width < 0)
                 {
-                    this.c36e07183822f0b3711127bad83f78713.Left = this.Width;
+                    this.label8.Left = this.Width;
                 }
             }
             catch (Exception ex)
             {
-                this.cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, GetText.SearchString(310031));
+                this.cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(310031));
             }
         }
 
@@ -355,11 +355,11 @@ namespace ObveTra
             {
                 // If Tag was never set, ToString throws. The exception is logged and nothing is
                 // opened.
-                Process WebSite = System.Diagnostics.Process.Start(GetText.SearchString(4771), this.c36e07183822f0b3711127bad83f78713.Tag.ToString());
+                Process WebSite = System.Diagnostics.Process.Start(EmbeddedStrings.StringTable.GetString(4771), this.label8.Tag.ToString());
             }
             catch (Exception ex) 
             {
-                this.cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, GetText.SearchString(310076));
+                this.cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(310076));
             }
 
         }

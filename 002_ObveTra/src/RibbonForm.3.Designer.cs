@@ -584,9 +584,9 @@ namespace ObveTra
         {
             try
             {
-                if (c1b2a4edd9c6ad1f1dc0f03e3bd5b0049.SelectedPage.MdiChild.Name == RM0)
+                if (xtraTabbedMdiManager1.SelectedPage.MdiChild.Name == RM0)
                 {
-                    cc68464d2bbab92d3acf0c3c0dbb29806.Edit();
+                    ReportManage.Edit();
                 }
             }
             catch (Exception ex)
@@ -599,7 +599,7 @@ namespace ObveTra
         #endregion ReportMethod
 
 
-        private fAttachment moForm
+        private fAttachment fAttachment
         {
             get
             {
@@ -629,7 +629,7 @@ namespace ObveTra
             }
         }
 
-        private fSalesDetail moFormSales
+        private fSalesDetail fSalesDetail
         {
             get
             {

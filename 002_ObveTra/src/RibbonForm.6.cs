@@ -217,7 +217,7 @@ namespace ObveTra
                 // keeps the old state. The last argument is looked up from the string table by its
                 // numeric key rather than written as a literal, so edit the key only together with
                 // that table.
-                ErrorLogger.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, StringTable.Get(296584));
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(296584));
             }
 
         }

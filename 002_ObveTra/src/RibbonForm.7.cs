@@ -338,25 +338,5 @@ namespace ObveTra
                 xChecker.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "3");
             }
         }
-
-        /// <summary>
-        /// Closes every open MDI child, whatever its name or ribbon page. Unlike the single-window
-        /// command, this one has no try/catch, so an exception thrown while closing any child
-        /// escapes to the caller. When that happens, the children after it in the array are not
-        /// closed.
-        /// </summary>
-        private void windowcloseallLeftClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
-        {
-            // MdiChildren returns a fresh array each time it is read. Closing a child removes it
-            // from the parent's list but not from this array, so the loop can safely visit every
-            // window that was open when it started.
-            foreach (var form in MdiChildren)
-            {
-                // A child's FormClosing handler can cancel its own close. In that case the window
-                // stays open and the loop simply moves on to the next child, so after the command
-                // some windows may still be shown.
-                form.Close();
-            }
-        }
     }
 }

@@ -466,11 +466,11 @@ namespace ObveTra
         /// listed here ignore it. If no tab is selected, MdiTabPage is null and the next line
         /// throws, which the catch records.
         /// </summary>
-        private void barButtonItem4_ItemClick(object sender, ItemClickEventArgs e)
+        private void biEdit_ItemClick(object sender, ItemClickEventArgs e)
         {
             try
             {
-                DevExpress.XtraTabbedMdi.XtraMdiTabPage MdiTabPage = c1b2a4edd9c6ad1f1dc0f03e3bd5b0049.SelectedPage;
+                DevExpress.XtraTabbedMdi.XtraMdiTabPage MdiTabPage = xtraTabbedMdiManager1.SelectedPage;
                 Form frmActive = MdiTabPage.MdiChild;
 
                 // Each case acts on a field of this form, not on frmActive. So Edit reaches the
@@ -483,63 +483,63 @@ namespace ObveTra
                         // control that had focus. This lets a pending edit in that control finish
                         // before Edit runs. Removing this line means Edit may run before that edit
                         // completes.
-                        c10d45718bdde3f3b3cd77aa625b05886.btnDummyFocus.Focus();
-                        c10d45718bdde3f3b3cd77aa625b05886.Edit();
+                        fQuotation.btnDummyFocus.Focus();
+                        fQuotation.Edit();
                         break;
                     case "fInvoice":
-                        cfd322852534cb7be9d0cc817d9a05da0.btnDummyFocus.Focus();
-                        cfd322852534cb7be9d0cc817d9a05da0.Edit();
+                        fInvoice.btnDummyFocus.Focus();
+                        fInvoice.Edit();
                         break;
                     case "fDeliveryNote":
-                        c35d66ad5cc9ed9c5a1bb46508bfa008a.btnDummyFocus.Focus();
-                        c35d66ad5cc9ed9c5a1bb46508bfa008a.Edit();
+                        fDeliveryNote.btnDummyFocus.Focus();
+                        fDeliveryNote.Edit();
                         break;
                     case "fCreditNote":
-                        cc2b3e8646dd3ba02177516690464e9dd.btnDummyFocus.Focus();
-                        cc2b3e8646dd3ba02177516690464e9dd.Edit();
+                        fCreditNote.btnDummyFocus.Focus();
+                        fCreditNote.Edit();
                         break;
                     case "fPO":
-                        ce2119cc2ed1dbc00cadc8d799235e897.btnDummyFocus.Focus();
-                        ce2119cc2ed1dbc00cadc8d799235e897.Edit();
+                        fPO.btnDummyFocus.Focus();
+                        fPO.Edit();
                         break;
                     case "fCustomer":
-                        cca1765b4a85b8c670ec14a473f714a9e.btnDummyFocus.Focus();
-                        cca1765b4a85b8c670ec14a473f714a9e.Edit();
+                        fCustomer.btnDummyFocus.Focus();
+                        fCustomer.Edit();
                         break;
                     case "fVendor":
-                        c130c902e96859315710c024e39801c06.btnDummyFocus.Focus();
-                        c130c902e96859315710c024e39801c06.Edit();
+                        fVendor.btnDummyFocus.Focus();
+                        fVendor.Edit();
                         break;
                     case "fSales":
-                        c62c3b9bc14af163cc40ffca012a3cd92.btnDummyFocus.Focus();
-                        c62c3b9bc14af163cc40ffca012a3cd92.Edit();
+                        fSales.btnDummyFocus.Focus();
+                        fSales.Edit();
                         break;
                     case "fInventory":
-                        cff91761306e09629b00047c475f36a06.btnDummyFocus.Focus();
-                        cff91761306e09629b00047c475f36a06.Edit();
+                        fInventory.btnDummyFocus.Focus();
+                        fInventory.Edit();
                         break;
                     case "fAttachment":
-                        c3681fe7766aa9d7c4fde6aceaf84ff08.btnDummyFocus.Focus();
-                        c3681fe7766aa9d7c4fde6aceaf84ff08.Edit();
+                        fAttachment.btnDummyFocus.Focus();
+                        fAttachment.Edit();
                         break;
                     case "fCompany":
-                        ce5af51090a18d6e52ba7974318f0d6a3.btnDummyFocus.Focus();
-                        ce5af51090a18d6e52ba7974318f0d6a3.Edit();
+                        fCompany.btnDummyFocus.Focus();
+                        fCompany.Edit();
                         break;
                     case "fTemplateManage":
                         // The last four cases call Edit without moving focus first, so any control
                         // edit still in progress in those windows is not finished before Edit
                         // runs.
-                        c11fdf41a6991588b65ff05a10ccdabb1.Edit();
+                        fTemplateManage.Edit();
                         break;
                     case "fLookup":
-                        c1a936b9878bcc0d0ab74aff85f5890c6.Edit();
+                        fLookup.Edit();
                         break;
                     case "fUserGroup":
-                        c3c65283aee0a0aa080fc287b8975affc.Edit();
+                        fUserGroup.Edit();
                         break;
                     case "fUser":
-                        c3bbc3f9546ee3806685ff0571083d949.Edit();
+                        fUser.Edit();
                         break;
                 }
             }

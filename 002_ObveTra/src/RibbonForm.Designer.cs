@@ -19,9 +19,9 @@ namespace ObveTra
         {
             if (disposing)
             {
-                if (c1bf2381141cdee21c0ab93a6d68209d5 != null)
+                if (components != null)
                 {
-                    c1bf2381141cdee21c0ab93a6d68209d5.Dispose();
+                    components.Dispose();
                 }
             }
             base.Dispose(disposing);

@@ -42,7 +42,7 @@ namespace ObveTra
         private System.ComponentModel.IContainer components;
         private DevExpress.XtraBars.Ribbon.RibbonStatusBar ribbonStatusBar;
         private DevExpress.LookAndFeel.DefaultLookAndFeel defaultLookAndFeel;
-        private DevExpress.XtraBars.Ribbon.RibbonControl ribbonControl;
+        private DevExpress.XtraBars.Ribbon.RibbonControl ribbonControl1;
         private DevExpress.XtraBars.Ribbon.RibbonPage ribbonPage1;
         private DevExpress.XtraBars.Ribbon.RibbonPage ribbonPage2;
         private DevExpress.XtraBars.Ribbon.RibbonPage ribbonPage3;
@@ -60,7 +60,7 @@ namespace ObveTra
         /// Hosts MDI child forms as tabs inside this window. Child forms opened without this form
         /// as their MdiParent do not appear as tabs.
         /// </summary>
-        private DevExpress.XtraTabbedMdi.XtraTabbedMdiManager xtraTabbedMdiManager;
+        private DevExpress.XtraTabbedMdi.XtraTabbedMdiManager xtraTabbedMdiManager1;
         private DevExpress.XtraBars.BarButtonItem barButtonItem6;
         private DevExpress.XtraBars.BarButtonItem barButtonItem7;
         private DevExpress.XtraBars.BarButtonItem barButtonItem8;
@@ -100,7 +100,7 @@ namespace ObveTra
         /// Gallery item on the ribbon. DevExpress.XtraBars.Helpers is imported here, which is the
         /// namespace that can fill such a gallery with look-and-feel skins.
         /// </summary>
-        private DevExpress.XtraBars.RibbonGalleryBarItem ribbonGalleryBarItem;
+        private DevExpress.XtraBars.RibbonGalleryBarItem ribbonGalleryBarItem1;
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup10;
         private DevExpress.XtraBars.PopupMenu popupMenu5;
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonPageGroup11;

@@ -37,8 +37,8 @@ namespace ObveTra
 			+c.HandleSingleQuote(pInfo.ColumnValue3) +"', '"
 			+c.HandleSingleQuote(pInfo.ColumnValue4) +"', '"
 			+c.HandleSingleQuote(pInfo.ColumnValue5) +"', getdate(), "
-			+CommonInfo.CurrentUserID.ToString () +", getdate(), "
-			+CommonInfo.CompanyID.ToString () +", '"
+			+GlobalVariable.UserID.ToString () +", getdate(), "
+			+GlobalVariable.CompanyID.ToString () +", '"
 			+ (  pInfo.Status ? "1" : "0" )  +"', '"
 			+c.HandleSingleQuote(pInfo.Remark) +"'"
 			+")";
@@ -118,7 +118,7 @@ namespace ObveTra
 	{
 		
 		CommonFunction c = new CommonFunction();			
-		string strSql = "SELECT Sales.* FROM Sales WHERE CompanyID = " + CommonInfo.CompanyID.ToString(); 
+		string strSql = "SELECT Sales.* FROM Sales WHERE CompanyID = " + GlobalVariable.CompanyID.ToString(); 
 
 		if ( pStatus != -1)       
 		{
@@ -154,7 +154,7 @@ namespace ObveTra
 
 		System.Globalization.CultureInfo ci ;
 		ci = System.Globalization.CultureInfo.CurrentCulture;
-		ci = System.Globalization.CultureInfo.CreateSpecificCulture (CommonInfo.CultureInfo);	
+		ci = System.Globalization.CultureInfo.CreateSpecificCulture (GlobalVariable.LanguageCode);	
 		System.Resources.ResourceManager rm = new System.Resources.ResourceManager  ("resources", System.Reflection.Assembly.GetExecutingAssembly());
 
 		string strYes= rm.GetString("Yes",ci);          
@@ -185,14 +185,14 @@ namespace ObveTra
 
 		System.Globalization.CultureInfo ci ;
 		ci = System.Globalization.CultureInfo.CurrentCulture;
-		ci = System.Globalization.CultureInfo.CreateSpecificCulture (CommonInfo.CultureInfo);	
+		ci = System.Globalization.CultureInfo.CreateSpecificCulture (GlobalVariable.LanguageCode);	
 		System.Resources.ResourceManager rm = new System.Resources.ResourceManager  ("resources", System.Reflection.Assembly.GetExecutingAssembly());
 		string strYes= rm.GetString("Yes",ci);          
 		string strNo = rm.GetString("No",ci);          
 
 		string strSql = 
 				"SELECT * FROM( SELECT Code AS Code,SalesName AS SalesName,Phone AS Phone,Email AS Email,CASE WHEN Status= 1 THEN '" + strYes +
-				"' ELSE '" + strNo + "' END AS Active,* FROM Sales WHERE CompanyID = " + CommonInfo.CompanyID
+				"' ELSE '" + strNo + "' END AS Active,* FROM Sales WHERE CompanyID = " + GlobalVariable.CompanyID
 				+ ") AS t ORDER BY Code ASC";			
 
 		DbAdapter r = new DbAdapter();

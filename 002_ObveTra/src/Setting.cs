@@ -21,7 +21,7 @@ namespace ObveTra
             public SettingInfo Get()
             {
                 CommonFunction cFunc = new CommonFunction();
-                string newString = "SELECT * FROM Setting WHERE CompanyID = " + PublicVariable.CompanyID.ToString();
+                string newString = "SELECT * FROM Setting WHERE CompanyID = " + GlobalVariable.CompanyID.ToString();
 
                 DbAdapter dba = new DbAdapter();
                 SqlDataReader drData = dba.GetDataReader(newString);
@@ -86,7 +86,7 @@ namespace ObveTra
                 + "Aging30 = " + cFunc.FormatNumber(pInfo.Aging30) + ","
                 + "Aging60 = " + cFunc.FormatNumber(pInfo.Aging60) + ","
                 + "Aging90 = " + cFunc.FormatNumber(pInfo.Aging90)
-                + " WHERE CompanyID = " + PublicVariable.CompanyID.ToString();
+                + " WHERE CompanyID = " + GlobalVariable.CompanyID.ToString();
                 DbAdapter dba = new DbAdapter();
                 dba.ExecuteNonQuery(newString);
                 dba.Dispose();
@@ -129,7 +129,7 @@ namespace ObveTra
                 string newString = "UPDATE Setting  SET "
                 + "HasAuthorizedSignatureI = " + (pInfo.HasAuthorizedSignatureI ? "1" : "0") + ", "
                 + "ExtensionI = '" + cFunc.HandleSingleQuote(pInfo.ExtensionI) + "'"
-                + " WHERE CompanyID = " + PublicVariable.CompanyID.ToString();
+                + " WHERE CompanyID = " + GlobalVariable.CompanyID.ToString();
 
                 DbAdapter dba = new DbAdapter();
                 dba.ExecuteNonQuery(newString);
@@ -142,7 +142,7 @@ namespace ObveTra
                 string newString = "UPDATE Setting  SET "
                     + "HasAuthorizedSignatureC = " + (pInfo.HasAuthorizedSignatureC ? "1" : "0") + ", "
                     + "ExtensionC = '" + cFunc.HandleSingleQuote(pInfo.ExtensionC) + "'"
-                    + " WHERE CompanyID = " + PublicVariable.CompanyID.ToString();
+                    + " WHERE CompanyID = " + GlobalVariable.CompanyID.ToString();
 
                 DbAdapter dba = new DbAdapter();
                 dba.ExecuteNonQuery(newString);
@@ -155,7 +155,7 @@ namespace ObveTra
                 string newString = "UPDATE Setting  SET "
                     + "HasAuthorizedSignatureR = " + (pInfo.HasAuthorizedSignatureR ? "1" : "0") + ", "
                     + "ExtensionR = '" + cFunc.HandleSingleQuote(pInfo.ExtensionR) + "'"
-                    + " WHERE CompanyID = " + PublicVariable.CompanyID.ToString();
+                    + " WHERE CompanyID = " + GlobalVariable.CompanyID.ToString();
 
                 DbAdapter dba = new DbAdapter();
                 dba.ExecuteNonQuery(newString);
@@ -166,7 +166,7 @@ namespace ObveTra
             {
                 CommonFunction cFunc = new CommonFunction();
                 string newString = "UPDATE Setting SET QuotationTemplateID = " + pDefaultQuotationTemplateID
-                + " WHERE CompanyID = " + PublicVariable.CompanyID.ToString();
+                + " WHERE CompanyID = " + GlobalVariable.CompanyID.ToString();
 
                 DbAdapter dba = new DbAdapter();
                 dba.ExecuteNonQuery(newString);
@@ -177,7 +177,7 @@ namespace ObveTra
             {
                 CommonFunction cFunc = new CommonFunction();
                 string newString = "UPDATE Setting SET InvoiceTemplateID = " + pDefaultInvoiceTemplateID
-                + " WHERE CompanyID = " + PublicVariable.CompanyID.ToString();
+                + " WHERE CompanyID = " + GlobalVariable.CompanyID.ToString();
 
                 DbAdapter dba = new DbAdapter();
                 dba.ExecuteNonQuery(newString);
@@ -188,7 +188,7 @@ namespace ObveTra
             {
                 CommonFunction cFunc = new CommonFunction();
                 string newString = "UPDATE Setting SET DeliveryNoteTemplateID = " + pDefaultDeliveryNoteTemplateID
-                + " WHERE CompanyID = " + PublicVariable.CompanyID.ToString();
+                + " WHERE CompanyID = " + GlobalVariable.CompanyID.ToString();
 
                 DbAdapter dba = new DbAdapter();
                 dba.ExecuteNonQuery(newString);
@@ -199,7 +199,7 @@ namespace ObveTra
             {
                 CommonFunction cFunc = new CommonFunction();
                 string newString = "UPDATE Setting SET CreditNoteTemplateID = " + pDefaultCreditNoteTemplateID
-                + " WHERE CompanyID = " + PublicVariable.CompanyID.ToString();
+                + " WHERE CompanyID = " + GlobalVariable.CompanyID.ToString();
 
                 DbAdapter dba = new DbAdapter();
                 dba.ExecuteNonQuery(newString);
@@ -210,7 +210,7 @@ namespace ObveTra
             {
                 CommonFunction cFunc = new CommonFunction();
                 string newString = "UPDATE Setting SET StatementTemplateID = " + pDefaultStatementTemplateID
-                + " WHERE CompanyID = " + PublicVariable.CompanyID.ToString();
+                + " WHERE CompanyID = " + GlobalVariable.CompanyID.ToString();
 
                 DbAdapter dba = new DbAdapter();
                 dba.ExecuteNonQuery(newString);
@@ -221,7 +221,7 @@ namespace ObveTra
             {
                 CommonFunction cFunc = new CommonFunction();
                 string newString = "UPDATE Setting SET POTemplateID = " + pDefaultPOTemplateID
-                + " WHERE CompanyID = " + PublicVariable.CompanyID.ToString();
+                + " WHERE CompanyID = " + GlobalVariable.CompanyID.ToString();
 
                 DbAdapter dba = new DbAdapter();
                 dba.ExecuteNonQuery(newString);
@@ -232,7 +232,7 @@ namespace ObveTra
             {
                 CommonFunction cFunc = new CommonFunction();
                 string newString = "UPDATE Setting SET ReceiptTemplateID = " + pDefaultReceiptTemplateID
-                + " WHERE CompanyID = " + PublicVariable.CompanyID.ToString();
+                + " WHERE CompanyID = " + GlobalVariable.CompanyID.ToString();
 
                 DbAdapter dba = new DbAdapter();
                 dba.ExecuteNonQuery(newString);
@@ -245,7 +245,7 @@ namespace ObveTra
                 string newString = "UPDATE Setting SET "
                     + "PayPalAdd = " + (pInfo.PayPalAdd ? "1" : "0") + ", "
                     + "PayPalEmail = '" + cFunc.HandleSingleQuote(pInfo.PayPalEmail) + "'"
-                    + " WHERE CompanyID = " + PublicVariable.CompanyID.ToString();
+                    + " WHERE CompanyID = " + GlobalVariable.CompanyID.ToString();
 
                 DbAdapter dba = new DbAdapter();
                 dba.ExecuteNonQuery(newString);

@@ -31,7 +31,7 @@ namespace ObveTra
         {
             InitializeComponent();
             SkinManager.EnableFormSkins();
-            UserLookAndFeel.Default.SetSkinStyle(Gen._ProtectedCommon.SkinName);
+            UserLookAndFeel.Default.SetSkinStyle(GlobalVariable.SkinName);
 
             this.Load += StartUp_Load;
             tmrWaitNStart.Tick += tmrWaitNStart_Tick;
@@ -62,13 +62,13 @@ namespace ObveTra
             try
             {
                 SysLocalConfig sysertxConfigDAL = new SysLocalConfig();
-                Gen._ProtectedCommon.DBType = sysertxConfigDAL.Get((int)SystemConfigConstants.DBType);
+                GlobalVariable.cbo1ClickSystemPath = sysertxConfigDAL.Get((int)SystemConfigConstants.DBType);
                 // DBType "2" keeps the data in the program folder and ignores the configured
                 // folder.
-                Gen._ProtectedCommon.DBDataFolder = Gen._ProtectedCommon.DBType == "2" ? Application.StartupPath : sysertxConfigDAL.Get((int)SystemConfigConstants.DBFolder);
-                Gen._ProtectedCommon.DBServer = sysertxConfigDAL.Get((int)SystemConfigConstants.DBServer);
-                Gen._ProtectedCommon.DBLogin = sysertxConfigDAL.Get((int)SystemConfigConstants.DBLogin);
-                Gen._ProtectedCommon.DBLoginPassword = sysertxConfigDAL.Get((int)SystemConfigConstants.DBLoginPassword);
+                GlobalVariable.txtSystemPath = GlobalVariable.cbo1ClickSystemPath == "2" ? Application.StartupPath : sysertxConfigDAL.Get((int)SystemConfigConstants.DBFolder);
+                GlobalVariable.txtDBName = sysertxConfigDAL.Get((int)SystemConfigConstants.DBServer);
+                GlobalVariable.txtDBUserName = sysertxConfigDAL.Get((int)SystemConfigConstants.DBLogin);
+                GlobalVariable.DBLoginPassword = sysertxConfigDAL.Get((int)SystemConfigConstants.DBLoginPassword);
                 lblAppVersion.Text = CommonConstants.MODULE + Gen._ProtectedCommon.DBName;
                 LoadLanguage();
                 SetControlLocationInString();
@@ -87,7 +87,7 @@ namespace ObveTra
         /// </summary>
         void SetControlLocationInString()
         {
-            string ownerDetails = Gen._ProtectedCommon.LanguageType;
+            string ownerDetails = GlobalVariable.LanguageCode;
             switch (ownerDetails)
             {
                 case "":
@@ -216,7 +216,7 @@ namespace ObveTra
                     {
                         SysLocalRegistration sysertxLocalregistrationDAL = new SysLocalRegistration();
                         SysLocalRegistrationInfo sysertxLocalregistrationInfo;
-                        sysertxLocalregistrationInfo = sysertxLocalregistrationDAL.Get(Gen._ProtectedCommon.PhysicalLocalRegistrationID);
+                        sysertxLocalregistrationInfo = sysertxLocalregistrationDAL.Get(GlobalVariable.txtSystemPath);
                         // An ID of 0 means no local registration record was found for this
                         // machine.
                         if (sysertxLocalregistrationInfo.LocalRegistrationID == 0)
@@ -519,7 +519,7 @@ namespace ObveTra
         /// Brings an already running copy to the front, restoring it first when it is minimised; 9
         /// matches SW_RESTORE.
         /// </summary>
-        static void ShowWindow()
+        internal static void ShowWindow()
         {
             IntPtr hWnd2 = StartUp.FindRunningClone();
             if (hWnd2 != System.IntPtr.Zero)
@@ -538,7 +538,7 @@ namespace ObveTra
         /// Returns true when a mutex with this name already exists, meaning another copy is
         /// running.
         /// </summary>
-        static bool CheckInstance()
+        internal static bool CheckInstance()
         {
             String strLoc = Assembly.GetExecutingAssembly().Location;
             FileSystemInfo fileInfo = new FileInfo(strLoc);
@@ -546,7 +546,7 @@ namespace ObveTra
             bool createdNew;
             // The mutex name combines a fixed word with the executable's file name, so copies
             // renamed differently do not see each other.
-            _mutex = new Mutex(true, Gen._Common.GetParticularEnglishWord(16) + progName, out createdNew);
+            _mutex = new Mutex(true, EmbeddedStrings.StringTable.GetString(16) + progName, out createdNew);
             if (createdNew)
             {
                 // Ownership is released right away; the named mutex stays alive only while _mutex
@@ -566,7 +566,7 @@ namespace ObveTra
                 CultureInfo cultureInfo = CultureInfo.CurrentCulture;
                 // An empty LanguageType gives the invariant culture, so the neutral resources are
                 // used.
-                cultureInfo = CultureInfo.CreateSpecificCulture(Gen._ProtectedCommon.LanguageType);
+                cultureInfo = CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
 
                 ResourceManager resMngStart = new ResourceManager("VALVIVAN.ObveTra.StartUp", Assembly.GetExecutingAssembly());
                 this.lblProductName.Text = resMngStart.GetString("lblXPressSale", cultureInfo);
@@ -579,7 +579,7 @@ namespace ObveTra
 
                 // This grouping must match SetControlLocationInString, which positions the labels
                 // under whichever header is visible.
-                string lgType = Gen._ProtectedCommon.LanguageType;
+                string lgType = GlobalVariable.LanguageCode;
                 switch (lgType)
                 {
                     case "":

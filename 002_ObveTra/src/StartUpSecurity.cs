@@ -782,33 +782,33 @@ namespace ObveTra
                 if (isDeleted)
                 {
                     objCompanyInfo = objCompany.GetFirstActive();
-                    GlobalVariable.brActiveId = objCompanyInfo.CompanyID;
-                    GlobalVariable.brActiveName = objCompanyInfo.CompanyName;
+                    GlobalVariable.CompanyID = objCompanyInfo.CompanyID;
+                    GlobalVariable.CompanyName = objCompanyInfo.CompanyName;
                     objUser.UpdateActiveCompany(objCompanyInfo.CompanyID);
                 }
                 else
                 {
-                    GlobalVariable.brActiveId = objInfo.ActiveCompanyID;
-                    GlobalVariable.brActiveName = objInfo.ActiveCompanyName;
+                    GlobalVariable.CompanyID = objInfo.ActiveCompanyID;
+                    GlobalVariable.CompanyName = objInfo.ActiveCompanyName;
                 }
 
                 GlobalVariable.DoNotAskCreateInventory = objInfo.DoNotAskCreateInventory;
                 GlobalVariable.DoNotAlertReOrder = objInfo.DoNotAlertReOrder;
-                GlobalVariable.brSkinName = objInfo.SkinName;
+                GlobalVariable.SkinName = objInfo.SkinName;
                 UserLookAndFeel.Default.SetSkinStyle(GlobalVariable.SkinName);
 
                 Setting objSetting = new Setting();
                 SettingInfo objSettingInfo = objSetting.Get();
                 // Format strings are "c" followed by the decimal places, e.g. CurrencyDecimalPlace
                 // 2 gives "c2".
-                GlobalVariable.brCurrencyFormat = "c" + objSettingInfo.CurrencyDecimalPlace.ToString();
-                GlobalVariable.brUnitFormat = "c" + objSettingInfo.QuantityDecimalPlace.ToString();
-                GlobalVariable.brPercentFormat = "c" + objSettingInfo.PercentageDecimalPlace.ToString();
-                GlobalVariable.brWeighFormat = "c" + objSettingInfo.WeightDecimalPlace.ToString();
-                GlobalVariable.brTotalInWordMethod = objSettingInfo.TotalInWordMethod;
-                GlobalVariable.printMethod = objSettingInfo.PrintMethod;
-                GlobalVariable.brIncreaseStockAt = objSettingInfo.IncreaseStockAt;
-                GlobalVariable.brDecreaseStockAt = objSettingInfo.DecreaseStockAt;
+                GlobalVariable.AmountFormat = "c" + objSettingInfo.CurrencyDecimalPlace.ToString();
+                GlobalVariable.QtyFormat = "c" + objSettingInfo.QuantityDecimalPlace.ToString();
+                GlobalVariable.PercentageFormat = "c" + objSettingInfo.PercentageDecimalPlace.ToString();
+                GlobalVariable.WeightFormat = "c" + objSettingInfo.WeightDecimalPlace.ToString();
+                GlobalVariable.TotalInWordMethod = objSettingInfo.TotalInWordMethod;
+                GlobalVariable.PrintMode = objSettingInfo.PrintMethod;
+                GlobalVariable.IncreaseStockAt = objSettingInfo.IncreaseStockAt;
+                GlobalVariable.DecreaseStockAt = objSettingInfo.DecreaseStockAt;
                 GlobalVariable.CurrencyName = objSettingInfo.DefaultCurrencyName;
                 GlobalVariable.CentName = objSettingInfo.DefaultCentName;
                 GlobalVariable.CurrentTime = objSettingInfo.DefaultCurrentTime;
@@ -817,7 +817,7 @@ namespace ObveTra
                 // SysConfig keys 1 and 7 must hold integers. int.Parse throws otherwise, and the
                 // login is aborted through the catch.
                 GlobalVariable.FormColumnWidth = int.Parse(objSys.Get(1));
-                GlobalVariable.PrintingFont = int.Parse(objSys.Get(7));
+                GlobalVariable.UserCount = int.Parse(objSys.Get(7));
 
                 objUser.UpdateLanguage(GlobalVariable.LanguageCode);
 
@@ -881,7 +881,7 @@ namespace ObveTra
                 SysLocalConfig lcConfig = new SysLocalConfig();
                 // Local config key 3 holds the language code.
                 lcConfig.Update(3, cboLanguage.EditValue.ToString());
-                GlobalVariable.brLanguage = cboLanguage.EditValue.ToString();
+                GlobalVariable.LanguageCode = cboLanguage.EditValue.ToString();
                 ChangeLanguageByDropdownEvent();
             }
             catch (Exception ex)
@@ -1033,19 +1033,19 @@ namespace ObveTra
                 lcConfig.Update(4, txtDBServer.Text);
                 lcConfig.Update(5, txtDBUserName.Text);
 
-                GlobalVariable.br1ClickPath = rgbDBConnectionMethod.EditValue.ToString();
+                GlobalVariable.cbo1ClickSystemPath = rgbDBConnectionMethod.EditValue.ToString();
                 // This branch tests the method value held in GlobalVariable.cbo1ClickSystemPath,
                 // not the value just saved to br1ClickPath.
                 if (GlobalVariable.cbo1ClickSystemPath == "SQLDatabase")
                 {
-                    GlobalVariable.brSystemPath = System.Windows.Forms.Application.StartupPath;
+                    GlobalVariable.txtSystemPath = System.Windows.Forms.Application.StartupPath;
                 }
                 else
                 {
-                    GlobalVariable.brSystemPath = txtDB.Text;
+                    GlobalVariable.txtSystemPath = txtDB.Text;
                 }
-                GlobalVariable.txtDBServer = txtDBServer.Text;
-                GlobalVariable.brDBUserName = txtDBUserName.Text;
+                GlobalVariable.txtDBName = txtDBServer.Text;
+                GlobalVariable.txtDBUserName = txtDBUserName.Text;
 
                 UpdateRowInformationReader();
 
@@ -1126,7 +1126,7 @@ namespace ObveTra
                             txtDBUserName.Text = "";
                             SysLocalConfig lcConfig = new SysLocalConfig();
                             lcConfig.Update(5, txtDBUserName.Text);
-                            GlobalVariable.brDBUserName = txtDBUserName.Text;
+                            GlobalVariable.txtDBUserName = txtDBUserName.Text;
                         }
                         else
                         {
@@ -1137,7 +1137,7 @@ namespace ObveTra
                             txtDBUserName.Text = "sa";
                             SysLocalConfig lcConfig = new SysLocalConfig();
                             lcConfig.Update(5, txtDBUserName.Text);
-                            GlobalVariable.brDBUserName = txtDBUserName.Text;
+                            GlobalVariable.txtDBUserName = txtDBUserName.Text;
                         }
                     }
                     // The SQL method returns here without the executable check that the Access
@@ -1165,7 +1165,7 @@ namespace ObveTra
                         txtDBUserName.Text = "";
                         SysLocalConfig lcConfig = new SysLocalConfig();
                         lcConfig.Update(5, txtDBUserName.Text);
-                        GlobalVariable.brDBUserName = txtDBUserName.Text;
+                        GlobalVariable.txtDBUserName = txtDBUserName.Text;
                     }
                     else
                     {
@@ -1176,7 +1176,7 @@ namespace ObveTra
                         txtDBUserName.Text = "sa";
                         SysLocalConfig lcConfig = new SysLocalConfig();
                         lcConfig.Update(5, txtDBUserName.Text);
-                        GlobalVariable.brDBUserName = txtDBUserName.Text;
+                        GlobalVariable.txtDBUserName = txtDBUserName.Text;
                     }
                 }
 

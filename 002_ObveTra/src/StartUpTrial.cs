@@ -49,11 +49,11 @@ namespace ObveTra
             // These values are set before Load runs. ChangeCoulture, called from Load, then
             // overwrites lblClintName.Text and the form title, so only the logo and icon changes
             // survive a successful load.
-            if (CurrentInfo.IsEvnonix)
+            if (Gen._ProtectedCommon.IsEvnonix)
             {
                 picLogo.BackgroundImage = Properties.Resources.Evnonix;
-                this.Text = Messages.getMessage(439382);
-                lblClintName.Text = Messages.getMessage(439403);
+                this.Text = EmbeddedStrings.StringTable.GetString(439382);
+                lblClintName.Text = EmbeddedStrings.StringTable.GetString(439403);
                 this.Icon = null;
             }
         }
@@ -159,7 +159,7 @@ namespace ObveTra
             this.linkControl.Size = new System.Drawing.Size(140, 13);
             this.linkControl.TabIndex = 58;
             this.linkControl.TabStop = true;
-            this.linkControl.Text = Messages.getMessage(136531);
+            this.linkControl.Text = EmbeddedStrings.StringTable.GetString(136531);
             // 
             // label16
             // 
@@ -167,7 +167,7 @@ namespace ObveTra
             this.label16.Name = "label16";
             this.label16.Size = new System.Drawing.Size(39, 22);
             this.label16.TabIndex = 57;
-            this.label16.Text = Messages.getMessage(438720);
+            this.label16.Text = EmbeddedStrings.StringTable.GetString(438720);
             // 
             // lblComanylName
             // 
@@ -175,7 +175,7 @@ namespace ObveTra
             this.lblComanylName.Name = "lblComanylName";
             this.lblComanylName.Size = new System.Drawing.Size(511, 22);
             this.lblComanylName.TabIndex = 56;
-            this.lblComanylName.Text = Messages.getMessage(438733);
+            this.lblComanylName.Text = EmbeddedStrings.StringTable.GetString(438733);
             // 
             // btnDemo
             // 
@@ -184,7 +184,7 @@ namespace ObveTra
             this.btnDemo.Name = "btnDemo";
             this.btnDemo.Size = new System.Drawing.Size(104, 23);
             this.btnDemo.TabIndex = 54;
-            this.btnDemo.Text = Messages.getMessage(438912);
+            this.btnDemo.Text = EmbeddedStrings.StringTable.GetString(438912);
 
             // 
             // btnOk
@@ -194,7 +194,7 @@ namespace ObveTra
             this.btnOk.Name = "btnOk";
             this.btnOk.Size = new System.Drawing.Size(104, 23);
             this.btnOk.TabIndex = 53;
-            this.btnOk.Text = Messages.getMessage(290068);
+            this.btnOk.Text = EmbeddedStrings.StringTable.GetString(290068);
             // 
             // lblMessage
             // 
@@ -202,7 +202,7 @@ namespace ObveTra
             this.lblMessage.Name = "lblMessage";
             this.lblMessage.Size = new System.Drawing.Size(312, 22);
             this.lblMessage.TabIndex = 52;
-            this.lblMessage.Text = Messages.getMessage(438989);
+            this.lblMessage.Text = EmbeddedStrings.StringTable.GetString(438989);
             // 
             // label2
             // 
@@ -210,7 +210,7 @@ namespace ObveTra
             this.label2.Name = "label2";
             this.label2.Size = new System.Drawing.Size(277, 22);
             this.label2.TabIndex = 51;
-            this.label2.Text = Messages.getMessage(439125);
+            this.label2.Text = EmbeddedStrings.StringTable.GetString(439125);
             // 
             // txtCorname
             // 
@@ -239,7 +239,7 @@ namespace ObveTra
             this.lblClintName.Name = "lblClintName";
             this.lblClintName.Size = new System.Drawing.Size(370, 61);
             this.lblClintName.TabIndex = 1;
-            this.lblClintName.Text = Messages.getMessage(439152);
+            this.lblClintName.Text = EmbeddedStrings.StringTable.GetString(439152);
             // 
             // StartUpTrial
             // 
@@ -335,11 +335,11 @@ namespace ObveTra
                 lkpLanguage.Properties.ValueMember = "Code";
                 // EditValue is matched against the Code column. A culture that is not in the table
                 // leaves the editor showing no selection.
-                lkpLanguage.EditValue = CurrentInfo.Culture;
+                lkpLanguage.EditValue = GlobalVariable.LanguageCode;
             }
             catch (Exception ex)
             {
-                objCommFun.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, Messages.getMessage(1857));
+                objCommFun.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(1857));
             }
         }
         private void ChangeCoulture()
@@ -350,7 +350,7 @@ namespace ObveTra
                 // CreateSpecificCulture maps a neutral name to a specific culture, for example
                 // "ru" to a Russian regional culture. A name it does not recognise throws, the
                 // catch logs it, and every text stays as it was.
-                culture = System.Globalization.CultureInfo.CreateSpecificCulture(CurrentInfo.Culture);
+                culture = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
                 // The base name must match the embedded resource name. GetString returns null for
                 // a missing key, which leaves that label blank.
                 System.Resources.ResourceManager LangRESManager = new System.Resources.ResourceManager("ObveTra.Utilities.StartUpTrial", System.Reflection.Assembly.GetExecutingAssembly());
@@ -361,7 +361,7 @@ namespace ObveTra
                 // The result reads label2 text, separator, customer name, a space, then a second
                 // resource string. If CustomerName is null, ToString throws and the remaining
                 // texts keep their old values.
-                label2.Text = LangRESManager.GetString("label2.Text", culture) + Messages.getMessage(7564) + CurrentInfo.CustomerName.ToString() + " " + LangRESManager.GetString(Messages.getMessage(293353), culture);
+                label2.Text = LangRESManager.GetString("label2.Text", culture) + EmbeddedStrings.StringTable.GetString(7564) + CurrentInfo.CustomerName.ToString() + " " + LangRESManager.GetString(EmbeddedStrings.StringTable.GetString(293353), culture);
                 // The title comes from the StartUp form's resources, not this form's, followed by
                 // the version.
                 System.Resources.ResourceManager LangRESManager1 = new System.Resources.ResourceManager("ObveTra.Utilities.StartUp", System.Reflection.Assembly.GetExecutingAssembly());
@@ -369,7 +369,7 @@ namespace ObveTra
             }
             catch (Exception Exc)
             {
-                objCommFun.ErrorLog(Exc.Message, Exc.StackTrace, this.GetType().Name, Messages.getMessage(2814));
+                objCommFun.ErrorLog(Exc.Message, Exc.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(2814));
             }
         }
 
@@ -386,7 +386,7 @@ namespace ObveTra
             }
             catch (Exception Exc)
             {
-                objCommFun.ErrorLog(Exc.Message, Exc.StackTrace, this.GetType().Name, Messages.getMessage(137644));
+                objCommFun.ErrorLog(Exc.Message, Exc.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(137644));
             }
         }
 
@@ -402,12 +402,12 @@ namespace ObveTra
                 // Setting 3 is saved before CurrentInfo.Culture changes. If Update throws, neither
                 // the in-memory culture nor the texts change.
                 syslocal.Update(3, (lkpLanguage.EditValue).ToString());
-                CurrentInfo.Culture = (lkpLanguage.EditValue).ToString();
+                GlobalVariable.LanguageCode = (lkpLanguage.EditValue).ToString();
                 ChangeCoulture();
             }
             catch (Exception Exc)
             {
-                objCommFun.ErrorLog(Exc.Message, Exc.StackTrace, this.GetType().Name, Messages.getMessage(4714));
+                objCommFun.ErrorLog(Exc.Message, Exc.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(4714));
             }
         }
 

@@ -955,7 +955,7 @@ namespace ObveTra
                     // The layout file name is built from the template ID, e.g. ID 12 loads
                     // report\statement12.repx under the application path. LoadLayout throws if
                     // that file is absent.
-                    oReport.LoadLayout(CP.APPLICATION_PATH + "\\report\\statement" + intCustomTemplateID.ToString() + ".repx");
+                    oReport.LoadLayout(GlobalVariable.AppPath + "\\report\\statement" + intCustomTemplateID.ToString() + ".repx");
 
                     /* Enhance 297 --- Custom Paper*/
                     oReport.PaperKind = oCommonFunction.GetPaperKind(TemplateRecord.PageSize);
@@ -1171,17 +1171,17 @@ namespace ObveTra
 
                     // The logo is read from a file next to the application, named from the company
                     // number and the stored extension.
-                    pbxCompanyLogo.ImageUrl = CP.APPLICATION_PATH + "\\logo" + CP.COMPANY.ToString() + CompanyRecord.Extension;
+                    pbxCompanyLogo.ImageUrl = GlobalVariable.AppPath + "\\logo" + CP.COMPANY.ToString() + CompanyRecord.Extension;
                 }
                 DevExpress.XtraReports.UI.XRLabel lblTxnDate = (DevExpress.XtraReports.UI.XRLabel)oReport.FindControl("lblTxnDate", false);
                 if (lblTxnDate != null) {
 
-                    lblTxnDate.Text = DateFrom.ToString(CP.DATE_FORMAT);
+                    lblTxnDate.Text = DateFrom.ToString(GlobalVariable.DateFormat);
                 }
                 DevExpress.XtraReports.UI.XRLabel lblTotalAmount = (DevExpress.XtraReports.UI.XRLabel)oReport.FindControl("lblTotalAmount", false);
                 if (lblTotalAmount != null) {
 
-                    lblTotalAmount.Text = dclRunningBalance.ToString(CP.NUMBER_FORMAT);
+                    lblTotalAmount.Text = dclRunningBalance.ToString(GlobalVariable.AmountFormat);
                 }
                 DevExpress.XtraReports.UI.XRTableCell tbcCurrentAmount = (DevExpress.XtraReports.UI.XRTableCell)oReport.FindControl("tbcCurrentAmount", false);
                 if (tbcCurrentAmount != null) {
@@ -1189,32 +1189,32 @@ namespace ObveTra
                     // tbcCurrentAmount shows the not-yet-due bucket and each tbcNN cell shows the
                     // next bucket in order. These totals were built by CalculationAge during the
                     // loop above.
-                    tbcCurrentAmount.Text = dclFuture.ToString(CP.NUMBER_FORMAT);
+                    tbcCurrentAmount.Text = dclFuture.ToString(GlobalVariable.AmountFormat);
                 }
                 DevExpress.XtraReports.UI.XRTableCell tbc30Amount = (DevExpress.XtraReports.UI.XRTableCell)oReport.FindControl("tbc30Amount", false);
                 if (tbc30Amount != null) {
 
-                    tbc30Amount.Text = dcl30.ToString(CP.NUMBER_FORMAT);
+                    tbc30Amount.Text = dcl30.ToString(GlobalVariable.AmountFormat);
                 }
                 DevExpress.XtraReports.UI.XRTableCell tbc60Amount = (DevExpress.XtraReports.UI.XRTableCell)oReport.FindControl("tbc60Amount", false);
                 if (tbc60Amount != null) {
 
-                    tbc60Amount.Text = dcl60.ToString(CP.NUMBER_FORMAT);
+                    tbc60Amount.Text = dcl60.ToString(GlobalVariable.AmountFormat);
                 }
                 DevExpress.XtraReports.UI.XRTableCell tbc90Amount = (DevExpress.XtraReports.UI.XRTableCell)oReport.FindControl("tbc90Amount", false);
                 if (tbc90Amount != null) {
 
-                    tbc90Amount.Text = dcl90.ToString(CP.NUMBER_FORMAT);
+                    tbc90Amount.Text = dcl90.ToString(GlobalVariable.AmountFormat);
                 }
                 DevExpress.XtraReports.UI.XRTableCell tbcMoreAmount = (DevExpress.XtraReports.UI.XRTableCell)oReport.FindControl("tbcMoreAmount", false);
                 if (tbcMoreAmount != null) {
 
-                    tbcMoreAmount.Text = dclMore.ToString(CP.NUMBER_FORMAT);
+                    tbcMoreAmount.Text = dclMore.ToString(GlobalVariable.AmountFormat);
                 }
                 DevExpress.XtraReports.UI.XRTableCell tbcFBalanceDue = (DevExpress.XtraReports.UI.XRTableCell)oReport.FindControl("tbcFBalanceDue", false);
                 if (tbcFBalanceDue != null) {
 
-                    tbcFBalanceDue.Text = dclRunningBalance.ToString(CP.NUMBER_FORMAT);
+                    tbcFBalanceDue.Text = dclRunningBalance.ToString(GlobalVariable.AmountFormat);
                 }
                 // The fax variants hide the customer block. Custom layouts keep the default of
                 // true, so pnlFirst stays visible for them.
@@ -1231,7 +1231,7 @@ namespace ObveTra
                 // The current culture is replaced straight away, so every resource lookup below
                 // uses CP.CULTURE_INFO, not the thread's culture.
                 System.Globalization.CultureInfo oDefault = System.Globalization.CultureInfo.CurrentCulture;
-                oDefault = System.Globalization.CultureInfo.CreateSpecificCulture(CP.CULTURE_INFO);
+                oDefault = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
 
                 ResourceManager oManager = new ResourceManager(CP.FORMLanguagePackPath + "StatementForm", System.Reflection.Assembly.GetExecutingAssembly());
                 this.Text = oManager.GetString("STATEMENT_FORM", oDefault);
@@ -1593,11 +1593,11 @@ namespace ObveTra
                 tempContent = tempContent.Replace(Constant.ReplaceCustomerColumnValue5, CustomerRecord.ColumnValue5);
 
                 /* Other */
-                tempContent = tempContent.Replace(Constant.ReplaceCurrentDate, dteDocDate.ToString(CP.DATE_FORMAT));
+                tempContent = tempContent.Replace(Constant.ReplaceCurrentDate, dteDocDate.ToString(GlobalVariable.DateFormat));
                 tempContent = tempContent.Replace(Constant.ReplaceCurrencyCode, strCurrency);
                 // The total is formatted with the currency format, while the preview uses the
                 // number format.
-                tempContent = tempContent.Replace(Constant.ReplaceTotalAmount, dclBalance.ToString(CP.CURRENCY_FORMAT));
+                tempContent = tempContent.Replace(Constant.ReplaceTotalAmount, dclBalance.ToString(GlobalVariable.AmountFormat));
                 return tempContent;
             }
             catch (Exception ex) {
@@ -1662,7 +1662,7 @@ namespace ObveTra
             try {
 
                 #region Create Folder
-                string FolderPath = CP.APPLICATION_PATH + "\\sendoutstanding";
+                string FolderPath = GlobalVariable.AppPath + "\\sendoutstanding";
                 // The folder and file names are joined without a separator, e.g. customer 7 gives
                 // "...\sendoutstanding7.pdf" beside the folder, not inside it.
                 string FilePath = FolderPath + CustomerID.ToString() + ".pdf";
@@ -1788,7 +1788,7 @@ namespace ObveTra
 
                 /* Function Calls */
                 string strExt = oCommonFunction.GetExportType(barEditItem1.EditValue.ToString());
-                string Folder = CP.APPLICATION_PATH + "\\sendoutstanding";
+                string Folder = GlobalVariable.AppPath + "\\sendoutstanding";
                 // The path ends in ".pdf." followed by the format's extension, for every format.
                 // Any existing file is deleted first, so each send starts from a fresh export.
                 string FilePath = Folder + printControl1.PrintingSystem.Document.Name + ".pdf." + strExt;

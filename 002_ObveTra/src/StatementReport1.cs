@@ -15,7 +15,7 @@ namespace ObveTra
             decimal currency = myCommonFunction.GetDecimal(xr_label.Text);
             // Overwrites the label's text, so the printed value always uses the standard decimal
             // format.
-            xr_label.Text = currency.ToString(CommonFunction.FORMAT_DECIMAL);
+            xr_label.Text = currency.ToString(GlobalVariable.AmountFormat);
         }
     }
 }

@@ -146,7 +146,7 @@ namespace ObveTra
             // Assigning Text here changes only what is printed on this row; the bound data is not
             // touched. Because the handler runs again for each detail row, every row gets
             // formatted on its own.
-            myLabel.Text = myDecimal.ToString(CommonFunction.FORMAT_CURRENCY_REPORT);
+            myLabel.Text = myDecimal.ToString(GlobalVariable.AmountFormat);
         }
 
         protected override void Dispose(bool disposing)

@@ -148,7 +148,7 @@ namespace ObveTra {
 			// The result depends on the current culture and the configured format. For example,
 			// the standard "N2" format in an en-US culture would turn 1234.5 into "1,234.50".
 			// Changing CurrencyFormat changes all three columns at once.
-			xrLabel.Text = amount.ToString(ObveTra.BusinessLogicSettings.CurrencyFormat);
+			xrLabel.Text = amount.ToString(GlobalVariable.AmountFormat);
 		}		
 
 		/// <summary> 

@@ -30,15 +30,15 @@ namespace ObveTra {
 			#region "Variable Declaration"
 			CommonFunction cf = new CommonFunction();
 			string strSQL;
-			string pswd = cf.Encrypt(pInfo.Password + ResourceLookup.GetString(441407), EnterpriseConstants.CIPHERKEY, ResourceLookup.GetString(167211), ResourceLookup.GetString(167236), 2, ResourceLookup.GetString(167245), 256);
+			string pswd = cf.Encrypt(pInfo.Password + EmbeddedStrings.StringTable.GetString(441407), EnterpriseConstants.CIPHERKEY, EmbeddedStrings.StringTable.GetString(167211), EmbeddedStrings.StringTable.GetString(167236), 2, EmbeddedStrings.StringTable.GetString(167245), 256);
 			DbAdapter db = new DbAdapter(); 
 			#endregion
 
 			#region "Inserting User details"
-            strSQL = ResourceLookup.GetString(770023) + cf.HandleSingleQuote(pInfo.LoginID) + ResourceLookup.GetString(38154) + pswd + 
-                ResourceLookup.GetString(38154) + cf.HandleSingleQuote(pInfo.DisplayName) + 
-                ResourceLookup.GetString(38149) + EnterpriseConstants.USERPROFILEID.ToString() + 
-                ResourceLookup.GetString(770483) + (pInfo.Status ? ResourceLookup.GetString(931) : ResourceLookup.GetString(3320)) + ResourceLookup.GetString(68815);
+            strSQL = EmbeddedStrings.StringTable.GetString(770023) + cf.HandleSingleQuote(pInfo.LoginID) + EmbeddedStrings.StringTable.GetString(38154) + pswd + 
+                EmbeddedStrings.StringTable.GetString(38154) + cf.HandleSingleQuote(pInfo.DisplayName) + 
+                EmbeddedStrings.StringTable.GetString(38149) + GlobalVariable.UserID.ToString() + 
+                EmbeddedStrings.StringTable.GetString(770483) + (pInfo.Status ? EmbeddedStrings.StringTable.GetString(931) : EmbeddedStrings.StringTable.GetString(3320)) + EmbeddedStrings.StringTable.GetString(68815);
 
 			db.ExecuteNonQuery(strSQL);
 			#endregion
@@ -46,10 +46,10 @@ namespace ObveTra {
 			#region "Retrieving Current Identity"
 			
 			db = new DbAdapter();
-            strSQL = ResourceLookup.GetString(770532);
+            strSQL = EmbeddedStrings.StringTable.GetString(770532);
 			SqlDataReader dr = db.GetDataReader(strSQL);
 			dr.Read();
-			int CurrID = cf.GetInteger(dr[ResourceLookup.GetString(250806)].ToString());
+			int CurrID = cf.GetInteger(dr[EmbeddedStrings.StringTable.GetString(250806)].ToString());
 			if(!dr.IsClosed) dr.Close();
 			db.Dispose();
 			
@@ -67,8 +67,8 @@ namespace ObveTra {
 			#region "Variable Declaration"
 			CommonFunction cf = new CommonFunction(); 
 			bool result = false;
-			string strSQL = ResourceLookup.GetString(770627) + cf.HandleSingleQuote(pInfo.LoginID) + 
-                ResourceLookup.GetString(770730) + pInfo.UserID + ResourceLookup.GetString(471566);
+			string strSQL = EmbeddedStrings.StringTable.GetString(770627) + cf.HandleSingleQuote(pInfo.LoginID) + 
+                EmbeddedStrings.StringTable.GetString(770730) + pInfo.UserID + EmbeddedStrings.StringTable.GetString(471566);
 			DbAdapter db = new DbAdapter(); 
 			#endregion
 
@@ -94,7 +94,7 @@ namespace ObveTra {
 		/// <param name="pUserID">int</param>
 		public void Delete(int pUserID) {
             #region "Variable Declaration"
-            string strSQL = ResourceLookup.GetString(770765) + pUserID;
+            string strSQL = EmbeddedStrings.StringTable.GetString(770765) + pUserID;
             DbAdapter db = new DbAdapter(); 
 			#endregion
 
@@ -113,7 +113,7 @@ namespace ObveTra {
             #region "Variable Declaration"
             CommonFunction cf = new CommonFunction();
 
-            string strSQL = ResourceLookup.GetString(770872) + pUserID;
+            string strSQL = EmbeddedStrings.StringTable.GetString(770872) + pUserID;
 			DbAdapter db = new DbAdapter();
             #endregion
 
@@ -124,24 +124,24 @@ namespace ObveTra {
 			UserInfo result = new UserInfo();
             while (dr.Read())
             {
-                string pswd = cf.Decrypt(dr[ResourceLookup.GetString(2124)].ToString(),
-                    EnterpriseConstants.CIPHERKEY, ResourceLookup.GetString(167211), ResourceLookup.GetString(167236), 2, ResourceLookup.GetString(167245), 256);
+                string pswd = cf.Decrypt(dr[EmbeddedStrings.StringTable.GetString(2124)].ToString(),
+                    EnterpriseConstants.CIPHERKEY, EmbeddedStrings.StringTable.GetString(167211), EmbeddedStrings.StringTable.GetString(167236), 2, EmbeddedStrings.StringTable.GetString(167245), 256);
 
-                pswd = pswd.Replace(ResourceLookup.GetString(441407), "");
+                pswd = pswd.Replace(EmbeddedStrings.StringTable.GetString(441407), "");
                 result = new UserInfo(pUserID,
-                        dr[ResourceLookup.GetString(2109)].ToString(),
+                        dr[EmbeddedStrings.StringTable.GetString(2109)].ToString(),
                         pswd,
-                        dr[ResourceLookup.GetString(139164)].ToString(),
-                        int.Parse(dr[ResourceLookup.GetString(771608)].ToString()),
-                        dr[ResourceLookup.GetString(771639)].ToString(),
-                        dr[ResourceLookup.GetString(771674)].ToString(),
-                        dr[ResourceLookup.GetString(284953)].ToString(),
-                        bool.Parse(dr[ResourceLookup.GetString(771691)].ToString()),
-                        bool.Parse(dr[ResourceLookup.GetString(771714)].ToString()),
-                        dr[ResourceLookup.GetString(771737)].ToString(),
-                        bool.Parse(dr[ResourceLookup.GetString(771782)].ToString()),
-                        bool.Parse(dr[ResourceLookup.GetString(771829)].ToString()),
-                        bool.Parse(dr[ResourceLookup.GetString(29087)].ToString()));
+                        dr[EmbeddedStrings.StringTable.GetString(139164)].ToString(),
+                        int.Parse(dr[EmbeddedStrings.StringTable.GetString(771608)].ToString()),
+                        dr[EmbeddedStrings.StringTable.GetString(771639)].ToString(),
+                        dr[EmbeddedStrings.StringTable.GetString(771674)].ToString(),
+                        dr[EmbeddedStrings.StringTable.GetString(284953)].ToString(),
+                        bool.Parse(dr[EmbeddedStrings.StringTable.GetString(771691)].ToString()),
+                        bool.Parse(dr[EmbeddedStrings.StringTable.GetString(771714)].ToString()),
+                        dr[EmbeddedStrings.StringTable.GetString(771737)].ToString(),
+                        bool.Parse(dr[EmbeddedStrings.StringTable.GetString(771782)].ToString()),
+                        bool.Parse(dr[EmbeddedStrings.StringTable.GetString(771829)].ToString()),
+                        bool.Parse(dr[EmbeddedStrings.StringTable.GetString(29087)].ToString()));
 
             }
             if (!dr.IsClosed) dr.Close();
@@ -160,13 +160,13 @@ namespace ObveTra {
         public int GetActiveCount(int pUserID)
         {
             CommonFunction cf = new CommonFunction();
-            string strSQL = ResourceLookup.GetString(771864) + pUserID + ResourceLookup.GetString(772016);
+            string strSQL = EmbeddedStrings.StringTable.GetString(771864) + pUserID + EmbeddedStrings.StringTable.GetString(772016);
             DbAdapter dbAdp = new DbAdapter();
             SqlDataReader dr = dbAdp.GetDataReader(strSQL);
             int RecInInvHdr = 0;
             while (dr.Read())
             {
-                RecInInvHdr = int.Parse(dr[ResourceLookup.GetString(772091)].ToString());
+                RecInInvHdr = int.Parse(dr[EmbeddedStrings.StringTable.GetString(772091)].ToString());
 
             }
             if (!dr.IsClosed) dr.Close();
@@ -176,7 +176,7 @@ namespace ObveTra {
         public void InactivateUser(int pExtraUserCount)
         {
             CommonFunction cf = new CommonFunction();
-            string strSQL = ResourceLookup.GetString(772110) + pExtraUserCount + ResourceLookup.GetString(772276);
+            string strSQL = EmbeddedStrings.StringTable.GetString(772110) + pExtraUserCount + EmbeddedStrings.StringTable.GetString(772276);
             DbAdapter dbAdp = new DbAdapter();
             dbAdp.ExecuteNonQuery(strSQL);
             dbAdp.Dispose();
@@ -189,31 +189,31 @@ namespace ObveTra {
 		/// <param name="pColumnName">System.String</param>
 		public DataSet List(string pSearchText, string pColumnName, int pStatus) {
             CommonFunction cf = new CommonFunction();
-            string strSQL = ResourceLookup.GetString(772454);
+            string strSQL = EmbeddedStrings.StringTable.GetString(772454);
             if (pStatus != -1)
-                strSQL += ResourceLookup.GetString(616436) + pStatus;
+                strSQL += EmbeddedStrings.StringTable.GetString(616436) + pStatus;
             if (pSearchText.Trim() != "")
             {
-                if (pColumnName == ResourceLookup.GetString(29415))
+                if (pColumnName == EmbeddedStrings.StringTable.GetString(29415))
                 {
-                    strSQL = strSQL + ResourceLookup.GetString(772495) + cf.HandleSingleQuote(pSearchText) + 
-                        ResourceLookup.GetString(772540) + cf.HandleSingleQuote(pSearchText) + ResourceLookup.GetString(147466);
+                    strSQL = strSQL + EmbeddedStrings.StringTable.GetString(772495) + cf.HandleSingleQuote(pSearchText) + 
+                        EmbeddedStrings.StringTable.GetString(772540) + cf.HandleSingleQuote(pSearchText) + EmbeddedStrings.StringTable.GetString(147466);
                 }
                 else
                 {
-                    strSQL = strSQL + ResourceLookup.GetString(147475) + QuoteColumnName(pColumnName) + ResourceLookup.GetString(147486) + cf.HandleSingleQuote(pSearchText) + ResourceLookup.GetString(147505);
+                    strSQL = strSQL + EmbeddedStrings.StringTable.GetString(147475) + QuoteColumnName(pColumnName) + EmbeddedStrings.StringTable.GetString(147486) + cf.HandleSingleQuote(pSearchText) + EmbeddedStrings.StringTable.GetString(147505);
                 }
             }
             System.Globalization.CultureInfo US = System.Globalization.CultureInfo.CurrentCulture;
-            US = System.Globalization.CultureInfo.CreateSpecificCulture(EnterpriseConstants.CULTURE);
-            System.Resources.ResourceManager rm = new System.Resources.ResourceManager(ResourceLookup.GetString(2643), System.Reflection.Assembly.GetExecutingAssembly());
-            string firstname = rm.GetString(ResourceLookup.GetString(33489), US);
-            string lastname = rm.GetString(ResourceLookup.GetString(33502), US);
+            US = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
+            System.Resources.ResourceManager rm = new System.Resources.ResourceManager(EmbeddedStrings.StringTable.GetString(2643), System.Reflection.Assembly.GetExecutingAssembly());
+            string firstname = rm.GetString(EmbeddedStrings.StringTable.GetString(33489), US);
+            string lastname = rm.GetString(EmbeddedStrings.StringTable.GetString(33502), US);
 
-            strSQL = ResourceLookup.GetString(772593) + firstname + ResourceLookup.GetString(43760) + lastname + 
-                ResourceLookup.GetString(772817) + 
+            strSQL = EmbeddedStrings.StringTable.GetString(772593) + firstname + EmbeddedStrings.StringTable.GetString(43760) + lastname + 
+                EmbeddedStrings.StringTable.GetString(772817) + 
                 strSQL + 
-                ResourceLookup.GetString(772886);
+                EmbeddedStrings.StringTable.GetString(772886);
 
 			DbAdapter db = new DbAdapter();
 			DataSet ds = db.GetDataSet(strSQL);
@@ -242,10 +242,10 @@ namespace ObveTra {
 		public UserInfo Login(string pLoginID, string pPassword) {
 			#region "Variable Declaration"
 			CommonFunction cf = new CommonFunction();
-			string pswd = cf.Encrypt(pPassword + ResourceLookup.GetString(441407), EnterpriseConstants.CIPHERKEY, ResourceLookup.GetString(167211), ResourceLookup.GetString(167236), 2, ResourceLookup.GetString(167245), 256);
-			string strSQL = ResourceLookup.GetString(772923) + cf.HandleSingleQuote(pLoginID) + 
-                ResourceLookup.GetString(773665) + pswd + 
-                ResourceLookup.GetString(773710);
+			string pswd = cf.Encrypt(pPassword + EmbeddedStrings.StringTable.GetString(441407), EnterpriseConstants.CIPHERKEY, EmbeddedStrings.StringTable.GetString(167211), EmbeddedStrings.StringTable.GetString(167236), 2, EmbeddedStrings.StringTable.GetString(167245), 256);
+			string strSQL = EmbeddedStrings.StringTable.GetString(772923) + cf.HandleSingleQuote(pLoginID) + 
+                EmbeddedStrings.StringTable.GetString(773665) + pswd + 
+                EmbeddedStrings.StringTable.GetString(773710);
 			DbAdapter db = new DbAdapter(); 
 			#endregion
 
@@ -254,23 +254,23 @@ namespace ObveTra {
 			UserInfo result = new UserInfo();
             while (dr.Read())
             {
-                string newpwd = cf.Decrypt(dr[ResourceLookup.GetString(2124)].ToString(),
-                    EnterpriseConstants.CIPHERKEY, ResourceLookup.GetString(167211), ResourceLookup.GetString(167236), 2, ResourceLookup.GetString(167245), 256);
-                newpwd = newpwd.Replace(ResourceLookup.GetString(441407), "");
-                result = new UserInfo(int.Parse(dr[ResourceLookup.GetString(250806)].ToString()),
-                        dr[ResourceLookup.GetString(2109)].ToString(),
+                string newpwd = cf.Decrypt(dr[EmbeddedStrings.StringTable.GetString(2124)].ToString(),
+                    EnterpriseConstants.CIPHERKEY, EmbeddedStrings.StringTable.GetString(167211), EmbeddedStrings.StringTable.GetString(167236), 2, EmbeddedStrings.StringTable.GetString(167245), 256);
+                newpwd = newpwd.Replace(EmbeddedStrings.StringTable.GetString(441407), "");
+                result = new UserInfo(int.Parse(dr[EmbeddedStrings.StringTable.GetString(250806)].ToString()),
+                        dr[EmbeddedStrings.StringTable.GetString(2109)].ToString(),
                         newpwd,
-                        dr[ResourceLookup.GetString(139164)].ToString(),
-                        int.Parse(dr[ResourceLookup.GetString(771608)].ToString()),
-                        dr[ResourceLookup.GetString(771639)].ToString(),
-                        dr[ResourceLookup.GetString(771674)].ToString(),
-                        dr[ResourceLookup.GetString(284953)].ToString(),
-                        bool.Parse(dr[ResourceLookup.GetString(771691)].ToString()),
-                        bool.Parse(dr[ResourceLookup.GetString(771714)].ToString()),
-                        dr[ResourceLookup.GetString(771737)].ToString(),
-                        bool.Parse(dr[ResourceLookup.GetString(771782)].ToString()),
-                        bool.Parse(dr[ResourceLookup.GetString(771829)].ToString()),
-                        bool.Parse(dr[ResourceLookup.GetString(29087)].ToString()));
+                        dr[EmbeddedStrings.StringTable.GetString(139164)].ToString(),
+                        int.Parse(dr[EmbeddedStrings.StringTable.GetString(771608)].ToString()),
+                        dr[EmbeddedStrings.StringTable.GetString(771639)].ToString(),
+                        dr[EmbeddedStrings.StringTable.GetString(771674)].ToString(),
+                        dr[EmbeddedStrings.StringTable.GetString(284953)].ToString(),
+                        bool.Parse(dr[EmbeddedStrings.StringTable.GetString(771691)].ToString()),
+                        bool.Parse(dr[EmbeddedStrings.StringTable.GetString(771714)].ToString()),
+                        dr[EmbeddedStrings.StringTable.GetString(771737)].ToString(),
+                        bool.Parse(dr[EmbeddedStrings.StringTable.GetString(771782)].ToString()),
+                        bool.Parse(dr[EmbeddedStrings.StringTable.GetString(771829)].ToString()),
+                        bool.Parse(dr[EmbeddedStrings.StringTable.GetString(29087)].ToString()));
             }
             if (!dr.IsClosed) dr.Close();
             db.Dispose();
@@ -286,18 +286,18 @@ namespace ObveTra {
 		public void Update(UserInfo pInfo) {
 			#region "Variable Declaration"
 			CommonFunction cf = new CommonFunction();
-            string pswd = cf.Encrypt(pInfo.Password + ResourceLookup.GetString(441407), EnterpriseConstants.CIPHERKEY, ResourceLookup.GetString(167211), ResourceLookup.GetString(167236), 2, ResourceLookup.GetString(167245), 256);
+            string pswd = cf.Encrypt(pInfo.Password + EmbeddedStrings.StringTable.GetString(441407), EnterpriseConstants.CIPHERKEY, EmbeddedStrings.StringTable.GetString(167211), EmbeddedStrings.StringTable.GetString(167236), 2, EmbeddedStrings.StringTable.GetString(167245), 256);
 			string strSQL;
 			DbAdapter db = new DbAdapter(); 
 			#endregion
 
 			#region "Updating User"
 
-            strSQL = ResourceLookup.GetString(773791) + cf.HandleSingleQuote(pInfo.LoginID) + 
-                ResourceLookup.GetString(773862) + pswd + 
-                ResourceLookup.GetString(773897) + cf.HandleSingleQuote(pInfo.DisplayName) + 
-                ResourceLookup.GetString(67874) + (pInfo.Status ? ResourceLookup.GetString(931) : ResourceLookup.GetString(3320)) + 
-                ResourceLookup.GetString(773938) + pInfo.UserID;
+            strSQL = EmbeddedStrings.StringTable.GetString(773791) + cf.HandleSingleQuote(pInfo.LoginID) + 
+                EmbeddedStrings.StringTable.GetString(773862) + pswd + 
+                EmbeddedStrings.StringTable.GetString(773897) + cf.HandleSingleQuote(pInfo.DisplayName) + 
+                EmbeddedStrings.StringTable.GetString(67874) + (pInfo.Status ? EmbeddedStrings.StringTable.GetString(931) : EmbeddedStrings.StringTable.GetString(3320)) + 
+                EmbeddedStrings.StringTable.GetString(773938) + pInfo.UserID;
 
 			db.ExecuteNonQuery(strSQL);
 			db.Dispose();
@@ -306,7 +306,7 @@ namespace ObveTra {
         public void UpdateSkinName(string pSkinName)
         {
             CommonFunction cf = new CommonFunction();
-            string strSQL = ResourceLookup.GetString(774692) + cf.HandleSingleQuote(pSkinName ?? "") + ResourceLookup.GetString(774188) + EnterpriseConstants.USERID.ToString();
+            string strSQL = EmbeddedStrings.StringTable.GetString(774692) + cf.HandleSingleQuote(pSkinName ?? "") + EmbeddedStrings.StringTable.GetString(774188) + GlobalVariable.UserID.ToString();
             DbAdapter dbAdp = new DbAdapter();
             dbAdp.ExecuteNonQuery(strSQL);
             dbAdp.Dispose();
@@ -314,7 +314,7 @@ namespace ObveTra {
         public void UpdateLanguage(string pLanguage)
         {
             CommonFunction cf = new CommonFunction();
-            string strSQL = ResourceLookup.GetString(774619) + cf.HandleSingleQuote(pLanguage ?? "") + ResourceLookup.GetString(774188) + EnterpriseConstants.USERID.ToString();
+            string strSQL = EmbeddedStrings.StringTable.GetString(774619) + cf.HandleSingleQuote(pLanguage ?? "") + EmbeddedStrings.StringTable.GetString(774188) + GlobalVariable.UserID.ToString();
             DbAdapter dbAdp = new DbAdapter();
             dbAdp.ExecuteNonQuery(strSQL);
             dbAdp.Dispose();
@@ -322,14 +322,14 @@ namespace ObveTra {
         public void UpdateActiveCompany(int pActiveCompanyID)
         {
             CommonFunction cf = new CommonFunction();
-            string strSQL = ResourceLookup.GetString(773973) + pActiveCompanyID + ResourceLookup.GetString(774056) + EnterpriseConstants.USERID.ToString();
+            string strSQL = EmbeddedStrings.StringTable.GetString(773973) + pActiveCompanyID + EmbeddedStrings.StringTable.GetString(774056) + GlobalVariable.UserID.ToString();
             DbAdapter dbAdp = new DbAdapter();
             dbAdp.ExecuteNonQuery(strSQL);
             dbAdp.Dispose();
         }
         public void UpdateHasShowDemo()
         {
-            string strSQL = ResourceLookup.GetString(774512) + EnterpriseConstants.USERID.ToString();
+            string strSQL = EmbeddedStrings.StringTable.GetString(774512) + GlobalVariable.UserID.ToString();
             DbAdapter dbAdp = new DbAdapter();
             dbAdp.ExecuteNonQuery(strSQL);
             dbAdp.Dispose();
@@ -337,7 +337,7 @@ namespace ObveTra {
 
         public void UpdateHasFeedback()
         {
-            string strSQL = ResourceLookup.GetString(774405) + EnterpriseConstants.USERID.ToString();
+            string strSQL = EmbeddedStrings.StringTable.GetString(774405) + GlobalVariable.UserID.ToString();
             DbAdapter dbAdp = new DbAdapter();
             dbAdp.ExecuteNonQuery(strSQL);
             dbAdp.Dispose();
@@ -345,21 +345,21 @@ namespace ObveTra {
         public void UpdateDefaultBackupDirectory(string pDefaultBackupDirectory)
         {
             CommonFunction cf = new CommonFunction();
-            string strSQL = ResourceLookup.GetString(774089) + cf.HandleSingleQuote(pDefaultBackupDirectory ?? "") + ResourceLookup.GetString(774188) + EnterpriseConstants.USERID.ToString();
+            string strSQL = EmbeddedStrings.StringTable.GetString(774089) + cf.HandleSingleQuote(pDefaultBackupDirectory ?? "") + EmbeddedStrings.StringTable.GetString(774188) + GlobalVariable.UserID.ToString();
             DbAdapter dbAdp = new DbAdapter();
             dbAdp.ExecuteNonQuery(strSQL);
             dbAdp.Dispose();
         }
         public void UpdateDoNotAlertReOrder(bool pDoNotAlertReOrder)
         {
-            string strSQL = ResourceLookup.GetString(774223) + (pDoNotAlertReOrder ? ResourceLookup.GetString(931) : ResourceLookup.GetString(3320)) + ResourceLookup.GetString(774056) + EnterpriseConstants.USERID.ToString();
+            string strSQL = EmbeddedStrings.StringTable.GetString(774223) + (pDoNotAlertReOrder ? EmbeddedStrings.StringTable.GetString(931) : EmbeddedStrings.StringTable.GetString(3320)) + EmbeddedStrings.StringTable.GetString(774056) + GlobalVariable.UserID.ToString();
             DbAdapter dbAdp = new DbAdapter();
             dbAdp.ExecuteNonQuery(strSQL);
             dbAdp.Dispose();
         }
         public void UpdateDoNotAskCreateInventory(bool pDoNotAskCreateInventory)
         {
-            string strSQL = ResourceLookup.GetString(774308) + (pDoNotAskCreateInventory ? ResourceLookup.GetString(931) : ResourceLookup.GetString(3320)) + ResourceLookup.GetString(774056) + EnterpriseConstants.USERID.ToString();
+            string strSQL = EmbeddedStrings.StringTable.GetString(774308) + (pDoNotAskCreateInventory ? EmbeddedStrings.StringTable.GetString(931) : EmbeddedStrings.StringTable.GetString(3320)) + EmbeddedStrings.StringTable.GetString(774056) + GlobalVariable.UserID.ToString();
             DbAdapter dbAdp = new DbAdapter();
             dbAdp.ExecuteNonQuery(strSQL);
             dbAdp.Dispose();

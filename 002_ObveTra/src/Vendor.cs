@@ -40,9 +40,9 @@ namespace ObveTra
                     "@pColumnValue5 = '" + lvCommonFunction.HandleSingleQuote(pInfo.ColumnValue5) + "', " +
                     "@pDefaultTax = " + pInfo.DefaultTax.ToString() + ", " +
                     "@pDefaultTax2 = " + pInfo.DefaultTax2.ToString() + ", " +
-                    "@pCompanyID = " + Global.mCompanyID.ToString() + ", " +
+                    "@pCompanyID = " + GlobalVariable.CompanyID.ToString() + ", " +
                     "@pStatus = " + ((pInfo.Status == true)? "1" : "0") + ", " +
-                    "@pUserID = " + Global.mUserID.ToString() + ", " +
+                    "@pUserID = " + GlobalVariable.UserID.ToString() + ", " +
                     "@pRemark = '" + lvCommonFunction.HandleSingleQuote(pInfo.Remark) + "' ";
 
             DbAdapter lvDB = new DbAdapter();
@@ -127,7 +127,7 @@ namespace ObveTra
         {
             string lvSQL = "SELECT TOP 1 TaxNumberLabel " +
                             "FROM tblVendor " +
-                            "WHERE CompanyID = " + Global.mCompanyID.ToString() + " " +
+                            "WHERE CompanyID = " + GlobalVariable.CompanyID.ToString() + " " +
                             "ORDER BY VendorID DESC ";
 
             DbAdapter lvDB = new DbAdapter();
@@ -149,7 +149,7 @@ namespace ObveTra
             CommonFunction lvCommonFunction = new CommonFunction();
 
             string lvSQL = "WHERE a.CompanyID = " +
-                           Global.mCompanyID.ToString();
+                           GlobalVariable.CompanyID.ToString();
 
             if (pStatus != -1)
             {
@@ -200,7 +200,7 @@ namespace ObveTra
 
             //Get Resource 
             CultureInfo en = CultureInfo.CurrentCulture; //For Current Language
-            en = CultureInfo.CreateSpecificCulture(Global.mLanguageCode);    //For de-DE
+            en = CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);    //For de-DE
             ResourceManager rm = new ResourceManager("ObveTra.Resource", Assembly.GetExecutingAssembly());
 
             string lvTaxClosed = rm.GetString("TAXCLOSED", en);
@@ -254,7 +254,7 @@ namespace ObveTra
 
             //Get Resource 
             CultureInfo en = CultureInfo.CurrentCulture; //For Current Language
-            en = CultureInfo.CreateSpecificCulture(Global.mLanguageCode);    //For de-DE
+            en = CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);    //For de-DE
             ResourceManager rm = new ResourceManager("ObveTra.Resource", Assembly.GetExecutingAssembly());
 
             string lvTaxClosed = rm.GetString("TAXCLOSED", en);
@@ -288,7 +288,7 @@ namespace ObveTra
                             + "FROM tblVendor a "
                             + "LEFT JOIN tblPOReceived b ON b.VendorID = a.VendorID "
                             + "LEFT JOIN tblPaymentTerms d ON d.PaymentTermsID = a.PaymentTermsID "
-                            + "WHERE a.CompanyID = " + Global.mCompanyID.ToString() + " "
+                            + "WHERE a.CompanyID = " + GlobalVariable.CompanyID.ToString() + " "
                             + "GROUP BY a.VendorID, a.Code, a.VendorName, a.TaxNumberLabel, a.TaxNumber, "
                             + "a.Phone, a.Fax, a.Email, a.Address1, a.Address2, a.Address3, a.Address4, a.Remark, d.Status, "
                             + "a.Status, a.CreatedDate, a.ModifiedDate, a.ColumnValue1, a.ColumnValue2, a.ColumnValue3, a.ColumnValue4, a.ColumnValue5 ";
@@ -307,11 +307,11 @@ namespace ObveTra
 
             string lvSQL = "EXEC spPrintVendor " +
                            "@pDate = '" + lvCommonFunction.FormatDate(pDate) + "'," +
-                           "@pCompanyID = " + Global.mCompanyID + "," +
+                           "@pCompanyID = " + GlobalVariable.CompanyID + "," +
                            "@pVendorID = " + pVendorID.ToString() + "; " +
                            "EXEC spPrintVendor1 " +
                            "@pDate = '" + lvCommonFunction.FormatDate(pDate) + "'," +
-                           "@pCompanyID = " + Global.mCompanyID + "," +
+                           "@pCompanyID = " + GlobalVariable.CompanyID + "," +
                            "@pVendorID = " + pVendorID.ToString() + " ";
 
             DbAdapter lvDB = new DbAdapter();
@@ -326,7 +326,7 @@ namespace ObveTra
             CommonFunction lvCommonFunction = new CommonFunction();
 
             Company ObjCompany = new Company();
-            CompanyInfo pCompanyInfo = ObjCompany.Get(Global.mCompanyID);
+            CompanyInfo pCompanyInfo = ObjCompany.Get(GlobalVariable.CompanyID);
 
             string lvSQL = "SELECT '" + lvCommonFunction.HandleSingleQuote(pCompanyInfo.CompanyName) + "' AS CompanyName, " +
             "'" + lvCommonFunction.HandleSingleQuote(pCompanyInfo.RegistrationNo) + "' AS RegistrationNo, " +

@@ -16,7 +16,7 @@ namespace ObveTra
             // && binds tighter than ||, so this reads as (ticked and Tag is 3320) or (unticked and
             // Tag is 931). A null Tag throws here, and the error is caught and logged by the save
             // handler, so the remaining boxes are not written.
-            if (isChecked && tag.ToString() == StringTable.Instance.Get(3320) || !isChecked && tag.ToString() == StringTable.Instance.Get(931))
+            if (isChecked && tag.ToString() == EmbeddedStrings.StringTable.GetString(3320) || !isChecked && tag.ToString() == EmbeddedStrings.StringTable.GetString(931))
             {
                 // The key names the program function and UserGroupID names the group. Both come
                 // from the caller and are not checked here.
@@ -38,75 +38,75 @@ namespace ObveTra
                 // Each box is paired with the key of its function by position in this list. Moving
                 // a box to a different key, or dropping a line, changes which function that tick
                 // controls.
-                UpdateIfChanged(access, chkRight01.Checked, chkRight01.Tag, StringTable.Instance.Get(5169));
-                UpdateIfChanged(access, chkRight02.Checked, chkRight02.Tag, StringTable.Instance.Get(5162));
-                UpdateIfChanged(access, chkRight03.Checked, chkRight03.Tag, StringTable.Instance.Get(5181));
-                UpdateIfChanged(access, chkRight04.Checked, chkRight04.Tag, StringTable.Instance.Get(5176));
-                UpdateIfChanged(access, chkRight05.Checked, chkRight05.Tag, StringTable.Instance.Get(5189));
-                UpdateIfChanged(access, chkRight06.Checked, chkRight06.Tag, StringTable.Instance.Get(5403));
-                UpdateIfChanged(access, chkRight07.Checked, chkRight07.Tag, StringTable.Instance.Get(296208));
-                UpdateIfChanged(access, chkRight08.Checked, chkRight08.Tag, StringTable.Instance.Get(5416));
-                UpdateIfChanged(access, chkRight09.Checked, chkRight09.Tag, StringTable.Instance.Get(5423));
-                UpdateIfChanged(access, chkRight10.Checked, chkRight10.Tag, StringTable.Instance.Get(5430));
-                UpdateIfChanged(access, chkRight11.Checked, chkRight11.Tag, StringTable.Instance.Get(8251));
-                UpdateIfChanged(access, chkRight12.Checked, chkRight12.Tag, StringTable.Instance.Get(5521));
-                UpdateIfChanged(access, chkRight13.Checked, chkRight13.Tag, StringTable.Instance.Get(141457));
-                UpdateIfChanged(access, chkRight14.Checked, chkRight14.Tag, StringTable.Instance.Get(80948));
-                UpdateIfChanged(access, chkRight15.Checked, chkRight15.Tag, StringTable.Instance.Get(6634));
-                UpdateIfChanged(access, chkRight16.Checked, chkRight16.Tag, StringTable.Instance.Get(6308));
-                UpdateIfChanged(access, chkRight17.Checked, chkRight17.Tag, StringTable.Instance.Get(113199));
-                UpdateIfChanged(access, chkRight18.Checked, chkRight18.Tag, StringTable.Instance.Get(6951));
-                UpdateIfChanged(access, chkRight19.Checked, chkRight19.Tag, StringTable.Instance.Get(6980));
-                UpdateIfChanged(access, chkRight20.Checked, chkRight20.Tag, StringTable.Instance.Get(296215));
-                UpdateIfChanged(access, chkRight21.Checked, chkRight21.Tag, StringTable.Instance.Get(126577));
-                UpdateIfChanged(access, chkRight22.Checked, chkRight22.Tag, StringTable.Instance.Get(139015));
-                UpdateIfChanged(access, chkRight23.Checked, chkRight23.Tag, StringTable.Instance.Get(37288));
-                UpdateIfChanged(access, chkRight24.Checked, chkRight24.Tag, StringTable.Instance.Get(29100));
-                UpdateIfChanged(access, chkRight25.Checked, chkRight25.Tag, StringTable.Instance.Get(132549));
-                UpdateIfChanged(access, chkRight26.Checked, chkRight26.Tag, StringTable.Instance.Get(296249));
-                UpdateIfChanged(access, chkRight27.Checked, chkRight27.Tag, StringTable.Instance.Get(15241));
-                UpdateIfChanged(access, chkRight28.Checked, chkRight28.Tag, StringTable.Instance.Get(140724));
-                UpdateIfChanged(access, chkRight29.Checked, chkRight29.Tag, StringTable.Instance.Get(296236));
-                UpdateIfChanged(access, chkRight30.Checked, chkRight30.Tag, StringTable.Instance.Get(139114));
-                UpdateIfChanged(access, chkRight31.Checked, chkRight31.Tag, StringTable.Instance.Get(147004));
-                UpdateIfChanged(access, chkRight32.Checked, chkRight32.Tag, StringTable.Instance.Get(140682));
-                UpdateIfChanged(access, chkRight33.Checked, chkRight33.Tag, StringTable.Instance.Get(81079));
-                UpdateIfChanged(access, chkRight34.Checked, chkRight34.Tag, StringTable.Instance.Get(295221));
-                UpdateIfChanged(access, chkRight35.Checked, chkRight35.Tag, StringTable.Instance.Get(295266));
-                UpdateIfChanged(access, chkRight36.Checked, chkRight36.Tag, StringTable.Instance.Get(295309));
-                UpdateIfChanged(access, chkRight37.Checked, chkRight37.Tag, StringTable.Instance.Get(169325));
-                UpdateIfChanged(access, chkRight38.Checked, chkRight38.Tag, StringTable.Instance.Get(295372));
-                UpdateIfChanged(access, chkRight39.Checked, chkRight39.Tag, StringTable.Instance.Get(169591));
-                UpdateIfChanged(access, chkRight40.Checked, chkRight40.Tag, StringTable.Instance.Get(169452));
-                UpdateIfChanged(access, chkRight41.Checked, chkRight41.Tag, StringTable.Instance.Get(144587));
-                UpdateIfChanged(access, chkRight42.Checked, chkRight42.Tag, StringTable.Instance.Get(296256));
-                UpdateIfChanged(access, chkRight43.Checked, chkRight43.Tag, StringTable.Instance.Get(295395));
-                UpdateIfChanged(access, chkRight44.Checked, chkRight44.Tag, StringTable.Instance.Get(136391));
-                UpdateIfChanged(access, chkRight45.Checked, chkRight45.Tag, StringTable.Instance.Get(28865));
-                UpdateIfChanged(access, chkRight46.Checked, chkRight46.Tag, StringTable.Instance.Get(295426));
-                UpdateIfChanged(access, chkRight47.Checked, chkRight47.Tag, StringTable.Instance.Get(295455));
-                UpdateIfChanged(access, chkRight48.Checked, chkRight48.Tag, StringTable.Instance.Get(295476));
-                UpdateIfChanged(access, chkRight49.Checked, chkRight49.Tag, StringTable.Instance.Get(263269));
-                UpdateIfChanged(access, chkRight50.Checked, chkRight50.Tag, StringTable.Instance.Get(296295));
-                UpdateIfChanged(access, chkRight51.Checked, chkRight51.Tag, StringTable.Instance.Get(143325));
-                UpdateIfChanged(access, chkRight52.Checked, chkRight52.Tag, StringTable.Instance.Get(296330));
-                UpdateIfChanged(access, chkRight53.Checked, chkRight53.Tag, StringTable.Instance.Get(295509));
-                UpdateIfChanged(access, chkRight54.Checked, chkRight54.Tag, StringTable.Instance.Get(295548));
-                UpdateIfChanged(access, chkRight55.Checked, chkRight55.Tag, StringTable.Instance.Get(295575));
-                UpdateIfChanged(access, chkRight56.Checked, chkRight56.Tag, StringTable.Instance.Get(34268));
-                UpdateIfChanged(access, chkRight57.Checked, chkRight57.Tag, StringTable.Instance.Get(171793));
-                UpdateIfChanged(access, chkRight58.Checked, chkRight58.Tag, StringTable.Instance.Get(143533));
-                UpdateIfChanged(access, chkRight59.Checked, chkRight59.Tag, StringTable.Instance.Get(295606));
-                UpdateIfChanged(access, chkRight60.Checked, chkRight60.Tag, StringTable.Instance.Get(295629));
-                UpdateIfChanged(access, chkRight61.Checked, chkRight61.Tag, StringTable.Instance.Get(143709));
-                UpdateIfChanged(access, chkRight62.Checked, chkRight62.Tag, StringTable.Instance.Get(37245));
-                UpdateIfChanged(access, chkRight63.Checked, chkRight63.Tag, StringTable.Instance.Get(169206));
-                UpdateIfChanged(access, chkRight64.Checked, chkRight64.Tag, StringTable.Instance.Get(263220));
-                UpdateIfChanged(access, chkRight65.Checked, chkRight65.Tag, StringTable.Instance.Get(171879));
-                UpdateIfChanged(access, chkRight66.Checked, chkRight66.Tag, StringTable.Instance.Get(296361));
-                UpdateIfChanged(access, chkRight67.Checked, chkRight67.Tag, StringTable.Instance.Get(296412));
-                UpdateIfChanged(access, chkRight68.Checked, chkRight68.Tag, StringTable.Instance.Get(296447));
-                UpdateIfChanged(access, chkRight69.Checked, chkRight69.Tag, StringTable.Instance.Get(296488));
+                UpdateIfChanged(access, chkRight01.Checked, chkRight01.Tag, EmbeddedStrings.StringTable.GetString(5169));
+                UpdateIfChanged(access, chkRight02.Checked, chkRight02.Tag, EmbeddedStrings.StringTable.GetString(5162));
+                UpdateIfChanged(access, chkRight03.Checked, chkRight03.Tag, EmbeddedStrings.StringTable.GetString(5181));
+                UpdateIfChanged(access, chkRight04.Checked, chkRight04.Tag, EmbeddedStrings.StringTable.GetString(5176));
+                UpdateIfChanged(access, chkRight05.Checked, chkRight05.Tag, EmbeddedStrings.StringTable.GetString(5189));
+                UpdateIfChanged(access, chkRight06.Checked, chkRight06.Tag, EmbeddedStrings.StringTable.GetString(5403));
+                UpdateIfChanged(access, chkRight07.Checked, chkRight07.Tag, EmbeddedStrings.StringTable.GetString(296208));
+                UpdateIfChanged(access, chkRight08.Checked, chkRight08.Tag, EmbeddedStrings.StringTable.GetString(5416));
+                UpdateIfChanged(access, chkRight09.Checked, chkRight09.Tag, EmbeddedStrings.StringTable.GetString(5423));
+                UpdateIfChanged(access, chkRight10.Checked, chkRight10.Tag, EmbeddedStrings.StringTable.GetString(5430));
+                UpdateIfChanged(access, chkRight11.Checked, chkRight11.Tag, EmbeddedStrings.StringTable.GetString(8251));
+                UpdateIfChanged(access, chkRight12.Checked, chkRight12.Tag, EmbeddedStrings.StringTable.GetString(5521));
+                UpdateIfChanged(access, chkRight13.Checked, chkRight13.Tag, EmbeddedStrings.StringTable.GetString(141457));
+                UpdateIfChanged(access, chkRight14.Checked, chkRight14.Tag, EmbeddedStrings.StringTable.GetString(80948));
+                UpdateIfChanged(access, chkRight15.Checked, chkRight15.Tag, EmbeddedStrings.StringTable.GetString(6634));
+                UpdateIfChanged(access, chkRight16.Checked, chkRight16.Tag, EmbeddedStrings.StringTable.GetString(6308));
+                UpdateIfChanged(access, chkRight17.Checked, chkRight17.Tag, EmbeddedStrings.StringTable.GetString(113199));
+                UpdateIfChanged(access, chkRight18.Checked, chkRight18.Tag, EmbeddedStrings.StringTable.GetString(6951));
+                UpdateIfChanged(access, chkRight19.Checked, chkRight19.Tag, EmbeddedStrings.StringTable.GetString(6980));
+                UpdateIfChanged(access, chkRight20.Checked, chkRight20.Tag, EmbeddedStrings.StringTable.GetString(296215));
+                UpdateIfChanged(access, chkRight21.Checked, chkRight21.Tag, EmbeddedStrings.StringTable.GetString(126577));
+                UpdateIfChanged(access, chkRight22.Checked, chkRight22.Tag, EmbeddedStrings.StringTable.GetString(139015));
+                UpdateIfChanged(access, chkRight23.Checked, chkRight23.Tag, EmbeddedStrings.StringTable.GetString(37288));
+                UpdateIfChanged(access, chkRight24.Checked, chkRight24.Tag, EmbeddedStrings.StringTable.GetString(29100));
+                UpdateIfChanged(access, chkRight25.Checked, chkRight25.Tag, EmbeddedStrings.StringTable.GetString(132549));
+                UpdateIfChanged(access, chkRight26.Checked, chkRight26.Tag, EmbeddedStrings.StringTable.GetString(296249));
+                UpdateIfChanged(access, chkRight27.Checked, chkRight27.Tag, EmbeddedStrings.StringTable.GetString(15241));
+                UpdateIfChanged(access, chkRight28.Checked, chkRight28.Tag, EmbeddedStrings.StringTable.GetString(140724));
+                UpdateIfChanged(access, chkRight29.Checked, chkRight29.Tag, EmbeddedStrings.StringTable.GetString(296236));
+                UpdateIfChanged(access, chkRight30.Checked, chkRight30.Tag, EmbeddedStrings.StringTable.GetString(139114));
+                UpdateIfChanged(access, chkRight31.Checked, chkRight31.Tag, EmbeddedStrings.StringTable.GetString(147004));
+                UpdateIfChanged(access, chkRight32.Checked, chkRight32.Tag, EmbeddedStrings.StringTable.GetString(140682));
+                UpdateIfChanged(access, chkRight33.Checked, chkRight33.Tag, EmbeddedStrings.StringTable.GetString(81079));
+                UpdateIfChanged(access, chkRight34.Checked, chkRight34.Tag, EmbeddedStrings.StringTable.GetString(295221));
+                UpdateIfChanged(access, chkRight35.Checked, chkRight35.Tag, EmbeddedStrings.StringTable.GetString(295266));
+                UpdateIfChanged(access, chkRight36.Checked, chkRight36.Tag, EmbeddedStrings.StringTable.GetString(295309));
+                UpdateIfChanged(access, chkRight37.Checked, chkRight37.Tag, EmbeddedStrings.StringTable.GetString(169325));
+                UpdateIfChanged(access, chkRight38.Checked, chkRight38.Tag, EmbeddedStrings.StringTable.GetString(295372));
+                UpdateIfChanged(access, chkRight39.Checked, chkRight39.Tag, EmbeddedStrings.StringTable.GetString(169591));
+                UpdateIfChanged(access, chkRight40.Checked, chkRight40.Tag, EmbeddedStrings.StringTable.GetString(169452));
+                UpdateIfChanged(access, chkRight41.Checked, chkRight41.Tag, EmbeddedStrings.StringTable.GetString(144587));
+                UpdateIfChanged(access, chkRight42.Checked, chkRight42.Tag, EmbeddedStrings.StringTable.GetString(296256));
+                UpdateIfChanged(access, chkRight43.Checked, chkRight43.Tag, EmbeddedStrings.StringTable.GetString(295395));
+                UpdateIfChanged(access, chkRight44.Checked, chkRight44.Tag, EmbeddedStrings.StringTable.GetString(136391));
+                UpdateIfChanged(access, chkRight45.Checked, chkRight45.Tag, EmbeddedStrings.StringTable.GetString(28865));
+                UpdateIfChanged(access, chkRight46.Checked, chkRight46.Tag, EmbeddedStrings.StringTable.GetString(295426));
+                UpdateIfChanged(access, chkRight47.Checked, chkRight47.Tag, EmbeddedStrings.StringTable.GetString(295455));
+                UpdateIfChanged(access, chkRight48.Checked, chkRight48.Tag, EmbeddedStrings.StringTable.GetString(295476));
+                UpdateIfChanged(access, chkRight49.Checked, chkRight49.Tag, EmbeddedStrings.StringTable.GetString(263269));
+                UpdateIfChanged(access, chkRight50.Checked, chkRight50.Tag, EmbeddedStrings.StringTable.GetString(296295));
+                UpdateIfChanged(access, chkRight51.Checked, chkRight51.Tag, EmbeddedStrings.StringTable.GetString(143325));
+                UpdateIfChanged(access, chkRight52.Checked, chkRight52.Tag, EmbeddedStrings.StringTable.GetString(296330));
+                UpdateIfChanged(access, chkRight53.Checked, chkRight53.Tag, EmbeddedStrings.StringTable.GetString(295509));
+                UpdateIfChanged(access, chkRight54.Checked, chkRight54.Tag, EmbeddedStrings.StringTable.GetString(295548));
+                UpdateIfChanged(access, chkRight55.Checked, chkRight55.Tag, EmbeddedStrings.StringTable.GetString(295575));
+                UpdateIfChanged(access, chkRight56.Checked, chkRight56.Tag, EmbeddedStrings.StringTable.GetString(34268));
+                UpdateIfChanged(access, chkRight57.Checked, chkRight57.Tag, EmbeddedStrings.StringTable.GetString(171793));
+                UpdateIfChanged(access, chkRight58.Checked, chkRight58.Tag, EmbeddedStrings.StringTable.GetString(143533));
+                UpdateIfChanged(access, chkRight59.Checked, chkRight59.Tag, EmbeddedStrings.StringTable.GetString(295606));
+                UpdateIfChanged(access, chkRight60.Checked, chkRight60.Tag, EmbeddedStrings.StringTable.GetString(295629));
+                UpdateIfChanged(access, chkRight61.Checked, chkRight61.Tag, EmbeddedStrings.StringTable.GetString(143709));
+                UpdateIfChanged(access, chkRight62.Checked, chkRight62.Tag, EmbeddedStrings.StringTable.GetString(37245));
+                UpdateIfChanged(access, chkRight63.Checked, chkRight63.Tag, EmbeddedStrings.StringTable.GetString(169206));
+                UpdateIfChanged(access, chkRight64.Checked, chkRight64.Tag, EmbeddedStrings.StringTable.GetString(263220));
+                UpdateIfChanged(access, chkRight65.Checked, chkRight65.Tag, EmbeddedStrings.StringTable.GetString(171879));
+                UpdateIfChanged(access, chkRight66.Checked, chkRight66.Tag, EmbeddedStrings.StringTable.GetString(296361));
+                UpdateIfChanged(access, chkRight67.Checked, chkRight67.Tag, EmbeddedStrings.StringTable.GetString(296412));
+                UpdateIfChanged(access, chkRight68.Checked, chkRight68.Tag, EmbeddedStrings.StringTable.GetString(296447));
+                UpdateIfChanged(access, chkRight69.Checked, chkRight69.Tag, EmbeddedStrings.StringTable.GetString(296488));
                 // Unlike the boxes above, every entry of this list is written on every save,
                 // whether or not its tick changed. A list with no items writes nothing.
                 for (int i = 0; i < lstRights.ItemCount; i++)
@@ -137,7 +137,7 @@ namespace ObveTra
                 // The wait cursor is also reset on failure. The error is only logged, and no
                 // message is shown to the user.
                 this.Cursor = Cursors.Arrow;
-                errorHandler.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, StringTable.Instance.Get(734));
+                errorHandler.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(734));
             }
         }
     }

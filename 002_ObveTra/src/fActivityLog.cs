@@ -508,7 +508,7 @@ namespace ObveTra
                 System.Globalization.CultureInfo oCurrentCultureInfo = System.Globalization.CultureInfo.CurrentCulture;
                 // The current culture is replaced by one built from the application language
                 // setting. All resource lookups in this method use it, not the thread's culture.
-                oCurrentCultureInfo = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariable.Language);
+                oCurrentCultureInfo = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
                 ResourceManager oResourceManager = new ResourceManager("ObveTra.MultiLanguages.FilterOptionLanguage", Assembly.GetExecutingAssembly());
 
                 this.Text = oResourceManager.GetString("AL001", oCurrentCultureInfo);

@@ -57,7 +57,7 @@ namespace ObveTra
             DevExpress.Skins.SkinManager.EnableFormSkins();
             // The skin is applied before the form is shown, so the controls draw in the
             // program-wide skin.
-            DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(SettingProperty.SkinName);
+            DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(GlobalVariable.SkinName);
             this.Load += new EventHandler(fBill_Load);
             this.btnOK.Click += new EventHandler(btnOK_Click);
             this.cboColumnType1.EditValueChanged += new EventHandler(cboColumnType_EditValueChanged);
@@ -531,7 +531,7 @@ namespace ObveTra
                 System.Globalization.CultureInfo culture = System.Globalization.CultureInfo.CurrentCulture;
                 // The culture comes from SettingProperty.CultureInfo. It replaces CurrentCulture,
                 // so the form follows the program setting and not the Windows setting.
-                culture = System.Globalization.CultureInfo.CreateSpecificCulture(SettingProperty.CultureInfo);
+                culture = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
                 System.Resources.ResourceManager resource = new ResourceManager("ObveTra.Resources.fAdditionalInfo", Assembly.GetExecutingAssembly());
                 this.label3.Text = resource.GetString("label3", culture);
                 this.label4.Text = resource.GetString("label4", culture);

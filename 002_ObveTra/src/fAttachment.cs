@@ -289,7 +289,7 @@ namespace ObveTra
         {
             try
             {
-                string rDir = CommonConfiguration.AttachAppPath + "Layout";
+                string rDir = GlobalVariable.AppPath + "Layout";
                 // The layout folder is created on first save. SaveLayoutToXml would fail if the
                 // folder were missing.
                 if (!Directory.Exists(rDir))
@@ -297,7 +297,7 @@ namespace ObveTra
                     DirectoryInfo di = Directory.CreateDirectory(rDir);
 
                 }
-                string savePath = CommonConfiguration.AttachAppPath + "Layout\\fAttachment" + CommonConfiguration.LoginUserID.ToString() + ".xml";
+                string savePath = GlobalVariable.AppPath + "Layout\\fAttachment" + GlobalVariable.UserID.ToString() + ".xml";
                 gridView3.SaveLayoutToXml(savePath);
                 pctRestoreOriginal.Visible = true;
             }
@@ -318,7 +318,7 @@ namespace ObveTra
 
                 if (result == DialogResult.Yes)
                 {
-                    string path = CommonConfiguration.AttachAppPath + "Layout\\fAttachment" + CommonConfiguration.LoginUserID.ToString() + ".xml";
+                    string path = GlobalVariable.AppPath + "Layout\\fAttachment" + GlobalVariable.UserID.ToString() + ".xml";
                     if (File.Exists(path))
                     {
                         File.Delete(path);
@@ -409,7 +409,7 @@ namespace ObveTra
                 gridControl2.Width = 2000;
                 BindLanguage();
                 BindDropDownColumn();
-                string path = CommonConfiguration.AttachAppPath + "Layout\\fAttachment" + CommonConfiguration.LoginUserID.ToString() + ".xml";
+                string path = GlobalVariable.AppPath + "Layout\\fAttachment" + GlobalVariable.UserID.ToString() + ".xml";
                 // The saved layout is restored before the date formats below are set, so the
                 // configured date format replaces whatever format the layout file stored.
                 if (File.Exists(path))
@@ -424,9 +424,9 @@ namespace ObveTra
                 column18.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
                 // Uses the configured date plus 24-hour time, e.g. a "dd/MM/yyyy" setting shows
                 // "31/12/2020 14:05".
-                column18.DisplayFormat.FormatString = CommonConfiguration.DateFormat + " HH:mm";
+                column18.DisplayFormat.FormatString = GlobalVariable.DateFormat + " HH:mm";
                 column32.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-                column32.DisplayFormat.FormatString = CommonConfiguration.DateFormat + " HH:mm";
+                column32.DisplayFormat.FormatString = GlobalVariable.DateFormat + " HH:mm";
                 FilterOption filterOption = new FilterOption();
                 FilterOptionInfo filterInfo = filterOption.Get("AttachmentList");
                 // Restores the last search saved by btnSearch_Click or txtTitle_KeyDown under
@@ -731,7 +731,7 @@ namespace ObveTra
         {
             try
             {
-                CultureInfo ci = CultureInfo.CreateSpecificCulture(CommonConfiguration.LanguageCode);
+                CultureInfo ci = CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
                 ResourceManager languageRM = new ResourceManager("ObveTra.Language", Assembly.GetExecutingAssembly());
                 ResourceManager rM = new ResourceManager("ObveTra.RFC", Assembly.GetExecutingAssembly());
                 this.Text = languageRM.GetString("Attachment", ci);

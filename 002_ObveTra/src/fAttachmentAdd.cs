@@ -45,7 +45,7 @@ namespace ObveTra
         {
             this.InitializeComponent();
             DevExpress.Skins.SkinManager.EnableFormSkins();
-            DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(PublicVariable.Skinname);
+            DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(GlobalVariable.SkinName);
             this.Load += new EventHandler(this.fAttachmentAdd_Load);
             this.btnBrowse.Click += new EventHandler(this.btnBrowse_Click);
             this.btnSave.Click += new EventHandler(this.btnSave_Click);
@@ -217,7 +217,7 @@ namespace ObveTra
                 CultureInfo currentCulture = CultureInfo.CurrentCulture;
                 // The configured application culture replaces the current culture, so texts follow
                 // the program setting rather than the Windows locale.
-                currentCulture = CultureInfo.CreateSpecificCulture(PublicVariable.galaxyCultere);
+                currentCulture = CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
                 ResourceManager rm = new ResourceManager("ObveTra.RefAttachmentAdd", Assembly.GetExecutingAssembly());
                 this.msgTitle = rm.GetString("Attachment", currentCulture);
                 this.Text = this.msgTitle;
@@ -303,7 +303,7 @@ namespace ObveTra
                         // afterwards, the record stays registered without a file.
                         int num = _Attachment.Add(info);
                         string fileExtension = this.commonFunction.GetFileExtension(this.txtFile.Text);
-                        string path = PublicVariable.galaxyPath + @"MODULES\ATM\ATTACHMENT";
+                        string path = GlobalVariable.AppPath + @"MODULES\ATM\ATTACHMENT";
                         if (!Directory.Exists(path))
                         {
                             Directory.CreateDirectory(path);

@@ -358,7 +358,7 @@ namespace ObveTra
 			this.Label1.Name = "Label1";
 			this.Label1.Size = new System.Drawing.Size(88, 13);
 			this.Label1.TabIndex = 10;
-			this.Label1.Text = StringTable.Get(696087);
+			this.Label1.Text = EmbeddedStrings.StringTable.GetString(696087);
 			// 
 			// chkReports
 			// 
@@ -551,7 +551,7 @@ namespace ObveTra
 				FormLoad();
 				// Users of the matched type get a message and have all four action buttons
 				// disabled. The form stays open as read-only sizes.
-				if (Globals.UserType == StringTable.Get(984) )
+				if (Globals.UserType == EmbeddedStrings.StringTable.GetString(984) )
 				{
 					DevExpress.XtraEditors.XtraMessageBox.Show(VALIDATE_INVALID_PERMISSION, strCaption1, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
 					btnBackupBrowse.Enabled = false;
@@ -564,7 +564,7 @@ namespace ObveTra
 			}
 			catch (Exception ex)
 			{
-				cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, StringTable.Get(696658));
+				cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(696658));
 			}
 		}
 		private void fBackupRestore_ClientSizeChanged(System.Object sender, System.EventArgs e)
@@ -582,50 +582,50 @@ namespace ObveTra
 				
 				User objUser = new User();
 				UserInfo objUserInfo;
-				objUserInfo = objUser.Get(Globals.UserID);
+				objUserInfo = objUser.Get(GlobalVariable.UserID);
 				
 				strDefaultBackupPath = objUserInfo.DefaultBackupDirectory;
 				
 				Database objDB = new Database();
-                decimal dblDBSize = cf.GetDecimal(objDB.GetDBSize().Replace(StringTable.Get(696697), ""));
+                decimal dblDBSize = cf.GetDecimal(objDB.GetDBSize().Replace(EmbeddedStrings.StringTable.GetString(696697), ""));
                 // The DB size comes back as text with a unit suffix, which is stripped before
                 // parsing. It is then rounded by a format string and multiplied by 1000, while the
                 // folder sizes below are divided by 1000. For example, "12" becomes 12000. Whether
                 // the two results share a unit depends on what GetDBSize returns.
-                lngDatabaseSize = Int64.Parse(dblDBSize.ToString(StringTable.Get(494941))) * 1000;
-				lblDatabaseSize.Text = lngDatabaseSize.ToString(Globals.NumberFormat) + StringTable.Get(8209) + strKB;
+                lngDatabaseSize = Int64.Parse(dblDBSize.ToString(EmbeddedStrings.StringTable.GetString(494941))) * 1000;
+				lblDatabaseSize.Text = lngDatabaseSize.ToString(GlobalVariable.AmountFormat) + EmbeddedStrings.StringTable.GetString(8209) + strKB;
 				
 				// This is the byte total integer-divided by 1000, so it truncates. For example,
 				// 2,499 bytes is shown as 2.
-				lngCompanySize = GetFolderSize(Globals.DataPath + StringTable.Get(696702)) / 1000;
-				lblCompanySize.Text = lngCompanySize.ToString(Globals.NumberFormat) + StringTable.Get(8209) + strKB;
+				lngCompanySize = GetFolderSize(GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(696702)) / 1000;
+				lblCompanySize.Text = lngCompanySize.ToString(GlobalVariable.AmountFormat) + EmbeddedStrings.StringTable.GetString(8209) + strKB;
 				
-				long lngSubFolderOfImage = GetFolderSize(Globals.DataPath + StringTable.Get(696725));
-				long lngSubFolderOfLogo = GetFolderSize(Globals.DataPath + StringTable.Get(696750));
-				long lngSubFolderOfContact = GetFolderSize(Globals.DataPath + StringTable.Get(696791));
-				long lngSubFolderOfEmployee = GetFolderSize(Globals.DataPath + StringTable.Get(696834));
-				long lngSubFolderOfProduct = GetFolderSize(Globals.DataPath + StringTable.Get(696877));
+				long lngSubFolderOfImage = GetFolderSize(GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(696725));
+				long lngSubFolderOfLogo = GetFolderSize(GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(696750));
+				long lngSubFolderOfContact = GetFolderSize(GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(696791));
+				long lngSubFolderOfEmployee = GetFolderSize(GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(696834));
+				long lngSubFolderOfProduct = GetFolderSize(GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(696877));
 				// The five folders are summed in bytes before dividing, so rounding is done once.
 				// For example, 600 + 600 bytes gives 1, not 0 + 0.
 				lngImageSize = (lngSubFolderOfImage + lngSubFolderOfLogo + lngSubFolderOfContact + lngSubFolderOfEmployee + lngSubFolderOfProduct) / 1000;
-				lblImageSize.Text = lngImageSize.ToString(Globals.NumberFormat) + StringTable.Get(8209) + strKB;
+				lblImageSize.Text = lngImageSize.ToString(GlobalVariable.AmountFormat) + EmbeddedStrings.StringTable.GetString(8209) + strKB;
 			
-				lngReportsSize =  GetFolderSize(Globals.DataPath + StringTable.Get(696890)) / 1000;
-				lngLogSize =  GetFolderSize(Globals.DataPath + StringTable.Get(696921)) / 1000;
+				lngReportsSize =  GetFolderSize(GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(696890)) / 1000;
+				lngLogSize =  GetFolderSize(GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(696921)) / 1000;
 				// This label shows two folders added together. UpdateBackupSize counts both under
 				// the Reports checkbox as well, and btnBackup_Click copies both, so the three must
 				// stay in step.
-				lblReportsSize.Text = (lngReportsSize + lngLogSize).ToString(Globals.NumberFormat) + StringTable.Get(8209) + strKB;
+				lblReportsSize.Text = (lngReportsSize + lngLogSize).ToString(GlobalVariable.AmountFormat) + EmbeddedStrings.StringTable.GetString(8209) + strKB;
 				
-				lngLogFileSize =  GetFolderSize(Globals.DataPath + StringTable.Get(696944)) / 1000;
-				lblLogFileSize.Text = lngLogFileSize.ToString(Globals.NumberFormat) + StringTable.Get(8209) + strKB;
+				lngLogFileSize =  GetFolderSize(GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(696944)) / 1000;
+				lblLogFileSize.Text = lngLogFileSize.ToString(GlobalVariable.AmountFormat) + EmbeddedStrings.StringTable.GetString(8209) + strKB;
 				// This call fills in the total once the per-section sizes are known. After that it
 				// runs on every checkbox change.
 				UpdateBackupSize();
 			}
 			catch (Exception ex)
 			{
-				cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, StringTable.Get(5441));
+				cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(5441));
 			}			
 		}
 		
@@ -655,7 +655,7 @@ namespace ObveTra
 			}
 			catch (Exception ex)
 			{
-				cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, StringTable.Get(15228));
+				cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(15228));
 			}			
 		}
 		
@@ -668,68 +668,68 @@ namespace ObveTra
 				System.Globalization.CultureInfo ci = System.Globalization.CultureInfo.CurrentCulture;
 		
 				//Specifies an explicit culture
-				ci = System.Globalization.CultureInfo.CreateSpecificCulture(Globals.CultureName);
+				ci = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
 		
 				//Load the assembly and the ISO Culture code stored as a resource file in the executing assembly
-				System.Resources.ResourceManager rm = new ResourceManager(StringTable.Get(1898), System.Reflection.Assembly.GetExecutingAssembly());
+				System.Resources.ResourceManager rm = new ResourceManager(EmbeddedStrings.StringTable.GetString(1898), System.Reflection.Assembly.GetExecutingAssembly());
 		
 
                 // All captions are read for the culture from Globals.CultureName, not the thread's
                 // current culture, which is why ci is replaced above.
-                this.Text = rm.GetString(StringTable.Get(140682), ci);
+                this.Text = rm.GetString(EmbeddedStrings.StringTable.GetString(140682), ci);
 
-                strCaption1 = rm.GetString(StringTable.Get(147272), ci);
+                strCaption1 = rm.GetString(EmbeddedStrings.StringTable.GetString(147272), ci);
 				grpBackup.Text = strCaption1;
 
-                strCaption2 = rm.GetString(StringTable.Get(147285), ci);
+                strCaption2 = rm.GetString(EmbeddedStrings.StringTable.GetString(147285), ci);
 				grpRestore.Text = strCaption2;
 				
-				Label4.Text = rm.GetString(StringTable.Get(468806), ci) + StringTable.Get(2021);
+				Label4.Text = rm.GetString(EmbeddedStrings.StringTable.GetString(468806), ci) + EmbeddedStrings.StringTable.GetString(2021);
 
-                string strBackupRestore_Text12 = rm.GetString(StringTable.Get(2124), ci);
-                Label7.Text = strBackupRestore_Text12 + StringTable.Get(2021);
+                string strBackupRestore_Text12 = rm.GetString(EmbeddedStrings.StringTable.GetString(2124), ci);
+                Label7.Text = strBackupRestore_Text12 + EmbeddedStrings.StringTable.GetString(2021);
 
-                btnBackup.Text = rm.GetString(StringTable.Get(468746), ci);
-				Label1.Text = rm.GetString(StringTable.Get(469600), ci) + StringTable.Get(2021);
-				chkDatabase.Text = rm.GetString(StringTable.Get(295823), ci);
-				chkCompany.Text = rm.GetString(StringTable.Get(81058), ci);
-				chkImage.Text = rm.GetString(StringTable.Get(471033), ci);
-				chkReports.Text = rm.GetString(StringTable.Get(470423), ci);
-				chkLogFile.Text = rm.GetString(StringTable.Get(30197), ci);
-				Label6.Text = rm.GetString(StringTable.Get(462362), ci);
-				lblTitle1.Text = rm.GetString(StringTable.Get(470758), ci) + StringTable.Get(2021);
-				strKB  = rm.GetString(StringTable.Get(469627), ci);
-				Label5.Text = rm.GetString(StringTable.Get(469987), ci) + StringTable.Get(2021);
+                btnBackup.Text = rm.GetString(EmbeddedStrings.StringTable.GetString(468746), ci);
+				Label1.Text = rm.GetString(EmbeddedStrings.StringTable.GetString(469600), ci) + EmbeddedStrings.StringTable.GetString(2021);
+				chkDatabase.Text = rm.GetString(EmbeddedStrings.StringTable.GetString(295823), ci);
+				chkCompany.Text = rm.GetString(EmbeddedStrings.StringTable.GetString(81058), ci);
+				chkImage.Text = rm.GetString(EmbeddedStrings.StringTable.GetString(471033), ci);
+				chkReports.Text = rm.GetString(EmbeddedStrings.StringTable.GetString(470423), ci);
+				chkLogFile.Text = rm.GetString(EmbeddedStrings.StringTable.GetString(30197), ci);
+				Label6.Text = rm.GetString(EmbeddedStrings.StringTable.GetString(462362), ci);
+				lblTitle1.Text = rm.GetString(EmbeddedStrings.StringTable.GetString(470758), ci) + EmbeddedStrings.StringTable.GetString(2021);
+				strKB  = rm.GetString(EmbeddedStrings.StringTable.GetString(469627), ci);
+				Label5.Text = rm.GetString(EmbeddedStrings.StringTable.GetString(469987), ci) + EmbeddedStrings.StringTable.GetString(2021);
 				
-				Label2.Text = strBackupRestore_Text12 + StringTable.Get(2021);
-				btnRestore.Text = rm.GetString(StringTable.Get(470070), ci);
-				Label8.Text = rm.GetString(StringTable.Get(468719), ci);
-				Label10.Text = rm.GetString(StringTable.Get(470039), ci);
+				Label2.Text = strBackupRestore_Text12 + EmbeddedStrings.StringTable.GetString(2021);
+				btnRestore.Text = rm.GetString(EmbeddedStrings.StringTable.GetString(470070), ci);
+				Label8.Text = rm.GetString(EmbeddedStrings.StringTable.GetString(468719), ci);
+				Label10.Text = rm.GetString(EmbeddedStrings.StringTable.GetString(470039), ci);
 				
-				strBackupRestore_Text1 = rm.GetString(StringTable.Get(469285), ci);
-				strBackupRestore_Text9 = rm.GetString(StringTable.Get(469254), ci);
-				strBackupRestore_Text4 = rm.GetString(StringTable.Get(468823), ci);
-				strBackupRestore_Text11 = rm.GetString(StringTable.Get(469856), ci);
-				strBackupRestore_Text15 = rm.GetString(StringTable.Get(469423), ci);
-				strBackupRestore_Text3 = rm.GetString(StringTable.Get(469361), ci);
-				strBackupRestore_Text5 = rm.GetString(StringTable.Get(469938), ci);
-				strBackupRestore_Text10 = rm.GetString(StringTable.Get(469885), ci);
-				strBackupRestore_Text13 = rm.GetString(StringTable.Get(470010), ci);
-				strBackupRestore_Text14 = rm.GetString(StringTable.Get(469324), ci);
-				VALIDATE_INVALID_PERMISSION = rm.GetString(StringTable.Get(468765), ci);
+				strBackupRestore_Text1 = rm.GetString(EmbeddedStrings.StringTable.GetString(469285), ci);
+				strBackupRestore_Text9 = rm.GetString(EmbeddedStrings.StringTable.GetString(469254), ci);
+				strBackupRestore_Text4 = rm.GetString(EmbeddedStrings.StringTable.GetString(468823), ci);
+				strBackupRestore_Text11 = rm.GetString(EmbeddedStrings.StringTable.GetString(469856), ci);
+				strBackupRestore_Text15 = rm.GetString(EmbeddedStrings.StringTable.GetString(469423), ci);
+				strBackupRestore_Text3 = rm.GetString(EmbeddedStrings.StringTable.GetString(469361), ci);
+				strBackupRestore_Text5 = rm.GetString(EmbeddedStrings.StringTable.GetString(469938), ci);
+				strBackupRestore_Text10 = rm.GetString(EmbeddedStrings.StringTable.GetString(469885), ci);
+				strBackupRestore_Text13 = rm.GetString(EmbeddedStrings.StringTable.GetString(470010), ci);
+				strBackupRestore_Text14 = rm.GetString(EmbeddedStrings.StringTable.GetString(469324), ci);
+				VALIDATE_INVALID_PERMISSION = rm.GetString(EmbeddedStrings.StringTable.GetString(468765), ci);
 				
 				//Loading Assembly as well
-				System.Resources.ResourceManager rmm = new ResourceManager(StringTable.Get(2714), System.Reflection.Assembly.GetExecutingAssembly());
+				System.Resources.ResourceManager rmm = new ResourceManager(EmbeddedStrings.StringTable.GetString(2714), System.Reflection.Assembly.GetExecutingAssembly());
 				// The browse-button text and the dialog caption come from a second resource set,
 				// not the form's own one.
-				string strResourceWithExt = rmm.GetString(StringTable.Get(7215), ci);
+				string strResourceWithExt = rmm.GetString(EmbeddedStrings.StringTable.GetString(7215), ci);
 				btnBackupBrowse.Text = strResourceWithExt;
 				btnRestoreBrowse.Text = strResourceWithExt;
-				CAPTION = rmm.GetString(StringTable.Get(7228), ci);
+				CAPTION = rmm.GetString(EmbeddedStrings.StringTable.GetString(7228), ci);
 			}
 			catch (Exception ex)
 			{
-				cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, StringTable.Get(2814));
+				cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(2814));
 			}
 		}
 		
@@ -768,12 +768,12 @@ namespace ObveTra
 				
 				catch(Exception ex)
 				{
-					cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, StringTable.Get(696971));
+					cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(696971));
 				}
 			}
 			catch(Exception ex)
 			{
-				cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, StringTable.Get(696971));
+				cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(696971));
 			}
 			return lngSize;
 			
@@ -808,11 +808,11 @@ namespace ObveTra
 				{
 					lngTotalSize = lngTotalSize + lngLogFileSize;
 				}
-				lblTitle2.Text = lngTotalSize.ToString(Globals.NumberFormat) + StringTable.Get(8209) + strKB;
+				lblTitle2.Text = lngTotalSize.ToString(GlobalVariable.AmountFormat) + EmbeddedStrings.StringTable.GetString(8209) + strKB;
 			}
 			catch (Exception ex)
 			{
-				cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, StringTable.Get(697004));
+				cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(697004));
 			}
 		}
 		
@@ -835,8 +835,8 @@ namespace ObveTra
 				}
 				// The suggested file name has the current date and time added, so repeated backups
 				// do not share a default name.
-				SaveFileDialog.FileName = StringTable.Get(697041) + System.DateTime.Now.ToString(StringTable.Get(119936));
-				SaveFileDialog.Filter = StringTable.Get(697076);
+				SaveFileDialog.FileName = EmbeddedStrings.StringTable.GetString(697041) + System.DateTime.Now.ToString(EmbeddedStrings.StringTable.GetString(119936));
+				SaveFileDialog.Filter = EmbeddedStrings.StringTable.GetString(697076);
 				SaveFileDialog.FilterIndex = 0;
 				SaveFileDialog.RestoreDirectory = true;
 				if (SaveFileDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
@@ -846,7 +846,7 @@ namespace ObveTra
 			}
 			catch (Exception ex)
 			{
-				cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, StringTable.Get(4683));
+				cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(4683));
 			}			
 		}
 		
@@ -854,7 +854,7 @@ namespace ObveTra
 		{
 			try
 			{
-				string strBackupFolderPath = Application.StartupPath + StringTable.Get(697137);
+				string strBackupFolderPath = Application.StartupPath + EmbeddedStrings.StringTable.GetString(697137);
 				string strBackupFileExtension = cf.GetFileNameExtension(txtBackupFile.Text);
 				if (txtBackupFile.Text == "")
 				{
@@ -877,7 +877,7 @@ namespace ObveTra
 				// rule applies to the children, not to the folder itself.
 				System.IO.DirectoryInfo objFolderPermission = new System.IO.DirectoryInfo(strBackupFolderPath);
 				System.Security.AccessControl.DirectorySecurity objctrl = objFolderPermission.GetAccessControl();
-				objctrl.AddAccessRule(new System.Security.AccessControl.FileSystemAccessRule(StringTable.Get(697158), System.Security.AccessControl.FileSystemRights.FullControl, System.Security.AccessControl.InheritanceFlags.ContainerInherit | System.Security.AccessControl.InheritanceFlags.ObjectInherit, System.Security.AccessControl.PropagationFlags.InheritOnly, System.Security.AccessControl.AccessControlType.Allow));
+				objctrl.AddAccessRule(new System.Security.AccessControl.FileSystemAccessRule(EmbeddedStrings.StringTable.GetString(697158), System.Security.AccessControl.FileSystemRights.FullControl, System.Security.AccessControl.InheritanceFlags.ContainerInherit | System.Security.AccessControl.InheritanceFlags.ObjectInherit, System.Security.AccessControl.PropagationFlags.InheritOnly, System.Security.AccessControl.AccessControlType.Allow));
 				objFolderPermission.SetAccessControl(objctrl);
 				
 				// The database dump and one file from the data folder are written together, and
@@ -885,36 +885,36 @@ namespace ObveTra
 				if (chkDatabase.Checked == true)
 				{
 					Database objDataBase = new Database();
-					objDataBase.Backup(strBackupFolderPath + StringTable.Get(697175));
-					System.IO.File.Copy(Globals.DataPath + StringTable.Get(2839), strBackupFolderPath + StringTable.Get(2839), true);
+					objDataBase.Backup(strBackupFolderPath + EmbeddedStrings.StringTable.GetString(697175));
+					System.IO.File.Copy(GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(2839), strBackupFolderPath + EmbeddedStrings.StringTable.GetString(2839), true);
 				}
 				if (chkCompany.Checked == true)
 				{
-					CopyFolder(Globals.DataPath + StringTable.Get(696702), strBackupFolderPath + StringTable.Get(696702));
+					CopyFolder(GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(696702), strBackupFolderPath + EmbeddedStrings.StringTable.GetString(696702));
 				}
 				if (chkImage.Checked == true)
 				{
 					// Nine image-related folders are copied, but the size shown on screen covers
 					// only the first five. The total on screen can therefore be less than the
 					// archive.
-					CopyFolder(Globals.DataPath + StringTable.Get(696725), strBackupFolderPath + StringTable.Get(696725));
-					CopyFolder(Globals.DataPath + StringTable.Get(696750), strBackupFolderPath + StringTable.Get(696750));
-					CopyFolder(Globals.DataPath + StringTable.Get(696791), strBackupFolderPath + StringTable.Get(696791));
-					CopyFolder(Globals.DataPath + StringTable.Get(696834), strBackupFolderPath + StringTable.Get(696834));
-					CopyFolder(Globals.DataPath + StringTable.Get(696877), strBackupFolderPath + StringTable.Get(696877));
-					CopyFolder(Globals.DataPath + StringTable.Get(697210), strBackupFolderPath + StringTable.Get(697210));
-					CopyFolder(Globals.DataPath + StringTable.Get(697239), strBackupFolderPath + StringTable.Get(697239));
-					CopyFolder(Globals.DataPath + StringTable.Get(697264), strBackupFolderPath + StringTable.Get(697264));
-					CopyFolder(Globals.DataPath + StringTable.Get(697287), strBackupFolderPath + StringTable.Get(697287));
+					CopyFolder(GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(696725), strBackupFolderPath + EmbeddedStrings.StringTable.GetString(696725));
+					CopyFolder(GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(696750), strBackupFolderPath + EmbeddedStrings.StringTable.GetString(696750));
+					CopyFolder(GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(696791), strBackupFolderPath + EmbeddedStrings.StringTable.GetString(696791));
+					CopyFolder(GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(696834), strBackupFolderPath + EmbeddedStrings.StringTable.GetString(696834));
+					CopyFolder(GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(696877), strBackupFolderPath + EmbeddedStrings.StringTable.GetString(696877));
+					CopyFolder(GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(697210), strBackupFolderPath + EmbeddedStrings.StringTable.GetString(697210));
+					CopyFolder(GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(697239), strBackupFolderPath + EmbeddedStrings.StringTable.GetString(697239));
+					CopyFolder(GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(697264), strBackupFolderPath + EmbeddedStrings.StringTable.GetString(697264));
+					CopyFolder(GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(697287), strBackupFolderPath + EmbeddedStrings.StringTable.GetString(697287));
 				}
 				if (chkReports.Checked == true)
 				{
-					CopyFolder(Globals.DataPath + StringTable.Get(696890), strBackupFolderPath + StringTable.Get(696890));
-					CopyFolder(Globals.DataPath + StringTable.Get(696921), strBackupFolderPath + StringTable.Get(696921));
+					CopyFolder(GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(696890), strBackupFolderPath + EmbeddedStrings.StringTable.GetString(696890));
+					CopyFolder(GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(696921), strBackupFolderPath + EmbeddedStrings.StringTable.GetString(696921));
 				}
 				if (chkLogFile.Checked == true)
 				{
-					CopyFolder(Globals.DataPath + StringTable.Get(696944), strBackupFolderPath + StringTable.Get(696944));
+					CopyFolder(GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(696944), strBackupFolderPath + EmbeddedStrings.StringTable.GetString(696944));
 				}
 				
 				// The zip step and the copy below pass only the extension; the archive name inside
@@ -923,9 +923,9 @@ namespace ObveTra
 				ZipUtil.ZipFiles(strBackupFolderPath, strBackupFileExtension, txtBackupPassword.Text);
 				// If the zip step produced no file, the copy is skipped silently and the success
 				// message below is still shown.
-				if (System.IO.File.Exists(strBackupFolderPath + StringTable.Get(4164) + strBackupFileExtension) == true)
+				if (System.IO.File.Exists(strBackupFolderPath + EmbeddedStrings.StringTable.GetString(4164) + strBackupFileExtension) == true)
 				{
-					System.IO.File.Copy(strBackupFolderPath + StringTable.Get(4164) + strBackupFileExtension, txtBackupFile.Text, true);
+					System.IO.File.Copy(strBackupFolderPath + EmbeddedStrings.StringTable.GetString(4164) + strBackupFileExtension, txtBackupFile.Text, true);
 				}
 									
 				User objUser = new User();
@@ -935,7 +935,7 @@ namespace ObveTra
 				
 				ActivityLog objActivityLog = new ActivityLog();
 				ActivityLogInfo objActivityLogInfo = new ActivityLogInfo();
-				objActivityLogInfo.ModuleName = StringTable.Get(140974);
+				objActivityLogInfo.ModuleName = EmbeddedStrings.StringTable.GetString(140974);
 				objActivityLogInfo.ID = 0;
 				objActivityLogInfo.Reference = "";
 				objActivityLogInfo.ActivityID = 16;
@@ -952,7 +952,7 @@ namespace ObveTra
                 // The cursor is reset here because an exception skips the reset on the success
                 // path.
                 this.Cursor = System.Windows.Forms.Cursors.Default;
-                DialogResult dlgResultError = DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message + StringTable.Get(571633) + strBackupRestore_Text11, strCaption1, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
+                DialogResult dlgResultError = DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message + EmbeddedStrings.StringTable.GetString(571633) + strBackupRestore_Text11, strCaption1, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
             }			
 		}
 		
@@ -994,7 +994,7 @@ namespace ObveTra
 			}
 			catch (Exception ex)
 			{
-				cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, StringTable.Get(697318));
+				cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(697318));
 			}
 		}
 		
@@ -1007,7 +1007,7 @@ namespace ObveTra
 				{
 					OpenFileDialog.InitialDirectory = strDefaultBackupPath;
 				}
-				OpenFileDialog.Filter = StringTable.Get(697076);
+				OpenFileDialog.Filter = EmbeddedStrings.StringTable.GetString(697076);
 				OpenFileDialog.RestoreDirectory = false;
 				if (OpenFileDialog.ShowDialog() != System.Windows.Forms.DialogResult.OK)
 				{
@@ -1018,7 +1018,7 @@ namespace ObveTra
 			}
 			catch (Exception ex)
 			{
-				cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, StringTable.Get(697339));
+				cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(697339));
 			}			
 		}
 		
@@ -1026,9 +1026,9 @@ namespace ObveTra
 		{
 			try
 			{
-				string strRestoreFolderPath = Application.StartupPath + StringTable.Get(697384);
+				string strRestoreFolderPath = Application.StartupPath + EmbeddedStrings.StringTable.GetString(697384);
 				string strRestoreFileExtension = cf.GetFileNameExtension(txtRestoreFile.Text);
-				string strExtractedFolder = Application.StartupPath + StringTable.Get(697407);
+				string strExtractedFolder = Application.StartupPath + EmbeddedStrings.StringTable.GetString(697407);
 				
 				if (txtRestoreFile.Text == "")
 				{
@@ -1043,7 +1043,7 @@ namespace ObveTra
 				}
 				
 				// Nothing is deleted or changed unless the user answers Yes.
-				DialogResult dlgResult = DevExpress.XtraEditors.XtraMessageBox.Show(strBackupRestore_Text10 + StringTable.Get(15495), strBackupRestore_Text5, System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question);
+				DialogResult dlgResult = DevExpress.XtraEditors.XtraMessageBox.Show(strBackupRestore_Text10 + EmbeddedStrings.StringTable.GetString(15495), strBackupRestore_Text5, System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question);
 				
 				if (dlgResult == System.Windows.Forms.DialogResult.Yes)
 				{
@@ -1052,92 +1052,92 @@ namespace ObveTra
 					// The archive is copied into the freshly emptied working folder before
 					// extraction, so the file the user picked is never opened or changed by the
 					// unzip step.
-					System.IO.File.Copy(txtRestoreFile.Text, strRestoreFolderPath + StringTable.Get(4164) + strRestoreFileExtension, true);
+					System.IO.File.Copy(txtRestoreFile.Text, strRestoreFolderPath + EmbeddedStrings.StringTable.GetString(4164) + strRestoreFileExtension, true);
 					// The path box is cleared before extraction. If extraction or any later step
 					// throws, the user has to browse for the file again.
 					txtRestoreFile.Text = "";
 					// The extraction target is the working folder, but every check below looks
 					// under strExtractedFolder. The two paths only line up if the archive's
 					// internal layout matches that folder.
-					ZipUtil.UnZipFiles(strRestoreFolderPath + StringTable.Get(4164) + strRestoreFileExtension, strRestoreFolderPath, txtRestorePassword.Text, true);
+					ZipUtil.UnZipFiles(strRestoreFolderPath + EmbeddedStrings.StringTable.GetString(4164) + strRestoreFileExtension, strRestoreFolderPath, txtRestorePassword.Text, true);
 					
-					if (System.IO.File.Exists(strExtractedFolder + StringTable.Get(697175)) == true)
+					if (System.IO.File.Exists(strExtractedFolder + EmbeddedStrings.StringTable.GetString(697175)) == true)
 					{
 						Database objDataBase = new Database();
-						objDataBase.Restore(strExtractedFolder + StringTable.Get(697175));
+						objDataBase.Restore(strExtractedFolder + EmbeddedStrings.StringTable.GetString(697175));
 					}
-					if (System.IO.File.Exists(strExtractedFolder + StringTable.Get(2839)) == true)
+					if (System.IO.File.Exists(strExtractedFolder + EmbeddedStrings.StringTable.GetString(2839)) == true)
 					{
-						System.IO.File.Copy(strExtractedFolder + StringTable.Get(2839), Globals.DataPath + StringTable.Get(2839), true);
+						System.IO.File.Copy(strExtractedFolder + EmbeddedStrings.StringTable.GetString(2839), GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(2839), true);
 					}
-					if (System.IO.Directory.Exists(strExtractedFolder + StringTable.Get(696702)) == true)
+					if (System.IO.Directory.Exists(strExtractedFolder + EmbeddedStrings.StringTable.GetString(696702)) == true)
 					{
 						// Each section that is present in the archive first has its live folder
 						// wiped, then is copied back. Sections missing from the archive keep their
 						// current data, so a partial backup restores only what it holds.
-						DeleteFolder(Globals.DataPath + StringTable.Get(696702));
-						CopyFolder(strExtractedFolder + StringTable.Get(696702), Globals.DataPath + StringTable.Get(696702));
+						DeleteFolder(GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(696702));
+						CopyFolder(strExtractedFolder + EmbeddedStrings.StringTable.GetString(696702), GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(696702));
 					}
 					
-					if (System.IO.Directory.Exists(strExtractedFolder + StringTable.Get(696725)) == true)
+					if (System.IO.Directory.Exists(strExtractedFolder + EmbeddedStrings.StringTable.GetString(696725)) == true)
 					{
-						DeleteFolder(Globals.DataPath + StringTable.Get(696725));
-						CopyFolder(strExtractedFolder + StringTable.Get(696725), Globals.DataPath + StringTable.Get(696725));
+						DeleteFolder(GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(696725));
+						CopyFolder(strExtractedFolder + EmbeddedStrings.StringTable.GetString(696725), GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(696725));
 					}
-					if (System.IO.Directory.Exists(strExtractedFolder + StringTable.Get(696750)) == true)
+					if (System.IO.Directory.Exists(strExtractedFolder + EmbeddedStrings.StringTable.GetString(696750)) == true)
 					{
-						DeleteFolder(Globals.DataPath + StringTable.Get(696750));
-						CopyFolder(strExtractedFolder + StringTable.Get(696750), Globals.DataPath + StringTable.Get(696750));
+						DeleteFolder(GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(696750));
+						CopyFolder(strExtractedFolder + EmbeddedStrings.StringTable.GetString(696750), GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(696750));
 					}
-					if (System.IO.Directory.Exists(strExtractedFolder + StringTable.Get(696791)) == true)
+					if (System.IO.Directory.Exists(strExtractedFolder + EmbeddedStrings.StringTable.GetString(696791)) == true)
 					{
-						DeleteFolder(Globals.DataPath + StringTable.Get(696791));
-						CopyFolder(strExtractedFolder + StringTable.Get(696791), Globals.DataPath + StringTable.Get(696791));
+						DeleteFolder(GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(696791));
+						CopyFolder(strExtractedFolder + EmbeddedStrings.StringTable.GetString(696791), GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(696791));
 					}
-					if (System.IO.Directory.Exists(strExtractedFolder + StringTable.Get(696834)) == true)
+					if (System.IO.Directory.Exists(strExtractedFolder + EmbeddedStrings.StringTable.GetString(696834)) == true)
 					{
-						DeleteFolder(Globals.DataPath + StringTable.Get(696834));
-						CopyFolder(strExtractedFolder + StringTable.Get(696834), Globals.DataPath + StringTable.Get(696834));
+						DeleteFolder(GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(696834));
+						CopyFolder(strExtractedFolder + EmbeddedStrings.StringTable.GetString(696834), GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(696834));
 					}
-					if (System.IO.Directory.Exists(strExtractedFolder + StringTable.Get(696877)) == true)
+					if (System.IO.Directory.Exists(strExtractedFolder + EmbeddedStrings.StringTable.GetString(696877)) == true)
 					{
-						DeleteFolder(Globals.DataPath + StringTable.Get(696877));
-						CopyFolder(strExtractedFolder + StringTable.Get(696877), Globals.DataPath + StringTable.Get(696877));
+						DeleteFolder(GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(696877));
+						CopyFolder(strExtractedFolder + EmbeddedStrings.StringTable.GetString(696877), GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(696877));
 					}
-					if (System.IO.Directory.Exists(strExtractedFolder + StringTable.Get(697210)) == true)
+					if (System.IO.Directory.Exists(strExtractedFolder + EmbeddedStrings.StringTable.GetString(697210)) == true)
 					{
-						DeleteFolder(Globals.DataPath + StringTable.Get(697210));
-						CopyFolder(strExtractedFolder + StringTable.Get(697210), Globals.DataPath + StringTable.Get(697210));
+						DeleteFolder(GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(697210));
+						CopyFolder(strExtractedFolder + EmbeddedStrings.StringTable.GetString(697210), GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(697210));
 					}
-					if (System.IO.Directory.Exists(strExtractedFolder + StringTable.Get(697239)) == true)
+					if (System.IO.Directory.Exists(strExtractedFolder + EmbeddedStrings.StringTable.GetString(697239)) == true)
 					{
-						DeleteFolder(Globals.DataPath + StringTable.Get(697239));
-						CopyFolder(strExtractedFolder + StringTable.Get(697239), Globals.DataPath + StringTable.Get(697239));
+						DeleteFolder(GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(697239));
+						CopyFolder(strExtractedFolder + EmbeddedStrings.StringTable.GetString(697239), GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(697239));
 					}
-					if (System.IO.Directory.Exists(strExtractedFolder + StringTable.Get(697264)) == true)
+					if (System.IO.Directory.Exists(strExtractedFolder + EmbeddedStrings.StringTable.GetString(697264)) == true)
 					{
-						DeleteFolder(Globals.DataPath + StringTable.Get(697264));
-						CopyFolder(strExtractedFolder + StringTable.Get(697264), Globals.DataPath + StringTable.Get(697264));
+						DeleteFolder(GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(697264));
+						CopyFolder(strExtractedFolder + EmbeddedStrings.StringTable.GetString(697264), GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(697264));
 					}
-					if (System.IO.Directory.Exists(strExtractedFolder + StringTable.Get(697287)) == true)
+					if (System.IO.Directory.Exists(strExtractedFolder + EmbeddedStrings.StringTable.GetString(697287)) == true)
 					{
-						DeleteFolder(Globals.DataPath + StringTable.Get(697287));
-						CopyFolder(strExtractedFolder + StringTable.Get(697287), Globals.DataPath + StringTable.Get(697287));
+						DeleteFolder(GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(697287));
+						CopyFolder(strExtractedFolder + EmbeddedStrings.StringTable.GetString(697287), GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(697287));
 					}
-					if (System.IO.Directory.Exists(strExtractedFolder + StringTable.Get(696890)) == true)
+					if (System.IO.Directory.Exists(strExtractedFolder + EmbeddedStrings.StringTable.GetString(696890)) == true)
 					{
-						DeleteFolder(Globals.DataPath + StringTable.Get(696890));
-						CopyFolder(strExtractedFolder + StringTable.Get(696890), Globals.DataPath + StringTable.Get(696890));
+						DeleteFolder(GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(696890));
+						CopyFolder(strExtractedFolder + EmbeddedStrings.StringTable.GetString(696890), GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(696890));
 					}
-					if (System.IO.Directory.Exists(strExtractedFolder + StringTable.Get(696921)) == true)
+					if (System.IO.Directory.Exists(strExtractedFolder + EmbeddedStrings.StringTable.GetString(696921)) == true)
 					{
-						DeleteFolder(Globals.DataPath + StringTable.Get(696921));
-						CopyFolder(strExtractedFolder + StringTable.Get(696921), Globals.DataPath + StringTable.Get(696921));
+						DeleteFolder(GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(696921));
+						CopyFolder(strExtractedFolder + EmbeddedStrings.StringTable.GetString(696921), GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(696921));
 					}
-					if (System.IO.Directory.Exists(strExtractedFolder + StringTable.Get(696944)) == true)
+					if (System.IO.Directory.Exists(strExtractedFolder + EmbeddedStrings.StringTable.GetString(696944)) == true)
 					{
-						DeleteFolder(Globals.DataPath + StringTable.Get(696944));
-						CopyFolder(strExtractedFolder + StringTable.Get(696944), Globals.DataPath + StringTable.Get(696944));
+						DeleteFolder(GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(696944));
+						CopyFolder(strExtractedFolder + EmbeddedStrings.StringTable.GetString(696944), GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(696944));
 					}
 					txtRestoreFile.Text = "";
 					txtRestorePassword.Text = "";
@@ -1151,13 +1151,13 @@ namespace ObveTra
                 // Only one exception message is turned into its own user dialog; it is matched by
                 // exact text. Every other failure during restore is only logged, and the user gets
                 // no message.
-                if (ex.Message == StringTable.Get(697450))
+                if (ex.Message == EmbeddedStrings.StringTable.GetString(697450))
 				{
                     DialogResult dlgResultFileNotFound = DevExpress.XtraEditors.XtraMessageBox.Show(strBackupRestore_Text14, strCaption2, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
 				}
 				else
 				{
-					cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, StringTable.Get(697483));
+					cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(697483));
 				}
 			}			
 		}
@@ -1179,7 +1179,7 @@ namespace ObveTra
 			}
 			catch (Exception ex)
 			{
-				cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, StringTable.Get(697516));
+				cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(697516));
 			}
 		}
 		

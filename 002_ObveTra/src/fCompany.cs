@@ -245,10 +245,10 @@ namespace ObveTra
             try
             {
                 this.gcBalance.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-                this.gcBalance.DisplayFormat.FormatString = ConstFormat.FORMAT_NO2DIGIT;
+                this.gcBalance.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 
                 this.gcCustBalance.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-                this.gcCustBalance.DisplayFormat.FormatString = ConstFormat.FORMAT_NO2DIGIT;
+                this.gcCustBalance.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
             }
             catch (Exception ex)
             {
@@ -532,7 +532,7 @@ namespace ObveTra
                 System.Windows.Forms.SaveFileDialog sdExport = new System.Windows.Forms.SaveFileDialog();
                 // Default file name is the fixed prefix plus the current date in the user's date
                 // format.
-                sdExport.FileName = ConstFileName.FILENAME_EXPORTGRID + DateTime.Now.ToString(TSVariable.tLanguageDateFormat);
+                sdExport.FileName = ConstFileName.FILENAME_EXPORTGRID + DateTime.Now.ToString(GlobalVariable.DateFormat);
                 sdExport.Filter = ConstFileName.FILTER_EXPORTGRID;
                 sdExport.FilterIndex = 0;
                 sdExport.RestoreDirectory = true;

@@ -199,7 +199,7 @@ namespace ObveTra
 			// 
 			this.dteTo.EditValue = null;
 			this.dteTo.Location = new System.Drawing.Point(491, 9);
-			this.dteTo.Name = StringTable.Get(28627);
+			this.dteTo.Name = EmbeddedStrings.StringTable.GetString(28627);
 			this.dteTo.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
 				new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
 			this.dteTo.Properties.Mask.UseMaskAsDisplayFormat = true;
@@ -212,7 +212,7 @@ namespace ObveTra
 			// 
 			this.dteFrom.EditValue = null;
 			this.dteFrom.Location = new System.Drawing.Point(365, 9);
-			this.dteFrom.Name = StringTable.Get(28636);
+			this.dteFrom.Name = EmbeddedStrings.StringTable.GetString(28636);
 			this.dteFrom.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
 				new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
 			this.dteFrom.Properties.Mask.UseMaskAsDisplayFormat = true;
@@ -224,10 +224,10 @@ namespace ObveTra
 			// chkDate
 			// 
 			this.chkDate.Location = new System.Drawing.Point(311, 10);
-			this.chkDate.Name = StringTable.Get(120340);
+			this.chkDate.Name = EmbeddedStrings.StringTable.GetString(120340);
 			this.chkDate.Properties.Appearance.ForeColor = System.Drawing.Color.FromArgb(50, 50, 50);
 			this.chkDate.Properties.Appearance.Options.UseForeColor = true;
-			this.chkDate.Properties.Caption = StringTable.Get(27953);
+			this.chkDate.Properties.Caption = EmbeddedStrings.StringTable.GetString(27953);
 			this.chkDate.Size = new System.Drawing.Size(56, 19);
 			this.chkDate.TabIndex = 2;
 			// 
@@ -245,7 +245,7 @@ namespace ObveTra
 			this.pnlTop.Controls.Add(this.lblTo);
 			this.pnlTop.Controls.Add(this.lblSearch);
 			this.pnlTop.Location = new System.Drawing.Point(0, 0);
-			this.pnlTop.Name = StringTable.Get(120390);
+			this.pnlTop.Name = EmbeddedStrings.StringTable.GetString(120390);
 			this.pnlTop.Size = new System.Drawing.Size(1009, 38);
 			this.pnlTop.TabIndex = 32;
 			// 
@@ -254,29 +254,29 @@ namespace ObveTra
 			this.picRestoreLayout.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.picRestoreLayout.EditValue = Properties.Resources.RestoreOriginal;
 			this.picRestoreLayout.Location = new System.Drawing.Point(969, 11);
-			this.picRestoreLayout.Name = StringTable.Get(120403);
+			this.picRestoreLayout.Name = EmbeddedStrings.StringTable.GetString(120403);
 			this.picRestoreLayout.Properties.Appearance.BackColor = System.Drawing.Color.Transparent;
 			this.picRestoreLayout.Properties.Appearance.Options.UseBackColor = true;
 			this.picRestoreLayout.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
 			this.picRestoreLayout.Size = new System.Drawing.Size(18, 18);
 			this.picRestoreLayout.TabIndex = 49;
-			this.picRestoreLayout.ToolTip = StringTable.Get(120440);
+			this.picRestoreLayout.ToolTip = EmbeddedStrings.StringTable.GetString(120440);
 			this.picRestoreLayout.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Hand;
 			// 
 			// btnDummyFocus
 			// 
-			this.btnDummyFocus.Appearance.Font = new System.Drawing.Font(StringTable.Get(1002), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.btnDummyFocus.Appearance.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.btnDummyFocus.Appearance.Options.UseFont = true;
 			this.btnDummyFocus.Location = new System.Drawing.Point(708, 0);
-			this.btnDummyFocus.Name = StringTable.Get(114498);
+			this.btnDummyFocus.Name = EmbeddedStrings.StringTable.GetString(114498);
 			this.btnDummyFocus.Size = new System.Drawing.Size(75, 23);
 			this.btnDummyFocus.TabIndex = 48;
-			this.btnDummyFocus.Text = StringTable.Get(114525);
+			this.btnDummyFocus.Text = EmbeddedStrings.StringTable.GetString(114525);
 			// 
 			// lueSearchBy
 			// 
 			this.lueSearchBy.Location = new System.Drawing.Point(178, 9);
-			this.lueSearchBy.Name = StringTable.Get(28649);
+			this.lueSearchBy.Name = EmbeddedStrings.StringTable.GetString(28649);
 			this.lueSearchBy.Properties.Appearance.ForeColor = System.Drawing.Color.FromArgb(50, 50, 50);
 			this.lueSearchBy.Properties.Appearance.Options.UseForeColor = true;
 			this.lueSearchBy.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
@@ -291,7 +291,7 @@ namespace ObveTra
 			// txtSearch
 			// 
 			this.txtSearch.Location = new System.Drawing.Point(55, 9);
-			this.txtSearch.Name = StringTable.Get(120371);
+			this.txtSearch.Name = EmbeddedStrings.StringTable.GetString(120371);
 			this.txtSearch.Properties.Appearance.ForeColor = System.Drawing.Color.FromArgb(50, 50, 50);
 			this.txtSearch.Properties.Appearance.Options.UseForeColor = true;
 			this.txtSearch.Properties.MaxLength = 255;
@@ -301,34 +301,34 @@ namespace ObveTra
 			// btnSearch
 			// 
 			this.btnSearch.Location = new System.Drawing.Point(603, 8);
-			this.btnSearch.Name = StringTable.Get(35127);
+			this.btnSearch.Name = EmbeddedStrings.StringTable.GetString(35127);
 			this.btnSearch.Size = new System.Drawing.Size(75, 23);
 			this.btnSearch.TabIndex = 5;
-			this.btnSearch.Text = StringTable.Get(28239);
+			this.btnSearch.Text = EmbeddedStrings.StringTable.GetString(28239);
 			// 
 			// lblTo
 			// 
 			this.lblTo.AutoSize = true;
 			this.lblTo.Location = new System.Drawing.Point(467, 12);
-			this.lblTo.Name = StringTable.Get(28024);
+			this.lblTo.Name = EmbeddedStrings.StringTable.GetString(28024);
 			this.lblTo.Size = new System.Drawing.Size(23, 13);
 			this.lblTo.TabIndex = 12;
-			this.lblTo.Text = StringTable.Get(18156);
+			this.lblTo.Text = EmbeddedStrings.StringTable.GetString(18156);
 			// 
 			// lblSearch
 			// 
 			this.lblSearch.AutoSize = true;
 			this.lblSearch.Location = new System.Drawing.Point(9, 12);
-			this.lblSearch.Name = StringTable.Get(120722);
+			this.lblSearch.Name = EmbeddedStrings.StringTable.GetString(120722);
 			this.lblSearch.Size = new System.Drawing.Size(44, 13);
 			this.lblSearch.TabIndex = 9;
-			this.lblSearch.Text = StringTable.Get(120741);
+			this.lblSearch.Text = EmbeddedStrings.StringTable.GetString(120741);
 			// 
 			// gcCreditNotes
 			// 
 			this.gcCreditNotes.Location = new System.Drawing.Point(0, 37);
 			this.gcCreditNotes.MainView = this.gvCreditNotes;
-			this.gcCreditNotes.Name = StringTable.Get(82462);
+			this.gcCreditNotes.Name = EmbeddedStrings.StringTable.GetString(82462);
 			this.gcCreditNotes.ShowOnlyPredefinedDetails = true;
 			this.gcCreditNotes.Size = new System.Drawing.Size(1009, 577);
 			this.gcCreditNotes.TabIndex = 34;
@@ -370,16 +370,16 @@ namespace ObveTra
 				this.colNote23});
 			this.gvCreditNotes.CustomizationFormBounds = new System.Drawing.Rectangle(816, 433, 208, 175);
 			this.gvCreditNotes.GridControl = this.gcCreditNotes;
-			this.gvCreditNotes.Name = StringTable.Get(82467);
+			this.gvCreditNotes.Name = EmbeddedStrings.StringTable.GetString(82467);
 			this.gvCreditNotes.OptionsCustomization.AllowQuickHideColumns = false;
 			this.gvCreditNotes.OptionsView.ShowGroupPanel = false;
 			this.gvCreditNotes.RowHeight = 22;
 			// 
 			// colNote0
 			// 
-			this.colNote0.Caption = StringTable.Get(77697);
-			this.colNote0.FieldName = StringTable.Get(163777);
-			this.colNote0.Name = StringTable.Get(82486);
+			this.colNote0.Caption = EmbeddedStrings.StringTable.GetString(77697);
+			this.colNote0.FieldName = EmbeddedStrings.StringTable.GetString(163777);
+			this.colNote0.Name = EmbeddedStrings.StringTable.GetString(82486);
 			this.colNote0.OptionsColumn.AllowShowHide = false;
 			this.colNote0.Width = 24;
 			// 
@@ -387,8 +387,8 @@ namespace ObveTra
 			// 
 			this.colNote1.AppearanceCell.Options.UseTextOptions = true;
 			this.colNote1.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-			this.colNote1.Caption = StringTable.Get(8209);
-			this.colNote1.Name = StringTable.Get(120756);
+			this.colNote1.Caption = EmbeddedStrings.StringTable.GetString(8209);
+			this.colNote1.Name = EmbeddedStrings.StringTable.GetString(120756);
 			this.colNote1.OptionsColumn.AllowEdit = false;
 			this.colNote1.Visible = true;
 			this.colNote1.VisibleIndex = 0;
@@ -396,9 +396,9 @@ namespace ObveTra
 			// 
 			// colNote2
 			// 
-			this.colNote2.Caption = StringTable.Get(8209);
-			this.colNote2.FieldName = StringTable.Get(116386);
-			this.colNote2.Name = StringTable.Get(112192);
+			this.colNote2.Caption = EmbeddedStrings.StringTable.GetString(8209);
+			this.colNote2.FieldName = EmbeddedStrings.StringTable.GetString(116386);
+			this.colNote2.Name = EmbeddedStrings.StringTable.GetString(112192);
 			this.colNote2.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
 			this.colNote2.Visible = true;
 			this.colNote2.VisibleIndex = 1;
@@ -408,9 +408,9 @@ namespace ObveTra
 			// 
 			this.colNote3.AppearanceCell.ForeColor = System.Drawing.Color.FromArgb(50, 50, 50);
 			this.colNote3.AppearanceCell.Options.UseForeColor = true;
-			this.colNote3.Caption = StringTable.Get(24920);
-			this.colNote3.FieldName = StringTable.Get(24920);
-			this.colNote3.Name = StringTable.Get(82510);
+			this.colNote3.Caption = EmbeddedStrings.StringTable.GetString(24920);
+			this.colNote3.FieldName = EmbeddedStrings.StringTable.GetString(24920);
+			this.colNote3.Name = EmbeddedStrings.StringTable.GetString(82510);
 			this.colNote3.OptionsColumn.AllowEdit = false;
 			this.colNote3.OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.CheckedList;
 			this.colNote3.Visible = true;
@@ -419,9 +419,9 @@ namespace ObveTra
 			// 
 			// colNote4
 			// 
-			this.colNote4.Caption = StringTable.Get(82525);
-			this.colNote4.FieldName = StringTable.Get(29390);
-			this.colNote4.Name = StringTable.Get(82552);
+			this.colNote4.Caption = EmbeddedStrings.StringTable.GetString(82525);
+			this.colNote4.FieldName = EmbeddedStrings.StringTable.GetString(29390);
+			this.colNote4.Name = EmbeddedStrings.StringTable.GetString(82552);
 			this.colNote4.OptionsColumn.AllowEdit = false;
 			this.colNote4.OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.CheckedList;
 			this.colNote4.Visible = true;
@@ -430,9 +430,9 @@ namespace ObveTra
 			// 
 			// colNote5
 			// 
-			this.colNote5.Caption = StringTable.Get(82583);
-			this.colNote5.FieldName = StringTable.Get(6460);
-			this.colNote5.Name = StringTable.Get(82592);
+			this.colNote5.Caption = EmbeddedStrings.StringTable.GetString(82583);
+			this.colNote5.FieldName = EmbeddedStrings.StringTable.GetString(6460);
+			this.colNote5.Name = EmbeddedStrings.StringTable.GetString(82592);
 			this.colNote5.OptionsColumn.AllowEdit = false;
 			this.colNote5.OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.CheckedList;
 			this.colNote5.Visible = true;
@@ -445,9 +445,9 @@ namespace ObveTra
 			this.colNote6.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
 			this.colNote6.AppearanceHeader.Options.UseTextOptions = true;
 			this.colNote6.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-			this.colNote6.Caption = StringTable.Get(24577);
-			this.colNote6.FieldName = StringTable.Get(24577);
-			this.colNote6.Name = StringTable.Get(82623);
+			this.colNote6.Caption = EmbeddedStrings.StringTable.GetString(24577);
+			this.colNote6.FieldName = EmbeddedStrings.StringTable.GetString(24577);
+			this.colNote6.Name = EmbeddedStrings.StringTable.GetString(82623);
 			this.colNote6.OptionsColumn.AllowEdit = false;
 			this.colNote6.Visible = true;
 			this.colNote6.VisibleIndex = 5;
@@ -455,9 +455,9 @@ namespace ObveTra
 			// 
 			// colNote7
 			// 
-			this.colNote7.Caption = StringTable.Get(24778);
-			this.colNote7.FieldName = StringTable.Get(24778);
-			this.colNote7.Name = StringTable.Get(82640);
+			this.colNote7.Caption = EmbeddedStrings.StringTable.GetString(24778);
+			this.colNote7.FieldName = EmbeddedStrings.StringTable.GetString(24778);
+			this.colNote7.Name = EmbeddedStrings.StringTable.GetString(82640);
 			this.colNote7.OptionsColumn.AllowEdit = false;
 			this.colNote7.Visible = true;
 			this.colNote7.VisibleIndex = 6;
@@ -465,9 +465,9 @@ namespace ObveTra
 			// 
 			// colNote8
 			// 
-			this.colNote8.Caption = StringTable.Get(14720);
-			this.colNote8.FieldName = StringTable.Get(123486);
-			this.colNote8.Name = StringTable.Get(163802);
+			this.colNote8.Caption = EmbeddedStrings.StringTable.GetString(14720);
+			this.colNote8.FieldName = EmbeddedStrings.StringTable.GetString(123486);
+			this.colNote8.Name = EmbeddedStrings.StringTable.GetString(163802);
 			this.colNote8.OptionsColumn.AllowEdit = false;
 			this.colNote8.OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.CheckedList;
 			this.colNote8.Visible = true;
@@ -476,100 +476,100 @@ namespace ObveTra
 			// 
 			// colNote9
 			// 
-			this.colNote9.Caption = StringTable.Get(115508);
-			this.colNote9.FieldName = StringTable.Get(115508);
-			this.colNote9.Name = StringTable.Get(120925);
+			this.colNote9.Caption = EmbeddedStrings.StringTable.GetString(115508);
+			this.colNote9.FieldName = EmbeddedStrings.StringTable.GetString(115508);
+			this.colNote9.Name = EmbeddedStrings.StringTable.GetString(120925);
 			this.colNote9.OptionsColumn.AllowEdit = false;
 			// 
 			// colNote10
 			// 
-			this.colNote10.Caption = StringTable.Get(115564);
-			this.colNote10.FieldName = StringTable.Get(115564);
-			this.colNote10.Name = StringTable.Get(120952);
+			this.colNote10.Caption = EmbeddedStrings.StringTable.GetString(115564);
+			this.colNote10.FieldName = EmbeddedStrings.StringTable.GetString(115564);
+			this.colNote10.Name = EmbeddedStrings.StringTable.GetString(120952);
 			this.colNote10.OptionsColumn.AllowEdit = false;
 			// 
 			// colNote11
 			// 
-			this.colNote11.Caption = StringTable.Get(115642);
-			this.colNote11.FieldName = StringTable.Get(115642);
-			this.colNote11.Name = StringTable.Get(120973);
+			this.colNote11.Caption = EmbeddedStrings.StringTable.GetString(115642);
+			this.colNote11.FieldName = EmbeddedStrings.StringTable.GetString(115642);
+			this.colNote11.Name = EmbeddedStrings.StringTable.GetString(120973);
 			this.colNote11.OptionsColumn.AllowEdit = false;
 			// 
 			// colNote12
 			// 
-			this.colNote12.Caption = StringTable.Get(115579);
-			this.colNote12.FieldName = StringTable.Get(115579);
-			this.colNote12.Name = StringTable.Get(120992);
+			this.colNote12.Caption = EmbeddedStrings.StringTable.GetString(115579);
+			this.colNote12.FieldName = EmbeddedStrings.StringTable.GetString(115579);
+			this.colNote12.Name = EmbeddedStrings.StringTable.GetString(120992);
 			this.colNote12.OptionsColumn.AllowEdit = false;
 			// 
 			// colNote13
 			// 
-			this.colNote13.Caption = StringTable.Get(29100);
-			this.colNote13.FieldName = StringTable.Get(29100);
-			this.colNote13.Name = StringTable.Get(121011);
+			this.colNote13.Caption = EmbeddedStrings.StringTable.GetString(29100);
+			this.colNote13.FieldName = EmbeddedStrings.StringTable.GetString(29100);
+			this.colNote13.Name = EmbeddedStrings.StringTable.GetString(121011);
 			this.colNote13.OptionsColumn.AllowEdit = false;
 			// 
 			// colNote14
 			// 
-			this.colNote14.Caption = StringTable.Get(6433);
-			this.colNote14.FieldName = StringTable.Get(6433);
-			this.colNote14.Name = StringTable.Get(121042);
+			this.colNote14.Caption = EmbeddedStrings.StringTable.GetString(6433);
+			this.colNote14.FieldName = EmbeddedStrings.StringTable.GetString(6433);
+			this.colNote14.Name = EmbeddedStrings.StringTable.GetString(121042);
 			this.colNote14.OptionsColumn.AllowEdit = false;
 			// 
 			// colNote15
 			// 
-			this.colNote15.Caption = StringTable.Get(34345);
-			this.colNote15.FieldName = StringTable.Get(34345);
-			this.colNote15.Name = StringTable.Get(121075);
+			this.colNote15.Caption = EmbeddedStrings.StringTable.GetString(34345);
+			this.colNote15.FieldName = EmbeddedStrings.StringTable.GetString(34345);
+			this.colNote15.Name = EmbeddedStrings.StringTable.GetString(121075);
 			this.colNote15.OptionsColumn.AllowEdit = false;
 			// 
 			// colNote16
 			// 
-			this.colNote16.Caption = StringTable.Get(115592);
-			this.colNote16.FieldName = StringTable.Get(115592);
-			this.colNote16.Name = StringTable.Get(121106);
+			this.colNote16.Caption = EmbeddedStrings.StringTable.GetString(115592);
+			this.colNote16.FieldName = EmbeddedStrings.StringTable.GetString(115592);
+			this.colNote16.Name = EmbeddedStrings.StringTable.GetString(121106);
 			this.colNote16.OptionsColumn.AllowEdit = false;
 			// 
 			// colNote17
 			// 
-			this.colNote17.Caption = StringTable.Get(117002);
-			this.colNote17.FieldName = StringTable.Get(117002);
-			this.colNote17.Name = StringTable.Get(121139);
+			this.colNote17.Caption = EmbeddedStrings.StringTable.GetString(117002);
+			this.colNote17.FieldName = EmbeddedStrings.StringTable.GetString(117002);
+			this.colNote17.Name = EmbeddedStrings.StringTable.GetString(121139);
 			this.colNote17.OptionsColumn.AllowEdit = false;
 			// 
 			// colNote18
 			// 
-			this.colNote18.Caption = StringTable.Get(117027);
-			this.colNote18.FieldName = StringTable.Get(117027);
-			this.colNote18.Name = StringTable.Get(121170);
+			this.colNote18.Caption = EmbeddedStrings.StringTable.GetString(117027);
+			this.colNote18.FieldName = EmbeddedStrings.StringTable.GetString(117027);
+			this.colNote18.Name = EmbeddedStrings.StringTable.GetString(121170);
 			this.colNote18.OptionsColumn.AllowEdit = false;
 			// 
 			// colNote19
 			// 
-			this.colNote19.Caption = StringTable.Get(117052);
-			this.colNote19.FieldName = StringTable.Get(117052);
-			this.colNote19.Name = StringTable.Get(121201);
+			this.colNote19.Caption = EmbeddedStrings.StringTable.GetString(117052);
+			this.colNote19.FieldName = EmbeddedStrings.StringTable.GetString(117052);
+			this.colNote19.Name = EmbeddedStrings.StringTable.GetString(121201);
 			this.colNote19.OptionsColumn.AllowEdit = false;
 			// 
 			// colNote20
 			// 
-			this.colNote20.Caption = StringTable.Get(117077);
-			this.colNote20.FieldName = StringTable.Get(117077);
-			this.colNote20.Name = StringTable.Get(121232);
+			this.colNote20.Caption = EmbeddedStrings.StringTable.GetString(117077);
+			this.colNote20.FieldName = EmbeddedStrings.StringTable.GetString(117077);
+			this.colNote20.Name = EmbeddedStrings.StringTable.GetString(121232);
 			this.colNote20.OptionsColumn.AllowEdit = false;
 			// 
 			// colNote21
 			// 
-			this.colNote21.Caption = StringTable.Get(117102);
-			this.colNote21.FieldName = StringTable.Get(117102);
-			this.colNote21.Name = StringTable.Get(121263);
+			this.colNote21.Caption = EmbeddedStrings.StringTable.GetString(117102);
+			this.colNote21.FieldName = EmbeddedStrings.StringTable.GetString(117102);
+			this.colNote21.Name = EmbeddedStrings.StringTable.GetString(121263);
 			this.colNote21.OptionsColumn.AllowEdit = false;
 			// 
 			// colNote22
 			// 
-			this.colNote22.Caption = StringTable.Get(121294);
-			this.colNote22.FieldName = StringTable.Get(116835);
-			this.colNote22.Name = StringTable.Get(121315);
+			this.colNote22.Caption = EmbeddedStrings.StringTable.GetString(121294);
+			this.colNote22.FieldName = EmbeddedStrings.StringTable.GetString(116835);
+			this.colNote22.Name = EmbeddedStrings.StringTable.GetString(121315);
 			this.colNote22.OptionsColumn.AllowEdit = false;
 			this.colNote22.Visible = true;
 			this.colNote22.VisibleIndex = 8;
@@ -577,9 +577,9 @@ namespace ObveTra
 			// 
 			// colNote23
 			// 
-			this.colNote23.Caption = StringTable.Get(121352);
-			this.colNote23.FieldName = StringTable.Get(116812);
-			this.colNote23.Name = StringTable.Get(121377);
+			this.colNote23.Caption = EmbeddedStrings.StringTable.GetString(121352);
+			this.colNote23.FieldName = EmbeddedStrings.StringTable.GetString(116812);
+			this.colNote23.Name = EmbeddedStrings.StringTable.GetString(121377);
 			this.colNote23.OptionsColumn.AllowEdit = false;
 			this.colNote23.Visible = true;
 			this.colNote23.VisibleIndex = 9;
@@ -589,7 +589,7 @@ namespace ObveTra
 			// 
 			this.gcExport.Location = new System.Drawing.Point(29, 155);
 			this.gcExport.MainView = this.gvExport;
-			this.gcExport.Name = StringTable.Get(121406);
+			this.gcExport.Name = EmbeddedStrings.StringTable.GetString(121406);
 			this.gcExport.ShowOnlyPredefinedDetails = true;
 			this.gcExport.Size = new System.Drawing.Size(916, 170);
 			this.gcExport.TabIndex = 49;
@@ -629,7 +629,7 @@ namespace ObveTra
 				this.colExport20});
 			this.gvExport.CustomizationFormBounds = new System.Drawing.Rectangle(816, 433, 208, 175);
 			this.gvExport.GridControl = this.gcExport;
-			this.gvExport.Name = StringTable.Get(121435);
+			this.gvExport.Name = EmbeddedStrings.StringTable.GetString(121435);
 			this.gvExport.OptionsCustomization.AllowQuickHideColumns = false;
 			this.gvExport.OptionsView.ShowGroupPanel = false;
 			this.gvExport.RowHeight = 22;
@@ -638,9 +638,9 @@ namespace ObveTra
 			// 
 			this.colExport0.AppearanceCell.ForeColor = System.Drawing.Color.FromArgb(50, 50, 50);
 			this.colExport0.AppearanceCell.Options.UseForeColor = true;
-			this.colExport0.Caption = StringTable.Get(24920);
-			this.colExport0.FieldName = StringTable.Get(24920);
-			this.colExport0.Name = StringTable.Get(121477);
+			this.colExport0.Caption = EmbeddedStrings.StringTable.GetString(24920);
+			this.colExport0.FieldName = EmbeddedStrings.StringTable.GetString(24920);
+			this.colExport0.Name = EmbeddedStrings.StringTable.GetString(121477);
 			this.colExport0.OptionsColumn.AllowEdit = false;
 			this.colExport0.OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.CheckedList;
 			this.colExport0.Visible = true;
@@ -649,9 +649,9 @@ namespace ObveTra
 			// 
 			// colExport1
 			// 
-			this.colExport1.Caption = StringTable.Get(82525);
-			this.colExport1.FieldName = StringTable.Get(29390);
-			this.colExport1.Name = StringTable.Get(121500);
+			this.colExport1.Caption = EmbeddedStrings.StringTable.GetString(82525);
+			this.colExport1.FieldName = EmbeddedStrings.StringTable.GetString(29390);
+			this.colExport1.Name = EmbeddedStrings.StringTable.GetString(121500);
 			this.colExport1.OptionsColumn.AllowEdit = false;
 			this.colExport1.OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.CheckedList;
 			this.colExport1.Visible = true;
@@ -660,9 +660,9 @@ namespace ObveTra
 			// 
 			// colExport2
 			// 
-			this.colExport2.Caption = StringTable.Get(82583);
-			this.colExport2.FieldName = StringTable.Get(6460);
-			this.colExport2.Name = StringTable.Get(121523);
+			this.colExport2.Caption = EmbeddedStrings.StringTable.GetString(82583);
+			this.colExport2.FieldName = EmbeddedStrings.StringTable.GetString(6460);
+			this.colExport2.Name = EmbeddedStrings.StringTable.GetString(121523);
 			this.colExport2.OptionsColumn.AllowEdit = false;
 			this.colExport2.OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.CheckedList;
 			this.colExport2.Visible = true;
@@ -675,9 +675,9 @@ namespace ObveTra
 			this.colExport3.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
 			this.colExport3.AppearanceHeader.Options.UseTextOptions = true;
 			this.colExport3.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-			this.colExport3.Caption = StringTable.Get(24577);
-			this.colExport3.FieldName = StringTable.Get(24577);
-			this.colExport3.Name = StringTable.Get(121546);
+			this.colExport3.Caption = EmbeddedStrings.StringTable.GetString(24577);
+			this.colExport3.FieldName = EmbeddedStrings.StringTable.GetString(24577);
+			this.colExport3.Name = EmbeddedStrings.StringTable.GetString(121546);
 			this.colExport3.OptionsColumn.AllowEdit = false;
 			this.colExport3.Visible = true;
 			this.colExport3.VisibleIndex = 3;
@@ -685,9 +685,9 @@ namespace ObveTra
 			// 
 			// colExport4
 			// 
-			this.colExport4.Caption = StringTable.Get(24778);
-			this.colExport4.FieldName = StringTable.Get(24778);
-			this.colExport4.Name = StringTable.Get(121569);
+			this.colExport4.Caption = EmbeddedStrings.StringTable.GetString(24778);
+			this.colExport4.FieldName = EmbeddedStrings.StringTable.GetString(24778);
+			this.colExport4.Name = EmbeddedStrings.StringTable.GetString(121569);
 			this.colExport4.OptionsColumn.AllowEdit = false;
 			this.colExport4.Visible = true;
 			this.colExport4.VisibleIndex = 4;
@@ -695,9 +695,9 @@ namespace ObveTra
 			// 
 			// colExport5
 			// 
-			this.colExport5.Caption = StringTable.Get(14720);
-			this.colExport5.FieldName = StringTable.Get(123486);
-			this.colExport5.Name = StringTable.Get(121592);
+			this.colExport5.Caption = EmbeddedStrings.StringTable.GetString(14720);
+			this.colExport5.FieldName = EmbeddedStrings.StringTable.GetString(123486);
+			this.colExport5.Name = EmbeddedStrings.StringTable.GetString(121592);
 			this.colExport5.OptionsColumn.AllowEdit = false;
 			this.colExport5.OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.CheckedList;
 			this.colExport5.Visible = true;
@@ -706,95 +706,95 @@ namespace ObveTra
 			// 
 			// colExport6
 			// 
-			this.colExport6.Caption = StringTable.Get(115508);
-			this.colExport6.FieldName = StringTable.Get(115508);
-			this.colExport6.Name = StringTable.Get(125119);
+			this.colExport6.Caption = EmbeddedStrings.StringTable.GetString(115508);
+			this.colExport6.FieldName = EmbeddedStrings.StringTable.GetString(115508);
+			this.colExport6.Name = EmbeddedStrings.StringTable.GetString(125119);
 			// 
 			// colExport7
 			// 
-			this.colExport7.Caption = StringTable.Get(115564);
-			this.colExport7.FieldName = StringTable.Get(115564);
-			this.colExport7.Name = StringTable.Get(125144);
+			this.colExport7.Caption = EmbeddedStrings.StringTable.GetString(115564);
+			this.colExport7.FieldName = EmbeddedStrings.StringTable.GetString(115564);
+			this.colExport7.Name = EmbeddedStrings.StringTable.GetString(125144);
 			// 
 			// colExport8
 			// 
-			this.colExport8.Caption = StringTable.Get(115642);
-			this.colExport8.FieldName = StringTable.Get(115642);
-			this.colExport8.Name = StringTable.Get(125219);
+			this.colExport8.Caption = EmbeddedStrings.StringTable.GetString(115642);
+			this.colExport8.FieldName = EmbeddedStrings.StringTable.GetString(115642);
+			this.colExport8.Name = EmbeddedStrings.StringTable.GetString(125219);
 			// 
 			// colExport9
 			// 
-			this.colExport9.Caption = StringTable.Get(115579);
-			this.colExport9.FieldName = StringTable.Get(115579);
-			this.colExport9.Name = StringTable.Get(125244);
+			this.colExport9.Caption = EmbeddedStrings.StringTable.GetString(115579);
+			this.colExport9.FieldName = EmbeddedStrings.StringTable.GetString(115579);
+			this.colExport9.Name = EmbeddedStrings.StringTable.GetString(125244);
 			// 
 			// colExport10
 			// 
-			this.colExport10.Caption = StringTable.Get(29100);
-			this.colExport10.FieldName = StringTable.Get(29100);
-			this.colExport10.Name = StringTable.Get(124431);
+			this.colExport10.Caption = EmbeddedStrings.StringTable.GetString(29100);
+			this.colExport10.FieldName = EmbeddedStrings.StringTable.GetString(29100);
+			this.colExport10.Name = EmbeddedStrings.StringTable.GetString(124431);
 			// 
 			// colExport11
 			// 
-			this.colExport11.Caption = StringTable.Get(6433);
-			this.colExport11.FieldName = StringTable.Get(6433);
-			this.colExport11.Name = StringTable.Get(122176);
+			this.colExport11.Caption = EmbeddedStrings.StringTable.GetString(6433);
+			this.colExport11.FieldName = EmbeddedStrings.StringTable.GetString(6433);
+			this.colExport11.Name = EmbeddedStrings.StringTable.GetString(122176);
 			// 
 			// colExport12
 			// 
-			this.colExport12.Caption = StringTable.Get(34345);
-			this.colExport12.FieldName = StringTable.Get(34345);
-			this.colExport12.Name = StringTable.Get(124778);
+			this.colExport12.Caption = EmbeddedStrings.StringTable.GetString(34345);
+			this.colExport12.FieldName = EmbeddedStrings.StringTable.GetString(34345);
+			this.colExport12.Name = EmbeddedStrings.StringTable.GetString(124778);
 			// 
 			// colExport13
 			// 
-			this.colExport13.Caption = StringTable.Get(115592);
-			this.colExport13.FieldName = StringTable.Get(115592);
-			this.colExport13.Name = StringTable.Get(124840);
+			this.colExport13.Caption = EmbeddedStrings.StringTable.GetString(115592);
+			this.colExport13.FieldName = EmbeddedStrings.StringTable.GetString(115592);
+			this.colExport13.Name = EmbeddedStrings.StringTable.GetString(124840);
 			// 
 			// colExport14
 			// 
-			this.colExport14.Caption = StringTable.Get(117002);
-			this.colExport14.FieldName = StringTable.Get(117002);
-			this.colExport14.Name = StringTable.Get(121738);
+			this.colExport14.Caption = EmbeddedStrings.StringTable.GetString(117002);
+			this.colExport14.FieldName = EmbeddedStrings.StringTable.GetString(117002);
+			this.colExport14.Name = EmbeddedStrings.StringTable.GetString(121738);
 			// 
 			// colExport15
 			// 
-			this.colExport15.Caption = StringTable.Get(117027);
-			this.colExport15.FieldName = StringTable.Get(117027);
-			this.colExport15.Name = StringTable.Get(121763);
+			this.colExport15.Caption = EmbeddedStrings.StringTable.GetString(117027);
+			this.colExport15.FieldName = EmbeddedStrings.StringTable.GetString(117027);
+			this.colExport15.Name = EmbeddedStrings.StringTable.GetString(121763);
 			// 
 			// colExport16
 			// 
-			this.colExport16.Caption = StringTable.Get(117052);
-			this.colExport16.FieldName = StringTable.Get(117052);
-			this.colExport16.Name = StringTable.Get(121788);
+			this.colExport16.Caption = EmbeddedStrings.StringTable.GetString(117052);
+			this.colExport16.FieldName = EmbeddedStrings.StringTable.GetString(117052);
+			this.colExport16.Name = EmbeddedStrings.StringTable.GetString(121788);
 			// 
 			// colExport17
 			// 
-			this.colExport17.Caption = StringTable.Get(117077);
-			this.colExport17.FieldName = StringTable.Get(117077);
-			this.colExport17.Name = StringTable.Get(121813);
+			this.colExport17.Caption = EmbeddedStrings.StringTable.GetString(117077);
+			this.colExport17.FieldName = EmbeddedStrings.StringTable.GetString(117077);
+			this.colExport17.Name = EmbeddedStrings.StringTable.GetString(121813);
 			// 
 			// colExport18
 			// 
-			this.colExport18.Caption = StringTable.Get(117102);
-			this.colExport18.FieldName = StringTable.Get(117102);
-			this.colExport18.Name = StringTable.Get(121838);
+			this.colExport18.Caption = EmbeddedStrings.StringTable.GetString(117102);
+			this.colExport18.FieldName = EmbeddedStrings.StringTable.GetString(117102);
+			this.colExport18.Name = EmbeddedStrings.StringTable.GetString(121838);
 			// 
 			// colExport19
 			// 
-			this.colExport19.Caption = StringTable.Get(121294);
-			this.colExport19.FieldName = StringTable.Get(116835);
-			this.colExport19.Name = StringTable.Get(125194);
+			this.colExport19.Caption = EmbeddedStrings.StringTable.GetString(121294);
+			this.colExport19.FieldName = EmbeddedStrings.StringTable.GetString(116835);
+			this.colExport19.Name = EmbeddedStrings.StringTable.GetString(125194);
 			this.colExport19.Visible = true;
 			this.colExport19.VisibleIndex = 6;
 			// 
 			// colExport20
 			// 
-			this.colExport20.Caption = StringTable.Get(121352);
-			this.colExport20.FieldName = StringTable.Get(116812);
-			this.colExport20.Name = StringTable.Get(124381);
+			this.colExport20.Caption = EmbeddedStrings.StringTable.GetString(121352);
+			this.colExport20.FieldName = EmbeddedStrings.StringTable.GetString(116812);
+			this.colExport20.Name = EmbeddedStrings.StringTable.GetString(124381);
 			this.colExport20.Visible = true;
 			this.colExport20.VisibleIndex = 7;
 			// 
@@ -802,7 +802,7 @@ namespace ObveTra
 			// 
 			this.gcExportDetail.Location = new System.Drawing.Point(12, 340);
 			this.gcExportDetail.MainView = this.gvExportDetail;
-			this.gcExportDetail.Name = StringTable.Get(122102);
+			this.gcExportDetail.Name = EmbeddedStrings.StringTable.GetString(122102);
 			this.gcExportDetail.ShowOnlyPredefinedDetails = true;
 			this.gcExportDetail.Size = new System.Drawing.Size(916, 173);
 			this.gcExportDetail.TabIndex = 50;
@@ -901,706 +901,706 @@ namespace ObveTra
 				this.colDetail79});
 			this.gvExportDetail.CustomizationFormBounds = new System.Drawing.Rectangle(816, 433, 208, 175);
 			this.gvExportDetail.GridControl = this.gcExportDetail;
-			this.gvExportDetail.Name = StringTable.Get(122121);
+			this.gvExportDetail.Name = EmbeddedStrings.StringTable.GetString(122121);
 			this.gvExportDetail.OptionsCustomization.AllowQuickHideColumns = false;
 			this.gvExportDetail.OptionsView.ShowGroupPanel = false;
 			this.gvExportDetail.RowHeight = 22;
 			// 
 			// colDetail0
 			// 
-			this.colDetail0.Caption = StringTable.Get(24920);
-			this.colDetail0.FieldName = StringTable.Get(24920);
-			this.colDetail0.Name = StringTable.Get(121454);
+			this.colDetail0.Caption = EmbeddedStrings.StringTable.GetString(24920);
+			this.colDetail0.FieldName = EmbeddedStrings.StringTable.GetString(24920);
+			this.colDetail0.Name = EmbeddedStrings.StringTable.GetString(121454);
 			this.colDetail0.Visible = true;
 			this.colDetail0.VisibleIndex = 0;
 			this.colDetail0.Width = 20;
 			// 
 			// colDetail1
 			// 
-			this.colDetail1.Caption = StringTable.Get(6460);
-			this.colDetail1.FieldName = StringTable.Get(6460);
-			this.colDetail1.Name = StringTable.Get(122140);
+			this.colDetail1.Caption = EmbeddedStrings.StringTable.GetString(6460);
+			this.colDetail1.FieldName = EmbeddedStrings.StringTable.GetString(6460);
+			this.colDetail1.Name = EmbeddedStrings.StringTable.GetString(122140);
 			this.colDetail1.Visible = true;
 			this.colDetail1.VisibleIndex = 1;
 			this.colDetail1.Width = 20;
 			// 
 			// colDetail2
 			// 
-			this.colDetail2.Caption = StringTable.Get(115508);
-			this.colDetail2.FieldName = StringTable.Get(115508);
-			this.colDetail2.Name = StringTable.Get(123691);
+			this.colDetail2.Caption = EmbeddedStrings.StringTable.GetString(115508);
+			this.colDetail2.FieldName = EmbeddedStrings.StringTable.GetString(115508);
+			this.colDetail2.Name = EmbeddedStrings.StringTable.GetString(123691);
 			this.colDetail2.Visible = true;
 			this.colDetail2.VisibleIndex = 2;
 			this.colDetail2.Width = 41;
 			// 
 			// colDetail3
 			// 
-			this.colDetail3.Caption = StringTable.Get(122251);
-			this.colDetail3.FieldName = StringTable.Get(122251);
-			this.colDetail3.Name = StringTable.Get(121615);
+			this.colDetail3.Caption = EmbeddedStrings.StringTable.GetString(122251);
+			this.colDetail3.FieldName = EmbeddedStrings.StringTable.GetString(122251);
+			this.colDetail3.Name = EmbeddedStrings.StringTable.GetString(121615);
 			this.colDetail3.Visible = true;
 			this.colDetail3.VisibleIndex = 3;
 			this.colDetail3.Width = 20;
 			// 
 			// colDetail4
 			// 
-			this.colDetail4.Caption = StringTable.Get(29390);
-			this.colDetail4.FieldName = StringTable.Get(29390);
-			this.colDetail4.Name = StringTable.Get(121638);
+			this.colDetail4.Caption = EmbeddedStrings.StringTable.GetString(29390);
+			this.colDetail4.FieldName = EmbeddedStrings.StringTable.GetString(29390);
+			this.colDetail4.Name = EmbeddedStrings.StringTable.GetString(121638);
 			this.colDetail4.Visible = true;
 			this.colDetail4.VisibleIndex = 4;
 			this.colDetail4.Width = 20;
 			// 
 			// colDetail5
 			// 
-			this.colDetail5.Caption = StringTable.Get(122326);
-			this.colDetail5.FieldName = StringTable.Get(122326);
-			this.colDetail5.Name = StringTable.Get(121663);
+			this.colDetail5.Caption = EmbeddedStrings.StringTable.GetString(122326);
+			this.colDetail5.FieldName = EmbeddedStrings.StringTable.GetString(122326);
+			this.colDetail5.Name = EmbeddedStrings.StringTable.GetString(121663);
 			this.colDetail5.Visible = true;
 			this.colDetail5.VisibleIndex = 5;
 			this.colDetail5.Width = 20;
 			// 
 			// colDetail6
 			// 
-			this.colDetail6.Caption = StringTable.Get(122378);
-			this.colDetail6.FieldName = StringTable.Get(122378);
-			this.colDetail6.Name = StringTable.Get(121688);
+			this.colDetail6.Caption = EmbeddedStrings.StringTable.GetString(122378);
+			this.colDetail6.FieldName = EmbeddedStrings.StringTable.GetString(122378);
+			this.colDetail6.Name = EmbeddedStrings.StringTable.GetString(121688);
 			this.colDetail6.Visible = true;
 			this.colDetail6.VisibleIndex = 6;
 			this.colDetail6.Width = 20;
 			// 
 			// colDetail7
 			// 
-			this.colDetail7.Caption = StringTable.Get(122426);
-			this.colDetail7.FieldName = StringTable.Get(122426);
-			this.colDetail7.Name = StringTable.Get(122201);
+			this.colDetail7.Caption = EmbeddedStrings.StringTable.GetString(122426);
+			this.colDetail7.FieldName = EmbeddedStrings.StringTable.GetString(122426);
+			this.colDetail7.Name = EmbeddedStrings.StringTable.GetString(122201);
 			this.colDetail7.Visible = true;
 			this.colDetail7.VisibleIndex = 7;
 			this.colDetail7.Width = 20;
 			// 
 			// colDetail8
 			// 
-			this.colDetail8.Caption = StringTable.Get(115642);
-			this.colDetail8.FieldName = StringTable.Get(115642);
-			this.colDetail8.Name = StringTable.Get(122276);
+			this.colDetail8.Caption = EmbeddedStrings.StringTable.GetString(115642);
+			this.colDetail8.FieldName = EmbeddedStrings.StringTable.GetString(115642);
+			this.colDetail8.Name = EmbeddedStrings.StringTable.GetString(122276);
 			this.colDetail8.Visible = true;
 			this.colDetail8.VisibleIndex = 8;
 			this.colDetail8.Width = 20;
 			// 
 			// colDetail9
 			// 
-			this.colDetail9.Caption = StringTable.Get(122503);
-			this.colDetail9.FieldName = StringTable.Get(122503);
-			this.colDetail9.Name = StringTable.Get(122301);
+			this.colDetail9.Caption = EmbeddedStrings.StringTable.GetString(122503);
+			this.colDetail9.FieldName = EmbeddedStrings.StringTable.GetString(122503);
+			this.colDetail9.Name = EmbeddedStrings.StringTable.GetString(122301);
 			this.colDetail9.Visible = true;
 			this.colDetail9.VisibleIndex = 9;
 			this.colDetail9.Width = 20;
 			// 
 			// colDetail10
 			// 
-			this.colDetail10.Caption = StringTable.Get(122551);
-			this.colDetail10.FieldName = StringTable.Get(122551);
-			this.colDetail10.Name = StringTable.Get(122353);
+			this.colDetail10.Caption = EmbeddedStrings.StringTable.GetString(122551);
+			this.colDetail10.FieldName = EmbeddedStrings.StringTable.GetString(122551);
+			this.colDetail10.Name = EmbeddedStrings.StringTable.GetString(122353);
 			this.colDetail10.Visible = true;
 			this.colDetail10.VisibleIndex = 10;
 			this.colDetail10.Width = 20;
 			// 
 			// colDetail11
 			// 
-			this.colDetail11.Caption = StringTable.Get(122595);
-			this.colDetail11.FieldName = StringTable.Get(122595);
-			this.colDetail11.Name = StringTable.Get(122401);
+			this.colDetail11.Caption = EmbeddedStrings.StringTable.GetString(122595);
+			this.colDetail11.FieldName = EmbeddedStrings.StringTable.GetString(122595);
+			this.colDetail11.Name = EmbeddedStrings.StringTable.GetString(122401);
 			this.colDetail11.Visible = true;
 			this.colDetail11.VisibleIndex = 11;
 			this.colDetail11.Width = 20;
 			// 
 			// colDetail12
 			// 
-			this.colDetail12.Caption = StringTable.Get(122643);
-			this.colDetail12.FieldName = StringTable.Get(122643);
-			this.colDetail12.Name = StringTable.Get(122453);
+			this.colDetail12.Caption = EmbeddedStrings.StringTable.GetString(122643);
+			this.colDetail12.FieldName = EmbeddedStrings.StringTable.GetString(122643);
+			this.colDetail12.Name = EmbeddedStrings.StringTable.GetString(122453);
 			this.colDetail12.Visible = true;
 			this.colDetail12.VisibleIndex = 12;
 			this.colDetail12.Width = 20;
 			// 
 			// colDetail13
 			// 
-			this.colDetail13.Caption = StringTable.Get(122699);
-			this.colDetail13.FieldName = StringTable.Get(122699);
-			this.colDetail13.Name = StringTable.Get(122478);
+			this.colDetail13.Caption = EmbeddedStrings.StringTable.GetString(122699);
+			this.colDetail13.FieldName = EmbeddedStrings.StringTable.GetString(122699);
+			this.colDetail13.Name = EmbeddedStrings.StringTable.GetString(122478);
 			this.colDetail13.Visible = true;
 			this.colDetail13.VisibleIndex = 13;
 			this.colDetail13.Width = 20;
 			// 
 			// colDetail14
 			// 
-			this.colDetail14.Caption = StringTable.Get(122755);
-			this.colDetail14.FieldName = StringTable.Get(122755);
-			this.colDetail14.Name = StringTable.Get(122526);
+			this.colDetail14.Caption = EmbeddedStrings.StringTable.GetString(122755);
+			this.colDetail14.FieldName = EmbeddedStrings.StringTable.GetString(122755);
+			this.colDetail14.Name = EmbeddedStrings.StringTable.GetString(122526);
 			this.colDetail14.Visible = true;
 			this.colDetail14.VisibleIndex = 14;
 			this.colDetail14.Width = 20;
 			// 
 			// colDetail15
 			// 
-			this.colDetail15.Caption = StringTable.Get(122811);
-			this.colDetail15.FieldName = StringTable.Get(122811);
-			this.colDetail15.Name = StringTable.Get(122570);
+			this.colDetail15.Caption = EmbeddedStrings.StringTable.GetString(122811);
+			this.colDetail15.FieldName = EmbeddedStrings.StringTable.GetString(122811);
+			this.colDetail15.Name = EmbeddedStrings.StringTable.GetString(122570);
 			this.colDetail15.Visible = true;
 			this.colDetail15.VisibleIndex = 15;
 			this.colDetail15.Width = 20;
 			// 
 			// colDetail16
 			// 
-			this.colDetail16.Caption = StringTable.Get(115579);
-			this.colDetail16.FieldName = StringTable.Get(115579);
-			this.colDetail16.Name = StringTable.Get(122618);
+			this.colDetail16.Caption = EmbeddedStrings.StringTable.GetString(115579);
+			this.colDetail16.FieldName = EmbeddedStrings.StringTable.GetString(115579);
+			this.colDetail16.Name = EmbeddedStrings.StringTable.GetString(122618);
 			this.colDetail16.Visible = true;
 			this.colDetail16.VisibleIndex = 16;
 			this.colDetail16.Width = 20;
 			// 
 			// colDetail17
 			// 
-			this.colDetail17.Caption = StringTable.Get(122892);
-			this.colDetail17.FieldName = StringTable.Get(122892);
-			this.colDetail17.Name = StringTable.Get(122674);
+			this.colDetail17.Caption = EmbeddedStrings.StringTable.GetString(122892);
+			this.colDetail17.FieldName = EmbeddedStrings.StringTable.GetString(122892);
+			this.colDetail17.Name = EmbeddedStrings.StringTable.GetString(122674);
 			this.colDetail17.Visible = true;
 			this.colDetail17.VisibleIndex = 17;
 			this.colDetail17.Width = 20;
 			// 
 			// colDetail18
 			// 
-			this.colDetail18.Caption = StringTable.Get(122948);
-			this.colDetail18.FieldName = StringTable.Get(122948);
-			this.colDetail18.Name = StringTable.Get(122730);
+			this.colDetail18.Caption = EmbeddedStrings.StringTable.GetString(122948);
+			this.colDetail18.FieldName = EmbeddedStrings.StringTable.GetString(122948);
+			this.colDetail18.Name = EmbeddedStrings.StringTable.GetString(122730);
 			this.colDetail18.Visible = true;
 			this.colDetail18.VisibleIndex = 18;
 			this.colDetail18.Width = 20;
 			// 
 			// colDetail19
 			// 
-			this.colDetail19.Caption = StringTable.Get(123000);
-			this.colDetail19.FieldName = StringTable.Get(123000);
-			this.colDetail19.Name = StringTable.Get(122786);
+			this.colDetail19.Caption = EmbeddedStrings.StringTable.GetString(123000);
+			this.colDetail19.FieldName = EmbeddedStrings.StringTable.GetString(123000);
+			this.colDetail19.Name = EmbeddedStrings.StringTable.GetString(122786);
 			this.colDetail19.Visible = true;
 			this.colDetail19.VisibleIndex = 19;
 			this.colDetail19.Width = 20;
 			// 
 			// colDetail20
 			// 
-			this.colDetail20.Caption = StringTable.Get(123056);
-			this.colDetail20.FieldName = StringTable.Get(123056);
-			this.colDetail20.Name = StringTable.Get(122842);
+			this.colDetail20.Caption = EmbeddedStrings.StringTable.GetString(123056);
+			this.colDetail20.FieldName = EmbeddedStrings.StringTable.GetString(123056);
+			this.colDetail20.Name = EmbeddedStrings.StringTable.GetString(122842);
 			this.colDetail20.Visible = true;
 			this.colDetail20.VisibleIndex = 20;
 			this.colDetail20.Width = 20;
 			// 
 			// colDetail21
 			// 
-			this.colDetail21.Caption = StringTable.Get(123114);
-			this.colDetail21.FieldName = StringTable.Get(123114);
-			this.colDetail21.Name = StringTable.Get(122867);
+			this.colDetail21.Caption = EmbeddedStrings.StringTable.GetString(123114);
+			this.colDetail21.FieldName = EmbeddedStrings.StringTable.GetString(123114);
+			this.colDetail21.Name = EmbeddedStrings.StringTable.GetString(122867);
 			this.colDetail21.Visible = true;
 			this.colDetail21.VisibleIndex = 21;
 			this.colDetail21.Width = 20;
 			// 
 			// colDetail22
 			// 
-			this.colDetail22.Caption = StringTable.Get(123172);
-			this.colDetail22.FieldName = StringTable.Get(123172);
-			this.colDetail22.Name = StringTable.Get(122923);
+			this.colDetail22.Caption = EmbeddedStrings.StringTable.GetString(123172);
+			this.colDetail22.FieldName = EmbeddedStrings.StringTable.GetString(123172);
+			this.colDetail22.Name = EmbeddedStrings.StringTable.GetString(122923);
 			this.colDetail22.Visible = true;
 			this.colDetail22.VisibleIndex = 22;
 			this.colDetail22.Width = 20;
 			// 
 			// colDetail23
 			// 
-			this.colDetail23.Caption = StringTable.Get(123230);
-			this.colDetail23.FieldName = StringTable.Get(123230);
-			this.colDetail23.Name = StringTable.Get(122975);
+			this.colDetail23.Caption = EmbeddedStrings.StringTable.GetString(123230);
+			this.colDetail23.FieldName = EmbeddedStrings.StringTable.GetString(123230);
+			this.colDetail23.Name = EmbeddedStrings.StringTable.GetString(122975);
 			this.colDetail23.Visible = true;
 			this.colDetail23.VisibleIndex = 23;
 			this.colDetail23.Width = 20;
 			// 
 			// colDetail24
 			// 
-			this.colDetail24.Caption = StringTable.Get(163827);
-			this.colDetail24.FieldName = StringTable.Get(163827);
-			this.colDetail24.Name = StringTable.Get(123031);
+			this.colDetail24.Caption = EmbeddedStrings.StringTable.GetString(163827);
+			this.colDetail24.FieldName = EmbeddedStrings.StringTable.GetString(163827);
+			this.colDetail24.Name = EmbeddedStrings.StringTable.GetString(123031);
 			this.colDetail24.Visible = true;
 			this.colDetail24.VisibleIndex = 24;
 			this.colDetail24.Width = 20;
 			// 
 			// colDetail25
 			// 
-			this.colDetail25.Caption = StringTable.Get(29076);
-			this.colDetail25.FieldName = StringTable.Get(29076);
-			this.colDetail25.Name = StringTable.Get(123089);
+			this.colDetail25.Caption = EmbeddedStrings.StringTable.GetString(29076);
+			this.colDetail25.FieldName = EmbeddedStrings.StringTable.GetString(29076);
+			this.colDetail25.Name = EmbeddedStrings.StringTable.GetString(123089);
 			this.colDetail25.Visible = true;
 			this.colDetail25.VisibleIndex = 25;
 			this.colDetail25.Width = 20;
 			// 
 			// colDetail26
 			// 
-			this.colDetail26.Caption = StringTable.Get(34345);
-			this.colDetail26.FieldName = StringTable.Get(34345);
-			this.colDetail26.Name = StringTable.Get(123147);
+			this.colDetail26.Caption = EmbeddedStrings.StringTable.GetString(34345);
+			this.colDetail26.FieldName = EmbeddedStrings.StringTable.GetString(34345);
+			this.colDetail26.Name = EmbeddedStrings.StringTable.GetString(123147);
 			this.colDetail26.Visible = true;
 			this.colDetail26.VisibleIndex = 26;
 			this.colDetail26.Width = 20;
 			// 
 			// colDetail27
 			// 
-			this.colDetail27.Caption = StringTable.Get(115592);
-			this.colDetail27.FieldName = StringTable.Get(115592);
-			this.colDetail27.Name = StringTable.Get(123205);
+			this.colDetail27.Caption = EmbeddedStrings.StringTable.GetString(115592);
+			this.colDetail27.FieldName = EmbeddedStrings.StringTable.GetString(115592);
+			this.colDetail27.Name = EmbeddedStrings.StringTable.GetString(123205);
 			this.colDetail27.Visible = true;
 			this.colDetail27.VisibleIndex = 27;
 			this.colDetail27.Width = 20;
 			// 
 			// colDetail28
 			// 
-			this.colDetail28.Caption = StringTable.Get(115564);
-			this.colDetail28.FieldName = StringTable.Get(115564);
-			this.colDetail28.Name = StringTable.Get(123263);
+			this.colDetail28.Caption = EmbeddedStrings.StringTable.GetString(115564);
+			this.colDetail28.FieldName = EmbeddedStrings.StringTable.GetString(115564);
+			this.colDetail28.Name = EmbeddedStrings.StringTable.GetString(123263);
 			this.colDetail28.Visible = true;
 			this.colDetail28.VisibleIndex = 28;
 			this.colDetail28.Width = 20;
 			// 
 			// colDetail29
 			// 
-			this.colDetail29.Caption = StringTable.Get(29100);
-			this.colDetail29.FieldName = StringTable.Get(29100);
-			this.colDetail29.Name = StringTable.Get(125094);
+			this.colDetail29.Caption = EmbeddedStrings.StringTable.GetString(29100);
+			this.colDetail29.FieldName = EmbeddedStrings.StringTable.GetString(29100);
+			this.colDetail29.Name = EmbeddedStrings.StringTable.GetString(125094);
 			this.colDetail29.Visible = true;
 			this.colDetail29.VisibleIndex = 29;
 			this.colDetail29.Width = 41;
 			// 
 			// colDetail30
 			// 
-			this.colDetail30.Caption = StringTable.Get(6433);
-			this.colDetail30.FieldName = StringTable.Get(6433);
-			this.colDetail30.Name = StringTable.Get(123311);
+			this.colDetail30.Caption = EmbeddedStrings.StringTable.GetString(6433);
+			this.colDetail30.FieldName = EmbeddedStrings.StringTable.GetString(6433);
+			this.colDetail30.Name = EmbeddedStrings.StringTable.GetString(123311);
 			this.colDetail30.Visible = true;
 			this.colDetail30.VisibleIndex = 30;
 			this.colDetail30.Width = 20;
 			// 
 			// colDetail31
 			// 
-			this.colDetail31.Caption = StringTable.Get(123486);
-			this.colDetail31.FieldName = StringTable.Get(123486);
-			this.colDetail31.Name = StringTable.Get(123336);
+			this.colDetail31.Caption = EmbeddedStrings.StringTable.GetString(123486);
+			this.colDetail31.FieldName = EmbeddedStrings.StringTable.GetString(123486);
+			this.colDetail31.Name = EmbeddedStrings.StringTable.GetString(123336);
 			this.colDetail31.Visible = true;
 			this.colDetail31.VisibleIndex = 31;
 			this.colDetail31.Width = 20;
 			// 
 			// colDetail32
 			// 
-			this.colDetail32.Caption = StringTable.Get(123530);
-			this.colDetail32.FieldName = StringTable.Get(123530);
-			this.colDetail32.Name = StringTable.Get(123361);
+			this.colDetail32.Caption = EmbeddedStrings.StringTable.GetString(123530);
+			this.colDetail32.FieldName = EmbeddedStrings.StringTable.GetString(123530);
+			this.colDetail32.Name = EmbeddedStrings.StringTable.GetString(123361);
 			this.colDetail32.Visible = true;
 			this.colDetail32.VisibleIndex = 32;
 			this.colDetail32.Width = 20;
 			// 
 			// colDetail33
 			// 
-			this.colDetail33.Caption = StringTable.Get(123574);
-			this.colDetail33.FieldName = StringTable.Get(123574);
-			this.colDetail33.Name = StringTable.Get(123386);
+			this.colDetail33.Caption = EmbeddedStrings.StringTable.GetString(123574);
+			this.colDetail33.FieldName = EmbeddedStrings.StringTable.GetString(123574);
+			this.colDetail33.Name = EmbeddedStrings.StringTable.GetString(123386);
 			this.colDetail33.Visible = true;
 			this.colDetail33.VisibleIndex = 33;
 			this.colDetail33.Width = 20;
 			// 
 			// colDetail34
 			// 
-			this.colDetail34.Caption = StringTable.Get(123620);
-			this.colDetail34.FieldName = StringTable.Get(123620);
-			this.colDetail34.Name = StringTable.Get(123411);
+			this.colDetail34.Caption = EmbeddedStrings.StringTable.GetString(123620);
+			this.colDetail34.FieldName = EmbeddedStrings.StringTable.GetString(123620);
+			this.colDetail34.Name = EmbeddedStrings.StringTable.GetString(123411);
 			this.colDetail34.Visible = true;
 			this.colDetail34.VisibleIndex = 34;
 			this.colDetail34.Width = 20;
 			// 
 			// colDetail35
 			// 
-			this.colDetail35.Caption = StringTable.Get(115699);
-			this.colDetail35.FieldName = StringTable.Get(115699);
-			this.colDetail35.Name = StringTable.Get(123461);
+			this.colDetail35.Caption = EmbeddedStrings.StringTable.GetString(115699);
+			this.colDetail35.FieldName = EmbeddedStrings.StringTable.GetString(115699);
+			this.colDetail35.Name = EmbeddedStrings.StringTable.GetString(123461);
 			this.colDetail35.Visible = true;
 			this.colDetail35.VisibleIndex = 35;
 			this.colDetail35.Width = 20;
 			// 
 			// colDetail36
 			// 
-			this.colDetail36.Caption = StringTable.Get(24655);
-			this.colDetail36.FieldName = StringTable.Get(24655);
-			this.colDetail36.Name = StringTable.Get(123505);
+			this.colDetail36.Caption = EmbeddedStrings.StringTable.GetString(24655);
+			this.colDetail36.FieldName = EmbeddedStrings.StringTable.GetString(24655);
+			this.colDetail36.Name = EmbeddedStrings.StringTable.GetString(123505);
 			this.colDetail36.Visible = true;
 			this.colDetail36.VisibleIndex = 36;
 			this.colDetail36.Width = 20;
 			// 
 			// colDetail37
 			// 
-			this.colDetail37.Caption = StringTable.Get(115716);
-			this.colDetail37.FieldName = StringTable.Get(115716);
-			this.colDetail37.Name = StringTable.Get(123641);
+			this.colDetail37.Caption = EmbeddedStrings.StringTable.GetString(115716);
+			this.colDetail37.FieldName = EmbeddedStrings.StringTable.GetString(115716);
+			this.colDetail37.Name = EmbeddedStrings.StringTable.GetString(123641);
 			this.colDetail37.Visible = true;
 			this.colDetail37.VisibleIndex = 37;
 			// 
 			// colDetail38
 			// 
-			this.colDetail38.Caption = StringTable.Get(24822);
-			this.colDetail38.FieldName = StringTable.Get(24822);
-			this.colDetail38.Name = StringTable.Get(123549);
+			this.colDetail38.Caption = EmbeddedStrings.StringTable.GetString(24822);
+			this.colDetail38.FieldName = EmbeddedStrings.StringTable.GetString(24822);
+			this.colDetail38.Name = EmbeddedStrings.StringTable.GetString(123549);
 			this.colDetail38.Visible = true;
 			this.colDetail38.VisibleIndex = 38;
 			this.colDetail38.Width = 20;
 			// 
 			// colDetail39
 			// 
-			this.colDetail39.Caption = StringTable.Get(123766);
-			this.colDetail39.FieldName = StringTable.Get(115673);
-			this.colDetail39.Name = StringTable.Get(121713);
+			this.colDetail39.Caption = EmbeddedStrings.StringTable.GetString(123766);
+			this.colDetail39.FieldName = EmbeddedStrings.StringTable.GetString(115673);
+			this.colDetail39.Name = EmbeddedStrings.StringTable.GetString(121713);
 			this.colDetail39.Visible = true;
 			this.colDetail39.VisibleIndex = 39;
 			this.colDetail39.Width = 20;
 			// 
 			// colDetail40
 			// 
-			this.colDetail40.Caption = StringTable.Get(24577);
-			this.colDetail40.FieldName = StringTable.Get(24577);
-			this.colDetail40.Name = StringTable.Get(123595);
+			this.colDetail40.Caption = EmbeddedStrings.StringTable.GetString(24577);
+			this.colDetail40.FieldName = EmbeddedStrings.StringTable.GetString(24577);
+			this.colDetail40.Name = EmbeddedStrings.StringTable.GetString(123595);
 			this.colDetail40.Visible = true;
 			this.colDetail40.VisibleIndex = 40;
 			this.colDetail40.Width = 20;
 			// 
 			// colDetail41
 			// 
-			this.colDetail41.Caption = StringTable.Get(123837);
-			this.colDetail41.FieldName = StringTable.Get(38598);
-			this.colDetail41.Name = StringTable.Get(121888);
+			this.colDetail41.Caption = EmbeddedStrings.StringTable.GetString(123837);
+			this.colDetail41.FieldName = EmbeddedStrings.StringTable.GetString(38598);
+			this.colDetail41.Name = EmbeddedStrings.StringTable.GetString(121888);
 			this.colDetail41.Visible = true;
 			this.colDetail41.VisibleIndex = 41;
 			// 
 			// colDetail42
 			// 
-			this.colDetail42.Caption = StringTable.Get(123918);
-			this.colDetail42.FieldName = StringTable.Get(123918);
-			this.colDetail42.Name = StringTable.Get(123741);
+			this.colDetail42.Caption = EmbeddedStrings.StringTable.GetString(123918);
+			this.colDetail42.FieldName = EmbeddedStrings.StringTable.GetString(123918);
+			this.colDetail42.Name = EmbeddedStrings.StringTable.GetString(123741);
 			this.colDetail42.Width = 20;
 			// 
 			// colDetail43
 			// 
-			this.colDetail43.Caption = StringTable.Get(123960);
-			this.colDetail43.FieldName = StringTable.Get(123960);
-			this.colDetail43.Name = StringTable.Get(123812);
+			this.colDetail43.Caption = EmbeddedStrings.StringTable.GetString(123960);
+			this.colDetail43.FieldName = EmbeddedStrings.StringTable.GetString(123960);
+			this.colDetail43.Name = EmbeddedStrings.StringTable.GetString(123812);
 			this.colDetail43.Visible = true;
 			this.colDetail43.VisibleIndex = 42;
 			this.colDetail43.Width = 20;
 			// 
 			// colDetail44
 			// 
-			this.colDetail44.Caption = StringTable.Get(124004);
-			this.colDetail44.FieldName = StringTable.Get(124004);
-			this.colDetail44.Name = StringTable.Get(123716);
+			this.colDetail44.Caption = EmbeddedStrings.StringTable.GetString(124004);
+			this.colDetail44.FieldName = EmbeddedStrings.StringTable.GetString(124004);
+			this.colDetail44.Name = EmbeddedStrings.StringTable.GetString(123716);
 			this.colDetail44.Width = 20;
 			// 
 			// colDetail45
 			// 
-			this.colDetail45.Caption = StringTable.Get(124046);
-			this.colDetail45.FieldName = StringTable.Get(124046);
-			this.colDetail45.Name = StringTable.Get(125169);
+			this.colDetail45.Caption = EmbeddedStrings.StringTable.GetString(124046);
+			this.colDetail45.FieldName = EmbeddedStrings.StringTable.GetString(124046);
+			this.colDetail45.Name = EmbeddedStrings.StringTable.GetString(125169);
 			this.colDetail45.Visible = true;
 			this.colDetail45.VisibleIndex = 43;
 			this.colDetail45.Width = 20;
 			// 
 			// colDetail46
 			// 
-			this.colDetail46.Caption = StringTable.Get(124090);
-			this.colDetail46.FieldName = StringTable.Get(124090);
-			this.colDetail46.Name = StringTable.Get(123893);
+			this.colDetail46.Caption = EmbeddedStrings.StringTable.GetString(124090);
+			this.colDetail46.FieldName = EmbeddedStrings.StringTable.GetString(124090);
+			this.colDetail46.Name = EmbeddedStrings.StringTable.GetString(123893);
 			this.colDetail46.Width = 20;
 			// 
 			// colDetail47
 			// 
-			this.colDetail47.Caption = StringTable.Get(124132);
-			this.colDetail47.FieldName = StringTable.Get(124132);
-			this.colDetail47.Name = StringTable.Get(123935);
+			this.colDetail47.Caption = EmbeddedStrings.StringTable.GetString(124132);
+			this.colDetail47.FieldName = EmbeddedStrings.StringTable.GetString(124132);
+			this.colDetail47.Name = EmbeddedStrings.StringTable.GetString(123935);
 			this.colDetail47.Visible = true;
 			this.colDetail47.VisibleIndex = 44;
 			this.colDetail47.Width = 20;
 			// 
 			// colDetail48
 			// 
-			this.colDetail48.Caption = StringTable.Get(124176);
-			this.colDetail48.FieldName = StringTable.Get(124176);
-			this.colDetail48.Name = StringTable.Get(123436);
+			this.colDetail48.Caption = EmbeddedStrings.StringTable.GetString(124176);
+			this.colDetail48.FieldName = EmbeddedStrings.StringTable.GetString(124176);
+			this.colDetail48.Name = EmbeddedStrings.StringTable.GetString(123436);
 			// 
 			// colDetail49
 			// 
-			this.colDetail49.Caption = StringTable.Get(124220);
-			this.colDetail49.FieldName = StringTable.Get(124220);
-			this.colDetail49.Name = StringTable.Get(125269);
+			this.colDetail49.Caption = EmbeddedStrings.StringTable.GetString(124220);
+			this.colDetail49.FieldName = EmbeddedStrings.StringTable.GetString(124220);
+			this.colDetail49.Name = EmbeddedStrings.StringTable.GetString(125269);
 			this.colDetail49.Visible = true;
 			this.colDetail49.VisibleIndex = 45;
 			// 
 			// colDetail50
 			// 
-			this.colDetail50.Caption = StringTable.Get(124266);
-			this.colDetail50.FieldName = StringTable.Get(124266);
-			this.colDetail50.Name = StringTable.Get(125294);
+			this.colDetail50.Caption = EmbeddedStrings.StringTable.GetString(124266);
+			this.colDetail50.FieldName = EmbeddedStrings.StringTable.GetString(124266);
+			this.colDetail50.Name = EmbeddedStrings.StringTable.GetString(125294);
 			// 
 			// colDetail51
 			// 
-			this.colDetail51.Caption = StringTable.Get(124310);
-			this.colDetail51.FieldName = StringTable.Get(124310);
-			this.colDetail51.Name = StringTable.Get(123787);
+			this.colDetail51.Caption = EmbeddedStrings.StringTable.GetString(124310);
+			this.colDetail51.FieldName = EmbeddedStrings.StringTable.GetString(124310);
+			this.colDetail51.Name = EmbeddedStrings.StringTable.GetString(123787);
 			this.colDetail51.Visible = true;
 			this.colDetail51.VisibleIndex = 46;
 			// 
 			// colDetail52
 			// 
-			this.colDetail52.Caption = StringTable.Get(115753);
-			this.colDetail52.FieldName = StringTable.Get(115753);
-			this.colDetail52.Name = StringTable.Get(123979);
+			this.colDetail52.Caption = EmbeddedStrings.StringTable.GetString(115753);
+			this.colDetail52.FieldName = EmbeddedStrings.StringTable.GetString(115753);
+			this.colDetail52.Name = EmbeddedStrings.StringTable.GetString(123979);
 			this.colDetail52.Visible = true;
 			this.colDetail52.VisibleIndex = 47;
 			this.colDetail52.Width = 20;
 			// 
 			// colDetail53
 			// 
-			this.colDetail53.Caption = StringTable.Get(2989);
-			this.colDetail53.FieldName = StringTable.Get(2989);
-			this.colDetail53.Name = StringTable.Get(124718);
+			this.colDetail53.Caption = EmbeddedStrings.StringTable.GetString(2989);
+			this.colDetail53.FieldName = EmbeddedStrings.StringTable.GetString(2989);
+			this.colDetail53.Name = EmbeddedStrings.StringTable.GetString(124718);
 			this.colDetail53.Visible = true;
 			this.colDetail53.VisibleIndex = 48;
 			// 
 			// colDetail54
 			// 
-			this.colDetail54.Caption = StringTable.Get(29087);
-			this.colDetail54.FieldName = StringTable.Get(29087);
-			this.colDetail54.Name = StringTable.Get(124021);
+			this.colDetail54.Caption = EmbeddedStrings.StringTable.GetString(29087);
+			this.colDetail54.FieldName = EmbeddedStrings.StringTable.GetString(29087);
+			this.colDetail54.Name = EmbeddedStrings.StringTable.GetString(124021);
 			this.colDetail54.Visible = true;
 			this.colDetail54.VisibleIndex = 49;
 			this.colDetail54.Width = 20;
 			// 
 			// colDetail55
 			// 
-			this.colDetail55.Caption = StringTable.Get(121294);
-			this.colDetail55.FieldName = StringTable.Get(116835);
-			this.colDetail55.Name = StringTable.Get(121863);
+			this.colDetail55.Caption = EmbeddedStrings.StringTable.GetString(121294);
+			this.colDetail55.FieldName = EmbeddedStrings.StringTable.GetString(116835);
+			this.colDetail55.Name = EmbeddedStrings.StringTable.GetString(121863);
 			this.colDetail55.Visible = true;
 			this.colDetail55.VisibleIndex = 50;
 			// 
 			// colDetail56
 			// 
-			this.colDetail56.Caption = StringTable.Get(116812);
-			this.colDetail56.FieldName = StringTable.Get(116812);
-			this.colDetail56.Name = StringTable.Get(124065);
+			this.colDetail56.Caption = EmbeddedStrings.StringTable.GetString(116812);
+			this.colDetail56.FieldName = EmbeddedStrings.StringTable.GetString(116812);
+			this.colDetail56.Name = EmbeddedStrings.StringTable.GetString(124065);
 			this.colDetail56.Visible = true;
 			this.colDetail56.VisibleIndex = 51;
 			this.colDetail56.Width = 20;
 			// 
 			// colDetail57
 			// 
-			this.colDetail57.Caption = StringTable.Get(117002);
-			this.colDetail57.FieldName = StringTable.Get(117002);
-			this.colDetail57.Name = StringTable.Get(124107);
+			this.colDetail57.Caption = EmbeddedStrings.StringTable.GetString(117002);
+			this.colDetail57.FieldName = EmbeddedStrings.StringTable.GetString(117002);
+			this.colDetail57.Name = EmbeddedStrings.StringTable.GetString(124107);
 			this.colDetail57.Visible = true;
 			this.colDetail57.VisibleIndex = 52;
 			this.colDetail57.Width = 20;
 			// 
 			// colDetail58
 			// 
-			this.colDetail58.Caption = StringTable.Get(117027);
-			this.colDetail58.FieldName = StringTable.Get(117027);
-			this.colDetail58.Name = StringTable.Get(124151);
+			this.colDetail58.Caption = EmbeddedStrings.StringTable.GetString(117027);
+			this.colDetail58.FieldName = EmbeddedStrings.StringTable.GetString(117027);
+			this.colDetail58.Name = EmbeddedStrings.StringTable.GetString(124151);
 			this.colDetail58.Visible = true;
 			this.colDetail58.VisibleIndex = 53;
 			this.colDetail58.Width = 20;
 			// 
 			// colDetail59
 			// 
-			this.colDetail59.Caption = StringTable.Get(117052);
-			this.colDetail59.FieldName = StringTable.Get(117052);
-			this.colDetail59.Name = StringTable.Get(124356);
+			this.colDetail59.Caption = EmbeddedStrings.StringTable.GetString(117052);
+			this.colDetail59.FieldName = EmbeddedStrings.StringTable.GetString(117052);
+			this.colDetail59.Name = EmbeddedStrings.StringTable.GetString(124356);
 			this.colDetail59.Visible = true;
 			this.colDetail59.VisibleIndex = 54;
 			this.colDetail59.Width = 20;
 			// 
 			// colDetail60
 			// 
-			this.colDetail60.Caption = StringTable.Get(117077);
-			this.colDetail60.FieldName = StringTable.Get(117077);
-			this.colDetail60.Name = StringTable.Get(124406);
+			this.colDetail60.Caption = EmbeddedStrings.StringTable.GetString(117077);
+			this.colDetail60.FieldName = EmbeddedStrings.StringTable.GetString(117077);
+			this.colDetail60.Name = EmbeddedStrings.StringTable.GetString(124406);
 			this.colDetail60.Visible = true;
 			this.colDetail60.VisibleIndex = 55;
 			this.colDetail60.Width = 20;
 			// 
 			// colDetail61
 			// 
-			this.colDetail61.Caption = StringTable.Get(117102);
-			this.colDetail61.FieldName = StringTable.Get(117102);
-			this.colDetail61.Name = StringTable.Get(124483);
+			this.colDetail61.Caption = EmbeddedStrings.StringTable.GetString(117102);
+			this.colDetail61.FieldName = EmbeddedStrings.StringTable.GetString(117102);
+			this.colDetail61.Name = EmbeddedStrings.StringTable.GetString(124483);
 			this.colDetail61.Visible = true;
 			this.colDetail61.VisibleIndex = 56;
 			this.colDetail61.Width = 20;
 			// 
 			// colDetail62
 			// 
-			this.colDetail62.Caption = StringTable.Get(112228);
-			this.colDetail62.FieldName = StringTable.Get(112228);
-			this.colDetail62.Name = StringTable.Get(124508);
+			this.colDetail62.Caption = EmbeddedStrings.StringTable.GetString(112228);
+			this.colDetail62.FieldName = EmbeddedStrings.StringTable.GetString(112228);
+			this.colDetail62.Name = EmbeddedStrings.StringTable.GetString(124508);
 			this.colDetail62.Visible = true;
 			this.colDetail62.VisibleIndex = 57;
 			this.colDetail62.Width = 20;
 			// 
 			// colDetail63
 			// 
-			this.colDetail63.Caption = StringTable.Get(112267);
-			this.colDetail63.FieldName = StringTable.Get(112267);
-			this.colDetail63.Name = StringTable.Get(124533);
+			this.colDetail63.Caption = EmbeddedStrings.StringTable.GetString(112267);
+			this.colDetail63.FieldName = EmbeddedStrings.StringTable.GetString(112267);
+			this.colDetail63.Name = EmbeddedStrings.StringTable.GetString(124533);
 			this.colDetail63.Visible = true;
 			this.colDetail63.VisibleIndex = 58;
 			this.colDetail63.Width = 20;
 			// 
 			// colDetail64
 			// 
-			this.colDetail64.Caption = StringTable.Get(112351);
-			this.colDetail64.FieldName = StringTable.Get(112351);
-			this.colDetail64.Name = StringTable.Get(124558);
+			this.colDetail64.Caption = EmbeddedStrings.StringTable.GetString(112351);
+			this.colDetail64.FieldName = EmbeddedStrings.StringTable.GetString(112351);
+			this.colDetail64.Name = EmbeddedStrings.StringTable.GetString(124558);
 			this.colDetail64.Visible = true;
 			this.colDetail64.VisibleIndex = 59;
 			this.colDetail64.Width = 20;
 			// 
 			// colDetail65
 			// 
-			this.colDetail65.Caption = StringTable.Get(34424);
-			this.colDetail65.FieldName = StringTable.Get(34424);
-			this.colDetail65.Name = StringTable.Get(124583);
+			this.colDetail65.Caption = EmbeddedStrings.StringTable.GetString(34424);
+			this.colDetail65.FieldName = EmbeddedStrings.StringTable.GetString(34424);
+			this.colDetail65.Name = EmbeddedStrings.StringTable.GetString(124583);
 			this.colDetail65.Visible = true;
 			this.colDetail65.VisibleIndex = 60;
 			this.colDetail65.Width = 20;
 			// 
 			// colDetail66
 			// 
-			this.colDetail66.Caption = StringTable.Get(112482);
-			this.colDetail66.FieldName = StringTable.Get(112482);
-			this.colDetail66.Name = StringTable.Get(124608);
+			this.colDetail66.Caption = EmbeddedStrings.StringTable.GetString(112482);
+			this.colDetail66.FieldName = EmbeddedStrings.StringTable.GetString(112482);
+			this.colDetail66.Name = EmbeddedStrings.StringTable.GetString(124608);
 			this.colDetail66.Visible = true;
 			this.colDetail66.VisibleIndex = 61;
 			this.colDetail66.Width = 20;
 			// 
 			// colDetail67
 			// 
-			this.colDetail67.Caption = StringTable.Get(34433);
-			this.colDetail67.FieldName = StringTable.Get(34433);
-			this.colDetail67.Name = StringTable.Get(124919);
+			this.colDetail67.Caption = EmbeddedStrings.StringTable.GetString(34433);
+			this.colDetail67.FieldName = EmbeddedStrings.StringTable.GetString(34433);
+			this.colDetail67.Name = EmbeddedStrings.StringTable.GetString(124919);
 			this.colDetail67.Visible = true;
 			this.colDetail67.VisibleIndex = 62;
 			this.colDetail67.Width = 20;
 			// 
 			// colDetail68
 			// 
-			this.colDetail68.Caption = StringTable.Get(38585);
-			this.colDetail68.FieldName = StringTable.Get(38585);
-			this.colDetail68.Name = StringTable.Get(124944);
+			this.colDetail68.Caption = EmbeddedStrings.StringTable.GetString(38585);
+			this.colDetail68.FieldName = EmbeddedStrings.StringTable.GetString(38585);
+			this.colDetail68.Name = EmbeddedStrings.StringTable.GetString(124944);
 			this.colDetail68.Visible = true;
 			this.colDetail68.VisibleIndex = 63;
 			this.colDetail68.Width = 20;
 			// 
 			// colDetail69
 			// 
-			this.colDetail69.Caption = StringTable.Get(112662);
-			this.colDetail69.FieldName = StringTable.Get(112662);
-			this.colDetail69.Name = StringTable.Get(124969);
+			this.colDetail69.Caption = EmbeddedStrings.StringTable.GetString(112662);
+			this.colDetail69.FieldName = EmbeddedStrings.StringTable.GetString(112662);
+			this.colDetail69.Name = EmbeddedStrings.StringTable.GetString(124969);
 			this.colDetail69.Visible = true;
 			this.colDetail69.VisibleIndex = 64;
 			this.colDetail69.Width = 20;
 			// 
 			// colDetail70
 			// 
-			this.colDetail70.Caption = StringTable.Get(112796);
-			this.colDetail70.FieldName = StringTable.Get(112796);
-			this.colDetail70.Name = StringTable.Get(124994);
+			this.colDetail70.Caption = EmbeddedStrings.StringTable.GetString(112796);
+			this.colDetail70.FieldName = EmbeddedStrings.StringTable.GetString(112796);
+			this.colDetail70.Name = EmbeddedStrings.StringTable.GetString(124994);
 			this.colDetail70.Visible = true;
 			this.colDetail70.VisibleIndex = 65;
 			this.colDetail70.Width = 20;
 			// 
 			// colDetail71
 			// 
-			this.colDetail71.Caption = StringTable.Get(112918);
-			this.colDetail71.FieldName = StringTable.Get(112918);
-			this.colDetail71.Name = StringTable.Get(125019);
+			this.colDetail71.Caption = EmbeddedStrings.StringTable.GetString(112918);
+			this.colDetail71.FieldName = EmbeddedStrings.StringTable.GetString(112918);
+			this.colDetail71.Name = EmbeddedStrings.StringTable.GetString(125019);
 			this.colDetail71.Visible = true;
 			this.colDetail71.VisibleIndex = 66;
 			this.colDetail71.Width = 20;
 			// 
 			// colDetail72
 			// 
-			this.colDetail72.Caption = StringTable.Get(112970);
-			this.colDetail72.FieldName = StringTable.Get(112970);
-			this.colDetail72.Name = StringTable.Get(123666);
+			this.colDetail72.Caption = EmbeddedStrings.StringTable.GetString(112970);
+			this.colDetail72.FieldName = EmbeddedStrings.StringTable.GetString(112970);
+			this.colDetail72.Name = EmbeddedStrings.StringTable.GetString(123666);
 			this.colDetail72.Visible = true;
 			this.colDetail72.VisibleIndex = 67;
 			// 
 			// colDetail73
 			// 
-			this.colDetail73.Caption = StringTable.Get(113079);
-			this.colDetail73.FieldName = StringTable.Get(113079);
-			this.colDetail73.Name = StringTable.Get(124656);
+			this.colDetail73.Caption = EmbeddedStrings.StringTable.GetString(113079);
+			this.colDetail73.FieldName = EmbeddedStrings.StringTable.GetString(113079);
+			this.colDetail73.Name = EmbeddedStrings.StringTable.GetString(124656);
 			this.colDetail73.Visible = true;
 			this.colDetail73.VisibleIndex = 68;
 			// 
 			// colDetail74
 			// 
-			this.colDetail74.Caption = StringTable.Get(6789);
-			this.colDetail74.FieldName = StringTable.Get(6789);
-			this.colDetail74.Name = StringTable.Get(125044);
+			this.colDetail74.Caption = EmbeddedStrings.StringTable.GetString(6789);
+			this.colDetail74.FieldName = EmbeddedStrings.StringTable.GetString(6789);
+			this.colDetail74.Name = EmbeddedStrings.StringTable.GetString(125044);
 			this.colDetail74.Visible = true;
 			this.colDetail74.VisibleIndex = 69;
 			this.colDetail74.Width = 20;
 			// 
 			// colDetail75
 			// 
-			this.colDetail75.Caption = StringTable.Get(6806);
-			this.colDetail75.FieldName = StringTable.Get(6806);
-			this.colDetail75.Name = StringTable.Get(125069);
+			this.colDetail75.Caption = EmbeddedStrings.StringTable.GetString(6806);
+			this.colDetail75.FieldName = EmbeddedStrings.StringTable.GetString(6806);
+			this.colDetail75.Name = EmbeddedStrings.StringTable.GetString(125069);
 			this.colDetail75.Visible = true;
 			this.colDetail75.VisibleIndex = 70;
 			this.colDetail75.Width = 20;
 			// 
 			// colDetail76
 			// 
-			this.colDetail76.Caption = StringTable.Get(113293);
-			this.colDetail76.FieldName = StringTable.Get(113318);
-			this.colDetail76.Name = StringTable.Get(124894);
+			this.colDetail76.Caption = EmbeddedStrings.StringTable.GetString(113293);
+			this.colDetail76.FieldName = EmbeddedStrings.StringTable.GetString(113318);
+			this.colDetail76.Name = EmbeddedStrings.StringTable.GetString(124894);
 			this.colDetail76.Visible = true;
 			this.colDetail76.VisibleIndex = 71;
 			this.colDetail76.Width = 20;
 			// 
 			// colDetail77
 			// 
-			this.colDetail77.Caption = StringTable.Get(113366);
-			this.colDetail77.FieldName = StringTable.Get(113391);
-			this.colDetail77.Name = StringTable.Get(122226);
+			this.colDetail77.Caption = EmbeddedStrings.StringTable.GetString(113366);
+			this.colDetail77.FieldName = EmbeddedStrings.StringTable.GetString(113391);
+			this.colDetail77.Name = EmbeddedStrings.StringTable.GetString(122226);
 			this.colDetail77.Visible = true;
 			this.colDetail77.VisibleIndex = 72;
 			this.colDetail77.Width = 20;
 			// 
 			// colDetail78
 			// 
-			this.colDetail78.Caption = StringTable.Get(3270);
-			this.colDetail78.FieldName = StringTable.Get(3270);
-			this.colDetail78.Name = StringTable.Get(121913);
+			this.colDetail78.Caption = EmbeddedStrings.StringTable.GetString(3270);
+			this.colDetail78.FieldName = EmbeddedStrings.StringTable.GetString(3270);
+			this.colDetail78.Name = EmbeddedStrings.StringTable.GetString(121913);
 			this.colDetail78.Visible = true;
 			this.colDetail78.VisibleIndex = 73;
 			// 
 			// colDetail79
 			// 
-			this.colDetail79.Caption = StringTable.Get(3323);
-			this.colDetail79.FieldName = StringTable.Get(3323);
-			this.colDetail79.Name = StringTable.Get(121940);
+			this.colDetail79.Caption = EmbeddedStrings.StringTable.GetString(3323);
+			this.colDetail79.FieldName = EmbeddedStrings.StringTable.GetString(3323);
+			this.colDetail79.Name = EmbeddedStrings.StringTable.GetString(121940);
 			this.colDetail79.Visible = true;
 			this.colDetail79.VisibleIndex = 74;
 			// 
@@ -1615,9 +1615,9 @@ namespace ObveTra
 			this.Controls.Add(this.gcCreditNotes);
 			this.Controls.Add(this.pnlTop);
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
-			this.Icon = ((System.Drawing.Icon)(resources.GetObject(StringTable.Get(1459))));
-			this.Name = StringTable.Get(163856);
-			this.Text = StringTable.Get(14581);
+			this.Icon = ((System.Drawing.Icon)(resources.GetObject(EmbeddedStrings.StringTable.GetString(1459))));
+			this.Name = EmbeddedStrings.StringTable.GetString(163856);
+			this.Text = EmbeddedStrings.StringTable.GetString(14581);
 			((System.ComponentModel.ISupportInitialize)(this.dteTo.Properties.VistaTimeProperties)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.dteTo.Properties)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.dteFrom.Properties.VistaTimeProperties)).EndInit();

@@ -12,8 +12,8 @@ namespace ObveTra
 				int creditNoteID = 0;
 				// Returns 0 when no row is focused or the focused ID cell is null, so callers
 				// should treat 0 as no selection.
-				if (ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue(A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(163777)) != null) {
-					creditNoteID = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger((ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue(A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(163777))).ToString());
+				if (ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(163777)) != null) {
+					creditNoteID = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger((ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(163777))).ToString());
 				}
 				return creditNoteID;
 			}
@@ -22,8 +22,8 @@ namespace ObveTra
 			get {
 				string code = "";
 				// Returns an empty string under the same conditions as the ID getter.
-				if (ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue(A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(24920)) != null) {
-					code = (ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue(A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(24920))).ToString();
+				if (ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(24920)) != null) {
+					code = (ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(24920))).ToString();
 				}
 				return code;
 			}
@@ -49,10 +49,10 @@ namespace ObveTra
 						bool flag;
 						// The tick column is cast straight to bool, so a row whose value there is
 						// DBNull would throw rather than count as unticked.
-						flag = (bool)(dataRow[A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(116386)]);
+						flag = (bool)(dataRow[EmbeddedStrings.StringTable.GetString(116386)]);
 						if (flag) {
-							idList = idList + dataRow[A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(163777)].ToString() + A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(38163);
-							c2c4b927b4cf507eab65be9c0c2423c1a = c2c4b927b4cf507eab65be9c0c2423c1a + dataRow[A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(24920)].ToString() + A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(38163);
+							idList = idList + dataRow[EmbeddedStrings.StringTable.GetString(163777)].ToString() + EmbeddedStrings.StringTable.GetString(38163);
+							c2c4b927b4cf507eab65be9c0c2423c1a = c2c4b927b4cf507eab65be9c0c2423c1a + dataRow[EmbeddedStrings.StringTable.GetString(24920)].ToString() + EmbeddedStrings.StringTable.GetString(38163);
 						}
 					}
 				} finally {
@@ -94,7 +94,7 @@ namespace ObveTra
 				InitializeForm();
 				BindData();
 			} catch (Exception exception) {
-				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(exception.Message, exception.StackTrace, GetType().Name, A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(163879));
+				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(exception.Message, exception.StackTrace, GetType().Name, EmbeddedStrings.StringTable.GetString(163879));
 			}
 		}
 		private void fCreditNote_Resize(object sender, EventArgs e) {
@@ -112,7 +112,7 @@ namespace ObveTra
 				// applied on top of these column settings.
 				FormatGrid();
 				string text;
-				text = A.cab97020f746e7e9ac527db7f342c3769.c414764769774b6365ed1eecc5b120bdc + A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(163912) + A.cab97020f746e7e9ac527db7f342c3769.c18381f89944e311c09b00b90005cf6e5.ToString() + A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(115461);
+				text = GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(163912) + A.cab97020f746e7e9ac527db7f342c3769.c18381f89944e311c09b00b90005cf6e5.ToString() + EmbeddedStrings.StringTable.GetString(115461);
 				// The saved layout is applied only when its file exists, and the control shown
 				// with it is hidden otherwise.
 				if (System.IO.File.Exists(text)) {
@@ -125,16 +125,16 @@ namespace ObveTra
 				// The default range runs from the first of the current month to today; a saved
 				// range below overrides it.
 				dateTime = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1);
-				cf4c3d8f67140c7976c49b4fc0e032026.Properties.EditMask = A.cab97020f746e7e9ac527db7f342c3769.c7660f5d960523d2b8ef693c2e10a0c2d;
+				cf4c3d8f67140c7976c49b4fc0e032026.Properties.EditMask = GlobalVariable.AmountFormat;
 				cf4c3d8f67140c7976c49b4fc0e032026.DateTime = dateTime;
 				// Built from year, month and day so the end date carries no time of day.
 				dateTime = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
-				c4dbca896ce39509ec60e37a448052fad.Properties.EditMask = A.cab97020f746e7e9ac527db7f342c3769.c7660f5d960523d2b8ef693c2e10a0c2d;
+				c4dbca896ce39509ec60e37a448052fad.Properties.EditMask = GlobalVariable.AmountFormat;
 				c4dbca896ce39509ec60e37a448052fad.DateTime = dateTime;
 				FilterOption filterOption;
 				filterOption = new FilterOption();
 				FilterOptionInfo filterOptionInfo;
-				filterOptionInfo = filterOption.Get(A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(5176));
+				filterOptionInfo = filterOption.Get(EmbeddedStrings.StringTable.GetString(5176));
 				string[] array;
 				string[] array2;
 				// Saved options only replace the defaults when a stored record exists; each empty
@@ -145,7 +145,7 @@ namespace ObveTra
 						cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(c0c19a544454a9512ee357e40723670bb, filterOptionInfo.FilterOption2);
 					}
 					if (filterOptionInfo.FilterOption3 != "") {
-						c410cea36d35886c7f58ddf546892f411.Checked = (filterOptionInfo.FilterOption3 == A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(931) ? true : false);
+						c410cea36d35886c7f58ddf546892f411.Checked = (filterOptionInfo.FilterOption3 == EmbeddedStrings.StringTable.GetString(931) ? true : false);
 					}
 					if (filterOptionInfo.FilterOption4 != "") {
 						string text2;
@@ -170,37 +170,37 @@ namespace ObveTra
 					}
 				}
 			} catch (Exception exception) {
-				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(exception.Message, exception.StackTrace, GetType().Name, A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(5441));
+				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(exception.Message, exception.StackTrace, GetType().Name, EmbeddedStrings.StringTable.GetString(5441));
 			}
 		}
 		public void FormatGrid() {
 			try {
 				c36abe1f25fa48dc0817896a0bb6e9103.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-				c36abe1f25fa48dc0817896a0bb6e9103.DisplayFormat.FormatString = A.cab97020f746e7e9ac527db7f342c3769.c7660f5d960523d2b8ef693c2e10a0c2d;
+				c36abe1f25fa48dc0817896a0bb6e9103.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 				c4e7ffb5d689c55cb6d0fc9cd5c0d79b3.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-				c4e7ffb5d689c55cb6d0fc9cd5c0d79b3.DisplayFormat.FormatString = A.cab97020f746e7e9ac527db7f342c3769.c7660f5d960523d2b8ef693c2e10a0c2d;
+				c4e7ffb5d689c55cb6d0fc9cd5c0d79b3.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 				c1a06488334eccbeb13ac749dc02833c6.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-				c1a06488334eccbeb13ac749dc02833c6.DisplayFormat.FormatString = A.cab97020f746e7e9ac527db7f342c3769.cfd4b97358544bbb6bbdb4ddc5e4f2c93;
+				c1a06488334eccbeb13ac749dc02833c6.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 				c9381c2464a19aa6cfe7878ee5bce566e.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-				c9381c2464a19aa6cfe7878ee5bce566e.DisplayFormat.FormatString = A.cab97020f746e7e9ac527db7f342c3769.c7660f5d960523d2b8ef693c2e10a0c2d;
+				c9381c2464a19aa6cfe7878ee5bce566e.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 				ce2e2a78a29e176ba0629e8be5c22ebf3.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-				ce2e2a78a29e176ba0629e8be5c22ebf3.DisplayFormat.FormatString = A.cab97020f746e7e9ac527db7f342c3769.c7660f5d960523d2b8ef693c2e10a0c2d;
+				ce2e2a78a29e176ba0629e8be5c22ebf3.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 				c99ed3a64879f237693d52c3c24664d0a.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-				c99ed3a64879f237693d52c3c24664d0a.DisplayFormat.FormatString = A.cab97020f746e7e9ac527db7f342c3769.c7660f5d960523d2b8ef693c2e10a0c2d;
+				c99ed3a64879f237693d52c3c24664d0a.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 				c22de2e0136ba4377d0a8946e299c3055.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-				c22de2e0136ba4377d0a8946e299c3055.DisplayFormat.FormatString = A.cab97020f746e7e9ac527db7f342c3769.cfd4b97358544bbb6bbdb4ddc5e4f2c93;
+				c22de2e0136ba4377d0a8946e299c3055.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 				cf715a82d19ccf87747cda240a5969922.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-				cf715a82d19ccf87747cda240a5969922.DisplayFormat.FormatString = A.cab97020f746e7e9ac527db7f342c3769.cfd4b97358544bbb6bbdb4ddc5e4f2c93;
+				cf715a82d19ccf87747cda240a5969922.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 				c132248c56cbe39988fce9b2cffacf5de.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-				c132248c56cbe39988fce9b2cffacf5de.DisplayFormat.FormatString = A.cab97020f746e7e9ac527db7f342c3769.cfd4b97358544bbb6bbdb4ddc5e4f2c93;
+				c132248c56cbe39988fce9b2cffacf5de.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 				cc2ccacc963c02d15c7324b39496fcc05.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-				cc2ccacc963c02d15c7324b39496fcc05.DisplayFormat.FormatString = A.cab97020f746e7e9ac527db7f342c3769.c7660f5d960523d2b8ef693c2e10a0c2d;
+				cc2ccacc963c02d15c7324b39496fcc05.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 				c27218dffbdaa9b90c9234aba0673916b.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-				c27218dffbdaa9b90c9234aba0673916b.DisplayFormat.FormatString = A.cab97020f746e7e9ac527db7f342c3769.ce8d0399e366f1bd69125a5e7b11675b0;
+				c27218dffbdaa9b90c9234aba0673916b.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 				c62e7fc8293951085607b80ea2f342f5c.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-				c62e7fc8293951085607b80ea2f342f5c.DisplayFormat.FormatString = A.cab97020f746e7e9ac527db7f342c3769.ce8d0399e366f1bd69125a5e7b11675b0;
+				c62e7fc8293951085607b80ea2f342f5c.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 			} catch (Exception exception) {
-				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(exception.Message, exception.StackTrace, GetType().Name, A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(80733));
+				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(exception.Message, exception.StackTrace, GetType().Name, EmbeddedStrings.StringTable.GetString(80733));
 			}
 		}
 		private void ResizeControls() {
@@ -212,7 +212,7 @@ namespace ObveTra
 				// Keeps this control 20 pixels in from the right edge as the window width changes.
 				c7d21b285cdca7eb0a56de1d4d13c4aa3.Left = Width - c7d21b285cdca7eb0a56de1d4d13c4aa3.Width - 20;
 			} catch (Exception exception) {
-				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(exception.Message, exception.StackTrace, GetType().Name, A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(15228));
+				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(exception.Message, exception.StackTrace, GetType().Name, EmbeddedStrings.StringTable.GetString(15228));
 			}
 		}
 	}

@@ -64,7 +64,7 @@ namespace ObveTra
                 CultureInfo _CultureInfo = CultureInfo.CurrentCulture;
                 // The culture from settings replaces the current culture; an unknown culture name
                 // throws here, before any text is set.
-                _CultureInfo = CultureInfo.CreateSpecificCulture(S.SMInformation._Culture);
+                _CultureInfo = CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
 
                 // The keys are numeric strings. A key missing from the resource gives null, which
                 // leaves that caption empty rather than failing.

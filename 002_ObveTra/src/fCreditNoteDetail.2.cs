@@ -81,7 +81,7 @@ namespace ObveTra
                 if (objSetting.SelectInventoryMethod == 1)
                 {
                     c9df5388a805db2b73857f31152f648bc.ColumnEdit = ca40e7f196d03ea83c05aea0262a43a86;
-                    c9df5388a805db2b73857f31152f648bc.Caption = FindMessage.KeyWord(8209);
+                    c9df5388a805db2b73857f31152f648bc.Caption = EmbeddedStrings.StringTable.GetString(8209);
                     c9df5388a805db2b73857f31152f648bc.FieldName = Constant.ItemNoField;
                     c9df5388a805db2b73857f31152f648bc.AppearanceCell.TextOptions.HAlignment = HorzAlignment.Center;
                 }
@@ -95,7 +95,7 @@ namespace ObveTra
                 c0c7123280c47afb2a85c143e97372d9c = objSetting.TaxationFormula;
                 // The label shows the total tax percent with the tax percent format. It is built
                 // from the stored prefix plus two message keywords.
-                ce15366335c61a79811069f5e431f3f1a.Text = c76ece0c9999e621198cf1b84175bb469 + FindMessage.KeyWord(589) + objSetting.TaxPercentTotal.ToString(NumberFormat.TaxPercent) + FindMessage.KeyWord(5328);
+                ce15366335c61a79811069f5e431f3f1a.Text = c76ece0c9999e621198cf1b84175bb469 + EmbeddedStrings.StringTable.GetString(589) + objSetting.TaxPercentTotal.ToString(NumberFormat.TaxPercent) + EmbeddedStrings.StringTable.GetString(5328);
                 caada19a63aac1e196885bea36652d128 = objSetting.TaxPercentTotal;
 
                 #endregion  Tax Value
@@ -122,12 +122,12 @@ namespace ObveTra
                 // Only today's date is kept (time is midnight). Both date editors start from the
                 // same value.
                 DateTime objDate = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
-                c28b1c868dfdf31bc9451848ed3725836.Properties.EditMask = NumberFormat.DateFormat;
+                c28b1c868dfdf31bc9451848ed3725836.Properties.EditMask = GlobalVariable.DateFormat;
                 // The mask is set before the value so the date shows in the configured format
                 // straight away.
                 c28b1c868dfdf31bc9451848ed3725836.DateTime = objDate;
 
-                ceea32b861682577579dff5fd71cd5bc4.Properties.EditMask = NumberFormat.DateFormat;
+                ceea32b861682577579dff5fd71cd5bc4.Properties.EditMask = GlobalVariable.DateFormat;
                 ceea32b861682577579dff5fd71cd5bc4.DateTime = objDate;
 
                 #endregion Date
@@ -138,17 +138,17 @@ namespace ObveTra
                 // Every total field starts at zero in the amount format. For a new note nothing
                 // else fills them before lines are added.
                 var objTotalCell = new decimal(0);
-                c5d601ca8623593a29925891272d8cfa2.Text = objTotalCell.ToString(NumberFormat.Amount);
-                ccec77c06dc89bd7d1488ff867db5fa17.Text = objTotalCell.ToString(NumberFormat.Amount);
-                c0e5843a8e8641e5769bf7a51acb75e1f.Text = objTotalCell.ToString(NumberFormat.Amount);
-                cba9339469456c07078571cab8a4be54e.Text = objTotalCell.ToString(NumberFormat.Amount);
-                c850303f23681f12140a1f4f68f65e2ae.Text = objTotalCell.ToString(NumberFormat.Amount);
-                cec114944b5d2ffe2a25efbcd31faec04.Text = objTotalCell.ToString(NumberFormat.Amount);
-                c87d50d9e3050045f31bc7926686d97af.Text = objTotalCell.ToString(NumberFormat.Amount);
-                c1c9ae2b9c510af5fee412d1d86ac2b88.Text = objTotalCell.ToString(NumberFormat.Amount);
-                caa88ac7f8eeaed11f1d2950bf176ad00.Text = objTotalCell.ToString(NumberFormat.Amount);
-                c6cc718fc76fb08e512e0ab0d39d4bd0c.Text = objTotalCell.ToString(NumberFormat.Amount);
-                c96c76ee7505e5c4af2a369a623076daa.Text = objTotalCell.ToString(NumberFormat.Amount);
+                c5d601ca8623593a29925891272d8cfa2.Text = objTotalCell.ToString(GlobalVariable.AmountFormat);
+                ccec77c06dc89bd7d1488ff867db5fa17.Text = objTotalCell.ToString(GlobalVariable.AmountFormat);
+                c0e5843a8e8641e5769bf7a51acb75e1f.Text = objTotalCell.ToString(GlobalVariable.AmountFormat);
+                cba9339469456c07078571cab8a4be54e.Text = objTotalCell.ToString(GlobalVariable.AmountFormat);
+                c850303f23681f12140a1f4f68f65e2ae.Text = objTotalCell.ToString(GlobalVariable.AmountFormat);
+                cec114944b5d2ffe2a25efbcd31faec04.Text = objTotalCell.ToString(GlobalVariable.AmountFormat);
+                c87d50d9e3050045f31bc7926686d97af.Text = objTotalCell.ToString(GlobalVariable.AmountFormat);
+                c1c9ae2b9c510af5fee412d1d86ac2b88.Text = objTotalCell.ToString(GlobalVariable.AmountFormat);
+                caa88ac7f8eeaed11f1d2950bf176ad00.Text = objTotalCell.ToString(GlobalVariable.AmountFormat);
+                c6cc718fc76fb08e512e0ab0d39d4bd0c.Text = objTotalCell.ToString(GlobalVariable.AmountFormat);
+                c96c76ee7505e5c4af2a369a623076daa.Text = objTotalCell.ToString(GlobalVariable.AmountFormat);
 
                 #endregion Totalcell field
 
@@ -185,34 +185,34 @@ namespace ObveTra
             try
             {
                 cb1c16ac30c49f7d3994f8a14cc244a49.DisplayFormat.FormatType = FormatType.Numeric;
-                cb1c16ac30c49f7d3994f8a14cc244a49.DisplayFormat.FormatString = NumberFormat.Quantity;
+                cb1c16ac30c49f7d3994f8a14cc244a49.DisplayFormat.FormatString = GlobalVariable.QtyFormat;
 
                 cc974e1de8a6bf63ffc13399937b935f6.DisplayFormat.FormatType = FormatType.Numeric;
-                cc974e1de8a6bf63ffc13399937b935f6.DisplayFormat.FormatString = NumberFormat.UnitPrice;
+                cc974e1de8a6bf63ffc13399937b935f6.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 
                 ce62c3cc62e80441e8ae213fbe5e33d04.DisplayFormat.FormatType = FormatType.Numeric;
-                ce62c3cc62e80441e8ae213fbe5e33d04.DisplayFormat.FormatString = NumberFormat.Quantity;
+                ce62c3cc62e80441e8ae213fbe5e33d04.DisplayFormat.FormatString = GlobalVariable.QtyFormat;
 
                 cebac09ab74c1cc620d3512f762367fa4.DisplayFormat.FormatType = FormatType.Numeric;
-                cebac09ab74c1cc620d3512f762367fa4.DisplayFormat.FormatString = NumberFormat.ItemAmount;
+                cebac09ab74c1cc620d3512f762367fa4.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 
                 c2e10d5df868c18348fb2a57eda4e32c8.DisplayFormat.FormatType = FormatType.Numeric;
-                c2e10d5df868c18348fb2a57eda4e32c8.DisplayFormat.FormatString = NumberFormat.Quantity;
+                c2e10d5df868c18348fb2a57eda4e32c8.DisplayFormat.FormatString = GlobalVariable.QtyFormat;
 
                 cfa5d6385cb2c7130400edbf6a9733f41.DisplayFormat.FormatType = FormatType.Numeric;
-                cfa5d6385cb2c7130400edbf6a9733f41.DisplayFormat.FormatString = NumberFormat.Quantity;
+                cfa5d6385cb2c7130400edbf6a9733f41.DisplayFormat.FormatString = GlobalVariable.QtyFormat;
 
                 c3856c88bc2578793b88c7ff0fd450bf0.DisplayFormat.FormatType = FormatType.Numeric;
-                c3856c88bc2578793b88c7ff0fd450bf0.DisplayFormat.FormatString = NumberFormat.Quantity;
+                c3856c88bc2578793b88c7ff0fd450bf0.DisplayFormat.FormatString = GlobalVariable.QtyFormat;
 
                 cd2d8b25e4c7bfa48f9c661c88c7cb032.DisplayFormat.FormatType = FormatType.Numeric;
-                cd2d8b25e4c7bfa48f9c661c88c7cb032.DisplayFormat.FormatString = NumberFormat.Quantity;
+                cd2d8b25e4c7bfa48f9c661c88c7cb032.DisplayFormat.FormatString = GlobalVariable.QtyFormat;
 
                 c5209471fcb4b1debfabe85e30ffc2683.DisplayFormat.FormatType = FormatType.Numeric;
-                c5209471fcb4b1debfabe85e30ffc2683.DisplayFormat.FormatString = NumberFormat.ItemAmount;
+                c5209471fcb4b1debfabe85e30ffc2683.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 
                 c5a8a1110e724a7f2af69fef6b4fc767d.DisplayFormat.FormatType = FormatType.Numeric;
-                c5a8a1110e724a7f2af69fef6b4fc767d.DisplayFormat.FormatString = NumberFormat.ItemAmount;
+                c5a8a1110e724a7f2af69fef6b4fc767d.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
             }
             catch (Exception objExpetion)
             {

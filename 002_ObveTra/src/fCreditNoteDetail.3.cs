@@ -277,18 +277,18 @@ namespace ObveTra
                 this.commonFunction.SetComboBoxValueHandleInactive(this.cboSales, info.SalesID.ToString(), info.SalesName);
                 // Amounts use the shared amount format and the quantity uses the quantity format,
                 // so their displayed precision follows FormatSettings, not the stored values.
-                this.txtSubTotal.Text = info.SubTotal.ToString(FormatSettings.AmountFormat);
-                this.txtDiscount.Text = info.Discount.ToString(FormatSettings.AmountFormat);
-                this.txtTotalTax1.Text = info.TotalTax1.ToString(FormatSettings.AmountFormat);
-                this.txtTotalTax2.Text = info.TotalTax2.ToString(FormatSettings.AmountFormat);
-                this.txtTotalTax3.Text = info.TotalTax3.ToString(FormatSettings.AmountFormat);
-                this.txtTotalTax4.Text = info.TotalTax4.ToString(FormatSettings.AmountFormat);
-                this.txtTotalTax5.Text = info.TotalTax5.ToString(FormatSettings.AmountFormat);
-                this.txtAdditionalDiscount.Text = info.AdditionalDiscount.ToString(FormatSettings.AmountFormat);
-                this.txtShipping.Text = info.Shipping.ToString(FormatSettings.AmountFormat);
-                this.txtTaxAmount.Text = info.TaxAmount.ToString(FormatSettings.AmountFormat);
-                this.txtTotal.Text = info.Total.ToString(FormatSettings.AmountFormat);
-                this.txtTotalQuantity.Text = info.TotalQuantity.ToString(FormatSettings.QuantityFormat);
+                this.txtSubTotal.Text = info.SubTotal.ToString(GlobalVariable.AmountFormat);
+                this.txtDiscount.Text = info.Discount.ToString(GlobalVariable.AmountFormat);
+                this.txtTotalTax1.Text = info.TotalTax1.ToString(GlobalVariable.AmountFormat);
+                this.txtTotalTax2.Text = info.TotalTax2.ToString(GlobalVariable.AmountFormat);
+                this.txtTotalTax3.Text = info.TotalTax3.ToString(GlobalVariable.AmountFormat);
+                this.txtTotalTax4.Text = info.TotalTax4.ToString(GlobalVariable.AmountFormat);
+                this.txtTotalTax5.Text = info.TotalTax5.ToString(GlobalVariable.AmountFormat);
+                this.txtAdditionalDiscount.Text = info.AdditionalDiscount.ToString(GlobalVariable.AmountFormat);
+                this.txtShipping.Text = info.Shipping.ToString(GlobalVariable.AmountFormat);
+                this.txtTaxAmount.Text = info.TaxAmount.ToString(GlobalVariable.AmountFormat);
+                this.txtTotal.Text = info.Total.ToString(GlobalVariable.AmountFormat);
+                this.txtTotalQuantity.Text = info.TotalQuantity.ToString(GlobalVariable.QtyFormat);
                 this.txtNote.Text = info.Note;
                 // Each custom column value is bound to a text box, a combo box and a label.
                 // BindColumnValue decides which of the three it uses.

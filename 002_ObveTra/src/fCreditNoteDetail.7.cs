@@ -94,34 +94,34 @@ namespace ObveTra
                         // the stored amount keeps the rounding of that format. For example, 37 at
                         // 7.5 gives 2.775 before formatting. Parsing depends on the current
                         // culture reading back what it wrote.
-                        amount = decimal.Parse((quantity * vat1 / new decimal(100)).ToString(Global.WHTformat));
+                        amount = decimal.Parse((quantity * vat1 / new decimal(100)).ToString(GlobalVariable.AmountFormat));
                         rate = vat1;
                         break;
                     case 2:
                         {
                             decimal calculated = quantity * vat2 / new decimal(100);
-                            amount = decimal.Parse(calculated.ToString(Global.WHTformat));
+                            amount = decimal.Parse(calculated.ToString(GlobalVariable.AmountFormat));
                             rate = vat2;
                             break;
                         }
                     case 3:
                         {
                             decimal calculated = quantity * vat3 / new decimal(100);
-                            amount = decimal.Parse(calculated.ToString(Global.WHTformat));
+                            amount = decimal.Parse(calculated.ToString(GlobalVariable.AmountFormat));
                             rate = vat3;
                             break;
                         }
                     case 4:
                         {
                             decimal calculated = quantity * vat4 / new decimal(100);
-                            amount = decimal.Parse(calculated.ToString(Global.WHTformat));
+                            amount = decimal.Parse(calculated.ToString(GlobalVariable.AmountFormat));
                             rate = vat4;
                             break;
                         }
                     case 5:
                         {
                             decimal calculated = quantity * vat5 / new decimal(100);
-                            amount = decimal.Parse(calculated.ToString(Global.WHTformat));
+                            amount = decimal.Parse(calculated.ToString(GlobalVariable.AmountFormat));
                             rate = vat5;
                             break;
                         }
@@ -146,25 +146,25 @@ namespace ObveTra
                         // alone. For example, a quantity of 200 at a rate of 5 gives 10.
                         if (discountvisible == 1)
                         {
-                            amount = decimal.Parse((quantity * vat1 / new decimal(100)).ToString(Global.WHTformat));
+                            amount = decimal.Parse((quantity * vat1 / new decimal(100)).ToString(GlobalVariable.AmountFormat));
                         }
                         else
                         {
                             // The other branch adds amount to the quantity before applying the
                             // rate.
                             decimal calculated = (quantity + amount) * vat1 / new decimal(100);
-                            amount = decimal.Parse(calculated.ToString(Global.WHTformat));
+                            amount = decimal.Parse(calculated.ToString(GlobalVariable.AmountFormat));
                         }
                         rate = vat1;
                         break;
                     case 2:
                         if (discountvisible == 1)
                         {
-                            amount = decimal.Parse((quantity * vat2 / new decimal(100)).ToString(Global.WHTformat));
+                            amount = decimal.Parse((quantity * vat2 / new decimal(100)).ToString(GlobalVariable.AmountFormat));
                         }
                         else
                         {
-                            amount = decimal.Parse(((quantity + amount) * vat2 / new decimal(100)).ToString(Global.WHTformat));
+                            amount = decimal.Parse(((quantity + amount) * vat2 / new decimal(100)).ToString(GlobalVariable.AmountFormat));
                         }
                         rate = vat2;
                         break;
@@ -172,11 +172,11 @@ namespace ObveTra
                         if (discountvisible == 1)
                         {
                             decimal calculated = quantity * vat3 / new decimal(100);
-                            amount = decimal.Parse(calculated.ToString(Global.WHTformat));
+                            amount = decimal.Parse(calculated.ToString(GlobalVariable.AmountFormat));
                         }
                         else
                         {
-                            amount = decimal.Parse(((quantity + amount) * vat3 / new decimal(100)).ToString(Global.WHTformat));
+                            amount = decimal.Parse(((quantity + amount) * vat3 / new decimal(100)).ToString(GlobalVariable.AmountFormat));
                         }
                         rate = vat3;
                         break;
@@ -184,12 +184,12 @@ namespace ObveTra
                         if (discountvisible == 1)
                         {
                             decimal calculated = quantity * vat4 / new decimal(100);
-                            amount = decimal.Parse(calculated.ToString(Global.WHTformat));
+                            amount = decimal.Parse(calculated.ToString(GlobalVariable.AmountFormat));
                         }
                         else
                         {
                             decimal calculated = (quantity + amount) * vat4 / new decimal(100);
-                            amount = decimal.Parse(calculated.ToString(Global.WHTformat));
+                            amount = decimal.Parse(calculated.ToString(GlobalVariable.AmountFormat));
                         }
                         rate = vat4;
                         break;
@@ -197,12 +197,12 @@ namespace ObveTra
                         if (discountvisible == 1)
                         {
                             decimal calculated = quantity * vat5 / new decimal(100);
-                            amount = decimal.Parse(calculated.ToString(Global.WHTformat));
+                            amount = decimal.Parse(calculated.ToString(GlobalVariable.AmountFormat));
                         }
                         else
                         {
                             decimal calculated = (quantity + amount) * vat5 / new decimal(100);
-                            amount = decimal.Parse(calculated.ToString(Global.WHTformat));
+                            amount = decimal.Parse(calculated.ToString(GlobalVariable.AmountFormat));
                         }
                         rate = vat5;
                         break;
@@ -269,14 +269,14 @@ namespace ObveTra
             {
                 // The directory is created first because SaveLayoutToXml fails when its folder
                 // does not exist.
-                string layoutDirectory = Global.apppath + NS.m("layout");
+                string layoutDirectory = GlobalVariable.AppPath + NS.m("layout");
                 if (!Directory.Exists(layoutDirectory))
                 {
                     DirectoryInfo createdDirectory = Directory.CreateDirectory(layoutDirectory);
                 }
                 // The file name joins the layout folder name and the current extra field name with
                 // no separator. Each extra field configuration keeps its own layout file.
-                string layoutFile = Global.apppath + NS.m("layout") + Global.curextrafieldname.ToString() + NS.m(".xml");
+                string layoutFile = GlobalVariable.AppPath + NS.m("layout") + Global.curextrafieldname.ToString() + NS.m(".xml");
 
                 grdview.SaveLayoutToXml(layoutFile);
             }

@@ -67,11 +67,11 @@ namespace ObveTra
                             ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue(colInventoryID1, ValInventoryID);
                             ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue(colCode, txCode[j]);
                             ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue(colDescription, txName[j]);
-                            ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue(colQty, 1.ToString(ESysLib.SysConst.QuantityFormat));
+                            ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue(colQty, 1.ToString(GlobalVariable.QtyFormat));
                             ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue(colUnit, txUnitName[j]);
                             ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue(colUnitPrice, txUnitPrice[j]);
-                            ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue(colDiscount, 0.ToString(ESysLib.SysConst.DiscountFormat));
-                            ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue(colAmount, 0.ToString(ESysLib.SysConst.Currency));
+                            ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue(colDiscount, 0.ToString(GlobalVariable.AmountFormat));
+                            ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue(colAmount, 0.ToString(GlobalVariable.AmountFormat));
                             // When this flag is 1, each item's own default taxes are used and an
                             // empty tax ID leaves the cell's current value unchanged. Otherwise
                             // every line gets the same two form-level tax IDs.
@@ -107,11 +107,11 @@ namespace ObveTra
                             ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Iv, colInventoryID1, ValInventoryID);
                             ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Iv, colCode, txCode[j]);
                             ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Iv, colDescription, txName[j]);
-                            ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Iv, colQty, 1.ToString(ESysLib.SysConst.QuantityFormat));
+                            ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Iv, colQty, 1.ToString(GlobalVariable.QtyFormat));
                             ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Iv, colUnit, txUnitName[j]);
                             ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Iv, colUnitPrice, txUnitPrice[j]);
-                            ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Iv, colDiscount, 0.ToString(ESysLib.SysConst.DiscountFormat));
-                            ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Iv, colAmount, 0.ToString(ESysLib.SysConst.Currency));
+                            ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Iv, colDiscount, 0.ToString(GlobalVariable.AmountFormat));
+                            ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Iv, colAmount, 0.ToString(GlobalVariable.AmountFormat));
                             if (ce8d2fdd80849b4ea2da981271e66b158 == 1)
                             {
                                 if (taxID1[j] != "")
@@ -166,7 +166,7 @@ namespace ObveTra
                     Amount = Amount + cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(dr[colAmount.FieldName].ToString());
                 }
 
-                ccec77c06dc89bd7d1488ff867db5fa17.Text = Amount.ToString(ESysLib.SysConst.Currency);
+                ccec77c06dc89bd7d1488ff867db5fa17.Text = Amount.ToString(GlobalVariable.AmountFormat);
 
                 CalculateTotals();
                 CalculateTax();
@@ -194,8 +194,8 @@ namespace ObveTra
                     TotalQty = TotalQty + cd6755c31af6773d4e2bcb8671c6943f4.GetDecimalQuantity(dr[colQty.FieldName].ToString());
                 }
 
-                c5d601ca8623593a29925891272d8cfa2.Text = TotalAmount.ToString(ESysLib.SysConst.Currency);
-                ce032e3ca20ad06d5ebd5c8c5c50502c7.Text = TotalQty.ToString(ESysLib.SysConst.QuantityFormat);
+                c5d601ca8623593a29925891272d8cfa2.Text = TotalAmount.ToString(GlobalVariable.AmountFormat);
+                ce032e3ca20ad06d5ebd5c8c5c50502c7.Text = TotalQty.ToString(GlobalVariable.QtyFormat);
             }
             catch (Exception ex)
             {
@@ -271,11 +271,11 @@ namespace ObveTra
                     }
                 }
 
-                c87d50d9e3050045f31bc7926686d97af.Text = TaxAmount.ToString(ESysLib.SysConst.Currency);
-                c1c9ae2b9c510af5fee412d1d86ac2b88.Text = TaxAmount2.ToString(ESysLib.SysConst.Currency);
-                caa88ac7f8eeaed11f1d2950bf176ad00.Text = TaxAmount3.ToString(ESysLib.SysConst.Currency);
-                c6cc718fc76fb08e512e0ab0d39d4bd0c.Text = TaxAmount4.ToString(ESysLib.SysConst.Currency);
-                c96c76ee7505e5c4af2a369a623076daa.Text = TaxAmount5.ToString(ESysLib.SysConst.Currency);
+                c87d50d9e3050045f31bc7926686d97af.Text = TaxAmount.ToString(GlobalVariable.AmountFormat);
+                c1c9ae2b9c510af5fee412d1d86ac2b88.Text = TaxAmount2.ToString(GlobalVariable.AmountFormat);
+                caa88ac7f8eeaed11f1d2950bf176ad00.Text = TaxAmount3.ToString(GlobalVariable.AmountFormat);
+                c6cc718fc76fb08e512e0ab0d39d4bd0c.Text = TaxAmount4.ToString(GlobalVariable.AmountFormat);
+                c96c76ee7505e5c4af2a369a623076daa.Text = TaxAmount5.ToString(GlobalVariable.AmountFormat);
             }
             catch (Exception ex)
             {
@@ -293,7 +293,7 @@ namespace ObveTra
             {
                 DevExpress.XtraEditors.TextEdit txtBox = (DevExpress.XtraEditors.TextEdit)sender;
                 decimal txtBoxValue = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(txtBox.Text);
-                txtBox.Text = txtBoxValue.ToString(ESysLib.SysConst.Currency);
+                txtBox.Text = txtBoxValue.ToString(GlobalVariable.AmountFormat);
             }
             catch (Exception ex)
             {
@@ -376,12 +376,12 @@ namespace ObveTra
                 // treats the field as a percentage; a rate of 0 gives no standard tax.
                 decimal StandardTaxAmount = caada19a63aac1e196885bea36652d128 / 100 * Totals;
 
-                c850303f23681f12140a1f4f68f65e2ae.Text = StandardTaxAmount.ToString(ESysLib.SysConst.Currency);
+                c850303f23681f12140a1f4f68f65e2ae.Text = StandardTaxAmount.ToString(GlobalVariable.AmountFormat);
 
                 // The same sum as Totals plus StandardTaxAmount. Any change to the terms has to be
                 // made in both expressions.
                 decimal _TotalAmount = TotalAmount + TotalAmount2 + TotalAmount3 + TotalAmount4 + TotalAmount5 + TotalAmount6 - DownPayment + Additional + StandardTaxAmount;
-                cec114944b5d2ffe2a25efbcd31faec04.Text = _TotalAmount.ToString(ESysLib.SysConst.Currency);
+                cec114944b5d2ffe2a25efbcd31faec04.Text = _TotalAmount.ToString(GlobalVariable.AmountFormat);
 
                 // The amount in words is refreshed only when EnglishPrint is 1. Otherwise the
                 // label keeps its last text even after the total changes.

@@ -175,27 +175,27 @@ namespace ObveTra
                 if (info.HasTax1)
                 {
                     DevExpress.Utils.ToolTipItem item = btnRefresh.SuperTip.Items.Add(
-                           strTaxName + " " + info.TaxName1 + "   " + strTaxPercent + " " + info.TaxPercent1.ToString(AppConfig.FormatDefault) + " % ");
+                           strTaxName + " " + info.TaxName1 + "   " + strTaxPercent + " " + info.TaxPercent1.ToString(GlobalVariable.AmountFormat) + " % ");
                 }
                 if (info.HasTax2)
                 {
                     DevExpress.Utils.ToolTipItem item = btnRefresh.SuperTip.Items.Add(
-                        strTaxName + " " + info.TaxName2 + "   " + strTaxPercent + " " + info.TaxPercent2.ToString(AppConfig.FormatDefault) + " % ");
+                        strTaxName + " " + info.TaxName2 + "   " + strTaxPercent + " " + info.TaxPercent2.ToString(GlobalVariable.AmountFormat) + " % ");
                 }
                 if (info.HasTax3)
                 {
                     DevExpress.Utils.ToolTipItem item = btnRefresh.SuperTip.Items.Add(
-                        strTaxName + " " + info.TaxName3 + "   " + strTaxPercent + " " + info.TaxPercent3.ToString(AppConfig.FormatDefault) + " % ");
+                        strTaxName + " " + info.TaxName3 + "   " + strTaxPercent + " " + info.TaxPercent3.ToString(GlobalVariable.AmountFormat) + " % ");
                 }
                 if (info.HasTax4)
                 {
                     DevExpress.Utils.ToolTipItem item = btnRefresh.SuperTip.Items.Add(
-                        strTaxName + " " + info.TaxName4 + "   " + strTaxPercent + " " + info.TaxPercent4.ToString(AppConfig.FormatDefault) + " % ");
+                        strTaxName + " " + info.TaxName4 + "   " + strTaxPercent + " " + info.TaxPercent4.ToString(GlobalVariable.AmountFormat) + " % ");
                 }
                 if (info.HasTax5)
                 {
                     DevExpress.Utils.ToolTipItem item = btnRefresh.SuperTip.Items.Add(
-                        strTaxName + " " + info.TaxName5 + "   " + strTaxPercent + " " + info.TaxPercent5.ToString(AppConfig.FormatDefault) + " % ");
+                        strTaxName + " " + info.TaxName5 + "   " + strTaxPercent + " " + info.TaxPercent5.ToString(GlobalVariable.AmountFormat) + " % ");
                 }
 
                 string strDate, strMonth;
@@ -230,7 +230,7 @@ namespace ObveTra
             {
                 // Errors are logged and swallowed, so the form still opens with whatever texts
                 // were set before the failure.
-                Utility.ErrorLog(err.Message, err.StackTrace, this.GetType().Name, "BindLanguage");
+                new CommonFunction().ErrorLog(err.Message, err.StackTrace, this.GetType().Name, "BindLanguage");
             }
         }
         public void BindLanguageFormTitle()
@@ -250,7 +250,7 @@ namespace ObveTra
             }
             catch (Exception err)
             {
-                Utility.ErrorLog(err.Message, err.StackTrace, this.GetType().Name, "BindLanguageFormTitle");
+                new CommonFunction().ErrorLog(err.Message, err.StackTrace, this.GetType().Name, "BindLanguageFormTitle");
             }
         }
 

@@ -375,10 +375,10 @@ namespace ObveTra
 
                     // The title is built from txtCode after BindData has run, so the data must be
                     // bound first or the title shows an empty code.
-                    this.Text = FormTitle + A.StringDecryptor.Decrypt(7564) + txtCode.Text;
+                    this.Text = FormTitle + EmbeddedStrings.StringTable.GetString(7564) + txtCode.Text;
 
                     // Recent Document
-                    cf.AddRecentDocument(A.StringDecryptor.Decrypt(14581), CreditNoteID, txtCode.Text, (RibbonForm)MdiParent);
+                    cf.AddRecentDocument(EmbeddedStrings.StringTable.GetString(14581), CreditNoteID, txtCode.Text, (RibbonForm)MdiParent);
                 }
                 else
                 {
@@ -410,7 +410,7 @@ namespace ObveTra
             catch (Exception ex)
             {
                 // Error Log
-                cf.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, A.StringDecryptor.Decrypt(269040));
+                cf.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, EmbeddedStrings.StringTable.GetString(269040));
             }
         }
 

@@ -360,7 +360,7 @@ namespace ObveTra
             // btnDeleteLayout
             // 
             this.btnDeleteLayout.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnDeleteLayout.EditValue = global::ObveTra.FuncPub.pasImageList.RestoreOriginal;
+            this.btnDeleteLayout.EditValue = ObveTra.Properties.Resources.RestoreOriginal;
             this.btnDeleteLayout.Location = new System.Drawing.Point(685, 9);
             this.btnDeleteLayout.Name = "btnDeleteLayout";
             this.btnDeleteLayout.Properties.Appearance.BackColor = System.Drawing.Color.Transparent;

@@ -39,7 +39,7 @@ namespace ObveTra
             DevExpress.Skins.SkinManager.EnableFormSkins();
 
             // Apply the current theme name.
-            DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(FuncPub.pasCommon.sSkinName);
+            DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(GlobalVariable.SkinName);
             this.Load += new EventHandler(fCreditNoteFind_Load);
             this.ClientSizeChanged += new EventHandler(fCreditNoteFind_ClientSizeChanged);
             btnList.Click += new EventHandler(btnList_Click);
@@ -89,14 +89,14 @@ namespace ObveTra
                 // become the combo texts below, so it must run before the combo table is built.
                 FillLanguage();
                 gvCreditNoteSeqNo.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-                gvCreditNoteSeqNo.DisplayFormat.FormatString = FuncPub.pasCommon.sDatePartOfDateFormat;
+                gvCreditNoteSeqNo.DisplayFormat.FormatString = GlobalVariable.DateFormat;
                 gvCancellationFlag.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                gvCancellationFlag.DisplayFormat.FormatString = FuncPub.pasCommon.sLegalAmountFormat;
+                gvCancellationFlag.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 
                 // The layout file is per user ID. The same path is built again when saving and
                 // when deleting, so all three must stay identical or restore, save and reset will
                 // use different files.
-                string Layout = FuncPub.pasCommon.sBaseLocalDatabasePath + @".\Layout\Grid_" + FuncPub.pasCommon.iUserID.ToString() + ".xml";
+                string Layout = GlobalVariable.AppPath + @".\Layout\Grid_" + GlobalVariable.UserID.ToString() + ".xml";
                 if (System.IO.File.Exists(Layout))
                 {
                     //restore the grid view layout
@@ -112,9 +112,9 @@ namespace ObveTra
                 // midnight. For example, on the 15th the range is the 1st to the 15th.
                 DateTime FiscalDateFrom = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1);
                 DateTime FiscalDateTo = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
-                txtDateFrom.Properties.EditMask = FuncPub.pasCommon.sDatePartOfDateFormat;
+                txtDateFrom.Properties.EditMask = GlobalVariable.DateFormat;
                 txtDateFrom.DateTime = FiscalDateFrom;
-                txtDateTo.Properties.EditMask = FuncPub.pasCommon.sDatePartOfDateFormat;
+                txtDateTo.Properties.EditMask = GlobalVariable.DateFormat;
                 txtDateTo.DateTime = FiscalDateTo;
 
                 // Value holds the fixed key passed to the query ("All", "NotCanceled",
@@ -173,7 +173,7 @@ namespace ObveTra
                 //Get or set the culture information.
                 CultureInfo cultureInfo = Thread.CurrentThread.CurrentCulture;
                 //Creates a culture object based on the language identifier.
-                cultureInfo = CultureInfo.CreateSpecificCulture(FuncPub.pasCommon.sMultiLanguageName);
+                cultureInfo = CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
                 //read resource file according this culture setting
                 ResourceManager rmFormName = new ResourceManager("ObveTra.Resource.fCreditNoteFind", Assembly.GetExecutingAssembly());
                 // Every lookup passes the culture built from sMultiLanguageName, so the text
@@ -323,14 +323,14 @@ namespace ObveTra
             // away and the reset button becomes visible.
             try
             {
-                string layoutSaveDirectory = FuncPub.pasCommon.sBaseLocalDatabasePath + @".\Layout";
+                string layoutSaveDirectory = GlobalVariable.AppPath + @".\Layout";
                 // SaveLayoutToXml needs the folder to exist, so it is created on first use.
                 if (!System.IO.Directory.Exists(layoutSaveDirectory))
                 {
                     System.IO.Directory.CreateDirectory(layoutSaveDirectory);
                 }//if (!System.IO.Directory.Exists(layoutSaveDirectory))
 
-                String Layout = FuncPub.pasCommon.sBaseLocalDatabasePath + @".\Layout\Grid_" + FuncPub.pasCommon.iUserID.ToString() + ".xml";
+                String Layout = GlobalVariable.AppPath + @".\Layout\Grid_" + GlobalVariable.UserID.ToString() + ".xml";
 
                 //save the grid view layout
                 gvGridView1.SaveLayoutToXml(Layout);
@@ -350,7 +350,7 @@ namespace ObveTra
                     sAppConfirm + "\n\t", sAppMessage, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (oDialogResult == DialogResult.Yes)
                 {
-                    String Layout = FuncPub.pasCommon.sBaseLocalDatabasePath + @".\Layout\Grid_" + FuncPub.pasCommon.iUserID.ToString() + ".xml";
+                    String Layout = GlobalVariable.AppPath + @".\Layout\Grid_" + GlobalVariable.UserID.ToString() + ".xml";
                     // The file is deleted only when it exists. The form then closes so that the
                     // next opening builds the grid from the designer layout.
                     if (System.IO.File.Exists(Layout))

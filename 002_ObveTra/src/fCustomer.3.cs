@@ -131,7 +131,7 @@ namespace ObveTra
             {
                 // Any failure is only logged. The form stays open with whatever the lookup held
                 // before.
-                Utility.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindDropDownColumn()");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindDropDownColumn()");
             }
 
         }
@@ -156,7 +156,7 @@ namespace ObveTra
             catch (Exception ex)
             {
                 // After a failed load, the error is logged and nothing is shown to the user.
-                Utility.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindData()");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindData()");
             }
 
         }
@@ -185,7 +185,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                Utility.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnRefresh_Click()");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnRefresh_Click()");
             }
         }
 
@@ -202,7 +202,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                Utility.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnRefresh_KeyDown()");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnRefresh_KeyDown()");
             }
         }
 
@@ -348,7 +348,7 @@ namespace ObveTra
 
             catch (Exception ex)
             {
-                Utility.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "ExportToExcel()");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "ExportToExcel()");
             }
         }
 
@@ -361,7 +361,7 @@ namespace ObveTra
             DataRow row = gridView1.GetDataRow(gridView1.FocusedRowHandle);
 
             // The ID is converted through its text form by Utility.GetInteger.
-            return Utility.GetInteger(row["ID"].ToString());
+            return new CommonFunction().GetInteger(row["ID"].ToString());
         }
 
 

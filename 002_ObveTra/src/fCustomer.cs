@@ -318,7 +318,7 @@ namespace ObveTra
                 FormatGrid();
                 
                 //---for grid layout
-                string sFilePath = AppModule.GridCustomizeLayoutPath + this.Name + AppModule.UserID.ToString() + ".xml";
+                string sFilePath = AppModule.GridCustomizeLayoutPath + this.Name + GlobalVariable.UserID.ToString() + ".xml";
                 // The saved layout is applied only after FormatGrid has run, so any display format
                 // stored in that file replaces the one set there. picTextLayout is shown only
                 // while a saved layout exists.
@@ -368,28 +368,28 @@ namespace ObveTra
             try
             {
                 this.colCreditLimit.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                this.colCreditLimit.DisplayFormat.FormatString = AppModule.gsInteger;
+                this.colCreditLimit.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 
                 this.colCreditUsed.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                this.colCreditUsed.DisplayFormat.FormatString = AppModule.gsInteger;
+                this.colCreditUsed.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 
                 this.colCreditBalance.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                this.colCreditBalance.DisplayFormat.FormatString = AppModule.gsInteger;
+                this.colCreditBalance.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 
                 this.colCreditPercentage.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-                this.colCreditPercentage.DisplayFormat.FormatString = AppModule.gsPercentage;
+                this.colCreditPercentage.DisplayFormat.FormatString = GlobalVariable.PercentageFormat;
 
                 this.colPaymentTerm.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                this.colPaymentTerm.DisplayFormat.FormatString = AppModule.gsInteger;
+                this.colPaymentTerm.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 
                 this.colMemberDiscount.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                this.colMemberDiscount.DisplayFormat.FormatString = AppModule.gsInteger;
+                this.colMemberDiscount.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 
                 this.colDiscount.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                this.colDiscount.DisplayFormat.FormatString = AppModule.gsInteger;
+                this.colDiscount.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 
                 this.colDiscountPercent.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-                this.colDiscountPercent.DisplayFormat.FormatString = AppModule.gsPercentage;
+                this.colDiscountPercent.DisplayFormat.FormatString = GlobalVariable.PercentageFormat;
             }
             catch (System.Exception ex)
             {

@@ -19,7 +19,7 @@ namespace ObveTra
                 // The culture always comes from GlobVar.myLanguageCountry, whatever CurrentCulture
                 // held. CreateSpecificCulture throws on an unknown name; the catch below then logs
                 // it and the form keeps its designer texts.
-                cultureSender = System.Globalization.CultureInfo.CreateSpecificCulture(GlobVar.myLanguageCountry);
+                cultureSender = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
 
                 System.Resources.ResourceManager rm = new System.Resources.ResourceManager("ObveTra.ResCustomer", System.Reflection.Assembly.GetExecutingAssembly());
                 caption = rm.GetString("caption", cultureSender);

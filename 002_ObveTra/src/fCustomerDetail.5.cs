@@ -59,7 +59,7 @@ namespace ObveTra
                 this.txtRemark.Text = mInfo.Remark;
                 // The logo file name is built from the customer ID plus the stored extension, so a
                 // logo only shows if a file with that exact name exists in the logo folder.
-                string path = Common.LogoPath + A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0xa97a9) + this.CustomerID.ToString() + mInfo.Extension;
+                string path = CommonFunction.LogoPath + EmbeddedStrings.StringTable.GetString(0xa97a9) + this.CustomerID.ToString() + mInfo.Extension;
                 // When no file is found the picture box keeps whatever image it had before; only
                 // the check box is cleared.
                 if (File.Exists(path))
@@ -77,7 +77,7 @@ namespace ObveTra
             }
             catch (Exception exception)
             {
-                this.cboserver.ErrorLog(exception.Message, exception.StackTrace, base.GetType().Name, A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0x1cab));
+                this.cboserver.ErrorLog(exception.Message, exception.StackTrace, base.GetType().Name, EmbeddedStrings.StringTable.GetString(0x1cab));
             }
         }
 
@@ -94,7 +94,7 @@ namespace ObveTra
             }
             catch (Exception exception)
             {
-                this.cboserver.ErrorLog(exception.Message, exception.StackTrace, base.GetType().Name, A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0x434fe));
+                this.cboserver.ErrorLog(exception.Message, exception.StackTrace, base.GetType().Name, EmbeddedStrings.StringTable.GetString(0x434fe));
             }
         }
 
@@ -107,11 +107,11 @@ namespace ObveTra
                 this.grdInvoice.DataSource = dt;
                 // The label shows the caption followed by the row count between two fixed pieces
                 // of text, so an empty list shows a count of 0.
-                this.lblCountInvoice.Text = this.strInvoice + A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0x739a) + dt.Rows.Count.ToString() + A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0x739f);
+                this.lblCountInvoice.Text = this.strInvoice + EmbeddedStrings.StringTable.GetString(0x739a) + dt.Rows.Count.ToString() + EmbeddedStrings.StringTable.GetString(0x739f);
             }
             catch (Exception exception)
             {
-                this.cboserver.ErrorLog(exception.Message, exception.StackTrace, base.GetType().Name, A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0x28679));
+                this.cboserver.ErrorLog(exception.Message, exception.StackTrace, base.GetType().Name, EmbeddedStrings.StringTable.GetString(0x28679));
             }
         }
 
@@ -122,11 +122,11 @@ namespace ObveTra
                 CreditNote obj2 = new CreditNote();
                 DataTable dt = obj2.ListByCustomer(this.CustomerID).Tables[0];
                 this.grdCreditNote.DataSource = dt;
-                this.lblCountCreditNote.Text = this.strCreditNote + A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0x739a) + dt.Rows.Count.ToString() + A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0x739f);
+                this.lblCountCreditNote.Text = this.strCreditNote + EmbeddedStrings.StringTable.GetString(0x739a) + dt.Rows.Count.ToString() + EmbeddedStrings.StringTable.GetString(0x739f);
             }
             catch (Exception exception)
             {
-                this.cboserver.ErrorLog(exception.Message, exception.StackTrace, base.GetType().Name, A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0xa97c8));
+                this.cboserver.ErrorLog(exception.Message, exception.StackTrace, base.GetType().Name, EmbeddedStrings.StringTable.GetString(0xa97c8));
             }
         }
 
@@ -137,11 +137,11 @@ namespace ObveTra
                 Quotation obj2 = new Quotation();
                 DataTable dt = obj2.ListByCustomer(this.CustomerID).Tables[0];
                 this.grdQuotation.DataSource = dt;
-                this.lblCountQuotation.Text = this.strQuotation + A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0x739a) + dt.Rows.Count.ToString() + A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0x739f);
+                this.lblCountQuotation.Text = this.strQuotation + EmbeddedStrings.StringTable.GetString(0x739a) + dt.Rows.Count.ToString() + EmbeddedStrings.StringTable.GetString(0x739f);
             }
             catch (Exception exception)
             {
-                this.cboserver.ErrorLog(exception.Message, exception.StackTrace, base.GetType().Name, A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0x13d72));
+                this.cboserver.ErrorLog(exception.Message, exception.StackTrace, base.GetType().Name, EmbeddedStrings.StringTable.GetString(0x13d72));
             }
         }
 
@@ -154,7 +154,7 @@ namespace ObveTra
             }
             catch (Exception exception)
             {
-                this.cboserver.ErrorLog(exception.Message, exception.StackTrace, base.GetType().Name, A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0x43522));
+                this.cboserver.ErrorLog(exception.Message, exception.StackTrace, base.GetType().Name, EmbeddedStrings.StringTable.GetString(0x43522));
             }
         }
 
@@ -164,14 +164,14 @@ namespace ObveTra
             {
                 // The focused row's ID must parse as an integer; with no focused row the call
                 // throws and the error is logged, so nothing opens.
-                int invoiceID = int.Parse(this.grvInvoice.GetFocusedRowCellValue(A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0x7376)).ToString());
+                int invoiceID = int.Parse(this.grvInvoice.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(0x7376)).ToString());
                 // The MDI parent must be a RibbonForm; the cast throws otherwise and the open is
                 // logged as an error.
-                this.cboserver.OpenFile(A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0x142a), (RibbonForm) base.MdiParent, invoiceID);
+                this.cboserver.OpenFile(EmbeddedStrings.StringTable.GetString(0x142a), (RibbonForm) base.MdiParent, invoiceID);
             }
             catch (Exception exception)
             {
-                this.cboserver.ErrorLog(exception.Message, exception.StackTrace, base.GetType().Name, A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0x13df3));
+                this.cboserver.ErrorLog(exception.Message, exception.StackTrace, base.GetType().Name, EmbeddedStrings.StringTable.GetString(0x13df3));
             }
         }
         private void grvInvoice_RowCellStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowCellStyleEventArgs e)
@@ -207,19 +207,19 @@ namespace ObveTra
                 {
                     // Two columns are kept out of the bold styling for selected rows; the same
                     // pair is also kept out of the strikeout below.
-                    if ((e.Column.Name != A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0x13d8d)) && (e.Column.Name != A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0x43539)))
+                    if ((e.Column.Name != EmbeddedStrings.StringTable.GetString(0x13d8d)) && (e.Column.Name != EmbeddedStrings.StringTable.GetString(0x43539)))
                     {
                         e.Appearance.Font = new Font(e.Appearance.Font, FontStyle.Bold);
                     }
                 }
                 // This runs after the selection check so that a struck-out row that is selected
                 // gets bold and strikeout together instead of losing the bold.
-                if ((e.Column.Name != A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0x13d8d)) && (e.Column.Name != A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0x43539)))
+                if ((e.Column.Name != EmbeddedStrings.StringTable.GetString(0x13d8d)) && (e.Column.Name != EmbeddedStrings.StringTable.GetString(0x43539)))
                 {
                     // ToString on the cell value throws if the row has no value in this column;
                     // the catch below logs it for that cell only.
-                    string str = this.grvInvoice.GetRowCellValue(e.RowHandle, A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0x719f)).ToString();
-                    if (str == A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0x1518))
+                    string str = this.grvInvoice.GetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(0x719f)).ToString();
+                    if (str == EmbeddedStrings.StringTable.GetString(0x1518))
                     {
                         if (this.grvInvoice.IsRowSelected(e.RowHandle))
                         {
@@ -235,14 +235,14 @@ namespace ObveTra
                 }
                 // Red text is applied last, so it overrides the dark grey set at the top of the
                 // handler for the two named columns when the other cell matches.
-                if (((e.Column.Name == A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0x1d55a)) || (e.Column.Name == A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0x1d587))) && (this.grvInvoice.GetRowCellValue(e.RowHandle, A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0x1d598)).ToString() == A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0x3a3)))
+                if (((e.Column.Name == EmbeddedStrings.StringTable.GetString(0x1d55a)) || (e.Column.Name == EmbeddedStrings.StringTable.GetString(0x1d587))) && (this.grvInvoice.GetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(0x1d598)).ToString() == EmbeddedStrings.StringTable.GetString(0x3a3)))
                 {
                     e.Appearance.ForeColor = Color.Red;
                 }
             }
             catch (Exception exception)
             {
-                this.cboserver.ErrorLog(exception.Message, exception.StackTrace, base.GetType().Name, A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0x13daf));
+                this.cboserver.ErrorLog(exception.Message, exception.StackTrace, base.GetType().Name, EmbeddedStrings.StringTable.GetString(0x13daf));
             }
         }
         /// <summary>
@@ -253,10 +253,10 @@ namespace ObveTra
         {
             try
             {
-                int invoiceID = int.Parse(this.grvInvoice.GetFocusedRowCellValue(A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0x7376)).ToString());
+                int invoiceID = int.Parse(this.grvInvoice.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(0x7376)).ToString());
                 // The void flag must parse as an integer; a null or non-numeric cell throws here
                 // and the error is logged instead of opening anything.
-                int num2 = int.Parse(this.grvInvoice.GetFocusedRowCellValue(A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0x719f)).ToString());
+                int num2 = int.Parse(this.grvInvoice.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(0x719f)).ToString());
                 // A value of 1 marks the invoice as voided, so no receipt form is opened for it.
                 if (num2 == 1)
                 {
@@ -270,7 +270,7 @@ namespace ObveTra
                     // invoice; if several match, the last one found is the one focused.
                     foreach (Form form2 in base.MdiParent.MdiChildren)
                     {
-                        if (form2.Name == A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0x1cf84))
+                        if (form2.Name == EmbeddedStrings.StringTable.GetString(0x1cf84))
                         {
                             // The cast only runs after the name check, so a child form with this
                             // name is expected to be an fReceive; any other type would throw and
@@ -301,7 +301,7 @@ namespace ObveTra
             }
             catch (Exception exception)
             {
-                this.cboserver.ErrorLog(exception.Message, exception.StackTrace, base.GetType().Name, A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0x43584));
+                this.cboserver.ErrorLog(exception.Message, exception.StackTrace, base.GetType().Name, EmbeddedStrings.StringTable.GetString(0x43584));
             }
         }
 
@@ -309,12 +309,12 @@ namespace ObveTra
         {
             try
             {
-                int invoiceID = int.Parse(this.grvCreditNote.GetFocusedRowCellValue(A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0x27fc1)).ToString());
-                this.cboserver.OpenFile(A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0x1438), (RibbonForm) base.MdiParent, invoiceID);
+                int invoiceID = int.Parse(this.grvCreditNote.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(0x27fc1)).ToString());
+                this.cboserver.OpenFile(EmbeddedStrings.StringTable.GetString(0x1438), (RibbonForm) base.MdiParent, invoiceID);
             }
             catch (Exception exception)
             {
-                this.cboserver.ErrorLog(exception.Message, exception.StackTrace, base.GetType().Name, A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0xa9812));
+                this.cboserver.ErrorLog(exception.Message, exception.StackTrace, base.GetType().Name, EmbeddedStrings.StringTable.GetString(0xa9812));
             }
         }
 
@@ -343,14 +343,14 @@ namespace ObveTra
                     e.Appearance.BackColor = Color.White;
                 }
                 // Selected rows are bolded in every column except one named column.
-                if (this.grvCreditNote.IsRowSelected(e.RowHandle) && (e.Column.Name != A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0xa9346)))
+                if (this.grvCreditNote.IsRowSelected(e.RowHandle) && (e.Column.Name != EmbeddedStrings.StringTable.GetString(0xa9346)))
                 {
                     e.Appearance.Font = new Font(e.Appearance.Font, FontStyle.Bold);
                 }
             }
             catch (Exception exception)
             {
-                this.cboserver.ErrorLog(exception.Message, exception.StackTrace, base.GetType().Name, A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0xa97e5));
+                this.cboserver.ErrorLog(exception.Message, exception.StackTrace, base.GetType().Name, EmbeddedStrings.StringTable.GetString(0xa97e5));
             }
         }
 
@@ -358,12 +358,12 @@ namespace ObveTra
         {
             try
             {
-                int invoiceID = int.Parse(this.grvQuotation.GetFocusedRowCellValue(A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0x13ddc)).ToString());
-                this.cboserver.OpenFile(A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0x1431), (RibbonForm) base.MdiParent, invoiceID);
+                int invoiceID = int.Parse(this.grvQuotation.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(0x13ddc)).ToString());
+                this.cboserver.OpenFile(EmbeddedStrings.StringTable.GetString(0x1431), (RibbonForm) base.MdiParent, invoiceID);
             }
             catch (Exception exception)
             {
-                this.cboserver.ErrorLog(exception.Message, exception.StackTrace, base.GetType().Name, A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0xa986c));
+                this.cboserver.ErrorLog(exception.Message, exception.StackTrace, base.GetType().Name, EmbeddedStrings.StringTable.GetString(0xa986c));
             }
         }
 
@@ -391,14 +391,14 @@ namespace ObveTra
                 {
                     e.Appearance.BackColor = Color.White;
                 }
-                if (this.grvQuotation.IsRowSelected(e.RowHandle) && (e.Column.Name != A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0xa948b)))
+                if (this.grvQuotation.IsRowSelected(e.RowHandle) && (e.Column.Name != EmbeddedStrings.StringTable.GetString(0xa948b)))
                 {
                     e.Appearance.Font = new Font(e.Appearance.Font, FontStyle.Bold);
                 }
             }
             catch (Exception exception)
             {
-                this.cboserver.ErrorLog(exception.Message, exception.StackTrace, base.GetType().Name, A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0xa983f));
+                this.cboserver.ErrorLog(exception.Message, exception.StackTrace, base.GetType().Name, EmbeddedStrings.StringTable.GetString(0xa983f));
             }
         }
 
@@ -440,7 +440,7 @@ namespace ObveTra
             }
             catch (Exception exception)
             {                
-                this.cboserver.ErrorLog(exception.Message, exception.StackTrace, base.GetType().Name, A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0x1ca6d));
+                this.cboserver.ErrorLog(exception.Message, exception.StackTrace, base.GetType().Name, EmbeddedStrings.StringTable.GetString(0x1ca6d));
             }
         }
     }

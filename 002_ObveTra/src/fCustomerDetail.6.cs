@@ -66,7 +66,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                MyGeneral.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "cboPaymentTerms_EditValueChanged");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "cboPaymentTerms_EditValueChanged");
             }
         }
 
@@ -110,24 +110,24 @@ namespace ObveTra
 
                 // EditValue.ToString() throws when a combo has no value. The catch below then logs
                 // the error and Save returns 0.
-                custinfo.QuotationTemplateID = MyGeneral.GetInteger(cboQuotationTemplate.EditValue.ToString());
-                custinfo.InvoiceTemplateID = MyGeneral.GetInteger(cboInvoiceTemplate.EditValue.ToString());
-                custinfo.DeliveryNoteTemplateID = MyGeneral.GetInteger(cboDeliveryNoteTemplate.EditValue.ToString());
-                custinfo.CreditNoteTemplateID = MyGeneral.GetInteger(cboCreditNoteTemplate.EditValue.ToString()); 
-                custinfo.StatementTemplateID = MyGeneral.GetInteger(cboStatementTemplate.EditValue.ToString());
-                custinfo.ReceiptTemplateID = MyGeneral.GetInteger(cboReceiptTemplate.EditValue.ToString());
+                custinfo.QuotationTemplateID = new CommonFunction().GetInteger(cboQuotationTemplate.EditValue.ToString());
+                custinfo.InvoiceTemplateID = new CommonFunction().GetInteger(cboInvoiceTemplate.EditValue.ToString());
+                custinfo.DeliveryNoteTemplateID = new CommonFunction().GetInteger(cboDeliveryNoteTemplate.EditValue.ToString());
+                custinfo.CreditNoteTemplateID = new CommonFunction().GetInteger(cboCreditNoteTemplate.EditValue.ToString()); 
+                custinfo.StatementTemplateID = new CommonFunction().GetInteger(cboStatementTemplate.EditValue.ToString());
+                custinfo.ReceiptTemplateID = new CommonFunction().GetInteger(cboReceiptTemplate.EditValue.ToString());
 
-                custinfo.PaymentTermsID = MyGeneral.GetInteger(cboPaymentTerms.EditValue.ToString());
-                custinfo.PriceLevel = MyGeneral.GetInteger(cboPriceLevel.EditValue.ToString());
+                custinfo.PaymentTermsID = new CommonFunction().GetInteger(cboPaymentTerms.EditValue.ToString());
+                custinfo.PriceLevel = new CommonFunction().GetInteger(cboPriceLevel.EditValue.ToString());
 
-                custinfo.ColumnValue1 = MyGeneral.GetColumnValue(lbColumnValue1, cboColumnValue1, txtColumnValue1);
-                custinfo.ColumnValue2 = MyGeneral.GetColumnValue(lbColumnValue2, cboColumnValue2, txtColumnValue2);
-                custinfo.ColumnValue3 = MyGeneral.GetColumnValue(lbColumnValue3, cboColumnValue3, txtColumnValue3);
-                custinfo.ColumnValue4 = MyGeneral.GetColumnValue(lbColumnValue4, cboColumnValue4, txtColumnValue4);
-                custinfo.ColumnValue5 = MyGeneral.GetColumnValue(lbColumnValue5, cboColumnValue5, txtColumnValue5);
+                custinfo.ColumnValue1 = new CommonFunction().GetColumnValue(lbColumnValue1, cboColumnValue1, txtColumnValue1);
+                custinfo.ColumnValue2 = new CommonFunction().GetColumnValue(lbColumnValue2, cboColumnValue2, txtColumnValue2);
+                custinfo.ColumnValue3 = new CommonFunction().GetColumnValue(lbColumnValue3, cboColumnValue3, txtColumnValue3);
+                custinfo.ColumnValue4 = new CommonFunction().GetColumnValue(lbColumnValue4, cboColumnValue4, txtColumnValue4);
+                custinfo.ColumnValue5 = new CommonFunction().GetColumnValue(lbColumnValue5, cboColumnValue5, txtColumnValue5);
 
-                custinfo.DefaultTax = MyGeneral.GetInteger(cboDefaultTax.EditValue.ToString());
-                custinfo.DefaultTax2 = MyGeneral.GetInteger(cboDefaultTax2.EditValue.ToString());
+                custinfo.DefaultTax = new CommonFunction().GetInteger(cboDefaultTax.EditValue.ToString());
+                custinfo.DefaultTax2 = new CommonFunction().GetInteger(cboDefaultTax2.EditValue.ToString());
 
                 custinfo.Remark = txtRemark.Text;
 
@@ -175,7 +175,7 @@ namespace ObveTra
                     actlogbiz.Add(actloginfo);
                 }
 
-                MyGeneral.AddRecentDocument("fCustomer", CustomerID, txtName.Text, (RibbonForm)this.MdiParent);
+                new CommonFunction().AddRecentDocument("fCustomer", CustomerID, txtName.Text, (RibbonForm)this.MdiParent);
 
                 CustomerContact c = new CustomerContact();
                 CustomerContactInfo i = new CustomerContactInfo();
@@ -187,12 +187,12 @@ namespace ObveTra
 
                 foreach (DataRow dr in ds.Rows)
                 {
-                    int ContactID = MyGeneral.GetInteger(dr["CustomerContactID"].ToString());
+                    int ContactID = new CommonFunction().GetInteger(dr["CustomerContactID"].ToString());
                     String Name = dr["Name"].ToString();
                     String Email = dr["Email"].ToString();
                     String Phone = dr["Phone"].ToString();
                     String Fax = dr["Fax"].ToString();
-                    int ContactEdit = MyGeneral.GetInteger(dr["_ContactEdit"].ToString());
+                    int ContactEdit = new CommonFunction().GetInteger(dr["_ContactEdit"].ToString());
 
                     i.CustomerID = CustomerID;
                     i.Name = Name;
@@ -213,7 +213,7 @@ namespace ObveTra
 
                 // Photos are stored as <CustomerID><extension> in CustomerImages under the
                 // application path. For example, customer 42 with a .png source becomes "42.png".
-                string sPath = Program.AppPath + "\\CustomerImages\\";
+                string sPath = GlobalVariable.AppPath + "\\CustomerImages\\";
 
                 if (!I.Directory.Exists(sPath))
                 {
@@ -226,8 +226,8 @@ namespace ObveTra
                     {
                         if (cbPhoto.Checked)
                         {
-                            sPath = sPath + CustomerID.ToString() + MyGeneral.GetFileExtension(txtPhoto.Text);
-                            custinfo.Extension = MyGeneral.GetFileExtension(txtPhoto.Text);
+                            sPath = sPath + CustomerID.ToString() + new CommonFunction().GetFileExtension(txtPhoto.Text);
+                            custinfo.Extension = new CommonFunction().GetFileExtension(txtPhoto.Text);
                         }
 
                         custbiz.UpdatePhoto(custinfo);
@@ -261,7 +261,7 @@ namespace ObveTra
             {
                 // Failure returns 0. For a new customer, the row may already have been added
                 // before the exception.
-                MyGeneral.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, " save");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, " save");
                 return 0;
             }
         }
@@ -277,7 +277,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                MyGeneral.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "barButtonItem_ItemClick");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "barButtonItem_ItemClick");
             }
         }
 
@@ -292,7 +292,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                MyGeneral.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "bbiTemplateSetup_DownChanged");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "bbiTemplateSetup_DownChanged");
             }
         }
 
@@ -350,7 +350,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                MyGeneral.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "gvDetail_RowCellStyle");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "gvDetail_RowCellStyle");
             }
         }
 
@@ -375,7 +375,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                MyGeneral.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "gvDetail_CellValueChanged");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "gvDetail_CellValueChanged");
             }
         }
 
@@ -436,7 +436,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                MyGeneral.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "gvDetail_RowDeleting");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "gvDetail_RowDeleting");
             }
         }
 
@@ -460,7 +460,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                MyGeneral.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btPhoto_Click");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btPhoto_Click");
             }
         }
 
@@ -482,7 +482,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                MyGeneral.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "cbPhoto_CheckedChanged");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "cbPhoto_CheckedChanged");
             }
         }
 
@@ -502,7 +502,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                MyGeneral.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindAttachment");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindAttachment");
             }
         }
 
@@ -520,7 +520,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                MyGeneral.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "ReBindAdditionalInfo");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "ReBindAdditionalInfo");
             }
         }
     }

@@ -48,9 +48,9 @@ namespace ObveTra
                 // Only one column gets the balance colouring, but the amount is read from a field
                 // looked up separately, so the coloured column and the tested value need not be
                 // the same field.
-                if (e.Column.Name == A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56( 376429))
+                if (e.Column.Name == EmbeddedStrings.StringTable.GetString(376429))
                 {
-                    decimal decAmount = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(ccad23572a7d9d8d7343897066c4e00c4.GetRowCellValue(e.RowHandle, A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56( 29154)).ToString());
+                    decimal decAmount = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(ccad23572a7d9d8d7343897066c4e00c4.GetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(29154)).ToString());
                     // Zero and negative amounts keep the default grey. Only a strictly positive
                     // amount turns red.
                     if (decAmount > 0)
@@ -63,7 +63,7 @@ namespace ObveTra
             {
                 // Errors are logged and swallowed, because this handler runs for every cell on
                 // every repaint and an exception would recur on each paint.
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, GetType().Name,  A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56( 81327));
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, GetType().Name,  EmbeddedStrings.StringTable.GetString(81327));
             }
         }
 
@@ -79,9 +79,9 @@ namespace ObveTra
                 if (ccad23572a7d9d8d7343897066c4e00c4.RowCount != 0)
                 {
 
-                    if (ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue( A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56( 29459)) != null)
+                    if (ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue( EmbeddedStrings.StringTable.GetString(29459)) != null)
                     {
-                        int intCustomerID = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue( A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56( 29459)).ToString());
+                        int intCustomerID = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue( EmbeddedStrings.StringTable.GetString(29459)).ToString());
                         // Assumes the form is hosted as an MDI child of a RibbonForm. Otherwise
                         // the cast throws and the empty catch hides it.
                         RibbonForm frmMain = (RibbonForm)MdiParent;
@@ -114,7 +114,7 @@ namespace ObveTra
                 {
                     return;
                 }
-                if (objInfo.Column.Name == A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56( 112192))
+                if (objInfo.Column.Name == EmbeddedStrings.StringTable.GetString(112192))
                 {
 
                     // InColumn is true only for the header area, so clicks on data cells of the
@@ -126,7 +126,7 @@ namespace ObveTra
                         // select-all also affects customers not currently visible.
                         foreach (DataRow row in cf4b35d54014fe24019898e7145bcd42b.Rows)
                         {
-                            row[A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56( 116386)] = c1e37256251066ca1b93c5b765b359bce;
+                            row[EmbeddedStrings.StringTable.GetString(116386)] = c1e37256251066ca1b93c5b765b359bce;
                         }
                     }
 
@@ -134,7 +134,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, GetType().Name,  A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56( 120235));
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, GetType().Name,  EmbeddedStrings.StringTable.GetString(120235));
             }
         }
 
@@ -148,7 +148,7 @@ namespace ObveTra
             {
                 return;
             }
-            if (e.Column.Name == A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56( 112192))
+            if (e.Column.Name == EmbeddedStrings.StringTable.GetString(112192))
             {
                 // Clearing the inner elements stops the default caption and sort glyph being drawn
                 // under the checkbox. Setting Handled stops the grid painting over it afterwards.
@@ -165,7 +165,7 @@ namespace ObveTra
         /// </summary>
         private void gridView1_CustomColumnDisplayText(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventArgs e)
         {
-            if (e.Column.FieldName ==  A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56( 25902))
+            if (e.Column.FieldName ==  EmbeddedStrings.StringTable.GetString(25902))
             {
                 // Grid row handles below zero are not data rows, so no number is shown for them.
                 if (e.RowHandle < 0)
@@ -188,7 +188,7 @@ namespace ObveTra
         {
             try
             {
-                string strDirectory = A.cab97020f746e7e9ac527db7f342c3769.c414764769774b6365ed1eecc5b120bdc + A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56( 118152);
+                string strDirectory = GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(118152);
                 // The folder is created first because SaveLayoutToXml does not create missing
                 // directories.
                 if (!Directory.Exists(strDirectory))
@@ -196,13 +196,13 @@ namespace ObveTra
                     DirectoryInfo objDir = Directory.CreateDirectory(strDirectory);
                 }
 
-                string path = A.cab97020f746e7e9ac527db7f342c3769.c414764769774b6365ed1eecc5b120bdc + A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56( 376135) + A.cab97020f746e7e9ac527db7f342c3769.c18381f89944e311c09b00b90005cf6e5.ToString() + A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56( 115461);
+                string path = GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(376135) + A.cab97020f746e7e9ac527db7f342c3769.c18381f89944e311c09b00b90005cf6e5.ToString() + EmbeddedStrings.StringTable.GetString(115461);
                 ccad23572a7d9d8d7343897066c4e00c4.SaveLayoutToXml(path);
                 c7d21b285cdca7eb0a56de1d4d13c4aa3.Visible = true;
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, GetType().Name,  A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56( 118177));
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, GetType().Name,  EmbeddedStrings.StringTable.GetString(118177));
             }
         }
 
@@ -215,10 +215,10 @@ namespace ObveTra
         {
             try
             {
-                DialogResult result = XtraMessageBox.Show(c28ecd63edce00a99d49b7895800921f9 + A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56( 15495), c6c9fbe47ac45f0df8bf4ec5b68183fdf, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                DialogResult result = XtraMessageBox.Show(c28ecd63edce00a99d49b7895800921f9 + EmbeddedStrings.StringTable.GetString(15495), c6c9fbe47ac45f0df8bf4ec5b68183fdf, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (result == DialogResult.Yes)
                 {
-                    string path = A.cab97020f746e7e9ac527db7f342c3769.c414764769774b6365ed1eecc5b120bdc + A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56( 376135) + A.cab97020f746e7e9ac527db7f342c3769.c18381f89944e311c09b00b90005cf6e5.ToString() + A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56( 115461);
+                    string path = GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(376135) + A.cab97020f746e7e9ac527db7f342c3769.c18381f89944e311c09b00b90005cf6e5.ToString() + EmbeddedStrings.StringTable.GetString(115461);
                     if (File.Exists(path))
                     {
                         File.Delete(path);
@@ -229,7 +229,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, GetType().Name,  A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56( 120266));
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, GetType().Name,  EmbeddedStrings.StringTable.GetString(120266));
             }
         }
 
@@ -250,8 +250,8 @@ namespace ObveTra
                     {
                         // Int32.Parse throws on a null or non-numeric ID. The list branch uses
                         // GetInteger for each entry instead.
-                        int intCustomerID = Int32.Parse(ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue( A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56( 29459)).ToString());
-                        cd6755c31af6773d4e2bcb8671c6943f4.OpenFile(A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56( 5416), (RibbonForm)MdiParent, intCustomerID);
+                        int intCustomerID = Int32.Parse(ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue( EmbeddedStrings.StringTable.GetString(29459)).ToString());
+                        cd6755c31af6773d4e2bcb8671c6943f4.OpenFile(EmbeddedStrings.StringTable.GetString(5416), (RibbonForm)MdiParent, intCustomerID);
                     }
                 }
                 else
@@ -260,13 +260,13 @@ namespace ObveTra
                     foreach (string strCustomerID in CustomerIDs)
                     {
                         int intCustomerID = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(strCustomerID);
-                        cd6755c31af6773d4e2bcb8671c6943f4.OpenFile(A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56( 5416), (RibbonForm)MdiParent, intCustomerID);
+                        cd6755c31af6773d4e2bcb8671c6943f4.OpenFile(EmbeddedStrings.StringTable.GetString(5416), (RibbonForm)MdiParent, intCustomerID);
                     }
                 }
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, GetType().Name,  A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56( 30795));
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, GetType().Name,  EmbeddedStrings.StringTable.GetString(30795));
             }
         }
 
@@ -287,14 +287,14 @@ namespace ObveTra
                 {
                     if (strCustomerIDList == "")
                     {
-                        intCustomerID = Int32.Parse(ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue( A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56( 29459)).ToString());
+                        intCustomerID = Int32.Parse(ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue( EmbeddedStrings.StringTable.GetString(29459)).ToString());
                         StatementForm objStatementForm = new StatementForm();
                         objStatementForm.MdiParent = (RibbonForm)MdiParent;
                         objStatementForm.CustomerID = intCustomerID;
                         objStatementForm.DateFrom = dlg.dtDateFrom.DateTime;
                         objStatementForm.DateTo = dlg.dtDateTo.DateTime;
                         objStatementForm.Type = dlg.rdbType.EditValue.ToString();
-                        objStatementForm.Option =  A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56( 125681);
+                        objStatementForm.Option =  EmbeddedStrings.StringTable.GetString(125681);
                         objStatementForm.TemplateID = pTemplateID;
                         objStatementForm.Show();
                         // A non-zero template ID is saved as this customer's default, so the focus
@@ -321,7 +321,7 @@ namespace ObveTra
                             objStatementForm.DateFrom = dlg.dtDateFrom.DateTime;
                             objStatementForm.DateTo = dlg.dtDateTo.DateTime;
                             objStatementForm.Type = dlg.rdbType.EditValue.ToString();
-                            objStatementForm.Option =  A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56( 125681);
+                            objStatementForm.Option =  EmbeddedStrings.StringTable.GetString(125681);
                             objStatementForm.TemplateID = pTemplateID;
                             objStatementForm.Show();
                             if (pTemplateID != 0)
@@ -339,13 +339,13 @@ namespace ObveTra
                 {
                     // On cancel the focused customer is still returned, so the caller gets an ID
                     // even though nothing was printed.
-                    intCustomerID = Int32.Parse(ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue( A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56( 29459)).ToString());
+                    intCustomerID = Int32.Parse(ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue( EmbeddedStrings.StringTable.GetString(29459)).ToString());
                 }
                 return intCustomerID;
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, GetType().Name,  A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56( 25991));
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, GetType().Name,  EmbeddedStrings.StringTable.GetString(25991));
                 return 0;
             }
         }

@@ -146,14 +146,14 @@ namespace ObveTra
         {
             try
             {
-                string FilePath = PublicVariable.RootPath + "\\Setting\\Lay-Out";
+                string FilePath = GlobalVariable.AppPath + "\\Setting\\Lay-Out";
 
                 if (!Directory.Exists(FilePath))
                 {
                     DirectoryInfo di = Directory.CreateDirectory(FilePath);
                 }
 
-                string f = PublicVariable.RootPath + "\\Setting\\Lay-Out\\" + PublicVariable.EmpID.ToString() + "_DeliveryNoteListLayOut.xml";
+                string f = GlobalVariable.AppPath + "\\Setting\\Lay-Out\\" + GlobalVariable.UserID.ToString() + "_DeliveryNoteListLayOut.xml";
                 gridView1.SaveLayoutToXml(f);
                 pictureEdit1.Visible = true;
             }
@@ -178,7 +178,7 @@ namespace ObveTra
 
                 if (infor == DialogResult.Yes)
                 {
-                    string FilePath = PublicVariable.RootPath + "\\Setting\\Lay-Out\\" + PublicVariable.EmpID.ToString() + "_DeliveryNoteListLayOut.xml";
+                    string FilePath = GlobalVariable.AppPath + "\\Setting\\Lay-Out\\" + GlobalVariable.UserID.ToString() + "_DeliveryNoteListLayOut.xml";
                     if (File.Exists(FilePath))
                     {
                         File.Delete(FilePath);

@@ -449,9 +449,9 @@ namespace ObveTra
 				// overrides it.
 				DateTime dateTime = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1);
 				DateTime dateTime2 = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
-				deTransDateFrom.Properties.EditMask = EncryptConnectionString.CS_EDITDATE;
+				deTransDateFrom.Properties.EditMask = GlobalVariable.DateFormat;
 				deTransDateFrom.DateTime = dateTime;
-				deTransDateTo.Properties.EditMask = EncryptConnectionString.CS_EDITDATE;
+				deTransDateTo.Properties.EditMask = GlobalVariable.DateFormat;
 				deTransDateTo.DateTime = dateTime2;
 				FilterOption filterOption = new FilterOption();
 				// Remembered filters under the "SPDNTerm" key: 1 is the party name, 2 the status,
@@ -500,31 +500,31 @@ namespace ObveTra
 			try
 			{
 				colTransdate.DisplayFormat.FormatType = FormatType.DateTime;
-				colTransdate.DisplayFormat.FormatString = EncryptConnectionString.CS_EDITDATE;
+				colTransdate.DisplayFormat.FormatString = GlobalVariable.DateFormat;
 				colverifieddate.DisplayFormat.FormatType = FormatType.DateTime;
-				colverifieddate.DisplayFormat.FormatString = EncryptConnectionString.CS_EDITDATE;
+				colverifieddate.DisplayFormat.FormatString = GlobalVariable.DateFormat;
 				coltranstime.DisplayFormat.FormatType = FormatType.DateTime;
-				coltranstime.DisplayFormat.FormatString = EncryptConnectionString.CS_EDITDATE;
+				coltranstime.DisplayFormat.FormatString = GlobalVariable.DateFormat;
 				colunitprice1.DisplayFormat.FormatType = FormatType.Numeric;
-				colunitprice1.DisplayFormat.FormatString = EncryptConnectionString.CS_EDITNUMERIC;
+				colunitprice1.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 				coltotalamt1.DisplayFormat.FormatType = FormatType.Numeric;
-				coltotalamt1.DisplayFormat.FormatString = EncryptConnectionString.CS_EDITNUMERIC;
+				coltotalamt1.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 				coltransdate2.DisplayFormat.FormatType = FormatType.DateTime;
-				coltransdate2.DisplayFormat.FormatString = EncryptConnectionString.CS_EDITDATE;
+				coltransdate2.DisplayFormat.FormatString = GlobalVariable.DateFormat;
 				colprcsdate.DisplayFormat.FormatType = FormatType.DateTime;
-				colprcsdate.DisplayFormat.FormatString = EncryptConnectionString.CS_EDITDATE;
+				colprcsdate.DisplayFormat.FormatString = GlobalVariable.DateFormat;
 				colopenamt.DisplayFormat.FormatType = FormatType.Numeric;
-				colopenamt.DisplayFormat.FormatString = EncryptConnectionString.CS_EDITAMOUNT;
+				colopenamt.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 				colprcsdate1.DisplayFormat.FormatType = FormatType.DateTime;
-				colprcsdate1.DisplayFormat.FormatString = EncryptConnectionString.CS_EDITDATE;
+				colprcsdate1.DisplayFormat.FormatString = GlobalVariable.DateFormat;
 				colvatamt1.DisplayFormat.FormatType = FormatType.Numeric;
-				colvatamt1.DisplayFormat.FormatString = EncryptConnectionString.CS_EDITNUMERIC;
+				colvatamt1.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 				colgrandtotal1.DisplayFormat.FormatType = FormatType.Numeric;
-				colgrandtotal1.DisplayFormat.FormatString = EncryptConnectionString.CS_EDITNUMERIC;
+				colgrandtotal1.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 				col_paidamt.DisplayFormat.FormatType = FormatType.Numeric;
-				col_paidamt.DisplayFormat.FormatString = EncryptConnectionString.CS_EDITNUMERIC;
+				col_paidamt.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 				colgrndtotal.DisplayFormat.FormatType = FormatType.Numeric;
-				colgrndtotal.DisplayFormat.FormatString = EncryptConnectionString.CS_EDITNUMERIC;
+				colgrndtotal.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 			}
 			catch (Exception ex)
 			{

@@ -7,7 +7,6 @@ using DevExpress.XtraBars ;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraReports.UI;
 
-using BLL;
 
 namespace ObveTra
 {
@@ -202,13 +201,13 @@ namespace ObveTra
 			// 
 			this.lbCaption.AutoSize = true;
 			this.lbCaption.BackColor = System.Drawing.Color.Transparent;
-			this.lbCaption.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lbCaption.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lbCaption.ForeColor = System.Drawing.Color.FromArgb(50, 50, 50);
 			this.lbCaption.Location = new System.Drawing.Point(8, 592);
-			this.lbCaption.Name = StringTable.Get(113589);
+			this.lbCaption.Name = EmbeddedStrings.StringTable.GetString(113589);
 			this.lbCaption.Size = new System.Drawing.Size(34, 13);
 			this.lbCaption.TabIndex = 72;
-			this.lbCaption.Text = StringTable.Get(78328);
+			this.lbCaption.Text = EmbeddedStrings.StringTable.GetString(78328);
 			// 
 			// ttClient
 			// 
@@ -219,17 +218,17 @@ namespace ObveTra
 			// txtNote
 			// 
 			this.txtNote.Location = new System.Drawing.Point(88, 589);
-			this.txtNote.Name = StringTable.Get(115143);
+			this.txtNote.Name = EmbeddedStrings.StringTable.GetString(115143);
 			this.txtNote.Properties.MaxLength = 2000;
 			this.txtNote.Size = new System.Drawing.Size(933, 42);
 			this.txtNote.TabIndex = 7;
 			// 
 			// gcInvoiceDtl
 			// 
-			this.gcInvoiceDtl.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F);
+			this.gcInvoiceDtl.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F);
 			this.gcInvoiceDtl.Location = new System.Drawing.Point(0, 199);
 			this.gcInvoiceDtl.MainView = this.gvInvoiceDtl;
-			this.gcInvoiceDtl.Name = StringTable.Get(82462);
+			this.gcInvoiceDtl.Name = EmbeddedStrings.StringTable.GetString(82462);
 			this.gcInvoiceDtl.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
 				this.riteRemove,
 				this.riteNo,
@@ -280,7 +279,7 @@ namespace ObveTra
 				this.colItemSpec});
 			this.gvInvoiceDtl.CustomizationFormBounds = new System.Drawing.Rectangle(858, 433, 208, 175);
 			this.gvInvoiceDtl.GridControl = this.gcInvoiceDtl;
-			this.gvInvoiceDtl.Name = StringTable.Get(82467);
+			this.gvInvoiceDtl.Name = EmbeddedStrings.StringTable.GetString(82467);
 			this.gvInvoiceDtl.OptionsBehavior.AllowDeleteRows = DevExpress.Utils.DefaultBoolean.True;
 			this.gvInvoiceDtl.OptionsCustomization.AllowFilter = false;
 			this.gvInvoiceDtl.OptionsCustomization.AllowGroup = false;
@@ -292,9 +291,9 @@ namespace ObveTra
 			// 
 			// colIsVolatile
 			// 
-			this.colIsVolatile.Caption = StringTable.Get(77697);
-			this.colIsVolatile.FieldName = StringTable.Get(68986);
-			this.colIsVolatile.Name = StringTable.Get(82486);
+			this.colIsVolatile.Caption = EmbeddedStrings.StringTable.GetString(77697);
+			this.colIsVolatile.FieldName = EmbeddedStrings.StringTable.GetString(68986);
+			this.colIsVolatile.Name = EmbeddedStrings.StringTable.GetString(82486);
 			this.colIsVolatile.OptionsColumn.AllowShowHide = false;
 			this.colIsVolatile.Width = 24;
 			// 
@@ -302,10 +301,10 @@ namespace ObveTra
 			// 
 			this.colRemove.AppearanceCell.Options.UseTextOptions = true;
 			this.colRemove.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-			this.colRemove.Caption = StringTable.Get(8209);
+			this.colRemove.Caption = EmbeddedStrings.StringTable.GetString(8209);
 			this.colRemove.ColumnEdit = this.riteRemove;
-			this.colRemove.FieldName = StringTable.Get(68986);
-			this.colRemove.Name = StringTable.Get(81308);
+			this.colRemove.FieldName = EmbeddedStrings.StringTable.GetString(68986);
+			this.colRemove.Name = EmbeddedStrings.StringTable.GetString(81308);
 			this.colRemove.OptionsColumn.AllowShowHide = false;
 			this.colRemove.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
 			this.colRemove.Visible = true;
@@ -318,18 +317,18 @@ namespace ObveTra
 			this.riteRemove.Appearance.Options.UseTextOptions = true;
 			this.riteRemove.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
 			this.riteRemove.AutoHeight = false;
-			this.riteRemove.Caption = StringTable.Get(82692);
+			this.riteRemove.Caption = EmbeddedStrings.StringTable.GetString(82692);
 			this.riteRemove.LinkColor = System.Drawing.Color.FromArgb(67, 84, 109);
-			this.riteRemove.Name = StringTable.Get(82705);
+			this.riteRemove.Name = EmbeddedStrings.StringTable.GetString(82705);
 			// 
 			// colNo
 			// 
 			this.colNo.AppearanceCell.Options.UseTextOptions = true;
 			this.colNo.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-			this.colNo.Caption = StringTable.Get(8209);
+			this.colNo.Caption = EmbeddedStrings.StringTable.GetString(8209);
 			this.colNo.ColumnEdit = this.riteNo;
-			this.colNo.FieldName = StringTable.Get(68986);
-			this.colNo.Name = StringTable.Get(112192);
+			this.colNo.FieldName = EmbeddedStrings.StringTable.GetString(68986);
+			this.colNo.Name = EmbeddedStrings.StringTable.GetString(112192);
 			this.colNo.OptionsColumn.AllowShowHide = false;
 			this.colNo.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
 			this.colNo.Visible = true;
@@ -341,9 +340,9 @@ namespace ObveTra
 			this.riteNo.Appearance.Options.UseTextOptions = true;
 			this.riteNo.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
 			this.riteNo.AutoHeight = false;
-			this.riteNo.Caption = StringTable.Get(7249);
+			this.riteNo.Caption = EmbeddedStrings.StringTable.GetString(7249);
 			this.riteNo.LinkColor = System.Drawing.Color.FromArgb(67, 84, 109);
-			this.riteNo.Name = StringTable.Get(112211);
+			this.riteNo.Name = EmbeddedStrings.StringTable.GetString(112211);
 			// 
 			// colQty
 			// 
@@ -351,9 +350,9 @@ namespace ObveTra
 			this.colQty.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
 			this.colQty.AppearanceHeader.Options.UseTextOptions = true;
 			this.colQty.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-			this.colQty.Caption = StringTable.Get(112228);
-			this.colQty.FieldName = StringTable.Get(112228);
-			this.colQty.Name = StringTable.Get(112235);
+			this.colQty.Caption = EmbeddedStrings.StringTable.GetString(112228);
+			this.colQty.FieldName = EmbeddedStrings.StringTable.GetString(112228);
+			this.colQty.Name = EmbeddedStrings.StringTable.GetString(112235);
 			this.colQty.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
 			this.colQty.Visible = true;
 			this.colQty.VisibleIndex = 2;
@@ -361,10 +360,10 @@ namespace ObveTra
 			// 
 			// colItemNo
 			// 
-			this.colItemNo.Caption = StringTable.Get(112248);
+			this.colItemNo.Caption = EmbeddedStrings.StringTable.GetString(112248);
 			this.colItemNo.ColumnEdit = this.riceItemNo;
-			this.colItemNo.FieldName = StringTable.Get(112267);
-			this.colItemNo.Name = StringTable.Get(112284);
+			this.colItemNo.FieldName = EmbeddedStrings.StringTable.GetString(112267);
+			this.colItemNo.Name = EmbeddedStrings.StringTable.GetString(112284);
 			this.colItemNo.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
 			this.colItemNo.Visible = true;
 			this.colItemNo.VisibleIndex = 3;
@@ -374,14 +373,14 @@ namespace ObveTra
 			// 
 			this.riceItemNo.AutoHeight = false;
 			this.riceItemNo.MaxLength = 50;
-			this.riceItemNo.Name = StringTable.Get(112307);
+			this.riceItemNo.Name = EmbeddedStrings.StringTable.GetString(112307);
 			// 
 			// colDescription
 			// 
-			this.colDescription.Caption = StringTable.Get(112328);
+			this.colDescription.Caption = EmbeddedStrings.StringTable.GetString(112328);
 			this.colDescription.ColumnEdit = this.riteDescription;
-			this.colDescription.FieldName = StringTable.Get(112351);
-			this.colDescription.Name = StringTable.Get(112382);
+			this.colDescription.FieldName = EmbeddedStrings.StringTable.GetString(112351);
+			this.colDescription.Name = EmbeddedStrings.StringTable.GetString(112382);
 			this.colDescription.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
 			this.colDescription.Visible = true;
 			this.colDescription.VisibleIndex = 4;
@@ -390,14 +389,14 @@ namespace ObveTra
 			// riteDescription
 			// 
 			this.riteDescription.MaxLength = 1000;
-			this.riteDescription.Name = StringTable.Get(112419);
+			this.riteDescription.Name = EmbeddedStrings.StringTable.GetString(112419);
 			// 
 			// colCategory
 			// 
-			this.colCategory.Caption = StringTable.Get(34424);
+			this.colCategory.Caption = EmbeddedStrings.StringTable.GetString(34424);
 			this.colCategory.ColumnEdit = this.riteCategory;
-			this.colCategory.FieldName = StringTable.Get(34424);
-			this.colCategory.Name = StringTable.Get(112454);
+			this.colCategory.FieldName = EmbeddedStrings.StringTable.GetString(34424);
+			this.colCategory.Name = EmbeddedStrings.StringTable.GetString(112454);
 			this.colCategory.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
 			this.colCategory.Visible = true;
 			this.colCategory.VisibleIndex = 5;
@@ -407,7 +406,7 @@ namespace ObveTra
 			// 
 			this.riteCategory.AutoHeight = false;
 			this.riteCategory.MaxLength = 20;
-			this.riteCategory.Name = StringTable.Get(112469);
+			this.riteCategory.Name = EmbeddedStrings.StringTable.GetString(112469);
 			// 
 			// colLocation
 			// 
@@ -415,10 +414,10 @@ namespace ObveTra
 			this.colLocation.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
 			this.colLocation.AppearanceHeader.Options.UseTextOptions = true;
 			this.colLocation.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-			this.colLocation.Caption = StringTable.Get(466319);
+			this.colLocation.Caption = EmbeddedStrings.StringTable.GetString(466319);
 			this.colLocation.ColumnEdit = this.riteLocation;
-			this.colLocation.FieldName = StringTable.Get(466319);
-			this.colLocation.Name = StringTable.Get(466350);
+			this.colLocation.FieldName = EmbeddedStrings.StringTable.GetString(466319);
+			this.colLocation.Name = EmbeddedStrings.StringTable.GetString(466350);
 			this.colLocation.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
 			this.colLocation.Visible = true;
 			this.colLocation.VisibleIndex = 6;
@@ -427,7 +426,7 @@ namespace ObveTra
 			// 
 			this.riteLocation.AutoHeight = false;
 			this.riteLocation.MaxLength = 20;
-			this.riteLocation.Name = StringTable.Get(466387);
+			this.riteLocation.Name = EmbeddedStrings.StringTable.GetString(466387);
 			// 
 			// colRack
 			// 
@@ -435,10 +434,10 @@ namespace ObveTra
 			this.colRack.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
 			this.colRack.AppearanceHeader.Options.UseTextOptions = true;
 			this.colRack.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-			this.colRack.Caption = StringTable.Get(466422);
+			this.colRack.Caption = EmbeddedStrings.StringTable.GetString(466422);
 			this.colRack.ColumnEdit = this.RiteRack;
-			this.colRack.FieldName = StringTable.Get(466422);
-			this.colRack.Name = StringTable.Get(466449);
+			this.colRack.FieldName = EmbeddedStrings.StringTable.GetString(466422);
+			this.colRack.Name = EmbeddedStrings.StringTable.GetString(466449);
 			this.colRack.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
 			this.colRack.Visible = true;
 			this.colRack.VisibleIndex = 7;
@@ -447,7 +446,7 @@ namespace ObveTra
 			// 
 			this.RiteRack.AutoHeight = false;
 			this.RiteRack.MaxLength = 20;
-			this.RiteRack.Name = StringTable.Get(466482);
+			this.RiteRack.Name = EmbeddedStrings.StringTable.GetString(466482);
 			// 
 			// colLotNo
 			// 
@@ -455,10 +454,10 @@ namespace ObveTra
 			this.colLotNo.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
 			this.colLotNo.AppearanceHeader.Options.UseTextOptions = true;
 			this.colLotNo.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-			this.colLotNo.Caption = StringTable.Get(34433);
+			this.colLotNo.Caption = EmbeddedStrings.StringTable.GetString(34433);
 			this.colLotNo.ColumnEdit = this.riteColorNo;
-			this.colLotNo.FieldName = StringTable.Get(34433);
-			this.colLotNo.Name = StringTable.Get(112549);
+			this.colLotNo.FieldName = EmbeddedStrings.StringTable.GetString(34433);
+			this.colLotNo.Name = EmbeddedStrings.StringTable.GetString(112549);
 			this.colLotNo.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
 			this.colLotNo.Visible = true;
 			this.colLotNo.VisibleIndex = 8;
@@ -468,7 +467,7 @@ namespace ObveTra
 			// 
 			this.riteColorNo.AutoHeight = false;
 			this.riteColorNo.MaxLength = 20;
-			this.riteColorNo.Name = StringTable.Get(112572);
+			this.riteColorNo.Name = EmbeddedStrings.StringTable.GetString(112572);
 			// 
 			// colColorBatch
 			// 
@@ -476,9 +475,9 @@ namespace ObveTra
 			this.colColorBatch.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
 			this.colColorBatch.AppearanceHeader.Options.UseTextOptions = true;
 			this.colColorBatch.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-			this.colColorBatch.Caption = StringTable.Get(116929);
-			this.colColorBatch.FieldName = StringTable.Get(116929);
-			this.colColorBatch.Name = StringTable.Get(466513);
+			this.colColorBatch.Caption = EmbeddedStrings.StringTable.GetString(116929);
+			this.colColorBatch.FieldName = EmbeddedStrings.StringTable.GetString(116929);
+			this.colColorBatch.Name = EmbeddedStrings.StringTable.GetString(466513);
 			this.colColorBatch.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
 			this.colColorBatch.Visible = true;
 			this.colColorBatch.VisibleIndex = 9;
@@ -489,20 +488,20 @@ namespace ObveTra
 			this.colUnitCost.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
 			this.colUnitCost.AppearanceHeader.Options.UseTextOptions = true;
 			this.colUnitCost.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-			this.colUnitCost.Caption = StringTable.Get(116952);
+			this.colUnitCost.Caption = EmbeddedStrings.StringTable.GetString(116952);
 			this.colUnitCost.ColumnEdit = this.RiteRack;
-			this.colUnitCost.FieldName = StringTable.Get(116952);
-			this.colUnitCost.Name = StringTable.Get(466542);
+			this.colUnitCost.FieldName = EmbeddedStrings.StringTable.GetString(116952);
+			this.colUnitCost.Name = EmbeddedStrings.StringTable.GetString(466542);
 			this.colUnitCost.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
 			this.colUnitCost.Visible = true;
 			this.colUnitCost.VisibleIndex = 10;
 			// 
 			// colRemark1
 			// 
-			this.colRemark1.Caption = StringTable.Get(112970);
+			this.colRemark1.Caption = EmbeddedStrings.StringTable.GetString(112970);
 			this.colRemark1.ColumnEdit = this.riteRemark1;
-			this.colRemark1.FieldName = StringTable.Get(112970);
-			this.colRemark1.Name = StringTable.Get(113003);
+			this.colRemark1.FieldName = EmbeddedStrings.StringTable.GetString(112970);
+			this.colRemark1.Name = EmbeddedStrings.StringTable.GetString(113003);
 			this.colRemark1.OptionsColumn.AllowShowHide = false;
 			this.colRemark1.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
 			this.colRemark1.Visible = true;
@@ -511,14 +510,14 @@ namespace ObveTra
 			// riteRemark1
 			// 
 			this.riteRemark1.MaxLength = 255;
-			this.riteRemark1.Name = StringTable.Get(113042);
+			this.riteRemark1.Name = EmbeddedStrings.StringTable.GetString(113042);
 			// 
 			// colRemark2
 			// 
-			this.colRemark2.Caption = StringTable.Get(113079);
+			this.colRemark2.Caption = EmbeddedStrings.StringTable.GetString(113079);
 			this.colRemark2.ColumnEdit = this.riteRemark2;
-			this.colRemark2.FieldName = StringTable.Get(113079);
-			this.colRemark2.Name = StringTable.Get(113112);
+			this.colRemark2.FieldName = EmbeddedStrings.StringTable.GetString(113079);
+			this.colRemark2.Name = EmbeddedStrings.StringTable.GetString(113112);
 			this.colRemark2.OptionsColumn.AllowShowHide = false;
 			this.colRemark2.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
 			this.colRemark2.Visible = true;
@@ -527,13 +526,13 @@ namespace ObveTra
 			// riteRemark2
 			// 
 			this.riteRemark2.MaxLength = 255;
-			this.riteRemark2.Name = StringTable.Get(113151);
+			this.riteRemark2.Name = EmbeddedStrings.StringTable.GetString(113151);
 			// 
 			// colItemSpec
 			// 
-			this.colItemSpec.Caption = StringTable.Get(34543);
-			this.colItemSpec.FieldName = StringTable.Get(34543);
-			this.colItemSpec.Name = StringTable.Get(113439);
+			this.colItemSpec.Caption = EmbeddedStrings.StringTable.GetString(34543);
+			this.colItemSpec.FieldName = EmbeddedStrings.StringTable.GetString(34543);
+			this.colItemSpec.Name = EmbeddedStrings.StringTable.GetString(113439);
 			this.colItemSpec.OptionsColumn.AllowShowHide = false;
 			// 
 			// rpiItemSpec
@@ -542,7 +541,7 @@ namespace ObveTra
 			this.rpiItemSpec.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
 				new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
 			this.rpiItemSpec.DropDownRows = 4;
-			this.rpiItemSpec.Name = StringTable.Get(113235);
+			this.rpiItemSpec.Name = EmbeddedStrings.StringTable.GetString(113235);
 			this.rpiItemSpec.ShowFooter = false;
 			this.rpiItemSpec.ShowHeader = false;
 			this.rpiItemSpec.ShowLines = false;
@@ -551,20 +550,20 @@ namespace ObveTra
 			// 
 			this.gridColumnColorNo.AutoHeight = false;
 			this.gridColumnColorNo.MaxLength = 20;
-			this.gridColumnColorNo.Name = StringTable.Get(112526);
+			this.gridColumnColorNo.Name = EmbeddedStrings.StringTable.GetString(112526);
 			// 
 			// gridColumnColorBatchNo
 			// 
 			this.gridColumnColorBatchNo.AutoHeight = false;
 			this.gridColumnColorBatchNo.MaxLength = 20;
-			this.gridColumnColorBatchNo.Name = StringTable.Get(112612);
+			this.gridColumnColorBatchNo.Name = EmbeddedStrings.StringTable.GetString(112612);
 			// 
 			// itemLookUpEditItemSpec
 			// 
 			this.itemLookUpEditItemSpec.AutoHeight = false;
 			this.itemLookUpEditItemSpec.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
 				new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-			this.itemLookUpEditItemSpec.Name = StringTable.Get(113570);
+			this.itemLookUpEditItemSpec.Name = EmbeddedStrings.StringTable.GetString(113570);
 			this.itemLookUpEditItemSpec.PopupWidth = 400;
 			this.itemLookUpEditItemSpec.ShowLines = false;
 			// 
@@ -572,13 +571,13 @@ namespace ObveTra
 			// 
 			this.repositoryItemTextEditItemNo.AutoHeight = false;
 			this.repositoryItemTextEditItemNo.MaxLength = 20;
-			this.repositoryItemTextEditItemNo.Name = StringTable.Get(112730);
+			this.repositoryItemTextEditItemNo.Name = EmbeddedStrings.StringTable.GetString(112730);
 			// 
 			// repositoryItemTextEditUnitCost
 			// 
 			this.repositoryItemTextEditUnitCost.AutoHeight = false;
 			this.repositoryItemTextEditUnitCost.MaxLength = 20;
-			this.repositoryItemTextEditUnitCost.Name = StringTable.Get(112860);
+			this.repositoryItemTextEditUnitCost.Name = EmbeddedStrings.StringTable.GetString(112860);
 			// 
 			// repositoryItemLookUpEditAmount
 			// 
@@ -586,7 +585,7 @@ namespace ObveTra
 			this.repositoryItemLookUpEditAmount.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
 				new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
 			this.repositoryItemLookUpEditAmount.DropDownRows = 4;
-			this.repositoryItemLookUpEditAmount.Name = StringTable.Get(113280);
+			this.repositoryItemLookUpEditAmount.Name = EmbeddedStrings.StringTable.GetString(113280);
 			this.repositoryItemLookUpEditAmount.ShowFooter = false;
 			this.repositoryItemLookUpEditAmount.ShowHeader = false;
 			this.repositoryItemLookUpEditAmount.ShowLines = false;
@@ -597,16 +596,16 @@ namespace ObveTra
 			this.pnlCustomerRight.Controls.Add(this.cboBillingCustomerContact);
 			this.pnlCustomerRight.Controls.Add(this.label5);
 			this.pnlCustomerRight.Controls.Add(this.label9);
-			this.pnlCustomerRight.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F);
+			this.pnlCustomerRight.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F);
 			this.pnlCustomerRight.Location = new System.Drawing.Point(380, 100);
-			this.pnlCustomerRight.Name = StringTable.Get(113604);
+			this.pnlCustomerRight.Name = EmbeddedStrings.StringTable.GetString(113604);
 			this.pnlCustomerRight.Size = new System.Drawing.Size(381, 100);
 			this.pnlCustomerRight.TabIndex = 3;
 			// 
 			// cboBillingCustomerContact
 			// 
 			this.cboBillingCustomerContact.Location = new System.Drawing.Point(118, 25);
-			this.cboBillingCustomerContact.Name = StringTable.Get(113693);
+			this.cboBillingCustomerContact.Name = EmbeddedStrings.StringTable.GetString(113693);
 			this.cboBillingCustomerContact.Properties.Appearance.ForeColor = System.Drawing.Color.FromArgb(50, 50, 50);
 			this.cboBillingCustomerContact.Properties.Appearance.Options.UseForeColor = true;
 			this.cboBillingCustomerContact.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
@@ -622,20 +621,20 @@ namespace ObveTra
 			// 
 			this.label5.AutoSize = true;
 			this.label5.Location = new System.Drawing.Point(10, 32);
-			this.label5.Name = StringTable.Get(113831);
+			this.label5.Name = EmbeddedStrings.StringTable.GetString(113831);
 			this.label5.Size = new System.Drawing.Size(38, 13);
 			this.label5.TabIndex = 18;
-			this.label5.Text = StringTable.Get(113850);
+			this.label5.Text = EmbeddedStrings.StringTable.GetString(113850);
 			// 
 			// label9
 			// 
 			this.label9.AutoSize = true;
-			this.label9.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.label9.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.label9.Location = new System.Drawing.Point(3, 10);
-			this.label9.Name = StringTable.Get(113777);
+			this.label9.Name = EmbeddedStrings.StringTable.GetString(113777);
 			this.label9.Size = new System.Drawing.Size(84, 13);
 			this.label9.TabIndex = 17;
-			this.label9.Text = StringTable.Get(113806);
+			this.label9.Text = EmbeddedStrings.StringTable.GetString(113806);
 			// 
 			// pnlCustomerLeft
 			// 
@@ -650,16 +649,16 @@ namespace ObveTra
 			this.pnlCustomerLeft.Controls.Add(this.Label7);
 			this.pnlCustomerLeft.Controls.Add(this.Label6);
 			this.pnlCustomerLeft.Controls.Add(this.Label13);
-			this.pnlCustomerLeft.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F);
+			this.pnlCustomerLeft.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F);
 			this.pnlCustomerLeft.Location = new System.Drawing.Point(0, 76);
-			this.pnlCustomerLeft.Name = StringTable.Get(113927);
+			this.pnlCustomerLeft.Name = EmbeddedStrings.StringTable.GetString(113927);
 			this.pnlCustomerLeft.Size = new System.Drawing.Size(380, 124);
 			this.pnlCustomerLeft.TabIndex = 2;
 			// 
 			// cboShippingDateTime
 			// 
 			this.cboShippingDateTime.Location = new System.Drawing.Point(210, 49);
-			this.cboShippingDateTime.Name = StringTable.Get(113950);
+			this.cboShippingDateTime.Name = EmbeddedStrings.StringTable.GetString(113950);
 			this.cboShippingDateTime.Properties.Appearance.ForeColor = System.Drawing.Color.FromArgb(50, 50, 50);
 			this.cboShippingDateTime.Properties.Appearance.Options.UseForeColor = true;
 			this.cboShippingDateTime.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
@@ -674,7 +673,7 @@ namespace ObveTra
 			// txtCarr
 			// 
 			this.txtCarr.Location = new System.Drawing.Point(108, 94);
-			this.txtCarr.Name = StringTable.Get(466567);
+			this.txtCarr.Name = EmbeddedStrings.StringTable.GetString(466567);
 			this.txtCarr.Properties.Appearance.ForeColor = System.Drawing.Color.FromArgb(50, 50, 50);
 			this.txtCarr.Properties.Appearance.Options.UseForeColor = true;
 			this.txtCarr.Properties.MaxLength = 255;
@@ -685,16 +684,16 @@ namespace ObveTra
 			// 
 			this.label10.AutoSize = true;
 			this.label10.Location = new System.Drawing.Point(10, 97);
-			this.label10.Name = StringTable.Get(11675);
+			this.label10.Name = EmbeddedStrings.StringTable.GetString(11675);
 			this.label10.Size = new System.Drawing.Size(90, 13);
 			this.label10.TabIndex = 23;
-			this.label10.Text = StringTable.Get(11710);
+			this.label10.Text = EmbeddedStrings.StringTable.GetString(11710);
 			// 
 			// dtShippingDateTime
 			// 
 			this.dtShippingDateTime.EditValue = null;
 			this.dtShippingDateTime.Location = new System.Drawing.Point(108, 49);
-			this.dtShippingDateTime.Name = StringTable.Get(113989);
+			this.dtShippingDateTime.Name = EmbeddedStrings.StringTable.GetString(113989);
 			this.dtShippingDateTime.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
 				new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
 			this.dtShippingDateTime.Properties.Mask.UseMaskAsDisplayFormat = true;
@@ -706,7 +705,7 @@ namespace ObveTra
 			// cboShippingCustomerContact
 			// 
 			this.cboShippingCustomerContact.Location = new System.Drawing.Point(108, 25);
-			this.cboShippingCustomerContact.Name = StringTable.Get(114018);
+			this.cboShippingCustomerContact.Name = EmbeddedStrings.StringTable.GetString(114018);
 			this.cboShippingCustomerContact.Properties.Appearance.ForeColor = System.Drawing.Color.FromArgb(50, 50, 50);
 			this.cboShippingCustomerContact.Properties.Appearance.Options.UseForeColor = true;
 			this.cboShippingCustomerContact.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
@@ -721,7 +720,7 @@ namespace ObveTra
 			// txtShpAddr
 			// 
 			this.txtShpAddr.Location = new System.Drawing.Point(108, 72);
-			this.txtShpAddr.Name = StringTable.Get(114071);
+			this.txtShpAddr.Name = EmbeddedStrings.StringTable.GetString(114071);
 			this.txtShpAddr.Properties.Appearance.ForeColor = System.Drawing.Color.FromArgb(50, 50, 50);
 			this.txtShpAddr.Properties.Appearance.Options.UseForeColor = true;
 			this.txtShpAddr.Properties.MaxLength = 255;
@@ -732,38 +731,38 @@ namespace ObveTra
 			// 
 			this.Label8.AutoSize = true;
 			this.Label8.Location = new System.Drawing.Point(10, 32);
-			this.Label8.Name = StringTable.Get(114162);
+			this.Label8.Name = EmbeddedStrings.StringTable.GetString(114162);
 			this.Label8.Size = new System.Drawing.Size(46, 13);
 			this.Label8.TabIndex = 22;
-			this.Label8.Text = StringTable.Get(114181);
+			this.Label8.Text = EmbeddedStrings.StringTable.GetString(114181);
 			// 
 			// Label7
 			// 
 			this.Label7.AutoSize = true;
 			this.Label7.Location = new System.Drawing.Point(10, 75);
-			this.Label7.Name = StringTable.Get(114198);
+			this.Label7.Name = EmbeddedStrings.StringTable.GetString(114198);
 			this.Label7.Size = new System.Drawing.Size(83, 13);
 			this.Label7.TabIndex = 18;
-			this.Label7.Text = StringTable.Get(114231);
+			this.Label7.Text = EmbeddedStrings.StringTable.GetString(114231);
 			// 
 			// Label6
 			// 
 			this.Label6.AutoSize = true;
 			this.Label6.Location = new System.Drawing.Point(10, 53);
-			this.Label6.Name = StringTable.Get(114262);
+			this.Label6.Name = EmbeddedStrings.StringTable.GetString(114262);
 			this.Label6.Size = new System.Drawing.Size(77, 13);
 			this.Label6.TabIndex = 17;
-			this.Label6.Text = StringTable.Get(114293);
+			this.Label6.Text = EmbeddedStrings.StringTable.GetString(114293);
 			// 
 			// Label13
 			// 
 			this.Label13.AutoSize = true;
-			this.Label13.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.Label13.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.Label13.Location = new System.Drawing.Point(3, 10);
-			this.Label13.Name = StringTable.Get(114104);
+			this.Label13.Name = EmbeddedStrings.StringTable.GetString(114104);
 			this.Label13.Size = new System.Drawing.Size(81, 13);
 			this.Label13.TabIndex = 16;
-			this.Label13.Text = StringTable.Get(114135);
+			this.Label13.Text = EmbeddedStrings.StringTable.GetString(114135);
 			// 
 			// panel1
 			// 
@@ -778,9 +777,9 @@ namespace ObveTra
 			this.panel1.Controls.Add(this.Label14);
 			this.panel1.Controls.Add(this.Label16);
 			this.panel1.Controls.Add(this.Label15);
-			this.panel1.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F);
+			this.panel1.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F);
 			this.panel1.Location = new System.Drawing.Point(380, 0);
-			this.panel1.Name = StringTable.Get(114322);
+			this.panel1.Name = EmbeddedStrings.StringTable.GetString(114322);
 			this.panel1.Size = new System.Drawing.Size(381, 100);
 			this.panel1.TabIndex = 1;
 			// 
@@ -789,48 +788,48 @@ namespace ObveTra
 			this.picSales.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.picSales.EditValue = Properties.Resources.Edit;
 			this.picSales.Location = new System.Drawing.Point(342, 74);
-			this.picSales.Name = StringTable.Get(114345);
+			this.picSales.Name = EmbeddedStrings.StringTable.GetString(114345);
 			this.picSales.Properties.Appearance.BackColor = System.Drawing.Color.Transparent;
 			this.picSales.Properties.Appearance.Options.UseBackColor = true;
 			this.picSales.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
 			this.picSales.Size = new System.Drawing.Size(18, 18);
 			this.picSales.TabIndex = 10;
-			this.picSales.ToolTip = StringTable.Get(114370);
+			this.picSales.ToolTip = EmbeddedStrings.StringTable.GetString(114370);
 			this.picSales.ToolTipController = this.ttClient;
 			this.picSales.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Hand;
-			this.picSales.ToolTipTitle = StringTable.Get(32125);
+			this.picSales.ToolTipTitle = EmbeddedStrings.StringTable.GetString(32125);
 			// 
 			// picCustomer
 			// 
 			this.picCustomer.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.picCustomer.EditValue = Properties.Resources.Edit;
 			this.picCustomer.Location = new System.Drawing.Point(340, 26);
-			this.picCustomer.Name = StringTable.Get(114467);
+			this.picCustomer.Name = EmbeddedStrings.StringTable.GetString(114467);
 			this.picCustomer.Properties.Appearance.BackColor = System.Drawing.Color.Transparent;
 			this.picCustomer.Properties.Appearance.Options.UseBackColor = true;
 			this.picCustomer.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
 			this.picCustomer.Size = new System.Drawing.Size(18, 18);
 			this.picCustomer.TabIndex = 6;
-			this.picCustomer.ToolTip = StringTable.Get(32036);
+			this.picCustomer.ToolTip = EmbeddedStrings.StringTable.GetString(32036);
 			this.picCustomer.ToolTipController = this.ttClient;
 			this.picCustomer.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Hand;
-			this.picCustomer.ToolTipTitle = StringTable.Get(32125);
+			this.picCustomer.ToolTipTitle = EmbeddedStrings.StringTable.GetString(32125);
 			// 
 			// btnDummyFocus
 			// 
-			this.btnDummyFocus.Appearance.Font = new System.Drawing.Font(StringTable.Get(1002), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.btnDummyFocus.Appearance.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.btnDummyFocus.Appearance.Options.UseFont = true;
 			this.btnDummyFocus.Location = new System.Drawing.Point(301, 0);
-			this.btnDummyFocus.Name = StringTable.Get(114498);
+			this.btnDummyFocus.Name = EmbeddedStrings.StringTable.GetString(114498);
 			this.btnDummyFocus.Size = new System.Drawing.Size(75, 23);
 			this.btnDummyFocus.TabIndex = 113;
 			this.btnDummyFocus.TabStop = false;
-			this.btnDummyFocus.Text = StringTable.Get(114525);
+			this.btnDummyFocus.Text = EmbeddedStrings.StringTable.GetString(114525);
 			// 
 			// cboSales
 			// 
 			this.cboSales.Location = new System.Drawing.Point(118, 71);
-			this.cboSales.Name = StringTable.Get(114536);
+			this.cboSales.Name = EmbeddedStrings.StringTable.GetString(114536);
 			this.cboSales.Properties.Appearance.ForeColor = System.Drawing.Color.FromArgb(50, 50, 50);
 			this.cboSales.Properties.Appearance.Options.UseForeColor = true;
 			this.cboSales.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
@@ -845,7 +844,7 @@ namespace ObveTra
 			// cboCustomer
 			// 
 			this.cboCustomer.Location = new System.Drawing.Point(118, 25);
-			this.cboCustomer.Name = StringTable.Get(28604);
+			this.cboCustomer.Name = EmbeddedStrings.StringTable.GetString(28604);
 			this.cboCustomer.Properties.Appearance.ForeColor = System.Drawing.Color.FromArgb(50, 50, 50);
 			this.cboCustomer.Properties.Appearance.Options.UseForeColor = true;
 			this.cboCustomer.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
@@ -860,7 +859,7 @@ namespace ObveTra
 			// txtCloseDiscount
 			// 
 			this.txtCloseDiscount.Location = new System.Drawing.Point(118, 48);
-			this.txtCloseDiscount.Name = StringTable.Get(114553);
+			this.txtCloseDiscount.Name = EmbeddedStrings.StringTable.GetString(114553);
 			this.txtCloseDiscount.Properties.Appearance.ForeColor = System.Drawing.Color.FromArgb(50, 50, 50);
 			this.txtCloseDiscount.Properties.Appearance.Options.UseForeColor = true;
 			this.txtCloseDiscount.Properties.MaxLength = 255;
@@ -871,38 +870,38 @@ namespace ObveTra
 			// 
 			this.Label12.AutoSize = true;
 			this.Label12.Location = new System.Drawing.Point(10, 76);
-			this.Label12.Name = StringTable.Get(114660);
+			this.Label12.Name = EmbeddedStrings.StringTable.GetString(114660);
 			this.Label12.Size = new System.Drawing.Size(58, 13);
 			this.Label12.TabIndex = 21;
-			this.Label12.Text = StringTable.Get(114683);
+			this.Label12.Text = EmbeddedStrings.StringTable.GetString(114683);
 			// 
 			// Label14
 			// 
 			this.Label14.AutoSize = true;
 			this.Label14.Location = new System.Drawing.Point(10, 29);
-			this.Label14.Name = StringTable.Get(114704);
+			this.Label14.Name = EmbeddedStrings.StringTable.GetString(114704);
 			this.Label14.Size = new System.Drawing.Size(57, 13);
 			this.Label14.TabIndex = 18;
-			this.Label14.Text = StringTable.Get(33588);
+			this.Label14.Text = EmbeddedStrings.StringTable.GetString(33588);
 			// 
 			// Label16
 			// 
 			this.Label16.AutoSize = true;
 			this.Label16.Location = new System.Drawing.Point(10, 52);
-			this.Label16.Name = StringTable.Get(114727);
+			this.Label16.Name = EmbeddedStrings.StringTable.GetString(114727);
 			this.Label16.Size = new System.Drawing.Size(59, 13);
 			this.Label16.TabIndex = 22;
-			this.Label16.Text = StringTable.Get(114748);
+			this.Label16.Text = EmbeddedStrings.StringTable.GetString(114748);
 			// 
 			// Label15
 			// 
 			this.Label15.AutoSize = true;
-			this.Label15.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.Label15.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.Label15.Location = new System.Drawing.Point(3, 5);
-			this.Label15.Name = StringTable.Get(114574);
+			this.Label15.Name = EmbeddedStrings.StringTable.GetString(114574);
 			this.Label15.Size = new System.Drawing.Size(135, 13);
 			this.Label15.TabIndex = 16;
-			this.Label15.Text = StringTable.Get(114615);
+			this.Label15.Text = EmbeddedStrings.StringTable.GetString(114615);
 			// 
 			// panel6
 			// 
@@ -914,16 +913,16 @@ namespace ObveTra
 			this.panel6.Controls.Add(this.label20);
 			this.panel6.Controls.Add(this.label3);
 			this.panel6.Controls.Add(this.label1);
-			this.panel6.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F);
+			this.panel6.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F);
 			this.panel6.Location = new System.Drawing.Point(0, 0);
-			this.panel6.Name = StringTable.Get(114769);
+			this.panel6.Name = EmbeddedStrings.StringTable.GetString(114769);
 			this.panel6.Size = new System.Drawing.Size(380, 81);
 			this.panel6.TabIndex = 0;
 			// 
 			// cboDateTime
 			// 
 			this.cboDateTime.Location = new System.Drawing.Point(210, 48);
-			this.cboDateTime.Name = StringTable.Get(114815);
+			this.cboDateTime.Name = EmbeddedStrings.StringTable.GetString(114815);
 			this.cboDateTime.Properties.Appearance.ForeColor = System.Drawing.Color.FromArgb(50, 50, 50);
 			this.cboDateTime.Properties.Appearance.Options.UseForeColor = true;
 			this.cboDateTime.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
@@ -940,22 +939,22 @@ namespace ObveTra
 			this.pic_time.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.pic_time.EditValue = Properties.Resources.Edit;
 			this.pic_time.Location = new System.Drawing.Point(356, 26);
-			this.pic_time.Name = StringTable.Get(82305);
+			this.pic_time.Name = EmbeddedStrings.StringTable.GetString(82305);
 			this.pic_time.Properties.Appearance.BackColor = System.Drawing.Color.Transparent;
 			this.pic_time.Properties.Appearance.Options.UseBackColor = true;
 			this.pic_time.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
 			this.pic_time.Size = new System.Drawing.Size(18, 18);
 			this.pic_time.TabIndex = 1;
-			this.pic_time.ToolTip = StringTable.Get(82334);
+			this.pic_time.ToolTip = EmbeddedStrings.StringTable.GetString(82334);
 			this.pic_time.ToolTipController = this.ttClient;
 			this.pic_time.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Hand;
-			this.pic_time.ToolTipTitle = StringTable.Get(32125);
+			this.pic_time.ToolTipTitle = EmbeddedStrings.StringTable.GetString(32125);
 			// 
 			// dt
 			// 
 			this.dt.EditValue = null;
 			this.dt.Location = new System.Drawing.Point(108, 48);
-			this.dt.Name = StringTable.Get(114932);
+			this.dt.Name = EmbeddedStrings.StringTable.GetString(114932);
 			this.dt.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
 				new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
 			this.dt.Properties.Mask.UseMaskAsDisplayFormat = true;
@@ -967,7 +966,7 @@ namespace ObveTra
 			// txtCode
 			// 
 			this.txtCode.Location = new System.Drawing.Point(108, 24);
-			this.txtCode.Name = StringTable.Get(82436);
+			this.txtCode.Name = EmbeddedStrings.StringTable.GetString(82436);
 			this.txtCode.Properties.Appearance.ForeColor = System.Drawing.Color.FromArgb(50, 50, 50);
 			this.txtCode.Properties.Appearance.Options.UseForeColor = true;
 			this.txtCode.Properties.MaxLength = 50;
@@ -977,37 +976,37 @@ namespace ObveTra
 			// label20
 			// 
 			this.label20.AutoSize = true;
-			this.label20.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.label20.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.label20.Location = new System.Drawing.Point(3, 6);
-			this.label20.Name = StringTable.Get(114976);
+			this.label20.Name = EmbeddedStrings.StringTable.GetString(114976);
 			this.label20.Size = new System.Drawing.Size(77, 13);
 			this.label20.TabIndex = 15;
-			this.label20.Text = StringTable.Get(115005);
+			this.label20.Text = EmbeddedStrings.StringTable.GetString(115005);
 			// 
 			// label3
 			// 
 			this.label3.AutoSize = true;
 			this.label3.Location = new System.Drawing.Point(10, 52);
-			this.label3.Name = StringTable.Get(466602);
+			this.label3.Name = EmbeddedStrings.StringTable.GetString(466602);
 			this.label3.Size = new System.Drawing.Size(34, 13);
 			this.label3.TabIndex = 13;
-			this.label3.Text = StringTable.Get(129430);
+			this.label3.Text = EmbeddedStrings.StringTable.GetString(129430);
 			// 
 			// label1
 			// 
 			this.label1.AutoSize = true;
 			this.label1.Location = new System.Drawing.Point(10, 29);
-			this.label1.Name = StringTable.Get(73384);
+			this.label1.Name = EmbeddedStrings.StringTable.GetString(73384);
 			this.label1.Size = new System.Drawing.Size(86, 13);
 			this.label1.TabIndex = 7;
-			this.label1.Text = StringTable.Get(269293);
+			this.label1.Text = EmbeddedStrings.StringTable.GetString(269293);
 			// 
 			// spcTabControl
 			// 
-			this.spcTabControl.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.spcTabControl.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.spcTabControl.HeaderOrientation = DevExpress.XtraTab.TabOrientation.Horizontal;
 			this.spcTabControl.Location = new System.Drawing.Point(766, 5);
-			this.spcTabControl.Name = StringTable.Get(82849);
+			this.spcTabControl.Name = EmbeddedStrings.StringTable.GetString(82849);
 			this.spcTabControl.SelectedTabPage = this.tabUDF;
 			this.spcTabControl.Size = new System.Drawing.Size(365, 195);
 			this.spcTabControl.TabIndex = 4;
@@ -1040,39 +1039,39 @@ namespace ObveTra
 			this.tabUDF.Controls.Add(this.label12);
 			this.tabUDF.Controls.Add(this.label11);
 			this.tabUDF.Controls.Add(this.label16);
-			this.tabUDF.Name = StringTable.Get(82858);
+			this.tabUDF.Name = EmbeddedStrings.StringTable.GetString(82858);
 			this.tabUDF.Size = new System.Drawing.Size(358, 166);
-			this.tabUDF.Text = StringTable.Get(82893);
+			this.tabUDF.Text = EmbeddedStrings.StringTable.GetString(82893);
 			// 
 			// picUserID1
 			// 
 			this.picUserID1.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.picUserID1.EditValue = Properties.Resources.Edit;
 			this.picUserID1.Location = new System.Drawing.Point(337, 3);
-			this.picUserID1.Name = StringTable.Get(82924);
+			this.picUserID1.Name = EmbeddedStrings.StringTable.GetString(82924);
 			this.picUserID1.Properties.Appearance.BackColor = System.Drawing.Color.Transparent;
 			this.picUserID1.Properties.Appearance.Options.UseBackColor = true;
 			this.picUserID1.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
 			this.picUserID1.Size = new System.Drawing.Size(18, 18);
 			this.picUserID1.TabIndex = 64;
-			this.picUserID1.ToolTip = StringTable.Get(32036);
+			this.picUserID1.ToolTip = EmbeddedStrings.StringTable.GetString(32036);
 			this.picUserID1.ToolTipController = this.ttClient;
 			this.picUserID1.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Hand;
-			this.picUserID1.ToolTipTitle = StringTable.Get(32125);
+			this.picUserID1.ToolTipTitle = EmbeddedStrings.StringTable.GetString(32125);
 			// 
 			// rbApVol5
 			// 
-			this.rbApVol5.EditValue = StringTable.Get(931);
+			this.rbApVol5.EditValue = EmbeddedStrings.StringTable.GetString(931);
 			this.rbApVol5.Location = new System.Drawing.Point(107, 109);
-			this.rbApVol5.Name = StringTable.Get(82967);
+			this.rbApVol5.Name = EmbeddedStrings.StringTable.GetString(82967);
 			this.rbApVol5.Properties.Appearance.BackColor = System.Drawing.Color.Transparent;
 			this.rbApVol5.Properties.Appearance.ForeColor = System.Drawing.Color.FromArgb(50, 50, 50);
 			this.rbApVol5.Properties.Appearance.Options.UseBackColor = true;
 			this.rbApVol5.Properties.Appearance.Options.UseForeColor = true;
 			this.rbApVol5.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
 			this.rbApVol5.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
-				new DevExpress.XtraEditors.Controls.RadioGroupItem(StringTable.Get(931), StringTable.Get(39880)),
-				new DevExpress.XtraEditors.Controls.RadioGroupItem(StringTable.Get(3320), StringTable.Get(39887))});
+				new DevExpress.XtraEditors.Controls.RadioGroupItem(EmbeddedStrings.StringTable.GetString(931), EmbeddedStrings.StringTable.GetString(39880)),
+				new DevExpress.XtraEditors.Controls.RadioGroupItem(EmbeddedStrings.StringTable.GetString(3320), EmbeddedStrings.StringTable.GetString(39887))});
 			this.rbApVol5.RightToLeft = System.Windows.Forms.RightToLeft.No;
 			this.rbApVol5.Size = new System.Drawing.Size(146, 20);
 			this.rbApVol5.TabIndex = 5;
@@ -1080,7 +1079,7 @@ namespace ObveTra
 			// cboColumnValue5
 			// 
 			this.cboColumnValue5.Location = new System.Drawing.Point(107, 109);
-			this.cboColumnValue5.Name = StringTable.Get(82998);
+			this.cboColumnValue5.Name = EmbeddedStrings.StringTable.GetString(82998);
 			this.cboColumnValue5.Properties.Appearance.ForeColor = System.Drawing.Color.FromArgb(50, 50, 50);
 			this.cboColumnValue5.Properties.Appearance.Options.UseForeColor = true;
 			this.cboColumnValue5.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
@@ -1094,17 +1093,17 @@ namespace ObveTra
 			// 
 			// rbApVol4
 			// 
-			this.rbApVol4.EditValue = StringTable.Get(931);
+			this.rbApVol4.EditValue = EmbeddedStrings.StringTable.GetString(931);
 			this.rbApVol4.Location = new System.Drawing.Point(107, 84);
-			this.rbApVol4.Name = StringTable.Get(83029);
+			this.rbApVol4.Name = EmbeddedStrings.StringTable.GetString(83029);
 			this.rbApVol4.Properties.Appearance.BackColor = System.Drawing.Color.Transparent;
 			this.rbApVol4.Properties.Appearance.ForeColor = System.Drawing.Color.FromArgb(50, 50, 50);
 			this.rbApVol4.Properties.Appearance.Options.UseBackColor = true;
 			this.rbApVol4.Properties.Appearance.Options.UseForeColor = true;
 			this.rbApVol4.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
 			this.rbApVol4.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
-				new DevExpress.XtraEditors.Controls.RadioGroupItem(StringTable.Get(931), StringTable.Get(39880)),
-				new DevExpress.XtraEditors.Controls.RadioGroupItem(StringTable.Get(3320), StringTable.Get(39887))});
+				new DevExpress.XtraEditors.Controls.RadioGroupItem(EmbeddedStrings.StringTable.GetString(931), EmbeddedStrings.StringTable.GetString(39880)),
+				new DevExpress.XtraEditors.Controls.RadioGroupItem(EmbeddedStrings.StringTable.GetString(3320), EmbeddedStrings.StringTable.GetString(39887))});
 			this.rbApVol4.RightToLeft = System.Windows.Forms.RightToLeft.No;
 			this.rbApVol4.Size = new System.Drawing.Size(146, 20);
 			this.rbApVol4.TabIndex = 4;
@@ -1112,7 +1111,7 @@ namespace ObveTra
 			// cboColumnValue4
 			// 
 			this.cboColumnValue4.Location = new System.Drawing.Point(107, 84);
-			this.cboColumnValue4.Name = StringTable.Get(83060);
+			this.cboColumnValue4.Name = EmbeddedStrings.StringTable.GetString(83060);
 			this.cboColumnValue4.Properties.Appearance.ForeColor = System.Drawing.Color.FromArgb(50, 50, 50);
 			this.cboColumnValue4.Properties.Appearance.Options.UseForeColor = true;
 			this.cboColumnValue4.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
@@ -1126,17 +1125,17 @@ namespace ObveTra
 			// 
 			// rbApVol3
 			// 
-			this.rbApVol3.EditValue = StringTable.Get(931);
+			this.rbApVol3.EditValue = EmbeddedStrings.StringTable.GetString(931);
 			this.rbApVol3.Location = new System.Drawing.Point(107, 60);
-			this.rbApVol3.Name = StringTable.Get(83091);
+			this.rbApVol3.Name = EmbeddedStrings.StringTable.GetString(83091);
 			this.rbApVol3.Properties.Appearance.BackColor = System.Drawing.Color.Transparent;
 			this.rbApVol3.Properties.Appearance.ForeColor = System.Drawing.Color.FromArgb(50, 50, 50);
 			this.rbApVol3.Properties.Appearance.Options.UseBackColor = true;
 			this.rbApVol3.Properties.Appearance.Options.UseForeColor = true;
 			this.rbApVol3.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
 			this.rbApVol3.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
-				new DevExpress.XtraEditors.Controls.RadioGroupItem(StringTable.Get(931), StringTable.Get(39880)),
-				new DevExpress.XtraEditors.Controls.RadioGroupItem(StringTable.Get(3320), StringTable.Get(39887))});
+				new DevExpress.XtraEditors.Controls.RadioGroupItem(EmbeddedStrings.StringTable.GetString(931), EmbeddedStrings.StringTable.GetString(39880)),
+				new DevExpress.XtraEditors.Controls.RadioGroupItem(EmbeddedStrings.StringTable.GetString(3320), EmbeddedStrings.StringTable.GetString(39887))});
 			this.rbApVol3.RightToLeft = System.Windows.Forms.RightToLeft.No;
 			this.rbApVol3.Size = new System.Drawing.Size(146, 20);
 			this.rbApVol3.TabIndex = 3;
@@ -1144,7 +1143,7 @@ namespace ObveTra
 			// cboColumnValue3
 			// 
 			this.cboColumnValue3.Location = new System.Drawing.Point(107, 60);
-			this.cboColumnValue3.Name = StringTable.Get(83122);
+			this.cboColumnValue3.Name = EmbeddedStrings.StringTable.GetString(83122);
 			this.cboColumnValue3.Properties.Appearance.ForeColor = System.Drawing.Color.FromArgb(50, 50, 50);
 			this.cboColumnValue3.Properties.Appearance.Options.UseForeColor = true;
 			this.cboColumnValue3.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
@@ -1158,17 +1157,17 @@ namespace ObveTra
 			// 
 			// rbApVol2
 			// 
-			this.rbApVol2.EditValue = StringTable.Get(931);
+			this.rbApVol2.EditValue = EmbeddedStrings.StringTable.GetString(931);
 			this.rbApVol2.Location = new System.Drawing.Point(107, 35);
-			this.rbApVol2.Name = StringTable.Get(83153);
+			this.rbApVol2.Name = EmbeddedStrings.StringTable.GetString(83153);
 			this.rbApVol2.Properties.Appearance.BackColor = System.Drawing.Color.Transparent;
 			this.rbApVol2.Properties.Appearance.ForeColor = System.Drawing.Color.FromArgb(50, 50, 50);
 			this.rbApVol2.Properties.Appearance.Options.UseBackColor = true;
 			this.rbApVol2.Properties.Appearance.Options.UseForeColor = true;
 			this.rbApVol2.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
 			this.rbApVol2.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
-				new DevExpress.XtraEditors.Controls.RadioGroupItem(StringTable.Get(931), StringTable.Get(39880)),
-				new DevExpress.XtraEditors.Controls.RadioGroupItem(StringTable.Get(3320), StringTable.Get(39887))});
+				new DevExpress.XtraEditors.Controls.RadioGroupItem(EmbeddedStrings.StringTable.GetString(931), EmbeddedStrings.StringTable.GetString(39880)),
+				new DevExpress.XtraEditors.Controls.RadioGroupItem(EmbeddedStrings.StringTable.GetString(3320), EmbeddedStrings.StringTable.GetString(39887))});
 			this.rbApVol2.RightToLeft = System.Windows.Forms.RightToLeft.No;
 			this.rbApVol2.Size = new System.Drawing.Size(146, 20);
 			this.rbApVol2.TabIndex = 2;
@@ -1176,7 +1175,7 @@ namespace ObveTra
 			// cboColumnValue2
 			// 
 			this.cboColumnValue2.Location = new System.Drawing.Point(107, 36);
-			this.cboColumnValue2.Name = StringTable.Get(83184);
+			this.cboColumnValue2.Name = EmbeddedStrings.StringTable.GetString(83184);
 			this.cboColumnValue2.Properties.Appearance.ForeColor = System.Drawing.Color.FromArgb(50, 50, 50);
 			this.cboColumnValue2.Properties.Appearance.Options.UseForeColor = true;
 			this.cboColumnValue2.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
@@ -1190,17 +1189,17 @@ namespace ObveTra
 			// 
 			// rbApVol1
 			// 
-			this.rbApVol1.EditValue = StringTable.Get(931);
+			this.rbApVol1.EditValue = EmbeddedStrings.StringTable.GetString(931);
 			this.rbApVol1.Location = new System.Drawing.Point(107, 12);
-			this.rbApVol1.Name = StringTable.Get(83215);
+			this.rbApVol1.Name = EmbeddedStrings.StringTable.GetString(83215);
 			this.rbApVol1.Properties.Appearance.BackColor = System.Drawing.Color.Transparent;
 			this.rbApVol1.Properties.Appearance.ForeColor = System.Drawing.Color.FromArgb(50, 50, 50);
 			this.rbApVol1.Properties.Appearance.Options.UseBackColor = true;
 			this.rbApVol1.Properties.Appearance.Options.UseForeColor = true;
 			this.rbApVol1.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
 			this.rbApVol1.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
-				new DevExpress.XtraEditors.Controls.RadioGroupItem(StringTable.Get(931), StringTable.Get(39880)),
-				new DevExpress.XtraEditors.Controls.RadioGroupItem(StringTable.Get(3320), StringTable.Get(39887))});
+				new DevExpress.XtraEditors.Controls.RadioGroupItem(EmbeddedStrings.StringTable.GetString(931), EmbeddedStrings.StringTable.GetString(39880)),
+				new DevExpress.XtraEditors.Controls.RadioGroupItem(EmbeddedStrings.StringTable.GetString(3320), EmbeddedStrings.StringTable.GetString(39887))});
 			this.rbApVol1.RightToLeft = System.Windows.Forms.RightToLeft.No;
 			this.rbApVol1.Size = new System.Drawing.Size(146, 20);
 			this.rbApVol1.TabIndex = 1;
@@ -1208,7 +1207,7 @@ namespace ObveTra
 			// cboColumnValue1
 			// 
 			this.cboColumnValue1.Location = new System.Drawing.Point(107, 12);
-			this.cboColumnValue1.Name = StringTable.Get(83246);
+			this.cboColumnValue1.Name = EmbeddedStrings.StringTable.GetString(83246);
 			this.cboColumnValue1.Properties.Appearance.ForeColor = System.Drawing.Color.FromArgb(50, 50, 50);
 			this.cboColumnValue1.Properties.Appearance.Options.UseForeColor = true;
 			this.cboColumnValue1.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
@@ -1223,7 +1222,7 @@ namespace ObveTra
 			// txtSalesTaxNumber
 			// 
 			this.txtSalesTaxNumber.Location = new System.Drawing.Point(107, 109);
-			this.txtSalesTaxNumber.Name = StringTable.Get(83277);
+			this.txtSalesTaxNumber.Name = EmbeddedStrings.StringTable.GetString(83277);
 			this.txtSalesTaxNumber.Properties.Appearance.ForeColor = System.Drawing.Color.FromArgb(50, 50, 50);
 			this.txtSalesTaxNumber.Properties.Appearance.Options.UseForeColor = true;
 			this.txtSalesTaxNumber.Properties.MaxLength = 255;
@@ -1233,7 +1232,7 @@ namespace ObveTra
 			// txtPaymentTerms
 			// 
 			this.txtPaymentTerms.Location = new System.Drawing.Point(107, 84);
-			this.txtPaymentTerms.Name = StringTable.Get(83308);
+			this.txtPaymentTerms.Name = EmbeddedStrings.StringTable.GetString(83308);
 			this.txtPaymentTerms.Properties.Appearance.ForeColor = System.Drawing.Color.FromArgb(50, 50, 50);
 			this.txtPaymentTerms.Properties.Appearance.Options.UseForeColor = true;
 			this.txtPaymentTerms.Properties.MaxLength = 255;
@@ -1243,7 +1242,7 @@ namespace ObveTra
 			// txtF_o_b_
 			// 
 			this.txtF_o_b_.Location = new System.Drawing.Point(107, 60);
-			this.txtF_o_b_.Name = StringTable.Get(83339);
+			this.txtF_o_b_.Name = EmbeddedStrings.StringTable.GetString(83339);
 			this.txtF_o_b_.Properties.Appearance.ForeColor = System.Drawing.Color.FromArgb(50, 50, 50);
 			this.txtF_o_b_.Properties.Appearance.Options.UseForeColor = true;
 			this.txtF_o_b_.Properties.MaxLength = 255;
@@ -1253,7 +1252,7 @@ namespace ObveTra
 			// txtSalesPerson
 			// 
 			this.txtSalesPerson.Location = new System.Drawing.Point(107, 36);
-			this.txtSalesPerson.Name = StringTable.Get(83370);
+			this.txtSalesPerson.Name = EmbeddedStrings.StringTable.GetString(83370);
 			this.txtSalesPerson.Properties.Appearance.ForeColor = System.Drawing.Color.FromArgb(50, 50, 50);
 			this.txtSalesPerson.Properties.Appearance.Options.UseForeColor = true;
 			this.txtSalesPerson.Properties.MaxLength = 255;
@@ -1263,7 +1262,7 @@ namespace ObveTra
 			// txtF_o_b
 			// 
 			this.txtF_o_b.Location = new System.Drawing.Point(107, 12);
-			this.txtF_o_b.Name = StringTable.Get(83401);
+			this.txtF_o_b.Name = EmbeddedStrings.StringTable.GetString(83401);
 			this.txtF_o_b.Properties.Appearance.ForeColor = System.Drawing.Color.FromArgb(50, 50, 50);
 			this.txtF_o_b.Properties.Appearance.Options.UseForeColor = true;
 			this.txtF_o_b.Properties.MaxLength = 255;
@@ -1274,74 +1273,74 @@ namespace ObveTra
 			// 
 			this.label14.AutoSize = true;
 			this.label14.Location = new System.Drawing.Point(16, 112);
-			this.label14.Name = StringTable.Get(83432);
+			this.label14.Name = EmbeddedStrings.StringTable.GetString(83432);
 			this.label14.Size = new System.Drawing.Size(45, 13);
 			this.label14.TabIndex = 63;
-			this.label14.Text = StringTable.Get(83463);
+			this.label14.Text = EmbeddedStrings.StringTable.GetString(83463);
 			// 
 			// label13
 			// 
 			this.label13.AutoSize = true;
 			this.label13.Location = new System.Drawing.Point(16, 87);
-			this.label13.Name = StringTable.Get(83480);
+			this.label13.Name = EmbeddedStrings.StringTable.GetString(83480);
 			this.label13.Size = new System.Drawing.Size(45, 13);
 			this.label13.TabIndex = 62;
-			this.label13.Text = StringTable.Get(83511);
+			this.label13.Text = EmbeddedStrings.StringTable.GetString(83511);
 			// 
 			// label12
 			// 
 			this.label12.AutoSize = true;
 			this.label12.Location = new System.Drawing.Point(16, 63);
-			this.label12.Name = StringTable.Get(83528);
+			this.label12.Name = EmbeddedStrings.StringTable.GetString(83528);
 			this.label12.Size = new System.Drawing.Size(45, 13);
 			this.label12.TabIndex = 61;
-			this.label12.Text = StringTable.Get(83559);
+			this.label12.Text = EmbeddedStrings.StringTable.GetString(83559);
 			// 
 			// label11
 			// 
 			this.label11.AutoSize = true;
 			this.label11.Location = new System.Drawing.Point(16, 39);
-			this.label11.Name = StringTable.Get(83576);
+			this.label11.Name = EmbeddedStrings.StringTable.GetString(83576);
 			this.label11.Size = new System.Drawing.Size(45, 13);
 			this.label11.TabIndex = 60;
-			this.label11.Text = StringTable.Get(83607);
+			this.label11.Text = EmbeddedStrings.StringTable.GetString(83607);
 			// 
 			// label16
 			// 
 			this.label16.AutoSize = true;
 			this.label16.Location = new System.Drawing.Point(16, 15);
-			this.label16.Name = StringTable.Get(83624);
+			this.label16.Name = EmbeddedStrings.StringTable.GetString(83624);
 			this.label16.Size = new System.Drawing.Size(45, 13);
 			this.label16.TabIndex = 59;
-			this.label16.Text = StringTable.Get(83655);
+			this.label16.Text = EmbeddedStrings.StringTable.GetString(83655);
 			// 
 			// tabWFlow
 			// 
-			this.tabWFlow.Name = StringTable.Get(83689);
+			this.tabWFlow.Name = EmbeddedStrings.StringTable.GetString(83689);
 			this.tabWFlow.Size = new System.Drawing.Size(358, 166);
-			this.tabWFlow.Text = StringTable.Get(81058);
+			this.tabWFlow.Text = EmbeddedStrings.StringTable.GetString(81058);
 			// 
 			// tabRemark
 			// 
 			this.tabRemark.Controls.Add(this.txtRemark);
-			this.tabRemark.Name = StringTable.Get(83770);
+			this.tabRemark.Name = EmbeddedStrings.StringTable.GetString(83770);
 			this.tabRemark.Size = new System.Drawing.Size(358, 166);
-			this.tabRemark.Text = StringTable.Get(2989);
+			this.tabRemark.Text = EmbeddedStrings.StringTable.GetString(2989);
 			// 
 			// txtRemark
 			// 
 			this.txtRemark.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.txtRemark.Location = new System.Drawing.Point(0, 0);
-			this.txtRemark.Name = StringTable.Get(83789);
+			this.txtRemark.Name = EmbeddedStrings.StringTable.GetString(83789);
 			this.txtRemark.Properties.MaxLength = 2000;
 			this.txtRemark.Size = new System.Drawing.Size(358, 166);
 			this.txtRemark.TabIndex = 10;
 			// 
 			// tabAudit
 			// 
-			this.tabAudit.Name = StringTable.Get(83716);
+			this.tabAudit.Name = EmbeddedStrings.StringTable.GetString(83716);
 			this.tabAudit.Size = new System.Drawing.Size(358, 166);
-			this.tabAudit.Text = StringTable.Get(83745);
+			this.tabAudit.Text = EmbeddedStrings.StringTable.GetString(83745);
 			// 
 			// grbBottomRight
 			// 
@@ -1349,20 +1348,20 @@ namespace ObveTra
 			this.grbBottomRight.Controls.Add(this.txtAuditCreate);
 			this.grbBottomRight.Controls.Add(this.label19);
 			this.grbBottomRight.Controls.Add(this.label17);
-			this.grbBottomRight.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.grbBottomRight.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.grbBottomRight.Location = new System.Drawing.Point(0, 537);
-			this.grbBottomRight.Name = StringTable.Get(111578);
+			this.grbBottomRight.Name = EmbeddedStrings.StringTable.GetString(111578);
 			this.grbBottomRight.Size = new System.Drawing.Size(1021, 46);
 			this.grbBottomRight.TabIndex = 73;
 			this.grbBottomRight.TabStop = false;
-			this.grbBottomRight.Text = StringTable.Get(111597);
+			this.grbBottomRight.Text = EmbeddedStrings.StringTable.GetString(111597);
 			// 
 			// txtAuditUpdate
 			// 
-			this.txtAuditUpdate.EditValue = StringTable.Get(111300);
+			this.txtAuditUpdate.EditValue = EmbeddedStrings.StringTable.GetString(111300);
 			this.txtAuditUpdate.Enabled = false;
 			this.txtAuditUpdate.Location = new System.Drawing.Point(88, 15);
-			this.txtAuditUpdate.Name = StringTable.Get(466641);
+			this.txtAuditUpdate.Name = EmbeddedStrings.StringTable.GetString(466641);
 			this.txtAuditUpdate.Properties.Appearance.ForeColor = System.Drawing.Color.FromArgb(50, 50, 50);
 			this.txtAuditUpdate.Properties.Appearance.Options.UseForeColor = true;
 			this.txtAuditUpdate.Properties.Appearance.Options.UseTextOptions = true;
@@ -1374,10 +1373,10 @@ namespace ObveTra
 			// 
 			// txtAuditCreate
 			// 
-			this.txtAuditCreate.EditValue = StringTable.Get(111300);
+			this.txtAuditCreate.EditValue = EmbeddedStrings.StringTable.GetString(111300);
 			this.txtAuditCreate.Enabled = false;
 			this.txtAuditCreate.Location = new System.Drawing.Point(288, 15);
-			this.txtAuditCreate.Name = StringTable.Get(466680);
+			this.txtAuditCreate.Name = EmbeddedStrings.StringTable.GetString(466680);
 			this.txtAuditCreate.Properties.Appearance.ForeColor = System.Drawing.Color.FromArgb(50, 50, 50);
 			this.txtAuditCreate.Properties.Appearance.Options.UseForeColor = true;
 			this.txtAuditCreate.Properties.Appearance.Options.UseTextOptions = true;
@@ -1390,44 +1389,44 @@ namespace ObveTra
 			// label19
 			// 
 			this.label19.AutoSize = true;
-			this.label19.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F);
+			this.label19.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F);
 			this.label19.ForeColor = System.Drawing.Color.FromArgb(50, 50, 50);
 			this.label19.Location = new System.Drawing.Point(10, 17);
-			this.label19.Name = StringTable.Get(466715);
+			this.label19.Name = EmbeddedStrings.StringTable.GetString(466715);
 			this.label19.Size = new System.Drawing.Size(75, 13);
 			this.label19.TabIndex = 41;
-			this.label19.Text = StringTable.Get(228277);
+			this.label19.Text = EmbeddedStrings.StringTable.GetString(228277);
 			// 
 			// label17
 			// 
 			this.label17.AutoSize = true;
-			this.label17.Font = new System.Drawing.Font(StringTable.Get(1002), 8.25F);
+			this.label17.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F);
 			this.label17.ForeColor = System.Drawing.Color.FromArgb(50, 50, 50);
 			this.label17.Location = new System.Drawing.Point(218, 17);
-			this.label17.Name = StringTable.Get(466744);
+			this.label17.Name = EmbeddedStrings.StringTable.GetString(466744);
 			this.label17.Size = new System.Drawing.Size(65, 13);
 			this.label17.TabIndex = 31;
-			this.label17.Text = StringTable.Get(228304);
+			this.label17.Text = EmbeddedStrings.StringTable.GetString(228304);
 			// 
 			// picUserID
 			// 
 			this.picUserID.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.picUserID.EditValue = resources.GetObject(StringTable.Get(115216));
+			this.picUserID.EditValue = resources.GetObject(EmbeddedStrings.StringTable.GetString(115216));
 			this.picUserID.Location = new System.Drawing.Point(45, 590);
-			this.picUserID.Name = StringTable.Get(115265);
+			this.picUserID.Name = EmbeddedStrings.StringTable.GetString(115265);
 			this.picUserID.Properties.Appearance.BackColor = System.Drawing.Color.Transparent;
 			this.picUserID.Properties.Appearance.Options.UseBackColor = true;
 			this.picUserID.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
 			this.picUserID.Size = new System.Drawing.Size(18, 18);
 			this.picUserID.TabIndex = 110;
-			this.picUserID.ToolTip = StringTable.Get(82334);
+			this.picUserID.ToolTip = EmbeddedStrings.StringTable.GetString(82334);
 			this.picUserID.ToolTipController = this.ttClient;
 			this.picUserID.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Hand;
-			this.picUserID.ToolTipTitle = StringTable.Get(32125);
+			this.picUserID.ToolTipTitle = EmbeddedStrings.StringTable.GetString(32125);
 			// 
 			// fDeliveryNoteDetail
 			// 
-			this.Appearance.Font = new System.Drawing.Font(StringTable.Get(1002), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.Appearance.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.Appearance.ForeColor = System.Drawing.Color.FromArgb(50, 50, 50);
 			this.Appearance.Options.UseFont = true;
 			this.Appearance.Options.UseForeColor = true;
@@ -1444,9 +1443,9 @@ namespace ObveTra
 			this.Controls.Add(this.gcInvoiceDtl);
 			this.Controls.Add(this.lbCaption);
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
-			this.Icon = ((System.Drawing.Icon)(resources.GetObject(StringTable.Get(1459))));
-			this.Name = StringTable.Get(163639);
-			this.Text = StringTable.Get(466769);
+			this.Icon = ((System.Drawing.Icon)(resources.GetObject(EmbeddedStrings.StringTable.GetString(1459))));
+			this.Name = EmbeddedStrings.StringTable.GetString(163639);
+			this.Text = EmbeddedStrings.StringTable.GetString(466769);
 			((System.ComponentModel.ISupportInitialize)(this.txtNote.Properties)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.gcInvoiceDtl)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.gvInvoiceDtl)).EndInit();

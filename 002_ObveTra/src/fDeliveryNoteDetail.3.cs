@@ -44,7 +44,7 @@ namespace ObveTra
                     BindActivityLog();
 
                     this.Text = sFormDeliveryNoteDetail + ObveTra.Properties.Resources.Code + " : " + txtCode.Text;
-                    Global.AddRecentDocument("DeliveryNote", DeliveryNoteID, txtCode.Text, (RibbonForm)MdiParent);
+                    new CommonFunction().AddRecentDocument("DeliveryNote", DeliveryNoteID, txtCode.Text, (RibbonForm)MdiParent);
                 }
                 else 
                 {
@@ -75,7 +75,7 @@ namespace ObveTra
             {
                 // Errors are logged but not shown, so the form still opens, possibly partly
                 // filled.
-                Global.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Form_Load");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Form_Load");
             }
 
 
@@ -164,7 +164,7 @@ namespace ObveTra
 
 
                 // load  grid layout
-                string path = Global.AppPath + "settings\\" + Global.UserID.ToString() + "DeliveryNoteDetail.xml";
+                string path = GlobalVariable.AppPath + "settings\\" + GlobalVariable.UserID.ToString() + "DeliveryNoteDetail.xml";
                 if (File.Exists(path)) 
                 {
                     // The saved layout is per user (the user ID prefixes the file name) and is
@@ -175,9 +175,9 @@ namespace ObveTra
 
                 //set date
                 DateTime TodayDate = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
-                deDate.Properties.EditMask = Global.DateEditFormat;
+                deDate.Properties.EditMask = GlobalVariable.DateFormat;
                 deDate.DateTime = TodayDate;
-                deDueDate.Properties.EditMask = Global.DateEditFormat;
+                deDueDate.Properties.EditMask = GlobalVariable.DateFormat;
                 deDueDate.DateTime = TodayDate;
                 
 
@@ -196,7 +196,7 @@ namespace ObveTra
             }
             catch (Exception ex) 
             {
-                Global.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "FormatControl");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "FormatControl");
             }
         }
 
@@ -205,19 +205,19 @@ namespace ObveTra
             try
             {
                 ConvertFromQuoteUnitPriceGridColumn.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                ConvertFromQuoteUnitPriceGridColumn.DisplayFormat.FormatString = Global.MoneyGridFormat;
+                ConvertFromQuoteUnitPriceGridColumn.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
                 UnitPriceGridColumn.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                UnitPriceGridColumn.DisplayFormat.FormatString = Global.UnitPriceGridFormat;
+                UnitPriceGridColumn.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
                 DiscountAmountGridColumn.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                DiscountAmountGridColumn.DisplayFormat.FormatString = Global.UnitPriceGridFormat;
+                DiscountAmountGridColumn.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
                 INCTaxAmountGridColumn.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                INCTaxAmountGridColumn.DisplayFormat.FormatString = Global.UnitPriceGridFormat;
+                INCTaxAmountGridColumn.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
                 AmountGridColumn.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                AmountGridColumn.DisplayFormat.FormatString = Global.UnitPriceGridFormat;
+                AmountGridColumn.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
             }
             catch (Exception ex) 
             {
-                Global.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "FormatGrid");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "FormatGrid");
             }
         }
         public void BindLanguage() 
@@ -228,7 +228,7 @@ namespace ObveTra
                 // The current thread culture is read and then replaced; only the culture named in
                 // the settings is used for lookups, and the thread culture itself is left
                 // unchanged.
-                oldCI = CultureInfo.CreateSpecificCulture(Global.LanguageCultureName);
+                oldCI = CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
                 ResourceManager resNav = new ResourceManager("ObveTra.LanguagePack", Assembly.GetExecutingAssembly());
                 // The title is set to the generic form name here; fDeliveryNoteDetail_Load and
                 // BindLanguageFormTitle switch it to the detail title once the code is known.
@@ -345,7 +345,7 @@ namespace ObveTra
             }
             catch (Exception ex) 
             {
-                Global.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindLanguage");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindLanguage");
             }
         }
 
@@ -369,7 +369,7 @@ namespace ObveTra
             {
                 // The error is logged under the name BindLanguage, so log entries from this method
                 // and from BindLanguage share one name.
-                Global.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindLanguage");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindLanguage");
             }
         }
 

@@ -347,13 +347,13 @@ namespace ObveTra
                
 
                 (cc65dba9f39a9a3386969a9da7f4526ca.Columns["Status"]).FormatType = DevExpress.Utils.FormatType.Numeric;
-                (cc65dba9f39a9a3386969a9da7f4526ca.Columns["Status"]).FormatString = ConfigHelper.ShortDateLongTimeFormat;
+                (cc65dba9f39a9a3386969a9da7f4526ca.Columns["Status"]).FormatString = GlobalVariable.DateTimeFormat;
                 
                 
                 (cc65dba9f39a9a3386969a9da7f4526ca.Columns["ModifiedTime"]).FormatType = DevExpress.Utils.FormatType.Numeric;
-                (cc65dba9f39a9a3386969a9da7f4526ca.Columns["ModifiedTime"]).FormatString = ConfigHelper.ShortDateFormat;
+                (cc65dba9f39a9a3386969a9da7f4526ca.Columns["ModifiedTime"]).FormatString = GlobalVariable.DateFormat;
                 (cc65dba9f39a9a3386969a9da7f4526ca.Columns["OriginalDocGDR"]).FormatType = DevExpress.Utils.FormatType.Numeric;
-                (cc65dba9f39a9a3386969a9da7f4526ca.Columns["OriginalDocGDR"]).FormatString = ConfigHelper.ShortDateFormat;
+                (cc65dba9f39a9a3386969a9da7f4526ca.Columns["OriginalDocGDR"]).FormatString = GlobalVariable.DateFormat;
 
                 cc65dba9f39a9a3386969a9da7f4526ca.DisplayMember = "ColumnLabel";
                 cc65dba9f39a9a3386969a9da7f4526ca.ValueMember = "InventoryColumnID";

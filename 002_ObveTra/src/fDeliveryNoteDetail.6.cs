@@ -22,7 +22,7 @@ namespace ObveTra
                 //Product
                 if (e.Column.Name == "colcodeedit1")
                 {
-                    int status = Data.GetInteger(gridView1.GetRowCellValue(e.RowHandle, col6).ToString());
+                    int status = new CommonFunction().GetInteger(gridView1.GetRowCellValue(e.RowHandle, col6).ToString());
                     // The lookup runs only while the line has no item id, so retyping a code on a
                     // line that is already linked does not refill it.
                     if (status == 0)
@@ -42,7 +42,7 @@ namespace ObveTra
                             gridView1.SetFocusedRowCellValue(col12, invInfo.NetWeight);
                             // A quantity the user already typed is kept. Only an empty or zero
                             // quantity defaults to 1.
-                            if (Data.GetDecimalQuantity(gridView1.GetFocusedRowCellValue(col13).ToString()) == 0)
+                            if (new CommonFunction().GetDecimalQuantity(gridView1.GetFocusedRowCellValue(col13).ToString()) == 0)
                                 gridView1.SetFocusedRowCellValue(col13, 1d);
                             gridView1.SetFocusedRowCellValue(col25, invInfo.GrossWeight);
                             gridView1.SetFocusedRowCellValue(col26, invInfo.NetWeight);
@@ -86,12 +86,12 @@ namespace ObveTra
                                         // A newly created item has no weights on the line yet, so
                                         // the unit and total weights start at zero in the weight
                                         // format.
-                                        gridView1.SetFocusedRowCellValue(col11, (0).ToString(Config.ConversionWeight));
-                                        gridView1.SetFocusedRowCellValue(col12, (0).ToString(Config.ConversionWeight));
-                                        if (Data.GetDecimalQuantity(gridView1.GetFocusedRowCellValue(col13).ToString()) == 0)
+                                        gridView1.SetFocusedRowCellValue(col11, (0).ToString(GlobalVariable.WeightFormat));
+                                        gridView1.SetFocusedRowCellValue(col12, (0).ToString(GlobalVariable.WeightFormat));
+                                        if (new CommonFunction().GetDecimalQuantity(gridView1.GetFocusedRowCellValue(col13).ToString()) == 0)
                                             gridView1.SetFocusedRowCellValue(col13, 1d);
-                                        gridView1.SetFocusedRowCellValue(col25, (0).ToString(Config.ConversionWeight));
-                                        gridView1.SetFocusedRowCellValue(col26, (0).ToString(Config.ConversionWeight));
+                                        gridView1.SetFocusedRowCellValue(col25, (0).ToString(GlobalVariable.WeightFormat));
+                                        gridView1.SetFocusedRowCellValue(col26, (0).ToString(GlobalVariable.WeightFormat));
                                         state = false;
                                         ((RibbonForm)this.MdiParent).RefreshChildFormAfterSaveInventory();
                                     }
@@ -104,15 +104,15 @@ namespace ObveTra
                 //Gross Weight
                 if (e.Column.Name == "colgross_weight" || e.Column.Name == "colnet_weight_unit" || e.Column.Name == "colqty")
                 {
-                    decimal cost = Data.GetDecimalWeight(gridView1.GetRowCellValue(e.RowHandle, col11).ToString());
-                    decimal exrate = Data.GetDecimalWeight(gridView1.GetRowCellValue(e.RowHandle, col12).ToString());
-                    decimal qty = Data.GetDecimalQuantity(gridView1.GetRowCellValue(e.RowHandle, col13).ToString());
+                    decimal cost = new CommonFunction().GetDecimalWeight(gridView1.GetRowCellValue(e.RowHandle, col11).ToString());
+                    decimal exrate = new CommonFunction().GetDecimalWeight(gridView1.GetRowCellValue(e.RowHandle, col12).ToString());
+                    decimal qty = new CommonFunction().GetDecimalQuantity(gridView1.GetRowCellValue(e.RowHandle, col13).ToString());
 
                     // Formatting with the weight format and parsing back rounds each line total to
                     // the configured weight precision before it is stored. For example, 2.5 × 3
                     // gives 7.5 before formatting.
-                    decimal amt = decimal.Parse((cost * qty).ToString(Config.ConversionWeight));
-                    decimal amt1 = decimal.Parse((exrate * qty).ToString(Config.ConversionWeight));
+                    decimal amt = decimal.Parse((cost * qty).ToString(GlobalVariable.WeightFormat));
+                    decimal amt1 = decimal.Parse((exrate * qty).ToString(GlobalVariable.WeightFormat));
 
 
                     // The state flag covers only these two writes, so the line totals do not
@@ -132,8 +132,8 @@ namespace ObveTra
                     // Editing a line's gross total turns it back into a per-unit gross weight, so
                     // that later quantity changes scale from that unit value. For example, a total
                     // of 12 at quantity 4 stores 3.
-                    decimal qty = Data.GetDecimalQuantity(gridView1.GetRowCellValue(e.RowHandle, col13).ToString());
-                    decimal UnitWeight = Data.GetDecimalWeight(gridView1.GetRowCellValue(e.RowHandle, col25).ToString());
+                    decimal qty = new CommonFunction().GetDecimalQuantity(gridView1.GetRowCellValue(e.RowHandle, col13).ToString());
+                    decimal UnitWeight = new CommonFunction().GetDecimalWeight(gridView1.GetRowCellValue(e.RowHandle, col25).ToString());
                     decimal NetWeight = new decimal(0);
 
                     // A zero quantity stores a unit weight of 0 rather than dividing by zero.
@@ -151,8 +151,8 @@ namespace ObveTra
                 {
                     // This mirrors the gross-total handler for the net side: the net total divided
                     // by quantity becomes the per-unit net weight.
-                    decimal qty = Data.GetDecimalQuantity(gridView1.GetRowCellValue(e.RowHandle, col13).ToString());
-                    decimal UnitWeight = Data.GetDecimalWeight(gridView1.GetRowCellValue(e.RowHandle, col26).ToString());
+                    decimal qty = new CommonFunction().GetDecimalQuantity(gridView1.GetRowCellValue(e.RowHandle, col13).ToString());
+                    decimal UnitWeight = new CommonFunction().GetDecimalWeight(gridView1.GetRowCellValue(e.RowHandle, col26).ToString());
                     decimal NetWeight = new decimal(0);
 
                     if (qty != new decimal(0))
@@ -215,7 +215,7 @@ namespace ObveTra
             {
                 // Errors are logged and swallowed so that a failed lookup does not break the grid
                 // edit.
-                Data.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Error while changing a delivery note line.");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Error while changing a delivery note line.");
             }
         }
 
@@ -283,13 +283,13 @@ namespace ObveTra
                 decimal qty = 0;
                 foreach (DataRow dr in _dt.Rows)
                 {
-                    qty = qty + Data.GetDecimalWeight(dr[colUnitWeight.FieldName].ToString());
+                    qty = qty + new CommonFunction().GetDecimalWeight(dr[colUnitWeight.FieldName].ToString());
                 }
-                txtNetWeight.Text = qty.ToString(Config.ConversionWeight);
+                txtNetWeight.Text = qty.ToString(GlobalVariable.WeightFormat);
             }
             catch (Exception ex)
             {
-                Data.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, Message.CalculateWeightDetail);
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, Message.CalculateWeightDetail);
             }
         }
     }

@@ -69,7 +69,7 @@ namespace ObveTra
             InitializeComponent();		
 
             DevExpress.Skins.SkinManager.EnableFormSkins();
-            UserLookAndFeel.Default.SetSkinStyle(Program.skinName);
+            UserLookAndFeel.Default.SetSkinStyle(GlobalVariable.SkinName);
 
             this.Load += new EventHandler(fDeliveryNoteFind_Load);
             this.ClientSizeChanged += new EventHandler(fDeliveryNoteFind_ClientSizeChanged);
@@ -441,9 +441,9 @@ namespace ObveTra
                 fDeliveryNoteFind_ClientSizeChanged();
                 setLanguage();
                 colDeliveryDate.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-                colDeliveryDate.DisplayFormat.FormatString = Program.datetimeFormat;
+                colDeliveryDate.DisplayFormat.FormatString = GlobalVariable.DateTimeFormat;
 
-                string fileName = Program.userLayoutPath + "\\deliverynotefind_" + Program.userID.ToString() + ".layout";
+                string fileName = GlobalVariable.AppPath + "\\deliverynotefind_" + GlobalVariable.UserID.ToString() + ".layout";
                 if (System.IO.File.Exists(fileName))
                 {
                     gridView1.RestoreLayoutFromXml(fileName);
@@ -456,9 +456,9 @@ namespace ObveTra
                 DateTime firstDate = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1);
                 DateTime secondDate = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
 
-                dWantDateFrom.Properties.EditMask = Program.datetimeFormat;
+                dWantDateFrom.Properties.EditMask = GlobalVariable.DateTimeFormat;
                 dWantDateFrom.DateTime = firstDate;
-                dWantDateTo.Properties.EditMask = Program.datetimeFormat;
+                dWantDateTo.Properties.EditMask = GlobalVariable.DateTimeFormat;
                 dWantDateTo.DateTime = secondDate;
 
                 DataTable dtSearch = new DataTable();
@@ -516,7 +516,7 @@ namespace ObveTra
             try
             {
                 System.Globalization.CultureInfo currentCulture = System.Globalization.CultureInfo.CurrentCulture;
-                currentCulture = System.Globalization.CultureInfo.CreateSpecificCulture(Program.LangProvider);
+                currentCulture = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
                 ResourceManager resourceManagerMenu = new ResourceManager("ObveTra.Lang.form.DeliveryNoteForm", Assembly.GetExecutingAssembly());
                 
                 this.Text = resourceManagerMenu.GetString("fDeliveryNoteFind", currentCulture);
@@ -655,14 +655,14 @@ namespace ObveTra
         {
             try
             {
-                string path = Program.userLayoutPath + "\\";
+                string path = GlobalVariable.AppPath + "\\";
                 if (!System.IO.Directory.Exists(path))
                 {
                     System.IO.DirectoryInfo di = System.IO.Directory.CreateDirectory(path);
 
                 }
 
-                string fileName = Program.userLayoutPath + "\\deliverynotefind_" + Program.userID.ToString() + ".layout";
+                string fileName = GlobalVariable.AppPath + "\\deliverynotefind_" + GlobalVariable.UserID.ToString() + ".layout";
                 gridView1.SaveLayoutToXml(fileName);
 
                 pcresetlayout.Visible = true;
@@ -680,7 +680,7 @@ namespace ObveTra
                 DialogResult result = XtraMessageBox.Show(deleteMessage + " ", titleText, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (result == DialogResult.Yes)
                 {
-                    string fileName = Program.userLayoutPath + "\\deliverynotefind_" + Program.userID.ToString() + ".layout";
+                    string fileName = GlobalVariable.AppPath + "\\deliverynotefind_" + GlobalVariable.UserID.ToString() + ".layout";
                     if (System.IO.File.Exists(fileName))
                     {
                         System.IO.File.Delete(fileName);

@@ -22,21 +22,21 @@ namespace ObveTra
             try
             {
                 c6582b1e26dfc8bfdbb5956394d412de9.Text =
-                    cab97020f746e7e9ac527db7f342c3769.cf00be3d965026d8f92ee1a7b99f112a1;
+                    A.cab97020f746e7e9ac527db7f342c3769.cf00be3d965026d8f92ee1a7b99f112a1;
 
                 c3b0c5b1aebaf12225d40581595a8d870.Text =
-                    cab97020f746e7e9ac527db7f342c3769.cf880b8b4421e4c05694c18bb76a8e32d;
+                    A.cab97020f746e7e9ac527db7f342c3769.cf880b8b4421e4c05694c18bb76a8e32d;
 
                 c24a6d98cdd70a6623a163e75486aeae2.Text =
-                    cab97020f746e7e9ac527db7f342c3769.c7289369b230149c9bb8035c188646f50;
+                    A.cab97020f746e7e9ac527db7f342c3769.c7289369b230149c9bb8035c188646f50;
 
                 c6819b63fc32a2b39ac77d74e1b781345.Text =
-                    cab97020f746e7e9ac527db7f342c3769.c9e057fbbbbb8bd281e292da80353f972;
+                    A.cab97020f746e7e9ac527db7f342c3769.c9e057fbbbbb8bd281e292da80353f972;
             }
             catch (Exception ex)
             {
                 cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message,
-                    ex.StackTrace, GetType().Name, c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(15909));
+                    ex.StackTrace, GetType().Name, EmbeddedStrings.StringTable.GetString(15909));
             }
         }
 
@@ -49,22 +49,22 @@ namespace ObveTra
             try
             {
                 c098e390f71ceb6eff92bbe8fdbe10f91.Text =
-                    cab97020f746e7e9ac527db7f342c3769.c49b1f7e56b646a0460c3840198eb4f6c;
+                    A.cab97020f746e7e9ac527db7f342c3769.c49b1f7e56b646a0460c3840198eb4f6c;
 
                 c6e17e7e60babe9c6216e09a440c227e8.Text =
-                    cab97020f746e7e9ac527db7f342c3769.ce8e8829e22853dd0d647586f780645bf;
+                    A.cab97020f746e7e9ac527db7f342c3769.ce8e8829e22853dd0d647586f780645bf;
 
                 cf23312963de40b299e836b6442f69f22.Text =
-                    cab97020f746e7e9ac527db7f342c3769.cca6ce299338198f32b7c7808301c62f7;
+                    A.cab97020f746e7e9ac527db7f342c3769.cca6ce299338198f32b7c7808301c62f7;
 
                 cb5e580494709a85516fb21a889ab3a2e.Text =
-                    cab97020f746e7e9ac527db7f342c3769.c80b10528c521fda34d822d7583b67a93;
+                    A.cab97020f746e7e9ac527db7f342c3769.c80b10528c521fda34d822d7583b67a93;
 
             }
             catch (Exception ex)
             {
                 cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message,
-                    ex.StackTrace, GetType().Name, c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(15966));
+                    ex.StackTrace, GetType().Name, EmbeddedStrings.StringTable.GetString(15966));
             }
         }
 
@@ -76,21 +76,21 @@ namespace ObveTra
             try
             {
                 c0704489f0e5d97751202d922f6582181.Text =
-                    cab97020f746e7e9ac527db7f342c3769.c62518edd81183265b8dc897ab3e85d98;
+                    A.cab97020f746e7e9ac527db7f342c3769.c62518edd81183265b8dc897ab3e85d98;
 
                 c07af758a7e89a2dc0c7d06cb97734b31.Text =
-                    cab97020f746e7e9ac527db7f342c3769.c26434a22bb8c05287fad1ca457566d75;
+                    A.cab97020f746e7e9ac527db7f342c3769.c26434a22bb8c05287fad1ca457566d75;
                 
                 cd2d688ee4ba5fb1e9e33ed3b87abb7f4.Text =
-                    cab97020f746e7e9ac527db7f342c3769.c643e15d703ca7b6fe43d9b520a85444e;
+                    A.cab97020f746e7e9ac527db7f342c3769.c643e15d703ca7b6fe43d9b520a85444e;
 
                 cca58622e98ce4b778334d31c958cc233.Text =
-                    cab97020f746e7e9ac527db7f342c3769.cb3245d3759a1577a4ddaad86d78794cb;
+                    A.cab97020f746e7e9ac527db7f342c3769.cb3245d3759a1577a4ddaad86d78794cb;
             }
             catch (Exception ex)
             {
                 cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message,
-                    ex.StackTrace, GetType().Name, c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(16017));
+                    ex.StackTrace, GetType().Name, EmbeddedStrings.StringTable.GetString(16017));
             }
         }
 
@@ -102,22 +102,22 @@ namespace ObveTra
             try
             {
                 cd54fcc0ea929faff181fdc609cd0912e.Text =
-                    cab97020f746e7e9ac527db7f342c3769.c36ea109ee8b0025a0fdc48beece4607f;
+                    A.cab97020f746e7e9ac527db7f342c3769.c36ea109ee8b0025a0fdc48beece4607f;
 
                 c06000f1e2a435d346e128db53e36e463.Text =
-                    cab97020f746e7e9ac527db7f342c3769.c5c5ffa1b2f6624cfbf7cc9d4ec2200f0;
+                    A.cab97020f746e7e9ac527db7f342c3769.c5c5ffa1b2f6624cfbf7cc9d4ec2200f0;
 
                 ce49152807a1eb5f88ba7f20567562d76.Text =
-                    cab97020f746e7e9ac527db7f342c3769.c874ed7e736964cffe597e3490a7b908a;
+                    A.cab97020f746e7e9ac527db7f342c3769.c874ed7e736964cffe597e3490a7b908a;
 
                 cd778198d13a8550bedb318a87ebdf51c.Text =
-                    cab97020f746e7e9ac527db7f342c3769.c6234b52278b120851fea3ba1c4f0c945;
+                    A.cab97020f746e7e9ac527db7f342c3769.c6234b52278b120851fea3ba1c4f0c945;
 
             }
             catch (Exception ex)
             {
                 cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message,
-                    ex.StackTrace, GetType().Name, c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(16054));
+                    ex.StackTrace, GetType().Name, EmbeddedStrings.StringTable.GetString(16054));
             }
         }
 

@@ -18,7 +18,7 @@ namespace ObveTra
 		private System.Windows.Forms.PictureBox _pictureEvnonix;
 		private System.Windows.Forms.Label _lblWarningMessage;
 		private System.Windows.Forms.LinkLabel _linkCancel;
-		private CommonFunctions.CommonFunction _objCommonFunction = new CommonFunctions.CommonFunction();
+		private CommonFunction _objCommonFunction = new CommonFunction();
 
 		#endregion
 
@@ -34,7 +34,7 @@ namespace ObveTra
 			// Skins are enabled before the form is shown so the saved skin style applies to this
 			// dialog.
 			DevExpress.Skins.SkinManager.EnableFormSkins();
-			DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(Common.UserPreferences.SkinStyle);
+			DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(GlobalVariable.SkinName);
 
 			//Event Subscription
 			this.Load += new EventHandler(fExpired_Load);
@@ -43,9 +43,9 @@ namespace ObveTra
 
 			// This mode swaps the logo, drops the window icon and hides both links, so the user
 			// cannot pick Yes or No and the dialog result stays at its default.
-			if (Common.UserPreferences.DebugMode)
+			if (Gen._ProtectedCommon.IsEvnonix)
 			{
-				_pictureEvnonix.BackgroundImage = Properties.Images.Evnonix;
+				_pictureEvnonix.BackgroundImage = Properties.Resources.Evnonix;
 				_linkExtend.Visible = false;
 				_linkCancel.Visible = false;
 				this.Icon = null;
@@ -231,7 +231,7 @@ namespace ObveTra
 				// The culture always comes from the saved preference, replacing CurrentCulture; an
 				// unknown culture name throws here and leaves every designer default text in
 				// place.
-				UICulture = System.Globalization.CultureInfo.CreateSpecificCulture(Common.UserPreferences.CurrentCultureInfo);
+				UICulture = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
 
 				// The base name must match the embedded resource name of this form's language
 				// files, or every GetString call fails.

@@ -293,7 +293,7 @@ namespace ObveTra
                 // This value is replaced on the next line, so the current culture never takes
                 // effect.
                 ci = System.Globalization.CultureInfo.CurrentCulture;
-                ci = System.Globalization.CultureInfo.CreateSpecificCulture(CommonData.LanguageCulture);
+                ci = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
                 System.Resources.ResourceManager res = new System.Resources.ResourceManager(CommonData.LanguageFileName, System.Reflection.Assembly.GetExecutingAssembly());
 
                 this.Text = res.GetString("2600_Title", ci);
@@ -341,17 +341,17 @@ namespace ObveTra
                 switch (Module)
                 {
                     case "Stock Item":
-                        System.Diagnostics.Process.Start(CommonData.appPath + @"\ImportTemplate\Excel\StockItemListing.xls");
+                        System.Diagnostics.Process.Start(GlobalVariable.AppPath + @"\ImportTemplate\Excel\StockItemListing.xls");
                         break;
                     case "Customer":
-                        System.Diagnostics.Process.Start(CommonData.appPath + @"\ImportTemplate\Excel\CustomerListing.xls");
+                        System.Diagnostics.Process.Start(GlobalVariable.AppPath + @"\ImportTemplate\Excel\CustomerListing.xls");
                         break;
                     case "Sales Agents":
 
-                        System.Diagnostics.Process.Start(CommonData.appPath + @"\ImportTemplate\Excel\AgentListing.xls");
+                        System.Diagnostics.Process.Start(GlobalVariable.AppPath + @"\ImportTemplate\Excel\AgentListing.xls");
                         break;
                     case "Vendor":
-                        System.Diagnostics.Process.Start(CommonData.appPath + @"\ImportTemplate\Excel\VendorListing.xls");
+                        System.Diagnostics.Process.Start(GlobalVariable.AppPath + @"\ImportTemplate\Excel\VendorListing.xls");
                         break;
                 }
             }
@@ -515,7 +515,7 @@ namespace ObveTra
                                                 oLookupInfo.LookupName = strCategoryName;
                                                 oLookupInfo.LookupTypeID = 2;
                                                 oLookupInfo.Status = true;
-                                                oInventoryInfo.CategoryID = oLookup.Add(oLookupInfo, CommonData.LogUserId);
+                                                oInventoryInfo.CategoryID = oLookup.Add(oLookupInfo, GlobalVariable.UserID);
                                             }
                                         }
                                         else
@@ -535,7 +535,7 @@ namespace ObveTra
                                                 oLookupInfo.LookupName = strUomName;
                                                 oLookupInfo.LookupTypeID = 5;
                                                 oLookupInfo.Status = true;
-                                                oInventoryInfo.UOMID = oLookup.Add(oLookupInfo, CommonData.LogUserId);
+                                                oInventoryInfo.UOMID = oLookup.Add(oLookupInfo, GlobalVariable.UserID);
                                             }
                                         }
                                         else
@@ -713,7 +713,7 @@ namespace ObveTra
                                                 oLookupInfo.LookupName = strCategoryName;
                                                 oLookupInfo.LookupTypeID = 2;
                                                 oLookupInfo.Status = true;
-                                                oInventoryInfo.CategoryID = oLookup.Add(oLookupInfo, CommonData.LogUserId);
+                                                oInventoryInfo.CategoryID = oLookup.Add(oLookupInfo, GlobalVariable.UserID);
                                             }
                                         }
                                         else
@@ -731,7 +731,7 @@ namespace ObveTra
                                                 oLookupInfo.LookupName = strUomName;
                                                 oLookupInfo.LookupTypeID = 5;
                                                 oLookupInfo.Status = true;
-                                                oInventoryInfo.UOMID = oLookup.Add(oLookupInfo, CommonData.LogUserId);
+                                                oInventoryInfo.UOMID = oLookup.Add(oLookupInfo, GlobalVariable.UserID);
                                             }
                                         }
                                         else
@@ -910,7 +910,7 @@ namespace ObveTra
                                                 oLookupInfo.LookupName = strOrgName;
                                                 oLookupInfo.LookupTypeID = 3;
                                                 oLookupInfo.Value1 = "3";
-                                                oCustomerInfo.PaymentTermsID = oLookup.Add(oLookupInfo, CommonData.LogUserId);
+                                                oCustomerInfo.PaymentTermsID = oLookup.Add(oLookupInfo, GlobalVariable.UserID);
                                             }
                                         }
                                         else
@@ -1085,7 +1085,7 @@ namespace ObveTra
                                                 oLookupInfo.LookupName = strOrgName;
                                                 oLookupInfo.LookupTypeID = 3;
                                                 oLookupInfo.Value1 = "3";
-                                                oVendorInfo.PaymentTermsID = oLookup.Add(oLookupInfo, CommonData.LogUserId);
+                                                oVendorInfo.PaymentTermsID = oLookup.Add(oLookupInfo, GlobalVariable.UserID);
                                             }
                                         }
                                         else

@@ -78,7 +78,7 @@ namespace ObveTra {
                 // Texts follow Global.CurrectCulture, not the thread's current culture.
                 // CreateSpecificCulture throws on an unrecognised name, which sends control to the
                 // catch below and leaves every label blank.
-                cul = System.Globalization.CultureInfo.CreateSpecificCulture(Global.CurrectCulture);
+                cul = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
                 // Three resource files are read: general words, display texts for this dialog, and
                 // message-box texts. When a key is missing, GetString returns null, and the label
                 // then shows only the "- " prefix.

@@ -53,7 +53,7 @@ namespace ObveTra
             // Skinning is set after InitializeComponent, so the skin applies to controls already
             // created.
             DevExpress.Skins.SkinManager.EnableFormSkins();
-            DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(Say.SkinName);
+            DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(GlobalVariable.SkinName);
             this.Load += new EventHandler(fImportFromExcelViewSales_Load);
         }
 

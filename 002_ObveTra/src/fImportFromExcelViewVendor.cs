@@ -27,7 +27,7 @@ namespace ObveTra
             // Form skins must be enabled before the skin style is applied, or the form frame keeps
             // the default look.
             DevExpress.Skins.SkinManager.EnableFormSkins();
-            UserLookAndFeel.Default.SetSkinStyle(InvoiceStaticField.sSkinName);
+            UserLookAndFeel.Default.SetSkinStyle(GlobalVariable.SkinName);
             // Captions load on Load, not in the constructor, so the designer controls already
             // exist when the text is set.
             this.Load += new EventHandler(fImportFromExcel_Load);

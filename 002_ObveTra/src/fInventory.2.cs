@@ -57,7 +57,7 @@ namespace ObveTra
                 // CreateSpecificCulture throws if MyCName is not a recognised culture name, and
                 // then nothing below runs.
                 CultureInfo grttip = CultureInfo.CurrentCulture;
-                grttip = CultureInfo.CreateSpecificCulture(Program.MyCName);
+                grttip = CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
 
                 // Window-specific texts come from the resource set named by AlertMsg. Shared texts
                 // (search, "all") come from a second set further down.
@@ -254,7 +254,7 @@ namespace ObveTra
             {
                 // Only the message and stack trace are logged; the user gets no notice of the
                 // failure.
-                RalrefenBC.ErrorLog(er.Message, er.StackTrace, GetType().Name, "1834:довго");
+                new CommonFunction().ErrorLog(er.Message, er.StackTrace, GetType().Name, "1834:довго");
             }
         }
     }

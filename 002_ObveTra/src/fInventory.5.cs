@@ -28,7 +28,7 @@ namespace ObveTra
         {
             try
             {
-                string DirPath = A.cab97020f746e7e9ac527db7f342c3769.c414764769774b6365ed1eecc5b120bdc + A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(118152);
+                string DirPath = GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(118152);
 
                 // Make sure the folder exists before the layout file is written into it.
                 if (!Directory.Exists(DirPath))
@@ -38,14 +38,14 @@ namespace ObveTra
                 
                 // This path must be built exactly as in btnDeleteLayout_Click, or delete will miss
                 // the saved file.
-                string LayoutPath = A.cab97020f746e7e9ac527db7f342c3769.c414764769774b6365ed1eecc5b120bdc + A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(546321) + A.cab97020f746e7e9ac527db7f342c3769.c18381f89944e311c09b00b90005cf6e5.ToString() + A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(115461);
+                string LayoutPath = GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(546321) + A.cab97020f746e7e9ac527db7f342c3769.c18381f89944e311c09b00b90005cf6e5.ToString() + EmbeddedStrings.StringTable.GetString(115461);
                 ccad23572a7d9d8d7343897066c4e00c4.SaveLayoutToXml(LayoutPath);
                 // This is shown only after a save that did not throw.
                 c7d21b285cdca7eb0a56de1d4d13c4aa3.Visible = true;
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(118177));
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(118177));
             }
         }
 
@@ -58,12 +58,12 @@ namespace ObveTra
                 if (ccad23572a7d9d8d7343897066c4e00c4.RowCount == 0)
                     return;
 
-                if (ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue(A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(34543)) == null)
+                if (ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(34543)) == null)
                     return;
 
                 // Any exception here, such as a missing parent form or cell value, is swallowed,
                 // and the command keeps its previous state.
-                int useQty = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue(A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(116971)).ToString());
+                int useQty = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(116971)).ToString());
                 RibbonForm rf = (RibbonForm)this.MdiParent;
 
                 // Only a value of exactly 1 enables adjustment. Any other value, including zero,
@@ -86,12 +86,12 @@ namespace ObveTra
         {
             try
             {
-                DialogResult dr = DevExpress.XtraEditors.XtraMessageBox.Show(c28ecd63edce00a99d49b7895800921f9 + A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(15495), c6c9fbe47ac45f0df8bf4ec5b68183fdf, System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question);
+                DialogResult dr = DevExpress.XtraEditors.XtraMessageBox.Show(c28ecd63edce00a99d49b7895800921f9 + EmbeddedStrings.StringTable.GetString(15495), c6c9fbe47ac45f0df8bf4ec5b68183fdf, System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question);
 
                 if (dr == DialogResult.Yes)
                 {
                     // This must match the path used in btnSaveLayout_Click.
-                    string FilePath = A.cab97020f746e7e9ac527db7f342c3769.c414764769774b6365ed1eecc5b120bdc + A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(546321) + A.cab97020f746e7e9ac527db7f342c3769.c18381f89944e311c09b00b90005cf6e5.ToString() + A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(115461);
+                    string FilePath = GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(546321) + A.cab97020f746e7e9ac527db7f342c3769.c18381f89944e311c09b00b90005cf6e5.ToString() + EmbeddedStrings.StringTable.GetString(115461);
                     // If no saved layout exists, nothing is shown and the form stays open.
                     if (System.IO.File.Exists(FilePath))
                     {
@@ -104,7 +104,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(120266));
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(120266));
             }
         }
 
@@ -125,8 +125,8 @@ namespace ObveTra
                         return;
 
                     // A value that is not an integer throws here, and the catch below logs it.
-                    int Id = int.Parse(ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue(A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(34543)).ToString());
-                    cd6755c31af6773d4e2bcb8671c6943f4.OpenFile(A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(5403), (RibbonForm)this.MdiParent, Id);
+                    int Id = int.Parse(ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(34543)).ToString());
+                    cd6755c31af6773d4e2bcb8671c6943f4.OpenFile(EmbeddedStrings.StringTable.GetString(5403), (RibbonForm)this.MdiParent, Id);
                 }
                 else
                 {
@@ -136,13 +136,13 @@ namespace ObveTra
                         // Each item in the list is converted separately, so spaces after the
                         // commas are passed on as they stand.
                         int Id = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(Ids);
-                        cd6755c31af6773d4e2bcb8671c6943f4.OpenFile(A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(5403), (RibbonForm)this.MdiParent, Id);
+                        cd6755c31af6773d4e2bcb8671c6943f4.OpenFile(EmbeddedStrings.StringTable.GetString(5403), (RibbonForm)this.MdiParent, Id);
                     }        
                 }
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(30795));
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(30795));
             }
         }
 

@@ -13,7 +13,6 @@ namespace ObveTra
     using DevExpress.LookAndFeel;
     using DevExpress.Skins;
     using DevExpress.Utils;
-    using ObveTra.General;
 
     #endregion using
     public class fInventoryAdd : DevExpress.XtraEditors.XtraForm
@@ -81,7 +80,7 @@ namespace ObveTra
 
             this.InitializeComponent();
             SkinManager.EnableFormSkins();
-            UserLookAndFeel.Default.SetSkinStyle(CommonFunctions.CurrentSkinName);
+            UserLookAndFeel.Default.SetSkinStyle(GlobalVariable.SkinName);
 
             Load += new System.EventHandler(this.frmInventoryAdd_Load);
             cmdYes.Click += new System.EventHandler(this.cmdYes_Click);
@@ -196,7 +195,7 @@ namespace ObveTra
             // PictureEdit1
             // 
             this.PictureEdit1.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.PictureEdit1.EditValue = Resource.Edit;
+            this.PictureEdit1.EditValue = ObveTra.Properties.Resources.Edit;
             this.PictureEdit1.Location = new System.Drawing.Point(389, 24);
             this.PictureEdit1.Name = "PictureEdit1";
             this.PictureEdit1.Properties.Appearance.BackColor = System.Drawing.Color.Transparent;
@@ -226,7 +225,7 @@ namespace ObveTra
             // pctProperties
             // 
             this.pctProperties.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.pctProperties.EditValue = Resource.information;
+            this.pctProperties.EditValue = ObveTra.Properties.Resources.information;
             this.pctProperties.Location = new System.Drawing.Point(382, 261);
             this.pctProperties.Name = "pctProperties";
             this.pctProperties.Properties.Appearance.BackColor = System.Drawing.Color.Transparent;
@@ -553,9 +552,9 @@ namespace ObveTra
                 ProcessRef();
                 // All three amounts start as formatted zeros, so the first KeyUp has numbers to
                 // parse and the markup formula takes its zero-cost branch.
-                txtCost.Text = 0.ToString(CommonFunctions.FractionalDecimal);
-                this.txtMarkupPercent.Text = 0.ToString(CommonFunctions.FractionPercentage);
-                txtUnitPrice.Text = 0.ToString(CommonFunctions.FractionalDecimal);
+                txtCost.Text = 0.ToString(GlobalVariable.AmountFormat);
+                this.txtMarkupPercent.Text = 0.ToString(GlobalVariable.PercentageFormat);
+                txtUnitPrice.Text = 0.ToString(GlobalVariable.AmountFormat);
                 return;
             }
             catch (Exception ex)
@@ -879,7 +878,7 @@ namespace ObveTra
                 System.Globalization.CultureInfo ObjCult = System.Globalization.CultureInfo.CurrentCulture;
                 // The culture comes from CommonFunctions.ProgramCulture, not from the thread, so
                 // texts follow the program's language setting.
-                ObjCult = System.Globalization.CultureInfo.CreateSpecificCulture(CommonFunctions.ProgramCulture);
+                ObjCult = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
                 System.Resources.ResourceManager ObjResourceManager = new System.Resources.ResourceManager("ObveTra.fInventoryAdd", System.Reflection.Assembly.GetExecutingAssembly());
                 this.Text = ObjResourceManager.GetString("frmInventoryAdd.Text", ObjCult);
                 Label1.Text = ObjResourceManager.GetString("Label1.Text", ObjCult) + ":";
@@ -961,7 +960,7 @@ namespace ObveTra
                     // 100 give (100 - 80) / 80 * 100 = 25 percent.
                     _MarkupPercent = ((_UnitPrice - _Cost) / _Cost) * 100;
                 }
-                txtMarkupPercent.Text = _MarkupPercent.ToString(CommonFunctions.FractionPercentage);
+                txtMarkupPercent.Text = _MarkupPercent.ToString(GlobalVariable.PercentageFormat);
                 return;
             }
             catch (Exception ex)
@@ -996,7 +995,7 @@ namespace ObveTra
                 {
                     _MarkupPercent = ((_UnitPrice - _Cost) / _Cost) * 100;
                 }
-                txtMarkupPercent.Text = _MarkupPercent.ToString(CommonFunctions.FractionPercentage);
+                txtMarkupPercent.Text = _MarkupPercent.ToString(GlobalVariable.PercentageFormat);
                 return;
             }
             catch (Exception ex)
@@ -1029,7 +1028,7 @@ namespace ObveTra
                 // Unit price is derived forward from cost and markup. Example: cost 80 and 25
                 // percent give 80 * 25 / 100 + 80 = 100.
                 _UnitPrice = ((_MarkupPercent * _Cost / 100) + _Cost);
-                txtUnitPrice.Text = _UnitPrice.ToString(CommonFunctions.FractionalDecimal);
+                txtUnitPrice.Text = _UnitPrice.ToString(GlobalVariable.AmountFormat);
 
                 return;
             }

@@ -28,7 +28,7 @@ namespace ObveTra
 			}
 			catch (Exception ex)
 			{
-				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(544990));
+				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, EmbeddedStrings.StringTable.GetString(544990));
 			}
 		}
 
@@ -104,13 +104,13 @@ namespace ObveTra
 				{
 					Text = c482bfc64d4e1d065dd34defff359f68e;
 					string defaultPercent, defaultQuantity, defaultUnitQuantity, defaultNumber, defaultAmount;
-					defaultAmount = 0.ToString(A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc);
-					defaultPercent = 0.ToString(A.cab97020f746e7e9ac527db7f342c3769.c231dc01f22129c7c9f9867f43492a356);
-					defaultQuantity = 0.ToString(A.cab97020f746e7e9ac527db7f342c3769.c80395fee2bfc4b309bee5ddfdec38468);
+					defaultAmount = 0.ToString(GlobalVariable.AmountFormat);
+					defaultPercent = 0.ToString(GlobalVariable.PercentageFormat);
+					defaultQuantity = 0.ToString(GlobalVariable.QtyFormat);
 					// Unit quantity defaults to 1 while every other quantity defaults to 0, using
 					// the same quantity format.
-					defaultUnitQuantity = 1.ToString(A.cab97020f746e7e9ac527db7f342c3769.c80395fee2bfc4b309bee5ddfdec38468);
-					defaultNumber = 0.ToString(A.cab97020f746e7e9ac527db7f342c3769.c88018165fff1705f9116b29c01c9c4c0);
+					defaultUnitQuantity = 1.ToString(GlobalVariable.QtyFormat);
+					defaultNumber = 0.ToString(GlobalVariable.AmountFormat);
 					c521a4fdede5308dad8ff8a15e9423db9.Text = defaultAmount;
 					c401c931598077e70790f48394cb06703.Text = defaultPercent;
 					c49a5b403a62afb61a4d9c6c96ae8aa20.Text = defaultAmount;
@@ -151,15 +151,15 @@ namespace ObveTra
 					BindPendingQuantity();
 
 					//Init dialog box title
-					Text = ca7c92405daa38ece9c26a47986280e4f + A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(7564) + c0b75e73c721954c04f9e13b9b2110963.Text;
+					Text = ca7c92405daa38ece9c26a47986280e4f + EmbeddedStrings.StringTable.GetString(7564) + c0b75e73c721954c04f9e13b9b2110963.Text;
 					// When the item code is blank, the text of the other field is used as the
 					// recent-document caption instead.
-					cd6755c31af6773d4e2bcb8671c6943f4.AddRecentDocument(A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(6236), InventoryID, c0b75e73c721954c04f9e13b9b2110963.Text.Trim() == "" ? c3fbeb832945ff7a2b0676cc9f419d7a3.Text : c0b75e73c721954c04f9e13b9b2110963.Text, (RibbonForm) MdiParent);
+					cd6755c31af6773d4e2bcb8671c6943f4.AddRecentDocument(EmbeddedStrings.StringTable.GetString(6236), InventoryID, c0b75e73c721954c04f9e13b9b2110963.Text.Trim() == "" ? c3fbeb832945ff7a2b0676cc9f419d7a3.Text : c0b75e73c721954c04f9e13b9b2110963.Text, (RibbonForm) MdiParent);
 				}
 			}
 			catch (Exception er)
 			{
-				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(er.Message, er.StackTrace, GetType().Name, A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(5441));
+				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(er.Message, er.StackTrace, GetType().Name, EmbeddedStrings.StringTable.GetString(5441));
 			}
 		}
 
@@ -173,13 +173,13 @@ namespace ObveTra
 				// The first column uses a numeric format and the second a custom format, each with
 				// its own format string.
 				c36abe1f25fa48dc0817896a0bb6e9103.DisplayFormat.FormatType = FormatType.Numeric;
-				c36abe1f25fa48dc0817896a0bb6e9103.DisplayFormat.FormatString = A.cab97020f746e7e9ac527db7f342c3769.c7660f5d960523d2b8ef693c2e10a0c2d;
+				c36abe1f25fa48dc0817896a0bb6e9103.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 				cc8413a7f631151d32d5775cccf6bb4e6.DisplayFormat.FormatType = FormatType.Custom;
-				cc8413a7f631151d32d5775cccf6bb4e6.DisplayFormat.FormatString = A.cab97020f746e7e9ac527db7f342c3769.c6b976f504c3529bb2cc64d8c442e0a9e;
+				cc8413a7f631151d32d5775cccf6bb4e6.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 			}
 			catch (Exception e)
 			{
-				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(e.Message, e.StackTrace, GetType().Name, A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(80733));
+				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(e.Message, e.StackTrace, GetType().Name, EmbeddedStrings.StringTable.GetString(80733));
 			}
 		}
 
@@ -196,11 +196,11 @@ namespace ObveTra
 				For.Core.Setting setting = new For.Core.Setting();
 				For.Core.SettingInfo settingInfo = setting.Get();
 
-				ce5608c73882e3e95f0b29b691aaa33df.Text = settingInfo.DefaultDiscountLevel1.ToString(A.cab97020f746e7e9ac527db7f342c3769.c231dc01f22129c7c9f9867f43492a356);
-				c017e8f02d2cd5d42f834ab6f4222e1a7.Text = settingInfo.DefaultDiscountLevel2.ToString(A.cab97020f746e7e9ac527db7f342c3769.c231dc01f22129c7c9f9867f43492a356);
-				cc9cb4749e9f87177139d5e4ac9897c57.Text = settingInfo.DefaultDiscountLevel3.ToString(A.cab97020f746e7e9ac527db7f342c3769.c231dc01f22129c7c9f9867f43492a356);
-				caf0d4b734df8435f8ad982e186d8ac25.Text = settingInfo.DefaultDiscountLevel4.ToString(A.cab97020f746e7e9ac527db7f342c3769.c231dc01f22129c7c9f9867f43492a356);
-				c02c5998733e66865648d1e4e806143bb.Text = settingInfo.DefaultDiscountLevel5.ToString(A.cab97020f746e7e9ac527db7f342c3769.c231dc01f22129c7c9f9867f43492a356);
+				ce5608c73882e3e95f0b29b691aaa33df.Text = settingInfo.DefaultDiscountLevel1.ToString(GlobalVariable.PercentageFormat);
+				c017e8f02d2cd5d42f834ab6f4222e1a7.Text = settingInfo.DefaultDiscountLevel2.ToString(GlobalVariable.PercentageFormat);
+				cc9cb4749e9f87177139d5e4ac9897c57.Text = settingInfo.DefaultDiscountLevel3.ToString(GlobalVariable.PercentageFormat);
+				caf0d4b734df8435f8ad982e186d8ac25.Text = settingInfo.DefaultDiscountLevel4.ToString(GlobalVariable.PercentageFormat);
+				c02c5998733e66865648d1e4e806143bb.Text = settingInfo.DefaultDiscountLevel5.ToString(GlobalVariable.PercentageFormat);
 
 				ca223ecf9816ec8490d29d395554dca00(cafa30991c7d96eec44a3f6b9e2ac211c, ce5608c73882e3e95f0b29b691aaa33df, 1);
 				ca223ecf9816ec8490d29d395554dca00(c156aaf3a64ff79d13465e7c3ee5433ba, c017e8f02d2cd5d42f834ab6f4222e1a7, 2);
@@ -210,7 +210,7 @@ namespace ObveTra
 			}
 			catch (Exception e)
 			{
-				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(e.Message, e.StackTrace, GetType().Name, A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(545033));
+				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(e.Message, e.StackTrace, GetType().Name, EmbeddedStrings.StringTable.GetString(545033));
 			}
 		}
 		/// <summary>
@@ -223,11 +223,11 @@ namespace ObveTra
 				//Category
 				Lookup lookUp = new Lookup();
 				System.Data.DataSet ds = lookUp.List((int) ELookUpCategory.Category, (int) ELookUpType.RefCode);
-				cd6755c31af6773d4e2bcb8671c6943f4.PopulateComboBox(cboCategory, ds,A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(66536),A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(66182),true,A.c5a4988052b7e26f9c13ce0943331737f.c94151ee3a10b1af3ebafbd8c0a14329e);
+				cd6755c31af6773d4e2bcb8671c6943f4.PopulateComboBox(cboCategory, ds,EmbeddedStrings.StringTable.GetString(66536),EmbeddedStrings.StringTable.GetString(66182),true,A.c5a4988052b7e26f9c13ce0943331737f.c94151ee3a10b1af3ebafbd8c0a14329e);
 			}
 			catch (Exception e)
 			{
-				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(e.Message, e.StackTrace, GetType().Name, A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(545080));
+				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(e.Message, e.StackTrace, GetType().Name, EmbeddedStrings.StringTable.GetString(545080));
 			}
 		}
 
@@ -237,11 +237,11 @@ namespace ObveTra
 			{
 				Lookup lookUp = new Lookup();
 				System.Data.DataSet ds = lookUp.List((int) ELookUpCategory.UOM, (int) ELookUpType.RefCode);
-				cd6755c31af6773d4e2bcb8671c6943f4.PopulateComboBox(cboUOM, ds, A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(66536), A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(66182), true, A.c5a4988052b7e26f9c13ce0943331737f.c29fe23803e3835f79e25606bda2f07eb);
+				cd6755c31af6773d4e2bcb8671c6943f4.PopulateComboBox(cboUOM, ds, EmbeddedStrings.StringTable.GetString(66536), EmbeddedStrings.StringTable.GetString(66182), true, A.c5a4988052b7e26f9c13ce0943331737f.c29fe23803e3835f79e25606bda2f07eb);
 			}
 			catch (Exception e)
 			{
-				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(e.Message, e.StackTrace, GetType().Name, A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(545105));
+				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(e.Message, e.StackTrace, GetType().Name, EmbeddedStrings.StringTable.GetString(545105));
 			}
 		}
 
@@ -260,17 +260,17 @@ namespace ObveTra
 				bool isBind = false;
 
 				System.Data.DataTable dt = new System.Data.DataTable();
-				dt.Columns.Add(A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(1624));
+				dt.Columns.Add(EmbeddedStrings.StringTable.GetString(1624));
 				// The first added column holds the value and the second the display text.
 				// Columns[0] is hidden below on that basis, so the column order must not change.
-				DataColumn dtColumn = dt.Columns.Add(A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(1635));
+				DataColumn dtColumn = dt.Columns.Add(EmbeddedStrings.StringTable.GetString(1635));
 				DataRow dr = dt.NewRow();
-				dr[A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(1624)] = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(5377);
-				dr[A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(1635)] = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(5382) + cd7f52a6f3a224ce96b6efa90599761da + A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(5391);
+				dr[EmbeddedStrings.StringTable.GetString(1624)] = EmbeddedStrings.StringTable.GetString(5377);
+				dr[EmbeddedStrings.StringTable.GetString(1635)] = EmbeddedStrings.StringTable.GetString(5382) + cd7f52a6f3a224ce96b6efa90599761da + EmbeddedStrings.StringTable.GetString(5391);
 				dt.Rows.Add(dr);
 				dr = dt.NewRow();
-				dr[A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(1624)] = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(3320);
-				dr[A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(1635)] = cd11a254df1fda5ac3e593079aa77a273;
+				dr[EmbeddedStrings.StringTable.GetString(1624)] = EmbeddedStrings.StringTable.GetString(3320);
+				dr[EmbeddedStrings.StringTable.GetString(1635)] = cd11a254df1fda5ac3e593079aa77a273;
 				dt.Rows.Add(dr);
 
 				if (settingInfo.HasTax1)
@@ -280,8 +280,8 @@ namespace ObveTra
 					isBind = true;
 
 					DataRow dr2 = dt.NewRow();
-					dr2[A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(1624)] = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(931);
-					dr2[A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(1635)] = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(275436) + settingInfo.TaxName1;
+					dr2[EmbeddedStrings.StringTable.GetString(1624)] = EmbeddedStrings.StringTable.GetString(931);
+					dr2[EmbeddedStrings.StringTable.GetString(1635)] = EmbeddedStrings.StringTable.GetString(275436) + settingInfo.TaxName1;
 					dt.Rows.Add(dr2);
 				}
 				if (settingInfo.HasTax2)
@@ -289,8 +289,8 @@ namespace ObveTra
 					isBind = true;
 
 					DataRow dr2 = dt.NewRow();
-					dr2[A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(1624)] = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(984);
-					dr2[A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(1635)] = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(275443) + settingInfo.TaxName2;
+					dr2[EmbeddedStrings.StringTable.GetString(1624)] = EmbeddedStrings.StringTable.GetString(984);
+					dr2[EmbeddedStrings.StringTable.GetString(1635)] = EmbeddedStrings.StringTable.GetString(275443) + settingInfo.TaxName2;
 					dt.Rows.Add(dr2);
 				}
 				if (settingInfo.HasTax3)
@@ -298,8 +298,8 @@ namespace ObveTra
 					isBind = true;
 
 					DataRow dr2 = dt.NewRow();
-					dr2[A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(1624)] = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(5400);
-					dr2[A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(1635)] = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(275450) + settingInfo.TaxName3;
+					dr2[EmbeddedStrings.StringTable.GetString(1624)] = EmbeddedStrings.StringTable.GetString(5400);
+					dr2[EmbeddedStrings.StringTable.GetString(1635)] = EmbeddedStrings.StringTable.GetString(275450) + settingInfo.TaxName3;
 					dt.Rows.Add(dr2);
 				}
 				if (settingInfo.HasTax4)
@@ -307,8 +307,8 @@ namespace ObveTra
 					isBind = true;
 
 					DataRow dr2 = dt.NewRow();
-					dr2[A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(1624)] = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(33114);
-					dr2[A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(1635)] = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(275457) + settingInfo.TaxName4;
+					dr2[EmbeddedStrings.StringTable.GetString(1624)] = EmbeddedStrings.StringTable.GetString(33114);
+					dr2[EmbeddedStrings.StringTable.GetString(1635)] = EmbeddedStrings.StringTable.GetString(275457) + settingInfo.TaxName4;
 					dt.Rows.Add(dr2);
 				}
 				if (settingInfo.HasTax5)
@@ -316,8 +316,8 @@ namespace ObveTra
 					isBind = true;
 
 					DataRow dr2 = dt.NewRow();
-					dr2[A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(1624)] = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(33117);
-					dr2[A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(1635)] = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(275464) + settingInfo.TaxName5;
+					dr2[EmbeddedStrings.StringTable.GetString(1624)] = EmbeddedStrings.StringTable.GetString(33117);
+					dr2[EmbeddedStrings.StringTable.GetString(1635)] = EmbeddedStrings.StringTable.GetString(275464) + settingInfo.TaxName5;
 					dt.Rows.Add(dr2);
 				}
 
@@ -325,15 +325,15 @@ namespace ObveTra
 				cboDefaultTax.Properties.DataSource = dt;
 				cboDefaultTax.Properties.PopulateColumns(); 
 				cboDefaultTax.Properties.Columns[0].Visible = false;
-				cboDefaultTax.Properties.DisplayMember = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(1635);
-				cboDefaultTax.Properties.ValueMember = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(1624);
+				cboDefaultTax.Properties.DisplayMember = EmbeddedStrings.StringTable.GetString(1635);
+				cboDefaultTax.Properties.ValueMember = EmbeddedStrings.StringTable.GetString(1624);
 
 				// Both combos share one DataTable, so a change to its rows shows in both.
 				cboDefaultTax2.Properties.DataSource = dt;
 				cboDefaultTax2.Properties.PopulateColumns();
 				cboDefaultTax2.Properties.Columns[0].Visible = false;
-				cboDefaultTax2.Properties.DisplayMember = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(1635);
-				cboDefaultTax2.Properties.ValueMember = A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(1624);
+				cboDefaultTax2.Properties.DisplayMember = EmbeddedStrings.StringTable.GetString(1635);
+				cboDefaultTax2.Properties.ValueMember = EmbeddedStrings.StringTable.GetString(1624);
 
 				//Set Value
 				if (InventoryID == 0)
@@ -345,8 +345,8 @@ namespace ObveTra
 				}
 				else
 				{
-					cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboDefaultTax, A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(3320));
-					cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboDefaultTax2, A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(3320));
+					cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboDefaultTax, EmbeddedStrings.StringTable.GetString(3320));
+					cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboDefaultTax2, EmbeddedStrings.StringTable.GetString(3320));
 				}
 
 				// With no tax enabled, the labels and combos are hidden, and the two controls
@@ -384,7 +384,7 @@ namespace ObveTra
 			}
 			catch (Exception e)
 			{
-				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(e.Message, e.StackTrace, GetType().Name, A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(275471));
+				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(e.Message, e.StackTrace, GetType().Name, EmbeddedStrings.StringTable.GetString(275471));
 			}
 		}
 	}

@@ -183,19 +183,19 @@ namespace ObveTra
             txtInventoryName.Text = oInf.InventoryName;
             txtDescriptionName.Text = oInf.Description;
 
-            Common.SetComboBoxValue(cboCategory, oInf.CategoryID.ToString());
-            Common.SetComboBoxValue(cboUOM, oInf.UOMID.ToString());
+            new CommonFunction().SetComboBoxValue(cboCategory, oInf.CategoryID.ToString());
+            new CommonFunction().SetComboBoxValue(cboUOM, oInf.UOMID.ToString());
 
 
             // Prices use the currency format without symbol, discounts and markup two digits,
             // quantities integer and weights the weight format; HasFormValueChanged compares these
             // exact strings.
-            txtCostPrice.Text = oInf.UnitPrice.ToString(GM.CurrencyFormatNoSymbol); 
-            txtMarkupPercent.Text = oInf.MarkupPercent.ToString(GM.TwoDigitFormat); 
-            txtUnitCost.Text = oInf.Cost.ToString(GM.CurrencyFormatNoSymbol); 
+            txtCostPrice.Text = oInf.UnitPrice.ToString(GlobalVariable.AmountFormat); 
+            txtMarkupPercent.Text = oInf.MarkupPercent.ToString(GlobalVariable.AmountFormat); 
+            txtUnitCost.Text = oInf.Cost.ToString(GlobalVariable.AmountFormat); 
 
-            Common.SetComboBoxValue(cboDefaultTax, oInf.DefaultTax.ToString());
-            Common.SetComboBoxValue(cboDefaultTax2, oInf.DefaultTax2.ToString());
+            new CommonFunction().SetComboBoxValue(cboDefaultTax, oInf.DefaultTax.ToString());
+            new CommonFunction().SetComboBoxValue(cboDefaultTax2, oInf.DefaultTax2.ToString());
 
             rdbInventoryType.EditValue = oInf.InventoryTypeID;
             cboStatus.EditValue = oInf.Status;  
@@ -205,32 +205,32 @@ namespace ObveTra
             txtQty.Text = oInf.OpeningQuantity.ToString(GM.IntegerFormat); 
             txtInStock.Text = oInf.UnitInStock.ToString(GM.IntegerFormat); 
             txtMinQty.Text = oInf.ReOrderQuantity.ToString(GM.IntegerFormat); 
-            txtGrossWeight.Text = oInf.GrossWeight.ToString(GM.WeightFormat);  
-            txtNet.Text = oInf.NetWeight.ToString(GM.WeightFormat); 
+            txtGrossWeight.Text = oInf.GrossWeight.ToString(GlobalVariable.WeightFormat);  
+            txtNet.Text = oInf.NetWeight.ToString(GlobalVariable.WeightFormat); 
 
-            Common.BindColumnValue(oInf.ColumnValue1, txtColumnValue1, cboColumnValue1, cboOption1);
-            Common.BindColumnValue(oInf.ColumnValue2, txtColumnValue2, cboColumnValue2, cboOption2);
-            Common.BindColumnValue(oInf.ColumnValue3, txtColumnValue3, cboColumnValue3, cboOption3);
-            Common.BindColumnValue(oInf.ColumnValue4, txtColumnValue4, cboColumnValue4, cboOption4);
-            Common.BindColumnValue(oInf.ColumnValue5, txtColumnValue5, cboColumnValue5, cboOption5);
+            new CommonFunction().BindColumnValue(oInf.ColumnValue1, txtColumnValue1, cboColumnValue1, cboOption1);
+            new CommonFunction().BindColumnValue(oInf.ColumnValue2, txtColumnValue2, cboColumnValue2, cboOption2);
+            new CommonFunction().BindColumnValue(oInf.ColumnValue3, txtColumnValue3, cboColumnValue3, cboOption3);
+            new CommonFunction().BindColumnValue(oInf.ColumnValue4, txtColumnValue4, cboColumnValue4, cboOption4);
+            new CommonFunction().BindColumnValue(oInf.ColumnValue5, txtColumnValue5, cboColumnValue5, cboOption5);
    
-            txtPriceEach.Text = oInf.PriceLevel1.ToString(GM.CurrencyFormatNoSymbol); 
-            txtDiscount.Text = oInf.DiscountLevel1.ToString(GM.TwoDigitFormat); 
-            txtPriceCase.Text = oInf.PriceLevel2.ToString(GM.CurrencyFormatNoSymbol); 
-            txtDiscountPercent2.Text = oInf.DiscountLevel2.ToString(GM.TwoDigitFormat); 
-            txtPriceBox.Text = oInf.PriceLevel3.ToString(GM.CurrencyFormatNoSymbol); 
-            txtDiscountPercent3.Text = oInf.DiscountLevel3.ToString(GM.TwoDigitFormat); 
-            txtPriceBuy.Text = oInf.PriceLevel4.ToString(GM.CurrencyFormatNoSymbol); 
-            txtDiscountPercent4.Text = oInf.DiscountLevel4.ToString(GM.TwoDigitFormat); 
-            txtPricePallet.Text = oInf.PriceLevel5.ToString(GM.CurrencyFormatNoSymbol); 
-            txtDiscountPallet.Text = oInf.DiscountLevel5.ToString(GM.TwoDigitFormat); 
+            txtPriceEach.Text = oInf.PriceLevel1.ToString(GlobalVariable.AmountFormat); 
+            txtDiscount.Text = oInf.DiscountLevel1.ToString(GlobalVariable.AmountFormat); 
+            txtPriceCase.Text = oInf.PriceLevel2.ToString(GlobalVariable.AmountFormat); 
+            txtDiscountPercent2.Text = oInf.DiscountLevel2.ToString(GlobalVariable.AmountFormat); 
+            txtPriceBox.Text = oInf.PriceLevel3.ToString(GlobalVariable.AmountFormat); 
+            txtDiscountPercent3.Text = oInf.DiscountLevel3.ToString(GlobalVariable.AmountFormat); 
+            txtPriceBuy.Text = oInf.PriceLevel4.ToString(GlobalVariable.AmountFormat); 
+            txtDiscountPercent4.Text = oInf.DiscountLevel4.ToString(GlobalVariable.AmountFormat); 
+            txtPricePallet.Text = oInf.PriceLevel5.ToString(GlobalVariable.AmountFormat); 
+            txtDiscountPallet.Text = oInf.DiscountLevel5.ToString(GlobalVariable.AmountFormat); 
             // A copied item keeps whatever remark is already in the box instead of the source
             // item's remark.
             if (IsCopy != true)
                txtNote.Text = oInf.Remark; 
             // The picture is found by convention as StorageRoot/Inventory/<ID><Extension>, so item
             // 42 with extension ".jpg" maps to "<root>/Inventory/42.jpg".
-            string lFileName = GM.StorageRoot + "/Inventory/" + pInventoryID.ToString() + oInf.Extension;
+            string lFileName = GlobalVariable.AppPath + "/Inventory/" + pInventoryID.ToString() + oInf.Extension;
             if (File.Exists(lFileName))
             {
                picImage.ImageLocation = lFileName;
@@ -248,7 +248,7 @@ namespace ObveTra
          }
          catch (Exception ex)
          {
-            Common.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindData");
+            new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindData");
          }
       }
 
@@ -273,7 +273,7 @@ namespace ObveTra
          }
          catch (Exception ex)
          {
-            Common.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindData");
+            new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindData");
          }
       }
 
@@ -289,7 +289,7 @@ namespace ObveTra
         }
         catch (Exception ex)
          {
-            Common.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindPendingQuantity");
+            new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindPendingQuantity");
          }
       }
 
@@ -338,7 +338,7 @@ namespace ObveTra
          }
          catch (Exception ex)
          {
-            Common.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "grvInvoice_RowCellStyle");
+            new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "grvInvoice_RowCellStyle");
          }
       }
 
@@ -349,13 +349,13 @@ namespace ObveTra
             // Reads the POID column of the focused row; with no focused row the value is null and
             // the call throws, ending in the error log.
             int mInvoiceID = int.Parse(grvPO.GetFocusedRowCellValue("POID").ToString());
-            Common.OpenFile("invc", (RibbonForm)this.MdiParent, mInvoiceID);
+            new CommonFunction().OpenFile("invc", (RibbonForm)this.MdiParent, mInvoiceID);
 
 
          }
          catch (Exception ex)
          {
-            Common.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnOpenInvoice_ItemClick");
+            new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnOpenInvoice_ItemClick");
          }
       }
 
@@ -399,7 +399,7 @@ namespace ObveTra
          }
          catch (Exception ex)
          {
-            Common.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnOpenPO_ItemClick");
+            new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnOpenPO_ItemClick");
          }
       }
       #endregion

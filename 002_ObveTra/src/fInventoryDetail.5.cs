@@ -30,57 +30,57 @@ namespace ObveTra
 			{
 				// Fields are checked one at a time in form order. The first bad one is cleared and
 				// focused, and nothing is written, so the user fixes one field per attempt.
-				if (CommonFunction.IsCurrency(this.txtCost.Text) == false)
+				if (new CommonFunction().IsCurrency(this.txtCost.Text) == false)
 				{
-					Result = DevExpress.XtraEditors.XtraMessageBox.Show(Common.m_CostIsNotCorrect + Microsoft.VisualBasic.Constants.vbCrLf + Common.m_ExampleOfCorrectFormat + Common.m_ExampleOfCorrectCurrencyFormat, Common.m_ApplicationTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+					Result = DevExpress.XtraEditors.XtraMessageBox.Show(CommonFunction.m_CostIsNotCorrect + Microsoft.VisualBasic.Constants.vbCrLf + CommonFunction.m_ExampleOfCorrectFormat + CommonFunction.m_ExampleOfCorrectCurrencyFormat, CommonFunction.m_ApplicationTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
 					this.txtCost.Text = "";
 					this.txtCost.Focus();
 					return 0;
 				}
 
-				if (CommonFunction.IsCurrency(this.txtMarkupPercent.Text) == false)
+				if (new CommonFunction().IsCurrency(this.txtMarkupPercent.Text) == false)
 				{
-					Result = DevExpress.XtraEditors.XtraMessageBox.Show(Common.m_MarkupPercentIsNotCorrect + Microsoft.VisualBasic.Constants.vbCrLf + Common.m_ExampleOfCorrectFormat + Common.m_ExampleOfCorrectCurrencyFormat, Common.m_ApplicationTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+					Result = DevExpress.XtraEditors.XtraMessageBox.Show(CommonFunction.m_MarkupPercentIsNotCorrect + Microsoft.VisualBasic.Constants.vbCrLf + CommonFunction.m_ExampleOfCorrectFormat + CommonFunction.m_ExampleOfCorrectCurrencyFormat, CommonFunction.m_ApplicationTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
 					this.txtMarkupPercent.Text = "";
 					this.txtMarkupPercent.Focus();
 					return 0;
 				}
 
-				if (CommonFunction.IsCurrency(this.txtUnitPrice.Text) == false)
+				if (new CommonFunction().IsCurrency(this.txtUnitPrice.Text) == false)
 				{
-					Result = DevExpress.XtraEditors.XtraMessageBox.Show(Common.m_UnitPriceIsNotCorrect + Microsoft.VisualBasic.Constants.vbCrLf + Common.m_ExampleOfCorrectFormat + Common.m_ExampleOfCorrectCurrencyFormat, Common.m_ApplicationTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+					Result = DevExpress.XtraEditors.XtraMessageBox.Show(CommonFunction.m_UnitPriceIsNotCorrect + Microsoft.VisualBasic.Constants.vbCrLf + CommonFunction.m_ExampleOfCorrectFormat + CommonFunction.m_ExampleOfCorrectCurrencyFormat, CommonFunction.m_ApplicationTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
 					this.txtUnitPrice.Text = "";
 					this.txtUnitPrice.Focus();
 					return 0;
 				}
 
-				if (CommonFunction.IsCurrency(this.txtOpeningQuantity.Text) == false)
+				if (new CommonFunction().IsCurrency(this.txtOpeningQuantity.Text) == false)
 				{
-					Result = DevExpress.XtraEditors.XtraMessageBox.Show(Common.m_OpeningQuantityIsNotCorrect + Microsoft.VisualBasic.Constants.vbCrLf + Common.m_ExampleOfCorrectFormat + Common.m_ExampleOfCorrectCurrencyFormat, Common.m_ApplicationTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+					Result = DevExpress.XtraEditors.XtraMessageBox.Show(CommonFunction.m_OpeningQuantityIsNotCorrect + Microsoft.VisualBasic.Constants.vbCrLf + CommonFunction.m_ExampleOfCorrectFormat + CommonFunction.m_ExampleOfCorrectCurrencyFormat, CommonFunction.m_ApplicationTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
 					this.txtOpeningQuantity.Text = "";
 					this.txtOpeningQuantity.Focus();
 					return 0;
 				}
 
-				if (CommonFunction.IsCurrency(this.txtReOrderQuantity.Text) == false)
+				if (new CommonFunction().IsCurrency(this.txtReOrderQuantity.Text) == false)
 				{
-					Result = DevExpress.XtraEditors.XtraMessageBox.Show(Common.m_ReOrderQuantityIsNotCorrect + Microsoft.VisualBasic.Constants.vbCrLf + Common.m_ExampleOfCorrectFormat + Common.m_ExampleOfCorrectCurrencyFormat, Common.m_ApplicationTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+					Result = DevExpress.XtraEditors.XtraMessageBox.Show(CommonFunction.m_ReOrderQuantityIsNotCorrect + Microsoft.VisualBasic.Constants.vbCrLf + CommonFunction.m_ExampleOfCorrectFormat + CommonFunction.m_ExampleOfCorrectCurrencyFormat, CommonFunction.m_ApplicationTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
 					this.txtReOrderQuantity.Text = "";
 					this.txtReOrderQuantity.Focus();
 					return 0;
 				}
 
-				if (CommonFunction.IsCurrency(this.txtGrossWeight.Text) == false)
+				if (new CommonFunction().IsCurrency(this.txtGrossWeight.Text) == false)
 				{
-					Result = DevExpress.XtraEditors.XtraMessageBox.Show(Common.m_GrossWeightIsNotCorrect + Microsoft.VisualBasic.Constants.vbCrLf + Common.m_ExampleOfCorrectFormat + Common.m_ExampleOfCorrectCurrencyFormat, Common.m_ApplicationTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+					Result = DevExpress.XtraEditors.XtraMessageBox.Show(CommonFunction.m_GrossWeightIsNotCorrect + Microsoft.VisualBasic.Constants.vbCrLf + CommonFunction.m_ExampleOfCorrectFormat + CommonFunction.m_ExampleOfCorrectCurrencyFormat, CommonFunction.m_ApplicationTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
 					this.txtGrossWeight.Text = "";
 					this.txtGrossWeight.Focus();
 					return 0;
 				}
 
-				if (CommonFunction.IsCurrency(this.txtNetWeight.Text) == false)
+				if (new CommonFunction().IsCurrency(this.txtNetWeight.Text) == false)
 				{
-					Result = DevExpress.XtraEditors.XtraMessageBox.Show(Common.m_NetWeightIsNotCorrect + Microsoft.VisualBasic.Constants.vbCrLf + Common.m_ExampleOfCorrectFormat + Common.m_ExampleOfCorrectCurrencyFormat, Common.m_ApplicationTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+					Result = DevExpress.XtraEditors.XtraMessageBox.Show(CommonFunction.m_NetWeightIsNotCorrect + Microsoft.VisualBasic.Constants.vbCrLf + CommonFunction.m_ExampleOfCorrectFormat + CommonFunction.m_ExampleOfCorrectCurrencyFormat, CommonFunction.m_ApplicationTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
 					this.txtNetWeight.Text = "";
 					this.txtNetWeight.Focus();
 					return 0;
@@ -107,44 +107,44 @@ namespace ObveTra
 				objInventoryInfo.Description = this.txtDescription.Text;
 				// ToString on a null EditValue throws. That exception lands in the catch, so Save
 				// returns 0 and nothing from this point on is saved.
-				objInventoryInfo.CategoryID = CommonFunction.GetInteger(this.cboCategory.EditValue.ToString());
-				objInventoryInfo.UOMID = CommonFunction.GetInteger(this.cboUOM.EditValue.ToString());
-				objInventoryInfo.UnitPrice = CommonFunction.GetDecimal(this.txtUnitPrice.Text);
-				objInventoryInfo.MarkupPercent = CommonFunction.GetDecimalPercentage(this.txtMarkupPercent.Text);
-				objInventoryInfo.Cost = CommonFunction.GetDecimal(this.txtCost.Text);
+				objInventoryInfo.CategoryID = new CommonFunction().GetInteger(this.cboCategory.EditValue.ToString());
+				objInventoryInfo.UOMID = new CommonFunction().GetInteger(this.cboUOM.EditValue.ToString());
+				objInventoryInfo.UnitPrice = new CommonFunction().GetDecimal(this.txtUnitPrice.Text);
+				objInventoryInfo.MarkupPercent = new CommonFunction().GetDecimalPercentage(this.txtMarkupPercent.Text);
+				objInventoryInfo.Cost = new CommonFunction().GetDecimal(this.txtCost.Text);
 
-				objInventoryInfo.OpeningQuantity = CommonFunction.GetDecimalQuantity(this.txtOpeningQuantity.Text);                
-				objInventoryInfo.ReOrderQuantity = CommonFunction.GetDecimalQuantity(this.txtReOrderQuantity.Text); 
-				objInventoryInfo.GrossWeight = CommonFunction.GetDecimalQuantity(this.txtGrossWeight.Text);
-				objInventoryInfo.NetWeight = CommonFunction.GetDecimalQuantity(this.txtNetWeight.Text); 
+				objInventoryInfo.OpeningQuantity = new CommonFunction().GetDecimalQuantity(this.txtOpeningQuantity.Text);                
+				objInventoryInfo.ReOrderQuantity = new CommonFunction().GetDecimalQuantity(this.txtReOrderQuantity.Text); 
+				objInventoryInfo.GrossWeight = new CommonFunction().GetDecimalQuantity(this.txtGrossWeight.Text);
+				objInventoryInfo.NetWeight = new CommonFunction().GetDecimalQuantity(this.txtNetWeight.Text); 
 
-				objInventoryInfo.DefaultTax = CommonFunction.GetInteger(this.cboDefaultTax.EditValue.ToString());
-                objInventoryInfo.DefaultTax2 = CommonFunction.GetInteger(this.cboDefaultTax2.EditValue.ToString());  
+				objInventoryInfo.DefaultTax = new CommonFunction().GetInteger(this.cboDefaultTax.EditValue.ToString());
+                objInventoryInfo.DefaultTax2 = new CommonFunction().GetInteger(this.cboDefaultTax2.EditValue.ToString());  
 				// These direct casts throw if EditValue is null or holds another type. That is
 				// handled the same way, through the catch.
 				objInventoryInfo.InventoryTypeID = (int)this.rdbInventoryType.EditValue; 
                 objInventoryInfo.Status = (bool)this.txtStatus.EditValue; 
 
-                objInventoryInfo.ColumnValue1 = CommonFunction.GetColumnValue(this.txtColumn1, this.cboColumnValue1, this.lblMessageForCmbColumnValue1);
-                objInventoryInfo.ColumnValue2 = CommonFunction.GetColumnValue(this.txtColumn2, this.cboColumnValue2, this.lblMessageForCmbColumnValue2); 
-                objInventoryInfo.ColumnValue3 = CommonFunction.GetColumnValue(this.txtColumn3, this.cboColumnValue3, this.lblMessageForCmbColumnValue3); 
-                objInventoryInfo.ColumnValue4 = CommonFunction.GetColumnValue(this.txtColumn4, this.cboColumnValue4, this.lblMessageForCmbColumnValue4); 
-                objInventoryInfo.ColumnValue5 = CommonFunction.GetColumnValue(this.txtColumn5, this.cboColumnValue5, this.lblMessageForCmbColumnValue5);
+                objInventoryInfo.ColumnValue1 = new CommonFunction().GetColumnValue(this.txtColumn1, this.cboColumnValue1, this.lblMessageForCmbColumnValue1);
+                objInventoryInfo.ColumnValue2 = new CommonFunction().GetColumnValue(this.txtColumn2, this.cboColumnValue2, this.lblMessageForCmbColumnValue2); 
+                objInventoryInfo.ColumnValue3 = new CommonFunction().GetColumnValue(this.txtColumn3, this.cboColumnValue3, this.lblMessageForCmbColumnValue3); 
+                objInventoryInfo.ColumnValue4 = new CommonFunction().GetColumnValue(this.txtColumn4, this.cboColumnValue4, this.lblMessageForCmbColumnValue4); 
+                objInventoryInfo.ColumnValue5 = new CommonFunction().GetColumnValue(this.txtColumn5, this.cboColumnValue5, this.lblMessageForCmbColumnValue5);
 
-                objInventoryInfo.PriceLevel1 = CommonFunction.GetDecimal(this.txtPrice1.Text);
-                objInventoryInfo.DiscountLevel1 = CommonFunction.GetDecimalPercentage(this.txtDiscount1.Text);
+                objInventoryInfo.PriceLevel1 = new CommonFunction().GetDecimal(this.txtPrice1.Text);
+                objInventoryInfo.DiscountLevel1 = new CommonFunction().GetDecimalPercentage(this.txtDiscount1.Text);
 
-                objInventoryInfo.PriceLevel2 = CommonFunction.GetDecimal(this.txtPrice2.Text);
-                objInventoryInfo.DiscountLevel2 = CommonFunction.GetDecimalPercentage(this.txtDiscount2.Text);
+                objInventoryInfo.PriceLevel2 = new CommonFunction().GetDecimal(this.txtPrice2.Text);
+                objInventoryInfo.DiscountLevel2 = new CommonFunction().GetDecimalPercentage(this.txtDiscount2.Text);
 
-                objInventoryInfo.PriceLevel3 = CommonFunction.GetDecimal(this.txtPrice3.Text);
-                objInventoryInfo.DiscountLevel3 = CommonFunction.GetDecimalPercentage(this.txtDiscount3.Text);
+                objInventoryInfo.PriceLevel3 = new CommonFunction().GetDecimal(this.txtPrice3.Text);
+                objInventoryInfo.DiscountLevel3 = new CommonFunction().GetDecimalPercentage(this.txtDiscount3.Text);
 
-                objInventoryInfo.PriceLevel4 = CommonFunction.GetDecimal(this.txtPrice4.Text);
-                objInventoryInfo.DiscountLevel4 = CommonFunction.GetDecimalPercentage(this.txtDiscount4.Text);
+                objInventoryInfo.PriceLevel4 = new CommonFunction().GetDecimal(this.txtPrice4.Text);
+                objInventoryInfo.DiscountLevel4 = new CommonFunction().GetDecimalPercentage(this.txtDiscount4.Text);
 
-                objInventoryInfo.PriceLevel5 = CommonFunction.GetDecimal(this.txtPrice5.Text);
-                objInventoryInfo.DiscountLevel5 = CommonFunction.GetDecimalPercentage(this.txtDiscount5.Text);
+                objInventoryInfo.PriceLevel5 = new CommonFunction().GetDecimal(this.txtPrice5.Text);
+                objInventoryInfo.DiscountLevel5 = new CommonFunction().GetDecimalPercentage(this.txtDiscount5.Text);
 
 				objInventoryInfo.Remark = this.txtRemark.Text;
 
@@ -215,7 +215,7 @@ namespace ObveTra
 						// One info object is reused for every checked vendor. Its fields are
 						// overwritten before each Add or Update.
 						objInventoryVendorinfo.InventoryID = this.InventoryID;
-						objInventoryVendorinfo.VendorID =  CommonFunction.GetInteger(((object)this.chkLstVendor.Items[i].Value).ToString());;
+						objInventoryVendorinfo.VendorID =  new CommonFunction().GetInteger(((object)this.chkLstVendor.Items[i].Value).ToString());;
 						if (QuickAdd == true)
 						{
 							int result = objInvetoryVendor.Add(objInventoryVendorinfo);
@@ -237,11 +237,11 @@ namespace ObveTra
 
 				// The recent-documents entry is labelled with the code, or with the name when the
 				// code is blank.
-				CommonFunction.AddRecentDocument("Inventory", InventoryID, txtCode.Text.Trim() == "" ? txtInventoryName.Text : txtCode.Text, (RibbonForm)this.MdiParent);
+				new CommonFunction().AddRecentDocument("Inventory", InventoryID, txtCode.Text.Trim() == "" ? txtInventoryName.Text : txtCode.Text, (RibbonForm)this.MdiParent);
 
 
 				//Insert Photo
-				string Folder = Common.DataFolder + Module_imageFolderName;
+				string Folder = GlobalVariable.AppPath + Module_imageFolderName;
 				// The image folder is created on demand so that File.Copy below has somewhere to
 				// write.
 				if (!(Directory.Exists(Folder))) {
@@ -254,8 +254,8 @@ namespace ObveTra
 							// The stored photo is named after the item key plus the source file's
 							// extension. An item with key 12 and a source file ending in .jpg
 							// becomes 12.jpg in the image folder.
-							Folder = Folder + InventoryID.ToString() + CommonFunction.GetFileExtension(this.txtFilePath.Text);
-                            objInventoryInfo.Extension = CommonFunction.GetFileExtension(this.txtFilePath.Text);
+							Folder = Folder + InventoryID.ToString() + new CommonFunction().GetFileExtension(this.txtFilePath.Text);
+                            objInventoryInfo.Extension = new CommonFunction().GetFileExtension(this.txtFilePath.Text);
 						}
 						// UpdatePhoto is called before the copy, so the extension is recorded even
 						// if the copy then throws.
@@ -286,7 +286,7 @@ namespace ObveTra
                 objTransactionInfo.Description = this.txtCode.Text.Trim() == "" ? this.txtInventoryName.Text : this.txtCode.Text;
                 // A transaction carrying the opening quantity is added on every save, whether the
                 // item is new or updated.
-                objTransactionInfo.Quantity = CommonFunction.GetDecimalQuantity(this.txtOpeningQuantity.Text); 
+                objTransactionInfo.Quantity = new CommonFunction().GetDecimalQuantity(this.txtOpeningQuantity.Text); 
 
                 objTransaction.Add(objTransactionInfo);
 
@@ -294,14 +294,14 @@ namespace ObveTra
                 // shows the entry written above.
                 BindActivityLog();
 				
-				Result = DevExpress.XtraEditors.XtraMessageBox.Show(Common.m_SuccessfullySaved, Common.m_ApplicationTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
+				Result = DevExpress.XtraEditors.XtraMessageBox.Show(CommonFunction.m_SuccessfullySaved, CommonFunction.m_ApplicationTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
 
 				AddNew();
 				return this.InventoryID;
 			}
 			catch (Exception Exc)
 			{
-				CommonFunction.ErrorLog(Exc.Message, Exc.StackTrace, this.GetType().Name, Common.m_SaveRoutineCode);
+				new CommonFunction().ErrorLog(Exc.Message, Exc.StackTrace, this.GetType().Name, CommonFunction.m_SaveRoutineCode);
 				return 0;
 			}
 		}
@@ -321,7 +321,7 @@ namespace ObveTra
 			}
 			catch (Exception exc)
 			{
-                CommonFunction.ErrorLog(exc.Message, exc.StackTrace, this.GetType().Name, Common.m_AddNewSettingEntryRoutineCode);
+                new CommonFunction().ErrorLog(exc.Message, exc.StackTrace, this.GetType().Name, CommonFunction.m_AddNewSettingEntryRoutineCode);
 			}
 		}
 
@@ -335,17 +335,17 @@ namespace ObveTra
 			{
 				if((this.txtUnitPrice.Text != ""))
 				{
-					if(CommonFunction.IsCurrency(this.txtUnitPrice.Text) == false)
+					if(new CommonFunction().IsCurrency(this.txtUnitPrice.Text) == false)
 					{
-                        DialogResult Result = DevExpress.XtraEditors.XtraMessageBox.Show(Common.m_UnitPriceIsNotCorrect + Microsoft.VisualBasic.Constants.vbCrLf + Common.m_ExampleOfCorrectFormat + Common.m_ExampleOfCorrectCurrencyFormat, Common.m_ApplicationTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        DialogResult Result = DevExpress.XtraEditors.XtraMessageBox.Show(CommonFunction.m_UnitPriceIsNotCorrect + Microsoft.VisualBasic.Constants.vbCrLf + CommonFunction.m_ExampleOfCorrectFormat + CommonFunction.m_ExampleOfCorrectCurrencyFormat, CommonFunction.m_ApplicationTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
 						this.txtUnitPrice.Text = "";
 						this.txtUnitPrice.Focus();
 					}
 				}
 
-				decimal CostPrice = CommonFunction.GetDecimal(this.txtCost.Text);
+				decimal CostPrice = new CommonFunction().GetDecimal(this.txtCost.Text);
 				decimal MarkupPercent = 0;
-				decimal UnitPrice = CommonFunction.GetDecimal(this.txtUnitPrice.Text);
+				decimal UnitPrice = new CommonFunction().GetDecimal(this.txtUnitPrice.Text);
 
 				// A zero cost would divide by zero, so markup is shown as 0 instead.
 				if((CostPrice == 0))
@@ -359,14 +359,14 @@ namespace ObveTra
 					MarkupPercent = ((UnitPrice - CostPrice) / CostPrice) * 100;
 				}
 
-				this.txtMarkupPercent.Text = MarkupPercent.ToString(Common.m_CurrencyFormat);
+				this.txtMarkupPercent.Text = MarkupPercent.ToString(GlobalVariable.AmountFormat);
 
                 // calculateClick runs after the markup text is set, so it sees the updated value.
                 calculateClick();
 			}
 			catch (Exception exc)
 			{
-                CommonFunction.ErrorLog(exc.Message, exc.StackTrace, this.GetType().Name, Common.m_OKButtonClickRoutineCode);
+                new CommonFunction().ErrorLog(exc.Message, exc.StackTrace, this.GetType().Name, CommonFunction.m_OKButtonClickRoutineCode);
 			}
 		} 
 
@@ -380,17 +380,17 @@ namespace ObveTra
 			{
 				if((this.txtCost.Text != ""))
 				{
-					if(CommonFunction.IsCurrency(this.txtCost.Text) == false)
+					if(new CommonFunction().IsCurrency(this.txtCost.Text) == false)
 					{
-                        DevExpress.XtraEditors.XtraMessageBox.Show(Common.m_CostIsNotCorrect + Microsoft.VisualBasic.Constants.vbCrLf + Common.m_ExampleOfCorrectFormat + Common.m_ExampleOfCorrectCurrencyFormat, Common.m_ApplicationTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        DevExpress.XtraEditors.XtraMessageBox.Show(CommonFunction.m_CostIsNotCorrect + Microsoft.VisualBasic.Constants.vbCrLf + CommonFunction.m_ExampleOfCorrectFormat + CommonFunction.m_ExampleOfCorrectCurrencyFormat, CommonFunction.m_ApplicationTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
 						this.txtCost.Text = "";
 						this.txtCost.Focus();
 					}
 				}
 
-                decimal CostPrice = CommonFunction.GetDecimal(this.txtCost.Text);
+                decimal CostPrice = new CommonFunction().GetDecimal(this.txtCost.Text);
                 decimal MarkupPercent = 0;
-                decimal UnitPrice = CommonFunction.GetDecimal(this.txtUnitPrice.Text);
+                decimal UnitPrice = new CommonFunction().GetDecimal(this.txtUnitPrice.Text);
 
                 if ((CostPrice == 0))
                 {
@@ -401,12 +401,12 @@ namespace ObveTra
                     // For example, price 100 and a new cost of 50 gives a markup of 100.
                     MarkupPercent = ((UnitPrice - CostPrice) / CostPrice) * 100;
                 }
-                this.txtMarkupPercent.Text = MarkupPercent.ToString(Common.m_CurrencyFormat);
+                this.txtMarkupPercent.Text = MarkupPercent.ToString(GlobalVariable.AmountFormat);
                 calculateClick();
 			}
 			catch (Exception exc)
 			{
-                CommonFunction.ErrorLog(exc.Message, exc.StackTrace, this.GetType().Name, Common.m_OKButtonClickRoutineCode);
+                new CommonFunction().ErrorLog(exc.Message, exc.StackTrace, this.GetType().Name, CommonFunction.m_OKButtonClickRoutineCode);
 			}		
 		}
 
@@ -420,16 +420,16 @@ namespace ObveTra
 			{
 				if((this.txtMarkupPercent.Text != ""))
 				{
-					if(CommonFunction.IsCurrency(this.txtMarkupPercent.Text) == false)
+					if(new CommonFunction().IsCurrency(this.txtMarkupPercent.Text) == false)
 					{
-                        DevExpress.XtraEditors.XtraMessageBox.Show(Common.m_MarkupPercentIsNotCorrect + Microsoft.VisualBasic.Constants.vbCrLf + Common.m_ExampleOfCorrectFormat + Common.m_ExampleOfCorrectCurrencyFormat, Common.m_ApplicationTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        DevExpress.XtraEditors.XtraMessageBox.Show(CommonFunction.m_MarkupPercentIsNotCorrect + Microsoft.VisualBasic.Constants.vbCrLf + CommonFunction.m_ExampleOfCorrectFormat + CommonFunction.m_ExampleOfCorrectCurrencyFormat, CommonFunction.m_ApplicationTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
 						this.txtMarkupPercent.Text = "";
 						this.txtMarkupPercent.Focus();
 					}
 				}
 		
-				decimal CostPrice = CommonFunction.GetDecimal(this.txtCost.Text);
-				decimal MarkupPercent = CommonFunction.GetDecimalPercentage(this.txtMarkupPercent.Text);
+				decimal CostPrice = new CommonFunction().GetDecimal(this.txtCost.Text);
+				decimal MarkupPercent = new CommonFunction().GetDecimalPercentage(this.txtMarkupPercent.Text);
 				decimal UnitPrice = 0;
   
 				// For example, 25 percent on a cost of 80 gives 25 * 80 / 100 + 80 = 100. A cost
@@ -438,12 +438,12 @@ namespace ObveTra
 
 				// The unit price text is written before calculateClick runs, so that call uses the
 				// new price.
-				this.txtUnitPrice.Text = UnitPrice.ToString(Common.m_CurrencyFormat);
+				this.txtUnitPrice.Text = UnitPrice.ToString(GlobalVariable.AmountFormat);
                 calculateClick();
 			}
 			catch (Exception exc)
 			{
-                CommonFunction.ErrorLog(exc.Message, exc.StackTrace, this.GetType().Name, Common.m_OKButtonClickRoutineCode);
+                new CommonFunction().ErrorLog(exc.Message, exc.StackTrace, this.GetType().Name, CommonFunction.m_OKButtonClickRoutineCode);
 			}		
 	
 		}
@@ -460,7 +460,7 @@ namespace ObveTra
             }
             catch (Exception exc)
             {
-                CommonFunction.ErrorLog(exc.Message, exc.StackTrace, this.GetType().Name, Common.m_OKButtonClickRoutineCode);
+                new CommonFunction().ErrorLog(exc.Message, exc.StackTrace, this.GetType().Name, CommonFunction.m_OKButtonClickRoutineCode);
             }
         }
 
@@ -472,7 +472,7 @@ namespace ObveTra
             }
             catch (Exception exc)
             {
-                CommonFunction.ErrorLog(exc.Message, exc.StackTrace, this.GetType().Name, Common.m_OKButtonClickRoutineCode);
+                new CommonFunction().ErrorLog(exc.Message, exc.StackTrace, this.GetType().Name, CommonFunction.m_OKButtonClickRoutineCode);
             }
         }
 
@@ -484,7 +484,7 @@ namespace ObveTra
             }
             catch (Exception exc)
             {
-                CommonFunction.ErrorLog(exc.Message, exc.StackTrace, this.GetType().Name, Common.m_OKButtonClickRoutineCode);
+                new CommonFunction().ErrorLog(exc.Message, exc.StackTrace, this.GetType().Name, CommonFunction.m_OKButtonClickRoutineCode);
             }
         }
 
@@ -496,7 +496,7 @@ namespace ObveTra
             }
             catch (Exception exc)
             {
-                CommonFunction.ErrorLog(exc.Message, exc.StackTrace, this.GetType().Name, Common.m_OKButtonClickRoutineCode);
+                new CommonFunction().ErrorLog(exc.Message, exc.StackTrace, this.GetType().Name, CommonFunction.m_OKButtonClickRoutineCode);
             }
         }
 
@@ -508,7 +508,7 @@ namespace ObveTra
             }
             catch (Exception exc)
             {
-                CommonFunction.ErrorLog(exc.Message, exc.StackTrace, this.GetType().Name, Common.m_OKButtonClickRoutineCode);
+                new CommonFunction().ErrorLog(exc.Message, exc.StackTrace, this.GetType().Name, CommonFunction.m_OKButtonClickRoutineCode);
             }
         }
 

@@ -151,7 +151,7 @@ namespace ObveTra
                     // discounted price above the sale price yields a negative percent.
                     PercentDiscount = (PriceExclRate - AmountDiscount) * 100 / PriceExclRate;
                 }
-                txtDiscount.Text = PercentDiscount.ToString(DisplayFormat.NoComma);
+                txtDiscount.Text = PercentDiscount.ToString(GlobalVariable.AmountFormat);
             }
             catch (Exception ex)
             {
@@ -196,7 +196,7 @@ namespace ObveTra
                 // percent field is read through GetDecimal like any other value.
                 AmountDiscount = PriceExclRate - ((PercentDiscount * PriceExclRate) / 100);
 
-                txtPriceExclRate.Text = AmountDiscount.ToString(DisplayFormat.NoComma);
+                txtPriceExclRate.Text = AmountDiscount.ToString(GlobalVariable.AmountFormat);
             }
             catch (Exception ex)
             {
@@ -458,7 +458,7 @@ namespace ObveTra
                 if (int.Parse(rdbInventoryType.EditValue.ToString()) == 1)
                 {
                     pceGroup.Enabled = true;
-                    string QTY = 1.ToString(DisplayFormat.Qty);
+                    string QTY = 1.ToString(GlobalVariable.QtyFormat);
                     txtQty.Text = QTY;
                     // Adjustments are only toggled for an item that is already saved. A new item
                     // has an InventoryID of 0.
@@ -471,8 +471,8 @@ namespace ObveTra
                 else
                 {
                     pceGroup.Enabled = false;
-                    string QTY = 0.ToString(DisplayFormat.Qty);
-                    string Amount = 0.ToString(DisplayFormat.Amount);
+                    string QTY = 0.ToString(GlobalVariable.QtyFormat);
+                    string Amount = 0.ToString(GlobalVariable.AmountFormat);
                     txtMaxAmount.Text = QTY;
                     txtQty.Text = QTY;
                     txtMinAmount.Text = Amount;

@@ -127,7 +127,7 @@ namespace ObveTra
             }
             catch (Exception Ex)
             {
-                CM.ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "E1933");
+                new CommonFunction().ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "E1933");
             }
         }
         void ShowAdditionalInfo(object sender, EventArgs e)
@@ -154,7 +154,7 @@ namespace ObveTra
             }
             catch (Exception Ex)
             {
-                CM.ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "E1933");
+                new CommonFunction().ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "E1933");
             }
         }
 
@@ -169,7 +169,7 @@ namespace ObveTra
             }
             catch (Exception Ex)
             {
-                CM.ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "E1934");
+                new CommonFunction().ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "E1934");
             }
         }
     }

@@ -113,7 +113,7 @@ namespace ObveTra
         {
             InitializeComponent();
             DevExpress.Skins.SkinManager.EnableFormSkins();
-            UserLookAndFeel.Default.SetSkinStyle(CommonVariable.CurrentSkinName);
+            UserLookAndFeel.Default.SetSkinStyle(GlobalVariable.SkinName);
             // Load runs InitializeForm and then BindGrid. Setting the field values after
             // construction but before Show still takes effect.
             this.Load += new System.EventHandler(this.fTest_Load);
@@ -947,25 +947,25 @@ namespace ObveTra
                 BindVendor();
                 cmdAdd.Visible = UserPermission.HaveCommonNewItemPermission;
                 colUnitPrice.DisplayFormat.FormatType = FormatType.Numeric;
-                colUnitPrice.DisplayFormat.FormatString = CommonVariable.UIPriceFormatString;
+                colUnitPrice.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
                 colPrice1.DisplayFormat.FormatType = FormatType.Numeric;
-                colPrice1.DisplayFormat.FormatString = CommonVariable.UIPriceFormatString;
+                colPrice1.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
                 colPrice2.DisplayFormat.FormatType = FormatType.Numeric;
-                colPrice2.DisplayFormat.FormatString = CommonVariable.UIPriceFormatString;
+                colPrice2.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
                 colPrice3.DisplayFormat.FormatType = FormatType.Numeric;
-                colPrice3.DisplayFormat.FormatString = CommonVariable.UIPriceFormatString;
+                colPrice3.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
                 colPrice4.DisplayFormat.FormatType = FormatType.Numeric;
-                colPrice4.DisplayFormat.FormatString = CommonVariable.UIPriceFormatString;
+                colPrice4.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
                 colPrice5.DisplayFormat.FormatType = FormatType.Numeric;
-                colPrice5.DisplayFormat.FormatString = CommonVariable.UIPriceFormatString;
+                colPrice5.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
                 colMSRP.DisplayFormat.FormatType = FormatType.Numeric;
-                colMSRP.DisplayFormat.FormatString = CommonVariable.UIPriceFormatString;
+                colMSRP.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
                 colQtyOnHand.DisplayFormat.FormatType = FormatType.Numeric;
-                colQtyOnHand.DisplayFormat.FormatString = CommonVariable.UIQuantityFormatString;
+                colQtyOnHand.DisplayFormat.FormatString = GlobalVariable.QtyFormat;
                 // The same file name is built in gvList_Layout and RestoreOriginal_Click. All
                 // three must stay identical, or the saved layout will no longer be found or
                 // deleted. Example: company 3 gives "\InventoryFind3.xml" under the config folder.
-                string fileName = CommonVariable.CurrentConfigFolder + @"\InventoryFind" + CommonVariable.CurrentCompanyID.ToString() + ".xml";
+                string fileName = CommonVariable.CurrentConfigFolder + @"\InventoryFind" + GlobalVariable.CompanyID.ToString() + ".xml";
                 if (File.Exists(fileName))
                 {
                     // The restored layout is applied before the price columns are shown or hidden
@@ -1115,7 +1115,7 @@ namespace ObveTra
                 CultureInfo ci = CultureInfo.CurrentCulture; 
                 // The application's culture setting replaces the current thread culture for every
                 // resource lookup below.
-                ci = CultureInfo.CreateSpecificCulture(CommonVariable.CurrentCultureName);
+                ci = CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
                 ResourceManager resources = new ResourceManager("ObveTra.FormResource", Assembly.GetExecutingAssembly());
                 strMessageCaption = resources.GetString("fInventoryFindMessageCaption", ci);
                 this.Text = strMessageCaption;
@@ -1318,7 +1318,7 @@ namespace ObveTra
                 {
                     DirectoryInfo di = Directory.CreateDirectory(strFolder);
                 }
-                string strLayoutFileName = CommonVariable.CurrentConfigFolder + @"\InventoryFind" + CommonVariable.CurrentCompanyID.ToString() + ".xml";
+                string strLayoutFileName = CommonVariable.CurrentConfigFolder + @"\InventoryFind" + GlobalVariable.CompanyID.ToString() + ".xml";
                 // Saved per company. The next InitializeForm restores it, and the restore icon
                 // appears immediately.
                 gvList.SaveLayoutToXml(strLayoutFileName);
@@ -1337,7 +1337,7 @@ namespace ObveTra
                 DialogResult result = DevExpress.XtraEditors.XtraMessageBox.Show(strMessageTextShowLayout + System.Environment.NewLine + "Do you want to proceed?", strLayoutMessageCaption, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (result == DialogResult.Yes)
                 {
-                    string fileName = CommonVariable.CurrentConfigFolder + @"\InventoryFind" + CommonVariable.CurrentCompanyID.ToString() + ".xml";
+                    string fileName = CommonVariable.CurrentConfigFolder + @"\InventoryFind" + GlobalVariable.CompanyID.ToString() + ".xml";
                     if (File.Exists(fileName))
                     {
                         // The file is deleted only when it exists. If it is already gone, the form

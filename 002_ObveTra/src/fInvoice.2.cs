@@ -34,77 +34,77 @@ namespace ObveTra
             {
 
                 DataTable dtSource = new DataTable();
-                DataColumn dcID = dtSource.Columns.Add(CommonFunction.GetLanguage(1624));
-                DataColumn dcTitle = dtSource.Columns.Add(CommonFunction.GetLanguage(1635));
+                DataColumn dcID = dtSource.Columns.Add(EmbeddedStrings.StringTable.GetString(1624));
+                DataColumn dcTitle = dtSource.Columns.Add(EmbeddedStrings.StringTable.GetString(1635));
 
                 DataRow drNewRow = dtSource.NewRow();
-                drNewRow[CommonFunction.GetLanguage(1624)] = CommonFunction.GetLanguage(29415);
-                drNewRow[CommonFunction.GetLanguage(1635)] = this.TimeSheets;
+                drNewRow[EmbeddedStrings.StringTable.GetString(1624)] = EmbeddedStrings.StringTable.GetString(29415);
+                drNewRow[EmbeddedStrings.StringTable.GetString(1635)] = this.TimeSheets;
                 dtSource.Rows.Add(drNewRow);
                 drNewRow = dtSource.NewRow();
-                drNewRow[CommonFunction.GetLanguage(1624)] = CommonFunction.GetLanguage(119550);
-                drNewRow[CommonFunction.GetLanguage(1635)] = this.Orders;
+                drNewRow[EmbeddedStrings.StringTable.GetString(1624)] = EmbeddedStrings.StringTable.GetString(119550);
+                drNewRow[EmbeddedStrings.StringTable.GetString(1635)] = this.Orders;
                 dtSource.Rows.Add(drNewRow);
                 drNewRow = dtSource.NewRow();
-                drNewRow[CommonFunction.GetLanguage(1624)] = CommonFunction.GetLanguage(119563);
-                drNewRow[CommonFunction.GetLanguage(1635)] = this.PlacementApplications;
+                drNewRow[EmbeddedStrings.StringTable.GetString(1624)] = EmbeddedStrings.StringTable.GetString(119563);
+                drNewRow[EmbeddedStrings.StringTable.GetString(1635)] = this.PlacementApplications;
                 dtSource.Rows.Add(drNewRow);
                 drNewRow = dtSource.NewRow();
-                drNewRow[CommonFunction.GetLanguage(1624)] = CommonFunction.GetLanguage(119592);
-                drNewRow[CommonFunction.GetLanguage(1635)] = this.Resume;
+                drNewRow[EmbeddedStrings.StringTable.GetString(1624)] = EmbeddedStrings.StringTable.GetString(119592);
+                drNewRow[EmbeddedStrings.StringTable.GetString(1635)] = this.Resume;
                 dtSource.Rows.Add(drNewRow);
                 drNewRow = dtSource.NewRow();
-                drNewRow[CommonFunction.GetLanguage(1624)] = CommonFunction.GetLanguage(119611);
-                drNewRow[CommonFunction.GetLanguage(1635)] = this.Searches;
+                drNewRow[EmbeddedStrings.StringTable.GetString(1624)] = EmbeddedStrings.StringTable.GetString(119611);
+                drNewRow[EmbeddedStrings.StringTable.GetString(1635)] = this.Searches;
                 dtSource.Rows.Add(drNewRow);
                 drNewRow = dtSource.NewRow();
-                drNewRow[CommonFunction.GetLanguage(1624)] = CommonFunction.GetLanguage(119642);
-                drNewRow[CommonFunction.GetLanguage(1635)] = this.Projects;
+                drNewRow[EmbeddedStrings.StringTable.GetString(1624)] = EmbeddedStrings.StringTable.GetString(119642);
+                drNewRow[EmbeddedStrings.StringTable.GetString(1635)] = this.Projects;
                 dtSource.Rows.Add(drNewRow);
                 drNewRow = dtSource.NewRow();
-                drNewRow[CommonFunction.GetLanguage(1624)] = CommonFunction.GetLanguage(119671);
-                drNewRow[CommonFunction.GetLanguage(1635)] = this.PurchaseOrders;
+                drNewRow[EmbeddedStrings.StringTable.GetString(1624)] = EmbeddedStrings.StringTable.GetString(119671);
+                drNewRow[EmbeddedStrings.StringTable.GetString(1635)] = this.PurchaseOrders;
                 dtSource.Rows.Add(drNewRow);
                 // Each optional row is added only when its flag is set. The rows keep their
                 // relative order, and the final row is always present.
                 if (this.xTraFPO)
                 {
                     drNewRow = dtSource.NewRow();
-                    drNewRow[CommonFunction.GetLanguage(1624)] = CommonFunction.GetLanguage(119702);
-                    drNewRow[CommonFunction.GetLanguage(1635)] = this.InvoiceStatement;
+                    drNewRow[EmbeddedStrings.StringTable.GetString(1624)] = EmbeddedStrings.StringTable.GetString(119702);
+                    drNewRow[EmbeddedStrings.StringTable.GetString(1635)] = this.InvoiceStatement;
                     dtSource.Rows.Add(drNewRow);
                 }
                 if (this.xTraSearch)
                 {
                     drNewRow = dtSource.NewRow();
-                    drNewRow[CommonFunction.GetLanguage(1624)] = CommonFunction.GetLanguage(119731);
-                    drNewRow[CommonFunction.GetLanguage(1635)] = this.CustomInfoCaption;
+                    drNewRow[EmbeddedStrings.StringTable.GetString(1624)] = EmbeddedStrings.StringTable.GetString(119731);
+                    drNewRow[EmbeddedStrings.StringTable.GetString(1635)] = this.CustomInfoCaption;
                     dtSource.Rows.Add(drNewRow);
                 }
                 if (this.xTraResource)
                 {
                     drNewRow = dtSource.NewRow();
-                    drNewRow[CommonFunction.GetLanguage(1624)] = CommonFunction.GetLanguage(119760);
-                    drNewRow[CommonFunction.GetLanguage(1635)] = this.CustomText;
+                    drNewRow[EmbeddedStrings.StringTable.GetString(1624)] = EmbeddedStrings.StringTable.GetString(119760);
+                    drNewRow[EmbeddedStrings.StringTable.GetString(1635)] = this.CustomText;
                     dtSource.Rows.Add(drNewRow);
                 }
                 if (this.xTraProject)
                 {
                     drNewRow = dtSource.NewRow();
-                    drNewRow[CommonFunction.GetLanguage(1624)] = CommonFunction.GetLanguage(119789);
-                    drNewRow[CommonFunction.GetLanguage(1635)] = this.CustomCurrencyText;
+                    drNewRow[EmbeddedStrings.StringTable.GetString(1624)] = EmbeddedStrings.StringTable.GetString(119789);
+                    drNewRow[EmbeddedStrings.StringTable.GetString(1635)] = this.CustomCurrencyText;
                     dtSource.Rows.Add(drNewRow);
                 }
                 if (this.xTraPO)
                 {
                     drNewRow = dtSource.NewRow();
-                    drNewRow[CommonFunction.GetLanguage(1624)] = CommonFunction.GetLanguage(119818);
-                    drNewRow[CommonFunction.GetLanguage(1635)] = this.CustomNumberText;
+                    drNewRow[EmbeddedStrings.StringTable.GetString(1624)] = EmbeddedStrings.StringTable.GetString(119818);
+                    drNewRow[EmbeddedStrings.StringTable.GetString(1635)] = this.CustomNumberText;
                     dtSource.Rows.Add(drNewRow);
                 }
                 drNewRow = dtSource.NewRow();
-                drNewRow[CommonFunction.GetLanguage(1624)] = CommonFunction.GetLanguage(119847);
-                drNewRow[CommonFunction.GetLanguage(1635)] = this.CustomMemoText;
+                drNewRow[EmbeddedStrings.StringTable.GetString(1624)] = EmbeddedStrings.StringTable.GetString(119847);
+                drNewRow[EmbeddedStrings.StringTable.GetString(1635)] = this.CustomMemoText;
                 dtSource.Rows.Add(drNewRow);
 
                 this.lkpmodules.Properties.DataSource = dtSource;
@@ -113,20 +113,20 @@ namespace ObveTra
                 // first. If dtSource gets its columns in a different order, the wrong one is
                 // hidden.
                 this.lkpmodules.Properties.Columns[0].Visible = false;
-                this.lkpmodules.Properties.DisplayMember = CommonFunction.GetLanguage(1635);
+                this.lkpmodules.Properties.DisplayMember = EmbeddedStrings.StringTable.GetString(1635);
                 // Key 1624 names both the data column and the ValueMember. Both must resolve to
                 // the same text, or the lookup cannot find its value column.
-                this.lkpmodules.Properties.ValueMember = CommonFunction.GetLanguage(1624);
+                this.lkpmodules.Properties.ValueMember = EmbeddedStrings.StringTable.GetString(1624);
                 // The default must equal the ID of a row in dtSource (here the first one).
                 // Otherwise the lookup shows no selection and BindData passes this value as the
                 // module.
-                this.lkpmodules.EditValue = CommonFunction.GetLanguage(29415);
+                this.lkpmodules.EditValue = EmbeddedStrings.StringTable.GetString(29415);
             }
             catch (Exception e)
             {
                 // Errors are logged, not rethrown. On failure the lookup may be left without its
                 // data source.
-                commons.ErrorLog(e.Message, e.StackTrace, this.GetType().Name, CommonFunction.GetLanguage(5441));
+                commons.ErrorLog(e.Message, e.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(5441));
             }
         }
         #endregion
@@ -153,7 +153,7 @@ namespace ObveTra
             catch (Exception ex)
             {
                 //Manage Exceptions
-                commons.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, CommonFunction.GetLanguage(7339));
+                commons.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, EmbeddedStrings.StringTable.GetString(7339));
             }
         }
         #endregion
@@ -179,28 +179,28 @@ namespace ObveTra
                     FilterOptionInfo filter = new FilterOptionInfo();
                     // Key 5162 identifies this screen's saved filter set. Changing it starts a new
                     // set, and earlier saved choices are no longer found.
-                    filter.ModuleName = CommonFunction.GetLanguage(5162);
+                    filter.ModuleName = EmbeddedStrings.StringTable.GetString(5162);
                     filter.FilterOption1 = this.txtinvoice.Text;
                     filter.FilterOption2 = this.lkpmodules.EditValue.ToString();
                     // Each check box is stored as one of two language strings. Whatever reads the
                     // saved filters back has to compare against the same strings.
-                    filter.FilterOption3 = this.chkinvoiced.Checked ? CommonFunction.GetLanguage(931) : CommonFunction.GetLanguage(3320);
+                    filter.FilterOption3 = this.chkinvoiced.Checked ? EmbeddedStrings.StringTable.GetString(931) : EmbeddedStrings.StringTable.GetString(3320);
                     // Both dates use the pattern from key 29883. Reloading must parse with that
                     // pattern, or the saved range will not round-trip.
-                    filter.FilterOption4 = this.dtpfrom.DateTime.ToString(CommonFunction.GetLanguage(29883));
-                    filter.FilterOption5 = this.dtpthru.DateTime.ToString(CommonFunction.GetLanguage(29883));
-                    filter.FilterOption6 = this.chksent.Checked ? CommonFunction.GetLanguage(931) : CommonFunction.GetLanguage(3320);
-                    filter.FilterOption7 = this.chkrecieved.Checked ? CommonFunction.GetLanguage(931) : CommonFunction.GetLanguage(3320);
-                    filter.FilterOption8 = this.chkcancelled.Checked ? CommonFunction.GetLanguage(931) : CommonFunction.GetLanguage(3320);
-                    filter.FilterOption9 = this.chkchargeoff.Checked ? CommonFunction.GetLanguage(931) : CommonFunction.GetLanguage(3320);
-                    filter.FilterOption10 = this.chkpaid.Checked ? CommonFunction.GetLanguage(931) : CommonFunction.GetLanguage(3320);
+                    filter.FilterOption4 = this.dtpfrom.DateTime.ToString(EmbeddedStrings.StringTable.GetString(29883));
+                    filter.FilterOption5 = this.dtpthru.DateTime.ToString(EmbeddedStrings.StringTable.GetString(29883));
+                    filter.FilterOption6 = this.chksent.Checked ? EmbeddedStrings.StringTable.GetString(931) : EmbeddedStrings.StringTable.GetString(3320);
+                    filter.FilterOption7 = this.chkrecieved.Checked ? EmbeddedStrings.StringTable.GetString(931) : EmbeddedStrings.StringTable.GetString(3320);
+                    filter.FilterOption8 = this.chkcancelled.Checked ? EmbeddedStrings.StringTable.GetString(931) : EmbeddedStrings.StringTable.GetString(3320);
+                    filter.FilterOption9 = this.chkchargeoff.Checked ? EmbeddedStrings.StringTable.GetString(931) : EmbeddedStrings.StringTable.GetString(3320);
+                    filter.FilterOption10 = this.chkpaid.Checked ? EmbeddedStrings.StringTable.GetString(931) : EmbeddedStrings.StringTable.GetString(3320);
                     objOption.Update(filter);
                 }
             }
             catch (Exception ex)
             {
 
-                commons.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, CommonFunction.GetLanguage(35001));
+                commons.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, EmbeddedStrings.StringTable.GetString(35001));
 
             }
         }
@@ -220,23 +220,23 @@ namespace ObveTra
                     // same controls to the same FilterOption numbers.
                     FilterOption objOption = new FilterOption();
                     FilterOptionInfo filter = new FilterOptionInfo();
-                    filter.ModuleName = CommonFunction.GetLanguage(5162);
+                    filter.ModuleName = EmbeddedStrings.StringTable.GetString(5162);
                     filter.FilterOption1 = this.txtinvoice.Text;
                     filter.FilterOption2 = this.lkpmodules.EditValue.ToString();
-                    filter.FilterOption3 = this.chkinvoiced.Checked ? CommonFunction.GetLanguage(931) : CommonFunction.GetLanguage(3320);
-                    filter.FilterOption4 = this.dtpfrom.DateTime.ToString(CommonFunction.GetLanguage(29883));
-                    filter.FilterOption5 = this.dtpthru.DateTime.ToString(CommonFunction.GetLanguage(29883));
-                    filter.FilterOption6 = this.chksent.Checked ? CommonFunction.GetLanguage(931) : CommonFunction.GetLanguage(3320);
-                    filter.FilterOption7 = this.chkrecieved.Checked ? CommonFunction.GetLanguage(931) : CommonFunction.GetLanguage(3320);
-                    filter.FilterOption8 = this.chkcancelled.Checked ? CommonFunction.GetLanguage(931) : CommonFunction.GetLanguage(3320);
-                    filter.FilterOption9 = this.chkchargeoff.Checked ? CommonFunction.GetLanguage(931) : CommonFunction.GetLanguage(3320);
-                    filter.FilterOption10 = this.chkpaid.Checked ? CommonFunction.GetLanguage(931) : CommonFunction.GetLanguage(3320);
+                    filter.FilterOption3 = this.chkinvoiced.Checked ? EmbeddedStrings.StringTable.GetString(931) : EmbeddedStrings.StringTable.GetString(3320);
+                    filter.FilterOption4 = this.dtpfrom.DateTime.ToString(EmbeddedStrings.StringTable.GetString(29883));
+                    filter.FilterOption5 = this.dtpthru.DateTime.ToString(EmbeddedStrings.StringTable.GetString(29883));
+                    filter.FilterOption6 = this.chksent.Checked ? EmbeddedStrings.StringTable.GetString(931) : EmbeddedStrings.StringTable.GetString(3320);
+                    filter.FilterOption7 = this.chkrecieved.Checked ? EmbeddedStrings.StringTable.GetString(931) : EmbeddedStrings.StringTable.GetString(3320);
+                    filter.FilterOption8 = this.chkcancelled.Checked ? EmbeddedStrings.StringTable.GetString(931) : EmbeddedStrings.StringTable.GetString(3320);
+                    filter.FilterOption9 = this.chkchargeoff.Checked ? EmbeddedStrings.StringTable.GetString(931) : EmbeddedStrings.StringTable.GetString(3320);
+                    filter.FilterOption10 = this.chkpaid.Checked ? EmbeddedStrings.StringTable.GetString(931) : EmbeddedStrings.StringTable.GetString(3320);
                     objOption.Update(filter);
                 }
             }
             catch (Exception ex)
             {
-                commons.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, CommonFunction.GetLanguage(119884));
+                commons.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, EmbeddedStrings.StringTable.GetString(119884));
             }
         }
 

@@ -14,14 +14,14 @@ namespace ObveTra
         {
             try
             {
-                DialogResult cnfResult =  XtraMessageBox.Show(sPrompt + " " + SysMessages.GetMessageString(15495), 
+                DialogResult cnfResult =  XtraMessageBox.Show(sPrompt + " " + EmbeddedStrings.StringTable.GetString(15495), 
                  sCaption , MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (cnfResult== DialogResult.Yes)
                 {
                     // The PDF path is built from the media folder, the invoice subfolder and the
                     // current media ID, so it depends on CommonFunction.MediaID being set before
                     // this runs.
-                    string oPath = CommonFunction.MediaFolder + @"\" + Constants.INVOICE_FOLD + @"\" + CommonFunction.MediaID.ToString() + Constants.PDF_EXTENSION ;
+                    string oPath = GlobalVariable.AppPath + @"\" + Constants.INVOICE_FOLD + @"\" + CommonFunction.MediaID.ToString() + Constants.PDF_EXTENSION ;
                     if(System.IO.File.Exists(oPath))
                     {
                         System.IO.File.Delete(oPath);

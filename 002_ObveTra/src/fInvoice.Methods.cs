@@ -70,10 +70,10 @@ namespace ObveTra
                 // on the 17th the range runs from the 1st to the 17th of that month.
                 DateTime dtLastDate = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
 
-                dtpFromDate.Properties.EditMask = CommonVariable.sSystemLongDate;
+                dtpFromDate.Properties.EditMask = GlobalVariable.DateFormat;
                 dtpFromDate.DateTime = dtFirstDate;
 
-                dtpToDate.Properties.EditMask = CommonVariable.sSystemLongDate;
+                dtpToDate.Properties.EditMask = GlobalVariable.DateFormat;
                 dtpToDate.DateTime = dtLastDate;
 
                 FilterOption fp = new FilterOption();
@@ -146,57 +146,57 @@ namespace ObveTra
             {
                 //Format date columns.
                 gridColumnInvoiceDate.DisplayFormat.FormatType = FormatType.DateTime;
-                gridColumnInvoiceDate.DisplayFormat.FormatString = CommonVariable.sSystemLongDate;
+                gridColumnInvoiceDate.DisplayFormat.FormatString = GlobalVariable.DateFormat;
 
                 gridColumnDueDate.DisplayFormat.FormatType = FormatType.DateTime;
-                gridColumnDueDate.DisplayFormat.FormatString = CommonVariable.sSystemLongDate;
+                gridColumnDueDate.DisplayFormat.FormatString = GlobalVariable.DateFormat;
 
                 gridColumnDetailInvoiceDate.DisplayFormat.FormatType = FormatType.DateTime;
-                gridColumnDetailInvoiceDate.DisplayFormat.FormatString = CommonVariable.sSystemLongDate;
+                gridColumnDetailInvoiceDate.DisplayFormat.FormatString = GlobalVariable.DateFormat;
 
                 //Format decimal place for amount.
                 gridColumnTotalAmount.DisplayFormat.FormatType = FormatType.Numeric;
-                gridColumnTotalAmount.DisplayFormat.FormatString = CommonVariable.sDecimalPlace;
+                gridColumnTotalAmount.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 
                 gridColumnPaidAmount.DisplayFormat.FormatType = FormatType.Numeric;
-                gridColumnPaidAmount.DisplayFormat.FormatString = CommonVariable.sDecimalPlace;
+                gridColumnPaidAmount.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 
                 //Format date columns.
                 gridColumnDetailPrintDate.DisplayFormat.FormatType = FormatType.DateTime;
-                gridColumnDetailPrintDate.DisplayFormat.FormatString = CommonVariable.sSystemLongDate;
+                gridColumnDetailPrintDate.DisplayFormat.FormatString = GlobalVariable.DateFormat;
 
                 gridColumnPrintDate.DisplayFormat.FormatType = FormatType.DateTime;
-                gridColumnPrintDate.DisplayFormat.FormatString = CommonVariable.sSystemLongDate;
+                gridColumnPrintDate.DisplayFormat.FormatString = GlobalVariable.DateFormat;
 
                 gridColumnPaidDate.DisplayFormat.FormatType = FormatType.DateTime;
-                gridColumnPaidDate.DisplayFormat.FormatString = CommonVariable.sSystemLongDate;
+                gridColumnPaidDate.DisplayFormat.FormatString = GlobalVariable.DateFormat;
 
                 gridColumnDetailDueDate.DisplayFormat.FormatType = FormatType.DateTime;
-                gridColumnDetailDueDate.DisplayFormat.FormatString = CommonVariable.sSystemLongDate;
+                gridColumnDetailDueDate.DisplayFormat.FormatString = GlobalVariable.DateFormat;
 
                 //Format decimal place for amount.
                 gridColumnVATAmount.DisplayFormat.FormatType = FormatType.Numeric;
-                gridColumnVATAmount.DisplayFormat.FormatString = CommonVariable.sDecimalPlace;
+                gridColumnVATAmount.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 
                 gridColumnBalanceAmount.DisplayFormat.FormatType = FormatType.Numeric;
-                gridColumnBalanceAmount.DisplayFormat.FormatString = CommonVariable.sDecimalPlace;
+                gridColumnBalanceAmount.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 
                 gridColumnDetailTotalAmount.DisplayFormat.FormatType = FormatType.Numeric;
-                gridColumnDetailTotalAmount.DisplayFormat.FormatString = CommonVariable.sDecimalPlace;
+                gridColumnDetailTotalAmount.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 
                 gridColumnDetailPaidAmount.DisplayFormat.FormatType = FormatType.Numeric;
-                gridColumnDetailPaidAmount.DisplayFormat.FormatString = CommonVariable.sDecimalPlace;
+                gridColumnDetailPaidAmount.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 
                 //Format date columns.
                 gridColumnDetailPaidDate.DisplayFormat.FormatType = FormatType.DateTime;
-                gridColumnDetailPaidDate.DisplayFormat.FormatString = CommonVariable.sSystemLongDate;
+                gridColumnDetailPaidDate.DisplayFormat.FormatString = GlobalVariable.DateFormat;
 
                 //Format decimal place for quantity.
                 gridColumnQuantity.DisplayFormat.FormatType = FormatType.Numeric;
-                gridColumnQuantity.DisplayFormat.FormatString = CommonVariable.sSummaryFormat;
+                gridColumnQuantity.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 
                 gridColumnDetailQuantity.DisplayFormat.FormatType = FormatType.Numeric;
-                gridColumnDetailQuantity.DisplayFormat.FormatString = CommonVariable.sSummaryFormat;
+                gridColumnDetailQuantity.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
             }
             catch (Exception ex)
             {

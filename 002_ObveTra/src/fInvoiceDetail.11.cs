@@ -93,33 +93,33 @@ namespace ObveTra
                             // displayed precision. For example, a unit price of 200 at a rate of
                             // 10 gives 200 * 10 / 100 = 20.
                             decimal t = UnitPrice * cc92501801f0fc4b0107d99248989c307 / 100;
-                            Disc = decimal.Parse(t.ToString(CalneDex.NumberFormat));
+                            Disc = decimal.Parse(t.ToString(GlobalVariable.AmountFormat));
                             DiscPro = cc92501801f0fc4b0107d99248989c307;
                             break;
                         }
                     case 2:
                         {
                             decimal t = UnitPrice * c4e2bbd92286743dbba87094fc2466ff3 / 100;
-                            Disc = decimal.Parse(t.ToString(CalneDex.NumberFormat));
+                            Disc = decimal.Parse(t.ToString(GlobalVariable.AmountFormat));
                             DiscPro = c4e2bbd92286743dbba87094fc2466ff3;
                             break;
                         }
                     case 3:
                         {
-                            Disc = decimal.Parse((UnitPrice * c891a946b7335d7f1b2b6f55d3a60a314 / 100).ToString(CalneDex.NumberFormat));
+                            Disc = decimal.Parse((UnitPrice * c891a946b7335d7f1b2b6f55d3a60a314 / 100).ToString(GlobalVariable.AmountFormat));
                             DiscPro = c891a946b7335d7f1b2b6f55d3a60a314;
                             break;
                         }
                     case 4:
                         {
                             decimal t = UnitPrice * cb065566956685fbe78bba2bfcfac8a35 / 100;
-                            Disc = decimal.Parse(t.ToString(CalneDex.NumberFormat));
+                            Disc = decimal.Parse(t.ToString(GlobalVariable.AmountFormat));
                             DiscPro = cb065566956685fbe78bba2bfcfac8a35;
                             break;
                         }
                     case 5:
                         {
-                            Disc = decimal.Parse((UnitPrice * cbfac5425a3852e63adf7d1a743a0770b / 100).ToString(CalneDex.NumberFormat));
+                            Disc = decimal.Parse((UnitPrice * cbfac5425a3852e63adf7d1a743a0770b / 100).ToString(GlobalVariable.AmountFormat));
                             DiscPro = cbfac5425a3852e63adf7d1a743a0770b;
                             break;
                         }
@@ -148,12 +148,12 @@ namespace ObveTra
                         if (c0c7123280c47afb2a85c143e97372d9c == 1)
                         {
                             decimal t = UnitPrice * cc92501801f0fc4b0107d99248989c307 / 100;
-                            Disc = decimal.Parse(t.ToString(CalneDex.NumberFormat));
+                            Disc = decimal.Parse(t.ToString(GlobalVariable.AmountFormat));
                         }
                         else
                         {
                             decimal t = (UnitPrice + Disc) * cc92501801f0fc4b0107d99248989c307 / 100;
-                            Disc = decimal.Parse(t.ToString(CalneDex.NumberFormat));
+                            Disc = decimal.Parse(t.ToString(GlobalVariable.AmountFormat));
                         }
                         DiscPro = cc92501801f0fc4b0107d99248989c307;
                         break;
@@ -161,24 +161,24 @@ namespace ObveTra
                         if (c0c7123280c47afb2a85c143e97372d9c == 1)
                         {
                             decimal t = UnitPrice * c4e2bbd92286743dbba87094fc2466ff3 / 100;
-                            Disc = decimal.Parse(t.ToString(CalneDex.NumberFormat));
+                            Disc = decimal.Parse(t.ToString(GlobalVariable.AmountFormat));
                         }
                         else
                         {
                             decimal t = (UnitPrice + Disc) * c4e2bbd92286743dbba87094fc2466ff3 / 100;
-                            Disc = decimal.Parse(t.ToString(CalneDex.NumberFormat));
+                            Disc = decimal.Parse(t.ToString(GlobalVariable.AmountFormat));
                         }
                         DiscPro = c4e2bbd92286743dbba87094fc2466ff3;
                         break;
                     case 3:
                         if (c0c7123280c47afb2a85c143e97372d9c == 1)
                         {
-                            Disc = decimal.Parse((UnitPrice * c891a946b7335d7f1b2b6f55d3a60a314 / 100).ToString(CalneDex.NumberFormat));
+                            Disc = decimal.Parse((UnitPrice * c891a946b7335d7f1b2b6f55d3a60a314 / 100).ToString(GlobalVariable.AmountFormat));
                         }
                         else
                         {
                             decimal t = (UnitPrice + Disc) * c891a946b7335d7f1b2b6f55d3a60a314 / 100;
-                            Disc = decimal.Parse(t.ToString(CalneDex.NumberFormat));
+                            Disc = decimal.Parse(t.ToString(GlobalVariable.AmountFormat));
                         }
 
                         DiscPro = c891a946b7335d7f1b2b6f55d3a60a314;
@@ -186,24 +186,24 @@ namespace ObveTra
                     case 4:
                         if (c0c7123280c47afb2a85c143e97372d9c == 1)
                         {
-                            Disc = decimal.Parse((UnitPrice * cb065566956685fbe78bba2bfcfac8a35 / 100).ToString(CalneDex.NumberFormat));
+                            Disc = decimal.Parse((UnitPrice * cb065566956685fbe78bba2bfcfac8a35 / 100).ToString(GlobalVariable.AmountFormat));
                         }
                         else
                         {
                             decimal t = (UnitPrice + Disc) * cb065566956685fbe78bba2bfcfac8a35 / 100;
-                            Disc = decimal.Parse(t.ToString(CalneDex.NumberFormat));
+                            Disc = decimal.Parse(t.ToString(GlobalVariable.AmountFormat));
                         }
                         DiscPro = cb065566956685fbe78bba2bfcfac8a35;
                         break;
                     case 5:
                         if (c0c7123280c47afb2a85c143e97372d9c == 1)
                         {
-                            Disc = decimal.Parse((UnitPrice * cbfac5425a3852e63adf7d1a743a0770b / 100).ToString(CalneDex.NumberFormat));
+                            Disc = decimal.Parse((UnitPrice * cbfac5425a3852e63adf7d1a743a0770b / 100).ToString(GlobalVariable.AmountFormat));
                         }
                         else
                         {
                             decimal t = (UnitPrice + Disc) * cbfac5425a3852e63adf7d1a743a0770b / 100;
-                            Disc = decimal.Parse(t.ToString(CalneDex.NumberFormat));
+                            Disc = decimal.Parse(t.ToString(GlobalVariable.AmountFormat));
                         }
                         DiscPro = cbfac5425a3852e63adf7d1a743a0770b;
                         break;
@@ -254,13 +254,13 @@ namespace ObveTra
             try
             {
                 // SaveLayoutToXml needs the folder to exist, so it is created first.
-                string dir = CalneDex.StartupPath + "\\Layouts\\";
+                string dir = GlobalVariable.AppPath + "\\Layouts\\";
                 if (!Directory.Exists(dir))
                 {
                     DirectoryInfo di = Directory.CreateDirectory(dir);
                 }
                 // One layout file is kept per user, named after CalneDex.UserId.
-                string layout = CalneDex.StartupPath + "\\Layouts\\FormLayout_" + CalneDex.UserId.ToString() + ".xml";
+                string layout = GlobalVariable.AppPath + "\\Layouts\\FormLayout_" + GlobalVariable.UserID.ToString() + ".xml";
 
                 ccad23572a7d9d8d7343897066c4e00c4.SaveLayoutToXml(layout);
             }

@@ -65,11 +65,11 @@ namespace ObveTra
                             ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("id", (object)str);
                             ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("code", (object)strArray2[index1]);
                             ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("name", (object)strArray3[index1]);
-                            ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("quantity", (object)1.ToString(A.cab97020f746e7e9ac527db7f342c3769.c80395fee2bfc4b309bee5ddfdec38468));
+                            ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("quantity", (object)1.ToString(GlobalVariable.QtyFormat));
                             ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("unit", (object)strArray4[index1]);
                             ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("price", (object)strArray5[index1]);
-                            ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("promotion", (object)0.ToString(A.cab97020f746e7e9ac527db7f342c3769.c231dc01f22129c7c9f9867f43492a356));
-                            ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("incentive", (object)0.ToString(A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc));
+                            ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("promotion", (object)0.ToString(GlobalVariable.PercentageFormat));
+                            ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("incentive", (object)0.ToString(GlobalVariable.AmountFormat));
                             // When the flag is 1, each item's own default taxes are used, and an
                             // empty value leaves the cell as it was. Any other value puts the two
                             // form-level tax values on every line.
@@ -105,11 +105,11 @@ namespace ObveTra
                             ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(rowHandle, "id", (object)str);
                             ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(rowHandle, "code", (object)strArray2[index1]);
                             ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(rowHandle, "name", (object)strArray3[index1]);
-                            ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(rowHandle, "quantity", (object)1.ToString(A.cab97020f746e7e9ac527db7f342c3769.c80395fee2bfc4b309bee5ddfdec38468));
+                            ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(rowHandle, "quantity", (object)1.ToString(GlobalVariable.QtyFormat));
                             ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(rowHandle, "unit", (object)strArray4[index1]);
                             ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(rowHandle, "price", (object)strArray5[index1]);
-                            ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(rowHandle, "promotion", (object)0.ToString(A.cab97020f746e7e9ac527db7f342c3769.c231dc01f22129c7c9f9867f43492a356));
-                            ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(rowHandle, "incentive", (object)0.ToString(A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc));
+                            ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(rowHandle, "promotion", (object)0.ToString(GlobalVariable.PercentageFormat));
+                            ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(rowHandle, "incentive", (object)0.ToString(GlobalVariable.AmountFormat));
                             if (ce8d2fdd80849b4ea2da981271e66b158 == 1)
                             {
                                 if (strArray6[index1] != "")
@@ -157,7 +157,7 @@ namespace ObveTra
                     // This incentive sum is only displayed. It does not feed into the grand total.
                     num += this.cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(row["incentive"].ToString());
                 }
-                this.ccec77c06dc89bd7d1488ff867db5fa17.Text = num.ToString(A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc);
+                this.ccec77c06dc89bd7d1488ff867db5fa17.Text = num.ToString(GlobalVariable.AmountFormat);
                 this.CalculateSubtotalSummary();
                 this.CalculateTax();
                 this.CalculateGrandTotal();
@@ -181,8 +181,8 @@ namespace ObveTra
                     num1 = num1 + this.cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(row["total"].ToString());
                     num2 = num2 + this.cd6755c31af6773d4e2bcb8671c6943f4.GetDecimalQuantity(row["quantity"].ToString());
                 }
-                this.c5d601ca8623593a29925891272d8cfa2.Text = num1.ToString(A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc);
-                this.ce032e3ca20ad06d5ebd5c8c5c50502c7.Text = num2.ToString(A.cab97020f746e7e9ac527db7f342c3769.c80395fee2bfc4b309bee5ddfdec38468);
+                this.c5d601ca8623593a29925891272d8cfa2.Text = num1.ToString(GlobalVariable.AmountFormat);
+                this.ce032e3ca20ad06d5ebd5c8c5c50502c7.Text = num2.ToString(GlobalVariable.QtyFormat);
             }
             catch (Exception ex)
             {
@@ -250,11 +250,11 @@ namespace ObveTra
                             break;
                     }
                 }
-                this.c87d50d9e3050045f31bc7926686d97af.Text = num1.ToString(A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc);
-                this.c1c9ae2b9c510af5fee412d1d86ac2b88.Text = num2.ToString(A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc);
-                this.caa88ac7f8eeaed11f1d2950bf176ad00.Text = num3.ToString(A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc);
-                this.c6cc718fc76fb08e512e0ab0d39d4bd0c.Text = num4.ToString(A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc);
-                this.c96c76ee7505e5c4af2a369a623076daa.Text = num5.ToString(A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc);
+                this.c87d50d9e3050045f31bc7926686d97af.Text = num1.ToString(GlobalVariable.AmountFormat);
+                this.c1c9ae2b9c510af5fee412d1d86ac2b88.Text = num2.ToString(GlobalVariable.AmountFormat);
+                this.caa88ac7f8eeaed11f1d2950bf176ad00.Text = num3.ToString(GlobalVariable.AmountFormat);
+                this.c6cc718fc76fb08e512e0ab0d39d4bd0c.Text = num4.ToString(GlobalVariable.AmountFormat);
+                this.c96c76ee7505e5c4af2a369a623076daa.Text = num5.ToString(GlobalVariable.AmountFormat);
             }
             catch (Exception ex)
             {
@@ -272,7 +272,7 @@ namespace ObveTra
             {
                 TextEdit textEdit = (TextEdit)sender;
                 decimal d = this.cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(textEdit.Text);
-                textEdit.Text = d.ToString(A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc);
+                textEdit.Text = d.ToString(GlobalVariable.AmountFormat);
             }
             catch (Exception ex)
             {
@@ -350,10 +350,10 @@ namespace ObveTra
                 // The percentage charge applies to the base after discount and freight. At 2
                 // percent, 2 / 100 * 110 = 2.2, and the grand total becomes 112.2.
                 decimal d2 = caada19a63aac1e196885bea36652d128 / new decimal(100) * d1;
-                this.c850303f23681f12140a1f4f68f65e2ae.Text = d2.ToString(A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc);
+                this.c850303f23681f12140a1f4f68f65e2ae.Text = d2.ToString(GlobalVariable.AmountFormat);
                 decimal d3 = num1 + num2 + num3 + num4 + num5 + num6 - num7 + num8 + d2;
 
-                this.cec114944b5d2ffe2a25efbcd31faec04.Text = d3.ToString(A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc);
+                this.cec114944b5d2ffe2a25efbcd31faec04.Text = d3.ToString(GlobalVariable.AmountFormat);
                 // The total in words is written only when this setting is 1. Otherwise the words
                 // box keeps its previous text. A prefix that is empty or only spaces is left out.
                 if (A.cab97020f746e7e9ac527db7f342c3769.c472b9835e8c4d4bda9b7e6b885b2381f == 1)

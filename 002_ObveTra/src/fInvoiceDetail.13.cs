@@ -33,8 +33,8 @@ namespace ObveTra
 						// quantity.
 						foreach (DataRow dr in gdvItem.Rows)
 						{
-							int qInventoryID = Common.GetInteger(dr["InventoryID"].ToString());
-							Decimal qQuantity = Common.GetDecimalQuantity(dr["Quantity"].ToString());
+							int qInventoryID = new CommonFunction().GetInteger(dr["InventoryID"].ToString());
+							Decimal qQuantity = new CommonFunction().GetDecimalQuantity(dr["Quantity"].ToString());
 							
 							if (qInventoryID != 0)
 							{
@@ -120,49 +120,49 @@ namespace ObveTra
 					#region insert invoice
 					ivInfo.Code = txtCode.Text;
 					ivInfo.CurrencyCode = cboCurrency.Text;
-					ivInfo.PriceLevel = Common.GetInteger(cboPriceLevel.EditValue.ToString());
-					ivInfo.CustomerID = cboCustomer.EditValue == null ? 0 : Common.GetInteger(cboCustomer.EditValue.ToString());
-					ivInfo.BillingCustomerContactID = cboBillingCustomerContact.EditValue == null ? 0 : Common.GetInteger(cboBillingCustomerContact.EditValue.ToString());
-					ivInfo.ShippingCustomerContactID = cboShippingCustomerContact.EditValue == null ? 0 : Common.GetInteger(cboShippingCustomerContact.EditValue.ToString());
-					ivInfo.Date = Common.GenerateDateTimeValue(cboDate.DateTime, cboDateTime.EditValue.ToString());
-					ivInfo.DueBy = Common.GenerateDateTimeValue(cboDueBy.DateTime, cboDueByTime.EditValue.ToString());
-					ivInfo.ShippingDate = Common.GenerateDateTimeValue(cboShippingDate.DateTime, cboShippingDateTime.EditValue.ToString());
+					ivInfo.PriceLevel = new CommonFunction().GetInteger(cboPriceLevel.EditValue.ToString());
+					ivInfo.CustomerID = cboCustomer.EditValue == null ? 0 : new CommonFunction().GetInteger(cboCustomer.EditValue.ToString());
+					ivInfo.BillingCustomerContactID = cboBillingCustomerContact.EditValue == null ? 0 : new CommonFunction().GetInteger(cboBillingCustomerContact.EditValue.ToString());
+					ivInfo.ShippingCustomerContactID = cboShippingCustomerContact.EditValue == null ? 0 : new CommonFunction().GetInteger(cboShippingCustomerContact.EditValue.ToString());
+					ivInfo.Date = new CommonFunction().GenerateDateTimeValue(cboDate.DateTime, cboDateTime.EditValue.ToString());
+					ivInfo.DueBy = new CommonFunction().GenerateDateTimeValue(cboDueBy.DateTime, cboDueByTime.EditValue.ToString());
+					ivInfo.ShippingDate = new CommonFunction().GenerateDateTimeValue(cboShippingDate.DateTime, cboShippingDateTime.EditValue.ToString());
 					ivInfo.ShippingTerms = cboShippingTerms.Text;
 					ivInfo.OrderNo = cboOrderNo.Text;
-					ivInfo.PaymentTermsID = Common.GetInteger(cboPaymentTerms.EditValue.ToString());
+					ivInfo.PaymentTermsID = new CommonFunction().GetInteger(cboPaymentTerms.EditValue.ToString());
 					ivInfo.PaymentMethod = cboPaymentMethod.Text;
-					ivInfo.SubTotal = Common.GetDecimal(txtSubTotal.Text);
+					ivInfo.SubTotal = new CommonFunction().GetDecimal(txtSubTotal.Text);
 					// Cost and profit start at zero here and are filled in by UpdateCalculation
 					// once the lines have been priced below.
 					ivInfo.TotalCost = 0;
 					ivInfo.TotalProfit = 0;
-					ivInfo.Discount = Common.GetDecimal(txtDiscount.Text);
+					ivInfo.Discount = new CommonFunction().GetDecimal(txtDiscount.Text);
 					ivInfo.TaxName1 = txtTax1Name;
-					ivInfo.TotalTax1 = Common.GetDecimal(txtTotalTax1.Text);
+					ivInfo.TotalTax1 = new CommonFunction().GetDecimal(txtTotalTax1.Text);
 					ivInfo.TaxName2 = txtTax2Name;
-					ivInfo.TotalTax2 = Common.GetDecimal(txtTotalTax2.Text);
+					ivInfo.TotalTax2 = new CommonFunction().GetDecimal(txtTotalTax2.Text);
 					ivInfo.TaxName3 = txtTax3Name;
-					ivInfo.TotalTax3 = Common.GetDecimal(txtTotalTax3.Text);
+					ivInfo.TotalTax3 = new CommonFunction().GetDecimal(txtTotalTax3.Text);
 					ivInfo.TaxName4 = txtTax4Name;
-					ivInfo.TotalTax4 = Common.GetDecimal(txtTotalTax4.Text);
+					ivInfo.TotalTax4 = new CommonFunction().GetDecimal(txtTotalTax4.Text);
 					ivInfo.TaxName5 = txtTax5Name;
-					ivInfo.TotalTax5 = Common.GetDecimal(txtTotalTax5.Text);
-					ivInfo.AdditionalDiscount = Common.GetDecimal(txtAdditionalDiscount.Text);
-					ivInfo.Shipping = Common.GetDecimal(txtShipping.Text);
-					ivInfo.TaxAmount = Common.GetDecimal(txtTaxAmount.Text);
-					ivInfo.Total = Common.GetDecimal(txtTotal.Text);
-					ivInfo.TotalQuantity = Common.GetDecimalQuantity(txtTotalQuantity.Text);
+					ivInfo.TotalTax5 = new CommonFunction().GetDecimal(txtTotalTax5.Text);
+					ivInfo.AdditionalDiscount = new CommonFunction().GetDecimal(txtAdditionalDiscount.Text);
+					ivInfo.Shipping = new CommonFunction().GetDecimal(txtShipping.Text);
+					ivInfo.TaxAmount = new CommonFunction().GetDecimal(txtTaxAmount.Text);
+					ivInfo.Total = new CommonFunction().GetDecimal(txtTotal.Text);
+					ivInfo.TotalQuantity = new CommonFunction().GetDecimalQuantity(txtTotalQuantity.Text);
 					ivInfo.TotalInWord = txtTotalInWord.Text;
 					ivInfo.Note = memNote.Text;
 					ivInfo.Remark = memRemark.Text;
 					// Status 1 is draft, 2 is posted; void (3) is set only by VoidInvoice.
 					ivInfo.Status = pIsDraft ? 1 : 2;
-					ivInfo.SalesID = cboSales.EditValue == null ? 0 : Common.GetInteger(cboSales.EditValue.ToString());
-					ivInfo.ColumnValue1 = Common.GetColumnValue(isColumnValueMandatory1, cboColumnValue1, lblColumnValue1);
-					ivInfo.ColumnValue2 = Common.GetColumnValue(isColumnValueMandatory2, cboColumnValue2, lblColumnValue2);
-					ivInfo.ColumnValue3 = Common.GetColumnValue(isColumnValueMandatory3, cboColumnValue3, lblColumnValue3);
-					ivInfo.ColumnValue4 = Common.GetColumnValue(isColumnValueMandatory4, cboColumnValue4, lblColumnValue4);
-					ivInfo.ColumnValue5 = Common.GetColumnValue(isColumnValueMandatory5, cboColumnValue5, lblColumnValue5);
+					ivInfo.SalesID = cboSales.EditValue == null ? 0 : new CommonFunction().GetInteger(cboSales.EditValue.ToString());
+					ivInfo.ColumnValue1 = new CommonFunction().GetColumnValue(isColumnValueMandatory1, cboColumnValue1, lblColumnValue1);
+					ivInfo.ColumnValue2 = new CommonFunction().GetColumnValue(isColumnValueMandatory2, cboColumnValue2, lblColumnValue2);
+					ivInfo.ColumnValue3 = new CommonFunction().GetColumnValue(isColumnValueMandatory3, cboColumnValue3, lblColumnValue3);
+					ivInfo.ColumnValue4 = new CommonFunction().GetColumnValue(isColumnValueMandatory4, cboColumnValue4, lblColumnValue4);
+					ivInfo.ColumnValue5 = new CommonFunction().GetColumnValue(isColumnValueMandatory5, cboColumnValue5, lblColumnValue5);
 					
 					if (InvoiceID == 0)
 					{
@@ -218,7 +218,7 @@ namespace ObveTra
 					// header's totals.
 					iv.UpdatePaymentStatus(InvoiceID);
 					
-					Common.AddRecentDocument(R["m77f88ce712caa6a43bdf47ae742ba756"], InvoiceID, txtCode.Text, (RibbonForm)this.MdiParent);
+					new CommonFunction().AddRecentDocument(R["m77f88ce712caa6a43bdf47ae742ba756"], InvoiceID, txtCode.Text, (RibbonForm)this.MdiParent);
 					#endregion insert invoice
 					
 					#endregion add invoice
@@ -239,9 +239,9 @@ namespace ObveTra
 						
 						foreach(DataRow row in listdt.Rows)
 						{
-							transInfo.ID = Common.GetInteger(row["InvoiceItemID"].ToString());
+							transInfo.ID = new CommonFunction().GetInteger(row["InvoiceItemID"].ToString());
 							transInfo.ModuleName = R["m4939e92ef44a22cfe6d96d9144fdb4ef"];
-							transInfo.InventoryID = Common.GetInteger(row["InventoryID"].ToString());
+							transInfo.InventoryID = new CommonFunction().GetInteger(row["InventoryID"].ToString());
 							trans.Delete(transInfo);
 						}
 					}
@@ -265,18 +265,18 @@ namespace ObveTra
 					#region add invoice item
 					foreach (DataRow dr in gdvItem.Rows)
 					{	
-						int localInvoiceItemID = Common.GetInteger(dr["InvoiceItemID"].ToString());
+						int localInvoiceItemID = new CommonFunction().GetInteger(dr["InvoiceItemID"].ToString());
 						invItemInfo.InvoiceID = InvoiceID;
 						invItemInfo.ItemCode = dr["ItemCode"].ToString();
-						invItemInfo.InventoryID = Common.GetInteger(dr["InventoryID"].ToString());
+						invItemInfo.InventoryID = new CommonFunction().GetInteger(dr["InventoryID"].ToString());
 						invItemInfo.ItemDescription = dr["ItemDescription"].ToString();
 						invItemInfo.Unit = dr["Unit"].ToString();
-						invItemInfo.UnitPrice = Common.GetDecimal(dr["UnitPrice"].ToString());
-						invItemInfo.Quantity = Common.GetDecimalQuantity(dr["Quantity"].ToString());
-						invItemInfo.Amount = Common.GetDecimal(dr["Amount"].ToString());
-						invItemInfo.DiscountAmount = Common.GetDecimal(dr["DiscountAmount"].ToString());
-						invItemInfo.DiscountPercent = Common.GetDecimalPercentage(dr["DiscountPercent"].ToString());
-						invItemInfo.FinalAmount = Common.GetDecimal(dr["FinalAmount"].ToString());
+						invItemInfo.UnitPrice = new CommonFunction().GetDecimal(dr["UnitPrice"].ToString());
+						invItemInfo.Quantity = new CommonFunction().GetDecimalQuantity(dr["Quantity"].ToString());
+						invItemInfo.Amount = new CommonFunction().GetDecimal(dr["Amount"].ToString());
+						invItemInfo.DiscountAmount = new CommonFunction().GetDecimal(dr["DiscountAmount"].ToString());
+						invItemInfo.DiscountPercent = new CommonFunction().GetDecimalPercentage(dr["DiscountPercent"].ToString());
+						invItemInfo.FinalAmount = new CommonFunction().GetDecimal(dr["FinalAmount"].ToString());
 						
 						// A line without an inventory item has no cost, so its whole final amount
 						// counts as profit.
@@ -300,25 +300,25 @@ namespace ObveTra
 						invItemInfo.Cost = lineCost;
 						invItemInfo.Profit = lineProfit;
 						
-						totalColumnItemValue1 = totalColumnItemValue1 + Common.GetDecimal(dr["ColumnItemValue1"].ToString());
-						totalColumnItemValue2 = totalColumnItemValue2 + Common.GetDecimal(dr["ColumnItemValue2"].ToString());
+						totalColumnItemValue1 = totalColumnItemValue1 + new CommonFunction().GetDecimal(dr["ColumnItemValue1"].ToString());
+						totalColumnItemValue2 = totalColumnItemValue2 + new CommonFunction().GetDecimal(dr["ColumnItemValue2"].ToString());
 						
 						invItemInfo.ColumnItemValue1 = dr["ColumnItemValue1"].ToString();
 						invItemInfo.ColumnItemValue2 = dr["ColumnItemValue2"].ToString();
 						
-						invItemInfo.TaxCode = dr["TaxCode"].ToString() == "" ? 0 : Common.GetInteger(dr["TaxCode"].ToString());
-						invItemInfo.TaxCode2 = dr["TaxCode2"].ToString() == "" ? 0 : Common.GetInteger(dr["TaxCode2"].ToString());
+						invItemInfo.TaxCode = dr["TaxCode"].ToString() == "" ? 0 : new CommonFunction().GetInteger(dr["TaxCode"].ToString());
+						invItemInfo.TaxCode2 = dr["TaxCode2"].ToString() == "" ? 0 : new CommonFunction().GetInteger(dr["TaxCode2"].ToString());
 						
-						invItemInfo.TaxAmount1 = Common.GetDecimal(dr["TaxAmount1"].ToString());
-						invItemInfo.TaxAmount2 = Common.GetDecimal(dr["TaxAmount2"].ToString());
-						invItemInfo.TaxPercent1 = Common.GetDecimalPercentage(dr["TaxPercent1"].ToString());
-						invItemInfo.TaxPercent2 = Common.GetDecimalPercentage(dr["TaxPercent2"].ToString());
-						invItemInfo.Seq = Common.GetInteger(dr["Seq"].ToString());
+						invItemInfo.TaxAmount1 = new CommonFunction().GetDecimal(dr["TaxAmount1"].ToString());
+						invItemInfo.TaxAmount2 = new CommonFunction().GetDecimal(dr["TaxAmount2"].ToString());
+						invItemInfo.TaxPercent1 = new CommonFunction().GetDecimalPercentage(dr["TaxPercent1"].ToString());
+						invItemInfo.TaxPercent2 = new CommonFunction().GetDecimalPercentage(dr["TaxPercent2"].ToString());
+						invItemInfo.Seq = new CommonFunction().GetInteger(dr["Seq"].ToString());
 						
 						// A row with no code, description or unit and a zero price, quantity and
 						// amount is skipped as blank. Its cost and column values have already been
 						// added to the totals above.
-						if (dr["ItemCode"].ToString() != "" || dr["ItemDescription"].ToString() != "" || dr["Unit"].ToString() != "" || Common.GetDecimal(dr["UnitPrice"].ToString()) != 0 || Common.GetDecimalQuantity(dr["Quantity"].ToString()) != 0 || Common.GetDecimal(dr["Amount"].ToString()) != 0)
+						if (dr["ItemCode"].ToString() != "" || dr["ItemDescription"].ToString() != "" || dr["Unit"].ToString() != "" || new CommonFunction().GetDecimal(dr["UnitPrice"].ToString()) != 0 || new CommonFunction().GetDecimalQuantity(dr["Quantity"].ToString()) != 0 || new CommonFunction().GetDecimal(dr["Amount"].ToString()) != 0)
 						{
 							if (localInvoiceItemID == 0)
 							{
@@ -364,7 +364,7 @@ namespace ObveTra
 					// Unlike the header, this throws if no customer is selected (a null
 					// EditValue); the catch then returns 0 after the invoice and lines are already
 					// saved.
-					Int32 custid = Common.GetInteger(cboCustomer.EditValue.ToString());
+					Int32 custid = new CommonFunction().GetInteger(cboCustomer.EditValue.ToString());
 					
 					Customer cust = new Customer();
 					
@@ -412,7 +412,7 @@ namespace ObveTra
 			}
 			catch (Exception ex)
 			{
-				Common.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, R["mb14674e3cc90ecedadbe04adc2bdd3ed"]);
+				new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, R["mb14674e3cc90ecedadbe04adc2bdd3ed"]);
 				return 0;
 			}
 		}
@@ -440,9 +440,9 @@ namespace ObveTra
 
 				foreach (DataRow dr in dt.Rows)
 				{
-					transInfo.ID = Common.GetInteger(dr["InvoiceItemID"].ToString());
+					transInfo.ID = new CommonFunction().GetInteger(dr["InvoiceItemID"].ToString());
 					transInfo.ModuleName = R["m4939e92ef44a22cfe6d96d9144fdb4ef"];
-					transInfo.InventoryID = Common.GetInteger(dr["InventoryID"].ToString());
+					transInfo.InventoryID = new CommonFunction().GetInteger(dr["InventoryID"].ToString());
 					trans.Delete(transInfo);
 				}
 
@@ -453,7 +453,7 @@ namespace ObveTra
 			}
 			catch (Exception ex)
 			{
-				Common.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, R["m24b0af0483c864b64191472d4509f0cc"]);
+				new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, R["m24b0af0483c864b64191472d4509f0cc"]);
 			}
 		}
 		
@@ -489,9 +489,9 @@ namespace ObveTra
 
 				foreach (DataRow dr in dt.Rows)
 				{
-					transInfo.ID = Common.GetInteger(dr["InvoiceItemID"].ToString());
+					transInfo.ID = new CommonFunction().GetInteger(dr["InvoiceItemID"].ToString());
 					transInfo.ModuleName = R["m4939e92ef44a22cfe6d96d9144fdb4ef"];
-					transInfo.InventoryID = Common.GetInteger(dr["InventoryID"].ToString());
+					transInfo.InventoryID = new CommonFunction().GetInteger(dr["InventoryID"].ToString());
 					trans.UnDelete(transInfo);
 				}
 				
@@ -501,7 +501,7 @@ namespace ObveTra
 			}
 			catch (Exception ex)
 			{
-				Common.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, R["me3e67335bfaf2b3bf1d19eb0968cef9a"]);
+				new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, R["me3e67335bfaf2b3bf1d19eb0968cef9a"]);
 			}
 		}
 		

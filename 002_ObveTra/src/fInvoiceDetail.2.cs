@@ -118,32 +118,32 @@ namespace ObveTra {
                 //Tax
                 ce8d2fdd80849b4ea2da981271e66b158 = settingInfo.DefaultTaxSetting;
                 c0c7123280c47afb2a85c143e97372d9c = settingInfo.TaxationFormula;
-                ce15366335c61a79811069f5e431f3f1a.Text = c76ece0c9999e621198cf1b84175bb469 + "(" + settingInfo.TaxPercentTotal.ToString(Config.ReportFormat.GeneralNumberFormat7) + "%)";
+                ce15366335c61a79811069f5e431f3f1a.Text = c76ece0c9999e621198cf1b84175bb469 + "(" + settingInfo.TaxPercentTotal.ToString(GlobalVariable.AmountFormat) + "%)";
                 caada19a63aac1e196885bea36652d128 = settingInfo.TaxPercentTotal;
                 // Formats are set before the saved layout is restored, and InitTax runs after the
                 // tax fields above have been set.
                 this.FormatGrid();
                 // The layout file is per user, keyed by CurrentUserID; if it is missing, the
                 // designer layout is kept.
-                string fileNameGrid = Config.FileLayoutGridDetailFolder + @"\fInvoiceDetail_fGridDetail_" + Config.CurrentUserID.ToString() + ".xml";
+                string fileNameGrid = Config.FileLayoutGridDetailFolder + @"\fInvoiceDetail_fGridDetail_" + GlobalVariable.UserID.ToString() + ".xml";
                 if (File.Exists(fileNameGrid))
                     this.ccad23572a7d9d8d7343897066c4e00c4.RestoreLayoutFromXml(fileNameGrid);
                 this.InitTax();
                 this.BindPriceLevel();
                 //DateTimePicker
                 DateTime dtt = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);//Ignore time
-                this.c28b1c868dfdf31bc9451848ed3725836.Properties.EditMask = Config.ReportFormat.DateMaskString;
+                this.c28b1c868dfdf31bc9451848ed3725836.Properties.EditMask = GlobalVariable.DateFormat;
                 this.c28b1c868dfdf31bc9451848ed3725836.DateTime = dtt;
-                this.c0992705c3d73aada94d103335ad1f629.Properties.EditMask = Config.ReportFormat.DateMaskString;
+                this.c0992705c3d73aada94d103335ad1f629.Properties.EditMask = GlobalVariable.DateFormat;
                 this.c0992705c3d73aada94d103335ad1f629.DateTime = dtt;
-                this.ceea32b861682577579dff5fd71cd5bc4.Properties.EditMask = Config.ReportFormat.DateMaskString;
+                this.ceea32b861682577579dff5fd71cd5bc4.Properties.EditMask = GlobalVariable.DateFormat;
                 this.ceea32b861682577579dff5fd71cd5bc4.DateTime = dtt;
                 this.InitControlState();
                 //Label
                 System.Decimal decTmpLbl = new System.Decimal(0);
                 // Zero is formatted with the balance format, so the totals show the configured
                 // format, such as "0.00", before any line is entered.
-                string strZero = decTmpLbl.ToString(Config.ReportFormat.BalanceNumberFormat);
+                string strZero = decTmpLbl.ToString(GlobalVariable.AmountFormat);
                 this.c5d601ca8623593a29925891272d8cfa2.Text = strZero;
                 this.ccec77c06dc89bd7d1488ff867db5fa17.Text = strZero;
                 this.c0e5843a8e8641e5769bf7a51acb75e1f.Text = strZero;
@@ -176,25 +176,25 @@ namespace ObveTra {
             // report settings, so the grid matches printed documents.
             try {
                 this.cb1c16ac30c49f7d3994f8a14cc244a49.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                this.cb1c16ac30c49f7d3994f8a14cc244a49.DisplayFormat.FormatString = Config.ReportFormat.AmountNumberFormat;
+                this.cb1c16ac30c49f7d3994f8a14cc244a49.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
                 this.cc974e1de8a6bf63ffc13399937b935f6.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                this.cc974e1de8a6bf63ffc13399937b935f6.DisplayFormat.FormatString = Config.ReportFormat.QuantityNumberFormat;
+                this.cc974e1de8a6bf63ffc13399937b935f6.DisplayFormat.FormatString = GlobalVariable.QtyFormat;
                 this.ce62c3cc62e80441e8ae213fbe5e33d04.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                this.ce62c3cc62e80441e8ae213fbe5e33d04.DisplayFormat.FormatString = Config.ReportFormat.AmountNumberFormat;
+                this.ce62c3cc62e80441e8ae213fbe5e33d04.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
                 this.cebac09ab74c1cc620d3512f762367fa4.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                this.cebac09ab74c1cc620d3512f762367fa4.DisplayFormat.FormatString = Config.ReportFormat.UnitPriceNumberFormat;
+                this.cebac09ab74c1cc620d3512f762367fa4.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
                 this.c2e10d5df868c18348fb2a57eda4e32c8.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                this.c2e10d5df868c18348fb2a57eda4e32c8.DisplayFormat.FormatString = Config.ReportFormat.AmountNumberFormat;
+                this.c2e10d5df868c18348fb2a57eda4e32c8.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
                 this.cfa5d6385cb2c7130400edbf6a9733f41.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                this.cfa5d6385cb2c7130400edbf6a9733f41.DisplayFormat.FormatString = Config.ReportFormat.AmountNumberFormat;
+                this.cfa5d6385cb2c7130400edbf6a9733f41.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
                 this.c3856c88bc2578793b88c7ff0fd450bf0.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                this.c3856c88bc2578793b88c7ff0fd450bf0.DisplayFormat.FormatString = Config.ReportFormat.AmountNumberFormat;
+                this.c3856c88bc2578793b88c7ff0fd450bf0.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
                 this.cd2d8b25e4c7bfa48f9c661c88c7cb032.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                this.cd2d8b25e4c7bfa48f9c661c88c7cb032.DisplayFormat.FormatString = Config.ReportFormat.AmountNumberFormat;
+                this.cd2d8b25e4c7bfa48f9c661c88c7cb032.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
                 this.c5209471fcb4b1debfabe85e30ffc2683.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                this.c5209471fcb4b1debfabe85e30ffc2683.DisplayFormat.FormatString = Config.ReportFormat.UnitPriceNumberFormat;
+                this.c5209471fcb4b1debfabe85e30ffc2683.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
                 this.c5a8a1110e724a7f2af69fef6b4fc767d.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                this.c5a8a1110e724a7f2af69fef6b4fc767d.DisplayFormat.FormatString = Config.ReportFormat.UnitPriceNumberFormat;
+                this.c5a8a1110e724a7f2af69fef6b4fc767d.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
             } catch (Exception ex) {
                 // A failure leaves the columns that come after it with their designer formats.
                 cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, Language.errFormatObject);

@@ -262,7 +262,7 @@ namespace ObveTra
 
                 if (Global.gbUseCurrentDateForNewTran)
                 {
-                    string CurrentStamp = DateTime.Now.ToString(Global.gNetDateTimeFormat);
+                    string CurrentStamp = DateTime.Now.ToString(GlobalVariable.DateTimeFormat);
                     string strMinute;
                     // The current minute is read as text in the configured format and then parsed.
                     // Any minute below 30 rounds down to the start of the hour, and 30 to 59

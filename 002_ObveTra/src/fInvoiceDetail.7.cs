@@ -144,18 +144,18 @@ namespace ObveTra
 				oCommonFunction.SetComboBoxValue(cboSales,oQuotationInfo.SalesID.ToString());
 				// The quotation's stored totals are copied as they are, formatted with
 				// FormatString.Amount, and are not recalculated from the lines.
-				txtSubTotal.Text = oQuotationInfo.SubTotal.ToString(FormatString.Amount);
-                txtDiscount.Text = oQuotationInfo.Discount.ToString(FormatString.Amount);				
-                txtTax1.Text = oQuotationInfo.TotalTax1.ToString(FormatString.Amount);			
-                txtTax2.Text = oQuotationInfo.TotalTax2.ToString(FormatString.Amount);					
-                txtTax3.Text = oQuotationInfo.TotalTax3.ToString(FormatString.Amount);		
-				txtTax4.Text = oQuotationInfo.TotalTax4.ToString(FormatString.Amount);		
-				txtTax5.Text = oQuotationInfo.TotalTax5.ToString(FormatString.Amount);		
-				txtAdditionalDiscount.Text = oQuotationInfo.AdditionalDiscount.ToString(FormatString.Amount);		
-				txtShipping.Text = oQuotationInfo.Shipping.ToString(FormatString.Amount);		
-				txtTaxAmount.Text = oQuotationInfo.TaxAmount.ToString(FormatString.Amount);		
-				txtTotal.Text = oQuotationInfo.Total.ToString(FormatString.Amount);
-				txtTotalQuantity.Text = oQuotationInfo.TotalQuantity.ToString(FormatString.Quantity);				
+				txtSubTotal.Text = oQuotationInfo.SubTotal.ToString(GlobalVariable.AmountFormat);
+                txtDiscount.Text = oQuotationInfo.Discount.ToString(GlobalVariable.AmountFormat);				
+                txtTax1.Text = oQuotationInfo.TotalTax1.ToString(GlobalVariable.AmountFormat);			
+                txtTax2.Text = oQuotationInfo.TotalTax2.ToString(GlobalVariable.AmountFormat);					
+                txtTax3.Text = oQuotationInfo.TotalTax3.ToString(GlobalVariable.AmountFormat);		
+				txtTax4.Text = oQuotationInfo.TotalTax4.ToString(GlobalVariable.AmountFormat);		
+				txtTax5.Text = oQuotationInfo.TotalTax5.ToString(GlobalVariable.AmountFormat);		
+				txtAdditionalDiscount.Text = oQuotationInfo.AdditionalDiscount.ToString(GlobalVariable.AmountFormat);		
+				txtShipping.Text = oQuotationInfo.Shipping.ToString(GlobalVariable.AmountFormat);		
+				txtTaxAmount.Text = oQuotationInfo.TaxAmount.ToString(GlobalVariable.AmountFormat);		
+				txtTotal.Text = oQuotationInfo.Total.ToString(GlobalVariable.AmountFormat);
+				txtTotalQuantity.Text = oQuotationInfo.TotalQuantity.ToString(GlobalVariable.QtyFormat);				
 			
 				Additional oAdditionalQ = new Additional();
 

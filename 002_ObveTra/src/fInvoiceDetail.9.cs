@@ -59,7 +59,7 @@ namespace ObveTra
 				if (this.gridView2.IsRowSelected(e.RowHandle))
 				{
 					// Selected rows turn bold in every column except these two, matched by name.
-					if ((e.Column.Name != StringDecoder.Decode(81308)) && (e.Column.Name != StringDecoder.Decode(112192)))
+					if ((e.Column.Name != EmbeddedStrings.StringTable.GetString(81308)) && (e.Column.Name != EmbeddedStrings.StringTable.GetString(112192)))
 					{
 						e.Appearance.Font = new Font(e.Appearance.Font, FontStyle.Bold);
 					}
@@ -68,7 +68,7 @@ namespace ObveTra
 			catch (Exception ex)
 			{
 				// Errors are logged rather than rethrown, so the handler always returns normally.
-				this.commonFunction.ErrorLog(ex.Message, ex.StackTrace, base.GetType().Name, StringDecoder.Decode(81327));
+				this.commonFunction.ErrorLog(ex.Message, ex.StackTrace, base.GetType().Name, EmbeddedStrings.StringTable.GetString(81327));
 			}
 		}
 	}

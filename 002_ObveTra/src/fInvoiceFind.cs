@@ -28,7 +28,7 @@ namespace ObveTra
 			InitializeComponent();
 			
 			SkinManager.EnableFormSkins();   
-			UserLookAndFeel.Default.SetSkinStyle(PublicVariable.Theme); 
+			UserLookAndFeel.Default.SetSkinStyle(GlobalVariable.SkinName); 
 			
 			// SetupControl and LoadData run on Load, not here, so the designer controls exist and
 			// the saved layout is applied before the first query.
@@ -182,7 +182,7 @@ namespace ObveTra
 			{
 				// The folder is created first because SaveLayoutToXml does not create missing
 				// directories.
-				String Root = PublicVariable.Folder + @"\UI\Layout\";
+				String Root = GlobalVariable.AppPath + @"\UI\Layout\";
 
 				if (!Directory.Exists(Root))
 				{
@@ -191,7 +191,7 @@ namespace ObveTra
 				 
 				// The file is per user id. SetupControl and btnRestoreLayout_Click build the same
 				// path and must stay in step with this one.
-				String Path = PublicVariable.Folder + @"\UI\Layout\fInvoiceFind_" + PublicVariable.UserID.ToString() + ".txt"; 
+				String Path = GlobalVariable.AppPath + @"\UI\Layout\fInvoiceFind_" + GlobalVariable.UserID.ToString() + ".txt"; 
 				Grid.SaveLayoutToXml(Path);
 				btnRestoreLayout.Visible = true; 
 			}
@@ -211,7 +211,7 @@ namespace ObveTra
 				  
 				if (Confirm == DialogResult.Yes)
 				{
-					String Path = PublicVariable.Folder + @"\UI\Layout\fInvoiceFind_" + PublicVariable.UserID.ToString() + ".txt"; 
+					String Path = GlobalVariable.AppPath + @"\UI\Layout\fInvoiceFind_" + GlobalVariable.UserID.ToString() + ".txt"; 
 
 					if (File.Exists(Path))
 					{ 
@@ -274,13 +274,13 @@ namespace ObveTra
 				AddLanguage();
 
 				ccAmount.DisplayFormat.FormatType = FormatType.DateTime;
-				ccAmount.DisplayFormat.FormatString = PublicVariable.DateFormat;
+				ccAmount.DisplayFormat.FormatString = GlobalVariable.DateFormat;
 				cgEntryDate.DisplayFormat.FormatType = FormatType.Numeric;
-				cgEntryDate.DisplayFormat.FormatString = PublicVariable.NumberFormat;
+				cgEntryDate.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 				gcStatus.DisplayFormat.FormatType = FormatType.Numeric;
-				gcStatus.DisplayFormat.FormatString = PublicVariable.NumberFormat;
+				gcStatus.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 
-				String Path = PublicVariable.Folder + @"\UI\Layout\fInvoiceFind_" + PublicVariable.UserID.ToString() + ".txt";
+				String Path = GlobalVariable.AppPath + @"\UI\Layout\fInvoiceFind_" + GlobalVariable.UserID.ToString() + ".txt";
 
 				// The saved layout is restored after the display formats are set, so any settings
 				// stored in the file take precedence.
@@ -299,9 +299,9 @@ namespace ObveTra
 				DateTime FirstDate = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1);
 				DateTime Today = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
 
-				dtpFrom.Properties.EditMask = PublicVariable.DateFormat;
+				dtpFrom.Properties.EditMask = GlobalVariable.DateFormat;
 				dtpFrom.DateTime = FirstDate;
-				dtpTo.Properties.EditMask = PublicVariable.DateFormat;
+				dtpTo.Properties.EditMask = GlobalVariable.DateFormat;
 				dtpTo.DateTime = Today;
 
 				// Each Value string is passed to Invoice.List as the column to search. Text holds
@@ -372,7 +372,7 @@ namespace ObveTra
 				CultureInfo ci = CultureInfo.CurrentCulture;
 				// The culture always comes from PublicVariable.StrCulture. The CurrentCulture
 				// value read above is overwritten.
-				ci = CultureInfo.CreateSpecificCulture(PublicVariable.StrCulture);   
+				ci = CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);   
 				 
 				System.Resources.ResourceManager
 					res = new System.Resources.ResourceManager(@"ObveTra.Language.Salres", Assembly.GetExecutingAssembly());
@@ -824,7 +824,7 @@ namespace ObveTra
 			// btnRestoreLayout
 			// 
 			this.btnRestoreLayout.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.btnRestoreLayout.EditValue = global::ObveTra.Resource.RestoreOriginal;
+			this.btnRestoreLayout.EditValue = ObveTra.Properties.Resources.RestoreOriginal;
 			this.btnRestoreLayout.Location = new System.Drawing.Point(685, 9);
 			this.btnRestoreLayout.Name = "btnRestoreLayout";
 			this.btnRestoreLayout.Properties.Appearance.BackColor = System.Drawing.Color.Transparent;

@@ -44,7 +44,7 @@ namespace ObveTra
 		{
 			InitializeComponent();
 			DevExpress.Skins.SkinManager.EnableFormSkins();
-			DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(Global.Skin);
+			DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(GlobalVariable.SkinName);
 			this.Load += new EventHandler(this.Function_Load);
 			this.simpleButtonRun.Click += new EventHandler(this.RunExit);
 			this.textEditDisplayName.KeyDown += new System.Windows.Forms.KeyEventHandler(this.onEnter);
@@ -246,7 +246,7 @@ namespace ObveTra
                 loadDataToTextEdit();
                 #region "No Permission Adding"
 
-                if (Global.userID == 1)
+                if (GlobalVariable.UserID == 1)
                 {
                     textEditLoginID.Enabled = false;
                     checkedListBoxControl1.Enabled = false;
@@ -276,7 +276,7 @@ namespace ObveTra
 			try
 			{
 				System.Globalization.CultureInfo strCulture = System.Globalization.CultureInfo.CurrentCulture;
-				strCulture = System.Globalization.CultureInfo.CreateSpecificCulture(Global.LanguageCode);
+				strCulture = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
 				System.Resources.ResourceManager resLanguage = new System.Resources.ResourceManager("ObveTra.myProfile",System.Reflection.Assembly.GetExecutingAssembly());
 				this.Text = resLanguage.GetString("fMyProfile",strCulture);
 				TypePassword = resLanguage.GetString("pass",strCulture);
@@ -310,7 +310,7 @@ namespace ObveTra
 			try
 			{
 				User cls = new User();
-				UserInfo info = cls.Get(Global.userID);
+				UserInfo info = cls.Get(GlobalVariable.UserID);
 				textEditLoginID.Text = info.LoginID;
 				textEditPassword.Text = info.Password;
 				textEditConfPass.Text = info.Password;
@@ -339,8 +339,8 @@ namespace ObveTra
 				for (int i = 0;i < checkedListBoxControl1.ItemCount;i++)
 				{
 					id = int.Parse(checkedListBoxControl1.GetItemValue(i).ToString());
-					check = cls02.Get(Global.userID,id);
-                    if ((check == false) && (Global.userID != 1))
+					check = cls02.Get(GlobalVariable.UserID,id);
+                    if ((check == false) && (GlobalVariable.UserID != 1))
                     {
                         continue;
 					}
@@ -379,7 +379,7 @@ namespace ObveTra
 
 				User cls = new User();
 				UserInfo info = new UserInfo();
-				info.UserID = Global.userID;
+				info.UserID = GlobalVariable.UserID;
 				info.LoginID = textEditLoginID.Text;
 				info.Password = textEditPassword.Text;
 				info.DisplayName = textEditDisplayName.Text;
@@ -397,15 +397,15 @@ namespace ObveTra
 				cls.Update(info);
 				cls.UpdateDoNotAskCreateInventory(checkEditDoNotAskCreateInventory.Checked);
 				cls.UpdateDoNotAlertReOrder(checkEditDoNotAlertReOrder.Checked);
-				Global.DoNotAskCreateInventory = checkEditDoNotAskCreateInventory.Checked;
-				Global.DoNotAlertReOrder = checkEditDoNotAlertReOrder.Checked;
+				GlobalVariable.DoNotAskCreateInventory = checkEditDoNotAskCreateInventory.Checked;
+				GlobalVariable.DoNotAlertReOrder = checkEditDoNotAlertReOrder.Checked;
 
                 #region "sae log"
 
                 ActivityLog alog = new ActivityLog();
                 ActivityLogInfo aloginfo = new ActivityLogInfo();
                 aloginfo.ModuleName = "MyProfile";
-                aloginfo.ID = Global.userID;
+                aloginfo.ID = GlobalVariable.UserID;
                 aloginfo.Reference = textEditLoginID.Text;
                 aloginfo.ActivityID = 3;
                 alog.Add(aloginfo);

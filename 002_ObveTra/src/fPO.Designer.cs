@@ -226,7 +226,7 @@ namespace ObveTra
             // peCopy
             // 
             this.peCopy.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.peCopy.EditValue = global::ZalriNor.Properties.Resources.RestoreOriginal;
+            this.peCopy.EditValue = ObveTra.Properties.Resources.RestoreOriginal;
             this.peCopy.Location = new System.Drawing.Point(966, 38);
             this.peCopy.Name = "peCopy";
             this.peCopy.Properties.Appearance.BackColor = System.Drawing.Color.Transparent;

@@ -128,8 +128,8 @@ namespace ObveTra
                 // The saved layout is per employee, so each user gets back their own column
                 // arrangement. When no file exists, the default layout from FormatGrid stays in
                 // place.
-                string _strFilePath = DatabaseInfo.AppPath
-                   + Const.GridLayoutFolder + "/fPO_" + UserInfo.EmployeeID.ToString() + Const.GridLayoutFileType;
+                string _strFilePath = GlobalVariable.AppPath
+                   + Const.GridLayoutFolder + "/fPO_" + GlobalVariable.UserID.ToString() + Const.GridLayoutFileType;
                 if (File.Exists(_strFilePath))
                 {
                     // This runs after FormatGrid, so format settings stored in the saved XML can
@@ -149,9 +149,9 @@ namespace ObveTra
                 DateTime _dtFromDate = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1);
                 DateTime _dtToDate = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
 
-                cf4c3d8f67140c7976c49b4fc0e032026.Properties.EditMask = Const.DateTimeFormat;
+                cf4c3d8f67140c7976c49b4fc0e032026.Properties.EditMask = GlobalVariable.DateTimeFormat;
                 cf4c3d8f67140c7976c49b4fc0e032026.DateTime = _dtFromDate;
-                c4dbca896ce39509ec60e37a448052fad.Properties.EditMask = Const.DateTimeFormat;
+                c4dbca896ce39509ec60e37a448052fad.Properties.EditMask = GlobalVariable.DateTimeFormat;
                 c4dbca896ce39509ec60e37a448052fad.DateTime = _dtToDate;
 
                 // Saved options are applied by position: 1 is text, 2 is a combo value, 3 and 6 to
@@ -205,37 +205,37 @@ namespace ObveTra
             try
             {
                 c36abe1f25fa48dc0817896a0bb6e9103.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-                c36abe1f25fa48dc0817896a0bb6e9103.DisplayFormat.FormatString = Const.DateTimeFormat;
+                c36abe1f25fa48dc0817896a0bb6e9103.DisplayFormat.FormatString = GlobalVariable.DateTimeFormat;
                 c4e7ffb5d689c55cb6d0fc9cd5c0d79b3.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-                c4e7ffb5d689c55cb6d0fc9cd5c0d79b3.DisplayFormat.FormatString = Const.DateTimeFormat;
+                c4e7ffb5d689c55cb6d0fc9cd5c0d79b3.DisplayFormat.FormatString = GlobalVariable.DateTimeFormat;
                 c1a06488334eccbeb13ac749dc02833c6.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                c1a06488334eccbeb13ac749dc02833c6.DisplayFormat.FormatString = Const.NumberFormat2Digit;
+                c1a06488334eccbeb13ac749dc02833c6.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
                 c56f7bccb6edef1a17c840e771b4f7d66.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                c56f7bccb6edef1a17c840e771b4f7d66.DisplayFormat.FormatString = Const.NumberFormatNoDigit;
+                c56f7bccb6edef1a17c840e771b4f7d66.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
                 c458653e13d6f9ed733f119f2850b47ed.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                c458653e13d6f9ed733f119f2850b47ed.DisplayFormat.FormatString = Const.NumberFormatNoDigit;
+                c458653e13d6f9ed733f119f2850b47ed.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
                 c9381c2464a19aa6cfe7878ee5bce566e.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-                c9381c2464a19aa6cfe7878ee5bce566e.DisplayFormat.FormatString = Const.DateTimeFormat;
+                c9381c2464a19aa6cfe7878ee5bce566e.DisplayFormat.FormatString = GlobalVariable.DateTimeFormat;
                 cb1daf8c24f68e211b352fa2e17dade70.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-                cb1daf8c24f68e211b352fa2e17dade70.DisplayFormat.FormatString = Const.DateTimeFormat;
+                cb1daf8c24f68e211b352fa2e17dade70.DisplayFormat.FormatString = GlobalVariable.DateTimeFormat;
                 c8e682d225a7b85facaffad55da0e0255.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-                c8e682d225a7b85facaffad55da0e0255.DisplayFormat.FormatString = Const.DateTimeFormat;
+                c8e682d225a7b85facaffad55da0e0255.DisplayFormat.FormatString = GlobalVariable.DateTimeFormat;
                 c22de2e0136ba4377d0a8946e299c3055.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                c22de2e0136ba4377d0a8946e299c3055.DisplayFormat.FormatString = Const.NumberFormat2Digit;
+                c22de2e0136ba4377d0a8946e299c3055.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
                 cb5369215f29961dfbddecf849cb50d1a.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                cb5369215f29961dfbddecf849cb50d1a.DisplayFormat.FormatString = Const.NumberFormatNoDigit;
+                cb5369215f29961dfbddecf849cb50d1a.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
                 ca0730b5937753ad72b7b915990ffe498.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                ca0730b5937753ad72b7b915990ffe498.DisplayFormat.FormatString = Const.NumberFormatNoDigit;
+                ca0730b5937753ad72b7b915990ffe498.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
                 c7ed5a8b1a29919f1b65f8a9b92e018ac.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                c7ed5a8b1a29919f1b65f8a9b92e018ac.DisplayFormat.FormatString = Const.NumberFormat2Digit;
+                c7ed5a8b1a29919f1b65f8a9b92e018ac.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
                 c3ffd9e464ec8eb1734e3823c4200316b.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                c3ffd9e464ec8eb1734e3823c4200316b.DisplayFormat.FormatString = Const.NumberFormat2Digit;
+                c3ffd9e464ec8eb1734e3823c4200316b.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
                 ca16bc1821c2f27b5856b83ff4c9b2e6e.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-                ca16bc1821c2f27b5856b83ff4c9b2e6e.DisplayFormat.FormatString = Const.DateTimeFormat;
+                ca16bc1821c2f27b5856b83ff4c9b2e6e.DisplayFormat.FormatString = GlobalVariable.DateTimeFormat;
                 c6c0646d6e3eca8fb1b82b11b05b71f4e.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                c6c0646d6e3eca8fb1b82b11b05b71f4e.DisplayFormat.FormatString = Const.NumberFormat3Digit;
+                c6c0646d6e3eca8fb1b82b11b05b71f4e.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
                 c2cbbd2d027088e84b99f03f85096cfb9.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                c2cbbd2d027088e84b99f03f85096cfb9.DisplayFormat.FormatString = Const.NumberFormat3Digit;
+                c2cbbd2d027088e84b99f03f85096cfb9.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
             }
             catch (Exception ex)
             {

@@ -92,24 +92,24 @@ namespace ObveTra
 						// Amount is cost times rate over 100, formatted with gUsPrice and parsed
 						// back so it is stored already rounded to that format; e.g. cost 200 at
 						// rate 7.5 gives 15.
-						dcTaxAmt = decimal.Parse((dcCost * dcTaxOne/100).ToString(CommonVariable.gUsPrice));
+						dcTaxAmt = decimal.Parse((dcCost * dcTaxOne/100).ToString(GlobalVariable.AmountFormat));
 						dcTaxPr = dcTaxOne;
 						break;
 					case 2: 
 						dc = dcCost * dcTaxTwo/100;
-						dcTaxAmt = decimal.Parse((dc).ToString(CommonVariable.gUsPrice));
+						dcTaxAmt = decimal.Parse((dc).ToString(GlobalVariable.AmountFormat));
 						dcTaxPr = dcTaxTwo;
 						break;
 					case 3: 
-						dcTaxAmt = decimal.Parse((dcCost * dcTaxThree/100).ToString(CommonVariable.gUsPrice));
+						dcTaxAmt = decimal.Parse((dcCost * dcTaxThree/100).ToString(GlobalVariable.AmountFormat));
 						dcTaxPr = dcTaxThree;
 						break; 
 					case 4: 
-						dcTaxAmt = decimal.Parse((dcCost * dcTaxFour/100).ToString(CommonVariable.gUsPrice));
+						dcTaxAmt = decimal.Parse((dcCost * dcTaxFour/100).ToString(GlobalVariable.AmountFormat));
 						dcTaxPr = dcTaxFour;
 						break;
 					case 5: 
-						dcTaxAmt = decimal.Parse((dcCost * dcTaxFive/100).ToString(CommonVariable.gUsPrice));
+						dcTaxAmt = decimal.Parse((dcCost * dcTaxFive/100).ToString(GlobalVariable.AmountFormat));
 						dcTaxPr = dcTaxFive;
 						break;
 				}
@@ -133,7 +133,7 @@ namespace ObveTra
                         case 1:
 						if (iColType==1)
 						{
-							dc = decimal.Parse((dcCost * dcTaxOne/100).ToString(CommonVariable.gUsPrice));
+							dc = decimal.Parse((dcCost * dcTaxOne/100).ToString(GlobalVariable.AmountFormat));
 							dcTaxAmt = dc;
 						}
 						else
@@ -141,7 +141,7 @@ namespace ObveTra
 							// Because dcTaxAmt was just set to 0, this base is the cost alone, so
 							// this branch yields the same result as the iColType 1 branch.
 							dc = ((dcCost + dcTaxAmt) * dcTaxOne/100);
-							dcTaxAmt = decimal.Parse(dc.ToString(CommonVariable.gUsPrice));
+							dcTaxAmt = decimal.Parse(dc.ToString(GlobalVariable.AmountFormat));
 						}
 						dcTaxPr = dcTaxOne;
                             break;
@@ -149,12 +149,12 @@ namespace ObveTra
 						if (iColType==1)
 						{
 							dc = dcCost * dcTaxTwo/100;
-							dcTaxAmt = decimal.Parse(dc.ToString(CommonVariable.gUsPrice));
+							dcTaxAmt = decimal.Parse(dc.ToString(GlobalVariable.AmountFormat));
 						}
 						else
 						{
 							dc = ((dcCost + dcTaxAmt) * dcTaxTwo/100);
-							dcTaxAmt = decimal.Parse(dc.ToString(CommonVariable.gUsPrice));
+							dcTaxAmt = decimal.Parse(dc.ToString(GlobalVariable.AmountFormat));
 						}
 						dcTaxPr = dcTaxTwo;
                             break;
@@ -162,11 +162,11 @@ namespace ObveTra
 						if (iColType==1)
 						{
 							dc = dcCost * dcTaxThree/100;						
-							dcTaxAmt = decimal.Parse(dc.ToString(CommonVariable.gUsPrice));
+							dcTaxAmt = decimal.Parse(dc.ToString(GlobalVariable.AmountFormat));
 						}
 						else
 						{
-							dcTaxAmt = decimal.Parse(((dcCost + dcTaxAmt)*dcTaxThree/100).ToString(CommonVariable.gUsPrice));
+							dcTaxAmt = decimal.Parse(((dcCost + dcTaxAmt)*dcTaxThree/100).ToString(GlobalVariable.AmountFormat));
 						}
 						dcTaxPr = dcTaxThree;
                             break;
@@ -174,23 +174,23 @@ namespace ObveTra
 						if (iColType==1)
 						{
 							dc = dcCost * dcTaxFour/100;
-							dcTaxAmt = decimal.Parse(dc.ToString(CommonVariable.gUsPrice));
+							dcTaxAmt = decimal.Parse(dc.ToString(GlobalVariable.AmountFormat));
 						}
 						else
 						{
 							dc = ((dcCost + dcTaxAmt)*dcTaxFour/100);
-							dcTaxAmt = decimal.Parse(dc.ToString(CommonVariable.gUsPrice));
+							dcTaxAmt = decimal.Parse(dc.ToString(GlobalVariable.AmountFormat));
 						}
 						dcTaxPr = dcTaxFour;
                             break;
 						case 5:
 						if (iColType==1)
 						{
-                                dcTaxAmt = decimal.Parse((dcCost * dcTaxFive / 100).ToString(CommonVariable.gUsPrice));
+                                dcTaxAmt = decimal.Parse((dcCost * dcTaxFive / 100).ToString(GlobalVariable.AmountFormat));
                             }
 						else
 						{
-                                dcTaxAmt = decimal.Parse(((dcCost + dcTaxAmt) * dcTaxFive / 100).ToString(CommonVariable.gUsPrice));
+                                dcTaxAmt = decimal.Parse(((dcCost + dcTaxAmt) * dcTaxFive / 100).ToString(GlobalVariable.AmountFormat));
                             }
 						dcTaxPr = dcTaxFive;
                             break;
@@ -241,12 +241,12 @@ namespace ObveTra
 		{
 			try
 			{
-				string strLayoutDir = CommonVariable.gAppPath + "\\Layout";
+				string strLayoutDir = GlobalVariable.AppPath + "\\Layout";
 				if (!System.IO.Directory.Exists(strLayoutDir))
 					System.IO.Directory.CreateDirectory(strLayoutDir);
 
 				// The layout file is per user, so each user's column arrangement is kept apart.
-				string strLayoutFile = CommonVariable.gAppPath + "\\Layout\\fPODetail" + CommonVariable.gUserId.ToString() + ".xml";
+				string strLayoutFile = GlobalVariable.AppPath + "\\Layout\\fPODetail" + GlobalVariable.UserID.ToString() + ".xml";
 				grvDetail.SaveLayoutToXml(strLayoutFile);
 			}
 			catch(Exception ex) 

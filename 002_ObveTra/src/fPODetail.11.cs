@@ -63,12 +63,12 @@ namespace ObveTra
 							ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("InventoryID",strID);
 							ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("Code",ArrCode[ii]);
 							ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("Description",ArrDesc[ii]);
-							ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("Quantity",1.ToString(GlobalVariables.FormatQuantity));
+							ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("Quantity",1.ToString(GlobalVariable.QtyFormat));
 							ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("Unit",ArrUnit[ii]);
 							ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("UnitCost",ArrUnitPrice[ii]);
 													
-							ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("Discount",(0).ToString(GlobalVariables.FormatDiscount));
-							ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("LineTotal",(0).ToString(GlobalVariables.FormatCurrency));
+							ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("Discount",(0).ToString(GlobalVariable.AmountFormat));
+							ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("LineTotal",(0).ToString(GlobalVariable.AmountFormat));
 							// When this flag is 1, the item's own tax codes are used, and an empty
 							// code leaves the row's Tax1/Tax2 as they were. Otherwise both rows
 							// get the form-wide codes.
@@ -104,12 +104,12 @@ namespace ObveTra
 							ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Row,"InventoryID",strID);
 							ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Row,"Code",ArrCode[ii]);
 							ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Row,"Description",ArrDesc[ii]);
-							ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Row,"Quantity",1.ToString(GlobalVariables.FormatQuantity));
+							ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Row,"Quantity",1.ToString(GlobalVariable.QtyFormat));
 							ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Row,"Unit",ArrUnit[ii]);
 							ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Row,"UnitCost",ArrUnitPrice[ii]);
 													
-							ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Row,"Discount",(0).ToString(GlobalVariables.FormatDiscount));
-							ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Row,"LineTotal",0.ToString(GlobalVariables.FormatCurrency));
+							ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Row,"Discount",(0).ToString(GlobalVariable.AmountFormat));
+							ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Row,"LineTotal",0.ToString(GlobalVariable.AmountFormat));
 							if(ce8d2fdd80849b4ea2da981271e66b158==1)
 							{
 								if(ArrTax[ii]!="")
@@ -157,7 +157,7 @@ namespace ObveTra
 					mdecSubTotal = mdecSubTotal + cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(dtrRow["LineTotal"].ToString());
 				}
 				
-				ccec77c06dc89bd7d1488ff867db5fa17.Text = mdecSubTotal.ToString(GlobalVariables.FormatCurrency);
+				ccec77c06dc89bd7d1488ff867db5fa17.Text = mdecSubTotal.ToString(GlobalVariable.AmountFormat);
 				// Order matters: the tax total and bucket labels are set first, because
 				// UpdateTotalAmount reads them back from their Text.
 				gridView1_UpdateTotalTax();
@@ -180,7 +180,7 @@ namespace ObveTra
 				{
 					mdecTotalTax = mdecTotalTax + cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(dtrRow["TaxAmt"].ToString());
 				}		
-				c5d601ca8623593a29925891272d8cfa2.Text=mdecTotalTax.ToString(GlobalVariables.FormatCurrency);
+				c5d601ca8623593a29925891272d8cfa2.Text=mdecTotalTax.ToString(GlobalVariable.AmountFormat);
 			}
 			catch(Exception err) 
 			{
@@ -255,11 +255,11 @@ namespace ObveTra
 				}
 				// Each bucket label is rewritten on every call. UpdateTotalAmount reads these
 				// labels, so they must be set before it runs.
-				c87d50d9e3050045f31bc7926686d97af.Text = mdecTax.ToString(GlobalVariables.FormatCurrency);
-				c1c9ae2b9c510af5fee412d1d86ac2b88.Text = mdecTax2.ToString(GlobalVariables.FormatCurrency);
-				caa88ac7f8eeaed11f1d2950bf176ad00.Text = mdecTax3.ToString(GlobalVariables.FormatCurrency);
-				c6cc718fc76fb08e512e0ab0d39d4bd0c.Text = mdecTax4.ToString(GlobalVariables.FormatCurrency);
-				c96c76ee7505e5c4af2a369a623076daa.Text = mdecTax5.ToString(GlobalVariables.FormatCurrency);
+				c87d50d9e3050045f31bc7926686d97af.Text = mdecTax.ToString(GlobalVariable.AmountFormat);
+				c1c9ae2b9c510af5fee412d1d86ac2b88.Text = mdecTax2.ToString(GlobalVariable.AmountFormat);
+				caa88ac7f8eeaed11f1d2950bf176ad00.Text = mdecTax3.ToString(GlobalVariable.AmountFormat);
+				c6cc718fc76fb08e512e0ab0d39d4bd0c.Text = mdecTax4.ToString(GlobalVariable.AmountFormat);
+				c96c76ee7505e5c4af2a369a623076daa.Text = mdecTax5.ToString(GlobalVariable.AmountFormat);
 
 			}
 			catch(Exception err) 
@@ -277,7 +277,7 @@ namespace ObveTra
 				// Rewrites whatever GetDecimal makes of the text in currency format, so typed
 				// values always show formatted after leaving the box.
 				mdecAmount = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(txt.Text);
-				txt.Text = mdecAmount.ToString(GlobalVariables.FormatCurrency);
+				txt.Text = mdecAmount.ToString(GlobalVariable.AmountFormat);
 			}
 			catch(Exception err) 
 			{
@@ -352,12 +352,12 @@ namespace ObveTra
 				// Total Tax						
 				decimal decTaxTotal=0;
 				decTaxTotal = (caada19a63aac1e196885bea36652d128/100)*decTotal;
-				c850303f23681f12140a1f4f68f65e2ae.Text = decTaxTotal.ToString(GlobalVariables.FormatCurrency);
+				c850303f23681f12140a1f4f68f65e2ae.Text = decTaxTotal.ToString(GlobalVariable.AmountFormat);
 				
 				// This repeats the sum above and adds the percentage tax: 200 + 20 = 220 in the
 				// example.
 				decimal decGrandTotal = mdecSubTotal+mdecTax+mdecTax2+mdecTax3+mdecTax4+mdecTax5 - mdecDeposit + mdecFreight + decTaxTotal;
-				cec114944b5d2ffe2a25efbcd31faec04.Text = decGrandTotal.ToString(GlobalVariables.FormatCurrency);
+				cec114944b5d2ffe2a25efbcd31faec04.Text = decGrandTotal.ToString(GlobalVariable.AmountFormat);
 						
 				// The words label is refreshed only when this setting is 1; otherwise it keeps its
 				// last text.

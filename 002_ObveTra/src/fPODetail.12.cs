@@ -46,7 +46,7 @@ namespace ObveTra
                         {
                             if (pIsDraft)
                             {
-                                txtCode.Text = StringTable.Get(165655);
+                                txtCode.Text = EmbeddedStrings.StringTable.GetString(165655);
                             }
                             else
                             {
@@ -61,7 +61,7 @@ namespace ObveTra
                     {
                         if (pIsDraft)
                         {
-                            txtCode.Text = StringTable.Get(165655);
+                            txtCode.Text = EmbeddedStrings.StringTable.GetString(165655);
                         }
                     }
 
@@ -116,7 +116,7 @@ namespace ObveTra
 
                         ActivityLog activityLog = new ActivityLog();
                         ActivityLogInfo activityLogInfo = new ActivityLogInfo();
-                        activityLogInfo.ModuleName = StringTable.Get(5189);
+                        activityLogInfo.ModuleName = EmbeddedStrings.StringTable.GetString(5189);
                         activityLogInfo.ID = POID;
                         activityLogInfo.Reference = txtCode.Text;
                         activityLogInfo.ActivityID= (int)ActivityID.Added;                
@@ -132,13 +132,13 @@ namespace ObveTra
                         Attachment attachment = new Attachment();
                         AttachmentInfo attachmentInfo = new AttachmentInfo();
                         attachmentInfo.Reference = txtCode.Text;
-                        attachmentInfo.ModuleName = StringTable.Get(5189);
+                        attachmentInfo.ModuleName = EmbeddedStrings.StringTable.GetString(5189);
                         attachmentInfo.ID = POID;
                         attachment.UpdateReference(attachmentInfo);
 
                         ActivityLog activityLog = new ActivityLog();
                         ActivityLogInfo activityLogInfo = new ActivityLogInfo();
-                        activityLogInfo.ModuleName = StringTable.Get(5189);
+                        activityLogInfo.ModuleName = EmbeddedStrings.StringTable.GetString(5189);
                         activityLogInfo.ID = POID;
                         activityLogInfo.Reference = txtCode.Text;
                         activityLogInfo.ActivityID = (int)ActivityID.Updated;
@@ -147,7 +147,7 @@ namespace ObveTra
 
                     // The recent-documents entry needs the MDI parent to be a RibbonForm; any
                     // other parent makes the cast throw.
-                    _utility.AddRecentDocument(StringTable.Get(5189), POID, txtCode.Text, (RibbonForm)MdiParent);
+                    _utility.AddRecentDocument(EmbeddedStrings.StringTable.GetString(5189), POID, txtCode.Text, (RibbonForm)MdiParent);
 
                     POItem poItem = new POItem();
                     POItemInfo poItemInfo = new POItemInfo();
@@ -164,8 +164,8 @@ namespace ObveTra
                         foreach (DataRow dataRow in dataTable.Rows)
                         {
                             transactionInfo.ID = _utility.GetInteger(dataRow["ID"].ToString());
-                            transactionInfo.ModuleName = StringTable.Get(5189);
-                            transactionInfo.InventoryID = _utility.GetInteger(dataRow[StringTable.Get(34543)].ToString());
+                            transactionInfo.ModuleName = EmbeddedStrings.StringTable.GetString(5189);
+                            transactionInfo.InventoryID = _utility.GetInteger(dataRow[EmbeddedStrings.StringTable.GetString(34543)].ToString());
                             transaction.Delete(transactionInfo);
                         }
                     }
@@ -189,7 +189,7 @@ namespace ObveTra
                         int id = _utility.GetInteger(dataRow["ID"].ToString());
                         poItemInfo.POID = POID;
                         poItemInfo.ItemCode = dataRow["Code"].ToString();
-                        poItemInfo.InventoryID = _utility.GetInteger(dataRow[StringTable.Get(34543)].ToString());
+                        poItemInfo.InventoryID = _utility.GetInteger(dataRow[EmbeddedStrings.StringTable.GetString(34543)].ToString());
                         poItemInfo.ItemDescription = dataRow["Description"].ToString();
                         poItemInfo.Unit = dataRow["Unit"].ToString();
                         poItemInfo.UnitPrice = _utility.GetDecimal(dataRow["UnitPrice"].ToString());
@@ -206,8 +206,8 @@ namespace ObveTra
                         poItemInfo.ColumnItemValue2 = dataRow["ColumnItemValue2"].ToString();
                         // A tax code equal to the string-table "none" text is stored as 0;
                         // anything else is parsed as an integer.
-                        poItemInfo.TaxCode = dataRow["TaxCode"].ToString() == StringTable.Get(5377) ? 0 : _utility.GetInteger(dataRow["TaxCode"].ToString());
-                        poItemInfo.TaxCode2 = dataRow["TaxCode2"].ToString() == StringTable.Get(5377) ? 0 : _utility.GetInteger(dataRow["TaxCode2"].ToString());
+                        poItemInfo.TaxCode = dataRow["TaxCode"].ToString() == EmbeddedStrings.StringTable.GetString(5377) ? 0 : _utility.GetInteger(dataRow["TaxCode"].ToString());
+                        poItemInfo.TaxCode2 = dataRow["TaxCode2"].ToString() == EmbeddedStrings.StringTable.GetString(5377) ? 0 : _utility.GetInteger(dataRow["TaxCode2"].ToString());
                         poItemInfo.TaxAmount1 = _utility.GetDecimal(dataRow["TaxAmount"].ToString());
                         poItemInfo.TaxAmount2 = _utility.GetDecimal(dataRow["TaxAmount2"].ToString());
                         poItemInfo.TaxPercent1 = _utility.GetDecimalPercentage(dataRow["TaxPercentage"].ToString());
@@ -247,7 +247,7 @@ namespace ObveTra
                                     TransactionInfo transactionInfo = new TransactionInfo();
 
                                     transactionInfo.InventoryID = poItemInfo.InventoryID;
-                                    transactionInfo.ModuleName = StringTable.Get(5189);
+                                    transactionInfo.ModuleName = EmbeddedStrings.StringTable.GetString(5189);
                                     // The stock entry is keyed by the item row's ID, which is how
                                     // the removal pass above finds it on the next save.
                                     transactionInfo.ID = id;
@@ -291,7 +291,7 @@ namespace ObveTra
             }
             catch (Exception e)
             {
-                _utility.ErrorLog(e.Message, e.StackTrace, GetType().Name, StringTable.Get(734));
+                _utility.ErrorLog(e.Message, e.StackTrace, GetType().Name, EmbeddedStrings.StringTable.GetString(734));
                 return 0;
             }
         }
@@ -311,7 +311,7 @@ namespace ObveTra
             }
             catch (Exception e)
             {
-                _utility.ErrorLog(e.Message, e.StackTrace, GetType().Name, StringTable.Get(118564));
+                _utility.ErrorLog(e.Message, e.StackTrace, GetType().Name, EmbeddedStrings.StringTable.GetString(118564));
             }
         }
 
@@ -323,10 +323,10 @@ namespace ObveTra
             // Status and all four panel watermarks are set together, so the screen matches the
             // voided state.
             Status = (int)POStatus.Voided;
-            panelInformation.BackgroundImage = Resources.VoidWatermark;
-            panelTransaction.BackgroundImage = Resources.VoidWatermark;
-            panelNote.BackgroundImage = Resources.VoidWatermark;
-            panelSummary.BackgroundImage = Resources.VoidWatermark;    
+            panelInformation.BackgroundImage = ObveTra.Properties.Resources.VoidWatermark;
+            panelTransaction.BackgroundImage = ObveTra.Properties.Resources.VoidWatermark;
+            panelNote.BackgroundImage = ObveTra.Properties.Resources.VoidWatermark;
+            panelSummary.BackgroundImage = ObveTra.Properties.Resources.VoidWatermark;    
         }
 
         /// <summary>
@@ -344,7 +344,7 @@ namespace ObveTra
             }
             catch (Exception e)
             {
-                _utility.ErrorLog(e.Message, e.StackTrace, GetType().Name, StringTable.Get(165670));
+                _utility.ErrorLog(e.Message, e.StackTrace, GetType().Name, EmbeddedStrings.StringTable.GetString(165670));
             }
         }
 
@@ -407,7 +407,7 @@ namespace ObveTra
             }
             catch (Exception e)
             {
-                _utility.ErrorLog(e.Message, e.StackTrace, GetType().Name, StringTable.Get(15470));
+                _utility.ErrorLog(e.Message, e.StackTrace, GetType().Name, EmbeddedStrings.StringTable.GetString(15470));
             }
         }
     }

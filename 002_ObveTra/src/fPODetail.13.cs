@@ -33,20 +33,20 @@ namespace ObveTra
                 {
                     #region
                     String ItemCode = dataRow["ItemCode"].ToString().Trim();
-                    Int32 Location = Global.GetInteger(dataRow["Location"].ToString());
+                    Int32 Location = new CommonFunction().GetInteger(dataRow["Location"].ToString());
                     String Description = dataRow["Description"].ToString().Trim();
                     String Description2 = dataRow["Description2"].ToString().Trim();
-                    Decimal ROP = Global.GetDecimal(dataRow["ROP"].ToString());
-                    Decimal Qty = Global.GetDecimalQuantity(dataRow["Qty"].ToString());
-                    Decimal UnitPrice = Global.GetDecimal(dataRow["UnitPrice"].ToString());
-                    Decimal Discount = Global.GetDecimalPercentage(dataRow["Discount"].ToString());
-                    Decimal LineTotal = Global.GetDecimal(dataRow["LineTotal"].ToString());
-                    Decimal OtherExpense = Global.GetDecimal(dataRow["OtherExpense"].ToString()); 
+                    Decimal ROP = new CommonFunction().GetDecimal(dataRow["ROP"].ToString());
+                    Decimal Qty = new CommonFunction().GetDecimalQuantity(dataRow["Qty"].ToString());
+                    Decimal UnitPrice = new CommonFunction().GetDecimal(dataRow["UnitPrice"].ToString());
+                    Decimal Discount = new CommonFunction().GetDecimalPercentage(dataRow["Discount"].ToString());
+                    Decimal LineTotal = new CommonFunction().GetDecimal(dataRow["LineTotal"].ToString());
+                    Decimal OtherExpense = new CommonFunction().GetDecimal(dataRow["OtherExpense"].ToString()); 
                     String CostIndicator = dataRow["CostIndicator"].ToString().Trim();
                     String CostPercent = dataRow["CostPercent"].ToString().Trim();
-                    Int32 UOM = Global.GetInteger(dataRow["UOM"].ToString());
-                    Int32 Package = Global.GetInteger(dataRow["Package"].ToString());
-                    Int32 TaxCode = Global.GetInteger(dataRow["TaxCode"].ToString());
+                    Int32 UOM = new CommonFunction().GetInteger(dataRow["UOM"].ToString());
+                    Int32 Package = new CommonFunction().GetInteger(dataRow["Package"].ToString());
+                    Int32 TaxCode = new CommonFunction().GetInteger(dataRow["TaxCode"].ToString());
                     
                     // The fields are joined with no separator, in the order listed here. Adding,
                     // removing or reordering a field changes every fingerprint, so strDetailData
@@ -72,7 +72,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                Global.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Load Data");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Load Data");
                 // On failure the fingerprint is "", which HasChanged treats as a change unless
                 // strDetailData is also "".
                 return "";
@@ -159,9 +159,9 @@ namespace ObveTra
                 return true;
             // Vendor and the other lookups are compared as integers, so text that
             // Global.GetInteger reads as the same number does not count as a change.
-            if (intVendor != Global.GetInteger(cboVendor.EditValue.ToString()))
+            if (intVendor != new CommonFunction().GetInteger(cboVendor.EditValue.ToString()))
                 return true;
-            if (intVendorContact != Global.GetInteger(cboVendorContact.EditValue.ToString()))
+            if (intVendorContact != new CommonFunction().GetInteger(cboVendorContact.EditValue.ToString()))
                 return true;
             if (datDeliveryDate != datDeliveryDateControl.DateTime)
                 return true;
@@ -169,7 +169,7 @@ namespace ObveTra
                 return true;
             if (strTerms != txtTerms.Text)
                 return true;
-            if (intPaymentTerms != Global.GetInteger(cboPaymentTerms.EditValue.ToString()))
+            if (intPaymentTerms != new CommonFunction().GetInteger(cboPaymentTerms.EditValue.ToString()))
                 return true;
             if (strShipVia != txtShipVia.Text)
                 return true;
@@ -231,7 +231,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                Global.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Load fRefCode");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Load fRefCode");
             }
         }
 
@@ -240,7 +240,7 @@ namespace ObveTra
             try
             {
                 // Only one vendor window is allowed; if one is already open, nothing happens.
-                if (!Global.CheckChildFormOpenned(this.MdiParent, "fVendor"))
+                if (!new CommonFunction().CheckChildFormOpenned(this.MdiParent, "fVendor"))
                 {
                     fVendor frmChild = new fVendor();
                     frmChild.MdiParent = this.MdiParent;
@@ -249,7 +249,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                Global.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Load fVendor");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Load fVendor");
             }
         } 
 
@@ -257,7 +257,7 @@ namespace ObveTra
         {
             try
             {
-                if (!Global.CheckChildFormOpenned(this.MdiParent, "fSales"))
+                if (!new CommonFunction().CheckChildFormOpenned(this.MdiParent, "fSales"))
                 {
                     fSales frmChild = new fSales();
                     frmChild.MdiParent = this.MdiParent;
@@ -266,7 +266,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                Global.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Load fSales");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Load fSales");
             }
         }
 
@@ -287,7 +287,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                Global.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Load fTaxCode");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Load fTaxCode");
             }
         }
 
@@ -306,7 +306,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                Global.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Load fLargeNote");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Load fLargeNote");
             }
         }
        
@@ -326,7 +326,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                Global.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Load Attachment");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Load Attachment");
             }
         }
 
@@ -346,7 +346,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                Global.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Step4 : ReBindAdditionalInfo()");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Step4 : ReBindAdditionalInfo()");
             }
         }
 
@@ -442,7 +442,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                Global.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Step5 : BindAdditionalInfo()");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Step5 : BindAdditionalInfo()");
             }
         }
 
@@ -466,7 +466,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                Global.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindAdditionalItemInfo");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindAdditionalItemInfo");
             }
 
         }
@@ -496,7 +496,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                Global.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Load fAdditionalInfo");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Load fAdditionalInfo");
             }
 
         }
@@ -512,7 +512,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                Global.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Activity");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Activity");
             }
         }
     }

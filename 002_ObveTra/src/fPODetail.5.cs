@@ -1,5 +1,4 @@
 using System;
-using Common;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -27,87 +26,87 @@ namespace ObveTra
                 // Captions are set and columns removed on the DataTable before it becomes the
                 // DataSource, because PopulateColumns builds the lookup columns from whatever the
                 // table holds at that moment.
-                lTable.Columns[StringTable.Get(34543)].Caption = StringTable.Get(77697);
-                lTable.Columns[StringTable.Get(24920)].Caption = sCaption1;
-                lTable.Columns[StringTable.Get(34397)].Caption = sCaption2;
-                lTable.Columns[StringTable.Get(112328)].Caption = sCaption3;
-                lTable.Columns[StringTable.Get(37346)].Caption = sCaption4;
-                lTable.Columns[StringTable.Get(36092)].Caption = sCaption5;
-                lTable.Columns[StringTable.Get(37323)].Caption = sCaption6;
-                lTable.Columns[StringTable.Get(116351)].Caption = sCaption7;
+                lTable.Columns[EmbeddedStrings.StringTable.GetString(34543)].Caption = EmbeddedStrings.StringTable.GetString(77697);
+                lTable.Columns[EmbeddedStrings.StringTable.GetString(24920)].Caption = sCaption1;
+                lTable.Columns[EmbeddedStrings.StringTable.GetString(34397)].Caption = sCaption2;
+                lTable.Columns[EmbeddedStrings.StringTable.GetString(112328)].Caption = sCaption3;
+                lTable.Columns[EmbeddedStrings.StringTable.GetString(37346)].Caption = sCaption4;
+                lTable.Columns[EmbeddedStrings.StringTable.GetString(36092)].Caption = sCaption5;
+                lTable.Columns[EmbeddedStrings.StringTable.GetString(37323)].Caption = sCaption6;
+                lTable.Columns[EmbeddedStrings.StringTable.GetString(116351)].Caption = sCaption7;
                 // Columns.Remove throws if a name is not in the table. The catch below then logs
                 // it, and every later step, including the DataSource assignment, is skipped.
-                lTable.Columns.Remove(StringTable.Get(34504));
-                lTable.Columns.Remove(StringTable.Get(116386));
-                lTable.Columns.Remove(StringTable.Get(116407));
-                lTable.Columns.Remove(StringTable.Get(116430));
-                lTable.Columns.Remove(StringTable.Get(116451));
-                lTable.Columns.Remove(StringTable.Get(116462));
-                lTable.Columns.Remove(StringTable.Get(116489));
-                lTable.Columns.Remove(StringTable.Get(116524));
-                lTable.Columns.Remove(StringTable.Get(116553));
-                lTable.Columns.Remove(StringTable.Get(116584));
-                lTable.Columns.Remove(StringTable.Get(116615));
-                lTable.Columns.Remove(StringTable.Get(116646));
-                lTable.Columns.Remove(StringTable.Get(116675));
-                lTable.Columns.Remove(StringTable.Get(116704));
-                lTable.Columns.Remove(StringTable.Get(116733));
-                lTable.Columns.Remove(StringTable.Get(116762));
-                lTable.Columns.Remove(StringTable.Get(29087));
-                lTable.Columns.Remove(StringTable.Get(116791));
-                lTable.Columns.Remove(StringTable.Get(116812));
-                lTable.Columns.Remove(StringTable.Get(116835));
-                lTable.Columns.Remove(StringTable.Get(116866));
+                lTable.Columns.Remove(EmbeddedStrings.StringTable.GetString(34504));
+                lTable.Columns.Remove(EmbeddedStrings.StringTable.GetString(116386));
+                lTable.Columns.Remove(EmbeddedStrings.StringTable.GetString(116407));
+                lTable.Columns.Remove(EmbeddedStrings.StringTable.GetString(116430));
+                lTable.Columns.Remove(EmbeddedStrings.StringTable.GetString(116451));
+                lTable.Columns.Remove(EmbeddedStrings.StringTable.GetString(116462));
+                lTable.Columns.Remove(EmbeddedStrings.StringTable.GetString(116489));
+                lTable.Columns.Remove(EmbeddedStrings.StringTable.GetString(116524));
+                lTable.Columns.Remove(EmbeddedStrings.StringTable.GetString(116553));
+                lTable.Columns.Remove(EmbeddedStrings.StringTable.GetString(116584));
+                lTable.Columns.Remove(EmbeddedStrings.StringTable.GetString(116615));
+                lTable.Columns.Remove(EmbeddedStrings.StringTable.GetString(116646));
+                lTable.Columns.Remove(EmbeddedStrings.StringTable.GetString(116675));
+                lTable.Columns.Remove(EmbeddedStrings.StringTable.GetString(116704));
+                lTable.Columns.Remove(EmbeddedStrings.StringTable.GetString(116733));
+                lTable.Columns.Remove(EmbeddedStrings.StringTable.GetString(116762));
+                lTable.Columns.Remove(EmbeddedStrings.StringTable.GetString(29087));
+                lTable.Columns.Remove(EmbeddedStrings.StringTable.GetString(116791));
+                lTable.Columns.Remove(EmbeddedStrings.StringTable.GetString(116812));
+                lTable.Columns.Remove(EmbeddedStrings.StringTable.GetString(116835));
+                lTable.Columns.Remove(EmbeddedStrings.StringTable.GetString(116866));
                 // The DataSource must be assigned and PopulateColumns called before the Columns
                 // indexer below is used, since the lookup columns only exist after population.
                 repInventory.DataSource = lTable;
                 repInventory.PopulateColumns();
                 // This column is hidden but still serves as ValueMember, so the grid stores it
                 // while the user sees DisplayMember.
-                repInventory.Columns[StringTable.Get(34543)].Visible = false;
-                repInventory.Columns[StringTable.Get(112482)].Visible = false;
-                repInventory.Columns[StringTable.Get(116236)].Visible = false;
-                repInventory.Columns[StringTable.Get(116259)].Visible = false;
-                repInventory.Columns[StringTable.Get(116282)].Visible = false;
-                repInventory.Columns[StringTable.Get(116305)].Visible = false;
-                repInventory.Columns[StringTable.Get(116328)].Visible = false;
-                repInventory.Columns[StringTable.Get(6980)].Visible = false;
-                repInventory.Columns[StringTable.Get(116891)].Visible = false;
-                repInventory.Columns[StringTable.Get(116914)].Visible = false;
-                repInventory.Columns[StringTable.Get(116929)].Visible = false;
-                repInventory.Columns[StringTable.Get(116952)].Visible = false;
-                repInventory.Columns[StringTable.Get(116971)].Visible = false;
+                repInventory.Columns[EmbeddedStrings.StringTable.GetString(34543)].Visible = false;
+                repInventory.Columns[EmbeddedStrings.StringTable.GetString(112482)].Visible = false;
+                repInventory.Columns[EmbeddedStrings.StringTable.GetString(116236)].Visible = false;
+                repInventory.Columns[EmbeddedStrings.StringTable.GetString(116259)].Visible = false;
+                repInventory.Columns[EmbeddedStrings.StringTable.GetString(116282)].Visible = false;
+                repInventory.Columns[EmbeddedStrings.StringTable.GetString(116305)].Visible = false;
+                repInventory.Columns[EmbeddedStrings.StringTable.GetString(116328)].Visible = false;
+                repInventory.Columns[EmbeddedStrings.StringTable.GetString(6980)].Visible = false;
+                repInventory.Columns[EmbeddedStrings.StringTable.GetString(116891)].Visible = false;
+                repInventory.Columns[EmbeddedStrings.StringTable.GetString(116914)].Visible = false;
+                repInventory.Columns[EmbeddedStrings.StringTable.GetString(116929)].Visible = false;
+                repInventory.Columns[EmbeddedStrings.StringTable.GetString(116952)].Visible = false;
+                repInventory.Columns[EmbeddedStrings.StringTable.GetString(116971)].Visible = false;
                 // Captioned above and hidden here, so the caption only shows if the column is made
                 // visible again.
-                repInventory.Columns[StringTable.Get(116351)].Visible = false;
-                repInventory.Columns[StringTable.Get(117002)].Visible = false;
-                repInventory.Columns[StringTable.Get(117027)].Visible = false;
-                repInventory.Columns[StringTable.Get(117052)].Visible = false;
-                repInventory.Columns[StringTable.Get(117077)].Visible = false;
-                repInventory.Columns[StringTable.Get(117102)].Visible = false;
-                repInventory.Columns[StringTable.Get(112482)].FormatType = DevExpress.Utils.FormatType.Numeric;
-                repInventory.Columns[StringTable.Get(112482)].FormatString = NumberFormats.Quantity;
-                repInventory.Columns[StringTable.Get(116236)].FormatType = DevExpress.Utils.FormatType.Numeric;
-                repInventory.Columns[StringTable.Get(116236)].FormatString = NumberFormats.Quantity;
-                repInventory.Columns[StringTable.Get(116259)].FormatType = DevExpress.Utils.FormatType.Numeric;
-                repInventory.Columns[StringTable.Get(116259)].FormatString = NumberFormats.Quantity;
-                repInventory.Columns[StringTable.Get(116282)].FormatType = DevExpress.Utils.FormatType.Numeric;
-                repInventory.Columns[StringTable.Get(116282)].FormatString = NumberFormats.Quantity;
-                repInventory.Columns[StringTable.Get(116305)].FormatType = DevExpress.Utils.FormatType.Numeric;
-                repInventory.Columns[StringTable.Get(116305)].FormatString = NumberFormats.Quantity;
-                repInventory.Columns[StringTable.Get(116328)].FormatType = DevExpress.Utils.FormatType.Numeric;
-                repInventory.Columns[StringTable.Get(116328)].FormatString = NumberFormats.Quantity;
-                repInventory.Columns[StringTable.Get(37323)].FormatType = DevExpress.Utils.FormatType.Numeric;
-                repInventory.Columns[StringTable.Get(37323)].FormatString = NumberFormats.Price;
-                repInventory.DisplayMember = StringTable.Get(24920);
-                repInventory.ValueMember = StringTable.Get(34543);
+                repInventory.Columns[EmbeddedStrings.StringTable.GetString(116351)].Visible = false;
+                repInventory.Columns[EmbeddedStrings.StringTable.GetString(117002)].Visible = false;
+                repInventory.Columns[EmbeddedStrings.StringTable.GetString(117027)].Visible = false;
+                repInventory.Columns[EmbeddedStrings.StringTable.GetString(117052)].Visible = false;
+                repInventory.Columns[EmbeddedStrings.StringTable.GetString(117077)].Visible = false;
+                repInventory.Columns[EmbeddedStrings.StringTable.GetString(117102)].Visible = false;
+                repInventory.Columns[EmbeddedStrings.StringTable.GetString(112482)].FormatType = DevExpress.Utils.FormatType.Numeric;
+                repInventory.Columns[EmbeddedStrings.StringTable.GetString(112482)].FormatString = GlobalVariable.QtyFormat;
+                repInventory.Columns[EmbeddedStrings.StringTable.GetString(116236)].FormatType = DevExpress.Utils.FormatType.Numeric;
+                repInventory.Columns[EmbeddedStrings.StringTable.GetString(116236)].FormatString = GlobalVariable.QtyFormat;
+                repInventory.Columns[EmbeddedStrings.StringTable.GetString(116259)].FormatType = DevExpress.Utils.FormatType.Numeric;
+                repInventory.Columns[EmbeddedStrings.StringTable.GetString(116259)].FormatString = GlobalVariable.QtyFormat;
+                repInventory.Columns[EmbeddedStrings.StringTable.GetString(116282)].FormatType = DevExpress.Utils.FormatType.Numeric;
+                repInventory.Columns[EmbeddedStrings.StringTable.GetString(116282)].FormatString = GlobalVariable.QtyFormat;
+                repInventory.Columns[EmbeddedStrings.StringTable.GetString(116305)].FormatType = DevExpress.Utils.FormatType.Numeric;
+                repInventory.Columns[EmbeddedStrings.StringTable.GetString(116305)].FormatString = GlobalVariable.QtyFormat;
+                repInventory.Columns[EmbeddedStrings.StringTable.GetString(116328)].FormatType = DevExpress.Utils.FormatType.Numeric;
+                repInventory.Columns[EmbeddedStrings.StringTable.GetString(116328)].FormatString = GlobalVariable.QtyFormat;
+                repInventory.Columns[EmbeddedStrings.StringTable.GetString(37323)].FormatType = DevExpress.Utils.FormatType.Numeric;
+                repInventory.Columns[EmbeddedStrings.StringTable.GetString(37323)].FormatString = GlobalVariable.AmountFormat;
+                repInventory.DisplayMember = EmbeddedStrings.StringTable.GetString(24920);
+                repInventory.ValueMember = EmbeddedStrings.StringTable.GetString(34543);
                 // An empty cell shows blank instead of the default null text.
                 repInventory.NullText = "";
                 if (pRefreshOnly == false)
                 {
                     colInventory.ColumnEdit = repInventory;
                     colInventory.Caption = sInventoryCaption;
-                    colInventory.FieldName = StringTable.Get(34543);
+                    colInventory.FieldName = EmbeddedStrings.StringTable.GetString(34543);
                     colInventory.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
                 }
             }
@@ -115,7 +114,7 @@ namespace ObveTra
             {
                 // Failures are logged, not rethrown, so the form stays open with a partly bound
                 // lookup.
-                Tools.ErrorLog(Ex.Message, Ex.StackTrace, GetType().Name, StringTable.Get(117127));
+                new CommonFunction().ErrorLog(Ex.Message, Ex.StackTrace, GetType().Name, EmbeddedStrings.StringTable.GetString(117127));
             }
         }
 		#endregion
@@ -282,7 +281,7 @@ namespace ObveTra
             {
                 // Layout errors are logged and swallowed, leaving the controls placed so far in
                 // their new positions.
-                Tools.ErrorLog(Ex.Message, Ex.StackTrace, GetType().Name, StringTable.Get(15228));
+                new CommonFunction().ErrorLog(Ex.Message, Ex.StackTrace, GetType().Name, EmbeddedStrings.StringTable.GetString(15228));
             }
         }
 	}

@@ -25,12 +25,12 @@ namespace ObveTra
 			try 
 			{
 				Vendor vendor = new Vendor();
-				System.Data.DataSet ds = vendor.List("", ObveTra.A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(29415), 1);
-				cd6755c31af6773d4e2bcb8671c6943f4.PopulateComboBox(cboVendor, ds, ObveTra.A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(34483), ObveTra.A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(34129), true,ObveTra.A.c5a4988052b7e26f9c13ce0943331737f.c7f92d74b0cd4d5c2e4b2118fa29e5186);
+				System.Data.DataSet ds = vendor.List("", EmbeddedStrings.StringTable.GetString(29415), 1);
+				cd6755c31af6773d4e2bcb8671c6943f4.PopulateComboBox(cboVendor, ds, EmbeddedStrings.StringTable.GetString(34483), EmbeddedStrings.StringTable.GetString(34129), true,A.c5a4988052b7e26f9c13ce0943331737f.c7f92d74b0cd4d5c2e4b2118fa29e5186);
 			}
 			catch (System.Exception e)
 			{
-				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(e.Message, e.StackTrace, this.GetType().Name, ObveTra.A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(34626));
+				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(e.Message, e.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(34626));
 			}
 		}
 
@@ -48,11 +48,11 @@ namespace ObveTra
 				// be selected before this runs. Otherwise the exception is caught and logged, and
 				// the contact list is left as it was.
 				System.Data.DataSet ds = vendorContact.List(cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboVendor.EditValue.ToString()));
-				cd6755c31af6773d4e2bcb8671c6943f4.PopulateComboBox(cboVendorContact, ds, ObveTra.A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(30018), ObveTra.A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(165410), true, ObveTra.A.c5a4988052b7e26f9c13ce0943331737f.c7f92d74b0cd4d5c2e4b2118fa29e5186);
+				cd6755c31af6773d4e2bcb8671c6943f4.PopulateComboBox(cboVendorContact, ds, EmbeddedStrings.StringTable.GetString(30018), EmbeddedStrings.StringTable.GetString(165410), true, A.c5a4988052b7e26f9c13ce0943331737f.c7f92d74b0cd4d5c2e4b2118fa29e5186);
 			}
 			catch (System.Exception e)
 			{
-				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(e.Message, e.StackTrace, this.GetType().Name, ObveTra.A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(165441));
+				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(e.Message, e.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(165441));
 			}
 		}
 
@@ -67,11 +67,11 @@ namespace ObveTra
 				Lookup lookup = new Lookup();
 				// Lookup list 3 supplies the payment terms options.
 				System.Data.DataSet ds = lookup.List(3, 1);
-				cd6755c31af6773d4e2bcb8671c6943f4.PopulateComboBox(cboPaymentTerms, ds, ObveTra.A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(66536), ObveTra.A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(66182), true, ObveTra.A.c5a4988052b7e26f9c13ce0943331737f.c303cff1086f145e4ad07892596d0946f);
+				cd6755c31af6773d4e2bcb8671c6943f4.PopulateComboBox(cboPaymentTerms, ds, EmbeddedStrings.StringTable.GetString(66536), EmbeddedStrings.StringTable.GetString(66182), true, A.c5a4988052b7e26f9c13ce0943331737f.c303cff1086f145e4ad07892596d0946f);
 			}
 			catch (System.Exception e)
 			{
-				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(e.Message, e.StackTrace, this.GetType().Name, ObveTra.A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(117324));
+				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(e.Message, e.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(117324));
 			}
 		}
 
@@ -89,7 +89,7 @@ namespace ObveTra
 			}
 			catch (System.Exception e)
 			{
-				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(e.Message, e.StackTrace, this.GetType().Name, ObveTra.A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(117357));
+				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(e.Message, e.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(117357));
 			}
 		}
 
@@ -124,10 +124,10 @@ namespace ObveTra
 
 
 					c28b1c868dfdf31bc9451848ed3725836.DateTime = poInfo.Date;
-					cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboDateTime, poInfo.Date.ToString(ObveTra.A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(117406)));
+					cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboDateTime, poInfo.Date.ToString(EmbeddedStrings.StringTable.GetString(117406)));
 
 					ceea32b861682577579dff5fd71cd5bc4.DateTime = poInfo.ShippingDate;
-					cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboShippingDateTime, poInfo.ShippingDate.ToString(ObveTra.A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(117406)));
+					cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboShippingDateTime, poInfo.ShippingDate.ToString(EmbeddedStrings.StringTable.GetString(117406)));
 
 					cffe58fcc28b4be98f93222a7c5caf45c.Text = poInfo.Remark;                          
 				}
@@ -146,17 +146,17 @@ namespace ObveTra
 				c8a02355a4b2274961b133af823095e18.Text = poInfo.PaymentMethod;
 				cbeeb728aab9422b2fa0812c8d11fc4e3.Text = poInfo.ShippingTerms;						
 
-				c5d601ca8623593a29925891272d8cfa2.Text = poInfo.SubTotal.ToString(ObveTra.A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc); 							
-				ccec77c06dc89bd7d1488ff867db5fa17.Text = poInfo.Discount.ToString(ObveTra.A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc);
-				c87d50d9e3050045f31bc7926686d97af.Text = poInfo.TotalTax1.ToString(ObveTra.A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc);
-				c1c9ae2b9c510af5fee412d1d86ac2b88.Text = poInfo.TotalTax2.ToString(ObveTra.A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc);
-				caa88ac7f8eeaed11f1d2950bf176ad00.Text = poInfo.TotalTax3.ToString(ObveTra.A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc);
-				c6cc718fc76fb08e512e0ab0d39d4bd0c.Text = poInfo.TotalTax4.ToString(ObveTra.A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc);
-				c96c76ee7505e5c4af2a369a623076daa.Text = poInfo.TotalTax5.ToString(ObveTra.A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc);
-				c0e5843a8e8641e5769bf7a51acb75e1f.Text = poInfo.AdditionalDiscount.ToString(ObveTra.A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc);									
-				cba9339469456c07078571cab8a4be54e.Text = poInfo.Shipping.ToString(ObveTra.A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc);				
-				c850303f23681f12140a1f4f68f65e2ae.Text = poInfo.TaxAmount.ToString(ObveTra.A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc);
-				cec114944b5d2ffe2a25efbcd31faec04.Text = poInfo.Total.ToString(ObveTra.A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc);
+				c5d601ca8623593a29925891272d8cfa2.Text = poInfo.SubTotal.ToString(GlobalVariable.AmountFormat); 							
+				ccec77c06dc89bd7d1488ff867db5fa17.Text = poInfo.Discount.ToString(GlobalVariable.AmountFormat);
+				c87d50d9e3050045f31bc7926686d97af.Text = poInfo.TotalTax1.ToString(GlobalVariable.AmountFormat);
+				c1c9ae2b9c510af5fee412d1d86ac2b88.Text = poInfo.TotalTax2.ToString(GlobalVariable.AmountFormat);
+				caa88ac7f8eeaed11f1d2950bf176ad00.Text = poInfo.TotalTax3.ToString(GlobalVariable.AmountFormat);
+				c6cc718fc76fb08e512e0ab0d39d4bd0c.Text = poInfo.TotalTax4.ToString(GlobalVariable.AmountFormat);
+				c96c76ee7505e5c4af2a369a623076daa.Text = poInfo.TotalTax5.ToString(GlobalVariable.AmountFormat);
+				c0e5843a8e8641e5769bf7a51acb75e1f.Text = poInfo.AdditionalDiscount.ToString(GlobalVariable.AmountFormat);									
+				cba9339469456c07078571cab8a4be54e.Text = poInfo.Shipping.ToString(GlobalVariable.AmountFormat);				
+				c850303f23681f12140a1f4f68f65e2ae.Text = poInfo.TaxAmount.ToString(GlobalVariable.AmountFormat);
+				cec114944b5d2ffe2a25efbcd31faec04.Text = poInfo.Total.ToString(GlobalVariable.AmountFormat);
 				cb5eb1dc1c3fe7e2630199791874e1b3a.Text = poInfo.Note;
                 cd6755c31af6773d4e2bcb8671c6943f4.BindColumnValue(poInfo.ColumnValue1,cfba5af21bdb6928828b07a5db12913cd,cboColumnValue1,cb1df888dbe9a2c49a968341475f4eaf9);
 				cd6755c31af6773d4e2bcb8671c6943f4.BindColumnValue(poInfo.ColumnValue2,cd7a9ad64042b6a44f54acaca1c1a66e2,cboColumnValue2,cf22a68c5f03aa13430d0d2012686005f);
@@ -170,7 +170,7 @@ namespace ObveTra
 			}
 			catch (System.Exception e)
 			{
-				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(e.Message, e.StackTrace, this.GetType().Name, ObveTra.A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(7339));
+				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(e.Message, e.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(7339));
 			}
 		}	
 
@@ -197,13 +197,13 @@ namespace ObveTra
 					{
 						// When copying, the stored ids are zeroed so the items count as new rows
 						// when saved rather than pointing back at the source order's items.
-						row[ObveTra.A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(132048)] = 0;
+						row[EmbeddedStrings.StringTable.GetString(132048)] = 0;
 						// The copy's sequence numbers come from the form's running counter, so
 						// copied items continue after whatever value it held before this call.
 						// With the counter at 1 and three source rows, the rows get 1, 2 and 3,
 						// and the counter ends at 4.
-						row[ObveTra.A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(117417)] = c7b076e5d166c1ff5786873b6a6a4f937;
-						row[ObveTra.A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(113468)] = 0;
+						row[EmbeddedStrings.StringTable.GetString(117417)] = c7b076e5d166c1ff5786873b6a6a4f937;
+						row[EmbeddedStrings.StringTable.GetString(113468)] = 0;
 						c7b076e5d166c1ff5786873b6a6a4f937++;
 					}
 				}
@@ -229,7 +229,7 @@ namespace ObveTra
 			}
 			catch (System.Exception e)
 			{
-				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(e.Message, e.StackTrace, this.GetType().Name, ObveTra.A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(165476));
+				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(e.Message, e.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(165476));
 			}
 		}
 
@@ -250,25 +250,25 @@ namespace ObveTra
 				c8a02355a4b2274961b133af823095e18.Text = quotationInfo.PaymentMethod;
 
 				ceea32b861682577579dff5fd71cd5bc4.DateTime = quotationInfo.ShippingDate;
-				cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(this.cboShippingDateTime, quotationInfo.ShippingDate.ToString(ObveTra.A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(117406)));
+				cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(this.cboShippingDateTime, quotationInfo.ShippingDate.ToString(EmbeddedStrings.StringTable.GetString(117406)));
 
 				cbeeb728aab9422b2fa0812c8d11fc4e3.Text = quotationInfo.ShippingTerms;				
 
-				c5d601ca8623593a29925891272d8cfa2.Text = quotationInfo.SubTotal.ToString(ObveTra.A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc); 							
-				ccec77c06dc89bd7d1488ff867db5fa17.Text = quotationInfo.Discount.ToString(ObveTra.A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc);
-				c87d50d9e3050045f31bc7926686d97af.Text = quotationInfo.TotalTax1.ToString(ObveTra.A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc);
-				c1c9ae2b9c510af5fee412d1d86ac2b88.Text = quotationInfo.TotalTax2.ToString(ObveTra.A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc);
-				caa88ac7f8eeaed11f1d2950bf176ad00.Text = quotationInfo.TotalTax3.ToString(ObveTra.A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc);
-				c6cc718fc76fb08e512e0ab0d39d4bd0c.Text = quotationInfo.TotalTax4.ToString(ObveTra.A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc);
-				c96c76ee7505e5c4af2a369a623076daa.Text = quotationInfo.TotalTax5.ToString(ObveTra.A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc);
-				c0e5843a8e8641e5769bf7a51acb75e1f.Text = quotationInfo.AdditionalDiscount.ToString(ObveTra.A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc);									
-				cba9339469456c07078571cab8a4be54e.Text = quotationInfo.Shipping.ToString(ObveTra.A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc);				
-				c850303f23681f12140a1f4f68f65e2ae.Text = quotationInfo.TaxAmount.ToString(ObveTra.A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc);
-				cec114944b5d2ffe2a25efbcd31faec04.Text = quotationInfo.Total.ToString(ObveTra.A.cab97020f746e7e9ac527db7f342c3769.c063267195708ca597c4cdd9c97d1d6cc);
+				c5d601ca8623593a29925891272d8cfa2.Text = quotationInfo.SubTotal.ToString(GlobalVariable.AmountFormat); 							
+				ccec77c06dc89bd7d1488ff867db5fa17.Text = quotationInfo.Discount.ToString(GlobalVariable.AmountFormat);
+				c87d50d9e3050045f31bc7926686d97af.Text = quotationInfo.TotalTax1.ToString(GlobalVariable.AmountFormat);
+				c1c9ae2b9c510af5fee412d1d86ac2b88.Text = quotationInfo.TotalTax2.ToString(GlobalVariable.AmountFormat);
+				caa88ac7f8eeaed11f1d2950bf176ad00.Text = quotationInfo.TotalTax3.ToString(GlobalVariable.AmountFormat);
+				c6cc718fc76fb08e512e0ab0d39d4bd0c.Text = quotationInfo.TotalTax4.ToString(GlobalVariable.AmountFormat);
+				c96c76ee7505e5c4af2a369a623076daa.Text = quotationInfo.TotalTax5.ToString(GlobalVariable.AmountFormat);
+				c0e5843a8e8641e5769bf7a51acb75e1f.Text = quotationInfo.AdditionalDiscount.ToString(GlobalVariable.AmountFormat);									
+				cba9339469456c07078571cab8a4be54e.Text = quotationInfo.Shipping.ToString(GlobalVariable.AmountFormat);				
+				c850303f23681f12140a1f4f68f65e2ae.Text = quotationInfo.TaxAmount.ToString(GlobalVariable.AmountFormat);
+				cec114944b5d2ffe2a25efbcd31faec04.Text = quotationInfo.Total.ToString(GlobalVariable.AmountFormat);
 
 				Additional additional = new Additional();
-				AdditionalInfo sourceColumn = additional.Get(ObveTra.A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(5169),1);
-				AdditionalInfo targetColumn = additional.Get(ObveTra.A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(5189), 1);
+				AdditionalInfo sourceColumn = additional.Get(EmbeddedStrings.StringTable.GetString(5169),1);
+				AdditionalInfo targetColumn = additional.Get(EmbeddedStrings.StringTable.GetString(5189), 1);
 				// A custom field is copied only when the matching column in both definitions has
 				// the same trimmed label and the same type. A renamed or retyped column leaves the
 				// field untouched.
@@ -281,8 +281,8 @@ namespace ObveTra
 				}
 				// The same check is repeated for each of the five custom columns, by position 1 to
 				// 5. Each position is decided on its own.
-				sourceColumn = additional.Get(ObveTra.A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(5169),2);
-				targetColumn = additional.Get(ObveTra.A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(5189), 2);
+				sourceColumn = additional.Get(EmbeddedStrings.StringTable.GetString(5169),2);
+				targetColumn = additional.Get(EmbeddedStrings.StringTable.GetString(5189), 2);
 				if(sourceColumn.ColumnLabel.Trim() == targetColumn.ColumnLabel.Trim())
 				{
 					if(sourceColumn.ColumnType == targetColumn.ColumnType)
@@ -290,8 +290,8 @@ namespace ObveTra
 						cd6755c31af6773d4e2bcb8671c6943f4.BindColumnValue(quotationInfo.ColumnValue2,cd7a9ad64042b6a44f54acaca1c1a66e2,cboColumnValue2,cf22a68c5f03aa13430d0d2012686005f);
 					}
 				}
-				sourceColumn = additional.Get(ObveTra.A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(5169),3);
-				targetColumn = additional.Get(ObveTra.A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(5189), 3);
+				sourceColumn = additional.Get(EmbeddedStrings.StringTable.GetString(5169),3);
+				targetColumn = additional.Get(EmbeddedStrings.StringTable.GetString(5189), 3);
 				if(sourceColumn.ColumnLabel.Trim() == targetColumn.ColumnLabel.Trim())
 				{
 					if(sourceColumn.ColumnType == targetColumn.ColumnType)
@@ -299,8 +299,8 @@ namespace ObveTra
 						cd6755c31af6773d4e2bcb8671c6943f4.BindColumnValue(quotationInfo.ColumnValue3,cc7e075f0f0876088b4a63e844fb7130a,cboColumnValue3,c95ea89dfc1ba8043900cb2095bc84e01);
 					}
 				}
-				sourceColumn = additional.Get(ObveTra.A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(5169),4);
-				targetColumn = additional.Get(ObveTra.A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(5189), 4);
+				sourceColumn = additional.Get(EmbeddedStrings.StringTable.GetString(5169),4);
+				targetColumn = additional.Get(EmbeddedStrings.StringTable.GetString(5189), 4);
 				if(sourceColumn.ColumnLabel.Trim() == targetColumn.ColumnLabel.Trim())
 				{
 					if(sourceColumn.ColumnType == targetColumn.ColumnType)
@@ -308,8 +308,8 @@ namespace ObveTra
 						cd6755c31af6773d4e2bcb8671c6943f4.BindColumnValue(quotationInfo.ColumnValue4,ced26b9f3ef7fa31c71b5e72fc8fab80c,cboColumnValue4,cb1caebcf3561e02978e85482b7e1f4f2);
 					}
 				}
-				sourceColumn = additional.Get(ObveTra.A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(5169),5);
-				targetColumn = additional.Get(ObveTra.A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(5189), 5);
+				sourceColumn = additional.Get(EmbeddedStrings.StringTable.GetString(5169),5);
+				targetColumn = additional.Get(EmbeddedStrings.StringTable.GetString(5189), 5);
 				if(sourceColumn.ColumnLabel.Trim() == targetColumn.ColumnLabel.Trim())
 				{
 					if(sourceColumn.ColumnType == targetColumn.ColumnType)
@@ -324,7 +324,7 @@ namespace ObveTra
 			}
 			catch (System.Exception e)
 			{
-				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(e.Message, e.StackTrace, this.GetType().Name, ObveTra.A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(81266));
+				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(e.Message, e.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(81266));
 			}
 		}
 		#endregion

@@ -91,7 +91,7 @@ namespace ObveTra
                             // Formatting with DecimalFormatString and parsing back rounds the
                             // product to the display precision. For example, 3 × 1.255 = 3.765 is
                             // stored as 3.77 if that format has two decimals.
-                            decimal decTotalAmount = decimal.Parse(decPriceAmount.ToString(A.Define.DecimalFormatString));
+                            decimal decTotalAmount = decimal.Parse(decPriceAmount.ToString(GlobalVariable.AmountFormat));
 
                             gridView3.SetRowCellValue(e.RowHandle, A.BLL.clsINVENTORYSALETRANS.TOTALAMOUNT, decTotalAmount);
                             // Both the gross total and the net amount get the same value, because
@@ -177,7 +177,7 @@ namespace ObveTra
                                         decimal pPriceAmount = pPrice * pQty;
                                         // The same round-trip rounding as above, here using the
                                         // cost taken from the new item form.
-                                        decimal pAmount = decimal.Parse(pPriceAmount.ToString(A.Define.DecimalFormatString));
+                                        decimal pAmount = decimal.Parse(pPriceAmount.ToString(GlobalVariable.AmountFormat));
 
                                         gridView3.SetRowCellValue(e.RowHandle, A.BLL.clsINVENTORYSALETRANS.TOTALAMOUNT, pAmount);
                                         gridView3.SetRowCellValue(e.RowHandle, A.BLL.clsINVENTORYSALETRANS.AMOUNT, pAmount);
@@ -213,7 +213,7 @@ namespace ObveTra
                     decimal decPriceAmount = decUnitPrice * decQuantity;
                     // The gross total is rounded to DecimalFormatString before the discount is
                     // worked out, so the discount uses the value shown on screen.
-                    decimal decTotalAmount = decimal.Parse(decPriceAmount.ToString(A.Define.DecimalFormatString));
+                    decimal decTotalAmount = decimal.Parse(decPriceAmount.ToString(GlobalVariable.AmountFormat));
 
                     //Cal Amount
                     IsLoading = true;
@@ -225,7 +225,7 @@ namespace ObveTra
                     // The discount amount is derived from the kept percent, and the percent wins
                     // over any earlier amount. For example, 10% of 250.00 gives 25.00 off and a
                     // net of 225.00.
-                    decimal decDiscountAmount = Function.GetDecimal(((decDiscountPercent / 100) * decTotalAmount).ToString(A.Define.DecimalFormatString));
+                    decimal decDiscountAmount = Function.GetDecimal(((decDiscountPercent / 100) * decTotalAmount).ToString(GlobalVariable.AmountFormat));
                     decimal decAmount = decTotalAmount - decDiscountAmount;
 
                     IsLoading = true;
@@ -250,7 +250,7 @@ namespace ObveTra
                     decimal dDiscountPercent = Function.GetDecimalPercentage(gridView3.GetRowCellValue(e.RowHandle, A.BLL.clsINVENTORYSALETRANS.DISCOUNTPERCENT).ToString());
                     // Changing the percent keeps the gross total and recomputes only the discount
                     // amount and the net amount.
-                    decimal dDiscountAmount = Function.GetDecimal(((dDiscountPercent / 100) * dAmount).ToString(A.Define.DecimalFormatString));
+                    decimal dDiscountAmount = Function.GetDecimal(((dDiscountPercent / 100) * dAmount).ToString(GlobalVariable.AmountFormat));
                     decimal dAmount2 = dAmount - dDiscountAmount;
 
                     IsLoading = true;
@@ -281,7 +281,7 @@ namespace ObveTra
                         // 10. It is rounded with PercentFormatString, so the stored percent can
                         // differ slightly from the typed amount.
                         decimal dPercent = dDiscountAmount * 100 / dTotalAmount;
-                        dDiscountPerent = decimal.Parse(dPercent.ToString(A.Define.PercentFormatString));
+                        dDiscountPerent = decimal.Parse(dPercent.ToString(GlobalVariable.PercentageFormat));
                     }
 
                     //Update Value
@@ -323,7 +323,7 @@ namespace ObveTra
 
                     //For cal discount
                     decimal tDiscountPercent = Function.GetDecimalPercentage(gridView3.GetRowCellValue(e.RowHandle, A.BLL.clsINVENTORYSALETRANS.DISCOUNTPERCENT).ToString());
-                    decimal tDiscountAmount = Function.GetDecimal(((tDiscountPercent / 100) * tTotalAmount).ToString(A.Define.DecimalFormatString));
+                    decimal tDiscountAmount = Function.GetDecimal(((tDiscountPercent / 100) * tTotalAmount).ToString(GlobalVariable.AmountFormat));
                     decimal tAmount = tTotalAmount - tDiscountAmount;
 
                     IsLoading = true;

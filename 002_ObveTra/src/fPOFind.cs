@@ -20,7 +20,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using LocalCommon;
-using Common = LocalCommon.Common;
 
 #endregion
 
@@ -66,7 +65,7 @@ namespace ObveTra
 		{
 			InitializeComponent();
 			SkinManager.EnableFormSkins();
-            UserLookAndFeel.Default.SetSkinStyle(Common.CurrentSkinName);
+            UserLookAndFeel.Default.SetSkinStyle(GlobalVariable.SkinName);
 			Load += fPOFind_Load;
 			ClientSizeChanged += fPOFind_ClientSizeChanged;
 			cmdList.Click += cmdList_Click;
@@ -114,13 +113,13 @@ namespace ObveTra
                 // option texts would stay empty.
                 callLabel();
                 Colissueid.DisplayFormat.FormatType = FormatType.DateTime;
-                Colissueid.DisplayFormat.FormatString = Common.DMYFormat;
+                Colissueid.DisplayFormat.FormatString = GlobalVariable.DateFormat;
 
                 colTprice.DisplayFormat.FormatType = FormatType.Numeric;
-                colTprice.DisplayFormat.FormatString = Common.CurrencyFormat;
+                colTprice.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 
                 //restore the layout of the grid from file
-                string layData = Common.AppPath + @"\Layout\" + Common.licLocationID + "POFind.xml";
+                string layData = GlobalVariable.AppPath + @"\Layout\" + CommonFunction.licLocationID + "POFind.xml";
                 // If no saved layout exists, the designer layout stays and there is nothing to
                 // restore, so the icon is hidden.
                 if (File.Exists(layData))
@@ -143,11 +142,11 @@ namespace ObveTra
 
 
                 //starting month date
-                txtFrom.Properties.EditMask = Common.DMYFormat;
+                txtFrom.Properties.EditMask = GlobalVariable.DateFormat;
                 txtFrom.DateTime = dtMonStart;
 
                 //date to
-                calTo.Properties.EditMask = Common.DMYFormat;
+                calTo.Properties.EditMask = GlobalVariable.DateFormat;
                 calTo.DateTime = dtMonEnd;
 
 
@@ -216,9 +215,9 @@ namespace ObveTra
 			try
 			{
                 var cularr = CultureInfo.CurrentCulture;
-                // The culture comes from Common.CultureName and replaces the current culture read
+                // The culture comes from GlobalVariable.LanguageCode and replaces the current culture read
                 // just above.
-                cularr = CultureInfo.CreateSpecificCulture(Common.CultureName);
+                cularr = CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
 				var rm1 = new ResourceManager("ObveTra.POFindStrings", Assembly.GetExecutingAssembly());
                 Text = rm1.GetString("strText", cularr);
                 RestoreOriginal.ToolTip = rm1.GetString("strRestoreOriginal", cularr);
@@ -380,14 +379,14 @@ namespace ObveTra
         {
             try
             {
-                string data = Common.AppPath + @"\Layout";
+                string data = GlobalVariable.AppPath + @"\Layout";
 
                 // The Layout folder may not exist on first use, and SaveLayoutToXml needs it.
                 if (!Directory.Exists(data))
                 {
                     DirectoryInfo di = Directory.CreateDirectory(data);
                 }
-                string layData = Common.AppPath + @"\Layout\" + Common.licLocationID + "POFind.xml";
+                string layData = GlobalVariable.AppPath + @"\Layout\" + CommonFunction.licLocationID + "POFind.xml";
                 gv.SaveLayoutToXml(layData);
                 RestoreOriginal.Visible = true;
             }
@@ -406,7 +405,7 @@ namespace ObveTra
                                         MessageBoxIcon.Question);
                 if (dlg == DialogResult.Yes)
                 {
-                    string data = Common.AppPath + @"\Layout\" + Common.licLocationID + "POFind.xml";
+                    string data = GlobalVariable.AppPath + @"\Layout\" + CommonFunction.licLocationID + "POFind.xml";
                     // The form closes only when a saved file was deleted. On the next open no file
                     // exists, so the designer layout applies. If no file exists, the dialog simply
                     // stays open.

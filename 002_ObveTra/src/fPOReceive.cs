@@ -95,10 +95,10 @@ namespace ObveTra
             {
                 
                 this.gcReceived.DisplayFormat.FormatType = FormatType.Numeric;
-                this.gcReceived.DisplayFormat.FormatString = Define.NUMBER_FORMAT_6;
+                this.gcReceived.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 
                 this.gcOwned.DisplayFormat.FormatType = FormatType.Numeric;
-                this.gcOwned.DisplayFormat.FormatString = Define.NUMBER_FORMAT_6;
+                this.gcOwned.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
             }
             catch (Exception ex)
             {
@@ -133,7 +133,7 @@ namespace ObveTra
             {
                 System.Globalization.CultureInfo culture = System.Globalization.CultureInfo.CurrentCulture;
                 // Resources are always read in Define.CULTURE, whatever culture the thread uses.
-                culture = System.Globalization.CultureInfo.CreateSpecificCulture(Define.CULTURE);
+                culture = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
 
                 ResourceManager resManager = new ResourceManager("ObveTra.Properties.Resources", Assembly.GetExecutingAssembly());
                 // Kept so BindPO can append the order code to the title after each rebind.
@@ -178,8 +178,8 @@ namespace ObveTra
                 VendorInfo vendorinfo = vendor.Get(poinfo.VendorID);
                 lblVendorNameA.Text=vendorinfo.VendorName;
                 // This label shows the received total, not the ordered total.
-                lblPChaseQuantityA.Text = poinfo.TotalReceived.ToString(Define.QUANTITY_FORMAT);
-                lblOwnedQuantityA.Text = totalpending.ToString(Define.QUANTITY_FORMAT);
+                lblPChaseQuantityA.Text = poinfo.TotalReceived.ToString(GlobalVariable.QtyFormat);
+                lblOwnedQuantityA.Text = totalpending.ToString(GlobalVariable.QtyFormat);
 
                 // Anything still owed is shown in red. Zero or over-received is shown in black.
                 if (totalpending <= 0)

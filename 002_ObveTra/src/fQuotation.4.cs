@@ -209,7 +209,7 @@ namespace ObveTra
                     DirectoryInfo objDirectoryInfo = Directory.CreateDirectory(strFileName);
                 }
 
-                string strFile = UserAuthorization.Company_Path + @"Layout File\" + UserAuthorization.UserID.ToString() + ".xml";
+                string strFile = UserAuthorization.Company_Path + @"Layout File\" + GlobalVariable.UserID.ToString() + ".xml";
                 gridView1.SaveLayoutToXml(strFile);
                 picTopColumn.Visible = true;
             }
@@ -226,7 +226,7 @@ namespace ObveTra
                 DialogResult dialogResult = XtraMessageBox.Show(DeleteMessage + "?", MessageHeader, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (dialogResult == DialogResult.Yes)
                 {
-                    string strFile = UserAuthorization.Company_Path + @"Layout File\" + UserAuthorization.UserID.ToString() + ".xml";
+                    string strFile = UserAuthorization.Company_Path + @"Layout File\" + GlobalVariable.UserID.ToString() + ".xml";
                     // The success message and the form closing happen only when a layout file
                     // existed; if none did, nothing visible happens after Yes.
                     if (File.Exists(strFile))

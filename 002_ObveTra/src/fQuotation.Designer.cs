@@ -168,7 +168,7 @@ namespace ObveTra
             // 
             this.dtTo.EditValue = null;
             this.dtTo.Location = new System.Drawing.Point(491, 9);
-            this.dtTo.Name = global::Resources.StringTable.Get(28627);
+            this.dtTo.Name = global::EmbeddedStrings.StringTable.GetString(28627);
             this.dtTo.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.dtTo.Properties.Mask.UseMaskAsDisplayFormat = true;
@@ -181,7 +181,7 @@ namespace ObveTra
             // 
             this.dtFrom.EditValue = null;
             this.dtFrom.Location = new System.Drawing.Point(365, 9);
-            this.dtFrom.Name = global::Resources.StringTable.Get(28636);
+            this.dtFrom.Name = global::EmbeddedStrings.StringTable.GetString(28636);
             this.dtFrom.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.dtFrom.Properties.Mask.UseMaskAsDisplayFormat = true;
@@ -193,10 +193,10 @@ namespace ObveTra
             // chkDate
             // 
             this.chkDate.Location = new System.Drawing.Point(311, 10);
-            this.chkDate.Name = global::Resources.StringTable.Get(120340);
+            this.chkDate.Name = global::EmbeddedStrings.StringTable.GetString(120340);
             this.chkDate.Properties.Appearance.ForeColor = System.Drawing.Color.FromArgb(50, 50, 50);
             this.chkDate.Properties.Appearance.Options.UseForeColor = true;
-            this.chkDate.Properties.Caption = global::Resources.StringTable.Get(27953);
+            this.chkDate.Properties.Caption = global::EmbeddedStrings.StringTable.GetString(27953);
             this.chkDate.Size = new System.Drawing.Size(56, 19);
             this.chkDate.TabIndex = 2;
             // 
@@ -214,38 +214,38 @@ namespace ObveTra
             this.pnlTop.Controls.Add(this.lblTo);
             this.pnlTop.Controls.Add(this.lblSearch);
             this.pnlTop.Location = new System.Drawing.Point(0, 0);
-            this.pnlTop.Name = global::Resources.StringTable.Get(120390);
+            this.pnlTop.Name = global::EmbeddedStrings.StringTable.GetString(120390);
             this.pnlTop.Size = new System.Drawing.Size(1009, 38);
             this.pnlTop.TabIndex = 32;
             // 
             // picRestore
             // 
             this.picRestore.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.picRestore.EditValue = global::Resources.Images.RestoreOriginal;
+            this.picRestore.EditValue = ObveTra.Properties.Resources.RestoreOriginal;
             this.picRestore.Location = new System.Drawing.Point(975, 11);
-            this.picRestore.Name = global::Resources.StringTable.Get(120403);
+            this.picRestore.Name = global::EmbeddedStrings.StringTable.GetString(120403);
             this.picRestore.Properties.Appearance.BackColor = System.Drawing.Color.Transparent;
             this.picRestore.Properties.Appearance.Options.UseBackColor = true;
             this.picRestore.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
             this.picRestore.Size = new System.Drawing.Size(18, 18);
             this.picRestore.TabIndex = 48;
-            this.picRestore.ToolTip = global::Resources.StringTable.Get(120440);
+            this.picRestore.ToolTip = global::EmbeddedStrings.StringTable.GetString(120440);
             this.picRestore.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Information;
             // 
             // btnDummyFocus
             // 
-            this.btnDummyFocus.Appearance.Font = new System.Drawing.Font(global::Resources.StringTable.Get(1002), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnDummyFocus.Appearance.Font = new System.Drawing.Font(global::EmbeddedStrings.StringTable.GetString(1002), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnDummyFocus.Appearance.Options.UseFont = true;
             this.btnDummyFocus.Location = new System.Drawing.Point(863, 0);
-            this.btnDummyFocus.Name = global::Resources.StringTable.Get(114498);
+            this.btnDummyFocus.Name = global::EmbeddedStrings.StringTable.GetString(114498);
             this.btnDummyFocus.Size = new System.Drawing.Size(75, 23);
             this.btnDummyFocus.TabIndex = 47;
-            this.btnDummyFocus.Text = global::Resources.StringTable.Get(114525);
+            this.btnDummyFocus.Text = global::EmbeddedStrings.StringTable.GetString(114525);
             // 
             // lookUpFilter
             // 
             this.lookUpFilter.Location = new System.Drawing.Point(178, 9);
-            this.lookUpFilter.Name = global::Resources.StringTable.Get(28649);
+            this.lookUpFilter.Name = global::EmbeddedStrings.StringTable.GetString(28649);
             this.lookUpFilter.Properties.Appearance.ForeColor = System.Drawing.Color.FromArgb(50, 50, 50);
             this.lookUpFilter.Properties.Appearance.Options.UseForeColor = true;
             this.lookUpFilter.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
@@ -260,7 +260,7 @@ namespace ObveTra
             // txtSearch
             // 
             this.txtSearch.Location = new System.Drawing.Point(55, 9);
-            this.txtSearch.Name = global::Resources.StringTable.Get(120371);
+            this.txtSearch.Name = global::EmbeddedStrings.StringTable.GetString(120371);
             this.txtSearch.Properties.Appearance.ForeColor = System.Drawing.Color.FromArgb(50, 50, 50);
             this.txtSearch.Properties.Appearance.Options.UseForeColor = true;
             this.txtSearch.Properties.MaxLength = 255;
@@ -270,34 +270,34 @@ namespace ObveTra
             // btnRefresh
             // 
             this.btnRefresh.Location = new System.Drawing.Point(603, 8);
-            this.btnRefresh.Name = global::Resources.StringTable.Get(35127);
+            this.btnRefresh.Name = global::EmbeddedStrings.StringTable.GetString(35127);
             this.btnRefresh.Size = new System.Drawing.Size(75, 23);
             this.btnRefresh.TabIndex = 5;
-            this.btnRefresh.Text = global::Resources.StringTable.Get(28239);
+            this.btnRefresh.Text = global::EmbeddedStrings.StringTable.GetString(28239);
             // 
             // lblTo
             // 
             this.lblTo.AutoSize = true;
             this.lblTo.Location = new System.Drawing.Point(467, 13);
-            this.lblTo.Name = global::Resources.StringTable.Get(28024);
+            this.lblTo.Name = global::EmbeddedStrings.StringTable.GetString(28024);
             this.lblTo.Size = new System.Drawing.Size(23, 13);
             this.lblTo.TabIndex = 12;
-            this.lblTo.Text = global::Resources.StringTable.Get(18156);
+            this.lblTo.Text = global::EmbeddedStrings.StringTable.GetString(18156);
             // 
             // lblSearch
             // 
             this.lblSearch.AutoSize = true;
             this.lblSearch.Location = new System.Drawing.Point(9, 13);
-            this.lblSearch.Name = global::Resources.StringTable.Get(120722);
+            this.lblSearch.Name = global::EmbeddedStrings.StringTable.GetString(120722);
             this.lblSearch.Size = new System.Drawing.Size(44, 13);
             this.lblSearch.TabIndex = 9;
-            this.lblSearch.Text = global::Resources.StringTable.Get(120741);
+            this.lblSearch.Text = global::EmbeddedStrings.StringTable.GetString(120741);
             // 
             // gridMain
             // 
             this.gridMain.Location = new System.Drawing.Point(0, 37);
             this.gridMain.MainView = this.gridViewMain;
-            this.gridMain.Name = global::Resources.StringTable.Get(82462);
+            this.gridMain.Name = global::EmbeddedStrings.StringTable.GetString(82462);
             this.gridMain.ShowOnlyPredefinedDetails = true;
             this.gridMain.Size = new System.Drawing.Size(1009, 577);
             this.gridMain.TabIndex = 34;
@@ -339,16 +339,16 @@ namespace ObveTra
             this.colBrand});
             this.gridViewMain.CustomizationFormBounds = new System.Drawing.Rectangle(858, 433, 208, 175);
             this.gridViewMain.GridControl = this.gridMain;
-            this.gridViewMain.Name = global::Resources.StringTable.Get(82467);
+            this.gridViewMain.Name = global::EmbeddedStrings.StringTable.GetString(82467);
             this.gridViewMain.OptionsCustomization.AllowQuickHideColumns = false;
             this.gridViewMain.OptionsView.ShowGroupPanel = false;
             this.gridViewMain.RowHeight = 22;
             // 
             // colNo
             // 
-            this.colNo.Caption = global::Resources.StringTable.Get(77697);
-            this.colNo.FieldName = global::Resources.StringTable.Get(81372);
-            this.colNo.Name = global::Resources.StringTable.Get(82486);
+            this.colNo.Caption = global::EmbeddedStrings.StringTable.GetString(77697);
+            this.colNo.FieldName = global::EmbeddedStrings.StringTable.GetString(81372);
+            this.colNo.Name = global::EmbeddedStrings.StringTable.GetString(82486);
             this.colNo.OptionsColumn.AllowShowHide = false;
             this.colNo.Width = 24;
             // 
@@ -356,8 +356,8 @@ namespace ObveTra
             // 
             this.colSNo.AppearanceCell.Options.UseTextOptions = true;
             this.colSNo.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.colSNo.Caption = global::Resources.StringTable.Get(8209);
-            this.colSNo.Name = global::Resources.StringTable.Get(120756);
+            this.colSNo.Caption = global::EmbeddedStrings.StringTable.GetString(8209);
+            this.colSNo.Name = global::EmbeddedStrings.StringTable.GetString(120756);
             this.colSNo.OptionsColumn.AllowEdit = false;
             this.colSNo.Visible = true;
             this.colSNo.VisibleIndex = 0;
@@ -365,9 +365,9 @@ namespace ObveTra
             // 
             // colDate
             // 
-            this.colDate.Caption = global::Resources.StringTable.Get(8209);
-            this.colDate.FieldName = global::Resources.StringTable.Get(116386);
-            this.colDate.Name = global::Resources.StringTable.Get(112192);
+            this.colDate.Caption = global::EmbeddedStrings.StringTable.GetString(8209);
+            this.colDate.FieldName = global::EmbeddedStrings.StringTable.GetString(116386);
+            this.colDate.Name = global::EmbeddedStrings.StringTable.GetString(112192);
             this.colDate.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
             this.colDate.Visible = true;
             this.colDate.VisibleIndex = 1;
@@ -377,9 +377,9 @@ namespace ObveTra
             // 
             this.colLoc.AppearanceCell.ForeColor = System.Drawing.Color.FromArgb(50, 50, 50);
             this.colLoc.AppearanceCell.Options.UseForeColor = true;
-            this.colLoc.Caption = global::Resources.StringTable.Get(24920);
-            this.colLoc.FieldName = global::Resources.StringTable.Get(24920);
-            this.colLoc.Name = global::Resources.StringTable.Get(82510);
+            this.colLoc.Caption = global::EmbeddedStrings.StringTable.GetString(24920);
+            this.colLoc.FieldName = global::EmbeddedStrings.StringTable.GetString(24920);
+            this.colLoc.Name = global::EmbeddedStrings.StringTable.GetString(82510);
             this.colLoc.OptionsColumn.AllowEdit = false;
             this.colLoc.OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.CheckedList;
             this.colLoc.Visible = true;
@@ -388,9 +388,9 @@ namespace ObveTra
             // 
             // colRemark
             // 
-            this.colRemark.Caption = global::Resources.StringTable.Get(82525);
-            this.colRemark.FieldName = global::Resources.StringTable.Get(29390);
-            this.colRemark.Name = global::Resources.StringTable.Get(82552);
+            this.colRemark.Caption = global::EmbeddedStrings.StringTable.GetString(82525);
+            this.colRemark.FieldName = global::EmbeddedStrings.StringTable.GetString(29390);
+            this.colRemark.Name = global::EmbeddedStrings.StringTable.GetString(82552);
             this.colRemark.OptionsColumn.AllowEdit = false;
             this.colRemark.OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.CheckedList;
             this.colRemark.Visible = true;
@@ -399,9 +399,9 @@ namespace ObveTra
             // 
             // colAmount
             // 
-            this.colAmount.Caption = global::Resources.StringTable.Get(82583);
-            this.colAmount.FieldName = global::Resources.StringTable.Get(6460);
-            this.colAmount.Name = global::Resources.StringTable.Get(82592);
+            this.colAmount.Caption = global::EmbeddedStrings.StringTable.GetString(82583);
+            this.colAmount.FieldName = global::EmbeddedStrings.StringTable.GetString(6460);
+            this.colAmount.Name = global::EmbeddedStrings.StringTable.GetString(82592);
             this.colAmount.OptionsColumn.AllowEdit = false;
             this.colAmount.OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.CheckedList;
             this.colAmount.Visible = true;
@@ -414,9 +414,9 @@ namespace ObveTra
             this.colNetTotal.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
             this.colNetTotal.AppearanceHeader.Options.UseTextOptions = true;
             this.colNetTotal.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.colNetTotal.Caption = global::Resources.StringTable.Get(24577);
-            this.colNetTotal.FieldName = global::Resources.StringTable.Get(24577);
-            this.colNetTotal.Name = global::Resources.StringTable.Get(82623);
+            this.colNetTotal.Caption = global::EmbeddedStrings.StringTable.GetString(24577);
+            this.colNetTotal.FieldName = global::EmbeddedStrings.StringTable.GetString(24577);
+            this.colNetTotal.Name = global::EmbeddedStrings.StringTable.GetString(82623);
             this.colNetTotal.OptionsColumn.AllowEdit = false;
             this.colNetTotal.Visible = true;
             this.colNetTotal.VisibleIndex = 5;
@@ -424,9 +424,9 @@ namespace ObveTra
             // 
             // colDO
             // 
-            this.colDO.Caption = global::Resources.StringTable.Get(24778);
-            this.colDO.FieldName = global::Resources.StringTable.Get(24778);
-            this.colDO.Name = global::Resources.StringTable.Get(82640);
+            this.colDO.Caption = global::EmbeddedStrings.StringTable.GetString(24778);
+            this.colDO.FieldName = global::EmbeddedStrings.StringTable.GetString(24778);
+            this.colDO.Name = global::EmbeddedStrings.StringTable.GetString(82640);
             this.colDO.OptionsColumn.AllowEdit = false;
             this.colDO.Visible = true;
             this.colDO.VisibleIndex = 6;
@@ -434,9 +434,9 @@ namespace ObveTra
             // 
             // colSI
             // 
-            this.colSI.Caption = global::Resources.StringTable.Get(14720);
-            this.colSI.FieldName = global::Resources.StringTable.Get(123486);
-            this.colSI.Name = global::Resources.StringTable.Get(163802);
+            this.colSI.Caption = global::EmbeddedStrings.StringTable.GetString(14720);
+            this.colSI.FieldName = global::EmbeddedStrings.StringTable.GetString(123486);
+            this.colSI.Name = global::EmbeddedStrings.StringTable.GetString(163802);
             this.colSI.OptionsColumn.AllowEdit = false;
             this.colSI.OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.CheckedList;
             this.colSI.Visible = true;
@@ -449,100 +449,100 @@ namespace ObveTra
             this.colWho.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.colWho.AppearanceHeader.Options.UseTextOptions = true;
             this.colWho.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.colWho.Caption = global::Resources.StringTable.Get(115508);
-            this.colWho.FieldName = global::Resources.StringTable.Get(115508);
-            this.colWho.Name = global::Resources.StringTable.Get(120925);
+            this.colWho.Caption = global::EmbeddedStrings.StringTable.GetString(115508);
+            this.colWho.FieldName = global::EmbeddedStrings.StringTable.GetString(115508);
+            this.colWho.Name = global::EmbeddedStrings.StringTable.GetString(120925);
             this.colWho.OptionsColumn.AllowEdit = false;
             // 
             // colUserID
             // 
-            this.colUserID.Caption = global::Resources.StringTable.Get(115564);
-            this.colUserID.FieldName = global::Resources.StringTable.Get(115564);
-            this.colUserID.Name = global::Resources.StringTable.Get(120952);
+            this.colUserID.Caption = global::EmbeddedStrings.StringTable.GetString(115564);
+            this.colUserID.FieldName = global::EmbeddedStrings.StringTable.GetString(115564);
+            this.colUserID.Name = global::EmbeddedStrings.StringTable.GetString(120952);
             this.colUserID.OptionsColumn.AllowEdit = false;
             // 
             // colModCode
             // 
-            this.colModCode.Caption = global::Resources.StringTable.Get(115642);
-            this.colModCode.FieldName = global::Resources.StringTable.Get(115642);
-            this.colModCode.Name = global::Resources.StringTable.Get(120973);
+            this.colModCode.Caption = global::EmbeddedStrings.StringTable.GetString(115642);
+            this.colModCode.FieldName = global::EmbeddedStrings.StringTable.GetString(115642);
+            this.colModCode.Name = global::EmbeddedStrings.StringTable.GetString(120973);
             this.colModCode.OptionsColumn.AllowEdit = false;
             // 
             // colModel
             // 
-            this.colModel.Caption = global::Resources.StringTable.Get(115579);
-            this.colModel.FieldName = global::Resources.StringTable.Get(115579);
-            this.colModel.Name = global::Resources.StringTable.Get(120992);
+            this.colModel.Caption = global::EmbeddedStrings.StringTable.GetString(115579);
+            this.colModel.FieldName = global::EmbeddedStrings.StringTable.GetString(115579);
+            this.colModel.Name = global::EmbeddedStrings.StringTable.GetString(120992);
             this.colModel.OptionsColumn.AllowEdit = false;
             // 
             // colSP
             // 
-            this.colSP.Caption = global::Resources.StringTable.Get(29100);
-            this.colSP.FieldName = global::Resources.StringTable.Get(29100);
-            this.colSP.Name = global::Resources.StringTable.Get(121011);
+            this.colSP.Caption = global::EmbeddedStrings.StringTable.GetString(29100);
+            this.colSP.FieldName = global::EmbeddedStrings.StringTable.GetString(29100);
+            this.colSP.Name = global::EmbeddedStrings.StringTable.GetString(121011);
             this.colSP.OptionsColumn.AllowEdit = false;
             // 
             // colCAT
             // 
-            this.colCAT.Caption = global::Resources.StringTable.Get(6433);
-            this.colCAT.FieldName = global::Resources.StringTable.Get(6433);
-            this.colCAT.Name = global::Resources.StringTable.Get(121042);
+            this.colCAT.Caption = global::EmbeddedStrings.StringTable.GetString(6433);
+            this.colCAT.FieldName = global::EmbeddedStrings.StringTable.GetString(6433);
+            this.colCAT.Name = global::EmbeddedStrings.StringTable.GetString(121042);
             this.colCAT.OptionsColumn.AllowEdit = false;
             // 
             // colRRP
             // 
-            this.colRRP.Caption = global::Resources.StringTable.Get(34345);
-            this.colRRP.FieldName = global::Resources.StringTable.Get(34345);
-            this.colRRP.Name = global::Resources.StringTable.Get(121075);
+            this.colRRP.Caption = global::EmbeddedStrings.StringTable.GetString(34345);
+            this.colRRP.FieldName = global::EmbeddedStrings.StringTable.GetString(34345);
+            this.colRRP.Name = global::EmbeddedStrings.StringTable.GetString(121075);
             this.colRRP.OptionsColumn.AllowEdit = false;
             // 
             // colPP
             // 
-            this.colPP.Caption = global::Resources.StringTable.Get(115592);
-            this.colPP.FieldName = global::Resources.StringTable.Get(115592);
-            this.colPP.Name = global::Resources.StringTable.Get(121106);
+            this.colPP.Caption = global::EmbeddedStrings.StringTable.GetString(115592);
+            this.colPP.FieldName = global::EmbeddedStrings.StringTable.GetString(115592);
+            this.colPP.Name = global::EmbeddedStrings.StringTable.GetString(121106);
             this.colPP.OptionsColumn.AllowEdit = false;
             // 
             // colSIP
             // 
-            this.colSIP.Caption = global::Resources.StringTable.Get(117002);
-            this.colSIP.FieldName = global::Resources.StringTable.Get(117002);
-            this.colSIP.Name = global::Resources.StringTable.Get(121139);
+            this.colSIP.Caption = global::EmbeddedStrings.StringTable.GetString(117002);
+            this.colSIP.FieldName = global::EmbeddedStrings.StringTable.GetString(117002);
+            this.colSIP.Name = global::EmbeddedStrings.StringTable.GetString(121139);
             this.colSIP.OptionsColumn.AllowEdit = false;
             // 
             // colBP
             // 
-            this.colBP.Caption = global::Resources.StringTable.Get(117027);
-            this.colBP.FieldName = global::Resources.StringTable.Get(117027);
-            this.colBP.Name = global::Resources.StringTable.Get(121170);
+            this.colBP.Caption = global::EmbeddedStrings.StringTable.GetString(117027);
+            this.colBP.FieldName = global::EmbeddedStrings.StringTable.GetString(117027);
+            this.colBP.Name = global::EmbeddedStrings.StringTable.GetString(121170);
             this.colBP.OptionsColumn.AllowEdit = false;
             // 
             // colQty
             // 
-            this.colQty.Caption = global::Resources.StringTable.Get(117052);
-            this.colQty.FieldName = global::Resources.StringTable.Get(117052);
-            this.colQty.Name = global::Resources.StringTable.Get(121201);
+            this.colQty.Caption = global::EmbeddedStrings.StringTable.GetString(117052);
+            this.colQty.FieldName = global::EmbeddedStrings.StringTable.GetString(117052);
+            this.colQty.Name = global::EmbeddedStrings.StringTable.GetString(121201);
             this.colQty.OptionsColumn.AllowEdit = false;
             // 
             // colUnit
             // 
-            this.colUnit.Caption = global::Resources.StringTable.Get(117077);
-            this.colUnit.FieldName = global::Resources.StringTable.Get(117077);
-            this.colUnit.Name = global::Resources.StringTable.Get(121232);
+            this.colUnit.Caption = global::EmbeddedStrings.StringTable.GetString(117077);
+            this.colUnit.FieldName = global::EmbeddedStrings.StringTable.GetString(117077);
+            this.colUnit.Name = global::EmbeddedStrings.StringTable.GetString(121232);
             this.colUnit.OptionsColumn.AllowEdit = false;
             // 
             // colDesc
             // 
-            this.colDesc.Caption = global::Resources.StringTable.Get(117102);
-            this.colDesc.FieldName = global::Resources.StringTable.Get(117102);
-            this.colDesc.Name = global::Resources.StringTable.Get(121263);
+            this.colDesc.Caption = global::EmbeddedStrings.StringTable.GetString(117102);
+            this.colDesc.FieldName = global::EmbeddedStrings.StringTable.GetString(117102);
+            this.colDesc.Name = global::EmbeddedStrings.StringTable.GetString(121263);
             this.colDesc.OptionsColumn.AllowEdit = false;
             // 
             // colItemTotal
             // 
-            this.colItemTotal.Caption = global::Resources.StringTable.Get(121294);
-            this.colItemTotal.FieldName = global::Resources.StringTable.Get(116835);
-            this.colItemTotal.Name = global::Resources.StringTable.Get(121315);
+            this.colItemTotal.Caption = global::EmbeddedStrings.StringTable.GetString(121294);
+            this.colItemTotal.FieldName = global::EmbeddedStrings.StringTable.GetString(116835);
+            this.colItemTotal.Name = global::EmbeddedStrings.StringTable.GetString(121315);
             this.colItemTotal.OptionsColumn.AllowEdit = false;
             this.colItemTotal.Visible = true;
             this.colItemTotal.VisibleIndex = 8;
@@ -550,9 +550,9 @@ namespace ObveTra
             // 
             // colBrand
             // 
-            this.colBrand.Caption = global::Resources.StringTable.Get(121352);
-            this.colBrand.FieldName = global::Resources.StringTable.Get(116812);
-            this.colBrand.Name = global::Resources.StringTable.Get(121377);
+            this.colBrand.Caption = global::EmbeddedStrings.StringTable.GetString(121352);
+            this.colBrand.FieldName = global::EmbeddedStrings.StringTable.GetString(116812);
+            this.colBrand.Name = global::EmbeddedStrings.StringTable.GetString(121377);
             this.colBrand.OptionsColumn.AllowEdit = false;
             this.colBrand.Visible = true;
             this.colBrand.VisibleIndex = 9;
@@ -562,7 +562,7 @@ namespace ObveTra
             // 
             this.gridControl1.Location = new System.Drawing.Point(22, 163);
             this.gridControl1.MainView = this.gridView1;
-            this.gridControl1.Name = global::Resources.StringTable.Get(121406);
+            this.gridControl1.Name = global::EmbeddedStrings.StringTable.GetString(121406);
             this.gridControl1.ShowOnlyPredefinedDetails = true;
             this.gridControl1.Size = new System.Drawing.Size(916, 170);
             this.gridControl1.TabIndex = 48;
@@ -602,7 +602,7 @@ namespace ObveTra
             this.colTotalQtyCtn});
             this.gridView1.CustomizationFormBounds = new System.Drawing.Rectangle(858, 433, 208, 175);
             this.gridView1.GridControl = this.gridControl1;
-            this.gridView1.Name = global::Resources.StringTable.Get(121435);
+            this.gridView1.Name = global::EmbeddedStrings.StringTable.GetString(121435);
             this.gridView1.OptionsCustomization.AllowQuickHideColumns = false;
             this.gridView1.OptionsView.ShowGroupPanel = false;
             this.gridView1.RowHeight = 22;
@@ -611,9 +611,9 @@ namespace ObveTra
             // 
             this.colPriceShow.AppearanceCell.ForeColor = System.Drawing.Color.FromArgb(50, 50, 50);
             this.colPriceShow.AppearanceCell.Options.UseForeColor = true;
-            this.colPriceShow.Caption = global::Resources.StringTable.Get(24920);
-            this.colPriceShow.FieldName = global::Resources.StringTable.Get(24920);
-            this.colPriceShow.Name = global::Resources.StringTable.Get(121477);
+            this.colPriceShow.Caption = global::EmbeddedStrings.StringTable.GetString(24920);
+            this.colPriceShow.FieldName = global::EmbeddedStrings.StringTable.GetString(24920);
+            this.colPriceShow.Name = global::EmbeddedStrings.StringTable.GetString(121477);
             this.colPriceShow.OptionsColumn.AllowEdit = false;
             this.colPriceShow.OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.CheckedList;
             this.colPriceShow.Visible = true;
@@ -622,9 +622,9 @@ namespace ObveTra
             // 
             // colModel1
             // 
-            this.colModel1.Caption = global::Resources.StringTable.Get(82525);
-            this.colModel1.FieldName = global::Resources.StringTable.Get(29390);
-            this.colModel1.Name = global::Resources.StringTable.Get(121500);
+            this.colModel1.Caption = global::EmbeddedStrings.StringTable.GetString(82525);
+            this.colModel1.FieldName = global::EmbeddedStrings.StringTable.GetString(29390);
+            this.colModel1.Name = global::EmbeddedStrings.StringTable.GetString(121500);
             this.colModel1.OptionsColumn.AllowEdit = false;
             this.colModel1.OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.CheckedList;
             this.colModel1.Visible = true;
@@ -633,9 +633,9 @@ namespace ObveTra
             // 
             // colSP1
             // 
-            this.colSP1.Caption = global::Resources.StringTable.Get(82583);
-            this.colSP1.FieldName = global::Resources.StringTable.Get(6460);
-            this.colSP1.Name = global::Resources.StringTable.Get(121523);
+            this.colSP1.Caption = global::EmbeddedStrings.StringTable.GetString(82583);
+            this.colSP1.FieldName = global::EmbeddedStrings.StringTable.GetString(6460);
+            this.colSP1.Name = global::EmbeddedStrings.StringTable.GetString(121523);
             this.colSP1.OptionsColumn.AllowEdit = false;
             this.colSP1.OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.CheckedList;
             this.colSP1.Visible = true;
@@ -648,9 +648,9 @@ namespace ObveTra
             this.colType.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
             this.colType.AppearanceHeader.Options.UseTextOptions = true;
             this.colType.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.colType.Caption = global::Resources.StringTable.Get(24577);
-            this.colType.FieldName = global::Resources.StringTable.Get(24577);
-            this.colType.Name = global::Resources.StringTable.Get(121546);
+            this.colType.Caption = global::EmbeddedStrings.StringTable.GetString(24577);
+            this.colType.FieldName = global::EmbeddedStrings.StringTable.GetString(24577);
+            this.colType.Name = global::EmbeddedStrings.StringTable.GetString(121546);
             this.colType.OptionsColumn.AllowEdit = false;
             this.colType.Visible = true;
             this.colType.VisibleIndex = 3;
@@ -658,9 +658,9 @@ namespace ObveTra
             // 
             // colDesc1
             // 
-            this.colDesc1.Caption = global::Resources.StringTable.Get(24778);
-            this.colDesc1.FieldName = global::Resources.StringTable.Get(24778);
-            this.colDesc1.Name = global::Resources.StringTable.Get(121569);
+            this.colDesc1.Caption = global::EmbeddedStrings.StringTable.GetString(24778);
+            this.colDesc1.FieldName = global::EmbeddedStrings.StringTable.GetString(24778);
+            this.colDesc1.Name = global::EmbeddedStrings.StringTable.GetString(121569);
             this.colDesc1.OptionsColumn.AllowEdit = false;
             this.colDesc1.Visible = true;
             this.colDesc1.VisibleIndex = 4;
@@ -668,9 +668,9 @@ namespace ObveTra
             // 
             // colQty1
             // 
-            this.colQty1.Caption = global::Resources.StringTable.Get(14720);
-            this.colQty1.FieldName = global::Resources.StringTable.Get(123486);
-            this.colQty1.Name = global::Resources.StringTable.Get(121592);
+            this.colQty1.Caption = global::EmbeddedStrings.StringTable.GetString(14720);
+            this.colQty1.FieldName = global::EmbeddedStrings.StringTable.GetString(123486);
+            this.colQty1.Name = global::EmbeddedStrings.StringTable.GetString(121592);
             this.colQty1.OptionsColumn.AllowEdit = false;
             this.colQty1.OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.CheckedList;
             this.colQty1.Visible = true;
@@ -683,95 +683,95 @@ namespace ObveTra
             this.colUnit1.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.colUnit1.AppearanceHeader.Options.UseTextOptions = true;
             this.colUnit1.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.colUnit1.Caption = global::Resources.StringTable.Get(115508);
-            this.colUnit1.FieldName = global::Resources.StringTable.Get(115508);
-            this.colUnit1.Name = global::Resources.StringTable.Get(125094);
+            this.colUnit1.Caption = global::EmbeddedStrings.StringTable.GetString(115508);
+            this.colUnit1.FieldName = global::EmbeddedStrings.StringTable.GetString(115508);
+            this.colUnit1.Name = global::EmbeddedStrings.StringTable.GetString(125094);
             // 
             // colBrand1
             // 
-            this.colBrand1.Caption = global::Resources.StringTable.Get(115564);
-            this.colBrand1.FieldName = global::Resources.StringTable.Get(115564);
-            this.colBrand1.Name = global::Resources.StringTable.Get(125119);
+            this.colBrand1.Caption = global::EmbeddedStrings.StringTable.GetString(115564);
+            this.colBrand1.FieldName = global::EmbeddedStrings.StringTable.GetString(115564);
+            this.colBrand1.Name = global::EmbeddedStrings.StringTable.GetString(125119);
             // 
             // colModCode1
             // 
-            this.colModCode1.Caption = global::Resources.StringTable.Get(115642);
-            this.colModCode1.FieldName = global::Resources.StringTable.Get(115642);
-            this.colModCode1.Name = global::Resources.StringTable.Get(125144);
+            this.colModCode1.Caption = global::EmbeddedStrings.StringTable.GetString(115642);
+            this.colModCode1.FieldName = global::EmbeddedStrings.StringTable.GetString(115642);
+            this.colModCode1.Name = global::EmbeddedStrings.StringTable.GetString(125144);
             // 
             // colWrtyD1
             // 
-            this.colWrtyD1.Caption = global::Resources.StringTable.Get(115579);
-            this.colWrtyD1.FieldName = global::Resources.StringTable.Get(115579);
-            this.colWrtyD1.Name = global::Resources.StringTable.Get(125219);
+            this.colWrtyD1.Caption = global::EmbeddedStrings.StringTable.GetString(115579);
+            this.colWrtyD1.FieldName = global::EmbeddedStrings.StringTable.GetString(115579);
+            this.colWrtyD1.Name = global::EmbeddedStrings.StringTable.GetString(125219);
             // 
             // colMemo1
             // 
-            this.colMemo1.Caption = global::Resources.StringTable.Get(29100);
-            this.colMemo1.FieldName = global::Resources.StringTable.Get(29100);
-            this.colMemo1.Name = global::Resources.StringTable.Get(125244);
+            this.colMemo1.Caption = global::EmbeddedStrings.StringTable.GetString(29100);
+            this.colMemo1.FieldName = global::EmbeddedStrings.StringTable.GetString(29100);
+            this.colMemo1.Name = global::EmbeddedStrings.StringTable.GetString(125244);
             // 
             // colModSpec1
             // 
-            this.colModSpec1.Caption = global::Resources.StringTable.Get(6433);
-            this.colModSpec1.FieldName = global::Resources.StringTable.Get(6433);
-            this.colModSpec1.Name = global::Resources.StringTable.Get(124431);
+            this.colModSpec1.Caption = global::EmbeddedStrings.StringTable.GetString(6433);
+            this.colModSpec1.FieldName = global::EmbeddedStrings.StringTable.GetString(6433);
+            this.colModSpec1.Name = global::EmbeddedStrings.StringTable.GetString(124431);
             // 
             // colModImage1
             // 
-            this.colModImage1.Caption = global::Resources.StringTable.Get(34345);
-            this.colModImage1.FieldName = global::Resources.StringTable.Get(34345);
-            this.colModImage1.Name = global::Resources.StringTable.Get(124718);
+            this.colModImage1.Caption = global::EmbeddedStrings.StringTable.GetString(34345);
+            this.colModImage1.FieldName = global::EmbeddedStrings.StringTable.GetString(34345);
+            this.colModImage1.Name = global::EmbeddedStrings.StringTable.GetString(124718);
             // 
             // colTotalVol
             // 
-            this.colTotalVol.Caption = global::Resources.StringTable.Get(115592);
-            this.colTotalVol.FieldName = global::Resources.StringTable.Get(115592);
-            this.colTotalVol.Name = global::Resources.StringTable.Get(124778);
+            this.colTotalVol.Caption = global::EmbeddedStrings.StringTable.GetString(115592);
+            this.colTotalVol.FieldName = global::EmbeddedStrings.StringTable.GetString(115592);
+            this.colTotalVol.Name = global::EmbeddedStrings.StringTable.GetString(124778);
             // 
             // colTotalMass
             // 
-            this.colTotalMass.Caption = global::Resources.StringTable.Get(117002);
-            this.colTotalMass.FieldName = global::Resources.StringTable.Get(117002);
-            this.colTotalMass.Name = global::Resources.StringTable.Get(121738);
+            this.colTotalMass.Caption = global::EmbeddedStrings.StringTable.GetString(117002);
+            this.colTotalMass.FieldName = global::EmbeddedStrings.StringTable.GetString(117002);
+            this.colTotalMass.Name = global::EmbeddedStrings.StringTable.GetString(121738);
             // 
             // colCO
             // 
-            this.colCO.Caption = global::Resources.StringTable.Get(117027);
-            this.colCO.FieldName = global::Resources.StringTable.Get(117027);
-            this.colCO.Name = global::Resources.StringTable.Get(121763);
+            this.colCO.Caption = global::EmbeddedStrings.StringTable.GetString(117027);
+            this.colCO.FieldName = global::EmbeddedStrings.StringTable.GetString(117027);
+            this.colCO.Name = global::EmbeddedStrings.StringTable.GetString(121763);
             // 
             // colItemNo
             // 
-            this.colItemNo.Caption = global::Resources.StringTable.Get(117052);
-            this.colItemNo.FieldName = global::Resources.StringTable.Get(117052);
-            this.colItemNo.Name = global::Resources.StringTable.Get(121788);
+            this.colItemNo.Caption = global::EmbeddedStrings.StringTable.GetString(117052);
+            this.colItemNo.FieldName = global::EmbeddedStrings.StringTable.GetString(117052);
+            this.colItemNo.Name = global::EmbeddedStrings.StringTable.GetString(121788);
             // 
             // colHS
             // 
-            this.colHS.Caption = global::Resources.StringTable.Get(117077);
-            this.colHS.FieldName = global::Resources.StringTable.Get(117077);
-            this.colHS.Name = global::Resources.StringTable.Get(121813);
+            this.colHS.Caption = global::EmbeddedStrings.StringTable.GetString(117077);
+            this.colHS.FieldName = global::EmbeddedStrings.StringTable.GetString(117077);
+            this.colHS.Name = global::EmbeddedStrings.StringTable.GetString(121813);
             // 
             // colSupp1
             // 
-            this.colSupp1.Caption = global::Resources.StringTable.Get(117102);
-            this.colSupp1.FieldName = global::Resources.StringTable.Get(117102);
-            this.colSupp1.Name = global::Resources.StringTable.Get(121838);
+            this.colSupp1.Caption = global::EmbeddedStrings.StringTable.GetString(117102);
+            this.colSupp1.FieldName = global::EmbeddedStrings.StringTable.GetString(117102);
+            this.colSupp1.Name = global::EmbeddedStrings.StringTable.GetString(121838);
             // 
             // colTotalLength
             // 
-            this.colTotalLength.Caption = global::Resources.StringTable.Get(121294);
-            this.colTotalLength.FieldName = global::Resources.StringTable.Get(116835);
-            this.colTotalLength.Name = global::Resources.StringTable.Get(125194);
+            this.colTotalLength.Caption = global::EmbeddedStrings.StringTable.GetString(121294);
+            this.colTotalLength.FieldName = global::EmbeddedStrings.StringTable.GetString(116835);
+            this.colTotalLength.Name = global::EmbeddedStrings.StringTable.GetString(125194);
             this.colTotalLength.Visible = true;
             this.colTotalLength.VisibleIndex = 6;
             // 
             // colTotalQtyCtn
             // 
-            this.colTotalQtyCtn.Caption = global::Resources.StringTable.Get(121352);
-            this.colTotalQtyCtn.FieldName = global::Resources.StringTable.Get(116812);
-            this.colTotalQtyCtn.Name = global::Resources.StringTable.Get(124381);
+            this.colTotalQtyCtn.Caption = global::EmbeddedStrings.StringTable.GetString(121352);
+            this.colTotalQtyCtn.FieldName = global::EmbeddedStrings.StringTable.GetString(116812);
+            this.colTotalQtyCtn.Name = global::EmbeddedStrings.StringTable.GetString(124381);
             this.colTotalQtyCtn.Visible = true;
             this.colTotalQtyCtn.VisibleIndex = 7;
             // 
@@ -779,7 +779,7 @@ namespace ObveTra
             // 
             this.gridControl2.Location = new System.Drawing.Point(22, 339);
             this.gridControl2.MainView = this.gridView2;
-            this.gridControl2.Name = global::Resources.StringTable.Get(122102);
+            this.gridControl2.Name = global::EmbeddedStrings.StringTable.GetString(122102);
             this.gridControl2.ShowOnlyPredefinedDetails = true;
             this.gridControl2.Size = new System.Drawing.Size(916, 112);
             this.gridControl2.TabIndex = 49;
@@ -878,713 +878,713 @@ namespace ObveTra
             this.colExport79});
             this.gridView2.CustomizationFormBounds = new System.Drawing.Rectangle(858, 433, 208, 175);
             this.gridView2.GridControl = this.gridControl2;
-            this.gridView2.Name = global::Resources.StringTable.Get(122121);
+            this.gridView2.Name = global::EmbeddedStrings.StringTable.GetString(122121);
             this.gridView2.OptionsCustomization.AllowQuickHideColumns = false;
             this.gridView2.OptionsView.ShowGroupPanel = false;
             this.gridView2.RowHeight = 22;
             // 
             // colNo2
             // 
-            this.colNo2.Caption = global::Resources.StringTable.Get(24920);
-            this.colNo2.FieldName = global::Resources.StringTable.Get(24920);
-            this.colNo2.Name = global::Resources.StringTable.Get(121454);
+            this.colNo2.Caption = global::EmbeddedStrings.StringTable.GetString(24920);
+            this.colNo2.FieldName = global::EmbeddedStrings.StringTable.GetString(24920);
+            this.colNo2.Name = global::EmbeddedStrings.StringTable.GetString(121454);
             this.colNo2.Visible = true;
             this.colNo2.VisibleIndex = 0;
             this.colNo2.Width = 20;
             // 
             // colAmount2
             // 
-            this.colAmount2.Caption = global::Resources.StringTable.Get(6460);
-            this.colAmount2.FieldName = global::Resources.StringTable.Get(6460);
-            this.colAmount2.Name = global::Resources.StringTable.Get(122140);
+            this.colAmount2.Caption = global::EmbeddedStrings.StringTable.GetString(6460);
+            this.colAmount2.FieldName = global::EmbeddedStrings.StringTable.GetString(6460);
+            this.colAmount2.Name = global::EmbeddedStrings.StringTable.GetString(122140);
             this.colAmount2.Visible = true;
             this.colAmount2.VisibleIndex = 1;
             this.colAmount2.Width = 20;
             // 
             // colWho2
             // 
-            this.colWho2.Caption = global::Resources.StringTable.Get(115508);
-            this.colWho2.FieldName = global::Resources.StringTable.Get(115508);
-            this.colWho2.Name = global::Resources.StringTable.Get(123691);
+            this.colWho2.Caption = global::EmbeddedStrings.StringTable.GetString(115508);
+            this.colWho2.FieldName = global::EmbeddedStrings.StringTable.GetString(115508);
+            this.colWho2.Name = global::EmbeddedStrings.StringTable.GetString(123691);
             this.colWho2.Visible = true;
             this.colWho2.VisibleIndex = 2;
             this.colWho2.Width = 20;
             // 
             // colPP2
             // 
-            this.colPP2.Caption = global::Resources.StringTable.Get(122251);
-            this.colPP2.FieldName = global::Resources.StringTable.Get(122251);
-            this.colPP2.Name = global::Resources.StringTable.Get(121615);
+            this.colPP2.Caption = global::EmbeddedStrings.StringTable.GetString(122251);
+            this.colPP2.FieldName = global::EmbeddedStrings.StringTable.GetString(122251);
+            this.colPP2.Name = global::EmbeddedStrings.StringTable.GetString(121615);
             this.colPP2.Visible = true;
             this.colPP2.VisibleIndex = 3;
             this.colPP2.Width = 20;
             // 
             // colDate2
             // 
-            this.colDate2.Caption = global::Resources.StringTable.Get(29390);
-            this.colDate2.FieldName = global::Resources.StringTable.Get(29390);
-            this.colDate2.Name = global::Resources.StringTable.Get(121638);
+            this.colDate2.Caption = global::EmbeddedStrings.StringTable.GetString(29390);
+            this.colDate2.FieldName = global::EmbeddedStrings.StringTable.GetString(29390);
+            this.colDate2.Name = global::EmbeddedStrings.StringTable.GetString(121638);
             this.colDate2.Visible = true;
             this.colDate2.VisibleIndex = 4;
             this.colDate2.Width = 20;
             // 
             // colDO2
             // 
-            this.colDO2.Caption = global::Resources.StringTable.Get(122326);
-            this.colDO2.FieldName = global::Resources.StringTable.Get(122326);
-            this.colDO2.Name = global::Resources.StringTable.Get(121663);
+            this.colDO2.Caption = global::EmbeddedStrings.StringTable.GetString(122326);
+            this.colDO2.FieldName = global::EmbeddedStrings.StringTable.GetString(122326);
+            this.colDO2.Name = global::EmbeddedStrings.StringTable.GetString(121663);
             this.colDO2.Visible = true;
             this.colDO2.VisibleIndex = 5;
             this.colDO2.Width = 20;
             // 
             // colSI2
             // 
-            this.colSI2.Caption = global::Resources.StringTable.Get(122378);
-            this.colSI2.FieldName = global::Resources.StringTable.Get(122378);
-            this.colSI2.Name = global::Resources.StringTable.Get(121688);
+            this.colSI2.Caption = global::EmbeddedStrings.StringTable.GetString(122378);
+            this.colSI2.FieldName = global::EmbeddedStrings.StringTable.GetString(122378);
+            this.colSI2.Name = global::EmbeddedStrings.StringTable.GetString(121688);
             this.colSI2.Visible = true;
             this.colSI2.VisibleIndex = 6;
             this.colSI2.Width = 20;
             // 
             // colFuncName
             // 
-            this.colFuncName.Caption = global::Resources.StringTable.Get(122426);
-            this.colFuncName.FieldName = global::Resources.StringTable.Get(122426);
-            this.colFuncName.Name = global::Resources.StringTable.Get(122201);
+            this.colFuncName.Caption = global::EmbeddedStrings.StringTable.GetString(122426);
+            this.colFuncName.FieldName = global::EmbeddedStrings.StringTable.GetString(122426);
+            this.colFuncName.Name = global::EmbeddedStrings.StringTable.GetString(122201);
             this.colFuncName.Visible = true;
             this.colFuncName.VisibleIndex = 7;
             this.colFuncName.Width = 20;
             // 
             // colRemark2
             // 
-            this.colRemark2.Caption = global::Resources.StringTable.Get(115642);
-            this.colRemark2.FieldName = global::Resources.StringTable.Get(115642);
-            this.colRemark2.Name = global::Resources.StringTable.Get(122276);
+            this.colRemark2.Caption = global::EmbeddedStrings.StringTable.GetString(115642);
+            this.colRemark2.FieldName = global::EmbeddedStrings.StringTable.GetString(115642);
+            this.colRemark2.Name = global::EmbeddedStrings.StringTable.GetString(122276);
             this.colRemark2.Visible = true;
             this.colRemark2.VisibleIndex = 8;
             this.colRemark2.Width = 20;
             // 
             // colMemo2
             // 
-            this.colMemo2.Caption = global::Resources.StringTable.Get(122503);
-            this.colMemo2.FieldName = global::Resources.StringTable.Get(122503);
-            this.colMemo2.Name = global::Resources.StringTable.Get(122301);
+            this.colMemo2.Caption = global::EmbeddedStrings.StringTable.GetString(122503);
+            this.colMemo2.FieldName = global::EmbeddedStrings.StringTable.GetString(122503);
+            this.colMemo2.Name = global::EmbeddedStrings.StringTable.GetString(122301);
             this.colMemo2.Visible = true;
             this.colMemo2.VisibleIndex = 9;
             this.colMemo2.Width = 20;
             // 
             // colLoc2
             // 
-            this.colLoc2.Caption = global::Resources.StringTable.Get(122551);
-            this.colLoc2.FieldName = global::Resources.StringTable.Get(122551);
-            this.colLoc2.Name = global::Resources.StringTable.Get(122353);
+            this.colLoc2.Caption = global::EmbeddedStrings.StringTable.GetString(122551);
+            this.colLoc2.FieldName = global::EmbeddedStrings.StringTable.GetString(122551);
+            this.colLoc2.Name = global::EmbeddedStrings.StringTable.GetString(122353);
             this.colLoc2.Visible = true;
             this.colLoc2.VisibleIndex = 10;
             this.colLoc2.Width = 20;
             // 
             // colExport11
             // 
-            this.colExport11.Caption = global::Resources.StringTable.Get(122595);
-            this.colExport11.FieldName = global::Resources.StringTable.Get(122595);
-            this.colExport11.Name = global::Resources.StringTable.Get(122401);
+            this.colExport11.Caption = global::EmbeddedStrings.StringTable.GetString(122595);
+            this.colExport11.FieldName = global::EmbeddedStrings.StringTable.GetString(122595);
+            this.colExport11.Name = global::EmbeddedStrings.StringTable.GetString(122401);
             this.colExport11.Visible = true;
             this.colExport11.VisibleIndex = 11;
             this.colExport11.Width = 20;
             // 
             // colExport12
             // 
-            this.colExport12.Caption = global::Resources.StringTable.Get(122643);
-            this.colExport12.FieldName = global::Resources.StringTable.Get(122643);
-            this.colExport12.Name = global::Resources.StringTable.Get(122453);
+            this.colExport12.Caption = global::EmbeddedStrings.StringTable.GetString(122643);
+            this.colExport12.FieldName = global::EmbeddedStrings.StringTable.GetString(122643);
+            this.colExport12.Name = global::EmbeddedStrings.StringTable.GetString(122453);
             this.colExport12.Visible = true;
             this.colExport12.VisibleIndex = 12;
             this.colExport12.Width = 20;
             // 
             // colExport13
             // 
-            this.colExport13.Caption = global::Resources.StringTable.Get(122699);
-            this.colExport13.FieldName = global::Resources.StringTable.Get(122699);
-            this.colExport13.Name = global::Resources.StringTable.Get(122478);
+            this.colExport13.Caption = global::EmbeddedStrings.StringTable.GetString(122699);
+            this.colExport13.FieldName = global::EmbeddedStrings.StringTable.GetString(122699);
+            this.colExport13.Name = global::EmbeddedStrings.StringTable.GetString(122478);
             this.colExport13.Visible = true;
             this.colExport13.VisibleIndex = 13;
             this.colExport13.Width = 20;
             // 
             // colExport14
             // 
-            this.colExport14.Caption = global::Resources.StringTable.Get(122755);
-            this.colExport14.FieldName = global::Resources.StringTable.Get(122755);
-            this.colExport14.Name = global::Resources.StringTable.Get(122526);
+            this.colExport14.Caption = global::EmbeddedStrings.StringTable.GetString(122755);
+            this.colExport14.FieldName = global::EmbeddedStrings.StringTable.GetString(122755);
+            this.colExport14.Name = global::EmbeddedStrings.StringTable.GetString(122526);
             this.colExport14.Visible = true;
             this.colExport14.VisibleIndex = 14;
             this.colExport14.Width = 20;
             // 
             // colExport15
             // 
-            this.colExport15.Caption = global::Resources.StringTable.Get(122811);
-            this.colExport15.FieldName = global::Resources.StringTable.Get(122811);
-            this.colExport15.Name = global::Resources.StringTable.Get(122570);
+            this.colExport15.Caption = global::EmbeddedStrings.StringTable.GetString(122811);
+            this.colExport15.FieldName = global::EmbeddedStrings.StringTable.GetString(122811);
+            this.colExport15.Name = global::EmbeddedStrings.StringTable.GetString(122570);
             this.colExport15.Visible = true;
             this.colExport15.VisibleIndex = 15;
             this.colExport15.Width = 20;
             // 
             // colExport16
             // 
-            this.colExport16.Caption = global::Resources.StringTable.Get(115579);
-            this.colExport16.FieldName = global::Resources.StringTable.Get(115579);
-            this.colExport16.Name = global::Resources.StringTable.Get(122618);
+            this.colExport16.Caption = global::EmbeddedStrings.StringTable.GetString(115579);
+            this.colExport16.FieldName = global::EmbeddedStrings.StringTable.GetString(115579);
+            this.colExport16.Name = global::EmbeddedStrings.StringTable.GetString(122618);
             this.colExport16.Visible = true;
             this.colExport16.VisibleIndex = 16;
             this.colExport16.Width = 20;
             // 
             // colExport17
             // 
-            this.colExport17.Caption = global::Resources.StringTable.Get(122892);
-            this.colExport17.FieldName = global::Resources.StringTable.Get(122892);
-            this.colExport17.Name = global::Resources.StringTable.Get(122674);
+            this.colExport17.Caption = global::EmbeddedStrings.StringTable.GetString(122892);
+            this.colExport17.FieldName = global::EmbeddedStrings.StringTable.GetString(122892);
+            this.colExport17.Name = global::EmbeddedStrings.StringTable.GetString(122674);
             this.colExport17.Visible = true;
             this.colExport17.VisibleIndex = 17;
             this.colExport17.Width = 20;
             // 
             // colExport18
             // 
-            this.colExport18.Caption = global::Resources.StringTable.Get(122948);
-            this.colExport18.FieldName = global::Resources.StringTable.Get(122948);
-            this.colExport18.Name = global::Resources.StringTable.Get(122730);
+            this.colExport18.Caption = global::EmbeddedStrings.StringTable.GetString(122948);
+            this.colExport18.FieldName = global::EmbeddedStrings.StringTable.GetString(122948);
+            this.colExport18.Name = global::EmbeddedStrings.StringTable.GetString(122730);
             this.colExport18.Visible = true;
             this.colExport18.VisibleIndex = 18;
             this.colExport18.Width = 20;
             // 
             // colExport19
             // 
-            this.colExport19.Caption = global::Resources.StringTable.Get(123000);
-            this.colExport19.FieldName = global::Resources.StringTable.Get(123000);
-            this.colExport19.Name = global::Resources.StringTable.Get(122786);
+            this.colExport19.Caption = global::EmbeddedStrings.StringTable.GetString(123000);
+            this.colExport19.FieldName = global::EmbeddedStrings.StringTable.GetString(123000);
+            this.colExport19.Name = global::EmbeddedStrings.StringTable.GetString(122786);
             this.colExport19.Visible = true;
             this.colExport19.VisibleIndex = 19;
             this.colExport19.Width = 20;
             // 
             // colExport20
             // 
-            this.colExport20.Caption = global::Resources.StringTable.Get(123056);
-            this.colExport20.FieldName = global::Resources.StringTable.Get(123056);
-            this.colExport20.Name = global::Resources.StringTable.Get(122842);
+            this.colExport20.Caption = global::EmbeddedStrings.StringTable.GetString(123056);
+            this.colExport20.FieldName = global::EmbeddedStrings.StringTable.GetString(123056);
+            this.colExport20.Name = global::EmbeddedStrings.StringTable.GetString(122842);
             this.colExport20.Visible = true;
             this.colExport20.VisibleIndex = 20;
             this.colExport20.Width = 20;
             // 
             // colExport21
             // 
-            this.colExport21.Caption = global::Resources.StringTable.Get(123114);
-            this.colExport21.FieldName = global::Resources.StringTable.Get(123114);
-            this.colExport21.Name = global::Resources.StringTable.Get(122867);
+            this.colExport21.Caption = global::EmbeddedStrings.StringTable.GetString(123114);
+            this.colExport21.FieldName = global::EmbeddedStrings.StringTable.GetString(123114);
+            this.colExport21.Name = global::EmbeddedStrings.StringTable.GetString(122867);
             this.colExport21.Visible = true;
             this.colExport21.VisibleIndex = 21;
             this.colExport21.Width = 20;
             // 
             // colExport22
             // 
-            this.colExport22.Caption = global::Resources.StringTable.Get(123172);
-            this.colExport22.FieldName = global::Resources.StringTable.Get(123172);
-            this.colExport22.Name = global::Resources.StringTable.Get(122923);
+            this.colExport22.Caption = global::EmbeddedStrings.StringTable.GetString(123172);
+            this.colExport22.FieldName = global::EmbeddedStrings.StringTable.GetString(123172);
+            this.colExport22.Name = global::EmbeddedStrings.StringTable.GetString(122923);
             this.colExport22.Visible = true;
             this.colExport22.VisibleIndex = 22;
             this.colExport22.Width = 20;
             // 
             // colExport23
             // 
-            this.colExport23.Caption = global::Resources.StringTable.Get(123230);
-            this.colExport23.FieldName = global::Resources.StringTable.Get(123230);
-            this.colExport23.Name = global::Resources.StringTable.Get(122975);
+            this.colExport23.Caption = global::EmbeddedStrings.StringTable.GetString(123230);
+            this.colExport23.FieldName = global::EmbeddedStrings.StringTable.GetString(123230);
+            this.colExport23.Name = global::EmbeddedStrings.StringTable.GetString(122975);
             this.colExport23.Visible = true;
             this.colExport23.VisibleIndex = 23;
             this.colExport23.Width = 20;
             // 
             // colExport24
             // 
-            this.colExport24.Caption = global::Resources.StringTable.Get(601609);
-            this.colExport24.FieldName = global::Resources.StringTable.Get(601609);
-            this.colExport24.Name = global::Resources.StringTable.Get(123031);
+            this.colExport24.Caption = global::EmbeddedStrings.StringTable.GetString(601609);
+            this.colExport24.FieldName = global::EmbeddedStrings.StringTable.GetString(601609);
+            this.colExport24.Name = global::EmbeddedStrings.StringTable.GetString(123031);
             this.colExport24.Visible = true;
             this.colExport24.VisibleIndex = 24;
             this.colExport24.Width = 20;
             // 
             // colExport25
             // 
-            this.colExport25.Caption = global::Resources.StringTable.Get(29076);
-            this.colExport25.FieldName = global::Resources.StringTable.Get(29076);
-            this.colExport25.Name = global::Resources.StringTable.Get(123089);
+            this.colExport25.Caption = global::EmbeddedStrings.StringTable.GetString(29076);
+            this.colExport25.FieldName = global::EmbeddedStrings.StringTable.GetString(29076);
+            this.colExport25.Name = global::EmbeddedStrings.StringTable.GetString(123089);
             this.colExport25.Visible = true;
             this.colExport25.VisibleIndex = 25;
             this.colExport25.Width = 20;
             // 
             // colExport26
             // 
-            this.colExport26.Caption = global::Resources.StringTable.Get(34345);
-            this.colExport26.FieldName = global::Resources.StringTable.Get(34345);
-            this.colExport26.Name = global::Resources.StringTable.Get(123147);
+            this.colExport26.Caption = global::EmbeddedStrings.StringTable.GetString(34345);
+            this.colExport26.FieldName = global::EmbeddedStrings.StringTable.GetString(34345);
+            this.colExport26.Name = global::EmbeddedStrings.StringTable.GetString(123147);
             this.colExport26.Visible = true;
             this.colExport26.VisibleIndex = 26;
             this.colExport26.Width = 20;
             // 
             // colExport27
             // 
-            this.colExport27.Caption = global::Resources.StringTable.Get(115592);
-            this.colExport27.FieldName = global::Resources.StringTable.Get(115592);
-            this.colExport27.Name = global::Resources.StringTable.Get(123205);
+            this.colExport27.Caption = global::EmbeddedStrings.StringTable.GetString(115592);
+            this.colExport27.FieldName = global::EmbeddedStrings.StringTable.GetString(115592);
+            this.colExport27.Name = global::EmbeddedStrings.StringTable.GetString(123205);
             this.colExport27.Visible = true;
             this.colExport27.VisibleIndex = 27;
             this.colExport27.Width = 20;
             // 
             // colExport28
             // 
-            this.colExport28.Caption = global::Resources.StringTable.Get(115564);
-            this.colExport28.FieldName = global::Resources.StringTable.Get(115564);
-            this.colExport28.Name = global::Resources.StringTable.Get(123263);
+            this.colExport28.Caption = global::EmbeddedStrings.StringTable.GetString(115564);
+            this.colExport28.FieldName = global::EmbeddedStrings.StringTable.GetString(115564);
+            this.colExport28.Name = global::EmbeddedStrings.StringTable.GetString(123263);
             this.colExport28.Visible = true;
             this.colExport28.VisibleIndex = 28;
             this.colExport28.Width = 20;
             // 
             // colExport29
             // 
-            this.colExport29.Caption = global::Resources.StringTable.Get(29100);
-            this.colExport29.FieldName = global::Resources.StringTable.Get(29100);
-            this.colExport29.Name = global::Resources.StringTable.Get(124840);
+            this.colExport29.Caption = global::EmbeddedStrings.StringTable.GetString(29100);
+            this.colExport29.FieldName = global::EmbeddedStrings.StringTable.GetString(29100);
+            this.colExport29.Name = global::EmbeddedStrings.StringTable.GetString(124840);
             this.colExport29.Visible = true;
             this.colExport29.VisibleIndex = 29;
             this.colExport29.Width = 20;
             // 
             // colExport30
             // 
-            this.colExport30.Caption = global::Resources.StringTable.Get(6433);
-            this.colExport30.FieldName = global::Resources.StringTable.Get(6433);
-            this.colExport30.Name = global::Resources.StringTable.Get(123311);
+            this.colExport30.Caption = global::EmbeddedStrings.StringTable.GetString(6433);
+            this.colExport30.FieldName = global::EmbeddedStrings.StringTable.GetString(6433);
+            this.colExport30.Name = global::EmbeddedStrings.StringTable.GetString(123311);
             this.colExport30.Visible = true;
             this.colExport30.VisibleIndex = 30;
             this.colExport30.Width = 20;
             // 
             // colExport31
             // 
-            this.colExport31.Caption = global::Resources.StringTable.Get(123486);
-            this.colExport31.FieldName = global::Resources.StringTable.Get(123486);
-            this.colExport31.Name = global::Resources.StringTable.Get(123336);
+            this.colExport31.Caption = global::EmbeddedStrings.StringTable.GetString(123486);
+            this.colExport31.FieldName = global::EmbeddedStrings.StringTable.GetString(123486);
+            this.colExport31.Name = global::EmbeddedStrings.StringTable.GetString(123336);
             this.colExport31.Visible = true;
             this.colExport31.VisibleIndex = 31;
             this.colExport31.Width = 20;
             // 
             // colExport32
             // 
-            this.colExport32.Caption = global::Resources.StringTable.Get(123530);
-            this.colExport32.FieldName = global::Resources.StringTable.Get(123530);
-            this.colExport32.Name = global::Resources.StringTable.Get(123361);
+            this.colExport32.Caption = global::EmbeddedStrings.StringTable.GetString(123530);
+            this.colExport32.FieldName = global::EmbeddedStrings.StringTable.GetString(123530);
+            this.colExport32.Name = global::EmbeddedStrings.StringTable.GetString(123361);
             this.colExport32.Visible = true;
             this.colExport32.VisibleIndex = 32;
             this.colExport32.Width = 20;
             // 
             // colExport33
             // 
-            this.colExport33.Caption = global::Resources.StringTable.Get(123574);
-            this.colExport33.FieldName = global::Resources.StringTable.Get(123574);
-            this.colExport33.Name = global::Resources.StringTable.Get(123386);
+            this.colExport33.Caption = global::EmbeddedStrings.StringTable.GetString(123574);
+            this.colExport33.FieldName = global::EmbeddedStrings.StringTable.GetString(123574);
+            this.colExport33.Name = global::EmbeddedStrings.StringTable.GetString(123386);
             this.colExport33.Visible = true;
             this.colExport33.VisibleIndex = 33;
             this.colExport33.Width = 20;
             // 
             // colExport34
             // 
-            this.colExport34.Caption = global::Resources.StringTable.Get(123620);
-            this.colExport34.FieldName = global::Resources.StringTable.Get(123620);
-            this.colExport34.Name = global::Resources.StringTable.Get(123411);
+            this.colExport34.Caption = global::EmbeddedStrings.StringTable.GetString(123620);
+            this.colExport34.FieldName = global::EmbeddedStrings.StringTable.GetString(123620);
+            this.colExport34.Name = global::EmbeddedStrings.StringTable.GetString(123411);
             this.colExport34.Visible = true;
             this.colExport34.VisibleIndex = 34;
             this.colExport34.Width = 20;
             // 
             // colExport35
             // 
-            this.colExport35.Caption = global::Resources.StringTable.Get(115699);
-            this.colExport35.FieldName = global::Resources.StringTable.Get(115699);
-            this.colExport35.Name = global::Resources.StringTable.Get(123461);
+            this.colExport35.Caption = global::EmbeddedStrings.StringTable.GetString(115699);
+            this.colExport35.FieldName = global::EmbeddedStrings.StringTable.GetString(115699);
+            this.colExport35.Name = global::EmbeddedStrings.StringTable.GetString(123461);
             this.colExport35.Visible = true;
             this.colExport35.VisibleIndex = 35;
             this.colExport35.Width = 20;
             // 
             // colExport36
             // 
-            this.colExport36.Caption = global::Resources.StringTable.Get(24655);
-            this.colExport36.FieldName = global::Resources.StringTable.Get(24655);
-            this.colExport36.Name = global::Resources.StringTable.Get(123505);
+            this.colExport36.Caption = global::EmbeddedStrings.StringTable.GetString(24655);
+            this.colExport36.FieldName = global::EmbeddedStrings.StringTable.GetString(24655);
+            this.colExport36.Name = global::EmbeddedStrings.StringTable.GetString(123505);
             this.colExport36.Visible = true;
             this.colExport36.VisibleIndex = 36;
             this.colExport36.Width = 20;
             // 
             // colExport37
             // 
-            this.colExport37.Caption = global::Resources.StringTable.Get(115716);
-            this.colExport37.FieldName = global::Resources.StringTable.Get(115716);
-            this.colExport37.Name = global::Resources.StringTable.Get(123641);
+            this.colExport37.Caption = global::EmbeddedStrings.StringTable.GetString(115716);
+            this.colExport37.FieldName = global::EmbeddedStrings.StringTable.GetString(115716);
+            this.colExport37.Name = global::EmbeddedStrings.StringTable.GetString(123641);
             this.colExport37.Visible = true;
             this.colExport37.VisibleIndex = 37;
             this.colExport37.Width = 35;
             // 
             // colExport38
             // 
-            this.colExport38.Caption = global::Resources.StringTable.Get(24822);
-            this.colExport38.FieldName = global::Resources.StringTable.Get(24822);
-            this.colExport38.Name = global::Resources.StringTable.Get(123549);
+            this.colExport38.Caption = global::EmbeddedStrings.StringTable.GetString(24822);
+            this.colExport38.FieldName = global::EmbeddedStrings.StringTable.GetString(24822);
+            this.colExport38.Name = global::EmbeddedStrings.StringTable.GetString(123549);
             this.colExport38.Visible = true;
             this.colExport38.VisibleIndex = 38;
             this.colExport38.Width = 20;
             // 
             // colExport39
             // 
-            this.colExport39.Caption = global::Resources.StringTable.Get(123766);
-            this.colExport39.FieldName = global::Resources.StringTable.Get(115673);
-            this.colExport39.Name = global::Resources.StringTable.Get(121713);
+            this.colExport39.Caption = global::EmbeddedStrings.StringTable.GetString(123766);
+            this.colExport39.FieldName = global::EmbeddedStrings.StringTable.GetString(115673);
+            this.colExport39.Name = global::EmbeddedStrings.StringTable.GetString(121713);
             this.colExport39.Visible = true;
             this.colExport39.VisibleIndex = 39;
             this.colExport39.Width = 20;
             // 
             // colExport40
             // 
-            this.colExport40.Caption = global::Resources.StringTable.Get(24577);
-            this.colExport40.FieldName = global::Resources.StringTable.Get(24577);
-            this.colExport40.Name = global::Resources.StringTable.Get(123595);
+            this.colExport40.Caption = global::EmbeddedStrings.StringTable.GetString(24577);
+            this.colExport40.FieldName = global::EmbeddedStrings.StringTable.GetString(24577);
+            this.colExport40.Name = global::EmbeddedStrings.StringTable.GetString(123595);
             this.colExport40.Visible = true;
             this.colExport40.VisibleIndex = 40;
             this.colExport40.Width = 20;
             // 
             // colExport41
             // 
-            this.colExport41.Caption = global::Resources.StringTable.Get(123837);
-            this.colExport41.FieldName = global::Resources.StringTable.Get(38598);
-            this.colExport41.Name = global::Resources.StringTable.Get(121888);
+            this.colExport41.Caption = global::EmbeddedStrings.StringTable.GetString(123837);
+            this.colExport41.FieldName = global::EmbeddedStrings.StringTable.GetString(38598);
+            this.colExport41.Name = global::EmbeddedStrings.StringTable.GetString(121888);
             this.colExport41.Visible = true;
             this.colExport41.VisibleIndex = 41;
             this.colExport41.Width = 35;
             // 
             // colExport42
             // 
-            this.colExport42.Caption = global::Resources.StringTable.Get(123918);
-            this.colExport42.FieldName = global::Resources.StringTable.Get(123918);
-            this.colExport42.Name = global::Resources.StringTable.Get(123741);
+            this.colExport42.Caption = global::EmbeddedStrings.StringTable.GetString(123918);
+            this.colExport42.FieldName = global::EmbeddedStrings.StringTable.GetString(123918);
+            this.colExport42.Name = global::EmbeddedStrings.StringTable.GetString(123741);
             this.colExport42.Width = 20;
             // 
             // colExport43
             // 
-            this.colExport43.Caption = global::Resources.StringTable.Get(123960);
-            this.colExport43.FieldName = global::Resources.StringTable.Get(123960);
-            this.colExport43.Name = global::Resources.StringTable.Get(123812);
+            this.colExport43.Caption = global::EmbeddedStrings.StringTable.GetString(123960);
+            this.colExport43.FieldName = global::EmbeddedStrings.StringTable.GetString(123960);
+            this.colExport43.Name = global::EmbeddedStrings.StringTable.GetString(123812);
             this.colExport43.Visible = true;
             this.colExport43.VisibleIndex = 42;
             this.colExport43.Width = 20;
             // 
             // colExport44
             // 
-            this.colExport44.Caption = global::Resources.StringTable.Get(124004);
-            this.colExport44.FieldName = global::Resources.StringTable.Get(124004);
-            this.colExport44.Name = global::Resources.StringTable.Get(123716);
+            this.colExport44.Caption = global::EmbeddedStrings.StringTable.GetString(124004);
+            this.colExport44.FieldName = global::EmbeddedStrings.StringTable.GetString(124004);
+            this.colExport44.Name = global::EmbeddedStrings.StringTable.GetString(123716);
             this.colExport44.Width = 20;
             // 
             // colExport45
             // 
-            this.colExport45.Caption = global::Resources.StringTable.Get(124046);
-            this.colExport45.FieldName = global::Resources.StringTable.Get(124046);
-            this.colExport45.Name = global::Resources.StringTable.Get(125169);
+            this.colExport45.Caption = global::EmbeddedStrings.StringTable.GetString(124046);
+            this.colExport45.FieldName = global::EmbeddedStrings.StringTable.GetString(124046);
+            this.colExport45.Name = global::EmbeddedStrings.StringTable.GetString(125169);
             this.colExport45.Visible = true;
             this.colExport45.VisibleIndex = 43;
             this.colExport45.Width = 20;
             // 
             // colExport46
             // 
-            this.colExport46.Caption = global::Resources.StringTable.Get(124090);
-            this.colExport46.FieldName = global::Resources.StringTable.Get(124090);
-            this.colExport46.Name = global::Resources.StringTable.Get(123893);
+            this.colExport46.Caption = global::EmbeddedStrings.StringTable.GetString(124090);
+            this.colExport46.FieldName = global::EmbeddedStrings.StringTable.GetString(124090);
+            this.colExport46.Name = global::EmbeddedStrings.StringTable.GetString(123893);
             this.colExport46.Width = 20;
             // 
             // colExport47
             // 
-            this.colExport47.Caption = global::Resources.StringTable.Get(124132);
-            this.colExport47.FieldName = global::Resources.StringTable.Get(124132);
-            this.colExport47.Name = global::Resources.StringTable.Get(123935);
+            this.colExport47.Caption = global::EmbeddedStrings.StringTable.GetString(124132);
+            this.colExport47.FieldName = global::EmbeddedStrings.StringTable.GetString(124132);
+            this.colExport47.Name = global::EmbeddedStrings.StringTable.GetString(123935);
             this.colExport47.Visible = true;
             this.colExport47.VisibleIndex = 44;
             this.colExport47.Width = 20;
             // 
             // colExport48
             // 
-            this.colExport48.Caption = global::Resources.StringTable.Get(124176);
-            this.colExport48.FieldName = global::Resources.StringTable.Get(124176);
-            this.colExport48.Name = global::Resources.StringTable.Get(123436);
+            this.colExport48.Caption = global::EmbeddedStrings.StringTable.GetString(124176);
+            this.colExport48.FieldName = global::EmbeddedStrings.StringTable.GetString(124176);
+            this.colExport48.Name = global::EmbeddedStrings.StringTable.GetString(123436);
             // 
             // colExport49
             // 
-            this.colExport49.Caption = global::Resources.StringTable.Get(124220);
-            this.colExport49.FieldName = global::Resources.StringTable.Get(124220);
-            this.colExport49.Name = global::Resources.StringTable.Get(125269);
+            this.colExport49.Caption = global::EmbeddedStrings.StringTable.GetString(124220);
+            this.colExport49.FieldName = global::EmbeddedStrings.StringTable.GetString(124220);
+            this.colExport49.Name = global::EmbeddedStrings.StringTable.GetString(125269);
             this.colExport49.Visible = true;
             this.colExport49.VisibleIndex = 45;
             this.colExport49.Width = 20;
             // 
             // colExport50
             // 
-            this.colExport50.Caption = global::Resources.StringTable.Get(124266);
-            this.colExport50.FieldName = global::Resources.StringTable.Get(124266);
-            this.colExport50.Name = global::Resources.StringTable.Get(125294);
+            this.colExport50.Caption = global::EmbeddedStrings.StringTable.GetString(124266);
+            this.colExport50.FieldName = global::EmbeddedStrings.StringTable.GetString(124266);
+            this.colExport50.Name = global::EmbeddedStrings.StringTable.GetString(125294);
             // 
             // colExport51
             // 
-            this.colExport51.Caption = global::Resources.StringTable.Get(124310);
-            this.colExport51.FieldName = global::Resources.StringTable.Get(124310);
-            this.colExport51.Name = global::Resources.StringTable.Get(123787);
+            this.colExport51.Caption = global::EmbeddedStrings.StringTable.GetString(124310);
+            this.colExport51.FieldName = global::EmbeddedStrings.StringTable.GetString(124310);
+            this.colExport51.Name = global::EmbeddedStrings.StringTable.GetString(123787);
             this.colExport51.Visible = true;
             this.colExport51.VisibleIndex = 46;
             this.colExport51.Width = 20;
             // 
             // colExport52
             // 
-            this.colExport52.Caption = global::Resources.StringTable.Get(115753);
-            this.colExport52.FieldName = global::Resources.StringTable.Get(115753);
-            this.colExport52.Name = global::Resources.StringTable.Get(123979);
+            this.colExport52.Caption = global::EmbeddedStrings.StringTable.GetString(115753);
+            this.colExport52.FieldName = global::EmbeddedStrings.StringTable.GetString(115753);
+            this.colExport52.Name = global::EmbeddedStrings.StringTable.GetString(123979);
             this.colExport52.Visible = true;
             this.colExport52.VisibleIndex = 47;
             this.colExport52.Width = 20;
             // 
             // colExport53
             // 
-            this.colExport53.Caption = global::Resources.StringTable.Get(2989);
-            this.colExport53.FieldName = global::Resources.StringTable.Get(2989);
-            this.colExport53.Name = global::Resources.StringTable.Get(124656);
+            this.colExport53.Caption = global::EmbeddedStrings.StringTable.GetString(2989);
+            this.colExport53.FieldName = global::EmbeddedStrings.StringTable.GetString(2989);
+            this.colExport53.Name = global::EmbeddedStrings.StringTable.GetString(124656);
             this.colExport53.Visible = true;
             this.colExport53.VisibleIndex = 48;
             // 
             // colExport54
             // 
-            this.colExport54.Caption = global::Resources.StringTable.Get(29087);
-            this.colExport54.FieldName = global::Resources.StringTable.Get(29087);
-            this.colExport54.Name = global::Resources.StringTable.Get(124021);
+            this.colExport54.Caption = global::EmbeddedStrings.StringTable.GetString(29087);
+            this.colExport54.FieldName = global::EmbeddedStrings.StringTable.GetString(29087);
+            this.colExport54.Name = global::EmbeddedStrings.StringTable.GetString(124021);
             this.colExport54.Visible = true;
             this.colExport54.VisibleIndex = 49;
             this.colExport54.Width = 20;
             // 
             // colExport55
             // 
-            this.colExport55.Caption = global::Resources.StringTable.Get(121294);
-            this.colExport55.FieldName = global::Resources.StringTable.Get(116835);
-            this.colExport55.Name = global::Resources.StringTable.Get(121863);
+            this.colExport55.Caption = global::EmbeddedStrings.StringTable.GetString(121294);
+            this.colExport55.FieldName = global::EmbeddedStrings.StringTable.GetString(116835);
+            this.colExport55.Name = global::EmbeddedStrings.StringTable.GetString(121863);
             this.colExport55.Visible = true;
             this.colExport55.VisibleIndex = 50;
             this.colExport55.Width = 20;
             // 
             // colExport56
             // 
-            this.colExport56.Caption = global::Resources.StringTable.Get(116812);
-            this.colExport56.FieldName = global::Resources.StringTable.Get(116812);
-            this.colExport56.Name = global::Resources.StringTable.Get(124065);
+            this.colExport56.Caption = global::EmbeddedStrings.StringTable.GetString(116812);
+            this.colExport56.FieldName = global::EmbeddedStrings.StringTable.GetString(116812);
+            this.colExport56.Name = global::EmbeddedStrings.StringTable.GetString(124065);
             this.colExport56.Visible = true;
             this.colExport56.VisibleIndex = 51;
             this.colExport56.Width = 20;
             // 
             // colExport57
             // 
-            this.colExport57.Caption = global::Resources.StringTable.Get(117002);
-            this.colExport57.FieldName = global::Resources.StringTable.Get(117002);
-            this.colExport57.Name = global::Resources.StringTable.Get(124107);
+            this.colExport57.Caption = global::EmbeddedStrings.StringTable.GetString(117002);
+            this.colExport57.FieldName = global::EmbeddedStrings.StringTable.GetString(117002);
+            this.colExport57.Name = global::EmbeddedStrings.StringTable.GetString(124107);
             this.colExport57.Visible = true;
             this.colExport57.VisibleIndex = 52;
             this.colExport57.Width = 20;
             // 
             // colExport58
             // 
-            this.colExport58.Caption = global::Resources.StringTable.Get(117027);
-            this.colExport58.FieldName = global::Resources.StringTable.Get(117027);
-            this.colExport58.Name = global::Resources.StringTable.Get(124151);
+            this.colExport58.Caption = global::EmbeddedStrings.StringTable.GetString(117027);
+            this.colExport58.FieldName = global::EmbeddedStrings.StringTable.GetString(117027);
+            this.colExport58.Name = global::EmbeddedStrings.StringTable.GetString(124151);
             this.colExport58.Visible = true;
             this.colExport58.VisibleIndex = 53;
             this.colExport58.Width = 20;
             // 
             // colExport59
             // 
-            this.colExport59.Caption = global::Resources.StringTable.Get(117052);
-            this.colExport59.FieldName = global::Resources.StringTable.Get(117052);
-            this.colExport59.Name = global::Resources.StringTable.Get(124356);
+            this.colExport59.Caption = global::EmbeddedStrings.StringTable.GetString(117052);
+            this.colExport59.FieldName = global::EmbeddedStrings.StringTable.GetString(117052);
+            this.colExport59.Name = global::EmbeddedStrings.StringTable.GetString(124356);
             this.colExport59.Visible = true;
             this.colExport59.VisibleIndex = 54;
             this.colExport59.Width = 20;
             // 
             // colExport60
             // 
-            this.colExport60.Caption = global::Resources.StringTable.Get(117077);
-            this.colExport60.FieldName = global::Resources.StringTable.Get(117077);
-            this.colExport60.Name = global::Resources.StringTable.Get(124406);
+            this.colExport60.Caption = global::EmbeddedStrings.StringTable.GetString(117077);
+            this.colExport60.FieldName = global::EmbeddedStrings.StringTable.GetString(117077);
+            this.colExport60.Name = global::EmbeddedStrings.StringTable.GetString(124406);
             this.colExport60.Visible = true;
             this.colExport60.VisibleIndex = 55;
             this.colExport60.Width = 20;
             // 
             // colExport61
             // 
-            this.colExport61.Caption = global::Resources.StringTable.Get(117102);
-            this.colExport61.FieldName = global::Resources.StringTable.Get(117102);
-            this.colExport61.Name = global::Resources.StringTable.Get(124483);
+            this.colExport61.Caption = global::EmbeddedStrings.StringTable.GetString(117102);
+            this.colExport61.FieldName = global::EmbeddedStrings.StringTable.GetString(117102);
+            this.colExport61.Name = global::EmbeddedStrings.StringTable.GetString(124483);
             this.colExport61.Visible = true;
             this.colExport61.VisibleIndex = 56;
             this.colExport61.Width = 20;
             // 
             // colExport62
             // 
-            this.colExport62.Caption = global::Resources.StringTable.Get(112228);
-            this.colExport62.FieldName = global::Resources.StringTable.Get(112228);
-            this.colExport62.Name = global::Resources.StringTable.Get(124508);
+            this.colExport62.Caption = global::EmbeddedStrings.StringTable.GetString(112228);
+            this.colExport62.FieldName = global::EmbeddedStrings.StringTable.GetString(112228);
+            this.colExport62.Name = global::EmbeddedStrings.StringTable.GetString(124508);
             this.colExport62.Visible = true;
             this.colExport62.VisibleIndex = 57;
             this.colExport62.Width = 20;
             // 
             // colExport63
             // 
-            this.colExport63.Caption = global::Resources.StringTable.Get(112267);
-            this.colExport63.FieldName = global::Resources.StringTable.Get(112267);
-            this.colExport63.Name = global::Resources.StringTable.Get(124533);
+            this.colExport63.Caption = global::EmbeddedStrings.StringTable.GetString(112267);
+            this.colExport63.FieldName = global::EmbeddedStrings.StringTable.GetString(112267);
+            this.colExport63.Name = global::EmbeddedStrings.StringTable.GetString(124533);
             this.colExport63.Visible = true;
             this.colExport63.VisibleIndex = 58;
             this.colExport63.Width = 20;
             // 
             // colExport64
             // 
-            this.colExport64.Caption = global::Resources.StringTable.Get(112351);
-            this.colExport64.FieldName = global::Resources.StringTable.Get(112351);
-            this.colExport64.Name = global::Resources.StringTable.Get(124558);
+            this.colExport64.Caption = global::EmbeddedStrings.StringTable.GetString(112351);
+            this.colExport64.FieldName = global::EmbeddedStrings.StringTable.GetString(112351);
+            this.colExport64.Name = global::EmbeddedStrings.StringTable.GetString(124558);
             this.colExport64.Visible = true;
             this.colExport64.VisibleIndex = 59;
             this.colExport64.Width = 20;
             // 
             // colExport65
             // 
-            this.colExport65.Caption = global::Resources.StringTable.Get(34424);
-            this.colExport65.FieldName = global::Resources.StringTable.Get(34424);
-            this.colExport65.Name = global::Resources.StringTable.Get(124583);
+            this.colExport65.Caption = global::EmbeddedStrings.StringTable.GetString(34424);
+            this.colExport65.FieldName = global::EmbeddedStrings.StringTable.GetString(34424);
+            this.colExport65.Name = global::EmbeddedStrings.StringTable.GetString(124583);
             this.colExport65.Visible = true;
             this.colExport65.VisibleIndex = 60;
             this.colExport65.Width = 20;
             // 
             // colExport66
             // 
-            this.colExport66.Caption = global::Resources.StringTable.Get(112482);
-            this.colExport66.FieldName = global::Resources.StringTable.Get(112482);
-            this.colExport66.Name = global::Resources.StringTable.Get(124608);
+            this.colExport66.Caption = global::EmbeddedStrings.StringTable.GetString(112482);
+            this.colExport66.FieldName = global::EmbeddedStrings.StringTable.GetString(112482);
+            this.colExport66.Name = global::EmbeddedStrings.StringTable.GetString(124608);
             this.colExport66.Visible = true;
             this.colExport66.VisibleIndex = 61;
             this.colExport66.Width = 20;
             // 
             // colExport67
             // 
-            this.colExport67.Caption = global::Resources.StringTable.Get(34433);
-            this.colExport67.FieldName = global::Resources.StringTable.Get(34433);
-            this.colExport67.Name = global::Resources.StringTable.Get(124919);
+            this.colExport67.Caption = global::EmbeddedStrings.StringTable.GetString(34433);
+            this.colExport67.FieldName = global::EmbeddedStrings.StringTable.GetString(34433);
+            this.colExport67.Name = global::EmbeddedStrings.StringTable.GetString(124919);
             this.colExport67.Visible = true;
             this.colExport67.VisibleIndex = 62;
             this.colExport67.Width = 20;
             // 
             // colExport68
             // 
-            this.colExport68.Caption = global::Resources.StringTable.Get(38585);
-            this.colExport68.FieldName = global::Resources.StringTable.Get(38585);
-            this.colExport68.Name = global::Resources.StringTable.Get(124944);
+            this.colExport68.Caption = global::EmbeddedStrings.StringTable.GetString(38585);
+            this.colExport68.FieldName = global::EmbeddedStrings.StringTable.GetString(38585);
+            this.colExport68.Name = global::EmbeddedStrings.StringTable.GetString(124944);
             this.colExport68.Visible = true;
             this.colExport68.VisibleIndex = 63;
             this.colExport68.Width = 20;
             // 
             // colExport69
             // 
-            this.colExport69.Caption = global::Resources.StringTable.Get(112662);
-            this.colExport69.FieldName = global::Resources.StringTable.Get(112662);
-            this.colExport69.Name = global::Resources.StringTable.Get(124969);
+            this.colExport69.Caption = global::EmbeddedStrings.StringTable.GetString(112662);
+            this.colExport69.FieldName = global::EmbeddedStrings.StringTable.GetString(112662);
+            this.colExport69.Name = global::EmbeddedStrings.StringTable.GetString(124969);
             this.colExport69.Visible = true;
             this.colExport69.VisibleIndex = 64;
             this.colExport69.Width = 20;
             // 
             // colExport70
             // 
-            this.colExport70.Caption = global::Resources.StringTable.Get(112796);
-            this.colExport70.FieldName = global::Resources.StringTable.Get(112796);
-            this.colExport70.Name = global::Resources.StringTable.Get(124994);
+            this.colExport70.Caption = global::EmbeddedStrings.StringTable.GetString(112796);
+            this.colExport70.FieldName = global::EmbeddedStrings.StringTable.GetString(112796);
+            this.colExport70.Name = global::EmbeddedStrings.StringTable.GetString(124994);
             this.colExport70.Visible = true;
             this.colExport70.VisibleIndex = 65;
             this.colExport70.Width = 20;
             // 
             // colExport71
             // 
-            this.colExport71.Caption = global::Resources.StringTable.Get(112918);
-            this.colExport71.FieldName = global::Resources.StringTable.Get(112918);
-            this.colExport71.Name = global::Resources.StringTable.Get(125019);
+            this.colExport71.Caption = global::EmbeddedStrings.StringTable.GetString(112918);
+            this.colExport71.FieldName = global::EmbeddedStrings.StringTable.GetString(112918);
+            this.colExport71.Name = global::EmbeddedStrings.StringTable.GetString(125019);
             this.colExport71.Visible = true;
             this.colExport71.VisibleIndex = 66;
             this.colExport71.Width = 20;
             // 
             // colExport72
             // 
-            this.colExport72.Caption = global::Resources.StringTable.Get(112970);
-            this.colExport72.FieldName = global::Resources.StringTable.Get(112970);
-            this.colExport72.Name = global::Resources.StringTable.Get(123666);
+            this.colExport72.Caption = global::EmbeddedStrings.StringTable.GetString(112970);
+            this.colExport72.FieldName = global::EmbeddedStrings.StringTable.GetString(112970);
+            this.colExport72.Name = global::EmbeddedStrings.StringTable.GetString(123666);
             this.colExport72.Visible = true;
             this.colExport72.VisibleIndex = 67;
             this.colExport72.Width = 20;
             // 
             // colExport73
             // 
-            this.colExport73.Caption = global::Resources.StringTable.Get(113079);
-            this.colExport73.FieldName = global::Resources.StringTable.Get(113079);
-            this.colExport73.Name = global::Resources.StringTable.Get(122176);
+            this.colExport73.Caption = global::EmbeddedStrings.StringTable.GetString(113079);
+            this.colExport73.FieldName = global::EmbeddedStrings.StringTable.GetString(113079);
+            this.colExport73.Name = global::EmbeddedStrings.StringTable.GetString(122176);
             this.colExport73.Visible = true;
             this.colExport73.VisibleIndex = 68;
             this.colExport73.Width = 67;
             // 
             // colExport74
             // 
-            this.colExport74.Caption = global::Resources.StringTable.Get(6789);
-            this.colExport74.FieldName = global::Resources.StringTable.Get(6789);
-            this.colExport74.Name = global::Resources.StringTable.Get(125044);
+            this.colExport74.Caption = global::EmbeddedStrings.StringTable.GetString(6789);
+            this.colExport74.FieldName = global::EmbeddedStrings.StringTable.GetString(6789);
+            this.colExport74.Name = global::EmbeddedStrings.StringTable.GetString(125044);
             this.colExport74.Visible = true;
             this.colExport74.VisibleIndex = 69;
             this.colExport74.Width = 20;
             // 
             // colExport75
             // 
-            this.colExport75.Caption = global::Resources.StringTable.Get(6806);
-            this.colExport75.FieldName = global::Resources.StringTable.Get(6806);
-            this.colExport75.Name = global::Resources.StringTable.Get(125069);
+            this.colExport75.Caption = global::EmbeddedStrings.StringTable.GetString(6806);
+            this.colExport75.FieldName = global::EmbeddedStrings.StringTable.GetString(6806);
+            this.colExport75.Name = global::EmbeddedStrings.StringTable.GetString(125069);
             this.colExport75.Visible = true;
             this.colExport75.VisibleIndex = 70;
             this.colExport75.Width = 20;
             // 
             // colExport76
             // 
-            this.colExport76.Caption = global::Resources.StringTable.Get(113293);
-            this.colExport76.FieldName = global::Resources.StringTable.Get(113318);
-            this.colExport76.Name = global::Resources.StringTable.Get(124894);
+            this.colExport76.Caption = global::EmbeddedStrings.StringTable.GetString(113293);
+            this.colExport76.FieldName = global::EmbeddedStrings.StringTable.GetString(113318);
+            this.colExport76.Name = global::EmbeddedStrings.StringTable.GetString(124894);
             this.colExport76.Visible = true;
             this.colExport76.VisibleIndex = 71;
             this.colExport76.Width = 20;
             // 
             // colExport77
             // 
-            this.colExport77.Caption = global::Resources.StringTable.Get(113366);
-            this.colExport77.FieldName = global::Resources.StringTable.Get(113391);
-            this.colExport77.Name = global::Resources.StringTable.Get(122226);
+            this.colExport77.Caption = global::EmbeddedStrings.StringTable.GetString(113366);
+            this.colExport77.FieldName = global::EmbeddedStrings.StringTable.GetString(113391);
+            this.colExport77.Name = global::EmbeddedStrings.StringTable.GetString(122226);
             this.colExport77.Visible = true;
             this.colExport77.VisibleIndex = 72;
             this.colExport77.Width = 20;
             // 
             // colExport78
             // 
-            this.colExport78.Caption = global::Resources.StringTable.Get(601636);
-            this.colExport78.FieldName = global::Resources.StringTable.Get(3270);
-            this.colExport78.Name = global::Resources.StringTable.Get(121913);
+            this.colExport78.Caption = global::EmbeddedStrings.StringTable.GetString(601636);
+            this.colExport78.FieldName = global::EmbeddedStrings.StringTable.GetString(3270);
+            this.colExport78.Name = global::EmbeddedStrings.StringTable.GetString(121913);
             this.colExport78.Visible = true;
             this.colExport78.VisibleIndex = 73;
             // 
             // colExport79
             // 
-            this.colExport79.Caption = global::Resources.StringTable.Get(601663);
-            this.colExport79.FieldName = global::Resources.StringTable.Get(3270);
-            this.colExport79.Name = global::Resources.StringTable.Get(121940);
+            this.colExport79.Caption = global::EmbeddedStrings.StringTable.GetString(601663);
+            this.colExport79.FieldName = global::EmbeddedStrings.StringTable.GetString(3270);
+            this.colExport79.Name = global::EmbeddedStrings.StringTable.GetString(121940);
             this.colExport79.Visible = true;
             this.colExport79.VisibleIndex = 74;
             // 
@@ -1599,9 +1599,9 @@ namespace ObveTra
             this.Controls.Add(this.gridMain);
             this.Controls.Add(this.pnlTop);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
-            this.Icon = ((System.Drawing.Icon)(resources.GetObject(global::Resources.StringTable.Get(1459))));
-            this.Name = global::Resources.StringTable.Get(277026);
-            this.Text = global::Resources.StringTable.Get(6649);
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject(global::EmbeddedStrings.StringTable.GetString(1459))));
+            this.Name = global::EmbeddedStrings.StringTable.GetString(277026);
+            this.Text = global::EmbeddedStrings.StringTable.GetString(6649);
             ((System.ComponentModel.ISupportInitialize)(this.dtTo.Properties.VistaTimeProperties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dtTo.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dtFrom.Properties.VistaTimeProperties)).EndInit();

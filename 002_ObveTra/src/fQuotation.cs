@@ -19,31 +19,31 @@ namespace ObveTra
             try
             {
                 this.c36abe1f25fa48dc0817896a0bb6e9103.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-                this.c36abe1f25fa48dc0817896a0bb6e9103.DisplayFormat.FormatString = GV.myDateFormat;
+                this.c36abe1f25fa48dc0817896a0bb6e9103.DisplayFormat.FormatString = GlobalVariable.DateFormat;
                 this.c4e7ffb5d689c55cb6d0fc9cd5c0d79b3.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-                this.c4e7ffb5d689c55cb6d0fc9cd5c0d79b3.DisplayFormat.FormatString = GV.myDateFormat;
+                this.c4e7ffb5d689c55cb6d0fc9cd5c0d79b3.DisplayFormat.FormatString = GlobalVariable.DateFormat;
                 this.c1a06488334eccbeb13ac749dc02833c6.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                this.c1a06488334eccbeb13ac749dc02833c6.DisplayFormat.FormatString = GV.myReportItemValueFormat;
+                this.c1a06488334eccbeb13ac749dc02833c6.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
                 this.c9381c2464a19aa6cfe7878ee5bce566e.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-                this.c9381c2464a19aa6cfe7878ee5bce566e.DisplayFormat.FormatString = GV.myDateFormat;
+                this.c9381c2464a19aa6cfe7878ee5bce566e.DisplayFormat.FormatString = GlobalVariable.DateFormat;
                 this.c22de2e0136ba4377d0a8946e299c3055.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-                this.c22de2e0136ba4377d0a8946e299c3055.DisplayFormat.FormatString = GV.myDateFormat;
+                this.c22de2e0136ba4377d0a8946e299c3055.DisplayFormat.FormatString = GlobalVariable.DateFormat;
                 this.c99ed44d82ba1ce261075bf41ca454c77.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-                this.c99ed44d82ba1ce261075bf41ca454c77.DisplayFormat.FormatString = GV.myDateFormat;
+                this.c99ed44d82ba1ce261075bf41ca454c77.DisplayFormat.FormatString = GlobalVariable.DateFormat;
                 this.ca62d9af6d80fe996276ef80e65530982.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                this.ca62d9af6d80fe996276ef80e65530982.DisplayFormat.FormatString = GV.myReportItemValueFormat;
+                this.ca62d9af6d80fe996276ef80e65530982.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
                 this.cf715a82d19ccf87747cda240a5969922.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                this.cf715a82d19ccf87747cda240a5969922.DisplayFormat.FormatString = GV.myReportItemValueFormat;
+                this.cf715a82d19ccf87747cda240a5969922.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
                 this.c132248c56cbe39988fce9b2cffacf5de.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                this.c132248c56cbe39988fce9b2cffacf5de.DisplayFormat.FormatString = GV.myReportItemValueFormat;
+                this.c132248c56cbe39988fce9b2cffacf5de.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
                 this.cc2ccacc963c02d15c7324b39496fcc05.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-                this.cc2ccacc963c02d15c7324b39496fcc05.DisplayFormat.FormatString = GV.myDateFormat;
+                this.cc2ccacc963c02d15c7324b39496fcc05.DisplayFormat.FormatString = GlobalVariable.DateFormat;
                 this.c27218dffbdaa9b90c9234aba0673916b.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
                 // These last two columns use the amount format, while the other numeric columns
                 // use the report item value format.
-                this.c27218dffbdaa9b90c9234aba0673916b.DisplayFormat.FormatString = GV.myAmountFormat;
+                this.c27218dffbdaa9b90c9234aba0673916b.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
                 this.c62e7fc8293951085607b80ea2f342f5c.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                this.c62e7fc8293951085607b80ea2f342f5c.DisplayFormat.FormatString = GV.myAmountFormat;
+                this.c62e7fc8293951085607b80ea2f342f5c.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 }
             catch (Exception ex)
             {

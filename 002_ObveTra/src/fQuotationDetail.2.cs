@@ -73,14 +73,14 @@ namespace ObveTra
                 this.c0c7123280c47afb2a85c143e97372d9c = settingInfo.TaxationFormula;
                 // The percent is formatted with PercentFormat, so with TaxPercentTotal 7 the label
                 // ends in "(7%)" or "(7.00%)", depending on that format.
-                this.ce15366335c61a79811069f5e431f3f1a.Text = this.c76ece0c9999e621198cf1b84175bb469 + " (" + settingInfo.TaxPercentTotal.ToString(CurrencyFormat.PercentFormat) + "%)";
+                this.ce15366335c61a79811069f5e431f3f1a.Text = this.c76ece0c9999e621198cf1b84175bb469 + " (" + settingInfo.TaxPercentTotal.ToString(GlobalVariable.PercentageFormat) + "%)";
                 this.caada19a63aac1e196885bea36652d128 = settingInfo.TaxPercentTotal;
                 // Formats are set before the saved layout is restored, and the layout is applied
                 // on top of them.
                 FormatGrid();
                 // Each user has a separate layout file; if the file does not exist, the layout
                 // from the designer stays.
-                string layoutPath = CurrencyFormat.FolderAppData + @"\fQuotationDetail_" + CurrencyFormat.UserName.ToString() + ".xml";
+                string layoutPath = GlobalVariable.AppPath + @"\fQuotationDetail_" + CurrencyFormat.UserName.ToString() + ".xml";
                 if (System.IO.File.Exists(layoutPath))
                     ccad23572a7d9d8d7343897066c4e00c4.RestoreLayoutFromXml(layoutPath);
                 InitTax();
@@ -88,16 +88,16 @@ namespace ObveTra
                 // Only the date part is kept, so both date fields start at midnight of the same
                 // day.
                 DateTime d = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
-                c28b1c868dfdf31bc9451848ed3725836.Properties.EditMask = CurrencyFormat.ShortDateFormat;
+                c28b1c868dfdf31bc9451848ed3725836.Properties.EditMask = GlobalVariable.DateFormat;
                 c28b1c868dfdf31bc9451848ed3725836.DateTime = d;
-                ceea32b861682577579dff5fd71cd5bc4.Properties.EditMask = CurrencyFormat.ShortDateFormat;
+                ceea32b861682577579dff5fd71cd5bc4.Properties.EditMask = GlobalVariable.DateFormat;
                 ceea32b861682577579dff5fd71cd5bc4.DateTime = d;
                 UpdateGridSource();
 
 
                 // Zero is formatted once with the edit format, so the empty totals look the same
                 // as totals entered by the user.
-                string zero = (0m).ToString(CurrencyFormat.MainCurrencyEditFormat);
+                string zero = (0m).ToString(GlobalVariable.AmountFormat);
                 c5d601ca8623593a29925891272d8cfa2.Text = zero;
                 ccec77c06dc89bd7d1488ff867db5fa17.Text = zero;
                 c0e5843a8e8641e5769bf7a51acb75e1f.Text = zero;
@@ -137,12 +137,12 @@ namespace ObveTra
         {
             try
             {
-                string currencyFormat = CurrencyFormat.MainCurrencyFormat;
+                string currencyFormat = GlobalVariable.AmountFormat;
                 cb1c16ac30c49f7d3994f8a14cc244a49.DisplayFormat.FormatType = FormatType.Numeric;
                 cb1c16ac30c49f7d3994f8a14cc244a49.DisplayFormat.FormatString = currencyFormat;
 
                 cc974e1de8a6bf63ffc13399937b935f6.DisplayFormat.FormatType = FormatType.Numeric;
-                cc974e1de8a6bf63ffc13399937b935f6.DisplayFormat.FormatString = CurrencyFormat.UnitPriceFormat;
+                cc974e1de8a6bf63ffc13399937b935f6.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 
                 ce62c3cc62e80441e8ae213fbe5e33d04.DisplayFormat.FormatType = FormatType.Numeric;
                 ce62c3cc62e80441e8ae213fbe5e33d04.DisplayFormat.FormatString = currencyFormat;
@@ -150,7 +150,7 @@ namespace ObveTra
                 cebac09ab74c1cc620d3512f762367fa4.DisplayFormat.FormatType = FormatType.Numeric;
                 // Cost columns use CostFormat and unit price uses UnitPriceFormat; the other
                 // amount columns share the main currency format.
-                cebac09ab74c1cc620d3512f762367fa4.DisplayFormat.FormatString = CurrencyFormat.CostFormat;
+                cebac09ab74c1cc620d3512f762367fa4.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 
                 c2e10d5df868c18348fb2a57eda4e32c8.DisplayFormat.FormatType = FormatType.Numeric;
                 c2e10d5df868c18348fb2a57eda4e32c8.DisplayFormat.FormatString = currencyFormat;
@@ -165,10 +165,10 @@ namespace ObveTra
                 cd2d8b25e4c7bfa48f9c661c88c7cb032.DisplayFormat.FormatString = currencyFormat;
 
                 c5209471fcb4b1debfabe85e30ffc2683.DisplayFormat.FormatType = FormatType.Numeric;
-                c5209471fcb4b1debfabe85e30ffc2683.DisplayFormat.FormatString = CurrencyFormat.CostFormat;
+                c5209471fcb4b1debfabe85e30ffc2683.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 
                 c5a8a1110e724a7f2af69fef6b4fc767d.DisplayFormat.FormatType = FormatType.Numeric;
-                c5a8a1110e724a7f2af69fef6b4fc767d.DisplayFormat.FormatString = CurrencyFormat.CostFormat;
+                c5a8a1110e724a7f2af69fef6b4fc767d.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
             }
             catch (Exception ex)
             {

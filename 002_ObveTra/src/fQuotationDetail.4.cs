@@ -308,18 +308,18 @@ namespace ObveTra
                 txtOrderNo.Text = oQuotationInfo.OrderNo;
                 oCommonFunction.SetComboBoxValueHandleInactive(cboSales, oQuotationInfo.SalesID.ToString(), oQuotationInfo.SalesName);
 
-                txtSubTotal.Text = oQuotationInfo.SubTotal.ToString(Formats.Amount);
-                txtDiscount.Text = oQuotationInfo.Discount.ToString(Formats.Amount);
-                txtTax1.Text = oQuotationInfo.TotalTax1.ToString(Formats.Amount);
-                txtTax2.Text = oQuotationInfo.TotalTax2.ToString(Formats.Amount);
-                txtTax3.Text = oQuotationInfo.TotalTax3.ToString(Formats.Amount);
-                txtTax4.Text = oQuotationInfo.TotalTax4.ToString(Formats.Amount);
-                txtTax5.Text = oQuotationInfo.TotalTax5.ToString(Formats.Amount);
-                txtAdditionalDiscount.Text = oQuotationInfo.AdditionalDiscount.ToString(Formats.Amount);
-                txtShipping.Text = oQuotationInfo.Shipping.ToString(Formats.Amount);
-                txtTaxAmount.Text = oQuotationInfo.TaxAmount.ToString(Formats.Amount);
-                txtTotal.Text = oQuotationInfo.Total.ToString(Formats.Amount);
-                txtTotalQuantity.Text = oQuotationInfo.TotalQuantity.ToString(Formats.Quantity);
+                txtSubTotal.Text = oQuotationInfo.SubTotal.ToString(GlobalVariable.AmountFormat);
+                txtDiscount.Text = oQuotationInfo.Discount.ToString(GlobalVariable.AmountFormat);
+                txtTax1.Text = oQuotationInfo.TotalTax1.ToString(GlobalVariable.AmountFormat);
+                txtTax2.Text = oQuotationInfo.TotalTax2.ToString(GlobalVariable.AmountFormat);
+                txtTax3.Text = oQuotationInfo.TotalTax3.ToString(GlobalVariable.AmountFormat);
+                txtTax4.Text = oQuotationInfo.TotalTax4.ToString(GlobalVariable.AmountFormat);
+                txtTax5.Text = oQuotationInfo.TotalTax5.ToString(GlobalVariable.AmountFormat);
+                txtAdditionalDiscount.Text = oQuotationInfo.AdditionalDiscount.ToString(GlobalVariable.AmountFormat);
+                txtShipping.Text = oQuotationInfo.Shipping.ToString(GlobalVariable.AmountFormat);
+                txtTaxAmount.Text = oQuotationInfo.TaxAmount.ToString(GlobalVariable.AmountFormat);
+                txtTotal.Text = oQuotationInfo.Total.ToString(GlobalVariable.AmountFormat);
+                txtTotalQuantity.Text = oQuotationInfo.TotalQuantity.ToString(GlobalVariable.QtyFormat);
 
                 txtNote.Text = oQuotationInfo.Note;
 

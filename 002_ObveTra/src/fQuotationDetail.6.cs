@@ -26,28 +26,28 @@ namespace ObveTra
                 {
                     return;
                 }
-                if (e.Column.Name == StringTable.Get(112284))
+                if (e.Column.Name == EmbeddedStrings.StringTable.GetString(112284))
                 {
-                    int inventoryId = commonFunction.GetInteger(gridViewDetail.GetRowCellValue(e.RowHandle, StringTable.Get(34543)).ToString());
+                    int inventoryId = commonFunction.GetInteger(gridViewDetail.GetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(34543)).ToString());
                     // An id of 0 means the typed code is not yet bound to a stock item. Only then
                     // is the catalogue searched. A row that already has an id keeps its values.
                     if (inventoryId == 0)
                     {
                         Inventory inventory = new Inventory();
-                        InventoryInfo inventoryInfo = inventory.GetByCode(gridViewDetail.GetRowCellValue(e.RowHandle, StringTable.Get(112267)).ToString());
+                        InventoryInfo inventoryInfo = inventory.GetByCode(gridViewDetail.GetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(112267)).ToString());
                         // GetByCode reports an unknown code with InventoryID 0. That case falls
                         // through to the offer to create the item.
                         if (inventoryInfo.InventoryID != 0)
                         {
                             isUpdating = true;
-                            gridViewDetail.SetFocusedRowCellValue(StringTable.Get(34543), inventoryInfo.InventoryID);
-                            gridViewDetail.SetFocusedRowCellValue(StringTable.Get(112351), inventoryInfo.Description);
-                            gridViewDetail.SetFocusedRowCellValue(StringTable.Get(34424), inventoryInfo.UOMName);
+                            gridViewDetail.SetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(34543), inventoryInfo.InventoryID);
+                            gridViewDetail.SetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(112351), inventoryInfo.Description);
+                            gridViewDetail.SetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(34424), inventoryInfo.UOMName);
                             // A quantity of zero or blank is raised to 1. Without this, the amount
                             // computed below would be 0.
-                            if (commonFunction.GetDecimalQuantity(gridViewDetail.GetFocusedRowCellValue(StringTable.Get(34433)).ToString()) == 0)
+                            if (commonFunction.GetDecimalQuantity(gridViewDetail.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(34433)).ToString()) == 0)
                             {
-                                gridViewDetail.SetFocusedRowCellValue(StringTable.Get(34433), 1d);
+                                gridViewDetail.SetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(34433), 1d);
                             }
                             decimal unitPrice = 0;
                             // Level 0 takes the base unit price, and levels 1 to 5 take the
@@ -73,20 +73,20 @@ namespace ObveTra
                                     unitPrice = inventoryInfo.PriceLevel5;
                                     break;
                             }
-                            gridViewDetail.SetFocusedRowCellValue(StringTable.Get(112482), unitPrice.ToString());
-                            gridViewDetail.SetFocusedRowCellValue(StringTable.Get(113199), inventoryInfo.DefaultTax.ToString());
-                            gridViewDetail.SetFocusedRowCellValue(StringTable.Get(6806), inventoryInfo.DefaultTax2.ToString());
-                            decimal quantity = commonFunction.GetDecimalQuantity(StringTable.Get(931));
+                            gridViewDetail.SetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(112482), unitPrice.ToString());
+                            gridViewDetail.SetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(113199), inventoryInfo.DefaultTax.ToString());
+                            gridViewDetail.SetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(6806), inventoryInfo.DefaultTax2.ToString());
+                            decimal quantity = commonFunction.GetDecimalQuantity(EmbeddedStrings.StringTable.GetString(931));
                             // The product is rounded by formatting with AmountFormat and parsing
                             // the text back. With a two-decimal format, 2.50 * 3.333 = 8.3325 is
                             // stored as 8.33. The parse uses the same culture as the formatting.
-                            decimal amount = decimal.Parse((unitPrice * quantity).ToString(AppSettings.AmountFormat));
-                            gridViewDetail.SetRowCellValue(e.RowHandle, StringTable.Get(38585), amount);
-                            gridViewDetail.SetRowCellValue(e.RowHandle, StringTable.Get(112918), amount);
+                            decimal amount = decimal.Parse((unitPrice * quantity).ToString(GlobalVariable.AmountFormat));
+                            gridViewDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(38585), amount);
+                            gridViewDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(112918), amount);
                             // Discount percent and discount amount are reset. Gross amount and net
                             // amount therefore start equal, as set just above.
-                            gridViewDetail.SetFocusedRowCellValue(StringTable.Get(112662), 0);
-                            gridViewDetail.SetFocusedRowCellValue(StringTable.Get(112796), 0);
+                            gridViewDetail.SetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(112662), 0);
+                            gridViewDetail.SetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(112796), 0);
                             CalculateRowTax(e.RowHandle);
                             SetColumnValues(e.RowHandle, 1, inventoryInfo.ColumnValue1, inventoryInfo.ColumnValue2, inventoryInfo.ColumnValue3, inventoryInfo.ColumnValue4, inventoryInfo.ColumnValue5);
                             SetColumnValues(e.RowHandle, 2, inventoryInfo.ColumnValue1, inventoryInfo.ColumnValue2, inventoryInfo.ColumnValue3, inventoryInfo.ColumnValue4, inventoryInfo.ColumnValue5);
@@ -107,43 +107,43 @@ namespace ObveTra
                                 if (inventoryMessageBox.DialogResult == DialogResult.Yes)
                                 {
                                     fInventoryAdd inventoryAdd = new fInventoryAdd();
-                                    inventoryAdd.txtCode.Text = gridViewDetail.GetFocusedRowCellValue(StringTable.Get(112267)).ToString();
-                                    inventoryAdd.txtDescription.Text = gridViewDetail.GetFocusedRowCellValue(StringTable.Get(112351)).ToString();
-                                    if (gridViewDetail.GetFocusedRowCellValue(StringTable.Get(112482)).ToString() != "")
+                                    inventoryAdd.txtCode.Text = gridViewDetail.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(112267)).ToString();
+                                    inventoryAdd.txtDescription.Text = gridViewDetail.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(112351)).ToString();
+                                    if (gridViewDetail.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(112482)).ToString() != "")
                                     {
-                                        inventoryAdd.txtUnitPrice.Text = gridViewDetail.GetFocusedRowCellValue(StringTable.Get(112482)).ToString();
+                                        inventoryAdd.txtUnitPrice.Text = gridViewDetail.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(112482)).ToString();
                                     }
                                     DialogResult dialogResult = inventoryAdd.ShowDialog();
                                     if (inventoryAdd.DialogResult == DialogResult.Yes)
                                     {
                                         isUpdating = true;
-                                        gridViewDetail.SetFocusedRowCellValue(StringTable.Get(112267), inventoryAdd.txtCode.Text);
-                                        gridViewDetail.SetFocusedRowCellValue(StringTable.Get(34543), inventoryAdd.InventoryID.ToString());
-                                        gridViewDetail.SetFocusedRowCellValue(StringTable.Get(112351), inventoryAdd.txtDescription.Text);
+                                        gridViewDetail.SetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(112267), inventoryAdd.txtCode.Text);
+                                        gridViewDetail.SetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(34543), inventoryAdd.InventoryID.ToString());
+                                        gridViewDetail.SetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(112351), inventoryAdd.txtDescription.Text);
                                         // The unit is copied only when the dialog's selection
                                         // differs from the marker value. Otherwise the row keeps
                                         // its current unit.
-                                        if (inventoryAdd.cboUOM.EditValue.ToString() != StringTable.Get(3320))
+                                        if (inventoryAdd.cboUOM.EditValue.ToString() != EmbeddedStrings.StringTable.GetString(3320))
                                         {
-                                            gridViewDetail.SetFocusedRowCellValue(StringTable.Get(34424), inventoryAdd.cboUOM.Text);
+                                            gridViewDetail.SetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(34424), inventoryAdd.cboUOM.Text);
                                         }
-                                        if (commonFunction.GetDecimalQuantity(gridViewDetail.GetFocusedRowCellValue(StringTable.Get(34433)).ToString()) == 0)
+                                        if (commonFunction.GetDecimalQuantity(gridViewDetail.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(34433)).ToString()) == 0)
                                         {
-                                            gridViewDetail.SetFocusedRowCellValue(StringTable.Get(34433), 1d);
+                                            gridViewDetail.SetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(34433), 1d);
                                         }
-                                        gridViewDetail.SetFocusedRowCellValue(StringTable.Get(112482), inventoryAdd.txtUnitPrice.Text);
-                                        gridViewDetail.SetFocusedRowCellValue(StringTable.Get(113199), inventoryAdd.cboDefaultTax.EditValue.ToString());
-                                        gridViewDetail.SetFocusedRowCellValue(StringTable.Get(6806), inventoryAdd.cboDefaultTax2.EditValue.ToString());
+                                        gridViewDetail.SetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(112482), inventoryAdd.txtUnitPrice.Text);
+                                        gridViewDetail.SetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(113199), inventoryAdd.cboDefaultTax.EditValue.ToString());
+                                        gridViewDetail.SetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(6806), inventoryAdd.cboDefaultTax2.EditValue.ToString());
                                         // Price and quantity are read back from the grid after
                                         // being written as text. The amount is then computed from
                                         // the values the row actually holds.
-                                        decimal newUnitPrice = commonFunction.GetDecimal(gridViewDetail.GetFocusedRowCellValue(StringTable.Get(112482)).ToString());
-                                        decimal newQuantity = commonFunction.GetDecimalQuantity(gridViewDetail.GetFocusedRowCellValue(StringTable.Get(34433)).ToString());
-                                        decimal newAmount = decimal.Parse((newUnitPrice * newQuantity).ToString(AppSettings.AmountFormat));
-                                        gridViewDetail.SetRowCellValue(e.RowHandle, StringTable.Get(38585), newAmount);
-                                        gridViewDetail.SetRowCellValue(e.RowHandle, StringTable.Get(112918), newAmount);
-                                        gridViewDetail.SetFocusedRowCellValue(StringTable.Get(112662), 0);
-                                        gridViewDetail.SetFocusedRowCellValue(StringTable.Get(112796), 0);
+                                        decimal newUnitPrice = commonFunction.GetDecimal(gridViewDetail.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(112482)).ToString());
+                                        decimal newQuantity = commonFunction.GetDecimalQuantity(gridViewDetail.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(34433)).ToString());
+                                        decimal newAmount = decimal.Parse((newUnitPrice * newQuantity).ToString(GlobalVariable.AmountFormat));
+                                        gridViewDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(38585), newAmount);
+                                        gridViewDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(112918), newAmount);
+                                        gridViewDetail.SetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(112662), 0);
+                                        gridViewDetail.SetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(112796), 0);
                                         CalculateRowTax(e.RowHandle);
                                         isUpdating = false;
                                         CalculateTotal();
@@ -154,35 +154,35 @@ namespace ObveTra
                         }
                     }
                 }
-                if (e.Column.Name == StringTable.Get(112501) || e.Column.Name == StringTable.Get(112549))
+                if (e.Column.Name == EmbeddedStrings.StringTable.GetString(112501) || e.Column.Name == EmbeddedStrings.StringTable.GetString(112549))
                 {
-                    decimal unitPrice = commonFunction.GetDecimal(gridViewDetail.GetRowCellValue(e.RowHandle, StringTable.Get(112482)).ToString());
-                    decimal quantity = commonFunction.GetDecimalQuantity(gridViewDetail.GetRowCellValue(e.RowHandle, StringTable.Get(34433)).ToString());
-                    decimal amount = decimal.Parse((unitPrice * quantity).ToString(AppSettings.AmountFormat));
+                    decimal unitPrice = commonFunction.GetDecimal(gridViewDetail.GetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(112482)).ToString());
+                    decimal quantity = commonFunction.GetDecimalQuantity(gridViewDetail.GetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(34433)).ToString());
+                    decimal amount = decimal.Parse((unitPrice * quantity).ToString(GlobalVariable.AmountFormat));
                     // The gross amount is written under the flag, and the flag is dropped before
                     // the discount is read. The discount is then recomputed from the new gross in
                     // this same call.
                     isUpdating = true;
-                    gridViewDetail.SetRowCellValue(e.RowHandle, StringTable.Get(38585), amount);
+                    gridViewDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(38585), amount);
                     isUpdating = false;
-                    decimal discountPercent = commonFunction.GetDecimalPercentage(gridViewDetail.GetRowCellValue(e.RowHandle, StringTable.Get(112662)).ToString());
+                    decimal discountPercent = commonFunction.GetDecimalPercentage(gridViewDetail.GetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(112662)).ToString());
                     // Discount is a percent of the gross amount, rounded to AmountFormat. For
                     // example, 10% of 250.00 gives 25.00, and net is 250.00 - 25.00 = 225.00.
-                    decimal discountAmount = commonFunction.GetDecimal((discountPercent / new decimal(100) * amount).ToString(AppSettings.AmountFormat));
+                    decimal discountAmount = commonFunction.GetDecimal((discountPercent / new decimal(100) * amount).ToString(GlobalVariable.AmountFormat));
                     decimal netAmount = amount - discountAmount;
                     isUpdating = true;
-                    gridViewDetail.SetRowCellValue(e.RowHandle, StringTable.Get(112796), discountAmount);
-                    gridViewDetail.SetRowCellValue(e.RowHandle, StringTable.Get(112918), netAmount);
+                    gridViewDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(112796), discountAmount);
+                    gridViewDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(112918), netAmount);
                     CalculateRowTax(e.RowHandle);
                     isUpdating = false;
                     CalculateTotal();
                 }
                 // Here the amount was edited directly. The unit price is derived backwards from
                 // it, and the existing discount percent is applied to the new amount.
-                if (e.Column.Name == StringTable.Get(112593))
+                if (e.Column.Name == EmbeddedStrings.StringTable.GetString(112593))
                 {
-                    decimal quantity = commonFunction.GetDecimalQuantity(gridViewDetail.GetRowCellValue(e.RowHandle, StringTable.Get(34433)).ToString());
-                    decimal amount = commonFunction.GetDecimal(gridViewDetail.GetRowCellValue(e.RowHandle, StringTable.Get(38585)).ToString());
+                    decimal quantity = commonFunction.GetDecimalQuantity(gridViewDetail.GetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(34433)).ToString());
+                    decimal amount = commonFunction.GetDecimal(gridViewDetail.GetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(38585)).ToString());
                     decimal unitPrice = 0;
                     // A zero quantity leaves the unit price at 0 instead of dividing by zero. The
                     // quotient is not rounded: 100.00 / 3 stores 33.333…
@@ -191,59 +191,59 @@ namespace ObveTra
                         unitPrice = amount / quantity;
                     }
                     isUpdating = true;
-                    gridViewDetail.SetRowCellValue(e.RowHandle, StringTable.Get(112482), unitPrice);
+                    gridViewDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(112482), unitPrice);
                     isUpdating = false;
-                    decimal discountPercent = commonFunction.GetDecimalPercentage(gridViewDetail.GetRowCellValue(e.RowHandle, StringTable.Get(112662)).ToString());
-                    decimal discountAmount = commonFunction.GetDecimal((discountPercent / new decimal(100) * amount).ToString(AppSettings.AmountFormat));
+                    decimal discountPercent = commonFunction.GetDecimalPercentage(gridViewDetail.GetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(112662)).ToString());
+                    decimal discountAmount = commonFunction.GetDecimal((discountPercent / new decimal(100) * amount).ToString(GlobalVariable.AmountFormat));
                     decimal netAmount = amount - discountAmount;
                     isUpdating = true;
-                    gridViewDetail.SetRowCellValue(e.RowHandle, StringTable.Get(112796), discountAmount);
-                    gridViewDetail.SetRowCellValue(e.RowHandle, StringTable.Get(112918), netAmount);
+                    gridViewDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(112796), discountAmount);
+                    gridViewDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(112918), netAmount);
                     CalculateRowTax(e.RowHandle);
                     isUpdating = false;
                     CalculateTotal();
                 }
                 // When the discount percent changes, the discount amount and the net amount follow
                 // from the current gross amount.
-                if (e.Column.Name == StringTable.Get(112693))
+                if (e.Column.Name == EmbeddedStrings.StringTable.GetString(112693))
                 {
-                    decimal amount = commonFunction.GetDecimal(gridViewDetail.GetRowCellValue(e.RowHandle, StringTable.Get(38585)).ToString());
-                    decimal discountPercent = commonFunction.GetDecimalPercentage(gridViewDetail.GetRowCellValue(e.RowHandle, StringTable.Get(112662)).ToString());
-                    decimal discountAmount = commonFunction.GetDecimal((discountPercent / new decimal(100) * amount).ToString(AppSettings.AmountFormat));
+                    decimal amount = commonFunction.GetDecimal(gridViewDetail.GetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(38585)).ToString());
+                    decimal discountPercent = commonFunction.GetDecimalPercentage(gridViewDetail.GetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(112662)).ToString());
+                    decimal discountAmount = commonFunction.GetDecimal((discountPercent / new decimal(100) * amount).ToString(GlobalVariable.AmountFormat));
                     decimal netAmount = amount - discountAmount;
                     isUpdating = true;
-                    gridViewDetail.SetRowCellValue(e.RowHandle, StringTable.Get(112796), discountAmount);
-                    gridViewDetail.SetRowCellValue(e.RowHandle, StringTable.Get(112918), netAmount);
+                    gridViewDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(112796), discountAmount);
+                    gridViewDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(112918), netAmount);
                     CalculateRowTax(e.RowHandle);
                     isUpdating = false;
                     CalculateTotal();
                 }
                 // When the discount amount is entered directly, the percent is derived from it.
                 // For example, 25.00 off 200.00 gives 12.5 under PercentFormat.
-                if (e.Column.Name == StringTable.Get(112825))
+                if (e.Column.Name == EmbeddedStrings.StringTable.GetString(112825))
                 {
-                    decimal amount = commonFunction.GetDecimal(gridViewDetail.GetRowCellValue(e.RowHandle, StringTable.Get(38585)).ToString());
-                    decimal discountAmount = commonFunction.GetDecimal(gridViewDetail.GetRowCellValue(e.RowHandle, StringTable.Get(112796)).ToString());
+                    decimal amount = commonFunction.GetDecimal(gridViewDetail.GetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(38585)).ToString());
+                    decimal discountAmount = commonFunction.GetDecimal(gridViewDetail.GetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(112796)).ToString());
                     decimal discountPercent = 0;
                     // A zero gross amount keeps the percent at 0 instead of dividing by zero.
                     if (amount != 0)
                     {
-                        discountPercent = decimal.Parse((discountAmount * new decimal(100) / amount).ToString(AppSettings.PercentFormat));
+                        discountPercent = decimal.Parse((discountAmount * new decimal(100) / amount).ToString(GlobalVariable.PercentageFormat));
                     }
                     decimal netAmount = amount - discountAmount;
                     isUpdating = true;
-                    gridViewDetail.SetRowCellValue(e.RowHandle, StringTable.Get(112662), discountPercent);
-                    gridViewDetail.SetRowCellValue(e.RowHandle, StringTable.Get(112918), netAmount);
+                    gridViewDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(112662), discountPercent);
+                    gridViewDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(112918), netAmount);
                     CalculateRowTax(e.RowHandle);
                     isUpdating = false;
                     CalculateTotal();
                 }
                 // A change to either tax column sets a flag column to 1 on the row before the row
                 // tax is recomputed.
-                if (e.Column.Name == StringTable.Get(113214) || e.Column.Name == StringTable.Get(113257))
+                if (e.Column.Name == EmbeddedStrings.StringTable.GetString(113214) || e.Column.Name == EmbeddedStrings.StringTable.GetString(113257))
                 {
                     isUpdating = true;
-                    gridViewDetail.SetRowCellValue(e.RowHandle, StringTable.Get(113468), 1);
+                    gridViewDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(113468), 1);
                     CalculateRowTax(e.RowHandle);
                     isUpdating = false;
                     CalculateTotal();
@@ -251,52 +251,52 @@ namespace ObveTra
                 // isUpdating is not set in this branch, so each write below raises this event
                 // again for its own column. The later branches may then run for the same row
                 // before this branch finishes.
-                if (e.Column.Name == StringTable.Get(112192))
+                if (e.Column.Name == EmbeddedStrings.StringTable.GetString(112192))
                 {
                     object keyValue = gridViewDetail.GetFocusedRowCellValue(e.Column);
                     // When the key has no row in the lookup source, the view is null. Indexing it
                     // then throws, and the catch at the end logs the error.
                     DataRowView dataRowView = (DataRowView)repositoryItemInventoryLookUp.GetDataSourceRowByKeyValue(keyValue);
-                    string itemId = dataRowView[StringTable.Get(34543)].ToString();
-                    string itemCode = dataRowView[StringTable.Get(24920)].ToString();
-                    string description = dataRowView[StringTable.Get(112328)].ToString();
-                    string uomName = dataRowView[StringTable.Get(116914)].ToString();
-                    string price = StringTable.Get(3320);
-                    if (cboPriceLevel.EditValue.ToString() == StringTable.Get(3320))
+                    string itemId = dataRowView[EmbeddedStrings.StringTable.GetString(34543)].ToString();
+                    string itemCode = dataRowView[EmbeddedStrings.StringTable.GetString(24920)].ToString();
+                    string description = dataRowView[EmbeddedStrings.StringTable.GetString(112328)].ToString();
+                    string uomName = dataRowView[EmbeddedStrings.StringTable.GetString(116914)].ToString();
+                    string price = EmbeddedStrings.StringTable.GetString(3320);
+                    if (cboPriceLevel.EditValue.ToString() == EmbeddedStrings.StringTable.GetString(3320))
                     {
-                        price = dataRowView[StringTable.Get(112482)].ToString();
+                        price = dataRowView[EmbeddedStrings.StringTable.GetString(112482)].ToString();
                     }
                     else
                     {
                         // For a non-zero price level, the price column name is built by appending
                         // the level to a fixed prefix. The lookup source must therefore carry one
                         // such column for each level the combo can offer.
-                        price = dataRowView[StringTable.Get(115508) + cboPriceLevel.EditValue.ToString()].ToString();
+                        price = dataRowView[EmbeddedStrings.StringTable.GetString(115508) + cboPriceLevel.EditValue.ToString()].ToString();
                     }
-                    string defaultTax = dataRowView[StringTable.Get(6980)].ToString();
-                    string defaultTax2 = dataRowView[StringTable.Get(116891)].ToString();
-                    string columnValue1 = dataRowView[StringTable.Get(117002)].ToString();
-                    string columnValue2 = dataRowView[StringTable.Get(117027)].ToString();
-                    string columnValue3 = dataRowView[StringTable.Get(117052)].ToString();
-                    string columnValue4 = dataRowView[StringTable.Get(117077)].ToString();
-                    string columnValue5 = dataRowView[StringTable.Get(117102)].ToString();
-                    gridViewDetail.SetRowCellValue(e.RowHandle, StringTable.Get(112267), itemCode);
-                    gridViewDetail.SetRowCellValue(e.RowHandle, StringTable.Get(34543), itemId);
-                    gridViewDetail.SetRowCellValue(e.RowHandle, StringTable.Get(112351), description);
-                    gridViewDetail.SetRowCellValue(e.RowHandle, StringTable.Get(34424), uomName);
-                    gridViewDetail.SetRowCellValue(e.RowHandle, StringTable.Get(34433), 1d);
-                    gridViewDetail.SetRowCellValue(e.RowHandle, StringTable.Get(112482), price);
-                    gridViewDetail.SetRowCellValue(e.RowHandle, StringTable.Get(112662), 0);
-                    gridViewDetail.SetRowCellValue(e.RowHandle, StringTable.Get(112796), 0);
+                    string defaultTax = dataRowView[EmbeddedStrings.StringTable.GetString(6980)].ToString();
+                    string defaultTax2 = dataRowView[EmbeddedStrings.StringTable.GetString(116891)].ToString();
+                    string columnValue1 = dataRowView[EmbeddedStrings.StringTable.GetString(117002)].ToString();
+                    string columnValue2 = dataRowView[EmbeddedStrings.StringTable.GetString(117027)].ToString();
+                    string columnValue3 = dataRowView[EmbeddedStrings.StringTable.GetString(117052)].ToString();
+                    string columnValue4 = dataRowView[EmbeddedStrings.StringTable.GetString(117077)].ToString();
+                    string columnValue5 = dataRowView[EmbeddedStrings.StringTable.GetString(117102)].ToString();
+                    gridViewDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(112267), itemCode);
+                    gridViewDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(34543), itemId);
+                    gridViewDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(112351), description);
+                    gridViewDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(34424), uomName);
+                    gridViewDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(34433), 1d);
+                    gridViewDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(112482), price);
+                    gridViewDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(112662), 0);
+                    gridViewDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(112796), 0);
                     // A default tax equal to this marker value leaves the row's current tax
                     // untouched.
-                    if (defaultTax != StringTable.Get(5377))
+                    if (defaultTax != EmbeddedStrings.StringTable.GetString(5377))
                     {
-                        gridViewDetail.SetRowCellValue(e.RowHandle, StringTable.Get(113199), commonFunction.GetInteger(defaultTax));
+                        gridViewDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(113199), commonFunction.GetInteger(defaultTax));
                     }
-                    if (defaultTax2 != StringTable.Get(5377))
+                    if (defaultTax2 != EmbeddedStrings.StringTable.GetString(5377))
                     {
-                        gridViewDetail.SetRowCellValue(e.RowHandle, StringTable.Get(6806), commonFunction.GetInteger(defaultTax2));
+                        gridViewDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(6806), commonFunction.GetInteger(defaultTax2));
                     }
                     CalculateRowTax(e.RowHandle);
                     SetColumnValues(e.RowHandle, 1, columnValue1, columnValue2, columnValue3, columnValue4, columnValue5);
@@ -313,7 +313,7 @@ namespace ObveTra
             {
                 // Every error is logged and swallowed, so a failed recalculation leaves the row
                 // partly updated without telling the user.
-                commonFunction.ErrorLog(exception1.Message, exception1.StackTrace, base.GetType().Name, StringTable.Get(117974));
+                commonFunction.ErrorLog(exception1.Message, exception1.StackTrace, base.GetType().Name, EmbeddedStrings.StringTable.GetString(117974));
             }
         }
     }

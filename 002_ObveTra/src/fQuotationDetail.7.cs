@@ -101,9 +101,9 @@ namespace ObveTra
             {
                 // A missing cell makes ToString throw. The catch only logs, so the row keeps its
                 // previous tax values.
-                decimal SubTotal = CF.GetDecimal(dgView.GetRowCellValue(rowIndex, "Subtotal").ToString());
-                int TaxType = CF.GetInteger(dgView.GetRowCellValue(rowIndex, "TaxType").ToString());
-                int SubTotalType = CF.GetInteger(dgView.GetRowCellValue(rowIndex, "subtotaltype").ToString());
+                decimal SubTotal = new CommonFunction().GetDecimal(dgView.GetRowCellValue(rowIndex, "Subtotal").ToString());
+                int TaxType = new CommonFunction().GetInteger(dgView.GetRowCellValue(rowIndex, "TaxType").ToString());
+                int SubTotalType = new CommonFunction().GetInteger(dgView.GetRowCellValue(rowIndex, "subtotaltype").ToString());
 
                 decimal subCTax = 0;
                 decimal taxRate = 0;
@@ -121,23 +121,23 @@ namespace ObveTra
                         // Global.DecamalSchemaInfo format and parsed back, so the stored value
                         // follows that format's rounding. Example: Subtotal 250 with RetailVAT 12
                         // gives 30.
-                        subCTax = decimal.Parse(((SubTotal * RetailVAT) / 100).ToString(Global.DecamalSchemaInfo));
+                        subCTax = decimal.Parse(((SubTotal * RetailVAT) / 100).ToString(GlobalVariable.AmountFormat));
                         taxRate = RetailVAT;
                         break;
                     case 2:
-                        subCTax = decimal.Parse(((SubTotal * RetailExcise) / 100).ToString(Global.DecamalSchemaInfo));
+                        subCTax = decimal.Parse(((SubTotal * RetailExcise) / 100).ToString(GlobalVariable.AmountFormat));
                         taxRate = RetailExcise;
                         break;
                     case 3:
-                        subCTax = decimal.Parse(((SubTotal * CostExcise) / 100).ToString(Global.DecamalSchemaInfo));
+                        subCTax = decimal.Parse(((SubTotal * CostExcise) / 100).ToString(GlobalVariable.AmountFormat));
                         taxRate = CostExcise;
                         break;
                     case 4:
-                        subCTax = decimal.Parse(((SubTotal * WholesaleVAT / 100)).ToString(Global.DecamalSchemaInfo));
+                        subCTax = decimal.Parse(((SubTotal * WholesaleVAT / 100)).ToString(GlobalVariable.AmountFormat));
                         taxRate = WholesaleVAT;
                         break;
                     case 5:
-                        subCTax = decimal.Parse(((SubTotal * DistributorVAT / 100)).ToString(Global.DecamalSchemaInfo));
+                        subCTax = decimal.Parse(((SubTotal * DistributorVAT / 100)).ToString(GlobalVariable.AmountFormat));
                         taxRate = DistributorVAT;
                         break;
 
@@ -163,46 +163,46 @@ namespace ObveTra
                     case 1:
                         if (VATApply == 1)
                         {
-                            subCTax = decimal.Parse(((SubTotal * RetailVAT) / 100.0m).ToString(Global.DecamalSchemaInfo));
+                            subCTax = decimal.Parse(((SubTotal * RetailVAT) / 100.0m).ToString(GlobalVariable.AmountFormat));
                         }
                         else
                         {
                             // The excise amount is cleared just above, so this branch works from
                             // SubTotal alone, the same base as the VATApply == 1 branch.
-                            subCTax = decimal.Parse((((SubTotal + subCTax) * RetailVAT) / 100.0m).ToString(Global.DecamalSchemaInfo));
+                            subCTax = decimal.Parse((((SubTotal + subCTax) * RetailVAT) / 100.0m).ToString(GlobalVariable.AmountFormat));
                         }
                         taxRate = RetailVAT;
                         break;
                     case 2:
                         if (VATApply == 1)
                         {
-                            subCTax = decimal.Parse(((SubTotal * RetailExcise) / 100.0m).ToString(Global.DecamalSchemaInfo));
+                            subCTax = decimal.Parse(((SubTotal * RetailExcise) / 100.0m).ToString(GlobalVariable.AmountFormat));
                         }
                         else
                         {
-                            subCTax = decimal.Parse((((SubTotal + subCTax) * RetailExcise) / 100.0m).ToString(Global.DecamalSchemaInfo));
+                            subCTax = decimal.Parse((((SubTotal + subCTax) * RetailExcise) / 100.0m).ToString(GlobalVariable.AmountFormat));
                         }
                         taxRate = RetailExcise;
                         break;
                     case 3:
                         if (VATApply == 1)
                         {
-                            subCTax = decimal.Parse(((SubTotal * CostExcise) / 100.0m).ToString(Global.DecamalSchemaInfo));
+                            subCTax = decimal.Parse(((SubTotal * CostExcise) / 100.0m).ToString(GlobalVariable.AmountFormat));
                         }
                         else
                         {
-                            subCTax = decimal.Parse((((SubTotal + subCTax) * CostExcise) / 100.0m).ToString(Global.DecamalSchemaInfo));
+                            subCTax = decimal.Parse((((SubTotal + subCTax) * CostExcise) / 100.0m).ToString(GlobalVariable.AmountFormat));
                         }
                         taxRate = CostExcise;
                         break;
                     case 4:
                         if (VATApply == 1)
                         {
-                            subCTax = decimal.Parse(((SubTotal * WholesaleVAT) / 100.0m).ToString(Global.DecamalSchemaInfo));
+                            subCTax = decimal.Parse(((SubTotal * WholesaleVAT) / 100.0m).ToString(GlobalVariable.AmountFormat));
                         }
                         else
                         {
-                            subCTax = decimal.Parse((((SubTotal + subCTax) * WholesaleVAT) / 100.0m).ToString(Global.DecamalSchemaInfo));
+                            subCTax = decimal.Parse((((SubTotal + subCTax) * WholesaleVAT) / 100.0m).ToString(GlobalVariable.AmountFormat));
                         }
                         taxRate = WholesaleVAT;
                         break;
@@ -210,11 +210,11 @@ namespace ObveTra
                     case 5:
                         if (VATApply == 1)
                         {
-                            subCTax = decimal.Parse(((SubTotal * DistributorVAT) / 100.0m).ToString(Global.DecamalSchemaInfo));
+                            subCTax = decimal.Parse(((SubTotal * DistributorVAT) / 100.0m).ToString(GlobalVariable.AmountFormat));
                         }
                         else
                         {
-                            subCTax = decimal.Parse((((SubTotal + subCTax) * DistributorVAT) / 100.0m).ToString(Global.DecamalSchemaInfo));
+                            subCTax = decimal.Parse((((SubTotal + subCTax) * DistributorVAT) / 100.0m).ToString(GlobalVariable.AmountFormat));
                         }
                         taxRate = DistributorVAT;
                         break;
@@ -227,7 +227,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                CF.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "CalculateVatSubtotal");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "CalculateVatSubtotal");
             }
         }
         #endregion
@@ -262,7 +262,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                CF.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "gridView1_RowCellValueChanged");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "gridView1_RowCellValueChanged");
             }
         }
         #endregion
@@ -272,7 +272,7 @@ namespace ObveTra
         {
             try
             {
-                string path = Global.AppPath + @"\FormatDirectory";
+                string path = GlobalVariable.AppPath + @"\FormatDirectory";
 
                 // Created on first close. SaveLayoutToXml needs the folder to exist.
                 if (!Directory.Exists(path))
@@ -282,13 +282,13 @@ namespace ObveTra
 
                 // The layout file is per user, keyed by Global.LoginUser, so each login keeps its
                 // own column arrangement.
-                string filePath = Global.AppPath + @"\FormatDirectory\QuoatationEntryGrid" + Global.LoginUser.ToString() + ".xml";
+                string filePath = GlobalVariable.AppPath + @"\FormatDirectory\QuoatationEntryGrid" + GlobalVariable.UserID.ToString() + ".xml";
 
                 dgView.SaveLayoutToXml(filePath);
             }
             catch (Exception ex)
             {
-                CF.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "fQuotationDetail_FormClosed");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "fQuotationDetail_FormClosed");
             }
 
         }
@@ -309,8 +309,8 @@ namespace ObveTra
                     return;
                 }
 
-                int rowId = CF.GetInteger(dgView.GetFocusedRowCellValue("RowID").ToString());
-                int rowOrder = CF.GetInteger(dgView.GetFocusedRowCellValue("xOrder").ToString());
+                int rowId = new CommonFunction().GetInteger(dgView.GetFocusedRowCellValue("RowID").ToString());
+                int rowOrder = new CommonFunction().GetInteger(dgView.GetFocusedRowCellValue("xOrder").ToString());
 
 
                 DataRow dr1 = null;
@@ -321,9 +321,9 @@ namespace ObveTra
                 foreach (DataRow dr in DTItemList.Rows)
                 {
 
-                    if (CF.GetInteger(dr["RowID"].ToString()) == rowId)
+                    if (new CommonFunction().GetInteger(dr["RowID"].ToString()) == rowId)
                     {
-                        if (CF.GetInteger(dr["xOrder"].ToString()) == rowOrder)
+                        if (new CommonFunction().GetInteger(dr["xOrder"].ToString()) == rowOrder)
                         {
                             dr1 = dr;
                         }
@@ -345,7 +345,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                CF.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "gridView1_FocusedRowChanged");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "gridView1_FocusedRowChanged");
             }
         }
 
@@ -368,7 +368,7 @@ namespace ObveTra
             }
             catch (Exception e)
             {
-                CF.ErrorLog(e.Message, e.StackTrace, this.GetType().Name, "InsertNewRow");
+                new CommonFunction().ErrorLog(e.Message, e.StackTrace, this.GetType().Name, "InsertNewRow");
             }
         }
         #endregion
@@ -389,13 +389,13 @@ namespace ObveTra
                     // This sets the sort on the table's DefaultView itself, so any binding that
                     // uses that view sees RowCount order afterwards.
                     dv.Sort = "RowCount";
-                    intIndex = CF.GetInteger(dv[dv.Count - 1]["RowCount"].ToString());
+                    intIndex = new CommonFunction().GetInteger(dv[dv.Count - 1]["RowCount"].ToString());
                 }
                 return intIndex + 1;
             }
             catch (Exception ex2)
             {
-                CF.ErrorLog(ex2.Message, ex2.StackTrace, this.GetType().Name, "getIndex");
+                new CommonFunction().ErrorLog(ex2.Message, ex2.StackTrace, this.GetType().Name, "getIndex");
                 return 0;
             }
         }

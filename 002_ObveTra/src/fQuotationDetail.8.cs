@@ -64,11 +64,11 @@ namespace ObveTra
 						ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("INVENTORY_ID", key);
 						ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("INVENTORY_CODE", txtInventoryCode[xRun]);
 						ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("INVENTORY_NAME", txtInventoryName[xRun]);
-						ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("QUANTITY", 1.ToString(CommonSetting.FormatDecimalQuantity));
+						ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("QUANTITY", 1.ToString(GlobalVariable.QtyFormat));
 						ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("UNIT_NAME", txtUnit[xRun]);
 						ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("UNIT_PRICE", txtUnitPrice[xRun]);
-						ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("DISCOUNT_RATE", 0.ToString(CommonSetting.FormatPercent));
-						ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("DISCOUNT_AMOUNT", 0.ToString(CommonSetting.FormatCurrency));
+						ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("DISCOUNT_RATE", 0.ToString(GlobalVariable.PercentageFormat));
+						ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("DISCOUNT_AMOUNT", 0.ToString(GlobalVariable.AmountFormat));
 						// When the flag is 1 each item's own default tax classes are used; the
 						// text "null" marks an item without one, and the row keeps its current tax
 						// class. Otherwise the screen's fixed tax classes are applied to every
@@ -103,11 +103,11 @@ namespace ObveTra
 						ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(inJourRow,"INVENTORY_ID",key);
 						ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(inJourRow,"INVENTORY_CODE",txtInventoryCode[xRun]);
 						ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(inJourRow,"INVENTORY_NAME",txtInventoryName[xRun]);
-						ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(inJourRow,"QUANTITY", 1.ToString(CommonSetting.FormatDecimalQuantity));
+						ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(inJourRow,"QUANTITY", 1.ToString(GlobalVariable.QtyFormat));
 						ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(inJourRow,"UNIT_NAME",txtUnit[xRun]);
 						ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(inJourRow,"UNIT_PRICE", txtUnitPrice[xRun]);
-						ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(inJourRow,"DISCOUNT_RATE", 0.ToString(CommonSetting.FormatPercent));
-						ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(inJourRow,"DISCOUNT_AMOUNT", 0.ToString(CommonSetting.FormatCurrency));
+						ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(inJourRow,"DISCOUNT_RATE", 0.ToString(GlobalVariable.PercentageFormat));
+						ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(inJourRow,"DISCOUNT_AMOUNT", 0.ToString(GlobalVariable.AmountFormat));
 						if(ce8d2fdd80849b4ea2da981271e66b158==1)
 						{
 							if(txtDefaultTax[xRun]!="null")
@@ -163,7 +163,7 @@ namespace ObveTra
 					totalAmount  += cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(dataRow["DISCOUNT_AMOUNT"].ToString());
 				}
 
-				ccec77c06dc89bd7d1488ff867db5fa17.Text = totalAmount.ToString(CommonSetting.FormatCurrency);
+				ccec77c06dc89bd7d1488ff867db5fa17.Text = totalAmount.ToString(GlobalVariable.AmountFormat);
 				SumTotalQuantity();
 				CalculateTax();
 				ShowTextMoney();
@@ -191,8 +191,8 @@ namespace ObveTra
                     totalQuantity += cd6755c31af6773d4e2bcb8671c6943f4.GetDecimalQuantity(dataRow["QUANTITY"].ToString());
 				}
 
-                c5d601ca8623593a29925891272d8cfa2.Text = total.ToString(CommonSetting.FormatCurrency);
-                ce032e3ca20ad06d5ebd5c8c5c50502c7.Text = totalQuantity.ToString(CommonSetting.FormatDecimalQuantity);
+                c5d601ca8623593a29925891272d8cfa2.Text = total.ToString(GlobalVariable.AmountFormat);
+                ce032e3ca20ad06d5ebd5c8c5c50502c7.Text = totalQuantity.ToString(GlobalVariable.QtyFormat);
 				
 			}
 			catch(Exception ex)
@@ -249,15 +249,15 @@ namespace ObveTra
 
 
 				}
-				c87d50d9e3050045f31bc7926686d97af.Text = totalNoTax.ToString(CommonSetting.FormatCurrency);
+				c87d50d9e3050045f31bc7926686d97af.Text = totalNoTax.ToString(GlobalVariable.AmountFormat);
 				
 				//tax rate 0
-				c1c9ae2b9c510af5fee412d1d86ac2b88.Text = totalTax0.ToString(CommonSetting.FormatCurrency);
+				c1c9ae2b9c510af5fee412d1d86ac2b88.Text = totalTax0.ToString(GlobalVariable.AmountFormat);
 				//tax rate 1
-				caa88ac7f8eeaed11f1d2950bf176ad00.Text = totalTax1.ToString(CommonSetting.FormatCurrency);
+				caa88ac7f8eeaed11f1d2950bf176ad00.Text = totalTax1.ToString(GlobalVariable.AmountFormat);
 				//other tax
-				c6cc718fc76fb08e512e0ab0d39d4bd0c.Text = totalTax2.ToString(CommonSetting.FormatCurrency);
-				c96c76ee7505e5c4af2a369a623076daa.Text = totalTax3.ToString(CommonSetting.FormatCurrency);
+				c6cc718fc76fb08e512e0ab0d39d4bd0c.Text = totalTax2.ToString(GlobalVariable.AmountFormat);
+				c96c76ee7505e5c4af2a369a623076daa.Text = totalTax3.ToString(GlobalVariable.AmountFormat);
 			}
 			catch(Exception ex)
 			{
@@ -274,7 +274,7 @@ namespace ObveTra
 			{
 				TextEdit txt = (TextEdit)sender;
 				decimal dValue = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(txt.Text);
-				txt.Text = dValue.ToString(CommonSetting.FormatCurrency);
+				txt.Text = dValue.ToString(GlobalVariable.AmountFormat);
 			}
 			catch(Exception ex)
 			{
@@ -356,13 +356,13 @@ namespace ObveTra
 				// 1020 gives 20.40, and the grand total becomes 1040.40. The rate is divided by
 				// 100 before multiplying.
 				decimal debtAmount = (caada19a63aac1e196885bea36652d128 / 100) * dTotalIncludeTax;
-				c850303f23681f12140a1f4f68f65e2ae.Text = debtAmount.ToString(CommonSetting.FormatCurrency);
+				c850303f23681f12140a1f4f68f65e2ae.Text = debtAmount.ToString(GlobalVariable.AmountFormat);
 
 				// This repeats the sum above plus the charge; if a term is added to one expression
 				// it must be added to the other, or the charge is taken on a different base than
 				// the one shown.
 				decimal totalAmount = dTotalAmount + dTotalNoTax + dTotalTaxRate0 + dTotalTaxRate1 + dTotalTaxAmountOther1 + dTotalTaxAmountOther2 - dTotalDiscountAmount + dTotalReceiveAmount + debtAmount;
-				cec114944b5d2ffe2a25efbcd31faec04.Text = totalAmount.ToString(CommonSetting.FormatCurrency);
+				cec114944b5d2ffe2a25efbcd31faec04.Text = totalAmount.ToString(GlobalVariable.AmountFormat);
 
 
 				// When enabled, the grand total is also written in words, with the configured

@@ -25,20 +25,20 @@ namespace ObveTra
                 foreach (DataRow row in IteamData.Rows)
                 {
                     string productCode = row[(int)ColumnProductData.ProductCode].ToString().Trim();
-                    int productID = Utility.GetInteger(row[(int)ColumnProductData.Treasury_ProductID].ToString());
+                    int productID = new CommonFunction().GetInteger(row[(int)ColumnProductData.Treasury_ProductID].ToString());
                     string productName = row[(int)ColumnProductData.ProductName].ToString().Trim();
                     string description = row[(int)ColumnProductData.Description].ToString().Trim();
-                    decimal unitPrice = Utility.GetDecimal(row[(int)ColumnProductData.UnitPrice].ToString());
-                    decimal quantity = Utility.GetDecimalQuantity(row[(int)ColumnProductData.Quantity].ToString());
-                    decimal subTotal = Utility.GetDecimal(row[(int)ColumnProductData.SubTotal].ToString());
-                    decimal discount = Utility.GetDecimalPercentage(row[(int)ColumnProductData.DiscountPercent].ToString());
-                    decimal discountAmount = Utility.GetDecimal(row[(int)ColumnProductData.DiscountAmount].ToString());
-                    decimal afterDiscount = Utility.GetDecimal(row[(int)ColumnProductData.AfterDiscount].ToString());
+                    decimal unitPrice = new CommonFunction().GetDecimal(row[(int)ColumnProductData.UnitPrice].ToString());
+                    decimal quantity = new CommonFunction().GetDecimalQuantity(row[(int)ColumnProductData.Quantity].ToString());
+                    decimal subTotal = new CommonFunction().GetDecimal(row[(int)ColumnProductData.SubTotal].ToString());
+                    decimal discount = new CommonFunction().GetDecimalPercentage(row[(int)ColumnProductData.DiscountPercent].ToString());
+                    decimal discountAmount = new CommonFunction().GetDecimal(row[(int)ColumnProductData.DiscountAmount].ToString());
+                    decimal afterDiscount = new CommonFunction().GetDecimal(row[(int)ColumnProductData.AfterDiscount].ToString());
                     string taxCode = row[(int)ColumnProductData.TaxCode].ToString().Trim();
                     string unitCode = row[(int)ColumnProductData.UnitCode].ToString().Trim();
-                    int columnValue1 = Utility.GetInteger(row[(int)ColumnProductData.AdditionalInfo1].ToString());
-                    int columnValue2 = Utility.GetInteger(row[(int)ColumnProductData.AdditionalInfo2].ToString());
-                    int columnValue3 = Utility.GetInteger(row[(int)ColumnProductData.AdditionalInfo3].ToString());
+                    int columnValue1 = new CommonFunction().GetInteger(row[(int)ColumnProductData.AdditionalInfo1].ToString());
+                    int columnValue2 = new CommonFunction().GetInteger(row[(int)ColumnProductData.AdditionalInfo2].ToString());
+                    int columnValue3 = new CommonFunction().GetInteger(row[(int)ColumnProductData.AdditionalInfo3].ToString());
 
                     // Numbers are formatted with the current culture, so the snapshot and the
                     // later check must run under the same culture or every decimal will look
@@ -49,7 +49,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                Utility.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "getItemData");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "getItemData");
                 strResult = "";
             }
             return strResult;
@@ -78,7 +78,7 @@ namespace ObveTra
             {
                 return true;
             }
-            if (FormLoadedCustomerID != Utility.GetInteger(cboCustomer.EditValue.ToString()))
+            if (FormLoadedCustomerID != new CommonFunction().GetInteger(cboCustomer.EditValue.ToString()))
             {
                 return true;
             }
@@ -86,11 +86,11 @@ namespace ObveTra
             {
                 return true;
             }
-            if (FormLoadedSalesID != Utility.GetInteger(cboSales.EditValue.ToString()))
+            if (FormLoadedSalesID != new CommonFunction().GetInteger(cboSales.EditValue.ToString()))
             {
                 return true;
             }
-            if (FormLoadedShippingCustomerContactID != Utility.GetInteger(cboShippingCustomerContact.EditValue.ToString()))
+            if (FormLoadedShippingCustomerContactID != new CommonFunction().GetInteger(cboShippingCustomerContact.EditValue.ToString()))
             {
                 return true;
             }
@@ -102,11 +102,11 @@ namespace ObveTra
             {
                 return true;
             }
-            if (FormLoadedBillingCustomerContactID != Utility.GetInteger(cboBillingCustomerContact.EditValue.ToString()))
+            if (FormLoadedBillingCustomerContactID != new CommonFunction().GetInteger(cboBillingCustomerContact.EditValue.ToString()))
             {
                 return true;
             }
-            if (FormLoadedCreditTermID != Utility.GetInteger(cboPaymentTerms.EditValue.ToString()))
+            if (FormLoadedCreditTermID != new CommonFunction().GetInteger(cboPaymentTerms.EditValue.ToString()))
             {
                 return true;
             }
@@ -214,7 +214,7 @@ namespace ObveTra
             {
                 // Yes saves, No discards, and Cancel keeps the form open; UserChooseCancel tells
                 // the caller which of these happened.
-                DialogResult result = XtraMessageBox.Show(FormChangedMessage + "\t" + txtCode.Text + Language.p(65), FormChangedCaption, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+                DialogResult result = XtraMessageBox.Show(FormChangedMessage + "\t" + txtCode.Text + EmbeddedStrings.StringTable.GetString(65), FormChangedCaption, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
                 switch (result)
                 {
                     case DialogResult.Yes:
@@ -222,7 +222,7 @@ namespace ObveTra
                         // other window is refreshed.
                         int result2 = Save(true, false);
                         // Read after Save so the refresh targets the salesperson as it was saved.
-                        int currentSales = Utility.GetInteger(cboSales.EditValue.ToString());
+                        int currentSales = new CommonFunction().GetInteger(cboSales.EditValue.ToString());
                         if (result2 != 0)
                         {
                             // Refreshes the quotation list and any sales-detail window for this
@@ -284,7 +284,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                Utility.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "aRefCode_ItemClick");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "aRefCode_ItemClick");
             }
         }
 
@@ -294,7 +294,7 @@ namespace ObveTra
             {
                 // Opens the customer list only when it is not already open, so only one copy
                 // exists under the MDI parent.
-                if (!Utility.CheckChildFormOpenned(MdiParent, "fCustomer"))
+                if (!new CommonFunction().CheckChildFormOpenned(MdiParent, "fCustomer"))
                 {
                     fCustomer fnew = new fCustomer();
                     fnew.MdiParent = MdiParent;
@@ -303,7 +303,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                Utility.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "deCustomer_ItemClick");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "deCustomer_ItemClick");
             }
         }
 
@@ -311,7 +311,7 @@ namespace ObveTra
         {
             try
             {
-                if (!Utility.CheckChildFormOpenned(MdiParent, "fSales"))
+                if (!new CommonFunction().CheckChildFormOpenned(MdiParent, "fSales"))
                 {
                     fSales fnew = new fSales();
                     fnew.MdiParent = MdiParent;
@@ -320,7 +320,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                Utility.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "deSales_ItemClick");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "deSales_ItemClick");
             }
         }
 
@@ -338,7 +338,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                Utility.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "aChooseVatCode_Click");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "aChooseVatCode_Click");
             }
         }
 
@@ -358,7 +358,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                Utility.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "deNote_ItemClick");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "deNote_ItemClick");
             }
         }
 
@@ -378,7 +378,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                Utility.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindAttachment");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindAttachment");
             }
         }
 
@@ -394,7 +394,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                Utility.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindExtendProductInfo");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindExtendProductInfo");
             }
         }
 
@@ -488,7 +488,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                Utility.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindColumnAdditional");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindColumnAdditional");
             }
         }
 
@@ -514,7 +514,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                Utility.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindAdditionalItemInfo");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindAdditionalItemInfo");
             }
         }
 
@@ -542,7 +542,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                Utility.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "deAdditional_ItemClick");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "deAdditional_ItemClick");
             }
         }
     }

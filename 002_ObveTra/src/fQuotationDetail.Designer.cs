@@ -151,7 +151,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                IxleVan.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "BindLanguage");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "BindLanguage");
             }
 
         }
@@ -172,7 +172,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                IxleVan.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "BindLanguageFormTitle");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "BindLanguageFormTitle");
             }
 
         }

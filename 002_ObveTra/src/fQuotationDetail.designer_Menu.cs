@@ -100,19 +100,19 @@ namespace ObveTra {
                 luItem.Columns[Inventory.COMPANYSTOCKINFO_MEMBER_EXTAXD].Visible = false;
                 luItem.Columns[Inventory.COMPANYSTOCKINFO_MEMBER_EXTAXE].Visible = false;
                 luItem.Columns[Inventory.COMPANYSTOCKINFO_PRICE].FormatType = DevExpress.Utils.FormatType.Numeric;
-                luItem.Columns[Inventory.COMPANYSTOCKINFO_PRICE].FormatString = SystemFormat.FORMAT_PRICE;
+                luItem.Columns[Inventory.COMPANYSTOCKINFO_PRICE].FormatString = GlobalVariable.AmountFormat;
                 luItem.Columns[Inventory.COMPANYSTOCKINFO_MEMBERA].FormatType = DevExpress.Utils.FormatType.Numeric;
-                luItem.Columns[Inventory.COMPANYSTOCKINFO_MEMBERA].FormatString = SystemFormat.FORMAT_PRICE;
+                luItem.Columns[Inventory.COMPANYSTOCKINFO_MEMBERA].FormatString = GlobalVariable.AmountFormat;
                 luItem.Columns[Inventory.COMPANYSTOCKINFO_MEMBERB].FormatType = DevExpress.Utils.FormatType.Numeric;
-                luItem.Columns[Inventory.COMPANYSTOCKINFO_MEMBERB].FormatString = SystemFormat.FORMAT_PRICE;
+                luItem.Columns[Inventory.COMPANYSTOCKINFO_MEMBERB].FormatString = GlobalVariable.AmountFormat;
                 luItem.Columns[Inventory.COMPANYSTOCKINFO_MEMBERC].FormatType = DevExpress.Utils.FormatType.Numeric;
-                luItem.Columns[Inventory.COMPANYSTOCKINFO_MEMBERC].FormatString = SystemFormat.FORMAT_PRICE;
+                luItem.Columns[Inventory.COMPANYSTOCKINFO_MEMBERC].FormatString = GlobalVariable.AmountFormat;
                 luItem.Columns[Inventory.COMPANYSTOCKINFO_MEMBERD].FormatType = DevExpress.Utils.FormatType.Numeric;
-                luItem.Columns[Inventory.COMPANYSTOCKINFO_MEMBERD].FormatString = SystemFormat.FORMAT_PRICE;
+                luItem.Columns[Inventory.COMPANYSTOCKINFO_MEMBERD].FormatString = GlobalVariable.AmountFormat;
                 luItem.Columns[Inventory.COMPANYSTOCKINFO_MEMBERE].FormatType = DevExpress.Utils.FormatType.Numeric;
-                luItem.Columns[Inventory.COMPANYSTOCKINFO_MEMBERE].FormatString = SystemFormat.FORMAT_PRICE;
+                luItem.Columns[Inventory.COMPANYSTOCKINFO_MEMBERE].FormatString = GlobalVariable.AmountFormat;
                 luItem.Columns[Inventory.COMPANYSTOCKINFO_COSTPRICE].FormatType = DevExpress.Utils.FormatType.Numeric;
-                luItem.Columns[Inventory.COMPANYSTOCKINFO_COSTPRICE].FormatString = SystemFormat.FORMAT_COST;
+                luItem.Columns[Inventory.COMPANYSTOCKINFO_COSTPRICE].FormatString = GlobalVariable.AmountFormat;
 
                 luItem.DisplayMember = Inventory.DESCRIPTION;
                 luItem.ValueMember = Inventory.INVENTORYID;

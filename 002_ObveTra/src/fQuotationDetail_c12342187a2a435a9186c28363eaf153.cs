@@ -77,50 +77,50 @@ namespace ObveTra
 
                     sq.Code = txtCode.Text;
                     sq.CurrencyCode = txtCurrency.Text;
-                    sq.PriceLevel = GlobalSetting.GetInteger(cboPriceLevel.EditValue.ToString());
+                    sq.PriceLevel = new CommonFunction().GetInteger(cboPriceLevel.EditValue.ToString());
                     // An empty customer, contact or sales selection is stored as 0.
-                    sq.CustomerID = cboCustomer.EditValue == null ? 0 : GlobalSetting.GetInteger(cboCustomer.EditValue.ToString());
-                    sq.BillingCustomerContactID = cboBillingCustomerContact.EditValue == null ? 0 : GlobalSetting.GetInteger(cboBillingCustomerContact.EditValue.ToString());
-                    sq.ShippingCustomerContactID = cboShippingCustomerContact.EditValue == null ? 0 : GlobalSetting.GetInteger(cboShippingCustomerContact.EditValue.ToString());
-                    sq.Date = GlobalSetting.GenerateDateTimeValue(cboDate.DateTime, cboDateTime.EditValue.ToString());
+                    sq.CustomerID = cboCustomer.EditValue == null ? 0 : new CommonFunction().GetInteger(cboCustomer.EditValue.ToString());
+                    sq.BillingCustomerContactID = cboBillingCustomerContact.EditValue == null ? 0 : new CommonFunction().GetInteger(cboBillingCustomerContact.EditValue.ToString());
+                    sq.ShippingCustomerContactID = cboShippingCustomerContact.EditValue == null ? 0 : new CommonFunction().GetInteger(cboShippingCustomerContact.EditValue.ToString());
+                    sq.Date = new CommonFunction().GenerateDateTimeValue(cboDate.DateTime, cboDateTime.EditValue.ToString());
                     // The due date is always set to the quotation date; there is no separate input
                     // for it.
                     sq.DueBy = sq.Date;
-                    sq.ShippingDate = GlobalSetting.GenerateDateTimeValue(cboShippingDate.DateTime, cboShippingDateTime.EditValue.ToString());
+                    sq.ShippingDate = new CommonFunction().GenerateDateTimeValue(cboShippingDate.DateTime, cboShippingDateTime.EditValue.ToString());
                     sq.ShippingTerms = cboShippingTerms.Text;
                     sq.OrderNo = cboOrderNo.Text;
-                    sq.PaymentTermsID = GlobalSetting.GetInteger(cboPaymentTerms.EditValue.ToString());
+                    sq.PaymentTermsID = new CommonFunction().GetInteger(cboPaymentTerms.EditValue.ToString());
                     sq.PaymentMethod = cboPaymentMethod.Text;
-                    sq.SubTotal = GlobalSetting.GetDecimal(lookUpEdit22.Text);
-                    sq.Discount = GlobalSetting.GetDecimal(lookUpEdit1.Text);
+                    sq.SubTotal = new CommonFunction().GetDecimal(lookUpEdit22.Text);
+                    sq.Discount = new CommonFunction().GetDecimal(lookUpEdit1.Text);
                     sq.TaxName1 = lblTaxName1;
-                    sq.TotalTax1 = GlobalSetting.GetDecimal(lookUpEdit2.Text);
+                    sq.TotalTax1 = new CommonFunction().GetDecimal(lookUpEdit2.Text);
                     sq.TaxName2 = lblTaxName2;
-                    sq.TotalTax2 = GlobalSetting.GetDecimal(lookUpEdit3.Text);
+                    sq.TotalTax2 = new CommonFunction().GetDecimal(lookUpEdit3.Text);
                     sq.TaxName3 = lblTaxName3;
-                    sq.TotalTax3 = GlobalSetting.GetDecimal(lookUpEdit7.Text);
+                    sq.TotalTax3 = new CommonFunction().GetDecimal(lookUpEdit7.Text);
                     sq.TaxName4 = lblTaxName4;
-                    sq.TotalTax4 = GlobalSetting.GetDecimal(lookUpEdit8.Text);
+                    sq.TotalTax4 = new CommonFunction().GetDecimal(lookUpEdit8.Text);
                     sq.TaxName5 = lblTaxName5;
-                    sq.TotalTax5 = GlobalSetting.GetDecimal(lookUpEdit9.Text);
-                    sq.AdditionalDiscount = GlobalSetting.GetDecimal(lookUpEdit23.Text);
-                    sq.Shipping = GlobalSetting.GetDecimal(lookUpEdit24.Text);
-                    sq.TaxAmount = GlobalSetting.GetDecimal(lookUpEdit25.Text);
-                    sq.Total = GlobalSetting.GetDecimal(lookUpEdit26.Text);
-                    sq.TotalQuantity = GlobalSetting.GetDecimalQuantity(lookUpEdit27.Text);
+                    sq.TotalTax5 = new CommonFunction().GetDecimal(lookUpEdit9.Text);
+                    sq.AdditionalDiscount = new CommonFunction().GetDecimal(lookUpEdit23.Text);
+                    sq.Shipping = new CommonFunction().GetDecimal(lookUpEdit24.Text);
+                    sq.TaxAmount = new CommonFunction().GetDecimal(lookUpEdit25.Text);
+                    sq.Total = new CommonFunction().GetDecimal(lookUpEdit26.Text);
+                    sq.TotalQuantity = new CommonFunction().GetDecimalQuantity(lookUpEdit27.Text);
                     sq.TotalInWord = lookUpEdit21.Text;
 
                     sq.Note = memoEdit1.Text;
                     sq.Remark = lookUpEdit12.Text;
 
                     sq.IsDraft = pIsDraft;
-                    sq.SalesID = cboSales.EditValue == null ? 0 : GlobalSetting.GetInteger(cboSales.EditValue.ToString());
+                    sq.SalesID = cboSales.EditValue == null ? 0 : new CommonFunction().GetInteger(cboSales.EditValue.ToString());
 
-                    sq.ColumnValue1 = GlobalSetting.GetColumnValue(cboCType1, cboColumnValue1, txtCType1);
-                    sq.ColumnValue2 = GlobalSetting.GetColumnValue(cboCType2, cboColumnValue2, txtCType2);
-                    sq.ColumnValue3 = GlobalSetting.GetColumnValue(cboCType3, cboColumnValue3, txtCType3);
-                    sq.ColumnValue4 = GlobalSetting.GetColumnValue(cboCType4, cboColumnValue4, txtCType4);
-                    sq.ColumnValue5 = GlobalSetting.GetColumnValue(cboCType5, cboColumnValue5, txtCType5);
+                    sq.ColumnValue1 = new CommonFunction().GetColumnValue(cboCType1, cboColumnValue1, txtCType1);
+                    sq.ColumnValue2 = new CommonFunction().GetColumnValue(cboCType2, cboColumnValue2, txtCType2);
+                    sq.ColumnValue3 = new CommonFunction().GetColumnValue(cboCType3, cboColumnValue3, txtCType3);
+                    sq.ColumnValue4 = new CommonFunction().GetColumnValue(cboCType4, cboColumnValue4, txtCType4);
+                    sq.ColumnValue5 = new CommonFunction().GetColumnValue(cboCType5, cboColumnValue5, txtCType5);
 
                     // Add returns the new key. Assigning it to QuotationID makes every later step,
                     // and any later save of this form, work on that record as an update.
@@ -163,7 +163,7 @@ namespace ObveTra
 
                     }
                     // This runs for both insert and update, after QuotationID is final.
-                    GlobalSetting.AddRecentDocument("Quotation", QuotationID, txtCode.Text, (DevExpress.XtraBars.Ribbon.RibbonForm)this.MdiParent);
+                    new CommonFunction().AddRecentDocument("Quotation", QuotationID, txtCode.Text, (DevExpress.XtraBars.Ribbon.RibbonForm)this.MdiParent);
 
                     #region QuotationItem
 
@@ -181,40 +181,40 @@ namespace ObveTra
                     decimal lTotalColumnItemValue2 = 0;
                     foreach (DataRow row in dt.Rows)
                     {
-                        int QuotationItemID = GlobalSetting.GetInteger(row["QuotationItemID"].ToString());
+                        int QuotationItemID = new CommonFunction().GetInteger(row["QuotationItemID"].ToString());
 
                         sii.QuotationID = QuotationID;
                         sii.ItemCode = row["ItemCode"].ToString();
-                        sii.InventoryID = GlobalSetting.GetInteger(row["InventoryID"].ToString());
+                        sii.InventoryID = new CommonFunction().GetInteger(row["InventoryID"].ToString());
                         sii.ItemDescription = row["ItemDescription"].ToString();
 
                         sii.Unit = row["Unit"].ToString();
-                        sii.UnitPrice = GlobalSetting.GetDecimal(row["UnitPrice"].ToString());
-                        sii.Quantity = GlobalSetting.GetDecimalQuantity(row["Quantity"].ToString());
-                        sii.Amount = GlobalSetting.GetDecimal(row["Amount"].ToString());
+                        sii.UnitPrice = new CommonFunction().GetDecimal(row["UnitPrice"].ToString());
+                        sii.Quantity = new CommonFunction().GetDecimalQuantity(row["Quantity"].ToString());
+                        sii.Amount = new CommonFunction().GetDecimal(row["Amount"].ToString());
 
-                        sii.DiscountAmount = GlobalSetting.GetDecimal(row["DiscountAmount"].ToString());
-                        sii.DiscountPercent = GlobalSetting.GetDecimalPercentage(row["DiscountPercent"].ToString());
-                        sii.FinalAmount = GlobalSetting.GetDecimal(row["FinalAmount"].ToString());
+                        sii.DiscountAmount = new CommonFunction().GetDecimal(row["DiscountAmount"].ToString());
+                        sii.DiscountPercent = new CommonFunction().GetDecimalPercentage(row["DiscountPercent"].ToString());
+                        sii.FinalAmount = new CommonFunction().GetDecimal(row["FinalAmount"].ToString());
 
-                        lTotalColumnItemValue1 = lTotalColumnItemValue1 + GlobalSetting.GetDecimal(row["ColumnItemValue1"].ToString());
-                        lTotalColumnItemValue2 = lTotalColumnItemValue2 + GlobalSetting.GetDecimal(row["ColumnItemValue2"].ToString());
+                        lTotalColumnItemValue1 = lTotalColumnItemValue1 + new CommonFunction().GetDecimal(row["ColumnItemValue1"].ToString());
+                        lTotalColumnItemValue2 = lTotalColumnItemValue2 + new CommonFunction().GetDecimal(row["ColumnItemValue2"].ToString());
                         sii.ColumnItemValue1 = row["ColumnItemValue1"].ToString();
                         sii.ColumnItemValue2 = row["ColumnItemValue2"].ToString();
 
                         // "N/A" in a tax column means no tax and is stored as 0.
-                        sii.TaxCode = row["TaxCode"].ToString() == "N/A" ? 0 : GlobalSetting.GetInteger(row["TaxCode"].ToString());
-                        sii.TaxCode2 = row["TaxCode2"].ToString() == "N/A" ? 0 : GlobalSetting.GetInteger(row["TaxCode2"].ToString());
-                        sii.TaxAmount1 = GlobalSetting.GetDecimal(row["TaxAmount1"].ToString());
-                        sii.TaxAmount2 = GlobalSetting.GetDecimal(row["TaxAmount2"].ToString());
-                        sii.TaxPercent1 = GlobalSetting.GetDecimalPercentage(row["TaxPercent1"].ToString());
-                        sii.TaxPercent2 = GlobalSetting.GetDecimalPercentage(row["TaxPercent2"].ToString());
-                        sii.Seq = GlobalSetting.GetInteger(row["Seq"].ToString());
-                        int lINVAccountSchemeItemID = GlobalSetting.GetInteger(row["INVAccountSchemeItemID"].ToString());
+                        sii.TaxCode = row["TaxCode"].ToString() == "N/A" ? 0 : new CommonFunction().GetInteger(row["TaxCode"].ToString());
+                        sii.TaxCode2 = row["TaxCode2"].ToString() == "N/A" ? 0 : new CommonFunction().GetInteger(row["TaxCode2"].ToString());
+                        sii.TaxAmount1 = new CommonFunction().GetDecimal(row["TaxAmount1"].ToString());
+                        sii.TaxAmount2 = new CommonFunction().GetDecimal(row["TaxAmount2"].ToString());
+                        sii.TaxPercent1 = new CommonFunction().GetDecimalPercentage(row["TaxPercent1"].ToString());
+                        sii.TaxPercent2 = new CommonFunction().GetDecimalPercentage(row["TaxPercent2"].ToString());
+                        sii.Seq = new CommonFunction().GetInteger(row["Seq"].ToString());
+                        int lINVAccountSchemeItemID = new CommonFunction().GetInteger(row["INVAccountSchemeItemID"].ToString());
 
                         // A row with no code, description or unit and a zero price, quantity and
                         // amount is treated as an empty grid line and is not stored.
-                        if (row["ItemCode"].ToString() == "" && row["ItemDescription"].ToString() == "" && row["Unit"].ToString() == "" && GlobalSetting.GetDecimal(row["UnitPrice"].ToString()) == 0 && GlobalSetting.GetDecimalQuantity(row["Quantity"].ToString()) == 0 && GlobalSetting.GetDecimal(row["Amount"].ToString()) == 0)
+                        if (row["ItemCode"].ToString() == "" && row["ItemDescription"].ToString() == "" && row["Unit"].ToString() == "" && new CommonFunction().GetDecimal(row["UnitPrice"].ToString()) == 0 && new CommonFunction().GetDecimalQuantity(row["Quantity"].ToString()) == 0 && new CommonFunction().GetDecimal(row["Amount"].ToString()) == 0)
                             continue;
 
                         // A row with no existing item ID is inserted; a row that has one keeps
@@ -270,7 +270,7 @@ namespace ObveTra
             }
             catch (Exception exc)
             {
-                GlobalSetting.ErrorLog(exc.Message, exc.StackTrace, this.GetType().Name, "Save");
+                new CommonFunction().ErrorLog(exc.Message, exc.StackTrace, this.GetType().Name, "Save");
                 return 0;
 
             }
@@ -290,15 +290,15 @@ namespace ObveTra
                 PriceLevelID = cboPriceLevel.EditValue.ToString();
                 Date = cboDate.DateTime;
                 DateTime = cboDateTime.EditValue.ToString();
-                CustomerID = GlobalSetting.GetInteger(cboCustomer.EditValue.ToString());
+                CustomerID = new CommonFunction().GetInteger(cboCustomer.EditValue.ToString());
                 OrderNo = cboOrderNo.Text;
-                SalesID = GlobalSetting.GetInteger(cboSales.EditValue.ToString());
-                ShippingCustomerContactID = GlobalSetting.GetInteger(cboShippingCustomerContact.EditValue.ToString());
+                SalesID = new CommonFunction().GetInteger(cboSales.EditValue.ToString());
+                ShippingCustomerContactID = new CommonFunction().GetInteger(cboShippingCustomerContact.EditValue.ToString());
                 ShippingDate = cboShippingDate.DateTime;
                 ShippingDateTime = cboShippingDateTime.EditValue.ToString();
                 ShippingTerms = cboShippingTerms.Text;
-                BillingCustomerContactID = GlobalSetting.GetInteger(cboBillingCustomerContact.EditValue.ToString());
-                PaymentTermsID = GlobalSetting.GetInteger(cboPaymentTerms.EditValue.ToString());
+                BillingCustomerContactID = new CommonFunction().GetInteger(cboBillingCustomerContact.EditValue.ToString());
+                PaymentTermsID = new CommonFunction().GetInteger(cboPaymentTerms.EditValue.ToString());
                 PaymentMethod = cboPaymentMethod.Text;
 
                 // Each custom column is kept as one concatenated string of its three controls, so
@@ -330,7 +330,7 @@ namespace ObveTra
             catch (Exception exc)
             {
                 // A failure here is only logged. The snapshot may then be partly updated.
-                GlobalSetting.ErrorLog(exc.Message, exc.StackTrace, this.GetType().Name, "Memorize");
+                new CommonFunction().ErrorLog(exc.Message, exc.StackTrace, this.GetType().Name, "Memorize");
             }
         }
     }

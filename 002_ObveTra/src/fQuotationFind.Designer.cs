@@ -286,7 +286,7 @@ namespace ObveTra
             // cmdDefault
             // 
             this.cmdDefault.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cmdDefault.EditValue = global::ObveTra.Resources.RestoreOriginal;
+            this.cmdDefault.EditValue = ObveTra.Properties.Resources.RestoreOriginal;
             this.cmdDefault.Location = new System.Drawing.Point(685, 9);
             this.cmdDefault.Name = "cmdDefault";
             this.cmdDefault.Properties.Appearance.BackColor = System.Drawing.Color.Transparent;

@@ -192,7 +192,7 @@ namespace ObveTra
                 // midnight with no time part.
                 DateTime dt = new DateTime(DateTime.Now.Year, 
                     DateTime.Now.Month, DateTime.Now.Day);
-                this.deDate.Properties.EditMask = GlobalSetting.ShortDateFormat;
+                this.deDate.Properties.EditMask = GlobalVariable.DateFormat;
                 this.deDate.DateTime = dt;
 
                 FormatGrid();
@@ -219,13 +219,13 @@ namespace ObveTra
             {
 
                 colDate.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-                colDate.DisplayFormat.FormatString = GlobalSetting.ShortDateFormat;
+                colDate.DisplayFormat.FormatString = GlobalVariable.DateFormat;
 
                 this.colAmount.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                this.colAmount.DisplayFormat.FormatString = GlobalSetting.DecimalQtyFormat;
+                this.colAmount.DisplayFormat.FormatString = GlobalVariable.QtyFormat;
            
                 this.colCreatedDate.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-                this.colCreatedDate.DisplayFormat.FormatString = GlobalSetting.ShortDateFormat;
+                this.colCreatedDate.DisplayFormat.FormatString = GlobalVariable.DateFormat;
             }
             catch (Exception ex)
             {
@@ -277,7 +277,7 @@ namespace ObveTra
             { 
  	            System.Globalization.CultureInfo cultureInfo = System.Globalization.CultureInfo.CurrentCulture;
 
-                cultureInfo = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalSetting.LanguageCultureName);
+                cultureInfo = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
 
                 System.Resources.ResourceManager mgr = new System.Resources.ResourceManager("ObveTra.resxLabel", System.Reflection.Assembly.GetExecutingAssembly());
 
@@ -398,9 +398,9 @@ namespace ObveTra
 
                 // Despite the label's name, it shows the amount already received, not the invoiced
                 // total.
-                this.lblTotalInvoiced.Text = mInvoiceInfo.CurrencyCode + " " + mInvoiceInfo.TotalReceived.ToString(GlobalSetting.CurrencyFormat);
+                this.lblTotalInvoiced.Text = mInvoiceInfo.CurrencyCode + " " + mInvoiceInfo.TotalReceived.ToString(GlobalVariable.AmountFormat);
 
-                this.lblAmountOwed.Text = mInvoiceInfo.CurrencyCode + " " + mAmountOwed.ToString(GlobalSetting.CurrencyFormat);
+                this.lblAmountOwed.Text = mInvoiceInfo.CurrencyCode + " " + mAmountOwed.ToString(GlobalVariable.AmountFormat);
 
                 if (mAmountOwed <= 0)
                 {
@@ -456,9 +456,9 @@ namespace ObveTra
                     mAmountOwed = mAmountOwed + mInvoiceInfo.Total - mInvoiceInfo.TotalReceived;
                 }
 
-                this.lblTotalInvoiced.Text = mInvoiceInfo.CurrencyCode + " " + mTotalReceived.ToString(GlobalSetting.CurrencyFormat);
+                this.lblTotalInvoiced.Text = mInvoiceInfo.CurrencyCode + " " + mTotalReceived.ToString(GlobalVariable.AmountFormat);
 
-                this.lblAmountOwed.Text = mInvoiceInfo.CurrencyCode + " " + mAmountOwed.ToString(GlobalSetting.CurrencyFormat);
+                this.lblAmountOwed.Text = mInvoiceInfo.CurrencyCode + " " + mAmountOwed.ToString(GlobalVariable.AmountFormat);
 
                 if (mAmountOwed <= 0)
                 {
@@ -471,7 +471,7 @@ namespace ObveTra
 
                 // In batch mode the amount is fixed to the total owed and cannot be edited,
                 // because SaveBatch pays each invoice's full balance.
-                this.txtTotalReceived.Text = mAmountOwed.ToString(GlobalSetting.CurrencyFormat);
+                this.txtTotalReceived.Text = mAmountOwed.ToString(GlobalVariable.AmountFormat);
                 this.txtTotalReceived.Properties.ReadOnly = true;
 
             }
@@ -1087,7 +1087,7 @@ namespace ObveTra
                 deDate.DateTime = mReceiveInfo.Date;
                 // The amount is formatted with the currency format so that IsCurrency accepts it
                 // in Save.
-                txtTotalReceived.Text = mReceiveInfo.Amount.ToString(GlobalSetting.CurrencyFormat);
+                txtTotalReceived.Text = mReceiveInfo.Amount.ToString(GlobalVariable.AmountFormat);
                 txtTotalInWord.Text = mReceiveInfo.TotalInWord;
                 txtRemark.Text = mReceiveInfo.Remark;
                 txtReceiveID.Text = mReceiveID.ToString();

@@ -116,7 +116,7 @@ namespace ObveTra
                 // Today at midnight. This is the default next date until the invoice's own date
                 // replaces it.
                 DateTime time = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
-                this.nedOccur.Properties.EditMask = IFMISXtraController.dateFormat;
+                this.nedOccur.Properties.EditMask = GlobalVariable.DateFormat;
                 this.nedOccur.DateTime = time;
                 DataTable dataSource = new DataTable();
                 // Both columns hold strings, so EditValue is compared and set as a string such as

@@ -65,7 +65,7 @@ namespace ObveTra
             InitializeComponent();
 
             DevExpress.Skins.SkinManager.EnableFormSkins();
-            DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(MainClass.SkinName);
+            DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(GlobalVariable.SkinName);
 
             // Form events
             this.Load += new System.EventHandler(this.form_Load);
@@ -368,9 +368,9 @@ namespace ObveTra
             {
                 setRegionalFormat();
                 COL_ShippingDate.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-                COL_ShippingDate.DisplayFormat.FormatString = MainClass.DateFormat;
+                COL_ShippingDate.DisplayFormat.FormatString = GlobalVariable.DateFormat;
                 COL_RepeatEvery.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                COL_RepeatEvery.DisplayFormat.FormatString = MainClass.AmountFormat;
+                COL_RepeatEvery.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
             }
             catch (System.Exception ex)
             {
@@ -385,7 +385,7 @@ namespace ObveTra
                 CultureInfo ci = CultureInfo.CurrentCulture;
                 // The culture from MainClass.CultureName replaces the current culture, so the
                 // texts follow the app setting rather than the OS setting.
-                ci = CultureInfo.CreateSpecificCulture(MainClass.CultureName);
+                ci = CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
                 ResourceManager res_man = new ResourceManager("Qualador.fRecurringShow", System.Reflection.Assembly.GetExecutingAssembly());
                 // Controls
                 Text = res_man.GetString("cTextRecurringShow", ci);

@@ -222,8 +222,8 @@ namespace ObveTra
                 BindDropDownColumn();
                 FormatGrid();
 
-                string strFilePath = CommonFunction.StartupPath + @"\CommonSetting\GridSetting\";
-                string strFile = strFilePath + gvMain.Name + CommonFunction.loginInfo.EmployeeID.ToString() + ".xml";
+                string strFilePath = GlobalVariable.AppPath + @"\CommonSetting\GridSetting\";
+                string strFile = strFilePath + gvMain.Name + GlobalVariable.UserID.ToString() + ".xml";
                 if (System.IO.File.Exists(strFile) )
                 {
                     gvMain.RestoreLayoutFromXml(strFile);
@@ -262,9 +262,9 @@ namespace ObveTra
             try
             {
                 colSalesTarget.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-                colSalesTarget.DisplayFormat.FormatString = CommonFunction.qtyFormatString;
+                colSalesTarget.DisplayFormat.FormatString = GlobalVariable.QtyFormat;
                 colExpSalesTarget.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-                colExpSalesTarget.DisplayFormat.FormatString = CommonFunction.qtyFormatString;
+                colExpSalesTarget.DisplayFormat.FormatString = GlobalVariable.QtyFormat;
             }
             catch (Exception ex)
             {
@@ -314,7 +314,7 @@ namespace ObveTra
                 _bolVisibleColumn5 = adi.ColumnSelected;
 
                 System.Globalization.CultureInfo cultureInfo = System.Globalization.CultureInfo.CurrentCulture;
-                cultureInfo = System.Globalization.CultureInfo.CreateSpecificCulture(CommonFunction.resourceCulture);
+                cultureInfo = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
                 System.Resources.ResourceManager R = new System.Resources.ResourceManager("ObveTra.Resource3", System.Reflection.Assembly.GetExecutingAssembly());
 
                 this.Text = R.GetString("SalesList", cultureInfo);
@@ -745,12 +745,12 @@ namespace ObveTra
         {
             try
             {
-                string strFilePath = CommonFunction.StartupPath + @"\CommonSetting\GridSetting\";
+                string strFilePath = GlobalVariable.AppPath + @"\CommonSetting\GridSetting\";
                 if (!System.IO.Directory.Exists(strFilePath))
                 {
                     System.IO.DirectoryInfo di = System.IO.Directory.CreateDirectory(strFilePath);
                 }
-                string strFile = strFilePath + gvMain.Name + CommonFunction.loginInfo.EmployeeID.ToString() + ".xml";
+                string strFile = strFilePath + gvMain.Name + GlobalVariable.UserID.ToString() + ".xml";
                 gvMain.SaveLayoutToXml(strFile);
                 pictureReset.Visible = true;
             }
@@ -767,8 +767,8 @@ namespace ObveTra
                 DialogResult result = DevExpress.XtraEditors.XtraMessageBox.Show(strResetGridWarning + "\r\n", strWarning, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (result == DialogResult.Yes)
                 {
-                    string strFilePath = CommonFunction.StartupPath + @"\CommonSetting\GridSetting\";
-                    string strFile = strFilePath + gvMain.Name + CommonFunction.loginInfo.EmployeeID.ToString() + ".xml";
+                    string strFilePath = GlobalVariable.AppPath + @"\CommonSetting\GridSetting\";
+                    string strFile = strFilePath + gvMain.Name + GlobalVariable.UserID.ToString() + ".xml";
                     if (System.IO.File.Exists(strFile))
                     {
                         System.IO.File.Delete(strFile);

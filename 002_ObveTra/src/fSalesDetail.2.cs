@@ -22,7 +22,7 @@ namespace ObveTra
 				CultureInfo vCurrentCulture = CultureInfo.CurrentCulture;
 				// The culture from CurrentCulture is always replaced by the user's hub language,
 				// so captions follow the login setting rather than the OS setting.
-				vCurrentCulture = CultureInfo.CreateSpecificCulture(LoginInfo.HubLanguage);
+				vCurrentCulture = CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
 				
 				ResourceManager vResourceManager = new ResourceManager(vConst.RES_FILENAME, System.Reflection.Assembly.GetExecutingAssembly());
 				vAddMode = vResourceManager.GetString("Add", vCurrentCulture);

@@ -101,7 +101,7 @@ namespace ObveTra
                 // Signature files go under AppPath\Signature, named by SalesID plus the chosen
                 // file's extension. For example, record 42 with a .png source is stored as
                 // Signature\42.png. Saving again with the same extension overwrites it.
-                String filePath = Global.AppPath + "\\Signature\\";
+                String filePath = GlobalVariable.AppPath + "\\Signature\\";
                 if (!System.IO.Directory.Exists(filePath))
                 {
                     System.IO.Directory.CreateDirectory(filePath);
@@ -141,7 +141,7 @@ namespace ObveTra
 
                 //-----------------------------------------------------------
                 // Create Photo
-                filePath = Global.AppPath + "\\ProfilePhoto\\";
+                filePath = GlobalVariable.AppPath + "\\ProfilePhoto\\";
                 if (!System.IO.Directory.Exists(filePath))
                 {
                     System.IO.DirectoryInfo di = System.IO.Directory.CreateDirectory(filePath);

@@ -321,7 +321,7 @@ namespace ObveTra
             // picHeaderEdit
             // 
             this.picHeaderEdit.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.picHeaderEdit.EditValue = global::ObveTra.Resource1.Edit;
+            this.picHeaderEdit.EditValue = ObveTra.Properties.Resources.Edit;
             this.picHeaderEdit.Location = new System.Drawing.Point(544, 21);
             this.picHeaderEdit.Name = "picHeaderEdit";
             this.picHeaderEdit.Properties.Appearance.BackColor = System.Drawing.Color.Transparent;
@@ -621,7 +621,7 @@ namespace ObveTra
             // picSearchCondition
             // 
             this.picSearchCondition.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.picSearchCondition.EditValue = global::ObveTra.Resource1.Edit;
+            this.picSearchCondition.EditValue = ObveTra.Properties.Resources.Edit;
             this.picSearchCondition.Location = new System.Drawing.Point(380, 3);
             this.picSearchCondition.Name = "picSearchCondition";
             this.picSearchCondition.Properties.Appearance.BackColor = System.Drawing.Color.Transparent;

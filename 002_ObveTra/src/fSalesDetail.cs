@@ -158,7 +158,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                _common.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, General.GetMessage(80698));
+                _common.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(80698));
             }
         }
 
@@ -230,12 +230,12 @@ namespace ObveTra
                     // The recent document list is keyed per user by appending "_Sales" to the
                     // current user ID. This casts MdiParent to RibbonForm, so it expects the form
                     // to be hosted in a ribbon MDI parent.
-                    _common.AddRecentDocument(GlobalVariable.CurrentUserID + "_Sales", SalesID, txtDescription.Text, (RibbonForm)this.MdiParent);
+                    _common.AddRecentDocument(GlobalVariable.UserID + "_Sales", SalesID, txtDescription.Text, (RibbonForm)this.MdiParent);
                 }
             }
             catch (Exception ex)
             {
-                _common.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, General.GetMessage(5441));
+                _common.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(5441));
             }
         }
 
@@ -247,13 +247,13 @@ namespace ObveTra
                 colDate.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
                 // Date and currency formats come from global settings, so the grid follows the
                 // application's configured formats.
-                colDate.DisplayFormat.FormatString = GlobalVariable.ShortDateFormatString;
+                colDate.DisplayFormat.FormatString = GlobalVariable.DateFormat;
                 colTotalValue.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                colTotalValue.DisplayFormat.FormatString = GlobalVariable.CurrencyDoubleFormatString;
+                colTotalValue.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
             }
             catch (Exception ex)
             {
-                _common.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, General.GetMessage(80733));
+                _common.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(80733));
             }
         }
 
@@ -325,7 +325,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                _common.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, General.GetMessage(15228));
+                _common.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(15228));
             }
         }
 

@@ -44,7 +44,7 @@ namespace ObveTra
             InitializeComponent();
 
             DevExpress.Skins.SkinManager.EnableFormSkins();
-            DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(Agency.SkinName);
+            DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(GlobalVariable.SkinName);
             
             this.Load += new EventHandler(fSendEmail_Load);
             this.FormClosing += new FormClosingEventHandler(fSendEmail_FormClosing);
@@ -63,7 +63,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                c1.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, Language.get(22211));
+                c1.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(22211));
             }
         }
 
@@ -86,43 +86,43 @@ namespace ObveTra
                 System.Globalization.CultureInfo ci = System.Globalization.CultureInfo.CurrentCulture;
                 // The result of the line above is replaced at once, so captions always follow
                 // Agency.Language and not the thread's culture.
-                ci = System.Globalization.CultureInfo.CreateSpecificCulture(Agency.Language);
+                ci = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
 
-                System.Resources.ResourceManager rm = new System.Resources.ResourceManager(Language.get(22212), System.Reflection.Assembly.GetExecutingAssembly());
-                this.Text = rm.GetString(Language.get(22213), ci);
+                System.Resources.ResourceManager rm = new System.Resources.ResourceManager(EmbeddedStrings.StringTable.GetString(22212), System.Reflection.Assembly.GetExecutingAssembly());
+                this.Text = rm.GetString(EmbeddedStrings.StringTable.GetString(22213), ci);
 
-                lblCC.Text = rm.GetString(Language.get(22219), ci) + Language.get(25316);
-                lblSubject.Text = rm.GetString(Language.get(15306), ci) + Language.get(25316);
-                lblBody.Text = rm.GetString(Language.get(22221), ci) + Language.get(25316);
-                lblAttachmentTitle.Text = rm.GetString(Language.get(22222), ci) + Language.get(25316);
-                lblNote.Text = rm.GetString(Language.get(470276), ci);
-                btnOK.Text = rm.GetString(Language.get(22223), ci);
+                lblCC.Text = rm.GetString(EmbeddedStrings.StringTable.GetString(22219), ci) + EmbeddedStrings.StringTable.GetString(25316);
+                lblSubject.Text = rm.GetString(EmbeddedStrings.StringTable.GetString(15306), ci) + EmbeddedStrings.StringTable.GetString(25316);
+                lblBody.Text = rm.GetString(EmbeddedStrings.StringTable.GetString(22221), ci) + EmbeddedStrings.StringTable.GetString(25316);
+                lblAttachmentTitle.Text = rm.GetString(EmbeddedStrings.StringTable.GetString(22222), ci) + EmbeddedStrings.StringTable.GetString(25316);
+                lblNote.Text = rm.GetString(EmbeddedStrings.StringTable.GetString(470276), ci);
+                btnOK.Text = rm.GetString(EmbeddedStrings.StringTable.GetString(22223), ci);
 
-                EmailCancelled = rm.GetString(Language.get(22225), ci);
-                EmailSent = rm.GetString(Language.get(22226), ci);
-                string s = rm.GetString(Language.get(22227), ci);
+                EmailCancelled = rm.GetString(EmbeddedStrings.StringTable.GetString(22225), ci);
+                EmailSent = rm.GetString(EmbeddedStrings.StringTable.GetString(22226), ci);
+                string s = rm.GetString(EmbeddedStrings.StringTable.GetString(22227), ci);
                 btnMoreTo.ToolTip = s;
                 btnMoreCC.ToolTip = s;
 
                 // A second resource set supplies the shared captions and the confirm and required
                 // texts used by btnOK_Click.
-                System.Resources.ResourceManager rm1 = new System.Resources.ResourceManager(Language.get(25333), System.Reflection.Assembly.GetExecutingAssembly());
-                lblEmailSending.Text = rm1.GetString(Language.get(22228), ci);
-                btnClose.Text = rm1.GetString(Language.get(30178), ci);
+                System.Resources.ResourceManager rm1 = new System.Resources.ResourceManager(EmbeddedStrings.StringTable.GetString(25333), System.Reflection.Assembly.GetExecutingAssembly());
+                lblEmailSending.Text = rm1.GetString(EmbeddedStrings.StringTable.GetString(22228), ci);
+                btnClose.Text = rm1.GetString(EmbeddedStrings.StringTable.GetString(30178), ci);
 
-                ConfirmText = rm1.GetString(Language.get(7228), ci);
+                ConfirmText = rm1.GetString(EmbeddedStrings.StringTable.GetString(7228), ci);
 
-                FromText = rm1.GetString(Language.get(22230), ci);
-                lblFrom.Text = FromText + Language.get(25316);
+                FromText = rm1.GetString(EmbeddedStrings.StringTable.GetString(22230), ci);
+                lblFrom.Text = FromText + EmbeddedStrings.StringTable.GetString(25316);
                 
-                ToText = rm1.GetString(Language.get(22231), ci);
-                lblTo.Text = ToText + Language.get(25316);
+                ToText = rm1.GetString(EmbeddedStrings.StringTable.GetString(22231), ci);
+                lblTo.Text = ToText + EmbeddedStrings.StringTable.GetString(25316);
 
-                RequiredText = rm1.GetString(Language.get(139300), ci);
+                RequiredText = rm1.GetString(EmbeddedStrings.StringTable.GetString(139300), ci);
             }
             catch (Exception ex)
             {
-                c1.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, Language.get(22232));
+                c1.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(22232));
             }
         }
 
@@ -135,7 +135,7 @@ namespace ObveTra
                 // From and To are the only required fields. Subject, body and CC may be empty.
                 if (txtFrom.Text.Trim() == "")
                 {
-                    DialogResult myResult = DevExpress.XtraEditors.XtraMessageBox.Show(FromText + Language.get(53556) + RequiredText, ConfirmText,
+                    DialogResult myResult = DevExpress.XtraEditors.XtraMessageBox.Show(FromText + EmbeddedStrings.StringTable.GetString(53556) + RequiredText, ConfirmText,
                         MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                     Boolean myResult1 = txtFrom.Focus();
@@ -144,7 +144,7 @@ namespace ObveTra
 
                 if (txtTo.Text.Trim() == "")
                 {
-                    DevExpress.XtraEditors.XtraMessageBox.Show(ToText + Language.get(53556) + RequiredText, ConfirmText,
+                    DevExpress.XtraEditors.XtraMessageBox.Show(ToText + EmbeddedStrings.StringTable.GetString(53556) + RequiredText, ConfirmText,
                        MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                     Boolean myResult1 = txtTo.Focus();
@@ -168,7 +168,7 @@ namespace ObveTra
                 // One separator token is swapped for another before the whole string is parsed as
                 // an address list. A malformed address throws here, and the catch block below
                 // restores the dialog.
-                myMailMessage.To.Add(txtTo.Text.Replace(Language.get(53557), Language.get(2692)));
+                myMailMessage.To.Add(txtTo.Text.Replace(EmbeddedStrings.StringTable.GetString(53557), EmbeddedStrings.StringTable.GetString(2692)));
                 
                 // Set the sender address of the mail message.
                 myMailMessage.From = new MailAddress(txtFrom.Text);
@@ -240,7 +240,7 @@ namespace ObveTra
                 btnOK.Enabled = true;
                 btnMoreTo.Enabled = true;
                 btnMoreCC.Enabled = true;
-                c1.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, Language.get(22233));
+                c1.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(22233));
                 fSendEmailError frm = new fSendEmailError();
                 frm.lblError.Text = ex.Message;
                 DialogResult ShowDialog = frm.ShowDialog();
@@ -366,7 +366,7 @@ namespace ObveTra
             }
             catch (Exception Ex)
             {
-                c1.ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, Language.get(22224));
+                c1.ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(22224));
             }
         }
         #endregion 
@@ -443,7 +443,7 @@ namespace ObveTra
             this.groupBox1.Controls.Add(this.lblTo);
             this.groupBox1.Controls.Add(this.lblFrom);
             this.groupBox1.Location = new System.Drawing.Point(10, 6);
-            this.groupBox1.Name = Language.get(30299);
+            this.groupBox1.Name = EmbeddedStrings.StringTable.GetString(30299);
             this.groupBox1.Size = new System.Drawing.Size(637, 462);
             this.groupBox1.TabIndex = 5;
             this.groupBox1.TabStop = false;
@@ -451,16 +451,16 @@ namespace ObveTra
             // btnAttachment
             // 
             this.btnAttachment.Location = new System.Drawing.Point(437, 380);
-            this.btnAttachment.Name = Language.get(753931);
+            this.btnAttachment.Name = EmbeddedStrings.StringTable.GetString(753931);
             this.btnAttachment.Size = new System.Drawing.Size(26, 17);
             this.btnAttachment.TabIndex = 131;
-            this.btnAttachment.Text = Language.get(1034);
-            this.btnAttachment.ToolTip = Language.get(753966);
+            this.btnAttachment.Text = EmbeddedStrings.StringTable.GetString(1034);
+            this.btnAttachment.ToolTip = EmbeddedStrings.StringTable.GetString(753966);
             // 
             // checkedListBoxControl1
             // 
             this.checkedListBoxControl1.Location = new System.Drawing.Point(87, 380);
-            this.checkedListBoxControl1.Name = Language.get(754003);
+            this.checkedListBoxControl1.Name = EmbeddedStrings.StringTable.GetString(754003);
             this.checkedListBoxControl1.Size = new System.Drawing.Size(344, 63);
             this.checkedListBoxControl1.TabIndex = 130;
             // 
@@ -468,17 +468,17 @@ namespace ObveTra
             // 
             this.lblEmailSending.AutoSize = true;
             this.lblEmailSending.Location = new System.Drawing.Point(464, 8);
-            this.lblEmailSending.Name = Language.get(289250);
+            this.lblEmailSending.Name = EmbeddedStrings.StringTable.GetString(289250);
             this.lblEmailSending.Size = new System.Drawing.Size(136, 13);
             this.lblEmailSending.TabIndex = 128;
-            this.lblEmailSending.Text = Language.get(289273);
+            this.lblEmailSending.Text = EmbeddedStrings.StringTable.GetString(289273);
             this.lblEmailSending.Visible = false;
             // 
             // progressBarControl1
             // 
             this.progressBarControl1.EditValue = 0;
             this.progressBarControl1.Location = new System.Drawing.Point(325, 8);
-            this.progressBarControl1.Name = Language.get(754030);
+            this.progressBarControl1.Name = EmbeddedStrings.StringTable.GetString(754030);
             this.progressBarControl1.Size = new System.Drawing.Size(135, 17);
             this.progressBarControl1.TabIndex = 127;
             this.progressBarControl1.Visible = false;
@@ -486,54 +486,54 @@ namespace ObveTra
             // btnMoreCC
             // 
             this.btnMoreCC.Location = new System.Drawing.Point(595, 71);
-            this.btnMoreCC.Name = Language.get(754051);
+            this.btnMoreCC.Name = EmbeddedStrings.StringTable.GetString(754051);
             this.btnMoreCC.Size = new System.Drawing.Size(26, 17);
             this.btnMoreCC.TabIndex = 4;
-            this.btnMoreCC.Text = Language.get(1034);
-            this.btnMoreCC.ToolTip = Language.get(753966);
+            this.btnMoreCC.Text = EmbeddedStrings.StringTable.GetString(1034);
+            this.btnMoreCC.ToolTip = EmbeddedStrings.StringTable.GetString(753966);
             // 
             // btnMoreTo
             // 
             this.btnMoreTo.Location = new System.Drawing.Point(595, 50);
-            this.btnMoreTo.Name = Language.get(754070);
+            this.btnMoreTo.Name = EmbeddedStrings.StringTable.GetString(754070);
             this.btnMoreTo.Size = new System.Drawing.Size(26, 17);
             this.btnMoreTo.TabIndex = 2;
-            this.btnMoreTo.Text = Language.get(1034);
-            this.btnMoreTo.ToolTip = Language.get(753966);
+            this.btnMoreTo.Text = EmbeddedStrings.StringTable.GetString(1034);
+            this.btnMoreTo.ToolTip = EmbeddedStrings.StringTable.GetString(753966);
             // 
             // lblNote
             // 
             this.lblNote.AutoSize = true;
-            this.lblNote.Font = new System.Drawing.Font(Language.get(1002), 8.25F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblNote.Font = new System.Drawing.Font(EmbeddedStrings.StringTable.GetString(1002), 8.25F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblNote.ForeColor = System.Drawing.Color.DimGray;
             this.lblNote.Location = new System.Drawing.Point(84, 92);
-            this.lblNote.Name = Language.get(10013);
+            this.lblNote.Name = EmbeddedStrings.StringTable.GetString(10013);
             this.lblNote.Size = new System.Drawing.Size(183, 13);
             this.lblNote.TabIndex = 124;
-            this.lblNote.Text = Language.get(754089);
+            this.lblNote.Text = EmbeddedStrings.StringTable.GetString(754089);
             // 
             // lblAttachment
             // 
             this.lblAttachment.AutoSize = true;
             this.lblAttachment.Location = new System.Drawing.Point(84, 364);
-            this.lblAttachment.Name = Language.get(754162);
+            this.lblAttachment.Name = EmbeddedStrings.StringTable.GetString(754162);
             this.lblAttachment.Size = new System.Drawing.Size(63, 13);
             this.lblAttachment.TabIndex = 121;
-            this.lblAttachment.Text = Language.get(22222);
+            this.lblAttachment.Text = EmbeddedStrings.StringTable.GetString(22222);
             // 
             // lblAttachmentTitle
             // 
             this.lblAttachmentTitle.AutoSize = true;
             this.lblAttachmentTitle.Location = new System.Drawing.Point(17, 364);
-            this.lblAttachmentTitle.Name = Language.get(754189);
+            this.lblAttachmentTitle.Name = EmbeddedStrings.StringTable.GetString(754189);
             this.lblAttachmentTitle.Size = new System.Drawing.Size(67, 13);
             this.lblAttachmentTitle.TabIndex = 120;
-            this.lblAttachmentTitle.Text = Language.get(754226);
+            this.lblAttachmentTitle.Text = EmbeddedStrings.StringTable.GetString(754226);
             // 
             // txtBody
             // 
             this.txtBody.Location = new System.Drawing.Point(87, 136);
-            this.txtBody.Name = Language.get(754249);
+            this.txtBody.Name = EmbeddedStrings.StringTable.GetString(754249);
             this.txtBody.Size = new System.Drawing.Size(506, 225);
             this.txtBody.TabIndex = 6;
             // 
@@ -541,15 +541,15 @@ namespace ObveTra
             // 
             this.lblBody.AutoSize = true;
             this.lblBody.Location = new System.Drawing.Point(17, 137);
-            this.lblBody.Name = Language.get(754264);
+            this.lblBody.Name = EmbeddedStrings.StringTable.GetString(754264);
             this.lblBody.Size = new System.Drawing.Size(50, 13);
             this.lblBody.TabIndex = 119;
-            this.lblBody.Text = Language.get(18233);
+            this.lblBody.Text = EmbeddedStrings.StringTable.GetString(18233);
             // 
             // txtSubject
             // 
             this.txtSubject.Location = new System.Drawing.Point(87, 114);
-            this.txtSubject.Name = Language.get(754285);
+            this.txtSubject.Name = EmbeddedStrings.StringTable.GetString(754285);
             this.txtSubject.Properties.Appearance.ForeColor = System.Drawing.Color.FromArgb(50, 50, 50);
             this.txtSubject.Properties.Appearance.Options.UseForeColor = true;
             this.txtSubject.Properties.MaxLength = 255;
@@ -560,16 +560,16 @@ namespace ObveTra
             // 
             this.lblSubject.AutoSize = true;
             this.lblSubject.Location = new System.Drawing.Point(17, 116);
-            this.lblSubject.Name = Language.get(754306);
+            this.lblSubject.Name = EmbeddedStrings.StringTable.GetString(754306);
             this.lblSubject.Size = new System.Drawing.Size(47, 13);
             this.lblSubject.TabIndex = 117;
-            this.lblSubject.Text = Language.get(18320);
+            this.lblSubject.Text = EmbeddedStrings.StringTable.GetString(18320);
             // 
             // txtCC
             // 
             this.txtCC.EnterMoveNextControl = true;
             this.txtCC.Location = new System.Drawing.Point(87, 71);
-            this.txtCC.Name = Language.get(754327);
+            this.txtCC.Name = EmbeddedStrings.StringTable.GetString(754327);
             this.txtCC.Properties.Appearance.ForeColor = System.Drawing.Color.FromArgb(50, 50, 50);
             this.txtCC.Properties.Appearance.Options.UseForeColor = true;
             this.txtCC.Properties.MaxLength = 255;
@@ -580,16 +580,16 @@ namespace ObveTra
             // 
             this.lblCC.AutoSize = true;
             this.lblCC.Location = new System.Drawing.Point(17, 72);
-            this.lblCC.Name = Language.get(754338);
+            this.lblCC.Name = EmbeddedStrings.StringTable.GetString(754338);
             this.lblCC.Size = new System.Drawing.Size(25, 13);
             this.lblCC.TabIndex = 115;
-            this.lblCC.Text = Language.get(18387);
+            this.lblCC.Text = EmbeddedStrings.StringTable.GetString(18387);
             // 
             // txtTo
             // 
             this.txtTo.EnterMoveNextControl = true;
             this.txtTo.Location = new System.Drawing.Point(87, 49);
-            this.txtTo.Name = Language.get(754349);
+            this.txtTo.Name = EmbeddedStrings.StringTable.GetString(754349);
             this.txtTo.Properties.Appearance.ForeColor = System.Drawing.Color.FromArgb(50, 50, 50);
             this.txtTo.Properties.Appearance.Options.UseForeColor = true;
             this.txtTo.Properties.MaxLength = 255;
@@ -599,16 +599,16 @@ namespace ObveTra
             // btnClose
             // 
             this.btnClose.Location = new System.Drawing.Point(518, 422);
-            this.btnClose.Name = Language.get(30318);
+            this.btnClose.Name = EmbeddedStrings.StringTable.GetString(30318);
             this.btnClose.Size = new System.Drawing.Size(75, 21);
             this.btnClose.TabIndex = 8;
-            this.btnClose.Text = Language.get(1306);
+            this.btnClose.Text = EmbeddedStrings.StringTable.GetString(1306);
             // 
             // txtFrom
             // 
             this.txtFrom.EnterMoveNextControl = true;
             this.txtFrom.Location = new System.Drawing.Point(87, 28);
-            this.txtFrom.Name = Language.get(754360);
+            this.txtFrom.Name = EmbeddedStrings.StringTable.GetString(754360);
             this.txtFrom.Properties.Appearance.ForeColor = System.Drawing.Color.FromArgb(50, 50, 50);
             this.txtFrom.Properties.Appearance.Options.UseForeColor = true;
             this.txtFrom.Properties.MaxLength = 255;
@@ -618,28 +618,28 @@ namespace ObveTra
             // btnOK
             // 
             this.btnOK.Location = new System.Drawing.Point(437, 422);
-            this.btnOK.Name = Language.get(754375);
+            this.btnOK.Name = EmbeddedStrings.StringTable.GetString(754375);
             this.btnOK.Size = new System.Drawing.Size(75, 21);
             this.btnOK.TabIndex = 7;
-            this.btnOK.Text = Language.get(754396);
+            this.btnOK.Text = EmbeddedStrings.StringTable.GetString(754396);
             // 
             // lblTo
             // 
             this.lblTo.AutoSize = true;
             this.lblTo.Location = new System.Drawing.Point(17, 51);
-            this.lblTo.Name = Language.get(28024);
+            this.lblTo.Name = EmbeddedStrings.StringTable.GetString(28024);
             this.lblTo.Size = new System.Drawing.Size(23, 13);
             this.lblTo.TabIndex = 26;
-            this.lblTo.Text = Language.get(18156);
+            this.lblTo.Text = EmbeddedStrings.StringTable.GetString(18156);
             // 
             // lblFrom
             // 
             this.lblFrom.AutoSize = true;
             this.lblFrom.Location = new System.Drawing.Point(17, 30);
-            this.lblFrom.Name = Language.get(27938);
+            this.lblFrom.Name = EmbeddedStrings.StringTable.GetString(27938);
             this.lblFrom.Size = new System.Drawing.Size(35, 13);
             this.lblFrom.TabIndex = 25;
-            this.lblFrom.Text = Language.get(27953);
+            this.lblFrom.Text = EmbeddedStrings.StringTable.GetString(27953);
             // 
             // fSendEmail
             // 
@@ -648,11 +648,11 @@ namespace ObveTra
             this.ClientSize = new System.Drawing.Size(657, 480);
             this.Controls.Add(this.groupBox1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
-            this.Icon = ((System.Drawing.Icon)(resources.GetObject(Language.get(1459))));
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject(EmbeddedStrings.StringTable.GetString(1459))));
             this.MaximizeBox = false;
-            this.Name = Language.get(754413);
+            this.Name = EmbeddedStrings.StringTable.GetString(754413);
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Text = Language.get(754434);
+            this.Text = EmbeddedStrings.StringTable.GetString(754434);
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.checkedListBoxControl1)).EndInit();

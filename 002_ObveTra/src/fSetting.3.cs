@@ -126,7 +126,7 @@ namespace ObveTra
 			catch (Exception err)
 			{
 				// Errors are only logged. The caller is not told the save was partial.
-				LogHelper.ErrorLog(err.Message,err.StackTrace,this.GetType().Name, "SaveSetting Error");
+				new CommonFunction().ErrorLog(err.Message,err.StackTrace,this.GetType().Name, "SaveSetting Error");
 			}
 		}
 
@@ -143,7 +143,7 @@ namespace ObveTra
 			}
 			catch (Exception err)
 			{
-				LogHelper.ErrorLog(err.Message,err.StackTrace,this.GetType().Name, "get_columnSetting Error");
+				new CommonFunction().ErrorLog(err.Message,err.StackTrace,this.GetType().Name, "get_columnSetting Error");
 				// An empty string drops this column from the joined list rather than holding its
 				// place, so the columns after it move up.
 				return "";
@@ -162,7 +162,7 @@ namespace ObveTra
 			}
 			catch (Exception err)
 			{
-				LogHelper.ErrorLog(err.Message,err.StackTrace,this.GetType().Name, "get_columnSetting Error");
+				new CommonFunction().ErrorLog(err.Message,err.StackTrace,this.GetType().Name, "get_columnSetting Error");
 				return "";
 			}
 		}

@@ -104,7 +104,7 @@ namespace ObveTra
             {
                 // Yes saves and then closes, No closes and drops the edits, and Cancel keeps the
                 // screen open. Any other result leaves result false, so the screen stays open.
-                var dialogResult = DevExpress.XtraEditors.XtraMessageBox.Show(changedMessagePrefix + Localization.Strings.Get(2477), messageCaption, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+                var dialogResult = DevExpress.XtraEditors.XtraMessageBox.Show(changedMessagePrefix + EmbeddedStrings.StringTable.GetString(2477), messageCaption, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
                 var choice = dialogResult;
                 switch (choice)
                 {

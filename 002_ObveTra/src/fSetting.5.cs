@@ -66,11 +66,11 @@ namespace ObveTra
                 cboDecreaseStockAt.EditValue = info.DecreaseStockAt;
                 // All five discount levels share one display format from ConstantClass. Saving
                 // reads these boxes back, so the format must stay parseable.
-                txtDefaultDiscountLevel1.Text = info.DefaultDiscountLevel1.ToString(ConstantClass.DECIMAL_DISPLAY);
-                txtDefaultDiscountLevel2.Text = info.DefaultDiscountLevel2.ToString(ConstantClass.DECIMAL_DISPLAY);
-                txtDefaultDiscountLevel3.Text = info.DefaultDiscountLevel3.ToString(ConstantClass.DECIMAL_DISPLAY);
-                txtDefaultDiscountLevel4.Text = info.DefaultDiscountLevel4.ToString(ConstantClass.DECIMAL_DISPLAY);
-                txtDefaultDiscountLevel5.Text = info.DefaultDiscountLevel5.ToString(ConstantClass.DECIMAL_DISPLAY);
+                txtDefaultDiscountLevel1.Text = info.DefaultDiscountLevel1.ToString(GlobalVariable.AmountFormat);
+                txtDefaultDiscountLevel2.Text = info.DefaultDiscountLevel2.ToString(GlobalVariable.AmountFormat);
+                txtDefaultDiscountLevel3.Text = info.DefaultDiscountLevel3.ToString(GlobalVariable.AmountFormat);
+                txtDefaultDiscountLevel4.Text = info.DefaultDiscountLevel4.ToString(GlobalVariable.AmountFormat);
+                txtDefaultDiscountLevel5.Text = info.DefaultDiscountLevel5.ToString(GlobalVariable.AmountFormat);
 
                 // load quotation information 
 

@@ -60,7 +60,7 @@ namespace ObveTra
                         {
                             // The file is named from ApplicationID plus "_SIGN." and the extension
                             // of the chosen file, not the chosen file's own name.
-                            info.AuthorizedSignatureURL = newPath + InvoicePublic.ApplicationID + @"_SIGN." + StringTool.GetFileExtension(txtAuthorizedSignature.Text);
+                            info.AuthorizedSignatureURL = newPath + InvoicePublic.ApplicationID + @"_SIGN." + new CommonFunction().GetFileExtension(txtAuthorizedSignature.Text);
                             // Overwrite is on, so each save replaces the one signature file kept
                             // per ApplicationID. A missing or locked source file throws here,
                             // which happens before the settings are updated.
@@ -75,11 +75,11 @@ namespace ObveTra
                     info.AuthorizedSignatureURL = "";
                 }
 
-                info.DefaultDiscountLevel1 = StringTool.GetDecimalPercentage(txtDefaultDiscountLevel1.Text);
-                info.DefaultDiscountLevel2 = StringTool.GetDecimalPercentage(txtDefaultDiscountLevel2.Text);
-                info.DefaultDiscountLevel3 = StringTool.GetDecimalPercentage(txtDefaultDiscountLevel3.Text);
-                info.DefaultDiscountLevel4 = StringTool.GetDecimalPercentage(txtDefaultDiscountLevel4.Text);
-                info.DefaultDiscountLevel5 = StringTool.GetDecimalPercentage(txtDefaultDiscountLevel5.Text);
+                info.DefaultDiscountLevel1 = new CommonFunction().GetDecimalPercentage(txtDefaultDiscountLevel1.Text);
+                info.DefaultDiscountLevel2 = new CommonFunction().GetDecimalPercentage(txtDefaultDiscountLevel2.Text);
+                info.DefaultDiscountLevel3 = new CommonFunction().GetDecimalPercentage(txtDefaultDiscountLevel3.Text);
+                info.DefaultDiscountLevel4 = new CommonFunction().GetDecimalPercentage(txtDefaultDiscountLevel4.Text);
+                info.DefaultDiscountLevel5 = new CommonFunction().GetDecimalPercentage(txtDefaultDiscountLevel5.Text);
                 info.IncreaseStockAt = int.Parse(txtIncreaseStockAt.EditValue.ToString());
                 info.DecreaseStockAt = int.Parse(txtDecreaseStockAt.EditValue.ToString());
                 // The settings row is written before any extra field. Each extra field has its own
@@ -187,7 +187,7 @@ namespace ObveTra
             catch (Exception ex)
             {
                 // Only the message and stack trace are logged. The user gets no error dialog.
-                StringTool.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "Save()");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "Save()");
             }
         }
 
@@ -205,14 +205,14 @@ namespace ObveTra
                 info.ColumnSelected = chkOption.Checked;
                 info.ColumnLabel = txtColumnLabel.Text;
                 // A null EditValue throws here, so this slot is skipped and the failure is logged.
-                info.ColumnType = StringTool.GetInteger(cboColumnType.EditValue.ToString());
+                info.ColumnType = new CommonFunction().GetInteger(cboColumnType.EditValue.ToString());
                 info.ColumnOption = txtColumnOption.Text;
 
                 a.Update(info);
             }
             catch (Exception ex)
             {
-                StringTool.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "SaveAdditional()");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "SaveAdditional()");
             }
         }
 
@@ -237,7 +237,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                StringTool.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "SaveAdditionalFormPrint()");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "SaveAdditionalFormPrint()");
             }
         }
         
@@ -252,7 +252,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                StringTool.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "cboDateFormat_EditValueChanged");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "cboDateFormat_EditValueChanged");
             }
         }
         

@@ -48,7 +48,7 @@ namespace ObveTra
             // Form skins are enabled and the global skin is applied before Load, so the window is
             // drawn in the application's skin from the start.
             DevExpress.Skins.SkinManager.EnableFormSkins();
-            UserLookAndFeel.Default.SetSkinStyle(GlobalVariables.SkinName); 
+            UserLookAndFeel.Default.SetSkinStyle(GlobalVariable.SkinName); 
             // Load and Save are attached here rather than in the designer. Removing these lines
             // silently disables loading and saving.
             this.Load += new System.EventHandler(this.fSetting_Load);
@@ -159,7 +159,7 @@ namespace ObveTra
                 // The culture comes from GlobalVariables.CultureName. CreateSpecificCulture throws
                 // on a name it does not recognize, and the catch below then leaves every caption
                 // as set in the designer.
-                ci = CultureInfo.CreateSpecificCulture(GlobalVariables.CultureName);
+                ci = CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
                 // ResourceManager.GetString returns null for a missing key. A missing key gives an
                 // empty caption or an unlocalized label, not an exception.
                 ResourceManager rm = new ResourceManager("LanleVan.RESOURCES.SHARED", System.Reflection.Assembly.GetExecutingAssembly());

@@ -116,7 +116,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                Utility.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnUpdate_Click(object sender, EventArgs e)");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnUpdate_Click(object sender, EventArgs e)");
             }
         }
 
@@ -141,14 +141,14 @@ namespace ObveTra
                 // If nothing is chosen in the lookup, EditValue is null and ToString throws; the
                 // catch below logs it and this field is not saved, while the other fields still
                 // are.
-                oAdditionalInfo.ColumnType = Utility.GetInteger(cboColumnType.EditValue.ToString());
+                oAdditionalInfo.ColumnType = new CommonFunction().GetInteger(cboColumnType.EditValue.ToString());
                 oAdditionalInfo.ColumnOption = txtColumnValue.Text;
 
                 oAdditional.Update(oAdditionalInfo);
             }
             catch (Exception ex)
             {
-                Utility.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "updateConfigCustom(string msMdlName, int miSetIndex, CheckEdit chkOption, TextEdit txtColumnName, LookUpEdit cboColumnType, TextEdit txtColumnValue)");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "updateConfigCustom(string msMdlName, int miSetIndex, CheckEdit chkOption, TextEdit txtColumnName, LookUpEdit cboColumnType, TextEdit txtColumnValue)");
             }
         }
 
@@ -175,7 +175,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                Utility.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "updateConfigText(string msMdlName, int miSetIndex, TextEdit txtColumnName, TextEdit txtColumnValue)");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "updateConfigText(string msMdlName, int miSetIndex, TextEdit txtColumnName, TextEdit txtColumnValue)");
             }
         }
 
@@ -225,7 +225,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                Utility.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "cboColumnType_EditValueChanged(object sender, EventArgs e)");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "cboColumnType_EditValueChanged(object sender, EventArgs e)");
             }
         }
         #endregion

@@ -96,7 +96,7 @@ namespace ObveTra
             }
             catch (Exception excep)
             {
-                General.ErrorLog(excep.Message, excep.StackTrace, this.GetType().Name, "LoadAdditionalInfo");
+                new CommonFunction().ErrorLog(excep.Message, excep.StackTrace, this.GetType().Name, "LoadAdditionalInfo");
             }
  
         }
@@ -118,12 +118,12 @@ namespace ObveTra
 
                 optionChk.Checked = aInfo.ColumnSelected;
                 columnNameTxt.Text = aInfo.ColumnLabel;
-                General.SetComboBoxValue(columnTypeCob, aInfo.ColumnType.ToString());
+                new CommonFunction().SetComboBoxValue(columnTypeCob, aInfo.ColumnType.ToString());
                 optionTxt.Text = aInfo.ColumnOption;
             }
             catch (Exception excep)
             {
-                General.ErrorLog(excep.Message, excep.StackTrace, this.GetType().Name, "LoadAdditional");
+                new CommonFunction().ErrorLog(excep.Message, excep.StackTrace, this.GetType().Name, "LoadAdditional");
             }
         }
 
@@ -146,7 +146,7 @@ namespace ObveTra
             }
             catch (Exception excep)
             {
-                General.ErrorLog(excep.Message, excep.StackTrace, this.GetType().Name, "LoadAdditional");
+                new CommonFunction().ErrorLog(excep.Message, excep.StackTrace, this.GetType().Name, "LoadAdditional");
             }
         }
         #endregion

@@ -81,7 +81,7 @@ namespace ObveTra
 			InitializeComponent();
 			DevExpress.Skins.SkinManager.EnableFormSkins();
 
-			DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(GlobalVariable.gActiveSkin);
+			DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(GlobalVariable.SkinName);
             
 
 			this.Load += new System.EventHandler(fControlSettingDefault_Load);
@@ -106,7 +106,7 @@ namespace ObveTra
 			}	
 			catch (Exception ex)
 			{
-				clsFunction.ErrorLog( ex.Message, ex.StackTrace, this.GetType().Name, clsFunction.GetResString("141217"));
+				clsFunction.ErrorLog( ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(141217));
 			}
 		}
 
@@ -331,7 +331,7 @@ namespace ObveTra
 			}
 			catch (Exception ex)
 			{
-				clsFunction.ErrorLog( ex.Message, ex.StackTrace, this.GetType().Name, clsFunction.GetResString("5441"));
+				clsFunction.ErrorLog( ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(5441));
 			}
 		}
 
@@ -345,72 +345,72 @@ namespace ObveTra
 			try
 			{
 				CultureInfo culture = Thread.CurrentThread.CurrentCulture;
-				culture = CultureInfo.CreateSpecificCulture(GlobalVariable.gActiveCulture); 
+				culture = CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode); 
 				System.Resources.ResourceManager resManager = new System.Resources.ResourceManager("InvoiceSoft.LanguagesSupport", System.Reflection.Assembly.GetExecutingAssembly()); 
 
 				//---------------------- Form Main ----------------------
 
-				this.Text = resManager.GetString( clsFunction.GetResString("141457"), culture);
-                lblDateFormat.Text = resManager.GetString(clsFunction.GetResString("6412"), culture) + "  :";
-                lblDefaultPaymentMethod.Text = resManager.GetString(clsFunction.GetResString("6433"), culture) + "  :";
-                lblDefaultCurrencyCode.Text = resManager.GetString(clsFunction.GetResString("6460"), culture) + "  :";
-                lblDefaultCurrencyName.Text = resManager.GetString(clsFunction.GetResString("6485"), culture) + "  :";
-                lblDefaultCentName.Text = resManager.GetString(clsFunction.GetResString("6510"), culture) + "  :";
-				lblCurrencyDecimalPlace.Text = resManager.GetString( clsFunction.GetResString("141502"), culture) + "  :";
+				this.Text = resManager.GetString( EmbeddedStrings.StringTable.GetString(141457), culture);
+                lblDateFormat.Text = resManager.GetString(EmbeddedStrings.StringTable.GetString(6412), culture) + "  :";
+                lblDefaultPaymentMethod.Text = resManager.GetString(EmbeddedStrings.StringTable.GetString(6433), culture) + "  :";
+                lblDefaultCurrencyCode.Text = resManager.GetString(EmbeddedStrings.StringTable.GetString(6460), culture) + "  :";
+                lblDefaultCurrencyName.Text = resManager.GetString(EmbeddedStrings.StringTable.GetString(6485), culture) + "  :";
+                lblDefaultCentName.Text = resManager.GetString(EmbeddedStrings.StringTable.GetString(6510), culture) + "  :";
+				lblCurrencyDecimalPlace.Text = resManager.GetString( EmbeddedStrings.StringTable.GetString(141502), culture) + "  :";
 
-                lblQuantityDecimalPlace.Text = resManager.GetString(clsFunction.GetResString("141543"), culture) + "  :";
-                lblPercentageDecimalPlace.Text = resManager.GetString(clsFunction.GetResString("141584"), culture) + "  :";
-                lblWeightDecimalPlace.Text = resManager.GetString(clsFunction.GetResString("141629"), culture) + "  :";
-                lblSelectInventoryMethod.Text = resManager.GetString(clsFunction.GetResString("141666"), culture) + "  :";
+                lblQuantityDecimalPlace.Text = resManager.GetString(EmbeddedStrings.StringTable.GetString(141543), culture) + "  :";
+                lblPercentageDecimalPlace.Text = resManager.GetString(EmbeddedStrings.StringTable.GetString(141584), culture) + "  :";
+                lblWeightDecimalPlace.Text = resManager.GetString(EmbeddedStrings.StringTable.GetString(141629), culture) + "  :";
+                lblSelectInventoryMethod.Text = resManager.GetString(EmbeddedStrings.StringTable.GetString(141666), culture) + "  :";
 
-                cboSelectInventoryMethod.Properties.Items[0].Description = resManager.GetString(clsFunction.GetResString("141709"), culture);
-                cboSelectInventoryMethod.Properties.Items[1].Description = resManager.GetString(clsFunction.GetResString("141720"), culture);
-				lblTotalInWord.Text = resManager.GetString( clsFunction.GetResString("38598"), culture) + "  :";
+                cboSelectInventoryMethod.Properties.Items[0].Description = resManager.GetString(EmbeddedStrings.StringTable.GetString(141709), culture);
+                cboSelectInventoryMethod.Properties.Items[1].Description = resManager.GetString(EmbeddedStrings.StringTable.GetString(141720), culture);
+				lblTotalInWord.Text = resManager.GetString( EmbeddedStrings.StringTable.GetString(38598), culture) + "  :";
 
-                cboTotalInWord.Properties.Items[0].Description = resManager.GetString(clsFunction.GetResString("141737"), culture);
-                cboTotalInWord.Properties.Items[1].Description = resManager.GetString(clsFunction.GetResString("141746"), culture);
-                lblPrintWaterMark.Text = resManager.GetString(clsFunction.GetResString("141759"), culture) + "  :";
+                cboTotalInWord.Properties.Items[0].Description = resManager.GetString(EmbeddedStrings.StringTable.GetString(141737), culture);
+                cboTotalInWord.Properties.Items[1].Description = resManager.GetString(EmbeddedStrings.StringTable.GetString(141746), culture);
+                lblPrintWaterMark.Text = resManager.GetString(EmbeddedStrings.StringTable.GetString(141759), culture) + "  :";
 
-                lblPrintMethod.Text = resManager.GetString(clsFunction.GetResString("141788"), culture) + "  :";
-                cboPrintMethod.Properties.Items[0].Description = resManager.GetString(clsFunction.GetResString("141811"), culture);
-                cboPrintMethod.Properties.Items[1].Description = resManager.GetString(clsFunction.GetResString("141826"), culture);
-                lblDefaultCurrentTime.Text = resManager.GetString(clsFunction.GetResString("3560"), culture) + "  :";
-                lblDefaultNote.Text = resManager.GetString(clsFunction.GetResString("141841"), culture) + "  :";
+                lblPrintMethod.Text = resManager.GetString(EmbeddedStrings.StringTable.GetString(141788), culture) + "  :";
+                cboPrintMethod.Properties.Items[0].Description = resManager.GetString(EmbeddedStrings.StringTable.GetString(141811), culture);
+                cboPrintMethod.Properties.Items[1].Description = resManager.GetString(EmbeddedStrings.StringTable.GetString(141826), culture);
+                lblDefaultCurrentTime.Text = resManager.GetString(EmbeddedStrings.StringTable.GetString(3560), culture) + "  :";
+                lblDefaultNote.Text = resManager.GetString(EmbeddedStrings.StringTable.GetString(141841), culture) + "  :";
 
 
                 // Prefix for the date sample label, used by cboDateFormat_EditValueChanged.
-                m_strDateFormat = resManager.GetString(clsFunction.GetResString("6619"), culture);
+                m_strDateFormat = resManager.GetString(EmbeddedStrings.StringTable.GetString(6619), culture);
 				
 				//---------------------- Document Config ----------------------
 				resManager = new System.Resources.ResourceManager("InvoiceSoft.DocumentConfig", System.Reflection.Assembly.GetExecutingAssembly()); 
-				xtraTabPage1.Text =  resManager.GetString(clsFunction.GetResString("6649"), culture);
-				xtraTabPage2.Text =  resManager.GetString(clsFunction.GetResString("6334"), culture);
-				xtraTabPage3.Text =  resManager.GetString(clsFunction.GetResString("6349"), culture);
-				xtraTabPage4.Text =  resManager.GetString(clsFunction.GetResString("6668"), culture);
-				xtraTabPage6.Text =  resManager.GetString(clsFunction.GetResString("5189"), culture);
-                lblDefaultShippingMethod.Text = resManager.GetString(clsFunction.GetResString("6192"), culture) + "  :";
+				xtraTabPage1.Text =  resManager.GetString(EmbeddedStrings.StringTable.GetString(6649), culture);
+				xtraTabPage2.Text =  resManager.GetString(EmbeddedStrings.StringTable.GetString(6334), culture);
+				xtraTabPage3.Text =  resManager.GetString(EmbeddedStrings.StringTable.GetString(6349), culture);
+				xtraTabPage4.Text =  resManager.GetString(EmbeddedStrings.StringTable.GetString(6668), culture);
+				xtraTabPage6.Text =  resManager.GetString(EmbeddedStrings.StringTable.GetString(5189), culture);
+                lblDefaultShippingMethod.Text = resManager.GetString(EmbeddedStrings.StringTable.GetString(6192), culture) + "  :";
                 
 				// The Button resource set also supplies the Yes and No captions of the two yes/no
 				// radio groups and the text of the save message box.
 				resManager = new System.Resources.ResourceManager("InvoiceSoft.Button", System.Reflection.Assembly.GetExecutingAssembly()); 
-				btnSave.Text = resManager.GetString(clsFunction.GetResString("1336"), culture);
-				btnCancel.Text = resManager.GetString(clsFunction.GetResString("30177"), culture);
+				btnSave.Text = resManager.GetString(EmbeddedStrings.StringTable.GetString(1336), culture);
+				btnCancel.Text = resManager.GetString(EmbeddedStrings.StringTable.GetString(30177), culture);
 
-				cboPrintWaterMark.Properties.Items[0].Description = resManager.GetString(clsFunction.GetResString("39880"),culture);
-				cboPrintWaterMark.Properties.Items[1].Description = resManager.GetString(clsFunction.GetResString("39887"),culture);
-                cboDefaultCurrentTime.Properties.Items[0].Description = resManager.GetString(clsFunction.GetResString("39880"), culture);
-                cboDefaultCurrentTime.Properties.Items[1].Description = resManager.GetString(clsFunction.GetResString("39887"), culture);
+				cboPrintWaterMark.Properties.Items[0].Description = resManager.GetString(EmbeddedStrings.StringTable.GetString(39880),culture);
+				cboPrintWaterMark.Properties.Items[1].Description = resManager.GetString(EmbeddedStrings.StringTable.GetString(39887),culture);
+                cboDefaultCurrentTime.Properties.Items[0].Description = resManager.GetString(EmbeddedStrings.StringTable.GetString(39880), culture);
+                cboDefaultCurrentTime.Properties.Items[1].Description = resManager.GetString(EmbeddedStrings.StringTable.GetString(39887), culture);
 
 
 				// Caption and text for the message box shown after a successful save.
-				m_strInformation = resManager.GetString(clsFunction.GetResString("15421"),culture);
+				m_strInformation = resManager.GetString(EmbeddedStrings.StringTable.GetString(15421),culture);
 
-                m_strMsgSaveSucssessFully = resManager.GetString(clsFunction.GetResString("2785"),culture);
+                m_strMsgSaveSucssessFully = resManager.GetString(EmbeddedStrings.StringTable.GetString(2785),culture);
 
 			}
 			catch (Exception ex)
 			{
-				clsFunction.ErrorLog( ex.Message, ex.StackTrace, this.GetType().Name, clsFunction.GetResString("2814"));
+				clsFunction.ErrorLog( ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(2814));
 			}
 		}
 
@@ -458,7 +458,7 @@ namespace ObveTra
 			}
 			catch (Exception ex)
 			{
-				clsFunction.ErrorLog( ex.Message, ex.StackTrace, this.GetType().Name, clsFunction.GetResString("7339"));
+				clsFunction.ErrorLog( ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(7339));
 			}
 		}
 
@@ -506,21 +506,21 @@ namespace ObveTra
 
 				// The database is written before the globals change. If this call throws, the
 				// running defaults are left as they were.
-				clsSetting.UpdateDefaultDocumentSetting(clsSettingInfo, GlobalVariable.gDatabasePath); 
+				clsSetting.UpdateDefaultDocumentSetting(clsSettingInfo, GlobalVariable.CompanyID); 
                
 				//Set value to global
-				GlobalVariable.gFormatCurrency = "n" + clsSettingInfo.CurrencyDecimalPlace.ToString();
-				GlobalVariable.gFormatQuantity = "n" + clsSettingInfo.QuantityDecimalPlace.ToString();
-				GlobalVariable.gFormatPercentage = "n" + clsSettingInfo.PercentageDecimalPlace.ToString();
-                GlobalVariable.gFormatWeight = "n" + clsSettingInfo.WeightDecimalPlace.ToString();
+				GlobalVariable.AmountFormat = "n" + clsSettingInfo.CurrencyDecimalPlace.ToString();
+				GlobalVariable.QtyFormat = "n" + clsSettingInfo.QuantityDecimalPlace.ToString();
+				GlobalVariable.PercentageFormat = "n" + clsSettingInfo.PercentageDecimalPlace.ToString();
+                GlobalVariable.WeightFormat = "n" + clsSettingInfo.WeightDecimalPlace.ToString();
 				// Only these fields are pushed into the running defaults. The date format, payment
 				// and shipping methods, currency code, watermark, inventory method and notes are
 				// only stored by the update call above.
-				GlobalVariable.gTotalInWordMethod = clsSettingInfo.TotalInWordMethod;
-				GlobalVariable.gPrintMethod = clsSettingInfo.PrintMethod;
-				GlobalVariable.gCurrencyName = clsSettingInfo.DefaultCurrencyName;
-				GlobalVariable.gCentName = clsSettingInfo.DefaultCentName;
-                GlobalVariable.gCurrentTime = clsSettingInfo.DefaultCurrentTime;
+				GlobalVariable.TotalInWordMethod = clsSettingInfo.TotalInWordMethod;
+				GlobalVariable.PrintMode = clsSettingInfo.PrintMethod;
+				GlobalVariable.CurrencyName = clsSettingInfo.DefaultCurrencyName;
+				GlobalVariable.CentName = clsSettingInfo.DefaultCentName;
+                GlobalVariable.CurrentTime = clsSettingInfo.DefaultCurrentTime;
 
 
 				// Runs after the globals are updated. If logging throws, the new values are
@@ -544,7 +544,7 @@ namespace ObveTra
 			}
 			catch (Exception ex)
 			{
-				clsFunction.ErrorLog( ex.Message, ex.StackTrace, this.GetType().Name, clsFunction.GetResString("734"));
+				clsFunction.ErrorLog( ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(734));
 			}
 		}
 
@@ -562,7 +562,7 @@ namespace ObveTra
 			}
 			catch (Exception ex)
 			{
-				clsFunction.ErrorLog( ex.Message, ex.StackTrace, this.GetType().Name, clsFunction.GetResString("7569"));
+				clsFunction.ErrorLog( ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(7569));
 			}
 		}
 		#endregion

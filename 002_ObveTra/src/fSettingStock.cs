@@ -30,7 +30,7 @@ namespace ObveTra
         {
             InitializeComponent();
             DevExpress.Skins.SkinManager.EnableFormSkins();
-            DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(GlobalVariables.SkinName);
+            DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(GlobalVariable.SkinName);
             this.Load += new EventHandler(fSettingStock_Load);
             btnSave.Click += new EventHandler(btnSave_Click);
             cmoDiscountLevel1.KeyUp += new KeyEventHandler(cmoDiscountLevel1_KeyUp);
@@ -52,7 +52,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                CommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "fSettingStock_Load");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "fSettingStock_Load");
             }
         }
 
@@ -65,7 +65,7 @@ namespace ObveTra
             catch (Exception ex)
             {
 
-                CommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "SetKeyboardLayout");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "SetKeyboardLayout");
             }
         }
         private void setInglishLanguage()
@@ -77,7 +77,7 @@ namespace ObveTra
                 objCurrentCulture = CultureInfo.CurrentCulture;
                 // The culture comes only from GlobalVariables.CultureName. The CurrentCulture
                 // value assigned just above is replaced straight away.
-                objCurrentCulture = CultureInfo.CreateSpecificCulture(GlobalVariables.CultureName);
+                objCurrentCulture = CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
 
                 // Create a resource manager to retrieve the messages from a .resx file
                 ResourceManager objResMan = new ResourceManager(
@@ -127,7 +127,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                CommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "setInglishLanguage");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "setInglishLanguage");
             }
         }
 
@@ -144,16 +144,16 @@ namespace ObveTra
                 cmoDecreaseStockAt.EditValue = settinginfo.DecreaseStockAt;
                 // Discount levels are shown with the program-wide GlobalVariables.DecimalFormat.
                 // When the form is saved, the text is read back through GetDecimalPercentage.
-                cmoDiscountLevel1.Text = settinginfo.DefaultDiscountLevel1.ToString(GlobalVariables.DecimalFormat);
-                cmoDiscountLevel2.Text = settinginfo.DefaultDiscountLevel2.ToString(GlobalVariables.DecimalFormat);
-                cmoDiscountLevel3.Text = settinginfo.DefaultDiscountLevel3.ToString(GlobalVariables.DecimalFormat);
-                cmoDiscountLevel4.Text = settinginfo.DefaultDiscountLevel4.ToString(GlobalVariables.DecimalFormat);
-                cmoDiscountLevel5.Text = settinginfo.DefaultDiscountLevel5.ToString(GlobalVariables.DecimalFormat);
+                cmoDiscountLevel1.Text = settinginfo.DefaultDiscountLevel1.ToString(GlobalVariable.AmountFormat);
+                cmoDiscountLevel2.Text = settinginfo.DefaultDiscountLevel2.ToString(GlobalVariable.AmountFormat);
+                cmoDiscountLevel3.Text = settinginfo.DefaultDiscountLevel3.ToString(GlobalVariable.AmountFormat);
+                cmoDiscountLevel4.Text = settinginfo.DefaultDiscountLevel4.ToString(GlobalVariable.AmountFormat);
+                cmoDiscountLevel5.Text = settinginfo.DefaultDiscountLevel5.ToString(GlobalVariable.AmountFormat);
 
             }
             catch (Exception ex)
             {
-                CommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "LoadData");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "LoadData");
             }
         }
 
@@ -169,11 +169,11 @@ namespace ObveTra
                 // logs it without saving or closing.
                 settinginfo.IncreaseStockAt = int.Parse(cmoIncreaseStockAt.EditValue.ToString());
                 settinginfo.DecreaseStockAt = int.Parse(this.cmoDecreaseStockAt.EditValue.ToString());
-                settinginfo.DefaultDiscountLevel1 = CommonFunction.GetDecimalPercentage(cmoDiscountLevel1.Text);
-                settinginfo.DefaultDiscountLevel2 = CommonFunction.GetDecimalPercentage(cmoDiscountLevel2.Text);
-                settinginfo.DefaultDiscountLevel3 = CommonFunction.GetDecimalPercentage(cmoDiscountLevel3.Text);
-                settinginfo.DefaultDiscountLevel4 = CommonFunction.GetDecimalPercentage(cmoDiscountLevel4.Text);
-                settinginfo.DefaultDiscountLevel5 = CommonFunction.GetDecimalPercentage(cmoDiscountLevel5.Text);
+                settinginfo.DefaultDiscountLevel1 = new CommonFunction().GetDecimalPercentage(cmoDiscountLevel1.Text);
+                settinginfo.DefaultDiscountLevel2 = new CommonFunction().GetDecimalPercentage(cmoDiscountLevel2.Text);
+                settinginfo.DefaultDiscountLevel3 = new CommonFunction().GetDecimalPercentage(cmoDiscountLevel3.Text);
+                settinginfo.DefaultDiscountLevel4 = new CommonFunction().GetDecimalPercentage(cmoDiscountLevel4.Text);
+                settinginfo.DefaultDiscountLevel5 = new CommonFunction().GetDecimalPercentage(cmoDiscountLevel5.Text);
 
                 // Persist first, then copy the stock modes into GlobalVariables. If UpdateStock
                 // throws, the shared options keep their old values and stay consistent with what
@@ -200,7 +200,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                CommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnSave_Click");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnSave_Click");
             }
         }
 
@@ -214,7 +214,7 @@ namespace ObveTra
             {
                 // The method name logged here says LostFocus, although the handler is attached to
                 // KeyUp.
-                CommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "cmoDiscountLevel1_LostFocus");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "cmoDiscountLevel1_LostFocus");
             }
         }
 
@@ -226,7 +226,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                CommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "cmoDiscountLevel2_LostFocus");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "cmoDiscountLevel2_LostFocus");
             }
 
         }
@@ -239,7 +239,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                CommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "cmoDiscountLevel3_LostFocus");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "cmoDiscountLevel3_LostFocus");
             }
         }
 
@@ -251,7 +251,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                CommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "cmoDiscountLevel4_LostFocus");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "cmoDiscountLevel4_LostFocus");
             }
         }
 
@@ -263,7 +263,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                CommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "cmoDiscountLevel5_LostFocus");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "cmoDiscountLevel5_LostFocus");
             }
         }
 
@@ -277,7 +277,7 @@ namespace ObveTra
                     // typed. Any text that IsCurrency rejects, even a partly typed value, clears
                     // the whole field and puts focus back. Empty text is let through, so a cleared
                     // field never raises a second warning.
-                    if (!CommonFunction.IsCurrency(txt.Text))
+                    if (!new CommonFunction().IsCurrency(txt.Text))
                     {
                         // One caption is used for all five fields, with Position added after it.
                         // For example, with a caption of "Discount %" and Position 3, the message
@@ -291,7 +291,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                CommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "CheckValidateValue");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "CheckValidateValue");
             }
         }
 

@@ -200,7 +200,7 @@ namespace ObveTra
                 ci = CultureInfo.CreateSpecificCulture(AppConfig.FormatCulture);
                 // The resource base name is built from AppConfig.Language. An unknown language
                 // makes GetString throw, and the remaining captions keep their designer text.
-                ResourceManager rm = new ResourceManager("ObveTra.Language.Tax." + AppConfig.Language, Assembly.GetExecutingAssembly());
+                ResourceManager rm = new ResourceManager("ObveTra.Language.Tax." + GlobalVariable.LanguageCode, Assembly.GetExecutingAssembly());
 
                 str_Title = rm.GetString("str_Question", ci);
                 this.Text = str_Title;
@@ -258,14 +258,14 @@ namespace ObveTra
 
                 // The caption for the first setting type is looked up by its English text as the
                 // resource key, not by a str_ key.
-                ResourceManager rmSetting = new ResourceManager("ObveTra.Language.Setting." + AppConfig.Language, Assembly.GetExecutingAssembly());
+                ResourceManager rmSetting = new ResourceManager("ObveTra.Language.Setting." + GlobalVariable.LanguageCode, Assembly.GetExecutingAssembly());
 
                 rgTaxSettingType.Properties.Items[0].Description = rmSetting.GetString("Tax after Giving Discount", ci);
                 rgTaxSettingType.Properties.Items[1].Description = rmSetting.GetString("str_TaxOn", ci) + " " + rmSetting.GetString("str_StandardPrice", ci);
 
                 // The message-box strings come from a third, shared resource set, separate from
                 // the tax and setting resources.
-                ResourceManager rm2 = new ResourceManager("ObveTra.Language.MsgBox." + AppConfig.Language, Assembly.GetExecutingAssembly());
+                ResourceManager rm2 = new ResourceManager("ObveTra.Language.MsgBox." + GlobalVariable.LanguageCode, Assembly.GetExecutingAssembly());
 
                 str_Saving = rm2.GetString("str_Saving", ci);
                 str_Warning = rm2.GetString("str_Warning", ci);
@@ -563,7 +563,7 @@ namespace ObveTra
                 if (OSetting.HasTax1)
                 {
                     txtTaxName1.Text = OSetting.TaxName1;
-                    txtTaxPercent1.Text = OSetting.TaxPercent1.ToString(AppConfig.FormatPercent);
+                    txtTaxPercent1.Text = OSetting.TaxPercent1.ToString(GlobalVariable.PercentageFormat);
                 }
                 // The bool overload is called directly because setting Checked to the value it
                 // already holds raises no CheckedChanged event. The direct call keeps the name and
@@ -574,7 +574,7 @@ namespace ObveTra
                 if (OSetting.HasTax2)
                 {
                     txtTaxName2.Text = OSetting.TaxName2;
-                    txtTaxPercent2.Text = OSetting.TaxPercent2.ToString(AppConfig.FormatPercent);
+                    txtTaxPercent2.Text = OSetting.TaxPercent2.ToString(GlobalVariable.PercentageFormat);
                 }
                 ckHasTax2_CheckedChanged(OSetting.HasTax2);
 
@@ -582,7 +582,7 @@ namespace ObveTra
                 if (OSetting.HasTax3)
                 {
                     txtTaxName3.Text = OSetting.TaxName3;
-                    txtTaxPercent3.Text = OSetting.TaxPercent3.ToString(AppConfig.FormatPercent);
+                    txtTaxPercent3.Text = OSetting.TaxPercent3.ToString(GlobalVariable.PercentageFormat);
                 }
                 ckHasTax3_CheckedChanged(OSetting.HasTax3);
 
@@ -590,7 +590,7 @@ namespace ObveTra
                 if (OSetting.HasTax4)
                 {
                     txtTaxName4.Text = OSetting.TaxName4;
-                    txtTaxPercent4.Text = OSetting.TaxPercent4.ToString(AppConfig.FormatPercent);
+                    txtTaxPercent4.Text = OSetting.TaxPercent4.ToString(GlobalVariable.PercentageFormat);
                 }
                 ckHasTax4_CheckedChanged(OSetting.HasTax4);
 
@@ -598,7 +598,7 @@ namespace ObveTra
                 if (OSetting.HasTax5)
                 {
                     txtTaxName5.Text = OSetting.TaxName5;
-                    txtTaxPercent5.Text = OSetting.TaxPercent5.ToString(AppConfig.FormatPercent);
+                    txtTaxPercent5.Text = OSetting.TaxPercent5.ToString(GlobalVariable.PercentageFormat);
                 }
                 ckHasTax5_CheckedChanged(OSetting.HasTax5);
 
@@ -630,7 +630,7 @@ namespace ObveTra
 
                 rgTaxSettingType.EditValue = OSetting.DefaultTaxSetting;
                 
-                txtTaxPercentTotal.Text = OSetting.TaxPercentTotal.ToString(AppConfig.FormatPercent);
+                txtTaxPercentTotal.Text = OSetting.TaxPercentTotal.ToString(GlobalVariable.PercentageFormat);
 
             }
             catch (Exception ex)

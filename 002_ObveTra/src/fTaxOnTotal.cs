@@ -23,7 +23,7 @@ namespace ObveTra
             InitializeComponent();
 
             SkinManager.EnableFormSkins();
-            UserLookAndFeel.Default.SetSkinStyle(Global.skinName);
+            UserLookAndFeel.Default.SetSkinStyle(GlobalVariable.SkinName);
             // The handlers are attached here and not in InitializeComponent, so they must stay
             // after that call.
             this.Load += new System.EventHandler(this.fTaxOnTotal_Load);
@@ -67,7 +67,7 @@ namespace ObveTra
                 CultureInfo culture = CultureInfo.CurrentCulture;
                 // The application's chosen culture replaces the current culture, so the texts
                 // follow the app setting rather than the Windows locale.
-                culture = CultureInfo.CreateSpecificCulture(Global.culture);
+                culture = CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
 
                 ResourceManager res_man;    // declare Resource manager to access to specific cultureinfo
                 res_man = new ResourceManager("ObveTra.Locales.tax_on_total", System.Reflection.Assembly.GetExecutingAssembly()); ;
@@ -107,7 +107,7 @@ namespace ObveTra
 
                 // Global.percentFormat is used so the shown value follows the same format as
                 // elsewhere in the application.
-                textTaxOnTotalValue.Text = myInfo.TaxPercentTotal.ToString(Global.percentFormat);
+                textTaxOnTotalValue.Text = myInfo.TaxPercentTotal.ToString(GlobalVariable.PercentageFormat);
             }
             catch (System.Exception excep)
             {

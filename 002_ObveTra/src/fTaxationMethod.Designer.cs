@@ -37,7 +37,7 @@ namespace ObveTra
         {
             InitializeComponent();
             DevExpress.Skins.SkinManager.EnableFormSkins();
-            DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(LogInfo.SkinStyle);
+            DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(GlobalVariable.SkinName);
             this.Load += new System.EventHandler(Universal_Load);
            btn.Click += new EventHandler(btnTaxConfig_Click);
             radioGroup1.EditValueChanged += new EventHandler(radioGroup1_EditValueChanged);
@@ -323,7 +323,7 @@ namespace ObveTra
             try
             {
                 System.Globalization.CultureInfo currentCulture = System.Globalization.CultureInfo.CurrentCulture;
-                currentCulture = System.Globalization.CultureInfo.CreateSpecificCulture(LogInfo.Language);
+                currentCulture = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
                 System.Resources.ResourceManager resources = new System.Resources.ResourceManager("LanleVan.Resources.Cn.AlertMessage_cn-ZH", System.Reflection.Assembly.GetExecutingAssembly());
                 this.Text = resources.GetString("TAXATIONMETHOD_Text", currentCulture);
                 label2.Text = resources.GetString("msgTax1", currentCulture) + " :";
@@ -394,7 +394,7 @@ namespace ObveTra
                 objSettingInfo.DefaultTax2 = common.GetInteger(cboDefaultTax2.EditValue.ToString());
                 objSettingInfo.TaxationMethod = common.GetInteger(radioGroup1.EditValue.ToString());
                 objSettingInfo.TaxationFormula = common.GetInteger(rdoTaxationFormula.EditValue.ToString());
-                setting.UpdateTaxationMethod(objSettingInfo, LogInfo.UserId);
+                setting.UpdateTaxationMethod(objSettingInfo, GlobalVariable.UserID);
 
                 ActivityLog objActivityLog = new ActivityLog();
                 ActivityLogInfo objActivityLogInfo = new ActivityLogInfo();

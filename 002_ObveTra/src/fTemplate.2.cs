@@ -82,19 +82,19 @@ namespace ObveTra
             // one image per sample row.
             if (pType != "a721fab9e-aa32-4864-ac3a-9708663a64ca4" && pType != "aa23998fa-122f-4103-aaf1-2b5ede748e8a0")
             {
-                ReportUtil.AddImageColumn(dtInvoice, "aa5eccfa1-b4cf-40b7-b0aa-91cac99884c77"); // 3-Jun-2011:Image
+                new CommonFunction().AddImageColumn(dtInvoice, "aa5eccfa1-b4cf-40b7-b0aa-91cac99884c77"); // 3-Jun-2011:Image
 
                 // Image files are numbered from 1, matched by position to the sample rows. Row 0
                 // uses file 1, row 1 uses file 2, and so on. A missing file just leaves that row
                 // without an image.
                 for (int i = 0; i < dtInvoice.Rows.Count; i++)
                 {
-                    string lcImg = AppGlobal.DataPath + "ab21ec86c-4ca6-4bed-8076-fcce3035f3a46" + (i+1).ToString() + "a581847e1-1047-4ba1-802c-7b65a6a7eb440";
+                    string lcImg = GlobalVariable.AppPath + "ab21ec86c-4ca6-4bed-8076-fcce3035f3a46" + (i+1).ToString() + "a581847e1-1047-4ba1-802c-7b65a6a7eb440";
                     if (lcImg != "")
                     {
                         if (System.IO.File.Exists(lcImg))
                         {
-                            ReportUtil.LoadImage(dtInvoice.Rows[i], "aa5eccfa1-b4cf-40b7-b0aa-91cac99884c77", lcImg);
+                            new CommonFunction().LoadImage(dtInvoice.Rows[i], "aa5eccfa1-b4cf-40b7-b0aa-91cac99884c77", lcImg);
                         }
                     }
                 }
@@ -265,13 +265,13 @@ namespace ObveTra
                 CustomTemplateInfo cEnTempl = cTempl.Get(pTemplateID);
 
                 iReport = new XtraReport();
-                iReport.LoadLayout(AppGlobal.DataPath + "a08b18adb-fe7d-45c9-bb53-b360bc8fa7b17" + pTemplateID.ToString() + "ad2db0c00-6e0b-461b-bf18-bad6260f67ccb");
+                iReport.LoadLayout(GlobalVariable.AppPath + "a08b18adb-fe7d-45c9-bb53-b360bc8fa7b17" + pTemplateID.ToString() + "ad2db0c00-6e0b-461b-bf18-bad6260f67ccb");
 
                 // User layouts always keep the user panel visible.
                 lbUserC = true;
                 decimal lnWidth = 0;
                 decimal lnHeight = 0;
-                iReport.PaperKind = ReportUtil.GetPaperKind(cEnTempl.PageSize);
+                iReport.PaperKind = new CommonFunction().GetPaperKind(cEnTempl.PageSize);
                 if (cEnTempl.PageSize == "aba9fa1cf-9352-48f9-9c7a-2031e23ad18c0") //Custom
                 {
                     // Custom sizes are stored in millimetres, while report page sizes are in
@@ -290,7 +290,7 @@ namespace ObveTra
             }
 
             Company compn = new Company();
-            CompanyInfo companyInfo = compn.Get(AppGlobal.CompanyID);
+            CompanyInfo companyInfo = compn.Get(GlobalVariable.CompanyID);
 
             DateTime ldDate = new DateTime(2010, 9, 7);
 
@@ -300,7 +300,7 @@ namespace ObveTra
             // layouts that leave out a field still render.
             if (xrpcLogo != null)
             {
-                string lcImg = AppGlobal.DataPath + "a7ed1e3af-b0e7-4da3-8c6d-c936e90190fe4" + AppGlobal.CompanyID.ToString() + companyInfo.Extension;
+                string lcImg = GlobalVariable.AppPath + "a7ed1e3af-b0e7-4da3-8c6d-c936e90190fe4" + GlobalVariable.CompanyID.ToString() + companyInfo.Extension;
                 // A company logo saved under the company ID takes priority. Otherwise a default
                 // image beside the executable is used if one exists. If neither exists, the
                 // picture box keeps whatever it already had.
@@ -315,10 +315,10 @@ namespace ObveTra
 
             // Print Date
             XRLabel xrlDate = (XRLabel)iReport.FindControl("a9e3c7107-c100-4ec0-903a-251d25c5ae958", false);
-            if (xrlDate != null) xrlDate.Text = ldDate.ToString(AppGlobal.DateFormat);
+            if (xrlDate != null) xrlDate.Text = ldDate.ToString(GlobalVariable.DateFormat);
 
             XRLabel xrlDate2 = (XRLabel)iReport.FindControl("a0ff7818d-cea2-48ce-ada1-601a06503d0f814", false);
-            if (xrlDate2 != null) xrlDate2.Text = ldDate.ToString(AppGlobal.DateFormat);
+            if (xrlDate2 != null) xrlDate2.Text = ldDate.ToString(GlobalVariable.DateFormat);
 
             // A false flag means a built-in layout from -8 to -14, which hides the user panel.
             if (lbUserC == false)
@@ -332,15 +332,15 @@ namespace ObveTra
             // cells all read the same stored key.
             if (pType == "aa23998fa-122f-4103-aaf1-2b5ede748e8a0") //Customer
             {
-                XRLabel xrltDate3 = (XRLabel)iReport.FindControl("a2f6aabf7-d345-4cff-9ec8-23fcdf7d87ed16", false); if (xrltDate3 != null) xrltDate3.Text = ldDate.ToString(AppGlobal.DateFormat);
-                XRLabel xrlSample = (XRLabel)iReport.FindControl("afb297fd4-0868-43d0-a8dc-0ddb96bb7f3717", false); if (xrlSample != null) xrlSample.Text = 3554.6.ToString(AppGlobal.NumberFormat);
+                XRLabel xrltDate3 = (XRLabel)iReport.FindControl("a2f6aabf7-d345-4cff-9ec8-23fcdf7d87ed16", false); if (xrltDate3 != null) xrltDate3.Text = ldDate.ToString(GlobalVariable.DateFormat);
+                XRLabel xrlSample = (XRLabel)iReport.FindControl("afb297fd4-0868-43d0-a8dc-0ddb96bb7f3717", false); if (xrlSample != null) xrlSample.Text = 3554.6.ToString(GlobalVariable.AmountFormat);
 
-                XRTableCell xrtcAmount = (XRTableCell)iReport.FindControl("ab4597a70-e0b8-477f-bbdb-6c016a540a7619", false); if (xrtcAmount != null) xrtcAmount.Text = ReportUtil.GetDecimal("a0221d47c-b4ba-4c82-acfb-bcd660b9a56220").ToString(AppGlobal.AmountFormat);
-                XRTableCell xrlTotalPrice = (XRTableCell)iReport.FindControl("a8cc0347e-eacc-4e7b-953d-149366b0e6ae21", false); if (xrlTotalPrice != null) xrlTotalPrice.Text = ReportUtil.GetDecimal("a267d35fe-f2fa-46e9-b860-ebc16165aaff22").ToString(AppGlobal.AmountFormat);
-                XRTableCell xrlTotalExcVAT = (XRTableCell)iReport.FindControl("a1cc6f177-fe57-4fb0-91a8-d31406315fbc23", false); if (xrlTotalExcVAT != null) xrlTotalExcVAT.Text = ReportUtil.GetDecimal("ad7399af4-8f6a-4a97-ad39-d0def8edab7d24").ToString(AppGlobal.AmountFormat);
-                XRTableCell xrlVATTotalPrice = (XRTableCell)iReport.FindControl("ace111e49-9451-4ca1-96e6-34a7b56b6a0625", false); if (xrlVATTotalPrice != null) xrlVATTotalPrice.Text = ReportUtil.GetDecimal("a0221d47c-b4ba-4c82-acfb-bcd660b9a56220").ToString(AppGlobal.AmountFormat);
-                XRTableCell xrtcNetTotal = (XRTableCell)iReport.FindControl("a81359e34-3240-4e8a-856b-b59f2913a38427", false); if (xrtcNetTotal != null) xrtcNetTotal.Text = ReportUtil.GetDecimal("a0221d47c-b4ba-4c82-acfb-bcd660b9a56220").ToString(AppGlobal.AmountFormat);
-                XRTableCell xrtcBalance = (XRTableCell)iReport.FindControl("a55b6e1c1-0bfe-4483-b747-eef96068211c15", false); if (xrtcBalance != null) xrtcBalance.Text = 3554.6.ToString(AppGlobal.AmountFormat);
+                XRTableCell xrtcAmount = (XRTableCell)iReport.FindControl("ab4597a70-e0b8-477f-bbdb-6c016a540a7619", false); if (xrtcAmount != null) xrtcAmount.Text = new CommonFunction().GetDecimal("a0221d47c-b4ba-4c82-acfb-bcd660b9a56220").ToString(GlobalVariable.AmountFormat);
+                XRTableCell xrlTotalPrice = (XRTableCell)iReport.FindControl("a8cc0347e-eacc-4e7b-953d-149366b0e6ae21", false); if (xrlTotalPrice != null) xrlTotalPrice.Text = new CommonFunction().GetDecimal("a267d35fe-f2fa-46e9-b860-ebc16165aaff22").ToString(GlobalVariable.AmountFormat);
+                XRTableCell xrlTotalExcVAT = (XRTableCell)iReport.FindControl("a1cc6f177-fe57-4fb0-91a8-d31406315fbc23", false); if (xrlTotalExcVAT != null) xrlTotalExcVAT.Text = new CommonFunction().GetDecimal("ad7399af4-8f6a-4a97-ad39-d0def8edab7d24").ToString(GlobalVariable.AmountFormat);
+                XRTableCell xrlVATTotalPrice = (XRTableCell)iReport.FindControl("ace111e49-9451-4ca1-96e6-34a7b56b6a0625", false); if (xrlVATTotalPrice != null) xrlVATTotalPrice.Text = new CommonFunction().GetDecimal("a0221d47c-b4ba-4c82-acfb-bcd660b9a56220").ToString(GlobalVariable.AmountFormat);
+                XRTableCell xrtcNetTotal = (XRTableCell)iReport.FindControl("a81359e34-3240-4e8a-856b-b59f2913a38427", false); if (xrtcNetTotal != null) xrtcNetTotal.Text = new CommonFunction().GetDecimal("a0221d47c-b4ba-4c82-acfb-bcd660b9a56220").ToString(GlobalVariable.AmountFormat);
+                XRTableCell xrtcBalance = (XRTableCell)iReport.FindControl("a55b6e1c1-0bfe-4483-b747-eef96068211c15", false); if (xrtcBalance != null) xrtcBalance.Text = 3554.6.ToString(GlobalVariable.AmountFormat);
             }
 
             Setting cSet = new Setting();
@@ -354,7 +354,7 @@ namespace ObveTra
                 // The current culture assigned just above is immediately replaced by the
                 // application's configured culture, so captions follow the app's language setting
                 // and not the OS language.
-                cultureInfo = System.Globalization.CultureInfo.CreateSpecificCulture(AppGlobal.CultureName);
+                cultureInfo = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
 
                 // Multilanguage resource manager
                 System.Resources.ResourceManager mgrResource = new System.Resources.ResourceManager("ae8e4e99e-7f6c-412a-8ae3-82bc98d0cdd1aa", System.Reflection.Assembly.GetExecutingAssembly());
@@ -505,19 +505,19 @@ namespace ObveTra
             {
                 XRPictureBox xrpcSignatureI = (XRPictureBox)iReport.FindControl("ab2e933dc-445b-4393-823d-49b76b0b4da544", false);
                 if (xrpcSignatureI != null && cEnSet.HasAuthorizedSignatureI)
-                    xrpcSignatureI.ImageUrl = AppGlobal.DataPath + "adb80077c-bc4b-45ca-906f-d71902c837c648" + AppGlobal.CompanyID.ToString() + "a722f85b1-d571-405d-8eea-ba599b96c28f149" + cEnSet.ExtensionI;
+                    xrpcSignatureI.ImageUrl = GlobalVariable.AppPath + "adb80077c-bc4b-45ca-906f-d71902c837c648" + GlobalVariable.CompanyID.ToString() + "a722f85b1-d571-405d-8eea-ba599b96c28f149" + cEnSet.ExtensionI;
             }
             else if (pType == "a6a1f31fb-5975-4c07-ba78-03352bbf320f4") //CreditNote
             {
                 XRPictureBox xrpcSignatureC = (XRPictureBox)iReport.FindControl("ab2e933dc-445b-4393-823d-49b76b0b4da544", false);
                 if (xrpcSignatureC != null && cEnSet.HasAuthorizedSignatureC)
-                    xrpcSignatureC.ImageUrl = AppGlobal.DataPath + "a1498e02e-8eda-4ca6-9c04-514a96b7b76d53" + AppGlobal.CompanyID.ToString() + "a722f85b1-d571-405d-8eea-ba599b96c28f149" + cEnSet.ExtensionC;
+                    xrpcSignatureC.ImageUrl = GlobalVariable.AppPath + "a1498e02e-8eda-4ca6-9c04-514a96b7b76d53" + GlobalVariable.CompanyID.ToString() + "a722f85b1-d571-405d-8eea-ba599b96c28f149" + cEnSet.ExtensionC;
             }
             else if (pType == "a721fab9e-aa32-4864-ac3a-9708663a64ca4") //Receive
             {
                 XRPictureBox xrpcSignatureR = (XRPictureBox)iReport.FindControl("ab2e933dc-445b-4393-823d-49b76b0b4da544", false);
                 if (xrpcSignatureR != null && cEnSet.HasAuthorizedSignatureR)
-                    xrpcSignatureR.ImageUrl = AppGlobal.DataPath + "a5f6218cf-597c-4d73-82ca-0938c0c8a375152" + AppGlobal.CompanyID.ToString() + "a722f85b1-d571-405d-8eea-ba599b96c28f149" + cEnSet.ExtensionR;
+                    xrpcSignatureR.ImageUrl = GlobalVariable.AppPath + "a5f6218cf-597c-4d73-82ca-0938c0c8a375152" + GlobalVariable.CompanyID.ToString() + "a722f85b1-d571-405d-8eea-ba599b96c28f149" + cEnSet.ExtensionR;
             }
 
             // The data source must be set before CreateDocument. The printing system is attached

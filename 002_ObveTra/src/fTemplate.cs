@@ -24,7 +24,7 @@ namespace ObveTra
                 string fileName = CustomTemplateInfo.FileName;
                 // The layout file is found by template ID, not by the stored file name, so
                 // renaming a template in the designer never moves or renames its .repx file.
-                string file = Config.ReportPath + "\\" + customTemplateID + ".repx";
+                string file = GlobalVariable.ReportPath + "\\" + customTemplateID + ".repx";
                 // A template row whose layout file is missing shows a message and stops here, so
                 // nothing is updated or logged.
                 if (!File.Exists(file))

@@ -35,7 +35,7 @@ namespace ObveTra
             // The skin is applied after InitializeComponent, so the controls created there pick up
             // GlobVar.skinStyle.
             DevExpress.Skins.SkinManager.EnableFormSkins();
-            DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(GlobVar.skinStyle);
+            DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(GlobalVariable.SkinName);
             
             this.Load += new EventHandler(fTemplateAging_Load);
             this.btnSave.Click += new EventHandler(btnSave_Click);
@@ -70,7 +70,7 @@ namespace ObveTra
                 CultureInfo ci = CultureInfo.CurrentCulture;
                 // The culture comes from GlobVar.CurrentCulture, which replaces the CurrentCulture
                 // value read on the previous line.
-                ci = CultureInfo.CreateSpecificCulture(GlobVar.CurrentCulture);
+                ci = CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
                 ResourceManager rm_common = new ResourceManager("ResInventory.fCommon", Assembly.GetExecutingAssembly());
                 this.Text = rm_common.GetString("Setting Aging", ci);
 

@@ -151,7 +151,7 @@ namespace ObveTra
                 gridColumn4.DisplayFormat.FormatType = FormatType.DateTime;
                 // The ModifiedOn column takes the application-wide date-time format rather than
                 // the format of the current culture.
-                gridColumn4.DisplayFormat.FormatString = DataSetting.DateTimeFormat;
+                gridColumn4.DisplayFormat.FormatString = GlobalVariable.DateTimeFormat;
             }
             catch (Exception ex)
             {
@@ -183,7 +183,7 @@ namespace ObveTra
                 // culture never decides the captions.
                 System.Globalization.CultureInfo culture = System.Globalization.CultureInfo.CurrentCulture;
 
-                culture = System.Globalization.CultureInfo.CreateSpecificCulture(DataSetting.CurrentLanguage);
+                culture = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
 
                 System.Resources.ResourceManager resources = new System.Resources.ResourceManager(MultiLanguages.FormName, System.Reflection.Assembly.GetExecutingAssembly());
 

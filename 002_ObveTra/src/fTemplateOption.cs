@@ -56,7 +56,7 @@ namespace ObveTra
 		{
 			InitializeComponent();
             DevExpress.Skins.SkinManager.EnableFormSkins();
-            DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(ObveTra.Business.SystemConfiguration.SkinName);
+            DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(GlobalVariable.SkinName);
             this.Load += new System.EventHandler(this.fReport_Load);
 			this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
             this.txtName.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtName_KeyDown);
@@ -128,7 +128,7 @@ namespace ObveTra
 			try
 			{
 				CultureInfo ci = CultureInfo.CurrentCulture;
-				ci = CultureInfo.CreateSpecificCulture(SystemConfiguration.GlobalCultureName);
+				ci = CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
 				ResourceManager resManager = new ResourceManager("ObveTra.CommonText" , System.Reflection.Assembly.GetExecutingAssembly());
 				this.Text = resManager.GetString("ObveTra_CrystalReport_CrystalReportFromControlBuilder_CrystalReportFromControlBuilder", ci);
 				this.label2.Text = resManager.GetString("ObveTra_CrystalReport_CrystalReportFromControlBuilder_txtReportType", ci);

@@ -33,7 +33,7 @@ namespace ObveTra
         {
             InitializeComponent();
             DevExpress.Skins.SkinManager.EnableFormSkins();
-            DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(Properties.Settings.Default.SkinName);
+            DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(GlobalVariable.SkinName);
 
             // These handlers are attached after InitializeComponent. Setting the designer's
             // initial values therefore does not run them; only the change in ShowSetting does.
@@ -63,7 +63,7 @@ namespace ObveTra
             try
             {
                 CultureInfo currentCulture = CultureInfo.CurrentCulture;
-                currentCulture = CultureInfo.CreateSpecificCulture(Properties.Settings.Default.ResourceCultures);
+                currentCulture = CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
 
                 ResourceManager oRM = new ResourceManager("ObveTra.frmSettingTemplateSignature", Assembly.GetExecutingAssembly());
                 chkIncludeSign.Text = oRM.GetString("frmSettingTemplateSignature_3", currentCulture);
@@ -123,17 +123,17 @@ namespace ObveTra
                         // The stored file name is the folder, a one-letter document prefix, the
                         // company ID and the saved extension. With folder "C:\Sig\", company 7 and
                         // extension "png" this gives "C:\Sig\I7.png".
-                        sImageLogo = Properties.Settings.Default.AuthorizedSignatureFolder + "I" + Properties.Settings.Default.CompanyID.ToString() + "." + oSettingInfo.ExtensionI;
+                        sImageLogo = Properties.Settings.Default.AuthorizedSignatureFolder + "I" + GlobalVariable.CompanyID.ToString() + "." + oSettingInfo.ExtensionI;
                         break;
                     case "AR":
                         isIncludeSign = oSettingInfo.HasAuthorizedSignatureC;
                         // This must use the same "D" prefix as the save branch for "AR", or the
                         // preview will not find the saved file.
-                        sImageLogo = Properties.Settings.Default.AuthorizedSignatureFolder + "D" + Properties.Settings.Default.CompanyID.ToString() + "." + oSettingInfo.ExtensionC;
+                        sImageLogo = Properties.Settings.Default.AuthorizedSignatureFolder + "D" + GlobalVariable.CompanyID.ToString() + "." + oSettingInfo.ExtensionC;
                         break;
                     case "Receipt":
                         isIncludeSign = oSettingInfo.HasAuthorizedSignatureR;
-                        sImageLogo = Properties.Settings.Default.AuthorizedSignatureFolder + "R" + Properties.Settings.Default.CompanyID.ToString() + "." + oSettingInfo.ExtensionR;
+                        sImageLogo = Properties.Settings.Default.AuthorizedSignatureFolder + "R" + GlobalVariable.CompanyID.ToString() + "." + oSettingInfo.ExtensionR;
                         break;
                     default:
                         break;
@@ -192,7 +192,7 @@ namespace ObveTra
                                 // The destination keeps the chosen file's extension. The same
                                 // extension is stored in ExtensionI so that ShowSetting can
                                 // rebuild this exact name later.
-                                string sFileName = sFileNamePath + Properties.Settings.Default.CompanyID.ToString() + "." + oFun.GetFileExtension(txtFilePath.Text);
+                                string sFileName = sFileNamePath + GlobalVariable.CompanyID.ToString() + "." + oFun.GetFileExtension(txtFilePath.Text);
 
                                 oSettingInfo.HasAuthorizedSignatureI = true;
                                 oSettingInfo.ExtensionI = oFun.GetFileExtension(txtFilePath.Text);
@@ -230,7 +230,7 @@ namespace ObveTra
                         {
                             if (txtFilePath.Text.Trim() != "")
                             {
-                                sDestPath = sFileNamePath + Properties.Settings.Default.CompanyID.ToString() + "." + oFun.GetFileExtension(txtFilePath.Text);
+                                sDestPath = sFileNamePath + GlobalVariable.CompanyID.ToString() + "." + oFun.GetFileExtension(txtFilePath.Text);
 
                                 oSettingInfo.HasAuthorizedSignatureC = true;
                                 oSettingInfo.ExtensionC = oFun.GetFileExtension(txtFilePath.Text);
@@ -259,7 +259,7 @@ namespace ObveTra
                         {
                             if (txtFilePath.Text.Trim() != "")
                             {
-                                sDestPath = sFileNamePath + Properties.Settings.Default.CompanyID.ToString() + "." + oFun.GetFileExtension(txtFilePath.Text);
+                                sDestPath = sFileNamePath + GlobalVariable.CompanyID.ToString() + "." + oFun.GetFileExtension(txtFilePath.Text);
 
                                 oSettingInfo.HasAuthorizedSignatureR = true;
                                 oSettingInfo.ExtensionR = oFun.GetFileExtension(txtFilePath.Text);

@@ -52,7 +52,7 @@ namespace ObveTra
             InitializeComponent(); //20110702
 
             DevExpress.Skins.SkinManager.EnableFormSkins();
-            DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(Common.Skin);
+            DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(GlobalVariable.SkinName);
 
             //20070228 - to capture language choice after process restart
             this.Load += new EventHandler(fUpgrade_Load);
@@ -69,7 +69,7 @@ namespace ObveTra
 
             // Demo builds swap the side image, hide the upgrade link and drop the window icon.
             // This runs after InitializeComponent so it overrides the designer values.
-            if (Common.IsDemo)
+            if (Gen._ProtectedCommon.IsEvnonix)
             {
                 pictureBoxEvnonix.BackgroundImage = Properties.Resources.Evnonix;
                 //20120517
@@ -110,7 +110,7 @@ namespace ObveTra
                 System.Globalization.CultureInfo ci = System.Globalization.CultureInfo.CurrentCulture;
                 // The culture comes from Common.Language rather than the thread culture, so a
                 // language chosen before a restart is picked up on load.
-                ci = System.Globalization.CultureInfo.CreateSpecificCulture(Common.Language);
+                ci = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
                 System.Resources.ResourceManager rm = new System.Resources.ResourceManager("ZalriNorRes.trFUpgrade", System.Reflection.Assembly.GetExecutingAssembly());
 
                 // msg1 becomes the dialog title and is reused as the caption of later message
@@ -167,7 +167,7 @@ namespace ObveTra
 
                 // Stored registration details are shown only when LicensorId is 12 and the type is
                 // not Inventory. Every other case shows the dialog as unregistered.
-                if (Common.LicensorId == 12)
+                if (GlobalVariable.LicensorId == 12)
                 {
                     if (RegistrationType == "Inventory") //080205
                     {
@@ -203,7 +203,7 @@ namespace ObveTra
 
                     // A user count of 0 is shown as the localized "unlimited" text rather than
                     // "0".
-                    textEditActiveUser.Text = (Common.UserCount == 0) ? (msgUnlimited) : Common.UserCount.ToString(); //20071122 - localize
+                    textEditActiveUser.Text = (GlobalVariable.UserCount == 0) ? (msgUnlimited) : GlobalVariable.UserCount.ToString(); //20071122 - localize
                     // Once registered, the key and name are read-only, and the user count can
                     // change only through online activation.
                     simpleButtonUpgrade.Enabled = false;
@@ -254,7 +254,7 @@ namespace ObveTra
             try
             {
                 //20101121
-                switch (Common.licenseType)
+                switch (GlobalVariable.LicenseType)
                 {
                     case 1:
                         //20101112 open website
@@ -294,7 +294,7 @@ namespace ObveTra
 
                 // If the online count equals the one already held, nothing has changed, so the
                 // user is offered the purchase page with the key attached instead.
-                if (updatedUserCount == Common.UserCount)
+                if (updatedUserCount == GlobalVariable.UserCount)
                 {
                     DialogResult dialogResult = XtraMessageBox.Show(msgPurchaseOnline, msg1, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                     if (dialogResult == DialogResult.Yes)
@@ -310,12 +310,10 @@ namespace ObveTra
                     // slot 5 for the key. The count is saved as text and 0 means unlimited.
                     OSysConfig.Update(7, updatedUserCount.ToString());
 
-                    Common.OfflineUserCount = updatedUserCount;
+                    GlobalVariable.UserCount = updatedUserCount;
 
                     textEditActiveUser.Text = (updatedUserCount == 0) ? msgUnlimited : updatedUserCount.ToString(); //20100305
-                    // CorrectUserCount compares against Common.UserCount, not the OfflineUserCount
-                    // just set. Whatever ties the two together must happen before this call for
-                    // the new count to take effect.
+                    // CorrectUserCount compares against the count just set.
                     CorrectUserCount();
                     DialogResult dialogResult2 = XtraMessageBox.Show(msgActivateSuccess, msg1, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
@@ -433,7 +431,7 @@ namespace ObveTra
                         break;
                     case -1:
                         DialogResult dialogResult2 = XtraMessageBox.Show(msg6, msg2, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        switch (Common.licenseType)
+                        switch (GlobalVariable.LicenseType)
                         {
                             case 1:
                                 System.Diagnostics.Process.Start(@"IEXPLORE.EXE", @"https://www.reseller.example/buynow.html");
@@ -467,13 +465,13 @@ namespace ObveTra
                             //Store at local registration file
                             SysLocalRegistration objSysLocalRegistration = new SysLocalRegistration();
                             SysLocalRegistrationInfo oSysLocalRegistrationInfo = new SysLocalRegistrationInfo();
-                            oSysLocalRegistrationInfo.DatabaseLocation = Common.DatabaseLocation;
+                            oSysLocalRegistrationInfo.DatabaseLocation = GlobalVariable.txtSystemPath;
                             oSysLocalRegistrationInfo.LicensedTo = LicensedTo;
                             oSysLocalRegistrationInfo.LicenseKey = LicenseKey;
                             oSysLocalRegistrationInfo.MACAddress = MACAddress;
                             objSysLocalRegistration.Update(oSysLocalRegistrationInfo);
 
-                            Common.OfflineUserCount = offlineUserCount;
+                            GlobalVariable.UserCount = offlineUserCount;
 
                             CorrectUserCount(); //20080424                            
                         }
@@ -482,7 +480,7 @@ namespace ObveTra
                             //Store at local registration file
                             SysLocalRegistration objSysLocalRegistration = new SysLocalRegistration();
                             SysLocalRegistrationInfo oSysLocalRegistrationInfo = new SysLocalRegistrationInfo();
-                            oSysLocalRegistrationInfo.DatabaseLocation = Common.DatabaseLocation;
+                            oSysLocalRegistrationInfo.DatabaseLocation = GlobalVariable.txtSystemPath;
                             oSysLocalRegistrationInfo.LicensedTo = LicensedTo;
                             oSysLocalRegistrationInfo.LicenseKey = LicenseKey;
                             oSysLocalRegistrationInfo.MACAddress = MACAddress;
@@ -549,16 +547,16 @@ namespace ObveTra
         {
             try
             {
-                if (Common.UserCount == 0) { return; }
+                if (GlobalVariable.UserCount == 0) { return; }
                 User ObjUser = new User();
                 int cuc = ObjUser.GetActiveCount(0);
 
                 //if over than licensed, set proper user active/inactive
-                if (cuc > Common.UserCount)
+                if (cuc > GlobalVariable.UserCount)
                 {
                     // This is always positive here because the branch only runs when cuc exceeds
                     // the licensed count.
-                    int cuc1 = cuc - Common.UserCount; //how many to inactivate
+                    int cuc1 = cuc - GlobalVariable.UserCount; //how many to inactivate
                     ObjUser.InactivateUser(cuc1);
                     DialogResult dialogResult = XtraMessageBox.Show(cuc1.ToString() + " " + msgReduceUser, msg1, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }

@@ -227,7 +227,7 @@ namespace ObveTra
                 CultureInfo ci = System.Globalization.CultureInfo.CurrentCulture;
                 // Only this culture, taken from GeneralTable.Language, is passed to the lookups;
                 // the CurrentCulture value above is overwritten.
-                ci = System.Globalization.CultureInfo.CreateSpecificCulture(GeneralTable.Language);
+                ci = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
                 ResourceManager rm = new ResourceManager("ObveTra.ResourceLanguage.FormName", Assembly.GetExecutingAssembly());
                 string s = "";
                 // Caption

@@ -51,7 +51,7 @@ namespace ObveTra
 		{
 			InitializeComponent();
 			SkinManager.EnableFormSkins();
-			UserLookAndFeel.Default.SetSkinStyle(Global.SkinName);
+			UserLookAndFeel.Default.SetSkinStyle(GlobalVariable.SkinName);
 			Load += fUserEdit_Load;
 			btnSave.Click += btnSave_Click;
 			txtDisplayName.KeyDown += txtDisplayName_KeyDown;
@@ -97,7 +97,7 @@ namespace ObveTra
 			try
 			{
 				CultureInfo currentCulture = CultureInfo.CurrentCulture;
-				currentCulture = CultureInfo.CreateSpecificCulture(Global.CultureStr);
+				currentCulture = CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
 				ResourceManager resourceManager = new ResourceManager("fUserEdit", Assembly.GetExecutingAssembly());
 				if (UserID == 0)
 				{
@@ -189,7 +189,7 @@ namespace ObveTra
 				if ((bool)rgpActive.EditValue)
 				{
 					int activeCount = user.GetActiveCount(UserID);
-					if (activeCount >= Global.MAX_USER && Global.MAX_USER != 0)
+					if (activeCount >= GlobalVariable.UserCount && GlobalVariable.UserCount != 0)
 					{
 						DialogResult dialogResult = XtraMessageBox.Show(messageMaxUser, _caption, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 						if (dialogResult == DialogResult.Yes)

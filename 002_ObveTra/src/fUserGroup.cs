@@ -94,7 +94,7 @@ namespace ObveTra
                 CultureInfo specificCulture = CultureInfo.CurrentCulture;
                 // The culture comes from the application's language code, not from the system's
                 // current culture.
-                specificCulture = CultureInfo.CreateSpecificCulture(Common.strLanguageCode);
+                specificCulture = CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
                 ResourceManager resourceForm = new ResourceManager("ObveTra.LanguageDependence.FormText", Assembly.GetExecutingAssembly());
                 this.Text = resourceForm.GetString("fUserGroup_Text", specificCulture);
                 // The name column reuses the form-title resource key for its caption.
@@ -150,7 +150,7 @@ namespace ObveTra
             try
             {
                 this.colLastUpdateDTTM.DisplayFormat.FormatType = FormatType.DateTime;
-                this.colLastUpdateDTTM.DisplayFormat.FormatString = Common.strDateTimeFormat;
+                this.colLastUpdateDTTM.DisplayFormat.FormatString = GlobalVariable.DateTimeFormat;
             }
             catch (Exception exception)
             {

@@ -39,7 +39,7 @@ namespace ObveTra
 			//
 			InitializeComponent();
             DevExpress.Skins.SkinManager.EnableFormSkins();
-            DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(AppResources.GetSkin());
+            DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(GlobalVariable.SkinName);
             
             this.Load += new System.EventHandler(this.fUserGroupEdit_Load);
             this.seSave.Click += new EventHandler(this.seSave_Click);
@@ -89,7 +89,7 @@ namespace ObveTra
                 CultureInfo oCI = System.Globalization.CultureInfo.CurrentCulture;
                 // The culture comes from the application language setting, not the thread culture
                 // read on the line above.
-                oCI = CultureInfo.CreateSpecificCulture(AppResources.GetLangCode());
+                oCI = CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
                 ResourceManager rm = new ResourceManager("ObveTra.ResFrmMain", System.Reflection.Assembly.GetExecutingAssembly());
                 // Runs before DataLoad, so the title reflects add or edit mode from the same
                 // UserGroupID check.
@@ -157,7 +157,7 @@ namespace ObveTra
 
                     // Storing the new ID turns the form into edit mode, so a second Save in the
                     // same dialog updates this group instead of inserting a duplicate.
-                    this.UserGroupID = oUserGroup.Add(oUserGroupInfo, AppResources.GetUserID());
+                    this.UserGroupID = oUserGroup.Add(oUserGroupInfo, GlobalVariable.UserID);
 
                     ActivityLog oActivityLog = new ActivityLog();
                     ActivityLogInfo oActivityLogInfo = new ActivityLogInfo();

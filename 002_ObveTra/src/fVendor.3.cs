@@ -29,7 +29,7 @@ namespace ObveTra
 
 				FilterOption FilterOptionAO = new FilterOption();
 				FilterOptionInfo FilterOptionInfoAO = new FilterOptionInfo();
-				FilterOptionInfoAO.ModuleName=CommonFunction.Translate(5423);
+				FilterOptionInfoAO.ModuleName=EmbeddedStrings.StringTable.GetString(5423);
 				FilterOptionInfoAO.FilterOption1=this.cbFilter.Text ;
 				// EditValue.ToString() throws when either combo has no value. The exception is
 				// logged and the save is skipped.
@@ -39,7 +39,7 @@ namespace ObveTra
 			}
 			catch (System.Exception err)
 			{
-				ClientFunction.ErrorLog(err.Message,err.StackTrace,this.GetType().Name,CommonFunction.Translate(35001));
+				new CommonFunction().ErrorLog(err.Message,err.StackTrace,this.GetType().Name,EmbeddedStrings.StringTable.GetString(35001));
 			}
 		}
 
@@ -57,7 +57,7 @@ namespace ObveTra
             }
             catch (System.Exception err)
             {
-                ClientFunction.ErrorLog(err.Message, err.StackTrace, this.GetType().Name, CommonFunction.Translate(119884));
+                new CommonFunction().ErrorLog(err.Message, err.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(119884));
             }
         }
 
@@ -67,8 +67,8 @@ namespace ObveTra
 			{
 				SaveFileDialog sfdPrintExcel = new SaveFileDialog();
 
-				sfdPrintExcel.FileName=CommonFunction.Translate(437310)+DateTime.Now.ToString(CommonFunction.Translate(119936));
-				sfdPrintExcel.Filter = CommonFunction.Translate(119953);
+				sfdPrintExcel.FileName=EmbeddedStrings.StringTable.GetString(437310)+DateTime.Now.ToString(EmbeddedStrings.StringTable.GetString(119936));
+				sfdPrintExcel.Filter = EmbeddedStrings.StringTable.GetString(119953);
 				sfdPrintExcel.FilterIndex = 0;
 				sfdPrintExcel.RestoreDirectory = true;
 
@@ -77,7 +77,7 @@ namespace ObveTra
 					// pType chooses the export. One value exports the ticked rows, one exports the
 					// visible grid as shown, and one exports raw vendor data. Any other value lets
 					// the user pick a file and then writes nothing.
-					if (pType == CommonFunction.Translate(120004))
+					if (pType == EmbeddedStrings.StringTable.GetString(120004))
 					{
 						System.Data.DataTable dtSource = new System.Data.DataTable();
 						DataColumn col;
@@ -85,32 +85,32 @@ namespace ObveTra
 						// The export table has the same column names as the data set, so the
 						// copies below can index both by the same key. A name added here must also
 						// be copied in the row loop.
-						col = dtSource.Columns.Add(CommonFunction.Translate(24920));
-						col = dtSource.Columns.Add(CommonFunction.Translate(34483));
-						col = dtSource.Columns.Add(CommonFunction.Translate(5988));
-						col = dtSource.Columns.Add(CommonFunction.Translate(5999));
-						col = dtSource.Columns.Add(CommonFunction.Translate(6006));
-						col = dtSource.Columns.Add(CommonFunction.Translate(6017));
-						col = dtSource.Columns.Add(CommonFunction.Translate(116791));
-						col = dtSource.Columns.Add(CommonFunction.Translate(29100));
-						col = dtSource.Columns.Add(CommonFunction.Translate(333308));
-						col = dtSource.Columns.Add(CommonFunction.Translate(333337));
-						col = dtSource.Columns.Add(CommonFunction.Translate(116524));
-						col = dtSource.Columns.Add(CommonFunction.Translate(116553));
-						col = dtSource.Columns.Add(CommonFunction.Translate(117002));
-						col = dtSource.Columns.Add(CommonFunction.Translate(117027));
-						col = dtSource.Columns.Add(CommonFunction.Translate(117052));
-						col = dtSource.Columns.Add(CommonFunction.Translate(117077));
-						col = dtSource.Columns.Add(CommonFunction.Translate(117102));
-						col = dtSource.Columns.Add(CommonFunction.Translate(116835));
-						col = dtSource.Columns.Add(CommonFunction.Translate(116812));
+						col = dtSource.Columns.Add(EmbeddedStrings.StringTable.GetString(24920));
+						col = dtSource.Columns.Add(EmbeddedStrings.StringTable.GetString(34483));
+						col = dtSource.Columns.Add(EmbeddedStrings.StringTable.GetString(5988));
+						col = dtSource.Columns.Add(EmbeddedStrings.StringTable.GetString(5999));
+						col = dtSource.Columns.Add(EmbeddedStrings.StringTable.GetString(6006));
+						col = dtSource.Columns.Add(EmbeddedStrings.StringTable.GetString(6017));
+						col = dtSource.Columns.Add(EmbeddedStrings.StringTable.GetString(116791));
+						col = dtSource.Columns.Add(EmbeddedStrings.StringTable.GetString(29100));
+						col = dtSource.Columns.Add(EmbeddedStrings.StringTable.GetString(333308));
+						col = dtSource.Columns.Add(EmbeddedStrings.StringTable.GetString(333337));
+						col = dtSource.Columns.Add(EmbeddedStrings.StringTable.GetString(116524));
+						col = dtSource.Columns.Add(EmbeddedStrings.StringTable.GetString(116553));
+						col = dtSource.Columns.Add(EmbeddedStrings.StringTable.GetString(117002));
+						col = dtSource.Columns.Add(EmbeddedStrings.StringTable.GetString(117027));
+						col = dtSource.Columns.Add(EmbeddedStrings.StringTable.GetString(117052));
+						col = dtSource.Columns.Add(EmbeddedStrings.StringTable.GetString(117077));
+						col = dtSource.Columns.Add(EmbeddedStrings.StringTable.GetString(117102));
+						col = dtSource.Columns.Add(EmbeddedStrings.StringTable.GetString(116835));
+						col = dtSource.Columns.Add(EmbeddedStrings.StringTable.GetString(116812));
 
 						foreach (DataRow dr in cDataSet.Rows)
 						{
 							// A hard cast, so a DBNull in the tick column throws and ends the
 							// whole export through the catch below. Only rows whose tick is true
 							// are copied.
-							Boolean CheckedRow = (Boolean)dr[CommonFunction.Translate(116386)];
+							Boolean CheckedRow = (Boolean)dr[EmbeddedStrings.StringTable.GetString(116386)];
 							if (CheckedRow==true)
 							{
 								DataRow drSource = dtSource.NewRow();
@@ -118,43 +118,43 @@ namespace ObveTra
 
 								// The first field is written as its string form, while the other
 								// fields are copied as the objects they are.
-								drSource[CommonFunction.Translate(24920)] = dr[CommonFunction.Translate(24920)].ToString();
+								drSource[EmbeddedStrings.StringTable.GetString(24920)] = dr[EmbeddedStrings.StringTable.GetString(24920)].ToString();
 
-								drSource[CommonFunction.Translate(34483)] = dr[CommonFunction.Translate(34483)] ;
+								drSource[EmbeddedStrings.StringTable.GetString(34483)] = dr[EmbeddedStrings.StringTable.GetString(34483)] ;
 
-								drSource[CommonFunction.Translate(5988)] = dr[CommonFunction.Translate(5988)] ;
+								drSource[EmbeddedStrings.StringTable.GetString(5988)] = dr[EmbeddedStrings.StringTable.GetString(5988)] ;
 
-								drSource[CommonFunction.Translate(5999)] = dr[CommonFunction.Translate(5999)] ;
+								drSource[EmbeddedStrings.StringTable.GetString(5999)] = dr[EmbeddedStrings.StringTable.GetString(5999)] ;
 
-								drSource[CommonFunction.Translate(6006)] = dr[CommonFunction.Translate(6006)] ;
+								drSource[EmbeddedStrings.StringTable.GetString(6006)] = dr[EmbeddedStrings.StringTable.GetString(6006)] ;
 
-								drSource[CommonFunction.Translate(6017)] = dr[CommonFunction.Translate(6017)] ;
+								drSource[EmbeddedStrings.StringTable.GetString(6017)] = dr[EmbeddedStrings.StringTable.GetString(6017)] ;
 
-								drSource[CommonFunction.Translate(116791)] = dr[CommonFunction.Translate(116791)] ;
+								drSource[EmbeddedStrings.StringTable.GetString(116791)] = dr[EmbeddedStrings.StringTable.GetString(116791)] ;
 
-								drSource[CommonFunction.Translate(29100)] = dr[CommonFunction.Translate(29100)] ;
+								drSource[EmbeddedStrings.StringTable.GetString(29100)] = dr[EmbeddedStrings.StringTable.GetString(29100)] ;
 
-								drSource[CommonFunction.Translate(333308)] = dr[CommonFunction.Translate(333308)] ;
+								drSource[EmbeddedStrings.StringTable.GetString(333308)] = dr[EmbeddedStrings.StringTable.GetString(333308)] ;
 
-								drSource[CommonFunction.Translate(333337)] = dr[CommonFunction.Translate(333337)] ;
+								drSource[EmbeddedStrings.StringTable.GetString(333337)] = dr[EmbeddedStrings.StringTable.GetString(333337)] ;
 
-								drSource[CommonFunction.Translate(116524)] = dr[CommonFunction.Translate(116524)] ;
+								drSource[EmbeddedStrings.StringTable.GetString(116524)] = dr[EmbeddedStrings.StringTable.GetString(116524)] ;
 
-								drSource[CommonFunction.Translate(116553)] = dr[CommonFunction.Translate(116553)] ;
+								drSource[EmbeddedStrings.StringTable.GetString(116553)] = dr[EmbeddedStrings.StringTable.GetString(116553)] ;
 
-								drSource[CommonFunction.Translate(117002)] = dr[CommonFunction.Translate(117002)] ;
+								drSource[EmbeddedStrings.StringTable.GetString(117002)] = dr[EmbeddedStrings.StringTable.GetString(117002)] ;
 
-								drSource[CommonFunction.Translate(117027)] = dr[CommonFunction.Translate(117027)] ;
+								drSource[EmbeddedStrings.StringTable.GetString(117027)] = dr[EmbeddedStrings.StringTable.GetString(117027)] ;
 
-								drSource[CommonFunction.Translate(117052)] = dr[CommonFunction.Translate(117052)] ;
+								drSource[EmbeddedStrings.StringTable.GetString(117052)] = dr[EmbeddedStrings.StringTable.GetString(117052)] ;
 
-								drSource[CommonFunction.Translate(117077)] = dr[CommonFunction.Translate(117077)] ;
+								drSource[EmbeddedStrings.StringTable.GetString(117077)] = dr[EmbeddedStrings.StringTable.GetString(117077)] ;
 
-								drSource[CommonFunction.Translate(117102)] = dr[CommonFunction.Translate(117102)] ;
+								drSource[EmbeddedStrings.StringTable.GetString(117102)] = dr[EmbeddedStrings.StringTable.GetString(117102)] ;
 
-								drSource[CommonFunction.Translate(116835)] = dr[CommonFunction.Translate(116835)] ;
+								drSource[EmbeddedStrings.StringTable.GetString(116835)] = dr[EmbeddedStrings.StringTable.GetString(116835)] ;
 
-								drSource[CommonFunction.Translate(116812)] = dr[CommonFunction.Translate(116812)] ;
+								drSource[EmbeddedStrings.StringTable.GetString(116812)] = dr[EmbeddedStrings.StringTable.GetString(116812)] ;
 
 								dtSource.Rows.Add(drSource);
 							}
@@ -189,11 +189,11 @@ namespace ObveTra
 
 						this.gvDataView.ExportToXls(sfdPrintExcel.FileName);
 					}
-					else if (pType == CommonFunction.Translate(120029))
+					else if (pType == EmbeddedStrings.StringTable.GetString(120029))
 					{
 						this.gvDataGridView.ExportToXls(sfdPrintExcel.FileName);
 					}
-					else if (pType == CommonFunction.Translate(120046))
+					else if (pType == EmbeddedStrings.StringTable.GetString(120046))
 					{
 						Vendor vendorAO = new Vendor();
 						// Raw data goes through a separate grid, so the main grid's binding and
@@ -205,7 +205,7 @@ namespace ObveTra
 			}
 			catch (System.Exception err)
 			{
-				ClientFunction.ErrorLog(err.Message,err.StackTrace,this.GetType().Name,CommonFunction.Translate(120127));
+				new CommonFunction().ErrorLog(err.Message,err.StackTrace,this.GetType().Name,EmbeddedStrings.StringTable.GetString(120127));
 			}
 		}
 
@@ -214,7 +214,7 @@ namespace ObveTra
 			// The focused handle is not checked. With no focused data row, dr can be null and the
 			// indexer throws, and this method has no catch.
 			DataRow dr = this.gvDataGridView.GetDataRow(this.gvDataGridView.FocusedRowHandle);
-			return ClientFunction.GetInteger(dr[CommonFunction.Translate(34129)].ToString());	
+			return new CommonFunction().GetInteger(dr[EmbeddedStrings.StringTable.GetString(34129)].ToString());	
 		}
 
 
@@ -265,7 +265,7 @@ namespace ObveTra
 			}
 			catch (System.Exception err)
 			{
-				ClientFunction.ErrorLog( err.Message, err.StackTrace,this.GetType().Name,CommonFunction.Translate(81327));
+				new CommonFunction().ErrorLog( err.Message, err.StackTrace,this.GetType().Name,EmbeddedStrings.StringTable.GetString(81327));
 			}
 		}
 
@@ -275,9 +275,9 @@ namespace ObveTra
 			{
 				if (this.gvDataGridView.RowCount !=0)
 				{
-					if (this.gvDataGridView.GetFocusedRowCellValue(CommonFunction.Translate(34129)) != null)
+					if (this.gvDataGridView.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(34129)) != null)
 					{
-						int FullPeriod=ClientFunction.GetInteger(this.gvDataGridView.GetFocusedRowCellValue(CommonFunction.Translate(34129)).ToString());
+						int FullPeriod=new CommonFunction().GetInteger(this.gvDataGridView.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(34129)).ToString());
 						RibbonForm MainForm = (RibbonForm)this.MdiParent;
 					}
 				}
@@ -303,7 +303,7 @@ namespace ObveTra
 				if (info.Column == null) return; // Prevent exception if the click is not on a column header,
 				// Only a click on the tick column's header flips checkAll and writes it to every
 				// row in cDataSet, including rows a filter may hide.
-				if (info.Column.Name == CommonFunction.Translate(112192) && info.InColumn) // column header
+				if (info.Column.Name == EmbeddedStrings.StringTable.GetString(112192) && info.InColumn) // column header
 				{
 					// checkAll is also what the header checkbox draws, so the header and the rows
 					// stay in step after each header click.
@@ -311,24 +311,24 @@ namespace ObveTra
 
 					foreach (DataRow dr in cDataSet.Rows)
 					{
-						dr[CommonFunction.Translate(116386)] = checkAll;
+						dr[EmbeddedStrings.StringTable.GetString(116386)] = checkAll;
 					}
 				}
 			}
 			catch (System.Exception err)
 			{
-				ClientFunction.ErrorLog(err.Message,err.StackTrace,this.GetType().Name,CommonFunction.Translate(120235));
+				new CommonFunction().ErrorLog(err.Message,err.StackTrace,this.GetType().Name,EmbeddedStrings.StringTable.GetString(120235));
 			}
 		}
 
 		private void gvDataGridView_CustomDrawColumnHeader(object sender, DevExpress.XtraGrid.Views.Grid.ColumnHeaderCustomDrawEventArgs e)
 		{
 			if (e.Column == null) return;
-			if (e.Column.Name == CommonFunction.Translate(112192))
+			if (e.Column.Name == EmbeddedStrings.StringTable.GetString(112192))
 			{
 				((DevExpress.Utils.Drawing.HeaderObjectInfoArgs)e.Info).InnerElements.Clear();
 				e.Painter.DrawObject(e.Info);
-				ClientFunction.DrawCheckBox(e.Graphics, e.Bounds, checkAll);
+				new CommonFunction().DrawCheckBox(e.Graphics, e.Bounds, checkAll);
 				e.Handled = true;
 			}
 		}
@@ -356,7 +356,7 @@ namespace ObveTra
 		{
 			try
 			{
-				string fullPath = CommonFunction.FullPath + CommonFunction.Translate(118152);
+				string fullPath = GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(118152);
 
 				// Creates the layout folder when it is missing. The file path below is built from
 				// other translated parts, so it relies on those parts resolving into this folder.
@@ -366,7 +366,7 @@ namespace ObveTra
 				}
 				// One layout file per user, keyed by the user ID. The reset handler must build
 				// this same path.
-				string fullPathfileLayout = CommonFunction.FullPath + CommonFunction.Translate(437039) + CommonFunction._UserID.ToString()+ CommonFunction.Translate(115461);
+				string fullPathfileLayout = GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(437039) + GlobalVariable.UserID.ToString()+ EmbeddedStrings.StringTable.GetString(115461);
 
 				this.gvDataGridView.SaveLayoutToXml(fullPathfileLayout);
 
@@ -375,7 +375,7 @@ namespace ObveTra
 			}
 			catch (System.Exception err)
 			{
-				ClientFunction.ErrorLog(err.Message,err.StackTrace,this.GetType().Name,CommonFunction.Translate(118177));
+				new CommonFunction().ErrorLog(err.Message,err.StackTrace,this.GetType().Name,EmbeddedStrings.StringTable.GetString(118177));
 			}
 		}
 
@@ -384,14 +384,14 @@ namespace ObveTra
 			try
 			{
 				DialogResult Result =
-					DevExpress.XtraEditors.XtraMessageBox.Show(cTitle + CommonFunction.Translate(15495),
+					DevExpress.XtraEditors.XtraMessageBox.Show(cTitle + EmbeddedStrings.StringTable.GetString(15495),
 					cMessage,
 					System.Windows.Forms.MessageBoxButtons.YesNo,
 					System.Windows.Forms.MessageBoxIcon.Question);
 
 				if (Result == DialogResult.Yes)
 				{
-					string fullPathfileLayout = CommonFunction.FullPath + CommonFunction.Translate(437039) + CommonFunction._UserID.ToString()+ CommonFunction.Translate(115461);
+					string fullPathfileLayout = GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(437039) + GlobalVariable.UserID.ToString()+ EmbeddedStrings.StringTable.GetString(115461);
 					// If no saved layout exists, the reset does nothing and shows no message.
 					if (File.Exists(fullPathfileLayout))
 					{
@@ -405,7 +405,7 @@ namespace ObveTra
 			}
 			catch (System.Exception err)
 			{
-				ClientFunction.ErrorLog(err.Message,err.StackTrace,this.GetType().Name,CommonFunction.Translate(120266));
+				new CommonFunction().ErrorLog(err.Message,err.StackTrace,this.GetType().Name,EmbeddedStrings.StringTable.GetString(120266));
 			}
 		}
 
@@ -423,8 +423,8 @@ namespace ObveTra
 					{
 						// int.Parse throws on a null or non-numeric cell. The error is logged and
 						// no form opens.
-						int VendorID=int.Parse(this.gvDataGridView.GetFocusedRowCellValue(CommonFunction.Translate(34129)).ToString());
-						ClientFunction.OpenFile(CommonFunction.Translate(5423),(RibbonForm)this.MdiParent,VendorID);
+						int VendorID=int.Parse(this.gvDataGridView.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(34129)).ToString());
+						new CommonFunction().OpenFile(EmbeddedStrings.StringTable.GetString(5423),(RibbonForm)this.MdiParent,VendorID);
 					}
 				}
 				else
@@ -435,14 +435,14 @@ namespace ObveTra
 					{
 						// GetInteger is applied to every piece of the split, including empty ones
 						// from stray commas.
-						int VendorID=ClientFunction.GetInteger(st);
-						ClientFunction.OpenFile(CommonFunction.Translate(5423),(RibbonForm)this.MdiParent,VendorID);
+						int VendorID=new CommonFunction().GetInteger(st);
+						new CommonFunction().OpenFile(EmbeddedStrings.StringTable.GetString(5423),(RibbonForm)this.MdiParent,VendorID);
 					}
 				}
 			}
 			catch (System.Exception err)
 			{
-				ClientFunction.ErrorLog(err.Message,err.StackTrace,this.GetType().Name,CommonFunction.Translate(30795));
+				new CommonFunction().ErrorLog(err.Message,err.StackTrace,this.GetType().Name,EmbeddedStrings.StringTable.GetString(30795));
 			}
 		}
 		#endregion
@@ -453,12 +453,12 @@ namespace ObveTra
 			{
 				// The focused vendor's ID is returned to the caller. On any failure this returns
 				// 0, and pTemplateID is not used here.
-				int VendorID=int.Parse(this.gvDataGridView.GetFocusedRowCellValue(CommonFunction.Translate(34129)).ToString());
+				int VendorID=int.Parse(this.gvDataGridView.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(34129)).ToString());
 				return VendorID;
 			}
 			catch (System.Exception err)
 			{
-				ClientFunction.ErrorLog(err.Message,err.StackTrace,this.GetType().Name,CommonFunction.Translate(25991));
+				new CommonFunction().ErrorLog(err.Message,err.StackTrace,this.GetType().Name,EmbeddedStrings.StringTable.GetString(25991));
 				return 0;
 			}
 		}

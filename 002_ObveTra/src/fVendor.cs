@@ -338,7 +338,7 @@ namespace ObveTra
 
                 // The layout file is stored per user. Its path is built from the application path
                 // and the user ID, e.g. ...\Reports\12\GridLayout.xml.
-                var strFilePath = GlobalVariable.ApplicationPath + @"\Reports\" + GlobalVariable.UserID.ToString() + @"\GridLayout.xml";
+                var strFilePath = GlobalVariable.AppPath + @"\Reports\" + GlobalVariable.UserID.ToString() + @"\GridLayout.xml";
 
                 if (File.Exists(strFilePath))
                 {

@@ -20,7 +20,7 @@ namespace ObveTra
                 // Captions are looked up in the culture built from LanguageSettings.LanguageCode,
                 // not the thread's current culture. An unknown code makes CreateSpecificCulture
                 // throw, so no caption on the form is changed.
-                mci = CultureInfo.CreateSpecificCulture(LanguageSettings.LanguageCode);
+                mci = CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
                 var rm = new ResourceManager("ObveTra.Resource.En.Messages",
                                              Assembly.GetExecutingAssembly());
 
@@ -126,7 +126,7 @@ namespace ObveTra
             {
                 // A failure stops at the throwing line. Captions set before it stay localized and
                 // the rest keep their designer text. The error is only logged.
-                ValvivanGeneral.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "BindLanguage()");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "BindLanguage()");
             }
         }
 
@@ -147,7 +147,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                ValvivanGeneral.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "BindLanguageFormTitle()");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "BindLanguageFormTitle()");
             }
         }
 
@@ -174,8 +174,8 @@ namespace ObveTra
                 // The cast throws if EditValue is null or not a bool.
                 bActive = (bool) chkActive.EditValue;
                 // EditValue.ToString() throws when nothing is selected (EditValue null).
-                iPaymentTerms = ValvivanGeneral.GetInteger(cboPaymentTerms.EditValue.ToString());
-                iPOTemplate = ValvivanGeneral.GetInteger(cboPOTemplate.EditValue.ToString());
+                iPaymentTerms = new CommonFunction().GetInteger(cboPaymentTerms.EditValue.ToString());
+                iPOTemplate = new CommonFunction().GetInteger(cboPOTemplate.EditValue.ToString());
                 bDuplicatePO = chkDuplicatePO.Checked;
                 strImageLocation = picImage.ImageLocation;
 
@@ -193,7 +193,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                ValvivanGeneral.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "GetEnevtArguments()");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "GetEnevtArguments()");
             }
         }
 
@@ -209,8 +209,8 @@ namespace ObveTra
 
                 foreach (DataRow dr in dtDocConvertValues.Rows)
                 {
-                    var iVendorId = ValvivanGeneral.GetInteger(dr["VendorId"].ToString());
-                    var iDef = ValvivanGeneral.GetInteger(dr["Def"].ToString());
+                    var iVendorId = new CommonFunction().GetInteger(dr["VendorId"].ToString());
+                    var iDef = new CommonFunction().GetInteger(dr["Def"].ToString());
                     // Trim removes leading and trailing spaces from each text field before it is
                     // appended.
                     var sAddress = dr["Address"].ToString().Trim();
@@ -227,7 +227,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                ValvivanGeneral.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "GetDocConvertionValues()");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "GetDocConvertionValues()");
                 // A failure, such as a missing column or a null table, also returns "", just as an
                 // empty table does.
                 return "";

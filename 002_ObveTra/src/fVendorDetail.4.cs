@@ -58,10 +58,10 @@ namespace ObveTra
 			}
 			// EditValue is turned to text and parsed before comparing, so the stored integer ID
 			// and the combo value match even when the combo holds the ID as a string.
-			if (oldPaymentTermsID != MyModule.GetInteger (cboPaymentTerms.EditValue.ToString ())) {
+			if (oldPaymentTermsID != new CommonFunction().GetInteger (cboPaymentTerms.EditValue.ToString ())) {
 				return true;
 			}
-			if (oldPOTemplateID != MyModule.GetInteger (cboPOTemplate.EditValue.ToString ())) {
+			if (oldPOTemplateID != new CommonFunction().GetInteger (cboPOTemplate.EditValue.ToString ())) {
 				return true;
 			}
 			if (oldLoadImage != cbLoadImage.Checked) {
@@ -166,7 +166,7 @@ namespace ObveTra
 				// change handler below looks for in order to open the new-term dialog.
 				cboPaymentTerms.PopulateComboBox (ListData, A.StringTable.Get (66536), A.StringTable.Get (66182), true, ApplicationLocalID.ZeroValueInteger);
 			} catch (Exception ex) {
-				MyModule.ErrorLog (ex.Message, ex.StackTrace, GetType ().Name, A.StringTable.Get (117324));
+				new CommonFunction().ErrorLog (ex.Message, ex.StackTrace, GetType ().Name, A.StringTable.Get (117324));
 			}
 		}
 		
@@ -184,7 +184,7 @@ namespace ObveTra
 				DataTable TemplateTable = s.List (A.StringTable.Get (167841)).Tables[0].DataTableCheckFileExist ();
 				cboPOTemplate.PopulateComboBoxTemplate (TemplateTable, true);
 			} catch (Exception ex) {
-				MyModule.ErrorLog (ex.Message, ex.StackTrace, GetType ().Name, A.StringTable.Get (275654));
+				new CommonFunction().ErrorLog (ex.Message, ex.StackTrace, GetType ().Name, A.StringTable.Get (275654));
 			}
 		}
 		
@@ -237,7 +237,7 @@ namespace ObveTra
 				// e.
 				cboPOTemplate_SelectedIndexChanged (null, null);
 			} catch (Exception ex) {
-				MyModule.ErrorLog (ex.Message, ex.StackTrace, GetType ().Name, A.StringTable.Get (7339));
+				new CommonFunction().ErrorLog (ex.Message, ex.StackTrace, GetType ().Name, A.StringTable.Get (7339));
 			}
 		}
 		
@@ -251,7 +251,7 @@ namespace ObveTra
 				dtContact = c.List (pVendorID).Tables[0];
 				gcContact.DataSource = dtContact;
 			} catch (Exception ex) {
-				MyModule.ErrorLog (ex.Message, ex.StackTrace, GetType ().Name, A.StringTable.Get (275710));
+				new CommonFunction().ErrorLog (ex.Message, ex.StackTrace, GetType ().Name, A.StringTable.Get (275710));
 			}
 		}
 		
@@ -269,7 +269,7 @@ namespace ObveTra
 				// when the vendor has no orders.
 				txtStatuspo.Text = StatusPOPrefix + A.StringTable.Get (29594) + POTable.Rows.Count.ToString () + A.StringTable.Get (29599);
 			} catch (Exception ex) {
-				MyModule.ErrorLog (ex.Message, ex.StackTrace, GetType ().Name, A.StringTable.Get (275733));
+				new CommonFunction().ErrorLog (ex.Message, ex.StackTrace, GetType ().Name, A.StringTable.Get (275733));
 			}
 		}
 		
@@ -283,7 +283,7 @@ namespace ObveTra
 				pnSearch.Visible = false;
 				gcPO.Visible = false;
 			} catch (Exception ex) {
-				MyModule.ErrorLog (ex.Message, ex.StackTrace, GetType ().Name, A.StringTable.Get (275746));
+				new CommonFunction().ErrorLog (ex.Message, ex.StackTrace, GetType ().Name, A.StringTable.Get (275746));
 			}
 		}
 		#endregion
@@ -340,7 +340,7 @@ namespace ObveTra
 					}
 				}
 			} catch (Exception ex) {
-				MyModule.ErrorLog (ex.Message, ex.StackTrace, GetType ().Name, A.StringTable.Get (81327));
+				new CommonFunction().ErrorLog (ex.Message, ex.StackTrace, GetType ().Name, A.StringTable.Get (81327));
 			}
 		}
 		
@@ -350,9 +350,9 @@ namespace ObveTra
 				// int.Parse throws when no row is focused or the ID is not numeric; the catch logs
 				// it and no form is opened.
 				int id = int.Parse (gvPO.GetFocusedRowCellValue (A.StringTable.Get (145802)).ToString ());
-				MyModule.OpenFile (A.StringTable.Get (5189), (RibbonForm)MdiParent, id);
+				new CommonFunction().OpenFile (A.StringTable.Get (5189), (RibbonForm)MdiParent, id);
 			} catch (Exception ex) {
-				MyModule.ErrorLog (ex.Message, ex.StackTrace, GetType ().Name, A.StringTable.Get (81395));
+				new CommonFunction().ErrorLog (ex.Message, ex.StackTrace, GetType ().Name, A.StringTable.Get (81395));
 			}
 		}
 		
@@ -389,7 +389,7 @@ namespace ObveTra
 					customer.Show ();
 				}
 			} catch (Exception ex) {
-				MyModule.ErrorLog (ex.Message, ex.StackTrace, GetType ().Name, A.StringTable.Get (275844));
+				new CommonFunction().ErrorLog (ex.Message, ex.StackTrace, GetType ().Name, A.StringTable.Get (275844));
 			}
 		}
 		
@@ -399,7 +399,7 @@ namespace ObveTra
 				RibbonForm MainForm = (RibbonForm)MdiParent;
 				MainForm.biPaymentTerms_ItemClick (null, null);
 			} catch (Exception ex) {
-				MyModule.ErrorLog (ex.Message, ex.StackTrace, GetType ().Name, A.StringTable.Get (117357));
+				new CommonFunction().ErrorLog (ex.Message, ex.StackTrace, GetType ().Name, A.StringTable.Get (117357));
 			}
 		}
 		
@@ -434,7 +434,7 @@ namespace ObveTra
 					cboPaymentTerms.EditValue = id.ToString ();
 				}
 			} catch (Exception ex) {
-				MyModule.ErrorLog (ex.Message, ex.StackTrace, GetType ().Name, A.StringTable.Get (118805));
+				new CommonFunction().ErrorLog (ex.Message, ex.StackTrace, GetType ().Name, A.StringTable.Get (118805));
 			}
 		}
 		#endregion

@@ -38,7 +38,7 @@ using DevExpress.XtraEditors;
                     }
                 }
 
-                this.txtRefresh.Text = ApplicationSetting.Language(931);
+                this.txtRefresh.Text = EmbeddedStrings.StringTable.GetString(931);
 
                 B.Code = c0b75e73c721954c04f9e13b9b2110963.Text;
                 B.VendorName = c7a7036b9420a8ab96f9bdcb31b752bf3.Text;
@@ -149,7 +149,7 @@ using DevExpress.XtraEditors;
                 string path;
                 // Photos are stored in a Vendor subfolder under a base path. The folder is created
                 // on first use, so a later copy into it does not fail for a missing directory.
-                path = global::A.cab97020f746e7e9ac527db7f342c3769.c414764769774b6365ed1eecc5b120bdc + "\\Vendor\\";
+                path = GlobalVariable.AppPath + "\\Vendor\\";
                 if (!System.IO.Directory.Exists(path)) System.IO.Directory.CreateDirectory(path);
 
                 // With the photo box checked and a file chosen, the file is saved as
@@ -349,7 +349,7 @@ using DevExpress.XtraEditors;
             try
             {
                 OpenFileDialog openFileDialog1 = new OpenFileDialog();
-                openFileDialog1.Filter = ApplicationSetting.Language(7356);
+                openFileDialog1.Filter = EmbeddedStrings.StringTable.GetString(7356);
                 // FilterIndex is 1-based, so 0 falls back to the first filter.
                 openFileDialog1.FilterIndex = 0;
                 openFileDialog1.RestoreDirectory = false;

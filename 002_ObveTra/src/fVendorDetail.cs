@@ -186,7 +186,7 @@ namespace ObveTra {
                 LoadForm();
                 InitializeState();
             } catch (System.Exception ex) {
-                commonFunction.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, StringTable.Get(275399));
+                commonFunction.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, EmbeddedStrings.StringTable.GetString(275399));
             }
         }
 
@@ -268,11 +268,11 @@ namespace ObveTra {
                     BindContact(VendorID);
                     BindAttachment();
                     BindActivityLog();
-                    Text = vendorTitle + StringTable.Get(7564) + txtVendorName.Text;
+                    Text = vendorTitle + EmbeddedStrings.StringTable.GetString(7564) + txtVendorName.Text;
                     // The vendor is recorded as a recent document only when an existing vendor is
                     // opened. The cast assumes the MDI parent is a RibbonForm. If it is not, the
                     // exception is caught and logged below, and isLoaded is left false.
-                    commonFunction.AddRecentDocument(StringTable.Get(6272), VendorID, txtVendorName.Text, (RibbonForm)MdiParent);
+                    commonFunction.AddRecentDocument(EmbeddedStrings.StringTable.GetString(6272), VendorID, txtVendorName.Text, (RibbonForm)MdiParent);
                 }
                 // isLoaded is set only after every binding above has succeeded. If any step
                 // throws, the flag stays false.
@@ -280,7 +280,7 @@ namespace ObveTra {
             } catch (System.Exception e) {
                 // Errors are logged rather than rethrown, so the form still opens even if it is
                 // only partly filled.
-                commonFunction.ErrorLog(e.Message, e.StackTrace, GetType().Name, StringTable.Get(5441));
+                commonFunction.ErrorLog(e.Message, e.StackTrace, GetType().Name, EmbeddedStrings.StringTable.GetString(5441));
             }
         }
 
@@ -291,17 +291,17 @@ namespace ObveTra {
         public void FormatGrid() {
             try {
                 colPODate.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-                colPODate.DisplayFormat.FormatString = FormatSetting.DateFormat;
+                colPODate.DisplayFormat.FormatString = GlobalVariable.DateFormat;
                 colDueDate.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-                colDueDate.DisplayFormat.FormatString = FormatSetting.DateFormat;
+                colDueDate.DisplayFormat.FormatString = GlobalVariable.DateFormat;
                 colPOTotal.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                colPOTotal.DisplayFormat.FormatString = FormatSetting.AmountFormat;
+                colPOTotal.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
                 colTaxRate.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                colTaxRate.DisplayFormat.FormatString = FormatSetting.PercentFormat;
+                colTaxRate.DisplayFormat.FormatString = GlobalVariable.PercentageFormat;
                 colTax2Rate.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                colTax2Rate.DisplayFormat.FormatString = FormatSetting.PercentFormat;
+                colTax2Rate.DisplayFormat.FormatString = GlobalVariable.PercentageFormat;
             } catch (System.Exception e) {
-                commonFunction.ErrorLog(e.Message, e.StackTrace, GetType().Name, StringTable.Get(80733));
+                commonFunction.ErrorLog(e.Message, e.StackTrace, GetType().Name, EmbeddedStrings.StringTable.GetString(80733));
             }
         }
     }

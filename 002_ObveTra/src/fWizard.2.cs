@@ -27,84 +27,84 @@ namespace ObveTra
             {
                 FillOwnerData();
                 DataTable dtAffiliation = new DataTable();
-                // The column name comes from objGTG.GetWord(1624), so every row write,
+                // The column name comes from EmbeddedStrings.StringTable.GetString(1624), so every row write,
                 // DisplayMember and ValueMember must use the same call; a hard-coded name would
                 // not match the column.
-                DataColumn dcAffiliation = dtAffiliation.Columns.Add(objGTG.GetWord(1624));
+                DataColumn dcAffiliation = dtAffiliation.Columns.Add(EmbeddedStrings.StringTable.GetString(1624));
 
                 DataRow drAffiliation = dtAffiliation.NewRow();
-                drAffiliation[objGTG.GetWord(1624)] = "Independent";
+                drAffiliation[EmbeddedStrings.StringTable.GetString(1624)] = "Independent";
                 dtAffiliation.Rows.Add(drAffiliation);
 
                 drAffiliation = dtAffiliation.NewRow();
-                drAffiliation[objGTG.GetWord(1624)] = "Professional Co.";
+                drAffiliation[EmbeddedStrings.StringTable.GetString(1624)] = "Professional Co.";
                 dtAffiliation.Rows.Add(drAffiliation);
 
                 drAffiliation = dtAffiliation.NewRow();
-                drAffiliation[objGTG.GetWord(1624)] = "Corporation";
+                drAffiliation[EmbeddedStrings.StringTable.GetString(1624)] = "Corporation";
                 dtAffiliation.Rows.Add(drAffiliation);
 
                 drAffiliation = dtAffiliation.NewRow();
-                drAffiliation[objGTG.GetWord(1624)] = "Partnership";
+                drAffiliation[EmbeddedStrings.StringTable.GetString(1624)] = "Partnership";
                 dtAffiliation.Rows.Add(drAffiliation);
 
                 drAffiliation = dtAffiliation.NewRow();
-                drAffiliation[objGTG.GetWord(1624)] = "S Corporation";
+                drAffiliation[EmbeddedStrings.StringTable.GetString(1624)] = "S Corporation";
                 dtAffiliation.Rows.Add(drAffiliation);
 
                 drAffiliation = dtAffiliation.NewRow();
-                drAffiliation[objGTG.GetWord(1624)] = "Sole Proprietor";
+                drAffiliation[EmbeddedStrings.StringTable.GetString(1624)] = "Sole Proprietor";
                 dtAffiliation.Rows.Add(drAffiliation);
 
                 drAffiliation = dtAffiliation.NewRow();
-                drAffiliation[objGTG.GetWord(1624)] = "C Corporation";
+                drAffiliation[EmbeddedStrings.StringTable.GetString(1624)] = "C Corporation";
                 dtAffiliation.Rows.Add(drAffiliation);
 
                 drAffiliation = dtAffiliation.NewRow();
-                drAffiliation[objGTG.GetWord(1624)] = "Limited Liability";
+                drAffiliation[EmbeddedStrings.StringTable.GetString(1624)] = "Limited Liability";
                 dtAffiliation.Rows.Add(drAffiliation);
 
                 luOwnerAffiliation.Properties.DataSource = dtAffiliation;
                 luOwnerAffiliation.Properties.PopulateColumns();
-                luOwnerAffiliation.Properties.DisplayMember = objGTG.GetWord(1624);
-                luOwnerAffiliation.Properties.ValueMember = objGTG.GetWord(1624);
+                luOwnerAffiliation.Properties.DisplayMember = EmbeddedStrings.StringTable.GetString(1624);
+                luOwnerAffiliation.Properties.ValueMember = EmbeddedStrings.StringTable.GetString(1624);
                 // The default must equal one of the row values above exactly, since ValueMember is
                 // the same column as the displayed text.
                 luOwnerAffiliation.EditValue = "Independent";
 
                 DataTable dtTemplate = new DataTable();
-                dtTemplate.Columns.Add(objGTG.GetWord(1624));
+                dtTemplate.Columns.Add(EmbeddedStrings.StringTable.GetString(1624));
                 // This table has two columns: index 0 holds the template name (the value), index 1
                 // holds the file path (the display).
-                DataColumn dcTemplateFile = dtTemplate.Columns.Add(objGTG.GetWord(1635));
+                DataColumn dcTemplateFile = dtTemplate.Columns.Add(EmbeddedStrings.StringTable.GetString(1635));
 
                 DataRow drTemp = dtTemplate.NewRow();
-                drTemp[objGTG.GetWord(1624)] = "Simple";
+                drTemp[EmbeddedStrings.StringTable.GetString(1624)] = "Simple";
                 // Only this path is built here; the other four rows take paths from fields that
                 // must already be set before this handler runs.
-                drTemp[objGTG.GetWord(1635)] = @"Templates" + strCompanyName + @"Reports\Inv_Simple.repx";
+                drTemp[EmbeddedStrings.StringTable.GetString(1635)] = @"Templates" + strCompanyName + @"Reports\Inv_Simple.repx";
                 dtTemplate.Rows.Add(drTemp);
 
                 drTemp = dtTemplate.NewRow();
                 // Rows after "Simple" take their names from GetWord, so those values depend on the
                 // lookup result, while "Simple" and "Sales Person" are fixed.
-                drTemp[objGTG.GetWord(1624)] = objGTG.GetWord(3320);
-                drTemp[objGTG.GetWord(1635)] = strProfitReportPath;
+                drTemp[EmbeddedStrings.StringTable.GetString(1624)] = EmbeddedStrings.StringTable.GetString(3320);
+                drTemp[EmbeddedStrings.StringTable.GetString(1635)] = strProfitReportPath;
                 dtTemplate.Rows.Add(drTemp);
 
                 drTemp = dtTemplate.NewRow();
-                drTemp[objGTG.GetWord(1624)] = objGTG.GetWord(931);
-                drTemp[objGTG.GetWord(1635)] = strCDReportPath;
+                drTemp[EmbeddedStrings.StringTable.GetString(1624)] = EmbeddedStrings.StringTable.GetString(931);
+                drTemp[EmbeddedStrings.StringTable.GetString(1635)] = strCDReportPath;
                 dtTemplate.Rows.Add(drTemp);
 
                 drTemp = dtTemplate.NewRow();
-                drTemp[objGTG.GetWord(1624)] = objGTG.GetWord(984);
-                drTemp[objGTG.GetWord(1635)] = strSnapShotReportPath;
+                drTemp[EmbeddedStrings.StringTable.GetString(1624)] = EmbeddedStrings.StringTable.GetString(984);
+                drTemp[EmbeddedStrings.StringTable.GetString(1635)] = strSnapShotReportPath;
                 dtTemplate.Rows.Add(drTemp);
 
                 drTemp = dtTemplate.NewRow();
-                drTemp[objGTG.GetWord(1624)] = "Sales Person";
-                drTemp[objGTG.GetWord(1635)] = strSalesPersonReportPath;
+                drTemp[EmbeddedStrings.StringTable.GetString(1624)] = "Sales Person";
+                drTemp[EmbeddedStrings.StringTable.GetString(1635)] = strSalesPersonReportPath;
                 dtTemplate.Rows.Add(drTemp);
 
                 luReportTempleteSelectAppear.Properties.DataSource = dtTemplate;
@@ -112,8 +112,8 @@ namespace ObveTra
                 // Column 0 is the name column; hiding it leaves only the path visible in the
                 // dropdown, while selection still stores the name.
                 luReportTempleteSelectAppear.Properties.Columns[0].Visible = false;
-                luReportTempleteSelectAppear.Properties.DisplayMember = objGTG.GetWord(1635);
-                luReportTempleteSelectAppear.Properties.ValueMember = objGTG.GetWord(1624);
+                luReportTempleteSelectAppear.Properties.DisplayMember = EmbeddedStrings.StringTable.GetString(1635);
+                luReportTempleteSelectAppear.Properties.ValueMember = EmbeddedStrings.StringTable.GetString(1624);
                 // "Simple" is the only fixed name that is also a stored value, so it is used as
                 // the default here and below.
                 luReportTempleteSelectAppear.EditValue = "Simple";
@@ -123,8 +123,8 @@ namespace ObveTra
                 luTempletePrint.Properties.DataSource = dtTemplate;
                 luTempletePrint.Properties.PopulateColumns();
                 luTempletePrint.Properties.Columns[0].Visible = false;
-                luTempletePrint.Properties.DisplayMember = objGTG.GetWord(1635);
-                luTempletePrint.Properties.ValueMember = objGTG.GetWord(1624);
+                luTempletePrint.Properties.DisplayMember = EmbeddedStrings.StringTable.GetString(1635);
+                luTempletePrint.Properties.ValueMember = EmbeddedStrings.StringTable.GetString(1624);
                 luTempletePrint.EditValue = "Simple";
 
                 // Each editor is added to its tab before its properties are set and its bind calls

@@ -106,7 +106,7 @@ namespace ObveTra
                 if (tSetting.HasTax1 == true)
                 {
                     tbTaxName1.Text = tSetting.TaxName1;
-                    tbTaxPercent1.Text = tSetting.TaxPercent1.ToString(Constant.PercentFormat);
+                    tbTaxPercent1.Text = tSetting.TaxPercent1.ToString(GlobalVariable.PercentageFormat);
                 }
                 // Visibility is set here as well as in the handler. CheckedChanged does not fire
                 // when the loaded value equals the current one, so the fields could otherwise stay
@@ -117,7 +117,7 @@ namespace ObveTra
                 if (tSetting.HasTax2 == true)
                 {
                     tbTaxName2.Text = tSetting.TaxName2;
-                    tbTaxPercent2.Text = tSetting.TaxPercent2.ToString(Constant.PercentFormat);
+                    tbTaxPercent2.Text = tSetting.TaxPercent2.ToString(GlobalVariable.PercentageFormat);
                 }
                 mVisibility2(tSetting.HasTax2);
 
@@ -125,7 +125,7 @@ namespace ObveTra
                 if (tSetting.HasTax3 == true)
                 {
                     tbTaxName3.Text = tSetting.TaxName3;
-                    tbTaxPercent3.Text = tSetting.TaxPercent3.ToString(Constant.PercentFormat);
+                    tbTaxPercent3.Text = tSetting.TaxPercent3.ToString(GlobalVariable.PercentageFormat);
                 }
                 mVisibility3(tSetting.HasTax3);
 
@@ -133,7 +133,7 @@ namespace ObveTra
                 if (tSetting.HasTax4 == true)
                 {
                     tbTaxName4.Text = tSetting.TaxName4;
-                    tbTaxPercent4.Text = tSetting.TaxPercent4.ToString(Constant.PercentFormat);
+                    tbTaxPercent4.Text = tSetting.TaxPercent4.ToString(GlobalVariable.PercentageFormat);
                 }
                 mVisibility4(tSetting.HasTax4);
 
@@ -141,7 +141,7 @@ namespace ObveTra
                 if (tSetting.HasTax5 == true)
                 {
                     tbTaxName5.Text = tSetting.TaxName5;
-                    tbTaxPercent5.Text = tSetting.TaxPercent5.ToString(Constant.PercentFormat);
+                    tbTaxPercent5.Text = tSetting.TaxPercent5.ToString(GlobalVariable.PercentageFormat);
                 }
                 mVisibility5(tSetting.HasTax5);
 
@@ -173,13 +173,13 @@ namespace ObveTra
                 cbDecreaseStockAt.EditValue = tSetting.DecreaseStockAt;
                 cbDefaultTaxSetting.EditValue = tSetting.DefaultTaxSetting;
                 // The total percent uses the same format as the individual rates.
-                tbTaxPercentTotal.Text = tSetting.TaxPercentTotal.ToString(Constant.PercentFormat);
+                tbTaxPercentTotal.Text = tSetting.TaxPercentTotal.ToString(GlobalVariable.PercentageFormat);
 
                 
             }
             catch (Exception _Exc)
             {
-                Helper.ErrorLog(_Exc.Message, _Exc.StackTrace, this.GetType().Name, "mLoad");
+                new CommonFunction().ErrorLog(_Exc.Message, _Exc.StackTrace, this.GetType().Name, "mLoad");
             }
 
         }
@@ -206,7 +206,7 @@ namespace ObveTra
             }
             catch (Exception _Exc)
             {
-                Helper.ErrorLog(_Exc.Message, _Exc.StackTrace, this.GetType().Name, "pbBrowse_Click");
+                new CommonFunction().ErrorLog(_Exc.Message, _Exc.StackTrace, this.GetType().Name, "pbBrowse_Click");
             }
 
         }
@@ -232,7 +232,7 @@ namespace ObveTra
             }
             catch (Exception _Exc)
             {
-                Helper.ErrorLog(_Exc.Message, _Exc.StackTrace, this.GetType().Name, "cbImage_CheckedChanged");
+                new CommonFunction().ErrorLog(_Exc.Message, _Exc.StackTrace, this.GetType().Name, "cbImage_CheckedChanged");
             }
 
         }
@@ -252,7 +252,7 @@ namespace ObveTra
             }
             catch (Exception _Exc)
             {
-                Helper.ErrorLog(_Exc.Message, _Exc.StackTrace, this.GetType().Name, "mGetExtension");
+                new CommonFunction().ErrorLog(_Exc.Message, _Exc.StackTrace, this.GetType().Name, "mGetExtension");
                 return "";
             }
         }
@@ -325,7 +325,7 @@ namespace ObveTra
             }
             catch (Exception _Exc)
             {
-                Helper.ErrorLog(_Exc.Message, _Exc.StackTrace, this.GetType().Name, "timer_Tick");
+                new CommonFunction().ErrorLog(_Exc.Message, _Exc.StackTrace, this.GetType().Name, "timer_Tick");
             }
         }
 
@@ -392,7 +392,7 @@ namespace ObveTra
             }
             catch (Exception _Exc)
             {
-                Helper.ErrorLog(_Exc.Message, _Exc.StackTrace, this.GetType().Name, "cbHasTax0_CheckedChanged");
+                new CommonFunction().ErrorLog(_Exc.Message, _Exc.StackTrace, this.GetType().Name, "cbHasTax0_CheckedChanged");
             }
         }
 
@@ -416,7 +416,7 @@ namespace ObveTra
             }
             catch (Exception _Exc)
             {
-                Helper.ErrorLog(_Exc.Message, _Exc.StackTrace, this.GetType().Name, "cbHasTax1_CheckedChanged");
+                new CommonFunction().ErrorLog(_Exc.Message, _Exc.StackTrace, this.GetType().Name, "cbHasTax1_CheckedChanged");
             }
         }
 
@@ -435,7 +435,7 @@ namespace ObveTra
             }
             catch (Exception _Exc)
             {
-                Helper.ErrorLog(_Exc.Message, _Exc.StackTrace, this.GetType().Name, "cbHasTax2_CheckedChanged");
+                new CommonFunction().ErrorLog(_Exc.Message, _Exc.StackTrace, this.GetType().Name, "cbHasTax2_CheckedChanged");
             }
         }
 
@@ -454,7 +454,7 @@ namespace ObveTra
             }
             catch (Exception _Exc)
             {
-                Helper.ErrorLog(_Exc.Message, _Exc.StackTrace, this.GetType().Name, "cbHasTax3_CheckedChanged");
+                new CommonFunction().ErrorLog(_Exc.Message, _Exc.StackTrace, this.GetType().Name, "cbHasTax3_CheckedChanged");
             }
         }
 
@@ -473,7 +473,7 @@ namespace ObveTra
             }
             catch (Exception _Exc)
             {
-                Helper.ErrorLog(_Exc.Message, _Exc.StackTrace, this.GetType().Name, "cbHasTax4_CheckedChanged");
+                new CommonFunction().ErrorLog(_Exc.Message, _Exc.StackTrace, this.GetType().Name, "cbHasTax4_CheckedChanged");
             }
         }
 

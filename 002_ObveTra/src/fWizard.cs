@@ -249,9 +249,9 @@ namespace ObveTra
             if (global.bBranding)
             {
                 picLogo.BackgroundImage = Properties.Resources.Evnonix;
-                wizardControl1.Text = CF.StartMeUp(15024);
-                welcomeWizardPage1.Text = CF.StartMeUp(15049);
-                labelControl1.Text = CF.StartMeUp(15122);
+                wizardControl1.Text = EmbeddedStrings.StringTable.GetString(15024);
+                welcomeWizardPage1.Text = EmbeddedStrings.StringTable.GetString(15049);
+                labelControl1.Text = EmbeddedStrings.StringTable.GetString(15122);
                 this.Icon = null;
             }
         }
@@ -277,7 +277,7 @@ namespace ObveTra
             {
                 // Any failure while loading is written to the error log and not shown to the user,
                 // and the form still opens with whatever was filled in before the exception.
-                comFun.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, CF.StartMeUp(5137));
+                comFun.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(5137));
             }
         }
 
@@ -316,7 +316,7 @@ namespace ObveTra
                     // Each template is read from the global settings, not from the editors on this
                     // form, so whatever the wizard pages changed is saved only if it was already
                     // copied into those globals.
-                    objEmailInfo.ModuleName = CF.StartMeUp(5162);
+                    objEmailInfo.ModuleName = EmbeddedStrings.StringTable.GetString(5162);
                     objEmailInfo.To = global.sStockInTo;
                     objEmailInfo.CC = global.sStockInCc;
                     objEmailInfo.Subject = global.sStockInSub;
@@ -328,42 +328,42 @@ namespace ObveTra
 
                     // The seven modules are saved in a fixed order: stock in, stock out, purchase
                     // order, minimum stock, invoice creation, saved invoice and direct sale.
-                    objEmailInfo.ModuleName = CF.StartMeUp(5169);
+                    objEmailInfo.ModuleName = EmbeddedStrings.StringTable.GetString(5169);
                     objEmailInfo.To = global.sStockOutTo;
                     objEmailInfo.CC = global.sStockOutCc;
                     objEmailInfo.Subject = global.sStockOutSub;
                     objEmailInfo.Content = global.sStockOutBody;
                     objEmail.Add(objEmailInfo, global.iConnectiontype);
 
-                    objEmailInfo.ModuleName = CF.StartMeUp(5176);
+                    objEmailInfo.ModuleName = EmbeddedStrings.StringTable.GetString(5176);
                     objEmailInfo.To = global.sCraetePOTo;
                     objEmailInfo.CC = global.sCraetePOCc;
                     objEmailInfo.Subject = global.sCraetePOSub;
                     objEmailInfo.Content = global.sCraetePOBody;
                     objEmail.Add(objEmailInfo, global.iConnectiontype);
 
-                    objEmailInfo.ModuleName = CF.StartMeUp(5181);
+                    objEmailInfo.ModuleName = EmbeddedStrings.StringTable.GetString(5181);
                     objEmailInfo.To = global.sMinStockTo;
                     objEmailInfo.CC = global.sMinStockCc;
                     objEmailInfo.Subject = global.sMinStockSub;
                     objEmailInfo.Content = global.sMinStockBody;
                     objEmail.Add(objEmailInfo, global.iConnectiontype);
 
-                    objEmailInfo.ModuleName = CF.StartMeUp(5186);
+                    objEmailInfo.ModuleName = EmbeddedStrings.StringTable.GetString(5186);
                     objEmailInfo.To = global.sCreateInvTo;
                     objEmailInfo.CC = global.sCreateInvCc;
                     objEmailInfo.Subject = global.sCreateInvSub;
                     objEmailInfo.Content = global.sCreateInvBody;
                     objEmail.Add(objEmailInfo, global.iConnectiontype);
 
-                    objEmailInfo.ModuleName = CF.StartMeUp(5189);
+                    objEmailInfo.ModuleName = EmbeddedStrings.StringTable.GetString(5189);
                     objEmailInfo.To = global.sSaveInvTo;
                     objEmailInfo.CC = global.sSaveInvCc;
                     objEmailInfo.Subject = global.sSaveInvSub;
                     objEmailInfo.Content = global.sSaveInvBody;
                     objEmail.Add(objEmailInfo, global.iConnectiontype);
 
-                    objEmailInfo.ModuleName = CF.StartMeUp(5194);
+                    objEmailInfo.ModuleName = EmbeddedStrings.StringTable.GetString(5194);
                     objEmailInfo.To = global.sDirectSTo;
                     objEmailInfo.CC = global.sDirectSCc;
                     objEmailInfo.Subject = global.sDirectSSub;

@@ -280,7 +280,7 @@ namespace ObveTra
                 // Resource lookups use the culture built from the user's chosen language, not the
                 // thread's current culture. An unknown culture name throws, which leaves every
                 // caption below at its previous value.
-                oThreadCulture = System.Globalization.CultureInfo.CreateSpecificCulture(CommonResource.CurrentLanguage);
+                oThreadCulture = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
 
                 var firmMessageResource = new System.Resources.ResourceManager(ModuleResource.ucAttachment, System.Reflection.Assembly.GetExecutingAssembly());
                 sConfirmMessage = firmMessageResource.GetString(ModuleResource.ucAttachment_ConfirmMessage, oThreadCulture);
@@ -301,7 +301,7 @@ namespace ObveTra
             }
             catch (System.Exception ex)
             {
-                CommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, ModuleResource.ucAttachment_Method_BindLanguage);
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, ModuleResource.ucAttachment_Method_BindLanguage);
             }
         }
         #endregion
@@ -321,7 +321,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                CommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, ModuleResource.ucAttachment_Method_Resize);
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, ModuleResource.ucAttachment_Method_Resize);
             }
         }
         #endregion
@@ -342,7 +342,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                CommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, ModuleResource.ucAttachment_Method_BindData);
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, ModuleResource.ucAttachment_Method_BindData);
             }
         }
         #endregion
@@ -368,7 +368,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                CommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, ModuleResource.ucAttachment_Method_AttachmentAdd_Click);
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, ModuleResource.ucAttachment_Method_AttachmentAdd_Click);
             }
         }
         /// <summary>
@@ -417,7 +417,7 @@ namespace ObveTra
             }
             catch (System.Exception ex)
             {
-                CommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, ModuleResource.ucAttachment_Method_grdPartyAttachment_RowCellStyle);
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, ModuleResource.ucAttachment_Method_grdPartyAttachment_RowCellStyle);
             }
         }
         /// <summary>
@@ -445,7 +445,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                CommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, ModuleResource.ucAttachment_Method_rilView_Click);
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, ModuleResource.ucAttachment_Method_rilView_Click);
             }
         }
         /// <summary>
@@ -486,7 +486,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                CommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, ModuleResource.ucAttachment_Method_rilDownload_Click);
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, ModuleResource.ucAttachment_Method_rilDownload_Click);
             }
         }
         /// <summary>

@@ -29,7 +29,7 @@ namespace ObveTra.Business {
                         // The message text comes from StringDecoder by a numeric key, and the
                         // original InvalidCastException is kept as the inner exception so the
                         // failing cast can still be traced.
-                        throw new global::System.Data.StrongTypingException(global::ObveTra.A.StringDecoder.Decode(918243), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(918243), e);
                     }
                 }
                 set {
@@ -46,7 +46,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_TaxName4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::ObveTra.A.StringDecoder.Decode(918395), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(918395), e);
                     }
                 }
                 set {
@@ -61,7 +61,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_TaxName5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::ObveTra.A.StringDecoder.Decode(918541), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(918541), e);
                     }
                 }
                 set {
@@ -80,7 +80,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_TotalTax4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::ObveTra.A.StringDecoder.Decode(918687), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(918687), e);
                     }
                 }
                 set {
@@ -95,7 +95,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_TotalTax5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::ObveTra.A.StringDecoder.Decode(918835), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(918835), e);
                     }
                 }
                 set {
@@ -115,7 +115,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_AdditionalDiscountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::ObveTra.A.StringDecoder.Decode(918983), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(918983), e);
                     }
                 }
                 set {
@@ -135,7 +135,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax0Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::ObveTra.A.StringDecoder.Decode(919149), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(919149), e);
                     }
                 }
                 set {
@@ -154,7 +154,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax0BeforeDiscountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::ObveTra.A.StringDecoder.Decode(919303), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(919303), e);
                     }
                 }
                 set {
@@ -169,7 +169,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::ObveTra.A.StringDecoder.Decode(919485), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(919485), e);
                     }
                 }
                 set {
@@ -184,7 +184,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax1BeforeDiscountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::ObveTra.A.StringDecoder.Decode(919639), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(919639), e);
                     }
                 }
                 set {
@@ -199,7 +199,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::ObveTra.A.StringDecoder.Decode(919821), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(919821), e);
                     }
                 }
                 set {
@@ -214,7 +214,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax2BeforeDiscountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::ObveTra.A.StringDecoder.Decode(919975), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(919975), e);
                     }
                 }
                 set {
@@ -229,7 +229,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::ObveTra.A.StringDecoder.Decode(920157), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(920157), e);
                     }
                 }
                 set {
@@ -244,7 +244,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax3BeforeDiscountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::ObveTra.A.StringDecoder.Decode(920311), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(920311), e);
                     }
                 }
                 set {
@@ -259,7 +259,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::ObveTra.A.StringDecoder.Decode(920493), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(920493), e);
                     }
                 }
                 set {
@@ -274,7 +274,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax4BeforeDiscountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::ObveTra.A.StringDecoder.Decode(920647), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(920647), e);
                     }
                 }
                 set {
@@ -289,7 +289,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::ObveTra.A.StringDecoder.Decode(920829), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(920829), e);
                     }
                 }
                 set {
@@ -304,7 +304,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax5BeforeDiscountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::ObveTra.A.StringDecoder.Decode(920983), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(920983), e);
                     }
                 }
                 set {
@@ -324,7 +324,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.cd2ff29051a2a85f6b88ad3371e490315.Detail_TaxPercent1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::ObveTra.A.StringDecoder.Decode(921165), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(921165), e);
                     }
                 }
                 set {
@@ -339,7 +339,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.cd2ff29051a2a85f6b88ad3371e490315.Detail_TaxPercent2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::ObveTra.A.StringDecoder.Decode(921315), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(921315), e);
                     }
                 }
                 set {
@@ -358,7 +358,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_TotalExcludeTaxColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::ObveTra.A.StringDecoder.Decode(921465), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(921465), e);
                     }
                 }
                 set {
@@ -373,7 +373,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_CustomerEmailColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::ObveTra.A.StringDecoder.Decode(921625), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(921625), e);
                     }
                 }
                 set {
@@ -388,7 +388,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_CustomerPhoneColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::ObveTra.A.StringDecoder.Decode(921779), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(921779), e);
                     }
                 }
                 set {
@@ -403,7 +403,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_CustomerFaxColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::ObveTra.A.StringDecoder.Decode(921933), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(921933), e);
                     }
                 }
                 set {
@@ -418,7 +418,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.cd2ff29051a2a85f6b88ad3371e490315.Detail_TaxCode1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::ObveTra.A.StringDecoder.Decode(922083), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(922083), e);
                     }
                 }
                 set {
@@ -436,7 +436,7 @@ namespace ObveTra.Business {
                         // This key is far below the range the other properties use, so the message
                         // for this column may be shared with another part of the program rather
                         // than written for this one.
-                        throw new global::System.Data.StrongTypingException(global::ObveTra.A.StringDecoder.Decode(248494), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(248494), e);
                     }
                 }
                 set {
@@ -455,7 +455,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax1_WithTaxColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::ObveTra.A.StringDecoder.Decode(922227), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(922227), e);
                     }
                 }
                 set {
@@ -470,7 +470,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax2_WithTaxColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::ObveTra.A.StringDecoder.Decode(922397), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(922397), e);
                     }
                 }
                 set {
@@ -485,7 +485,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax3_WithTaxColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::ObveTra.A.StringDecoder.Decode(922567), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(922567), e);
                     }
                 }
                 set {
@@ -500,7 +500,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax4_WithTaxColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::ObveTra.A.StringDecoder.Decode(922737), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(922737), e);
                     }
                 }
                 set {
@@ -515,7 +515,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax5_WithTaxColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::ObveTra.A.StringDecoder.Decode(922907), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(922907), e);
                     }
                 }
                 set {
@@ -534,7 +534,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_BillToContactPersonEmailColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::ObveTra.A.StringDecoder.Decode(923077), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(923077), e);
                     }
                 }
                 set {
@@ -549,7 +549,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_ShipToContactPersonEmailColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::ObveTra.A.StringDecoder.Decode(923253), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(923253), e);
                     }
                 }
                 set {

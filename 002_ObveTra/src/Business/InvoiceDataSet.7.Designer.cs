@@ -12,7 +12,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Company_ShippingAddress2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0xc6bac), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc6bac), e);
                     }
                 }
                 set {
@@ -27,7 +27,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Company_ShippingAddress3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0xc6c48), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc6c48), e);
                     }
                 }
                 set {
@@ -42,7 +42,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Company_ShippingAddress4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0xc6ce4), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc6ce4), e);
                     }
                 }
                 set {
@@ -57,7 +57,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Detail_AdditionalInfoLabel1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0xc6d80), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc6d80), e);
                     }
                 }
                 set {
@@ -72,7 +72,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Detail_AdditionalInfoLabel2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0xc6e22), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc6e22), e);
                     }
                 }
                 set {
@@ -87,7 +87,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Detail_AdditionalInfoValue1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0xc6ec4), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc6ec4), e);
                     }
                 }
                 set {
@@ -102,7 +102,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Detail_AdditionalInfoValue2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0xc6f66), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc6f66), e);
                     }
                 }
                 set {
@@ -117,7 +117,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.c6f0690f8e145e18b926a2384d66372ab.Detail_TaxAmount1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0xc7008), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc7008), e);
                     }
                 }
                 set {
@@ -132,7 +132,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.c6f0690f8e145e18b926a2384d66372ab.Detail_TaxAmount2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0xc7096), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc7096), e);
                     }
                 }
                 set {
@@ -147,7 +147,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.c6f0690f8e145e18b926a2384d66372ab.Detail_FinalAmountWithTaxColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0xc7124), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc7124), e);
                     }
                 }
                 set {
@@ -162,7 +162,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Company_AdditionalInfoLabel1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0xc71c2), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc71c2), e);
                     }
                 }
                 set {
@@ -177,7 +177,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Company_AdditionalInfoLabel2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0xc7266), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc7266), e);
                     }
                 }
                 set {
@@ -192,7 +192,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Company_AdditionalInfoLabel3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0xc730a), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc730a), e);
                     }
                 }
                 set {
@@ -207,7 +207,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Company_AdditionalInfoLabel4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0xc73ae), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc73ae), e);
                     }
                 }
                 set {
@@ -222,7 +222,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Company_AdditionalInfoLabel5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0xc7452), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc7452), e);
                     }
                 }
                 set {
@@ -237,7 +237,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Company_AdditionalInfoValue1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0xc74f6), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc74f6), e);
                     }
                 }
                 set {
@@ -252,7 +252,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Company_AdditionalInfoValue2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0xc759a), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc759a), e);
                     }
                 }
                 set {
@@ -267,7 +267,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Company_AdditionalInfoValue3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0xc763e), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc763e), e);
                     }
                 }
                 set {
@@ -282,7 +282,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Company_AdditionalInfoValue4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0xc76e2), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc76e2), e);
                     }
                 }
                 set {
@@ -297,7 +297,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Company_AdditionalInfoValue5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0xc7786), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc7786), e);
                     }
                 }
                 set {
@@ -313,7 +313,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.c6f0690f8e145e18b926a2384d66372ab.Summary_TotalQuantityColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0xc782a), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc782a), e);
                     }
                 }
                 set {
@@ -328,7 +328,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.c6f0690f8e145e18b926a2384d66372ab.Summary_SubTotalBeforeDiscountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0xc78c0), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc78c0), e);
                     }
                 }
                 set {
@@ -343,7 +343,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Detail_CategoryColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0xc7968), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc7968), e);
                     }
                 }
                 set {
@@ -358,7 +358,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.c6f0690f8e145e18b926a2384d66372ab.Summary_TaxAmountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0xc79f2), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc79f2), e);
                     }
                 }
                 set {
@@ -373,7 +373,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.c6f0690f8e145e18b926a2384d66372ab.Summary_TotalAdditionalInfoValue1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0xc7a80), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc7a80), e);
                     }
                 }
                 set {
@@ -388,7 +388,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.c6f0690f8e145e18b926a2384d66372ab.Summary_TotalAdditionalInfoValue2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0xc7b2e), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc7b2e), e);
                     }
                 }
                 set {
@@ -403,7 +403,7 @@ namespace ObveTra.Business {
                         return ((byte[])(this[this.c6f0690f8e145e18b926a2384d66372ab.Detail_InventoryImageColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0xc7bdc), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc7bdc), e);
                     }
                 }
                 set {
@@ -420,7 +420,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Header_SalesPersonAdditionalInfoLabel1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0xc7c72), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc7c72), e);
                     }
                 }
                 set {
@@ -435,7 +435,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Header_SalesPersonAdditionalInfoLabel2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0xc7d2a), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc7d2a), e);
                     }
                 }
                 set {
@@ -450,7 +450,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Header_SalesPersonAdditionalInfoLabel3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0xc7de2), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc7de2), e);
                     }
                 }
                 set {
@@ -465,7 +465,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Header_SalesPersonAdditionalInfoLabel4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0xc7e9a), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc7e9a), e);
                     }
                 }
                 set {
@@ -480,7 +480,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Header_SalesPersonAdditionalInfoLabel5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0xc7f52), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc7f52), e);
                     }
                 }
                 set {
@@ -495,7 +495,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Header_SalesPersonAdditionalInfoValue1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0xc800a), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc800a), e);
                     }
                 }
                 set {
@@ -510,7 +510,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Header_SalesPersonAdditionalInfoValue2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0xc80c2), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc80c2), e);
                     }
                 }
                 set {
@@ -525,7 +525,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Header_SalesPersonAdditionalInfoValue3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0xc817a), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc817a), e);
                     }
                 }
                 set {
@@ -540,7 +540,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Header_SalesPersonAdditionalInfoValue4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0xc8232), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc8232), e);
                     }
                 }
                 set {
@@ -555,7 +555,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Header_SalesPersonAdditionalInfoValue5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0xc82ea), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc82ea), e);
                     }
                 }
                 set {
@@ -570,7 +570,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Detail_InventoryAdditionalInfoLabel1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0xc83a2), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc83a2), e);
                     }
                 }
                 set {
@@ -585,7 +585,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Detail_InventoryAdditionalInfoLabel2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0xc8456), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc8456), e);
                     }
                 }
                 set {
@@ -600,7 +600,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Detail_InventoryAdditionalInfoLabel3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0xc850a), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc850a), e);
                     }
                 }
                 set {
@@ -615,7 +615,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Detail_InventoryAdditionalInfoLabel4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0xc85be), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc85be), e);
                     }
                 }
                 set {
@@ -630,7 +630,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Detail_InventoryAdditionalInfoLabel5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0xc8672), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc8672), e);
                     }
                 }
                 set {
@@ -645,7 +645,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Detail_InventoryAdditionalInfoValue1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0xc8726), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc8726), e);
                     }
                 }
                 set {
@@ -660,7 +660,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Detail_InventoryAdditionalInfoValue2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0xc87da), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc87da), e);
                     }
                 }
                 set {
@@ -675,7 +675,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Detail_InventoryAdditionalInfoValue3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0xc888e), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc888e), e);
                     }
                 }
                 set {
@@ -690,7 +690,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Detail_InventoryAdditionalInfoValue4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0xc8942), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc8942), e);
                     }
                 }
                 set {
@@ -705,7 +705,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Detail_InventoryAdditionalInfoValue5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(0xc89f6), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc89f6), e);
                     }
                 }
                 set {

@@ -16,7 +16,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.tableInvoice.Summary_TotalInWordColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::LanleVan.Util.GetLocalText(821930), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(821930), e);
                     }
                 }
                 set {
@@ -31,7 +31,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.tableInvoice.Summary_TaxName4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::LanleVan.Util.GetLocalText(822076), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(822076), e);
                     }
                 }
                 set {
@@ -46,7 +46,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.tableInvoice.Summary_TaxName5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::LanleVan.Util.GetLocalText(822216), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(822216), e);
                     }
                 }
                 set {
@@ -61,7 +61,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.tableInvoice.Summary_TotalTax4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::LanleVan.Util.GetLocalText(822356), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(822356), e);
                     }
                 }
                 set {
@@ -76,7 +76,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.tableInvoice.Summary_TotalTax5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::LanleVan.Util.GetLocalText(822498), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(822498), e);
                     }
                 }
                 set {
@@ -91,7 +91,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.tableInvoice.Summary_AdditionalDiscountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::LanleVan.Util.GetLocalText(822640), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(822640), e);
                     }
                 }
                 set {
@@ -106,7 +106,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.tableInvoice.Summary_SubTotalTax0Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::LanleVan.Util.GetLocalText(822800), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(822800), e);
                     }
                 }
                 set {
@@ -121,7 +121,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.tableInvoice.Summary_SubTotalTax0BeforeDiscountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::LanleVan.Util.GetLocalText(822948), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(822948), e);
                     }
                 }
                 set {
@@ -136,7 +136,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.tableInvoice.Summary_SubTotalTax1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::LanleVan.Util.GetLocalText(823124), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(823124), e);
                     }
                 }
                 set {
@@ -151,7 +151,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.tableInvoice.Summary_SubTotalTax1BeforeDiscountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::LanleVan.Util.GetLocalText(823272), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(823272), e);
                     }
                 }
                 set {
@@ -166,7 +166,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.tableInvoice.Summary_SubTotalTax2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::LanleVan.Util.GetLocalText(823448), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(823448), e);
                     }
                 }
                 set {
@@ -181,7 +181,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.tableInvoice.Summary_SubTotalTax2BeforeDiscountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::LanleVan.Util.GetLocalText(823596), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(823596), e);
                     }
                 }
                 set {
@@ -196,7 +196,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.tableInvoice.Summary_SubTotalTax3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::LanleVan.Util.GetLocalText(823772), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(823772), e);
                     }
                 }
                 set {
@@ -211,7 +211,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.tableInvoice.Summary_SubTotalTax3BeforeDiscountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::LanleVan.Util.GetLocalText(823920), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(823920), e);
                     }
                 }
                 set {
@@ -226,7 +226,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.tableInvoice.Summary_SubTotalTax4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::LanleVan.Util.GetLocalText(824096), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(824096), e);
                     }
                 }
                 set {
@@ -241,7 +241,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.tableInvoice.Summary_SubTotalTax4BeforeDiscountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::LanleVan.Util.GetLocalText(824244), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(824244), e);
                     }
                 }
                 set {
@@ -256,7 +256,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.tableInvoice.Summary_SubTotalTax5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::LanleVan.Util.GetLocalText(824420), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(824420), e);
                     }
                 }
                 set {
@@ -271,7 +271,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.tableInvoice.Summary_SubTotalTax5BeforeDiscountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::LanleVan.Util.GetLocalText(824568), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(824568), e);
                     }
                 }
                 set {
@@ -286,7 +286,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.tableInvoice.Detail_TaxPercent1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::LanleVan.Util.GetLocalText(824744), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(824744), e);
                     }
                 }
                 set {
@@ -301,7 +301,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.tableInvoice.Detail_TaxPercent2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::LanleVan.Util.GetLocalText(824888), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(824888), e);
                     }
                 }
                 set {
@@ -316,7 +316,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.tableInvoice.Summary_TotalExcludeTaxColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::LanleVan.Util.GetLocalText(825032), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(825032), e);
                     }
                 }
                 set {
@@ -331,7 +331,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.tableInvoice.Header_CustomerEmailColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::LanleVan.Util.GetLocalText(825186), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(825186), e);
                     }
                 }
                 set {
@@ -346,7 +346,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.tableInvoice.Header_CustomerPhoneColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::LanleVan.Util.GetLocalText(825334), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(825334), e);
                     }
                 }
                 set {
@@ -361,7 +361,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.tableInvoice.Header_CustomerFaxColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::LanleVan.Util.GetLocalText(825482), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(825482), e);
                     }
                 }
                 set {
@@ -376,7 +376,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.tableInvoice.Detail_TaxCode1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::LanleVan.Util.GetLocalText(825626), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(825626), e);
                     }
                 }
                 set {
@@ -391,7 +391,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.tableInvoice.Detail_TaxCode2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::LanleVan.Util.GetLocalText(767520), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(767520), e);
                     }
                 }
                 set {
@@ -406,7 +406,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.tableInvoice.Summary_SubTotalTax1_WithTaxColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::LanleVan.Util.GetLocalText(825764), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(825764), e);
                     }
                 }
                 set {
@@ -421,7 +421,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.tableInvoice.Summary_SubTotalTax2_WithTaxColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::LanleVan.Util.GetLocalText(825928), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(825928), e);
                     }
                 }
                 set {
@@ -436,7 +436,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.tableInvoice.Summary_SubTotalTax3_WithTaxColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::LanleVan.Util.GetLocalText(826092), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(826092), e);
                     }
                 }
                 set {
@@ -451,7 +451,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.tableInvoice.Summary_SubTotalTax4_WithTaxColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::LanleVan.Util.GetLocalText(826256), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(826256), e);
                     }
                 }
                 set {
@@ -466,7 +466,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.tableInvoice.Summary_SubTotalTax5_WithTaxColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::LanleVan.Util.GetLocalText(826420), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(826420), e);
                     }
                 }
                 set {
@@ -481,7 +481,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.tableInvoice.Header_BillToContactPersonEmailColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::LanleVan.Util.GetLocalText(826584), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(826584), e);
                     }
                 }
                 set {
@@ -496,7 +496,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.tableInvoice.Header_ShipToContactPersonEmailColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::LanleVan.Util.GetLocalText(826754), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(826754), e);
                     }
                 }
                 set {

@@ -24,7 +24,7 @@ namespace ObveTra.Business {
                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_VendorContactPersonFaxColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(ObveTra.Localization.GetString(836889), e);
+                        throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(836889), e);
                     }
                 }
                 set {
@@ -39,7 +39,7 @@ namespace ObveTra.Business {
                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_CurrencyCodeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(ObveTra.Localization.GetString(837045), e);
+                        throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(837045), e);
                     }
                 }
                 set {
@@ -54,7 +54,7 @@ namespace ObveTra.Business {
                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_TaxNameColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(ObveTra.Localization.GetString(837181), e);
+                        throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(837181), e);
                     }
                 }
                 set {
@@ -69,7 +69,7 @@ namespace ObveTra.Business {
                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_TaxNoColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(ObveTra.Localization.GetString(837308), e);
+                        throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(837308), e);
                     }
                 }
                 set {
@@ -84,7 +84,7 @@ namespace ObveTra.Business {
                        return ((decimal)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_DiscountPercentColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(ObveTra.Localization.GetString(328073), e);
+                        throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(328073), e);
                     }
                 }
                 set {
@@ -99,7 +99,7 @@ namespace ObveTra.Business {
                        return ((decimal)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_DiscountAmountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(ObveTra.Localization.GetString(328215), e);
+                        throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(328215), e);
                     }
                 }
                 set {
@@ -114,7 +114,7 @@ namespace ObveTra.Business {
                        return ((decimal)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_FinalAmountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(ObveTra.Localization.GetString(328355), e);
+                        throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(328355), e);
                     }
                 }
                 set {
@@ -129,7 +129,7 @@ namespace ObveTra.Business {
                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_VendorTaxNameColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(ObveTra.Localization.GetString(837431), e);
+                        throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(837431), e);
                     }
                 }
                 set {
@@ -144,7 +144,7 @@ namespace ObveTra.Business {
                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_VendorTaxNoColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(ObveTra.Localization.GetString(837569), e);
+                        throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(837569), e);
                     }
                 }
                 set {
@@ -159,7 +159,7 @@ namespace ObveTra.Business {
                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_AdditionalInfoLabel1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(ObveTra.Localization.GetString(837703), e);
+                        throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(837703), e);
                     }
                 }
                 set {
@@ -174,7 +174,7 @@ namespace ObveTra.Business {
                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_AdditionalInfoLabel2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(ObveTra.Localization.GetString(837855), e);
+                        throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(837855), e);
                     }
                 }
                 set {
@@ -189,7 +189,7 @@ namespace ObveTra.Business {
                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_AdditionalInfoLabel3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(ObveTra.Localization.GetString(838007), e);
+                        throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(838007), e);
                     }
                 }
                 set {
@@ -204,7 +204,7 @@ namespace ObveTra.Business {
                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_AdditionalInfoLabel4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(ObveTra.Localization.GetString(838159), e);
+                        throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(838159), e);
                     }
                 }
                 set {
@@ -219,7 +219,7 @@ namespace ObveTra.Business {
                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_AdditionalInfoLabel5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(ObveTra.Localization.GetString(838311), e);
+                        throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(838311), e);
                     }
                 }
                 set {
@@ -234,7 +234,7 @@ namespace ObveTra.Business {
                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_AdditionalInfoValue1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(ObveTra.Localization.GetString(838463), e);
+                        throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(838463), e);
                     }
                 }
                 set {
@@ -249,7 +249,7 @@ namespace ObveTra.Business {
                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_AdditionalInfoValue2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(ObveTra.Localization.GetString(838615), e);
+                        throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(838615), e);
                     }
                 }
                 set {
@@ -264,7 +264,7 @@ namespace ObveTra.Business {
                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_AdditionalInfoValue3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(ObveTra.Localization.GetString(838767), e);
+                        throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(838767), e);
                     }
                 }
                 set {
@@ -279,7 +279,7 @@ namespace ObveTra.Business {
                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_AdditionalInfoValue4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(ObveTra.Localization.GetString(838919), e);
+                        throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(838919), e);
                     }
                 }
                 set {
@@ -294,7 +294,7 @@ namespace ObveTra.Business {
                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_AdditionalInfoValue5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(ObveTra.Localization.GetString(839071), e);
+                        throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(839071), e);
                     }
                 }
                 set {
@@ -309,7 +309,7 @@ namespace ObveTra.Business {
                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_VendorAdditionalInfoLabel1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(ObveTra.Localization.GetString(839223), e);
+                        throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(839223), e);
                     }
                 }
                 set {
@@ -324,7 +324,7 @@ namespace ObveTra.Business {
                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_VendorAdditionalInfoLabel2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(ObveTra.Localization.GetString(839387), e);
+                        throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(839387), e);
                     }
                 }
                 set {
@@ -339,7 +339,7 @@ namespace ObveTra.Business {
                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_VendorAdditionalInfoLabel3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(ObveTra.Localization.GetString(839551), e);
+                        throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(839551), e);
                     }
                 }
                 set {
@@ -354,7 +354,7 @@ namespace ObveTra.Business {
                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_VendorAdditionalInfoLabel4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(ObveTra.Localization.GetString(839715), e);
+                        throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(839715), e);
                     }
                 }
                 set {
@@ -369,7 +369,7 @@ namespace ObveTra.Business {
                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_VendorAdditionalInfoLabel5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(ObveTra.Localization.GetString(839879), e);
+                        throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(839879), e);
                     }
                 }
                 set {
@@ -384,7 +384,7 @@ namespace ObveTra.Business {
                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_VendorAdditionalInfoValue1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(ObveTra.Localization.GetString(840043), e);
+                        throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(840043), e);
                     }
                 }
                 set {
@@ -399,7 +399,7 @@ namespace ObveTra.Business {
                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_VendorAdditionalInfoValue2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(ObveTra.Localization.GetString(840207), e);
+                        throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(840207), e);
                     }
                 }
                 set {
@@ -414,7 +414,7 @@ namespace ObveTra.Business {
                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_VendorAdditionalInfoValue3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(ObveTra.Localization.GetString(840371), e);
+                        throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(840371), e);
                     }
                 }
                 set {
@@ -429,7 +429,7 @@ namespace ObveTra.Business {
                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_VendorAdditionalInfoValue4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(ObveTra.Localization.GetString(840535), e);
+                        throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(840535), e);
                     }
                 }
                 set {
@@ -444,7 +444,7 @@ namespace ObveTra.Business {
                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_VendorAdditionalInfoValue5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(ObveTra.Localization.GetString(840699), e);
+                        throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(840699), e);
                     }
                 }
                 set {
@@ -459,7 +459,7 @@ namespace ObveTra.Business {
                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_VendorCodeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(ObveTra.Localization.GetString(840863), e);
+                        throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(840863), e);
                     }
                 }
                 set {
@@ -474,7 +474,7 @@ namespace ObveTra.Business {
                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_PaymentMethodColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(ObveTra.Localization.GetString(840995), e);
+                        throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(840995), e);
                     }
                 }
                 set {
@@ -489,7 +489,7 @@ namespace ObveTra.Business {
                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_ContactPersonColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(ObveTra.Localization.GetString(841133), e);
+                        throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(841133), e);
                     }
                 }
                 set {
@@ -504,7 +504,7 @@ namespace ObveTra.Business {
                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_ShippingContactPersonColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(ObveTra.Localization.GetString(841273), e);
+                        throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(841273), e);
                     }
                 }
                 set {
@@ -519,7 +519,7 @@ namespace ObveTra.Business {
                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_ShippingPhoneColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(ObveTra.Localization.GetString(841429), e);
+                        throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(841429), e);
                     }
                 }
                 set {
@@ -534,7 +534,7 @@ namespace ObveTra.Business {
                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_ShippingFaxColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(ObveTra.Localization.GetString(841569), e);
+                        throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(841569), e);
                     }
                 }
                 set {
@@ -549,7 +549,7 @@ namespace ObveTra.Business {
                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_ShippingEmailColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(ObveTra.Localization.GetString(841705), e);
+                        throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(841705), e);
                     }
                 }
                 set {
@@ -564,7 +564,7 @@ namespace ObveTra.Business {
                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_ShippingAddress1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(ObveTra.Localization.GetString(841845), e);
+                        throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(841845), e);
                     }
                 }
                 set {
@@ -579,7 +579,7 @@ namespace ObveTra.Business {
                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_ShippingAddress2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(ObveTra.Localization.GetString(841991), e);
+                        throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(841991), e);
                     }
                 }
                 set {
@@ -594,7 +594,7 @@ namespace ObveTra.Business {
                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_ShippingAddress3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(ObveTra.Localization.GetString(842137), e);
+                        throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(842137), e);
                     }
                 }
                 set {
@@ -609,7 +609,7 @@ namespace ObveTra.Business {
                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_ShippingAddress4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(ObveTra.Localization.GetString(842283), e);
+                        throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(842283), e);
                     }
                 }
                 set {
@@ -624,7 +624,7 @@ namespace ObveTra.Business {
                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_AdditionalInfoLabel1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(ObveTra.Localization.GetString(842429), e);
+                        throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(842429), e);
                     }
                 }
                 set {
@@ -639,7 +639,7 @@ namespace ObveTra.Business {
                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_AdditionalInfoLabel2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(ObveTra.Localization.GetString(842581), e);
+                        throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(842581), e);
                     }
                 }
                 set {
@@ -654,7 +654,7 @@ namespace ObveTra.Business {
                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_AdditionalInfoValue1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(ObveTra.Localization.GetString(842733), e);
+                        throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(842733), e);
                     }
                 }
                 set {
@@ -669,7 +669,7 @@ namespace ObveTra.Business {
                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_AdditionalInfoValue2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(ObveTra.Localization.GetString(842885), e);
+                        throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(842885), e);
                     }
                 }
                 set {
@@ -684,7 +684,7 @@ namespace ObveTra.Business {
                        return ((decimal)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_TaxAmount1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(ObveTra.Localization.GetString(843037), e);
+                        throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(843037), e);
                     }
                 }
                 set {
@@ -699,7 +699,7 @@ namespace ObveTra.Business {
                        return ((decimal)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_TaxAmount2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(ObveTra.Localization.GetString(843169), e);
+                        throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(843169), e);
                     }
                 }
                 set {
@@ -714,7 +714,7 @@ namespace ObveTra.Business {
                        return ((decimal)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_FinalAmountWithTaxColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(ObveTra.Localization.GetString(843301), e);
+                        throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(843301), e);
                     }
                 }
                 set {

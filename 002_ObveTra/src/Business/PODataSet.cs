@@ -28,7 +28,7 @@ namespace ObveTra.Business {
                         // InvalidCastException is kept as InnerException, so the cause of the
                         // failure stays visible. Every accessor in this class passes its own
                         // number to this call, and no two accessors share one.
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(843449), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(843449), e);
                     }
                 }
                 set {
@@ -48,7 +48,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_AdditionalInfoLabel2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(843603), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(843603), e);
                     }
                 }
                 set {
@@ -63,7 +63,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_AdditionalInfoLabel3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(843757), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(843757), e);
                     }
                 }
                 set {
@@ -78,7 +78,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_AdditionalInfoLabel4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(843911), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(843911), e);
                     }
                 }
                 set {
@@ -93,7 +93,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_AdditionalInfoLabel5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(844065), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(844065), e);
                     }
                 }
                 set {
@@ -108,7 +108,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_AdditionalInfoValue1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(844219), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(844219), e);
                     }
                 }
                 set {
@@ -123,7 +123,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_AdditionalInfoValue2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(844373), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(844373), e);
                     }
                 }
                 set {
@@ -138,7 +138,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_AdditionalInfoValue3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(844527), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(844527), e);
                     }
                 }
                 set {
@@ -153,7 +153,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_AdditionalInfoValue4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(844681), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(844681), e);
                     }
                 }
                 set {
@@ -168,7 +168,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_AdditionalInfoValue5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(844835), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(844835), e);
                     }
                 }
                 set {
@@ -188,7 +188,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_TotalQuantityColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(844989), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(844989), e);
                     }
                 }
                 // The value type is decimal, which cannot be null, so this setter always stores a
@@ -205,7 +205,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_SubTotalBeforeDiscountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(845129), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(845129), e);
                     }
                 }
                 set {
@@ -220,7 +220,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_CategoryColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(845287), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(845287), e);
                     }
                 }
                 set {
@@ -235,7 +235,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_TaxAmountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(845414), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(845414), e);
                     }
                 }
                 set {
@@ -250,7 +250,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_TotalAdditionalInfoValue1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(845546), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(845546), e);
                     }
                 }
                 set {
@@ -265,7 +265,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_TotalAdditionalInfoValue2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(845710), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(845710), e);
                     }
                 }
                 set {
@@ -280,7 +280,7 @@ namespace ObveTra.Business {
                         return ((byte[])(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_InventoryImageColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(845874), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(845874), e);
                     }
                 }
                 set {
@@ -295,7 +295,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_InventoryAdditionalInfoLabel1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(846014), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(846014), e);
                     }
                 }
                 set {
@@ -310,7 +310,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_InventoryAdditionalInfoLabel2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(846184), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(846184), e);
                     }
                 }
                 set {
@@ -325,7 +325,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_InventoryAdditionalInfoLabel3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(846354), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(846354), e);
                     }
                 }
                 set {
@@ -340,7 +340,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_InventoryAdditionalInfoLabel4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(846524), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(846524), e);
                     }
                 }
                 set {
@@ -355,7 +355,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_InventoryAdditionalInfoLabel5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(846694), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(846694), e);
                     }
                 }
                 set {
@@ -370,7 +370,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_InventoryAdditionalInfoValue1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(846864), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(846864), e);
                     }
                 }
                 set {
@@ -385,7 +385,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_InventoryAdditionalInfoValue2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(847034), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(847034), e);
                     }
                 }
                 set {
@@ -400,7 +400,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_InventoryAdditionalInfoValue3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(847204), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(847204), e);
                     }
                 }
                 set {
@@ -415,7 +415,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_InventoryAdditionalInfoValue4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(847374), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(847374), e);
                     }
                 }
                 set {
@@ -430,7 +430,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_InventoryAdditionalInfoValue5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(847544), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(847544), e);
                     }
                 }
                 set {
@@ -445,7 +445,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_TotalInWordColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(847714), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(847714), e);
                     }
                 }
                 set {
@@ -460,7 +460,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_TaxName4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(847850), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(847850), e);
                     }
                 }
                 set {
@@ -475,7 +475,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_TaxName5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(847980), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(847980), e);
                     }
                 }
                 set {
@@ -490,7 +490,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_TotalTax4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(848110), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(848110), e);
                     }
                 }
                 set {
@@ -505,7 +505,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_TotalTax5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(848242), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(848242), e);
                     }
                 }
                 set {
@@ -520,7 +520,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_AdditionalDiscountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(848374), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(848374), e);
                     }
                 }
                 set {
@@ -535,7 +535,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_SubTotalTax0Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(848524), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(848524), e);
                     }
                 }
                 set {
@@ -550,7 +550,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_SubTotalTax0BeforeDiscountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(848662), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(848662), e);
                     }
                 }
                 set {
@@ -565,7 +565,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_SubTotalTax1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(848828), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(848828), e);
                     }
                 }
                 set {
@@ -580,7 +580,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_SubTotalTax1BeforeDiscountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(848966), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(848966), e);
                     }
                 }
                 set {
@@ -595,7 +595,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_SubTotalTax2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(849132), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(849132), e);
                     }
                 }
                 set {
@@ -610,7 +610,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_SubTotalTax2BeforeDiscountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(849270), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(849270), e);
                     }
                 }
                 set {
@@ -625,7 +625,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_SubTotalTax3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(849436), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(849436), e);
                     }
                 }
                 set {
@@ -640,7 +640,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_SubTotalTax3BeforeDiscountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(849574), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(849574), e);
                     }
                 }
                 set {
@@ -655,7 +655,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_SubTotalTax4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(849740), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(849740), e);
                     }
                 }
                 set {
@@ -670,7 +670,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_SubTotalTax4BeforeDiscountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(849878), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(849878), e);
                     }
                 }
                 set {
@@ -685,7 +685,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_SubTotalTax5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(850044), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(850044), e);
                     }
                 }
                 set {
@@ -700,7 +700,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_SubTotalTax5BeforeDiscountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(850182), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(850182), e);
                     }
                 }
                 set {
@@ -715,7 +715,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_TaxPercent1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(850348), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(850348), e);
                     }
                 }
                 set {

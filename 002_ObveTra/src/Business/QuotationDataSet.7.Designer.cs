@@ -8,7 +8,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_TotalInWordColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::Strings.StringDecoder.Decode(596095), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(596095), e);
                     }
                 }
                 set {
@@ -23,7 +23,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_TaxName4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::Strings.StringDecoder.Decode(596245), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(596245), e);
                     }
                 }
                 set {
@@ -38,7 +38,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_TaxName5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::Strings.StringDecoder.Decode(596389), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(596389), e);
                     }
                 }
                 set {
@@ -53,7 +53,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_TotalTax4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::Strings.StringDecoder.Decode(596533), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(596533), e);
                     }
                 }
                 set {
@@ -68,7 +68,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_TotalTax5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::Strings.StringDecoder.Decode(596679), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(596679), e);
                     }
                 }
                 set {
@@ -83,7 +83,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_AdditionalDiscountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::Strings.StringDecoder.Decode(596825), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(596825), e);
                     }
                 }
                 set {
@@ -98,7 +98,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_SubTotalTax0Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::Strings.StringDecoder.Decode(596989), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(596989), e);
                     }
                 }
                 set {
@@ -113,7 +113,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_SubTotalTax0BeforeDiscountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::Strings.StringDecoder.Decode(597141), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(597141), e);
                     }
                 }
                 set {
@@ -128,7 +128,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_SubTotalTax1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::Strings.StringDecoder.Decode(597321), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(597321), e);
                     }
                 }
                 set {
@@ -143,7 +143,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_SubTotalTax1BeforeDiscountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::Strings.StringDecoder.Decode(597473), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(597473), e);
                     }
                 }
                 set {
@@ -158,7 +158,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_SubTotalTax2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::Strings.StringDecoder.Decode(597653), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(597653), e);
                     }
                 }
                 set {
@@ -173,7 +173,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_SubTotalTax2BeforeDiscountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::Strings.StringDecoder.Decode(597805), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(597805), e);
                     }
                 }
                 set {
@@ -188,7 +188,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_SubTotalTax3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::Strings.StringDecoder.Decode(597985), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(597985), e);
                     }
                 }
                 set {
@@ -203,7 +203,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_SubTotalTax3BeforeDiscountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::Strings.StringDecoder.Decode(598137), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(598137), e);
                     }
                 }
                 set {
@@ -218,7 +218,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_SubTotalTax4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::Strings.StringDecoder.Decode(598317), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(598317), e);
                     }
                 }
                 set {
@@ -233,7 +233,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_SubTotalTax4BeforeDiscountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::Strings.StringDecoder.Decode(598469), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(598469), e);
                     }
                 }
                 set {
@@ -248,7 +248,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_SubTotalTax5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::Strings.StringDecoder.Decode(598649), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(598649), e);
                     }
                 }
                 set {
@@ -263,7 +263,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_SubTotalTax5BeforeDiscountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::Strings.StringDecoder.Decode(598801), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(598801), e);
                     }
                 }
                 set {
@@ -278,7 +278,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_TaxPercent1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::Strings.StringDecoder.Decode(598981), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(598981), e);
                     }
                 }
                 set {
@@ -293,7 +293,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_TaxPercent2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::Strings.StringDecoder.Decode(599129), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(599129), e);
                     }
                 }
                 set {
@@ -308,7 +308,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_TotalExcludeTaxColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::Strings.StringDecoder.Decode(599277), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(599277), e);
                     }
                 }
                 set {
@@ -323,7 +323,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_CustomerEmailColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::Strings.StringDecoder.Decode(599435), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(599435), e);
                     }
                 }
                 set {
@@ -338,7 +338,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_CustomerPhoneColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::Strings.StringDecoder.Decode(599587), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(599587), e);
                     }
                 }
                 set {
@@ -353,7 +353,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_CustomerFaxColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::Strings.StringDecoder.Decode(599739), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(599739), e);
                     }
                 }
                 set {
@@ -368,7 +368,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_TaxCode1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::Strings.StringDecoder.Decode(599887), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(599887), e);
                     }
                 }
                 set {
@@ -383,7 +383,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_TaxCode2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::Strings.StringDecoder.Decode(320428), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(320428), e);
                     }
                 }
                 set {
@@ -398,7 +398,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_SubTotalTax1_WithTaxColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::Strings.StringDecoder.Decode(600029), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(600029), e);
                     }
                 }
                 set {
@@ -413,7 +413,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_SubTotalTax2_WithTaxColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::Strings.StringDecoder.Decode(600197), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(600197), e);
                     }
                 }
                 set {
@@ -428,7 +428,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_SubTotalTax3_WithTaxColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::Strings.StringDecoder.Decode(600365), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(600365), e);
                     }
                 }
                 set {
@@ -443,7 +443,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_SubTotalTax4_WithTaxColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::Strings.StringDecoder.Decode(600533), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(600533), e);
                     }
                 }
                 set {
@@ -458,7 +458,7 @@ namespace ObveTra.Business {
                         return ((decimal)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_SubTotalTax5_WithTaxColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::Strings.StringDecoder.Decode(600701), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(600701), e);
                     }
                 }
                 set {
@@ -473,7 +473,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_BillToContactPersonEmailColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::Strings.StringDecoder.Decode(600869), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(600869), e);
                     }
                 }
                 set {
@@ -488,7 +488,7 @@ namespace ObveTra.Business {
                         return ((string)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_ShipToContactPersonEmailColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::Strings.StringDecoder.Decode(601043), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(601043), e);
                     }
                 }
                 set {

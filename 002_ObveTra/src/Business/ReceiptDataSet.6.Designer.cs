@@ -17,7 +17,7 @@ namespace ObveTra.Business {
 						return ((decimal)(this[this.cf122039c3b1e4f79f7ac6105f952ac07.Summary_InvoiceAmountColumn]));
 					}
 					catch (global::System.InvalidCastException e) {
-						throw new global::System.Data.StrongTypingException(global::Protection.StringDecryptor.Decrypt(562636), e);
+						throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(562636), e);
 					}
 				}
 				set {
@@ -32,7 +32,7 @@ namespace ObveTra.Business {
 						return ((decimal)(this[this.cf122039c3b1e4f79f7ac6105f952ac07.Summary_TotalPaidColumn]));
 					}
 					catch (global::System.InvalidCastException e) {
-						throw new global::System.Data.StrongTypingException(global::Protection.StringDecryptor.Decrypt(562786), e);
+						throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(562786), e);
 					}
 				}
 				set {
@@ -47,7 +47,7 @@ namespace ObveTra.Business {
 						return ((decimal)(this[this.cf122039c3b1e4f79f7ac6105f952ac07.Summary_TotalOwedColumn]));
 					}
 					catch (global::System.InvalidCastException e) {
-						throw new global::System.Data.StrongTypingException(global::Protection.StringDecryptor.Decrypt(562928), e);
+						throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(562928), e);
 					}
 				}
 				set {
@@ -62,7 +62,7 @@ namespace ObveTra.Business {
 						return ((string)(this[this.cf122039c3b1e4f79f7ac6105f952ac07.Summary_RemarksColumn]));
 					}
 					catch (global::System.InvalidCastException e) {
-						throw new global::System.Data.StrongTypingException(global::Protection.StringDecryptor.Decrypt(563070), e);
+						throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(563070), e);
 					}
 				}
 				set {
@@ -77,7 +77,7 @@ namespace ObveTra.Business {
 						return ((string)(this[this.cf122039c3b1e4f79f7ac6105f952ac07.Header_InvoiceAdditionalInfoLabel1Column]));
 					}
 					catch (global::System.InvalidCastException e) {
-						throw new global::System.Data.StrongTypingException(global::Protection.StringDecryptor.Decrypt(563208), e);
+						throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(563208), e);
 					}
 				}
 				set {
@@ -92,7 +92,7 @@ namespace ObveTra.Business {
 						return ((string)(this[this.cf122039c3b1e4f79f7ac6105f952ac07.Header_InvoiceAdditionalInfoLabel2Column]));
 					}
 					catch (global::System.InvalidCastException e) {
-						throw new global::System.Data.StrongTypingException(global::Protection.StringDecryptor.Decrypt(563384), e);
+						throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(563384), e);
 					}
 				}
 				set {
@@ -107,7 +107,7 @@ namespace ObveTra.Business {
 						return ((string)(this[this.cf122039c3b1e4f79f7ac6105f952ac07.Header_InvoiceAdditionalInfoLabel3Column]));
 					}
 					catch (global::System.InvalidCastException e) {
-						throw new global::System.Data.StrongTypingException(global::Protection.StringDecryptor.Decrypt(563560), e);
+						throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(563560), e);
 					}
 				}
 				set {
@@ -122,7 +122,7 @@ namespace ObveTra.Business {
 						return ((string)(this[this.cf122039c3b1e4f79f7ac6105f952ac07.Header_InvoiceAdditionalInfoLabel4Column]));
 					}
 					catch (global::System.InvalidCastException e) {
-						throw new global::System.Data.StrongTypingException(global::Protection.StringDecryptor.Decrypt(563736), e);
+						throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(563736), e);
 					}
 				}
 				set {
@@ -137,7 +137,7 @@ namespace ObveTra.Business {
 						return ((string)(this[this.cf122039c3b1e4f79f7ac6105f952ac07.Header_InvoiceAdditionalInfoLabel5Column]));
 					}
 					catch (global::System.InvalidCastException e) {
-						throw new global::System.Data.StrongTypingException(global::Protection.StringDecryptor.Decrypt(563912), e);
+						throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(563912), e);
 					}
 				}
 				set {
@@ -152,7 +152,7 @@ namespace ObveTra.Business {
 						return ((string)(this[this.cf122039c3b1e4f79f7ac6105f952ac07.Header_InvoiceAdditionalInfoValue1Column]));
 					}
 					catch (global::System.InvalidCastException e) {
-						throw new global::System.Data.StrongTypingException(global::Protection.StringDecryptor.Decrypt(564088), e);
+						throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(564088), e);
 					}
 				}
 				set {
@@ -167,7 +167,7 @@ namespace ObveTra.Business {
 						return ((string)(this[this.cf122039c3b1e4f79f7ac6105f952ac07.Header_InvoiceAdditionalInfoValue2Column]));
 					}
 					catch (global::System.InvalidCastException e) {
-						throw new global::System.Data.StrongTypingException(global::Protection.StringDecryptor.Decrypt(564264), e);
+						throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(564264), e);
 					}
 				}
 				set {
@@ -182,7 +182,7 @@ namespace ObveTra.Business {
 						return ((string)(this[this.cf122039c3b1e4f79f7ac6105f952ac07.Header_InvoiceAdditionalInfoValue3Column]));
 					}
 					catch (global::System.InvalidCastException e) {
-						throw new global::System.Data.StrongTypingException(global::Protection.StringDecryptor.Decrypt(564440), e);
+						throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(564440), e);
 					}
 				}
 				set {
@@ -197,7 +197,7 @@ namespace ObveTra.Business {
 						return ((string)(this[this.cf122039c3b1e4f79f7ac6105f952ac07.Header_InvoiceAdditionalInfoValue4Column]));
 					}
 					catch (global::System.InvalidCastException e) {
-						throw new global::System.Data.StrongTypingException(global::Protection.StringDecryptor.Decrypt(564616), e);
+						throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(564616), e);
 					}
 				}
 				set {
@@ -212,7 +212,7 @@ namespace ObveTra.Business {
 						return ((string)(this[this.cf122039c3b1e4f79f7ac6105f952ac07.Header_InvoiceAdditionalInfoValue5Column]));
 					}
 					catch (global::System.InvalidCastException e) {
-						throw new global::System.Data.StrongTypingException(global::Protection.StringDecryptor.Decrypt(564792), e);
+						throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(564792), e);
 					}
 				}
 				set {
@@ -227,7 +227,7 @@ namespace ObveTra.Business {
 						return ((string)(this[this.cf122039c3b1e4f79f7ac6105f952ac07.Summary_TotalInWordColumn]));
 					}
 					catch (global::System.InvalidCastException e) {
-						throw new global::System.Data.StrongTypingException(global::Protection.StringDecryptor.Decrypt(564968), e);
+						throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(564968), e);
 					}
 				}
 				set {
@@ -242,7 +242,7 @@ namespace ObveTra.Business {
 						return ((string)(this[this.cf122039c3b1e4f79f7ac6105f952ac07.Header_CustomerEmailColumn]));
 					}
 					catch (global::System.InvalidCastException e) {
-						throw new global::System.Data.StrongTypingException(global::Protection.StringDecryptor.Decrypt(565114), e);
+						throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(565114), e);
 					}
 				}
 				set {
@@ -257,7 +257,7 @@ namespace ObveTra.Business {
 						return ((string)(this[this.cf122039c3b1e4f79f7ac6105f952ac07.Header_CustomerPhoneColumn]));
 					}
 					catch (global::System.InvalidCastException e) {
-						throw new global::System.Data.StrongTypingException(global::Protection.StringDecryptor.Decrypt(565262), e);
+						throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(565262), e);
 					}
 				}
 				set {
@@ -272,7 +272,7 @@ namespace ObveTra.Business {
 						return ((string)(this[this.cf122039c3b1e4f79f7ac6105f952ac07.Header_CustomerFaxColumn]));
 					}
 					catch (global::System.InvalidCastException e) {
-						throw new global::System.Data.StrongTypingException(global::Protection.StringDecryptor.Decrypt(565410), e);
+						throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(565410), e);
 					}
 				}
 				set {

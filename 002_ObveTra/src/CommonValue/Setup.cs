@@ -25,10 +25,10 @@ namespace CommonValue
         /// These four are resolved through Base.Lang once, when the class is first touched, so
         /// later changes to that lookup do not reach them unless the fields are reassigned.
         /// </summary>
-        public static string HelpURL = Base.Lang("WEB-ADDRESS", 494951);
-        public static string ElearningURL = Base.Lang("WEB-ADDRESS", 494941);
-        public static string IDEURL = Base.Lang("WEB-ADDRESS", 494951);
-        public static string ShopOnlineURL = Base.Lang("WEB-ADDRESS", 494951);
+        public static string HelpURL = EmbeddedStrings.StringTable.GetString(494951);
+        public static string ElearningURL = EmbeddedStrings.StringTable.GetString(494941);
+        public static string IDEURL = EmbeddedStrings.StringTable.GetString(494951);
+        public static string ShopOnlineURL = EmbeddedStrings.StringTable.GetString(494951);
         #endregion
         #region DevExpress Custom
         public static int UseCustomField = 1;
@@ -60,7 +60,7 @@ namespace CommonValue
         public static int EnvironmentType { get { return Default; } }
         #endregion
 
-        public static string ComName { get { return Base.Lang("WEB-ADDRESS", 494891); } }
+        public static string ComName { get { return EmbeddedStrings.StringTable.GetString(494891); } }
         /// <summary>
         /// Always 1; nothing in this class changes it.
         /// </summary>
@@ -103,21 +103,21 @@ namespace CommonValue
         /// </summary>
         private static string GetURLType(string value)
         {
-            string type = Base.Lang("WEB-ADDRESS", 494912);
+            string type = EmbeddedStrings.StringTable.GetString(494912);
             if (value != null)
             {
                 // Plain string equality, so the stored value must match the lookup result exactly,
                 // including case and spacing.
-                if (value == Base.Lang("WEB-ADDRESS", 494941))
-                    type = Base.Lang("WEB-ADDRESS", 494966);
-                else if (value == Base.Lang("WEB-ADDRESS", 494946))
-                    type = Base.Lang("WEB-ADDRESS", 494989);
-                else if (value == Base.Lang("WEB-ADDRESS", 494951))
-                    type = Base.Lang("WEB-ADDRESS", 494912);
-                else if (value == Base.Lang("WEB-ADDRESS", 494956))
-                    type = Base.Lang("WEB-ADDRESS", 495016);
-                else if (value == Base.Lang("WEB-ADDRESS", 494961))
-                    type = Base.Lang("WEB-ADDRESS", 495047);
+                if (value == EmbeddedStrings.StringTable.GetString(494941))
+                    type = EmbeddedStrings.StringTable.GetString(494966);
+                else if (value == EmbeddedStrings.StringTable.GetString(494946))
+                    type = EmbeddedStrings.StringTable.GetString(494989);
+                else if (value == EmbeddedStrings.StringTable.GetString(494951))
+                    type = EmbeddedStrings.StringTable.GetString(494912);
+                else if (value == EmbeddedStrings.StringTable.GetString(494956))
+                    type = EmbeddedStrings.StringTable.GetString(495016);
+                else if (value == EmbeddedStrings.StringTable.GetString(494961))
+                    type = EmbeddedStrings.StringTable.GetString(495047);
             }
             return type;
         }
@@ -136,7 +136,7 @@ namespace CommonValue
                 // is returned as null.
                 if (DirInfo == "")
                 {
-                    dir = Base.Lang("WEB-ADDRESS", 495080);
+                    dir = EmbeddedStrings.StringTable.GetString(495080);
                 }
                 else
                 {
@@ -152,43 +152,43 @@ namespace CommonValue
         /// groups share the same user name and password entries, so editing one of those lookups
         /// changes every group that uses it.
         /// </summary>
-        public static string SecurityCode { get { return Base.Lang("WEB-ADDRESS", 495091); } }
-        public static string AuthenDomainName { get { return Base.Lang("WEB-ADDRESS", 495116); } }
-        public static string AuthenUserName { get { return Base.Lang("WEB-ADDRESS", 16566); } }
-        public static string AuthenPassword { get { return Base.Lang("WEB-ADDRESS", 16408); } }
+        public static string SecurityCode { get { return EmbeddedStrings.StringTable.GetString(495091); } }
+        public static string AuthenDomainName { get { return EmbeddedStrings.StringTable.GetString(495116); } }
+        public static string AuthenUserName { get { return EmbeddedStrings.StringTable.GetString(16566); } }
+        public static string AuthenPassword { get { return EmbeddedStrings.StringTable.GetString(16408); } }
 
-        public static string SecurityCode2 { get { return Base.Lang("WEB-ADDRESS", 495147); } }
-        public static string AuthenDomainName2 { get { return Base.Lang("WEB-ADDRESS", 495226); } }
-        public static string AuthenUserName2 { get { return Base.Lang("WEB-ADDRESS", 16566); } }
-        public static string AuthenPassword2 { get { return Base.Lang("WEB-ADDRESS", 16408); } }
+        public static string SecurityCode2 { get { return EmbeddedStrings.StringTable.GetString(495147); } }
+        public static string AuthenDomainName2 { get { return EmbeddedStrings.StringTable.GetString(495226); } }
+        public static string AuthenUserName2 { get { return EmbeddedStrings.StringTable.GetString(16566); } }
+        public static string AuthenPassword2 { get { return EmbeddedStrings.StringTable.GetString(16408); } }
 
-        public static string SecurityCode3 { get { return Base.Lang("WEB-ADDRESS", 495872); } }
-        public static string AuthenDomainName3 { get { return Base.Lang("WEB-ADDRESS", 495959); } }
-        public static string AuthenUserName3 { get { return Base.Lang("WEB-ADDRESS", 16566); } }
-        public static string AuthenPassword3 { get { return Base.Lang("WEB-ADDRESS", 16408); } }
+        public static string SecurityCode3 { get { return EmbeddedStrings.StringTable.GetString(495872); } }
+        public static string AuthenDomainName3 { get { return EmbeddedStrings.StringTable.GetString(495959); } }
+        public static string AuthenUserName3 { get { return EmbeddedStrings.StringTable.GetString(16566); } }
+        public static string AuthenPassword3 { get { return EmbeddedStrings.StringTable.GetString(16408); } }
 
-        public static string SecurityCode4 { get { return Base.Lang("WEB-ADDRESS", 496609); } }
-        public static string AuthenDomainName4 { get { return Base.Lang("WEB-ADDRESS", 496702); } }
-        public static string AuthenUserName4 { get { return Base.Lang("WEB-ADDRESS", 16918); } }
-        public static string AuthenPassword4 { get { return Base.Lang("WEB-ADDRESS", 16408); } }
+        public static string SecurityCode4 { get { return EmbeddedStrings.StringTable.GetString(496609); } }
+        public static string AuthenDomainName4 { get { return EmbeddedStrings.StringTable.GetString(496702); } }
+        public static string AuthenUserName4 { get { return EmbeddedStrings.StringTable.GetString(16918); } }
+        public static string AuthenPassword4 { get { return EmbeddedStrings.StringTable.GetString(16408); } }
 
-        public static string SecurityCode5 { get { return Base.Lang("WEB-ADDRESS", 497356); } }
-        public static string AuthenDomainName5 { get { return Base.Lang("WEB-ADDRESS", 497457); } }
-        public static string AuthenUserName5 { get { return Base.Lang("WEB-ADDRESS", 21533); } }
-        public static string AuthenPassword5 { get { return Base.Lang("WEB-ADDRESS", 16408); } }
+        public static string SecurityCode5 { get { return EmbeddedStrings.StringTable.GetString(497356); } }
+        public static string AuthenDomainName5 { get { return EmbeddedStrings.StringTable.GetString(497457); } }
+        public static string AuthenUserName5 { get { return EmbeddedStrings.StringTable.GetString(21533); } }
+        public static string AuthenPassword5 { get { return EmbeddedStrings.StringTable.GetString(16408); } }
 
-        public static string SecurityCode6 { get { return Base.Lang("WEB-ADDRESS", 498115); } }
-        public static string AuthenDomainName6 { get { return Base.Lang("WEB-ADDRESS", 498208); } }
-        public static string AuthenUserName6 { get { return Base.Lang("WEB-ADDRESS", 22112); } }
-        public static string AuthenPassword6 { get { return Base.Lang("WEB-ADDRESS", 16408); } }
+        public static string SecurityCode6 { get { return EmbeddedStrings.StringTable.GetString(498115); } }
+        public static string AuthenDomainName6 { get { return EmbeddedStrings.StringTable.GetString(498208); } }
+        public static string AuthenUserName6 { get { return EmbeddedStrings.StringTable.GetString(22112); } }
+        public static string AuthenPassword6 { get { return EmbeddedStrings.StringTable.GetString(16408); } }
 
-        public static string SecurityCode7 { get { return Base.Lang("WEB-ADDRESS", 498916); } }
-        public static string AuthenDomainName7 { get { return Base.Lang("WEB-ADDRESS", 498975); } }
-        public static string AuthenUserName7 { get { return Base.Lang("WEB-ADDRESS", 16566); } }
-        public static string AuthenPassword7 { get { return Base.Lang("WEB-ADDRESS", 16408); } }
+        public static string SecurityCode7 { get { return EmbeddedStrings.StringTable.GetString(498916); } }
+        public static string AuthenDomainName7 { get { return EmbeddedStrings.StringTable.GetString(498975); } }
+        public static string AuthenUserName7 { get { return EmbeddedStrings.StringTable.GetString(16566); } }
+        public static string AuthenPassword7 { get { return EmbeddedStrings.StringTable.GetString(16408); } }
 
-        public static string SecurityCode8 { get { return Base.Lang("WEB-ADDRESS", 499593); } }
-        public static string AuthenDomainName8 { get { return Base.Lang("WEB-ADDRESS", 499672); } }
+        public static string SecurityCode8 { get { return EmbeddedStrings.StringTable.GetString(499593); } }
+        public static string AuthenDomainName8 { get { return EmbeddedStrings.StringTable.GetString(499672); } }
 
         /// <summary>
         /// The proxy settings are fixed: proxy is always off and its credentials always empty.

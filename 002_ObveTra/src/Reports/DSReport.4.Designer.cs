@@ -15,7 +15,7 @@ namespace ObveTra.Reports
                     }
                     catch (global::System.InvalidCastException e)
                     {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(864872), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(864872), e);
                     }
                 }
                 set
@@ -35,7 +35,7 @@ namespace ObveTra.Reports
                     }
                     catch (global::System.InvalidCastException e)
                     {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(865012), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(865012), e);
                     }
                 }
                 set
@@ -236,7 +236,7 @@ namespace ObveTra.Reports
                     }
                     catch (global::System.InvalidCastException e)
                     {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(865168), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(865168), e);
                     }
                 }
                 set
@@ -256,7 +256,7 @@ namespace ObveTra.Reports
                     }
                     catch (global::System.InvalidCastException e)
                     {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(865298), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(865298), e);
                     }
                 }
                 set
@@ -276,7 +276,7 @@ namespace ObveTra.Reports
                     }
                     catch (global::System.InvalidCastException e)
                     {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(865450), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(865450), e);
                     }
                 }
                 set
@@ -296,7 +296,7 @@ namespace ObveTra.Reports
                     }
                     catch (global::System.InvalidCastException e)
                     {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(865575), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(865575), e);
                     }
                 }
                 set
@@ -377,7 +377,7 @@ namespace ObveTra.Reports
                     }
                     catch (global::System.InvalidCastException e)
                     {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(865696), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(865696), e);
                     }
                 }
                 set
@@ -397,7 +397,7 @@ namespace ObveTra.Reports
                     }
                     catch (global::System.InvalidCastException e)
                     {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(865815), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(865815), e);
                     }
                 }
                 set
@@ -454,7 +454,7 @@ namespace ObveTra.Reports
                     }
                     catch (global::System.InvalidCastException e)
                     {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(865942), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(865942), e);
                     }
                 }
                 set
@@ -474,7 +474,7 @@ namespace ObveTra.Reports
                     }
                     catch (global::System.InvalidCastException e)
                     {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(866094), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(866094), e);
                     }
                 }
                 set
@@ -531,7 +531,7 @@ namespace ObveTra.Reports
                     }
                     catch (global::System.InvalidCastException e)
                     {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(866213), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(866213), e);
                     }
                 }
                 set
@@ -551,7 +551,7 @@ namespace ObveTra.Reports
                     }
                     catch (global::System.InvalidCastException e)
                     {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(866338), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(866338), e);
                     }
                 }
                 set
@@ -571,7 +571,7 @@ namespace ObveTra.Reports
                     }
                     catch (global::System.InvalidCastException e)
                     {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(866468), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(866468), e);
                     }
                 }
                 set
@@ -591,7 +591,7 @@ namespace ObveTra.Reports
                     }
                     catch (global::System.InvalidCastException e)
                     {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(866587), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(866587), e);
                     }
                 }
                 set
@@ -611,7 +611,7 @@ namespace ObveTra.Reports
                     }
                     catch (global::System.InvalidCastException e)
                     {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(866702), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(866702), e);
                     }
                 }
                 set
@@ -631,7 +631,7 @@ namespace ObveTra.Reports
                     }
                     catch (global::System.InvalidCastException e)
                     {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(866821), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(866821), e);
                     }
                 }
                 set
@@ -736,7 +736,7 @@ namespace ObveTra.Reports
                     }
                     catch (global::System.InvalidCastException e)
                     {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(866944), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(866944), e);
                     }
                 }
                 set
@@ -756,7 +756,7 @@ namespace ObveTra.Reports
                     }
                     catch (global::System.InvalidCastException e)
                     {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(867061), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(867061), e);
                     }
                 }
                 set
@@ -776,7 +776,7 @@ namespace ObveTra.Reports
                     }
                     catch (global::System.InvalidCastException e)
                     {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(867178), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(867178), e);
                     }
                 }
                 set
@@ -796,7 +796,7 @@ namespace ObveTra.Reports
                     }
                     catch (global::System.InvalidCastException e)
                     {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(867303), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(867303), e);
                     }
                 }
                 set
@@ -816,7 +816,7 @@ namespace ObveTra.Reports
                     }
                     catch (global::System.InvalidCastException e)
                     {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(867433), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(867433), e);
                     }
                 }
                 set
@@ -836,7 +836,7 @@ namespace ObveTra.Reports
                     }
                     catch (global::System.InvalidCastException e)
                     {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(867550), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(867550), e);
                     }
                 }
                 set
@@ -856,7 +856,7 @@ namespace ObveTra.Reports
                     }
                     catch (global::System.InvalidCastException e)
                     {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(867684), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(867684), e);
                     }
                 }
                 set
@@ -876,7 +876,7 @@ namespace ObveTra.Reports
                     }
                     catch (global::System.InvalidCastException e)
                     {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(867809), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(867809), e);
                     }
                 }
                 set
@@ -896,7 +896,7 @@ namespace ObveTra.Reports
                     }
                     catch (global::System.InvalidCastException e)
                     {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(867934), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(867934), e);
                     }
                 }
                 set
@@ -916,7 +916,7 @@ namespace ObveTra.Reports
                     }
                     catch (global::System.InvalidCastException e)
                     {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(868059), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(868059), e);
                     }
                 }
                 set
@@ -936,7 +936,7 @@ namespace ObveTra.Reports
                     }
                     catch (global::System.InvalidCastException e)
                     {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(868184), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(868184), e);
                     }
                 }
                 set
@@ -956,7 +956,7 @@ namespace ObveTra.Reports
                     }
                     catch (global::System.InvalidCastException e)
                     {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(868303), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(868303), e);
                     }
                 }
                 set
@@ -976,7 +976,7 @@ namespace ObveTra.Reports
                     }
                     catch (global::System.InvalidCastException e)
                     {
-                        throw new global::System.Data.StrongTypingException(global::A.c2a914e31207138474c14fce54a2dcf58.c94eb1e67f2a6ce82762e0e8877edbc56(868428), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(868428), e);
                     }
                 }
                 set

@@ -26,7 +26,7 @@ namespace ObveTra.Reports {
                         // Only the cast failure is wrapped here. The original exception is kept as
                         // InnerException and the message comes from StringTable.Get. Other
                         // failures, such as reading a deleted row, pass through unwrapped.
-                        throw new global::System.Data.StrongTypingException(global::Obfuscation.StringTable.Get(868555), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(868555), e);
                     }
                 }
                 set {
@@ -50,7 +50,7 @@ namespace ObveTra.Reports {
                         return ((decimal)(this[this.cbfd635024c962544a526df6300c5e867.AdditionalDiscountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::Obfuscation.StringTable.Get(868693), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(868693), e);
                     }
                 }
                 set {
@@ -353,7 +353,7 @@ namespace ObveTra.Reports {
                         return ((long)(this[this.tableReportPurchase.POItemIDColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::Obfuscation.StringTable.Get(868839), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(868839), e);
                     }
                 }
                 set {
@@ -376,7 +376,7 @@ namespace ObveTra.Reports {
                         return ((long)(this[this.tableReportPurchase.POIDColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::Obfuscation.StringTable.Get(868977), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(868977), e);
                     }
                 }
                 set {
@@ -396,7 +396,7 @@ namespace ObveTra.Reports {
                         return ((string)(this[this.tableReportPurchase.CodeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::Obfuscation.StringTable.Get(869107), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(869107), e);
                     }
                 }
                 set {
@@ -414,7 +414,7 @@ namespace ObveTra.Reports {
                         return ((string)(this[this.tableReportPurchase.VendorNameColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::Obfuscation.StringTable.Get(869237), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(869237), e);
                     }
                 }
                 set {
@@ -434,7 +434,7 @@ namespace ObveTra.Reports {
                         return ((global::System.DateTime)(this[this.tableReportPurchase.DateColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::Obfuscation.StringTable.Get(869379), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(869379), e);
                     }
                 }
                 set {
@@ -454,7 +454,7 @@ namespace ObveTra.Reports {
                         return ((global::System.DateTime)(this[this.tableReportPurchase.ShippingDateColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::Obfuscation.StringTable.Get(869509), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(869509), e);
                     }
                 }
                 set {
@@ -472,7 +472,7 @@ namespace ObveTra.Reports {
                         return ((string)(this[this.tableReportPurchase.ReceiveStatusColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::Obfuscation.StringTable.Get(869655), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(869655), e);
                     }
                 }
                 set {
@@ -490,7 +490,7 @@ namespace ObveTra.Reports {
                         return ((string)(this[this.tableReportPurchase.ItemDescriptionColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::Obfuscation.StringTable.Get(869803), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(869803), e);
                     }
                 }
                 set {
@@ -508,7 +508,7 @@ namespace ObveTra.Reports {
                         return ((string)(this[this.tableReportPurchase.UnitColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::Obfuscation.StringTable.Get(869955), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(869955), e);
                     }
                 }
                 set {
@@ -529,7 +529,7 @@ namespace ObveTra.Reports {
                         return ((long)(this[this.tableReportPurchase.QuantityColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::Obfuscation.StringTable.Get(870085), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(870085), e);
                     }
                 }
                 set {
@@ -547,7 +547,7 @@ namespace ObveTra.Reports {
                         return ((long)(this[this.tableReportPurchase.QuantityReceivedColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::Obfuscation.StringTable.Get(870223), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(870223), e);
                     }
                 }
                 set {
@@ -569,7 +569,7 @@ namespace ObveTra.Reports {
                         return ((long)(this[this.tableReportPurchase.BalanceQuantityColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::Obfuscation.StringTable.Get(870377), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(870377), e);
                     }
                 }
                 set {
@@ -590,7 +590,7 @@ namespace ObveTra.Reports {
                         return ((long)(this[this.tableReportPurchase.VendorIDColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::Obfuscation.StringTable.Get(870529), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(870529), e);
                     }
                 }
                 set {
@@ -608,7 +608,7 @@ namespace ObveTra.Reports {
                         return ((string)(this[this.tableReportPurchase.InventoryCodeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::Obfuscation.StringTable.Get(870667), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(870667), e);
                     }
                 }
                 set {
@@ -626,7 +626,7 @@ namespace ObveTra.Reports {
                         return ((string)(this[this.tableReportPurchase.InventoryNameColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::Obfuscation.StringTable.Get(870815), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(870815), e);
                     }
                 }
                 set {
@@ -917,7 +917,7 @@ namespace ObveTra.Reports {
                         return ((long)(this[this.tableReport25.InventoryIDColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::Obfuscation.StringTable.Get(870963), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(870963), e);
                     }
                 }
                 set {
@@ -935,7 +935,7 @@ namespace ObveTra.Reports {
                         return ((string)(this[this.tableReport25.InventoryNameColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::Obfuscation.StringTable.Get(871095), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(871095), e);
                     }
                 }
                 set {
@@ -953,7 +953,7 @@ namespace ObveTra.Reports {
                         return ((string)(this[this.tableReport25.CodeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::Obfuscation.StringTable.Get(871231), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(871231), e);
                     }
                 }
                 set {
@@ -974,7 +974,7 @@ namespace ObveTra.Reports {
                         return ((decimal)(this[this.tableReport25.UnitInStockColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::Obfuscation.StringTable.Get(871348), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(871348), e);
                     }
                 }
                 set {
@@ -992,7 +992,7 @@ namespace ObveTra.Reports {
                         return ((decimal)(this[this.tableReport25.ReOrderQuantityColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::Obfuscation.StringTable.Get(871480), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(871480), e);
                     }
                 }
                 set {
@@ -1117,7 +1117,7 @@ namespace ObveTra.Reports {
                         return ((long)(this[this.tableReport26.ItemIDColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::Obfuscation.StringTable.Get(871620), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(871620), e);
                     }
                 }
                 set {
@@ -1137,7 +1137,7 @@ namespace ObveTra.Reports {
                         return ((global::System.DateTime)(this[this.tableReport26.DateColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::Obfuscation.StringTable.Get(871741), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(871741), e);
                     }
                 }
                 set {
@@ -1157,7 +1157,7 @@ namespace ObveTra.Reports {
                         return ((string)(this[this.tableReport26.TypeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(global::Obfuscation.StringTable.Get(871858), e);
+                        throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(871858), e);
                     }
                 }
                 set {

@@ -27,7 +27,7 @@ namespace SMInventory
         void Close(Int32 sID, Int32 sTSID);
     }
     /// <summary>
-    /// Each method opens its own device and logs failures through BFile instead of throwing, so
+    /// Each method opens its own device and logs failures through ObveTra.CommonFunction instead of throwing, so
     /// callers learn of a failure only through a null return or an unchanged row.
     /// </summary>
     class StocktakeBranch : IStocktakeBranch
@@ -39,7 +39,7 @@ namespace SMInventory
         /// </summary>
         public StocktakeBranchInfo Get(Int32 sID, Int32 sTSID)
         {
-            BFile _File=new BFile();
+            ObveTra.CommonFunction _File=new ObveTra.CommonFunction();
             try
             {
                 Int32 _Ordinal;
@@ -95,7 +95,7 @@ namespace SMInventory
         /// </summary>
         public DataSet GetByStocktakeID(Int32 sID)
         {
-            BFile _File = new BFile();
+            ObveTra.CommonFunction _File = new ObveTra.CommonFunction();
             try
             {
                 GDevice _GDevice = new GDevice();
@@ -117,7 +117,7 @@ namespace SMInventory
         /// </summary>
         public DataSet GetDifference(Int32 sID)
         {
-            BFile _File = new BFile();
+            ObveTra.CommonFunction _File = new ObveTra.CommonFunction();
             try
             {
                 GDevice _GDevice = new GDevice();
@@ -168,7 +168,7 @@ namespace SMInventory
         /// </summary>
         public void Add(StocktakeBranchInfo information)
         {
-            BFile _File = new BFile();
+            ObveTra.CommonFunction _File = new ObveTra.CommonFunction();
             try
             {
                 GDevice _GDevice = new GDevice();
@@ -200,7 +200,7 @@ namespace SMInventory
         /// </summary>
         public void UpdateLossProductCount(Int32 sID, Int32 sTSID)
         {
-            BFile _File = new BFile();
+            ObveTra.CommonFunction _File = new ObveTra.CommonFunction();
             try
             {
                 GDevice _GDevice = new GDevice();
@@ -230,7 +230,7 @@ namespace SMInventory
         /// </summary>
         public void UpdateDamageProductCount(Int32 sID, Int32 sTSID)
         {
-            BFile _File = new BFile();
+            ObveTra.CommonFunction _File = new ObveTra.CommonFunction();
             try
             {
                 GDevice _GDevice = new GDevice();
@@ -258,7 +258,7 @@ namespace SMInventory
         /// </summary>
         public void UpdateBonusProductCount(Int32 sID, Int32 sTSID)
         {
-            BFile _File = new BFile();
+            ObveTra.CommonFunction _File = new ObveTra.CommonFunction();
             try
             {
                 GDevice _GDevice = new GDevice();
@@ -286,7 +286,7 @@ namespace SMInventory
         /// </summary>
         public void UpdateSupplier(Int32 sID, Int32 sTSID, Int32 sSupplierID)
         {
-            BFile _File = new BFile();
+            ObveTra.CommonFunction _File = new ObveTra.CommonFunction();
             try
             {
                 GDevice _GDevice = new GDevice();
@@ -314,7 +314,7 @@ namespace SMInventory
         /// </summary>
         public void UpdateDate(Int32 sID, Int32 sTSID, DateTime sUpdateDate)
         {
-            BFile _File = new BFile();
+            ObveTra.CommonFunction _File = new ObveTra.CommonFunction();
             try
             {
                 GDevice _GDevice = new GDevice();
@@ -341,7 +341,7 @@ namespace SMInventory
         /// </summary>
         public void Delete(Int32 sID, Int32 sTSID)
         {
-            BFile _File = new BFile();
+            ObveTra.CommonFunction _File = new ObveTra.CommonFunction();
             try
             {
                 GDevice _GDevice = new GDevice();
@@ -369,7 +369,7 @@ namespace SMInventory
         /// </summary>
         public void Close(Int32 sID, Int32 sTSID)
         {
-            BFile _File = new BFile();
+            ObveTra.CommonFunction _File = new ObveTra.CommonFunction();
             try
             {
                 GDevice _GDevice = new GDevice();

@@ -52,7 +52,7 @@ namespace SMInventory
         /// </summary>
         public Int32 GetStoreByProductEraTerm(String pProductCode, String pEra, Int32 tID)
         {
-            BFile _File = new BFile();
+            ObveTra.CommonFunction _File = new ObveTra.CommonFunction();
             try
             {
                 Int32 _Ordinal, _StoreBranchId = 0;
@@ -81,7 +81,7 @@ namespace SMInventory
         /// </summary>
         public DataSet GetByDate(String dDate)
         {
-            BFile _File=new BFile();
+            ObveTra.CommonFunction _File=new ObveTra.CommonFunction();
             try
             {
                 GDevice _GDevice=new GDevice();
@@ -99,7 +99,7 @@ namespace SMInventory
         /// </summary>
         public StoreInfo GetByProductEraTerm(String pProductCode, String pEra, Int32 tID)
         {
-            BFile _File = new BFile();
+            ObveTra.CommonFunction _File = new ObveTra.CommonFunction();
             try
             {
                 Int32 _Ordinal;
@@ -131,7 +131,7 @@ namespace SMInventory
         }
         public DataSet GetByTermDataSet(Int32 tID)
         {
-            BFile _File = new BFile();
+            ObveTra.CommonFunction _File = new ObveTra.CommonFunction();
             try
             {
                 GDevice _GDevice = new GDevice();
@@ -149,7 +149,7 @@ namespace SMInventory
         /// </summary>
         public StoreInfo GetByTerm(Int32 tID)
         {
-            BFile _File = new BFile();
+            ObveTra.CommonFunction _File = new ObveTra.CommonFunction();
             try
             {
                 Int32 _Ordinal;
@@ -186,7 +186,7 @@ namespace SMInventory
         /// </summary>
         public DataSet GetBonusExpiredDateActive(DateTime dNow)
         {
-            BFile _File = new BFile();
+            ObveTra.CommonFunction _File = new ObveTra.CommonFunction();
             try
             {
                 GDevice _GDevice = new GDevice();
@@ -215,7 +215,7 @@ namespace SMInventory
         /// </summary>
         public DataSet GetBonusCountActive(Int32 count)
         {
-            BFile _File = new BFile();
+            ObveTra.CommonFunction _File = new ObveTra.CommonFunction();
             try
             {
                 GDevice _GDevice = new GDevice();
@@ -233,7 +233,7 @@ namespace SMInventory
 
         public void Add(StoreInfo information)
         {
-            BFile _File = new BFile();
+            ObveTra.CommonFunction _File = new ObveTra.CommonFunction();
             try
             {
                 GDevice _GDevice = new GDevice();
@@ -263,7 +263,7 @@ namespace SMInventory
         /// </summary>
         public void Update(StoreInfo information)
         {
-            BFile _File = new BFile();
+            ObveTra.CommonFunction _File = new ObveTra.CommonFunction();
             try
             {
                 GDevice _GDevice = new GDevice();
@@ -291,7 +291,7 @@ namespace SMInventory
         /// </summary>
         public void UpdateCountByID(StoreInfo information)
         {
-            BFile _File = new BFile();
+            ObveTra.CommonFunction _File = new ObveTra.CommonFunction();
             try
             {
                 GDevice _GDevice = new GDevice();
@@ -315,7 +315,7 @@ namespace SMInventory
         }
         public void Delete(Int32 dID)
         {
-            BFile _File = new BFile();
+            ObveTra.CommonFunction _File = new ObveTra.CommonFunction();
             try
             {
                 GDevice _GDevice = new GDevice();

@@ -103,4 +103,7 @@ namespace ObveTra.WebRefTrial {
             return false;
         }
     }
+    
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    public delegate void AddCompletedEventHandler(object sender, global::System.ComponentModel.AsyncCompletedEventArgs e);
 }

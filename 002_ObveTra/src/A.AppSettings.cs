@@ -1,0 +1,7 @@
+namespace A
+{
+    public static class AppSettings
+    {
+        public static string UploadPath = "";
+    }
+}

@@ -1,0 +1,7 @@
+namespace A
+{
+    public static class CurrentUser
+    {
+        public static int UserType = 0;
+    }
+}

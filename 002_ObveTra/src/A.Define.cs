@@ -1,0 +1,7 @@
+namespace A
+{
+    public static class Define
+    {
+        public static bool Running_VALVIVAN = false;
+    }
+}

@@ -1,0 +1,7 @@
+namespace A
+{
+    public static class GlobalResource
+    {
+        public static string New = "New";
+    }
+}

@@ -1,0 +1,7 @@
+namespace A
+{
+    public static class HardCode
+    {
+        public static bool AllowMessage = false;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ObveTra
+{
+    public enum ActionLogTypes
+    {
+        Import = 1
+    }
+}

@@ -1,0 +1,7 @@
+namespace ObveTra
+{
+    public static class Activity
+    {
+        public static string Modify = "Modify";
+    }
+}

@@ -1,0 +1,8 @@
+namespace ObveTra
+{
+    public enum ActivityID
+    {
+        Added = 1,
+        Updated = 2
+    }
+}

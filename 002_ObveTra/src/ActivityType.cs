@@ -1,0 +1,8 @@
+namespace ObveTra
+{
+    public enum ActivityType
+    {
+        INSERT = 1,
+        UPDATE = 2
+    }
+}

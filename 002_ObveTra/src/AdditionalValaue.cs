@@ -1,0 +1,7 @@
+namespace ObveTra
+{
+    public static class AdditionalValaue
+    {
+        public static string Gridview = "Gridview";
+    }
+}

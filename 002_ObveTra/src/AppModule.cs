@@ -1,0 +1,7 @@
+namespace ObveTra
+{
+    public static class AppModule
+    {
+        public static string GridCustomizeLayoutPath = "";
+    }
+}

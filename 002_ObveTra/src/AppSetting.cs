@@ -1,0 +1,7 @@
+namespace ObveTra
+{
+    public static class AppSetting
+    {
+        public static int InventoryTracking = 0;
+    }
+}

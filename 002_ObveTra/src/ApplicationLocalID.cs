@@ -1,0 +1,7 @@
+namespace ObveTra
+{
+    public static class ApplicationLocalID
+    {
+        public static string ZeroValueInteger = "ZeroValueInteger";
+    }
+}

@@ -1,0 +1,7 @@
+namespace ObveTra
+{
+    public static class CategoryNavigation
+    {
+        public static string SelectedTitle = "SelectedTitle";
+    }
+}

@@ -1,0 +1,7 @@
+namespace ObveTra
+{
+    public enum CodeModule
+    {
+        Sales = 10
+    }
+}

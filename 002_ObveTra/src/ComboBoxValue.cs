@@ -1,0 +1,7 @@
+namespace ObveTra
+{
+    public static class ComboBoxValue
+    {
+        public static string None = "None";
+    }
+}

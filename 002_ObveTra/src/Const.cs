@@ -1,0 +1,8 @@
+namespace ObveTra
+{
+    public static class Const
+    {
+        public static string GridLayoutFolder = "";
+        public static string GridLayoutFileType = "GridLayoutFileType";
+    }
+}

@@ -1,0 +1,7 @@
+namespace ObveTra
+{
+    public static class CurrencyFormat
+    {
+        public static string UserName = "UserName";
+    }
+}

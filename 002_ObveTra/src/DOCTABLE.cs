@@ -1,0 +1,7 @@
+namespace ObveTra
+{
+    public static class DOCTABLE
+    {
+        public static string COMPANY = "COMPANY";
+    }
+}

@@ -1,0 +1,7 @@
+namespace ObveTra
+{
+    public enum EAutoRefCode
+    {
+        ItemCode = 7
+    }
+}

@@ -1,0 +1,8 @@
+namespace ObveTra
+{
+    public enum ELookUpCategory
+    {
+        Category = 2,
+        UOM = 5
+    }
+}

@@ -1,0 +1,7 @@
+namespace ObveTra
+{
+    public enum ELookUpType
+    {
+        RefCode = 1
+    }
+}

@@ -1,0 +1,7 @@
+namespace ObveTra
+{
+    public enum ETaxAmountCalculationMethod
+    {
+        Tax1 = 1
+    }
+}

@@ -1,0 +1,8 @@
+namespace ObveTra
+{
+    public static class FIELDNAME
+    {
+        public static string VALUE = "VALUE";
+        public static string DISPLAY = "DISPLAY";
+    }
+}

@@ -1,0 +1,7 @@
+namespace ObveTra
+{
+    public static class FilterStatus
+    {
+        public static string Active = "Active";
+    }
+}

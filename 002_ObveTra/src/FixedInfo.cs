@@ -1,0 +1,14 @@
+namespace ObveTra
+{
+    public static class FixedInfo
+    {
+        public static string PublicDate = "PublicDate";
+        public static int ActiveStatus = 0;
+        public const string AllColumn = "AllColumn";
+        public static string CultureInfoString = "CultureInfoString";
+        public static string CustomerAdditional = "CustomerAdditional";
+        public static string CustContactAdditional = "CustContactAdditional";
+        public static string CustomerContactAdditional = "CustomerContactAdditional";
+        public static string CusContactAdditional = "CusContactAdditional";
+    }
+}

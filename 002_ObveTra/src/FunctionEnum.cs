@@ -1,0 +1,7 @@
+namespace ObveTra
+{
+    public static class FunctionEnum
+    {
+        public static string UPDATE = "UPDATE";
+    }
+}

@@ -1,0 +1,7 @@
+namespace ObveTra
+{
+    public static class GM
+    {
+        public static string IntegerFormat = "";
+    }
+}

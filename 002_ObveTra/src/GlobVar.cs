@@ -1,0 +1,8 @@
+namespace ObveTra
+{
+    public static class GlobVar
+    {
+        public static string separatorTextEdit = "separatorTextEdit";
+        public static string separatorTitle = "separatorTitle";
+    }
+}

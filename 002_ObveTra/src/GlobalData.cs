@@ -1,0 +1,7 @@
+namespace ObveTra
+{
+    public static class GlobalData
+    {
+        public static string SQLDateFormat = "";
+    }
+}

@@ -1,0 +1,7 @@
+namespace ObveTra
+{
+    public static class GlobalSettings
+    {
+        public static int TrackInventory = 0;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ObveTra
+{
+    public static class GlobalVar
+    {
+        public static int LogMode = 0;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ObveTra
+{
+    public static class Globals
+    {
+        public static string UserType = "UserType";
+    }
+}

@@ -1,0 +1,7 @@
+namespace ObveTra
+{
+    public enum INVENTORY_TYPE
+    {
+        INVENTORY = 1
+    }
+}

@@ -1,0 +1,7 @@
+namespace ObveTra
+{
+    public static class InvColumn
+    {
+        public static string suffix = "suffix";
+    }
+}

@@ -1,0 +1,7 @@
+namespace ObveTra
+{
+    public static class Invariable
+    {
+        public static string CompanyTemplateID = "CompanyTemplateID";
+    }
+}

@@ -1,0 +1,7 @@
+namespace ObveTra
+{
+    public static class InvoiceStaticField
+    {
+        public static string sCulture = "sCulture";
+    }
+}

@@ -1,0 +1,7 @@
+namespace ObveTra
+{
+    public static class LanguageInstance
+    {
+        public static string Language = "Language";
+    }
+}

@@ -1,0 +1,7 @@
+namespace ObveTra
+{
+    public static class Language_str
+    {
+        public static string Thai = "Thai";
+    }
+}

@@ -1,0 +1,8 @@
+namespace ObveTra
+{
+    public enum LogAction
+    {
+        Edit = 1,
+        ExportTemplate = 2
+    }
+}

@@ -1,0 +1,7 @@
+namespace ObveTra
+{
+    public enum LogActivity
+    {
+        OptionsManagement = 1
+    }
+}

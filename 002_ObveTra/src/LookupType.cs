@@ -1,0 +1,7 @@
+namespace ObveTra
+{
+    public enum LookupType
+    {
+        PaymentType = 4
+    }
+}

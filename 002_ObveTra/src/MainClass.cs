@@ -1,0 +1,7 @@
+namespace ObveTra
+{
+    public static class MainClass
+    {
+        public static int InventoryCurrentStock = 0;
+    }
+}

@@ -1,0 +1,9 @@
+namespace ObveTra
+{
+    public static class NumberFormat
+    {
+        public static string TaxPercent = "TaxPercent";
+        public static string LayoutDire = "";
+        public static string LayoutCreditNote = "LayoutCreditNote";
+    }
+}

@@ -1,0 +1,10 @@
+namespace ObveTra
+{
+    public static class Parameter
+    {
+        public static class Setting
+        {
+            public static int IsInventory = 0;
+        }
+    }
+}

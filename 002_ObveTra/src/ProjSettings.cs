@@ -1,0 +1,7 @@
+namespace ObveTra
+{
+    public static class ProjSettings
+    {
+        public static string DBTD = "DBTD";
+    }
+}

@@ -1,0 +1,8 @@
+namespace ObveTra
+{
+    public enum RecordStatus
+    {
+        Active = 1,
+        Deleted = 0
+    }
+}

@@ -1,0 +1,8 @@
+namespace ObveTra
+{
+    public enum RefActivity
+    {
+        Insert = 1,
+        Edit = 2
+    }
+}

@@ -1,0 +1,7 @@
+namespace ObveTra
+{
+    public static class SystemSettings
+    {
+        public static string ConfigFolder = "";
+    }
+}

@@ -1,0 +1,7 @@
+namespace ObveTra
+{
+    public enum TaxationMethod
+    {
+        SingleTax = 1
+    }
+}

@@ -1,0 +1,7 @@
+namespace ObveTra
+{
+    public static class TextUtility
+    {
+        public static string FontNameSegoeUI = "Segoe UI";
+    }
+}

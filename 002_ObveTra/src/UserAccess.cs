@@ -1,0 +1,7 @@
+namespace ObveTra
+{
+    public static class UserAccess
+    {
+        public static bool CanAddInventory = false;
+    }
+}

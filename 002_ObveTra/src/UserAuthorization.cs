@@ -1,0 +1,7 @@
+namespace ObveTra
+{
+    public static class UserAuthorization
+    {
+        public static string Company_Path = "";
+    }
+}

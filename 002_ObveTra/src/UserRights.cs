@@ -1,0 +1,7 @@
+namespace ObveTra
+{
+    public static class UserRights
+    {
+        public static bool CanAddInventory = false;
+    }
+}
