@@ -2,6 +2,6 @@ namespace ObveTra
 {
     public static class Activity
     {
-        public static string Modify = "Modify";
+        public static int Modify = (int)ActivityID.Updated;
     }
 }

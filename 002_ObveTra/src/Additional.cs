@@ -16,7 +16,7 @@ namespace ObveTra
 			string ls_sql = "select * from valvivanAdditional" +
 				" where pModuleName = '" + lo_comm.HandleSingleQuote(pModuleName) + "' " +
 				" and pIndex = " + pIndex.ToString() +
-				" and pCompanyID = " + mUserSession.CompanyID.ToString();
+				" and pCompanyID = " + GlobalVariable.CompanyID.ToString();
 			
 			DbAdapter lo_db = new DbAdapter();
 			SqlDataReader lo_read = lo_db.GetDataReader(ls_sql);
@@ -49,7 +49,7 @@ namespace ObveTra
 			ls_sql = "select * from valvivanAdditional" +
 				" where pModuleName = '" + lo_comm.HandleSingleQuote(pInfo.ModuleName) + "' " +
 				" and pIndex = " + pInfo.Index.ToString() +
-				" and pCompanyID = " + mUserSession.CompanyID.ToString();
+				" and pCompanyID = " + GlobalVariable.CompanyID.ToString();
 			lo_db = new DbAdapter();
 			lo_read = lo_db.GetDataReader(ls_sql);
 			if (lo_read.Read())
@@ -61,13 +61,13 @@ namespace ObveTra
 					" pColumnOption = '" + lo_comm.HandleSingleQuote(pInfo.ColumnOption) + "'" +
 					" where pModuleName = '" + lo_comm.HandleSingleQuote(pInfo.ModuleName) + "' " +
 					" and pIndex = " + pInfo.Index.ToString() +
-					" and pCompanyID = " + mUserSession.CompanyID.ToString();
+					" and pCompanyID = " + GlobalVariable.CompanyID.ToString();
 			}
 			else
 			{
 				ls_sql = "insert into valvivanAdditional (pCompanyID, pModuleName, pIndex, pColumnSelected, pColumnLabel, pColumnType, pColumnOption)" +
 					" values (" +
-					mUserSession.CompanyID.ToString() + "," +
+					GlobalVariable.CompanyID.ToString() + "," +
 					"'" + lo_comm.HandleSingleQuote(pInfo.ModuleName) + "'," +
 					pInfo.Index.ToString() + "," +
 					(pInfo.ColumnSelected ? "1" : "0") + "," +

@@ -35,8 +35,8 @@ namespace ObveTra
                       "'" + cFunction.HandleSingleQuote(pInfo.Reference) + "'," + 
                       "'" + cFunction.HandleSingleQuote(pInfo.Name) + "'," + 
                       "'" + cFunction.HandleSingleQuote(pInfo.Description) + "'," + 
-                       CommonUI.Option + "," +
-                       GlobalVariable.UserID + "," +
+                      "'" + cFunction.HandleSingleQuote(pInfo.Extension) + "'," +
+                       "0," +
                       "GETDATE())";
             dbAdapter = new DbAdapter();
             dbAdapter.ExecuteNonQuery(strSQL);

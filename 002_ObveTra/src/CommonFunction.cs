@@ -138,6 +138,16 @@ namespace ObveTra
             return GetDecimal(pValue);
         }
 
+        /// <summary>The format amounts are shown and rounded with.</summary>
+        public string DecimalFormat()
+        {
+            return GlobalVariable.AmountFormat;
+        }
+
+        /// <summary>The formats an invoice shows its amounts and its quantity with.</summary>
+        public string FormatNumberInvoice { get { return GlobalVariable.AmountFormat; } }
+        public string FormatNumberInvoice1 { get { return GlobalVariable.QtyFormat; } }
+
         /// <summary>Weights are read as GetDecimal reads amounts.</summary>
         public decimal GetDecimalWeight(string pValue)
         {
@@ -380,6 +390,12 @@ namespace ObveTra
             BindLookUp(pComboBox, table, pValueMember, pDisplayMember);
         }
 
+        /// <summary>As above, with the "add new" entry (no text) only when pAllowAdd, the user's right to add entries, is set too.</summary>
+        public void PopulateComboBox(LookUpEdit pComboBox, DataSet pData, string pValueMember, string pDisplayMember, bool pAddNew, bool pAllowAdd)
+        {
+            PopulateComboBox(pComboBox, pData, pValueMember, pDisplayMember, pAddNew && pAllowAdd, "");
+        }
+
         private void BindLookUp(LookUpEdit pComboBox, DataTable pTable, string pValueMember, string pDisplayMember)
         {
             pComboBox.Properties.DataSource = pTable;
@@ -613,6 +629,12 @@ namespace ObveTra
             return GetTemplateID("SELECT quotationtemplateid FROM quotation WHERE id = ", pQuotationID);
         }
 
+        /// <summary>The delivery note's stored template (DeliveryNote.UpdateTemplate writes it).</summary>
+        public int GetDeliveryNoteTemplateID(int pDeliveryNoteID)
+        {
+            return GetTemplateID("SELECT TemplateID FROM InventoryDeliveryNote WHERE DeliveryNoteID = ", pDeliveryNoteID);
+        }
+
         /// <summary>The purchase order's stored template.</summary>
         public int GetPOTemplateID(int pPOID)
         {
@@ -708,6 +730,24 @@ namespace ObveTra
             foreach (Form child in pMainForm.MdiChildren)
             {
                 if (child.Name == pFormName || child.GetType().Name == pFormName)
+                {
+                    child.Activate();
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// True when a template-management window for that document kind is already open; it is
+        /// then brought to the front instead of opening a second one.
+        /// </summary>
+        public bool CheckChildFormOpennedForManageTemplate(Form pMainForm, string pTitle, string pOptionType)
+        {
+            foreach (Form child in pMainForm.MdiChildren)
+            {
+                fTemplateManage manage = child as fTemplateManage;
+                if (manage != null && manage.OptionType == pOptionType)
                 {
                     child.Activate();
                     return true;

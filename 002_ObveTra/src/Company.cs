@@ -14,6 +14,14 @@ namespace ObveTra
 		public Company()
 		{
 		}
+
+		/// <summary>
+		/// The active company (the one the user works in).
+		/// </summary>
+		public static int CompanyID
+		{
+			get { return GlobalVariable.CompanyID; }
+		}
 		/// <summary>
 		/// Add new Company record into database
 		/// </summary>

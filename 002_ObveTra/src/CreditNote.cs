@@ -67,7 +67,7 @@ namespace ObveTra
         "Date, DueBy, ShippingDate, ShippingTerms, OrderNo, PaymentTermsID, PaymentMethod, SubTotal, TotalCost, TotalProfit, " +
         "Discount, TaxName1, TotalTax1, TaxName2, TotalTax2, TaxName3, TotalTax3, TaxName4, TotalTax4, TaxName5, TotalTax5, " +
         "AdditionalDiscount, Shipping, TaxAmount, Total, TotalQuantity, TotalInWord, Note, SalesID, ColumnValue1, ColumnValue2, " +
-        "ColumnValue3, ColumnValue4, ColumnValue5, Date_Create, Date_Modified, IsDraft, PriceLevel, Remark)" +
+        "ColumnValue3, ColumnValue4, ColumnValue5, CreditNoteType, IsDraft, PriceLevel, Remark)" +
         "VALUES('" + cm.HandleSingleQuote(pInfo.Code) + "'," +
         "'" + cm.HandleSingleQuote(pInfo.CurrencyCode) + "'," +
         "" + pInfo.CustomerID + "," +
@@ -107,10 +107,9 @@ namespace ObveTra
     "'" + cm.HandleSingleQuote(pInfo.ColumnValue3) + "'," +
     "'" + cm.HandleSingleQuote(pInfo.ColumnValue4) + "'," +
     "'" + cm.HandleSingleQuote(pInfo.ColumnValue5) + "'," +
-    "'" + CompanyInfo.Code.ToString() + "'," +
+    "'" + GlobalVariable.CompanyID.ToString() + "'," +
     "'" + ((pInfo.IsDraft) ? "1" : "0") + "'," +
     "'" + pInfo.PriceLevel + "'," +
-        "'" + CompanyInfo.DataSource.ToString() + "'," +
     "'" + cm.HandleSingleQuote(pInfo.Remark) + "')";
 
             // The insert runs first and the identity is read afterwards. Swapping the order would
@@ -180,7 +179,7 @@ namespace ObveTra
                     "Date, DueBy, ShippingDate, ShippingTerms, OrderNo, PaymentTermsID, PaymentMethod, SubTotal, " +
                     "Discount, TaxName1, TotalTax1, TaxName2, TotalTax2, TaxName3, TotalTax3, TaxName4, TotalTax4, TaxName5, TotalTax5, " +
                     "AdditionalDiscount, Shipping, TaxAmount, Total, TotalQuantity, TotalInWord, Note, SalesID, ColumnValue1, ColumnValue2, ColumnValue3, ColumnValue4, ColumnValue5, " +
-                    "Date_Create, Date_Modified, IsDraft, PriceLevel,TotalCost ,Remark " +
+                    "Date_Create, Date_Modified, IsDraft, PriceLevel,TotalCost ,Remark, TotalProfit, PaymentTerms, CreditNoteTemplateID, CreditNoteType, TotalColumnItemValue1, TotalColumnItemValue2 " +
                     "FROM CreditNote WHERE CreditNoteID = " + pCreditNoteID.ToString();
 
             DbAdapter dbAdapter = new DbAdapter();
@@ -199,7 +198,7 @@ namespace ObveTra
                         myReader["Code"].ToString(),
                         myReader["CurrencyCode"].ToString(),
                         cm.GetInteger(myReader["CustomerID"].ToString()),
-                        myReader["BillingCustomerContactID"].ToString(),
+                        cm.GetInteger(myReader["BillingCustomerContactID"].ToString()),
                         cm.GetInteger(myReader["ShippingCustomerContactID"].ToString()),
                         cm.GetInteger(myReader["SalesID"].ToString()),
                         (System.DateTime)myReader["Date"],
@@ -264,7 +263,7 @@ namespace ObveTra
             CommonFunction cm = new CommonFunction();
             // The base WHERE clause always exists, so every later filter is appended with a
             // leading AND.
-            string strSQL = "WHERE CreditNoteType=" + CompanyInfo.Code.ToString();
+            string strSQL = "WHERE CreditNoteType=" + GlobalVariable.CompanyID.ToString();
 
             // Whitespace-only search text means no text filter. pSearchText must not be null,
             // because Trim is called on it directly.
@@ -365,11 +364,11 @@ namespace ObveTra
             CommonFunction cm = new CommonFunction();
 
             // The current culture is replaced right away by the company's culture, so labels
-            // follow CompanyInfo.CultureName and not the Windows setting. CreateSpecificCulture
+            // follow GlobalVariable.LanguageCode and not the Windows setting. CreateSpecificCulture
             // throws if that name is not a known culture.
             System.Globalization.CultureInfo culture;
             culture = System.Globalization.CultureInfo.CurrentCulture;
-            culture = System.Globalization.CultureInfo.CreateSpecificCulture(CompanyInfo.CultureName);
+            culture = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
             ResourceManager resManager = new ResourceManager("ObveTra.Resource",
                Assembly.GetExecutingAssembly());
 
@@ -411,7 +410,7 @@ namespace ObveTra
                 "CreditNote.ColumnValue1, CreditNote.ColumnValue2, CreditNote.ColumnValue3, CreditNote.ColumnValue4, CreditNote.ColumnValue5 " +
                 "FROM CreditNoteDetail INNER JOIN " +
                 "CreditNote ON CreditNote.CreditNoteID = CreditNoteDetail.CreditNoteID " +
-                "WHERE CreditNoteDetail.CreditNoteID = " + CompanyInfo.Code.ToString() + " ORDER BY CreditNoteDetail.CreditNoteDetailID ASC";
+                "WHERE CreditNoteDetail.CreditNoteID = " + GlobalVariable.CompanyID.ToString() + " ORDER BY CreditNoteDetail.CreditNoteDetailID ASC";
             DbAdapter dbAdapter = new DbAdapter();
             DataSet myDataSet = dbAdapter.GetDataSet(sqlText);
             dbAdapter.Dispose();
@@ -577,7 +576,7 @@ namespace ObveTra
             // labels are looked up.
             System.Globalization.CultureInfo culture;
             culture = System.Globalization.CultureInfo.CurrentCulture;
-            culture = System.Globalization.CultureInfo.CreateSpecificCulture(CompanyInfo.CultureName);
+            culture = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
             ResourceManager resManager = new ResourceManager("ObveTra.Resource",
                Assembly.GetExecutingAssembly());
 
@@ -799,10 +798,10 @@ namespace ObveTra
         public DataSet PrintSample()
         {
 
-            // The company is loaded by CompanyInfo.Code, so the preview shows the details of the
+            // The company is loaded by GlobalVariable.CompanyID, so the preview shows the details of the
             // company currently selected.
             Company company = new Company();
-            CompanyInfo cInfo = company.Get(CompanyInfo.Code);
+            CompanyInfo cInfo = company.Get(GlobalVariable.CompanyID);
 
             Setting setting = new Setting();
             SettingInfo sInfo = setting.Get();

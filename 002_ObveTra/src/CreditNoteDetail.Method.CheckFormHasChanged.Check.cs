@@ -314,18 +314,18 @@ namespace ObveTra
         {
             try
             {
-                // UploadFileControl is added to the panel each time this runs. The module names,
+                // ucAttachment is added to the panel each time this runs. The module names,
                 // ID and reference are set before BindData so the control loads this credit note's
                 // files.
-                panelControlAttachment.Controls.Add(UploadFileControl);
-                UploadFileControl.ModuleName = GlobalVariableUtility.CreditNoteModuleName;
-                UploadFileControl.ModuleFullName = GlobalVariableUtility.CreditNoteModuleFullName;
-                UploadFileControl.ID = CreditNoteID;
+                panelControlAttachment.Controls.Add(ucAttachment);
+                ucAttachment.ModuleName = GlobalVariableUtility.CreditNoteModuleName;
+                ucAttachment.ModuleFullName = GlobalVariableUtility.CreditNoteModuleFullName;
+                ucAttachment.ID = CreditNoteID;
                 // The reference is taken from the code box at bind time. A later change to txtCode
                 // is not seen by the control until this runs again.
-                UploadFileControl.Reference = txtCode.Text;                
-                UploadFileControl.BindLanguage();
-                UploadFileControl.BindData();
+                ucAttachment.Reference = txtCode.Text;                
+                ucAttachment.BindLanguage();
+                ucAttachment.BindData();
             }
             catch (Exception Ex) 
             {

@@ -984,25 +984,25 @@ namespace ObveTra
                 // dialog for the user to edit and send.
                 if (settinginfo.Type == 1)
                 {
-                    EmailSender emailSender = new EmailSender();
+                    EmailWindows emailSender = new EmailWindows();
                     // strEMAttachment is always assigned a path above, so this condition always
                     // holds.
                     if (strEMAttachment != "")
                     {
-                        emailSender.AddAttachment(strEMAttachment);
+                        emailSender.AddAttachments(strEMAttachment);
                     }
 
                     if (strTo != "")
                     {
-                        bool b = emailSender.AddRecipient(strTo);
+                        bool b = emailSender.SetRecipients(strTo);
                     }
 
                     if (strCC != "")
                     {
-                        emailSender.AddCC(strCC);
+                        emailSender.SetCCRecipients(strCC);
                     }
 
-                    int x = emailSender.Send(strSubject, strContents);
+                    int x = emailSender.SendMessage(strSubject, strContents);
                 }
                 else
                 {

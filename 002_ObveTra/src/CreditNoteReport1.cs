@@ -1,6 +1,5 @@
 using System.Drawing.Printing;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraReports.UI;
 using ObveTra.Business;
 

@@ -5,9 +5,6 @@ using System.Windows.Forms;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 
-using XI.UI;
-using XI.RA;
-using XI.RR;
 
 namespace ObveTra {
    public partial class CreditNoteReport2 : DevExpress.XtraReports.UI.XtraReport {

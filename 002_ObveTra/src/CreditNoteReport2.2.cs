@@ -1,6 +1,5 @@
 using System.Drawing;
 using DevExpress.XtraReports.UI;
-using ZalriNor;
 
 
 namespace ObveTra

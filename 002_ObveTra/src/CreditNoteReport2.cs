@@ -1,8 +1,6 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
-using ObveTra.ElsaBex.Structures;
-using ObveTra.ElsaBex.Implementor;
 
 namespace ObveTra {
     public partial class CreditNoteReport2 : DevExpress.XtraReports.UI.XtraReport {

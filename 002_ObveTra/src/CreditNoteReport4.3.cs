@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using ObveTra.RentetiaPOS;
 
 namespace ObveTra {
 	/// <summary>

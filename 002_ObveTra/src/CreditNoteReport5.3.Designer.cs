@@ -60,7 +60,7 @@ namespace ObveTra {
             this.xrLabel3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.dataSummaryTaxAmount.CanGrow = false;
             this.dataSummaryTaxAmount.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                        new DevExpress.XtraReports.UI.XRBinding("Text", null, "CreditNoteInfo.TaxAmount", "{0:" + currencyFormat + "}")});
+                        new DevExpress.XtraReports.UI.XRBinding("Text", null, "CreditNoteInfo.TaxAmount", "{0:" + GlobalVariable.AmountFormat + "}")});
             this.dataSummaryTaxAmount.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.dataSummaryTaxAmount.LocationFloat = new DevExpress.Utils.PointFloat(605.2081F, 133.9501F);
             this.dataSummaryTaxAmount.Name = "dataSummaryTaxAmount";
@@ -112,7 +112,7 @@ namespace ObveTra {
             this.xrLine4.SizeF = new System.Drawing.SizeF(256.8823F, 5.281768F);
             this.dataSummaryShipping.CanGrow = false;
             this.dataSummaryShipping.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                        new DevExpress.XtraReports.UI.XRBinding("Text", null, "CreditNoteInfo.Freight", "{0:" + currencyFormat + "}")});
+                        new DevExpress.XtraReports.UI.XRBinding("Text", null, "CreditNoteInfo.Freight", "{0:" + GlobalVariable.AmountFormat + "}")});
             this.dataSummaryShipping.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.dataSummaryShipping.LocationFloat = new DevExpress.Utils.PointFloat(605.2081F, 116.1601F);
             this.dataSummaryShipping.Name = "dataSummaryShipping";
@@ -124,7 +124,7 @@ namespace ObveTra {
             this.dataSummaryShipping.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             this.dataSummarySubTotal.CanGrow = false;
             this.dataSummarySubTotal.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                        new DevExpress.XtraReports.UI.XRBinding("Text", null, "CreditNoteInfo.SubTotal", "{0:" + currencyFormat + "}")});
+                        new DevExpress.XtraReports.UI.XRBinding("Text", null, "CreditNoteInfo.SubTotal", "{0:" + GlobalVariable.AmountFormat + "}")});
             this.dataSummarySubTotal.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.dataSummarySubTotal.LocationFloat = new DevExpress.Utils.PointFloat(605.2085F, 8.406928F);
             this.dataSummarySubTotal.Name = "dataSummarySubTotal";
@@ -136,7 +136,7 @@ namespace ObveTra {
             this.dataSummarySubTotal.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             this.dataSummaryDiscount.CanGrow = false;
             this.dataSummaryDiscount.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                        new DevExpress.XtraReports.UI.XRBinding("Text", null, "CreditNoteInfo.Discount", "{0:" + currencyFormat + "}")});
+                        new DevExpress.XtraReports.UI.XRBinding("Text", null, "CreditNoteInfo.Discount", "{0:" + GlobalVariable.AmountFormat + "}")});
             this.dataSummaryDiscount.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.dataSummaryDiscount.LocationFloat = new DevExpress.Utils.PointFloat(605.2085F, 27.21005F);
             this.dataSummaryDiscount.Name = "dataSummaryDiscount";
@@ -148,7 +148,7 @@ namespace ObveTra {
             this.dataSummaryDiscount.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             this.dataSummaryTotalTax1.CanGrow = false;
             this.dataSummaryTotalTax1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                        new DevExpress.XtraReports.UI.XRBinding("Text", null, "CreditNoteInfo.TotalTax1", "{0:" + currencyFormat + "}")});
+                        new DevExpress.XtraReports.UI.XRBinding("Text", null, "CreditNoteInfo.TotalTax1", "{0:" + GlobalVariable.AmountFormat + "}")});
             this.dataSummaryTotalTax1.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.dataSummaryTotalTax1.LocationFloat = new DevExpress.Utils.PointFloat(605.2084F, 62.78998F);
             this.dataSummaryTotalTax1.Name = "dataSummaryTotalTax1";
@@ -160,7 +160,7 @@ namespace ObveTra {
             this.dataSummaryTotalTax1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             this.dataSummaryTotalTax2.CanGrow = false;
             this.dataSummaryTotalTax2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                        new DevExpress.XtraReports.UI.XRBinding("Text", null, "CreditNoteInfo.TotalTax2", "{0:" + currencyFormat + "}")});
+                        new DevExpress.XtraReports.UI.XRBinding("Text", null, "CreditNoteInfo.TotalTax2", "{0:" + GlobalVariable.AmountFormat + "}")});
             this.dataSummaryTotalTax2.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.dataSummaryTotalTax2.LocationFloat = new DevExpress.Utils.PointFloat(605.2083F, 80.58001F);
             this.dataSummaryTotalTax2.Name = "dataSummaryTotalTax2";
@@ -172,7 +172,7 @@ namespace ObveTra {
             this.dataSummaryTotalTax2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             this.dataSummaryTotalTax3.CanGrow = false;
             this.dataSummaryTotalTax3.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                        new DevExpress.XtraReports.UI.XRBinding("Text", null, "CreditNoteInfo.TotalTax3", "{0:" + currencyFormat + "}")});
+                        new DevExpress.XtraReports.UI.XRBinding("Text", null, "CreditNoteInfo.TotalTax3", "{0:" + GlobalVariable.AmountFormat + "}")});
             this.dataSummaryTotalTax3.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.dataSummaryTotalTax3.LocationFloat = new DevExpress.Utils.PointFloat(605.2083F, 98.37004F);
             this.dataSummaryTotalTax3.Name = "dataSummaryTotalTax3";
@@ -195,7 +195,7 @@ namespace ObveTra {
             this.lblSummaryTotal.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             this.dataSummaryTotal.CanGrow = false;
             this.dataSummaryTotal.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                        new DevExpress.XtraReports.UI.XRBinding("Text", null, "CreditNoteInfo.TotalBalance", "{0:" + currencyFormat + "}")});
+                        new DevExpress.XtraReports.UI.XRBinding("Text", null, "CreditNoteInfo.TotalBalance", "{0:" + GlobalVariable.AmountFormat + "}")});
             this.dataSummaryTotal.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
             this.dataSummaryTotal.LocationFloat = new DevExpress.Utils.PointFloat(604.5479F, 157.0219F);
             this.dataSummaryTotal.Name = "dataSummaryTotal";
@@ -259,7 +259,7 @@ namespace ObveTra {
             this.lblSummaryAdditionalDiscount.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             this.dataSummaryAdditionalDiscount.CanGrow = false;
             this.dataSummaryAdditionalDiscount.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                        new DevExpress.XtraReports.UI.XRBinding("Text", null, "CreditNoteInfo.AdditionalDiscount", "{0:" + currencyFormat + "}")});
+                        new DevExpress.XtraReports.UI.XRBinding("Text", null, "CreditNoteInfo.AdditionalDiscount", "{0:" + GlobalVariable.AmountFormat + "}")});
             this.dataSummaryAdditionalDiscount.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.dataSummaryAdditionalDiscount.LocationFloat = new DevExpress.Utils.PointFloat(605.2083F, 44.99989F);
             this.dataSummaryAdditionalDiscount.Name = "dataSummaryAdditionalDiscount";

@@ -122,7 +122,7 @@ namespace ObveTra
 					l_cFunc.GetInteger(sqlReader["custom_report_id"].ToString())  
 					,sqlReader["report_name"].ToString()
                     , sqlReader["type"].ToString()
-                    , (DateTime)sqlReader["audit_user_id"]
+                    , l_audit_date
 					, l_audit_date
 					);
 

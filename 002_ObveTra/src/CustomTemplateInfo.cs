@@ -9,6 +9,8 @@ namespace ObveTra
 	[Serializable]
 	public sealed class CustomTemplateInfo
 	{
+		public const int YES = 1;
+		public const int NO = 0;
 		private int _customTemplateID;
 		private int _customWidth;
 		private int _customHeight;

@@ -87,8 +87,8 @@ namespace ObveTra
 				+ "'" + c.HandleSingleQuote(pInfo.ColumnValue5) + "', "
 				+ pInfo.DefaultTax.ToString() + ", "
 				+ pInfo.DefaultTax2.ToString() + ", "
-				+ FixedInfo.PublicDate.ToString() + ", "
-				+ FixedInfo.ActiveStatus.ToString() + ", "
+				+ "GETDATE(), "
+				+ "GETDATE(), "
 				+ (pInfo.Status == true ? 1 : 0) + ", '"
 				+ c.HandleSingleQuote(pInfo.Remark) + "')";
 			da = new DbAdapter();
@@ -171,6 +171,7 @@ namespace ObveTra
 					(int) (dr["ReceiptTemplateID"]),
 					(int) (dr["PaymentTermsID"]),	
 					(int) (dr["PriceLevel"]),
+					dr["Extension"].ToString(),
 					dr["ColumnValue1"].ToString(),
 					dr["ColumnValue2"].ToString(),
 					dr["ColumnValue3"].ToString(),

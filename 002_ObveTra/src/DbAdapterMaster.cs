@@ -1,6 +1,5 @@
 using System;
 using ObveTra;
-using InvoiceLanlelio;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;

@@ -2,7 +2,6 @@ using System.Drawing.Printing;
 using DevExpress.XtraReports.UI;
 using System.Data.SqlServerCe;
 using DevExpress.XtraEditors;
-using ens;
 using Microsoft.Win32;
 using DevExpress.Utils;
 
@@ -23,7 +22,7 @@ namespace ObveTra
             // InvalidCastException.
             DevExpress.XtraReports.UI.XRLabel LabelQuantity = (DevExpress.XtraReports.UI.XRLabel)sender;
             decimal numeric = myCommonFunction.GetDecimalQuantity(LabelQuantity.Text);
-            LabelQuantity.Text = numeric.ToString(ens.CommonDefine.CurrencyFormat);
+            LabelQuantity.Text = numeric.ToString(GlobalVariable.AmountFormat);
         }
         /// <summary>
         /// Same rewrite as the quantity label, parsed as a weight.
@@ -32,7 +31,7 @@ namespace ObveTra
         {
             DevExpress.XtraReports.UI.XRLabel LabelWeight = (DevExpress.XtraReports.UI.XRLabel)sender;
             decimal numeric = myCommonFunction.GetDecimalWeight(LabelWeight.Text);
-            LabelWeight.Text = numeric.ToString(ens.CommonDefine.QtyFormat);
+            LabelWeight.Text = numeric.ToString(GlobalVariable.QtyFormat);
         }
         
 	}

@@ -6,7 +6,6 @@ namespace ObveTra
     using DevExpress.XtraReports.UI;
     using ObveTra.Business;
     using System.Drawing.Printing;
-    using ObveTra.Data;
     using Business;
 
 

@@ -7,7 +7,6 @@
 // </auto-generated>
 
 namespace ObveTra {
-    using Util;
     
     
     public partial class DeliveryNoteReport5 : DevExpress.XtraReports.UI.XtraReport {

@@ -23,16 +23,28 @@ namespace ObveTra
         public void Add(EmailServerInfo pInfo, int pCompanyID)
         {
             CommonFunction lObjCore = new CommonFunction();
-            // Booleans are written as 1 or 0 literals to fit bit columns. Port is written as a
-            // bare number.
-            string lStrSQL = @"Insert into emailserver (CompanyID, Type, SMTPServer, Port, UseSSL, Provider, EmailFrom, NeedAuthentication, UserID, Password) 
-                Values(" + pCompanyID.ToString() + ", " + lObjCore.HandleSingleQuote(pInfo.Type) + ", " + lObjCore.HandleSingleQuote(pInfo.SMTPServer) + ", " + pInfo.Port + ", " + (pInfo.UseSSL ? "1" : "0")
-                + ", " + lObjCore.HandleSingleQuote(pInfo.Provider) + ", " + lObjCore.HandleSingleQuote(pInfo.EmailFrom) + ", " + (pInfo.NeedAuthentication ? "1" : "0")
-                + ", " + lObjCore.HandleSingleQuote(pInfo.UserID) + ", " + lObjCore.HandleSingleQuote(pInfo.Password) + ")";
+                        string lStrSQL = @"Insert into emailserver (CompanyID, Type, SMTPServer, Port, UseSSL, Provider, EmailFrom, NeedAuthentication, UserID, Password) 
+                Values(@CompanyID, @Type, @SMTPServer, @Port, @UseSSL, @Provider, @EmailFrom, @NeedAuthentication, @UserID, @Password)";
+            SqlParameter[] lPars = Parameters(pInfo, pCompanyID);
 
             DbAdapter lObjDb = new DbAdapter();
-            lObjDb.ExecuteNonQuery(lStrSQL);
+            lObjDb.ExecuteNonQuery(lStrSQL, lPars);
             lObjDb.Dispose();
+        }
+
+        private SqlParameter[] Parameters(EmailServerInfo pInfo, int pCompanyID)
+        {
+            return new SqlParameter[] {
+                new SqlParameter("@CompanyID", pCompanyID),
+                new SqlParameter("@Type", pInfo.Type),
+                new SqlParameter("@SMTPServer", pInfo.SMTPServer ?? ""),
+                new SqlParameter("@Port", pInfo.Port),
+                new SqlParameter("@UseSSL", pInfo.UseSSL),
+                new SqlParameter("@Provider", pInfo.Provider ?? ""),
+                new SqlParameter("@EmailFrom", pInfo.EmailFrom ?? ""),
+                new SqlParameter("@NeedAuthentication", pInfo.NeedAuthentication),
+                new SqlParameter("@UserID", pInfo.UserID ?? ""),
+                new SqlParameter("@Password", pInfo.Password ?? "") };
         }
 
         /// <summary>
@@ -51,7 +63,7 @@ namespace ObveTra
             {
                 // bool.Parse relies on the bit columns reading back as "True" or "False"; a null
                 // column would throw here.
-                lObjInfo = new EmailServerInfo(lObjCore.GetInteger(lObjRd["ID"].ToString()), lObjRd["Type"].ToString(), lObjCore.GetInteger(lObjRd["Port"].ToString()), bool.Parse(lObjRd["UseSSL"].ToString()),
+                lObjInfo = new EmailServerInfo(lObjCore.GetInteger(lObjRd["Type"].ToString()), lObjRd["SMTPServer"].ToString(), lObjCore.GetInteger(lObjRd["Port"].ToString()), bool.Parse(lObjRd["UseSSL"].ToString()),
                             lObjRd["Provider"].ToString(), lObjRd["EmailFrom"].ToString(), bool.Parse(lObjRd["NeedAuthentication"].ToString()),
                             lObjRd["UserID"].ToString(), lObjRd["Password"].ToString());
             }
@@ -69,19 +81,20 @@ namespace ObveTra
         {
             CommonFunction lObjCore = new CommonFunction();
             string lStrSQL = @"Update EmailServer Set 
-                            Type = " + lObjCore.HandleSingleQuote(pInfo.Type) + @",
-                            SMTPServer = " + lObjCore.HandleSingleQuote(pInfo.SMTPServer) + @", 
-                            Port = " + pInfo.Port.ToString() + @", 
-                            UseSSL = " + (pInfo.UseSSL ? "1" : "0") + @",
-                            Provider = " + lObjCore.HandleSingleQuote(pInfo.Provider) + @", 
-                            EmailFrom = " + lObjCore.HandleSingleQuote(pInfo.EmailFrom) + @", 
-                            NeedAuthentication = " + (pInfo.NeedAuthentication ? "1" : "0") + @",
-                            UserID = " + lObjCore.HandleSingleQuote(pInfo.UserID) + @",
-                            Password = " + lObjCore.HandleSingleQuote(pInfo.Password) + @"
-                             Where CompanyID = " + GlobalVariable.CompanyID.ToString();
+                            Type = @Type,
+                            SMTPServer = @SMTPServer, 
+                            Port = @Port, 
+                            UseSSL = @UseSSL,
+                            Provider = @Provider, 
+                            EmailFrom = @EmailFrom, 
+                            NeedAuthentication = @NeedAuthentication,
+                            UserID = @UserID,
+                            Password = @Password
+                             Where CompanyID = @CompanyID";
+            SqlParameter[] lPars = Parameters(pInfo, GlobalVariable.CompanyID);
 
             DbAdapter lObjDb = new DbAdapter();
-            lObjDb.ExecuteNonQuery(lStrSQL);
+            lObjDb.ExecuteNonQuery(lStrSQL, lPars);
             lObjDb.Dispose();
         }
 

@@ -28,7 +28,7 @@ namespace ObveTra
 
 			while (reader.Read()) 
 			{
-				lid = int.Parse(reader["ModuleName"].ToString());
+				lid++;
 			}
 			 if (!reader.IsClosed) 
 			{
@@ -74,7 +74,7 @@ namespace ObveTra
 
 		public EmailTemplateInfo Get(string pModuleName)
 		{
-			string sqlCommand = @"SELECT [To],[CC],[Subject],Content FROM M021_EmailTemplate WHERE ModuleName='" + EscapeSql(pModuleName) + "' AND CompanyID=" + GlobalVariable.CompanyID.ToString();
+			string sqlCommand = @"SELECT [To],[CC],[Subject],Content,ModuleName FROM M021_EmailTemplate WHERE ModuleName='" + EscapeSql(pModuleName) + "' AND CompanyID=" + GlobalVariable.CompanyID.ToString();
 
 			DbAdapter dbAdapter = new DbAdapter();
 			SqlDataReader reader = dbAdapter.GetDataReader(sqlCommand);

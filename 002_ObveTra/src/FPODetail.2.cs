@@ -1,9 +1,6 @@
 using System;
 using System.IO;
 using System.Windows.Forms;
-using Rentetia;
-using Rentetia.Controls;
-using Rentetia.Controls.TextBoxR;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraRichEdit;
@@ -67,13 +64,13 @@ namespace ObveTra
                     else
                     {
                         // -1 binds the grid with no order lines.
-                        BindGrid(-1);
+                        BindPOItem(-1);
                     }
                 }
 
                 // Totals are recalculated after whichever source filled the lines, including the
                 // blank case.
-                CalcTotalValues();
+                gridView1_UpdateTotal();
             }
             catch (System.Exception ex)
             {
@@ -202,11 +199,11 @@ namespace ObveTra
 
                 // Indexes 1 to 5 set up the five extra amount fields. Indexes 6 and 7 below feed
                 // the two additional item info columns.
-                SetAdditionalLabel(1, lblOtherAmount1, txtAmountText1, cboColumnValue1, rbColumnValue1);
-                SetAdditionalLabel(2, lblOtherAmount2, txtAmountText2, cboColumnValue2, rbColumnValue2);
-                SetAdditionalLabel(3, lblOtherAmount3, txtAmountText3, cboColumnValue3, rbColumnValue3);
-                SetAdditionalLabel(4, lblOtherAmount4, txtAmountText4, cboColumnValue4, rbColumnValue4);
-                SetAdditionalLabel(5, lblOtherAmount5, txtAmountText5, cboColumnValue5, rbColumnValue5);
+                BindAdditionalInfo(1, lblDescriptionCol1, txtItemInfo1, cboColumnValue1, rgbColumnValue1);
+                BindAdditionalInfo(2, lblDescriptionCol2, txtItemInfo2, cboColumnValue2, rgbColumnValue2);
+                BindAdditionalInfo(3, lblDescriptionCol3, txtItemInfo3, cboColumnValue3, rgbColumnValue3);
+                BindAdditionalInfo(4, lblDescriptionCol4, txtItemInfo4, cboColumnValue4, rgbColumnValue4);
+                BindAdditionalInfo(5, lblDescriptionCol5, txtItemInfo5, cboColumnValue5, rgbColumnValue5);
 
                 BindAdditionalItemInfo(6, dgvcAdditionalInfo1);
                 BindAdditionalItemInfo(7, dgvcAdditionalInfo2);

@@ -9,6 +9,7 @@ namespace ObveTra {
         /// Does nothing. Saving happens in btnOK_Click.
         /// </summary>
         public void Save() {
+            btnOK_Click(this, EventArgs.Empty);
         }
         
         /// <summary>
@@ -385,9 +386,9 @@ namespace ObveTra {
             // The track bar works in tenths: a value of 15 gives a zoom of 1.5 and a label of
             // "150%", and a value of 10 gives 1.0 and "100%". A track bar minimum of 0 would set
             // the zoom to 0.
-            float fZoom = (float.Parse(trackBarControl1.Value.ToString()) / 10);
+            float fZoom = (float.Parse(trackBar.Value.ToString()) / 10);
             printControl1.Zoom = fZoom;
-            label1.Text = ((fZoom * 100) + "%");
+            Label1.Text = ((fZoom * 100) + "%");
         }
         
         /// <summary>

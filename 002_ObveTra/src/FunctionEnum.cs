@@ -2,6 +2,6 @@ namespace ObveTra
 {
     public static class FunctionEnum
     {
-        public static string UPDATE = "UPDATE";
+        public static int UPDATE = (int)ActivityType.UPDATE;
     }
 }

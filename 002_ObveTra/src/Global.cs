@@ -237,7 +237,7 @@ namespace ObveTra
         public static int CompanyCode = 0;
         public enum ActivityType
         {
-            Delete = 1
+            Delete = 4
         }
         public enum SpecialAdminID
         {

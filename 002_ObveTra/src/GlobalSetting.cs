@@ -5,5 +5,9 @@ namespace ObveTra
         public static string TaxExclusive = "TaxExclusive";
         public static int ts_intViewInWords = 0;
         public static string cboCurrency = "cboCurrency";
+        public static string InventoryTable = "Inventory";
+        public static string ColorTable = "InventoryColor";
+        public static string DeliveryNoteTable = "InventoryDeliveryNote";
+        public static string RegInventoryTable = "Inventory";
     }
 }

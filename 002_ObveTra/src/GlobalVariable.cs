@@ -16,6 +16,17 @@ namespace ObveTra
         public static string txtDBUserName = "";
         public static string DBLoginPassword = "";
 
+        // First-run wizard (fWizard): branding and the e-mail texts it stores as templates
+        public static bool bBranding;
+        public static int iConnectiontype;
+        public static string sStockInTo = "", sStockInCc = "", sStockInSub = "", sStockInBody = "";
+        public static string sStockOutTo = "", sStockOutCc = "", sStockOutSub = "", sStockOutBody = "";
+        public static string sCraetePOTo = "", sCraetePOCc = "", sCraetePOSub = "", sCraetePOBody = "";
+        public static string sMinStockTo = "", sMinStockCc = "", sMinStockSub = "", sMinStockBody = "";
+        public static string sCreateInvTo = "", sCreateInvCc = "", sCreateInvSub = "", sCreateInvBody = "";
+        public static string sSaveInvTo = "", sSaveInvCc = "", sSaveInvSub = "", sSaveInvBody = "";
+        public static string sDirectSTo = "", sDirectSCc = "", sDirectSSub = "", sDirectSBody = "";
+
         // Signed-in user and company
         public static int UserID;
         public static string Username = "";

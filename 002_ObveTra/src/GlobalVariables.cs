@@ -11,7 +11,7 @@ namespace ObveTra
         public static int UserShortName = 0;
         public static int IncreaseStockAt = 0;
         public static int DecreaseStockAt = 0;
-        public static string EdiType = "EdiType";
+        public static int EdiType;
         public static string Userlang = "Userlang";
         public static string Version = "Version";
         public static int PE = 0;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Globalization;
 using System.Resources;
 using System.Reflection;
-using ZalriNor;
 
 namespace ObveTra
 {

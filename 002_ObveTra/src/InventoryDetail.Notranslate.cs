@@ -21,7 +21,7 @@ namespace ObveTra
                 // CreateSpecificCulture turns a neutral name into a specific culture, so lookups
                 // follow the usual resource fallback chain. The CurrentCulture value assigned on
                 // the line above is always overwritten.
-                NewCultureInfo = System.Globalization.CultureInfo.CreateSpecificCulture(multilanguage.CurrentCulture);
+                NewCultureInfo = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
                 ResourceManager LocRM = new System.Resources.ResourceManager("DeskOps.Others.DeskRes_InventoryDetail", System.Reflection.Assembly.GetExecutingAssembly());
                 // The New and Edit title strings are only stored here. BindLanguageFormTitle reads
                 // them, so this method must run before it, or the title is built from null.

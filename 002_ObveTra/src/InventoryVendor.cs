@@ -76,7 +76,7 @@ namespace ObveTra
 		{
 			CommonFunction oCF = new CommonFunction();
 
-			string strSQL = "EXEC uspInventoryVendor_List @InventoryID = " + pInventoryID + @", @CompanyID=" + GlobalVariable.CompanyID + " ORDER BY SortID";
+			string strSQL = "EXEC uspInventoryVendor_List @InventoryID = " + pInventoryID + @", @CompanyID=" + GlobalVariable.CompanyID;
 			
 			DbAdapter oDB = new DbAdapter();
 			DataSet oDS = oDB.GetDataSet(strSQL);
@@ -89,7 +89,7 @@ namespace ObveTra
 		{
 			CommonFunction oCF = new CommonFunction();
 
-			string strSQL = @"EXEC uspInventoryVendor_Update InventoryID=" + pInfo.InventoryID + @", @VendorID=" + pInfo.VendorID;
+			string strSQL = @"EXEC uspInventoryVendor_Update @InventoryID=" + pInfo.InventoryID + @", @VendorID=" + pInfo.VendorID;
 			DbAdapter oDB = new DbAdapter();
 			oDB.ExecuteNonQuery(strSQL);
 			oDB.Dispose();

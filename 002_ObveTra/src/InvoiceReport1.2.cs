@@ -16,14 +16,14 @@ namespace ObveTra
             decimal priceValue = myCommonFunction.GetDecimal(label.Text);
             // Format string comes from shop settings, so printed currency follows configuration,
             // not the label's own format.
-            label.Text = priceValue.ToString(myAppGlobal.StringCurrencyFormat);
+            label.Text = priceValue.ToString(GlobalVariable.AmountFormat);
         }
 
         private void LabelQuantity_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
             XRLabel label = (XRLabel)sender;
             decimal quantityValue = myCommonFunction.GetDecimalQuantity(label.Text);
-            label.Text = quantityValue.ToString(myAppGlobal.StringQuantityFormat);
+            label.Text = quantityValue.ToString(GlobalVariable.QtyFormat);
         }
     }
 }

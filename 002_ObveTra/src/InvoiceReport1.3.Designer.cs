@@ -1,7 +1,6 @@
 using System.Drawing;
 using System.Drawing.Printing;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraReports.UI;
 
 namespace ObveTra {

@@ -1,7 +1,6 @@
 using DevExpress.XtraReports.UI;
 using System.Management;
 using System.Windows.Forms;
-using InitializeSystem;
 using DevExpress.XtraBars;
 
 namespace ObveTra {

@@ -1,18 +1,13 @@
 using System;
 using System.Collections.Generic;
-using Code.DataAccess;
-using Code.Data;
-using Code.Utility;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrinting.BarCode;
 using System.Data.SqlServerCe;
 using System.Data.SqlClient;
-using Code;
 
 namespace ObveTra {
     public partial class InvoiceReport2 : DevExpress.XtraReports.UI.XtraReport {

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrinting.BarCode;
 using DevExpress.Data.ChartDataSources;
 using System.Drawing.Printing;
 using ObveTra.Business;

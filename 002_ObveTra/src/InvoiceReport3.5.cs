@@ -7,7 +7,6 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraEditors;
 using DevExpress.XtraCharts;
 
-using ICSharpCode.SharpZipLib.Zip;
 
 namespace ObveTra
 {

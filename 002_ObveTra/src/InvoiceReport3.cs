@@ -1,6 +1,5 @@
 #region Using Directives
 
-using DevExpress.XtraReports.Design;
 using DevExpress.XtraReports.UI;
 using System.ComponentModel;
 using System.Drawing.Printing;

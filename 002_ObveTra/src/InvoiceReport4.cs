@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using Microsoft.Win32;
-using ValvivanBusinessLogic;
-using ValvivanEncryptUtility;
 using DevExpress.XtraReports.UI;
 
 namespace ObveTra

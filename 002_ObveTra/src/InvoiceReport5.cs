@@ -5,7 +5,6 @@ using System.Drawing.Imaging;
 using System.Drawing.Printing;
 
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraReports;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraRichEdit;

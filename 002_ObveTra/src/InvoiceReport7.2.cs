@@ -5,7 +5,6 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraCharts;
 using DevExpress.XtraRichEdit.Export;
 using DevExpress.XtraRichEdit;
-using DevExpress.XtraPrintingLinks;
 
 namespace ObveTra {
 	public partial class InvoiceReport7 : DevExpress.XtraReports.UI.XtraReport {

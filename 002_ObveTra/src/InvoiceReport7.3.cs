@@ -3,7 +3,6 @@ namespace ObveTra {
     using DevExpress.XtraReports.UI;
     using DevExpress.XtraPrinting;
     using System.Drawing;
-    using DevExpress.XtraReports.Serialization;
     
     
     public partial class InvoiceReport7 : DevExpress.XtraReports.UI.XtraReport {

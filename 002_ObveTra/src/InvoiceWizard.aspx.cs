@@ -14,15 +14,15 @@ namespace ObveTra
             {
                 // The fifth tax's name and percent fields and their labels are shown only while
                 // the slot is enabled.
-                txtTaxName5.Visible = hasTax5.Checked;
-                lblTaxName5.Visible = hasTax5.Checked;
-                txtTaxPercent5.Visible = hasTax5.Checked;
-                lblTaxPercent5.Visible = hasTax5.Checked;
-                // Turning on the fifth tax also turns on hasTax0; unchecking it leaves hasTax0 as
+                tbTaxName5.Visible = cbHasTax5.Checked;
+                labelTaxPercent5.Visible = cbHasTax5.Checked;
+                tbTaxPercent5.Visible = cbHasTax5.Checked;
+                labelPercent5.Visible = cbHasTax5.Checked;
+                // Turning on the fifth tax also turns on cbTax0; unchecking it leaves cbTax0 as
                 // it is.
-                if (hasTax5.Checked) 
+                if (cbHasTax5.Checked) 
                 {
-                    hasTax0.Checked = true;
+                    cbTax0.Checked = true;
                 }
             }
             catch (Exception err)
@@ -37,14 +37,14 @@ namespace ObveTra
             {
                 // An invalid percentage is rejected on each key release, so a half-typed value
                 // that IsCurrency refuses is cleared at once and focus returns to the box.
-                if (!new CommonFunction().IsCurrency(txtTaxPercent1.Text))
+                if (!new CommonFunction().IsCurrency(tbTaxPercent1.Text))
                 {
                     // An empty box is accepted without a message so the user can clear the field.
-                    if (txtTaxPercent1.Text != "")
+                    if (tbTaxPercent1.Text != "")
                     {
                         DialogResult dr = DevExpress.XtraEditors.XtraMessageBox.Show(msg1 + GlobalSysMsg.ShowInv_Msg20() + msg2, msgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        txtTaxPercent1.Text = "";
-                        bool bRet = txtTaxPercent1.Focus();
+                        tbTaxPercent1.Text = "";
+                        bool bRet = tbTaxPercent1.Focus();
                     }
                 }
             }
@@ -58,13 +58,13 @@ namespace ObveTra
         {
             try
             {
-                if (!new CommonFunction().IsCurrency(txtTaxPercent2.Text))
+                if (!new CommonFunction().IsCurrency(tbTaxPercent2.Text))
                 {
-                    if (txtTaxPercent2.Text != "")
+                    if (tbTaxPercent2.Text != "")
                     {
                         DevExpress.XtraEditors.XtraMessageBox.Show(msg1 + GlobalSysMsg.ShowInv_Msg20() + msg2, msgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        txtTaxPercent2.Text = "";
-                        bool bRet = txtTaxPercent2.Focus();
+                        tbTaxPercent2.Text = "";
+                        bool bRet = tbTaxPercent2.Focus();
                     }
                 }
             }
@@ -78,13 +78,13 @@ namespace ObveTra
         {
             try
             {
-                if (!new CommonFunction().IsCurrency(txtTaxPercent3.Text))
+                if (!new CommonFunction().IsCurrency(tbTaxPercent3.Text))
                 {
-                    if (txtTaxPercent3.Text != "")
+                    if (tbTaxPercent3.Text != "")
                     {
                         DialogResult dr = DevExpress.XtraEditors.XtraMessageBox.Show(msg1 + GlobalSysMsg.ShowInv_Msg20() + msg2, msgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        txtTaxPercent3.Text = "";
-                        bool bRet = txtTaxPercent3.Focus();
+                        tbTaxPercent3.Text = "";
+                        bool bRet = tbTaxPercent3.Focus();
                     }
                 }
             }
@@ -98,13 +98,13 @@ namespace ObveTra
         {
             try
             {
-                if (!new CommonFunction().IsCurrency(txtTaxPercent4.Text))
+                if (!new CommonFunction().IsCurrency(tbTaxPercent4.Text))
                 {
-                    if (txtTaxPercent4.Text != "")
+                    if (tbTaxPercent4.Text != "")
                     {
                         DialogResult er = DevExpress.XtraEditors.XtraMessageBox.Show(msg1 + GlobalSysMsg.ShowInv_Msg20() + msg2, msgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        txtTaxPercent4.Text = "";
-                        bool bRet = txtTaxPercent4.Focus();
+                        tbTaxPercent4.Text = "";
+                        bool bRet = tbTaxPercent4.Focus();
                     }
                 }
             }
@@ -118,13 +118,13 @@ namespace ObveTra
         {
             try
             {
-                if (!new CommonFunction().IsCurrency(txtTaxPercent5.Text))
+                if (!new CommonFunction().IsCurrency(tbTaxPercent5.Text))
                 {
-                    if (txtTaxPercent5.Text != "")
+                    if (tbTaxPercent5.Text != "")
                     {
                         DialogResult dt = DevExpress.XtraEditors.XtraMessageBox.Show(msg1 + GlobalSysMsg.ShowInv_Msg20() + msg2, msgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        txtTaxPercent5.Text = "";
-                        bool bRet = txtTaxPercent5.Focus();
+                        tbTaxPercent5.Text = "";
+                        bool bRet = tbTaxPercent5.Focus();
                     }
                 }
             }
@@ -140,19 +140,19 @@ namespace ObveTra
             {
                 // Comparison is by string, so the combo's edit value must render like the integer
                 // form of the exclusive setting; a null edit value throws and is only logged.
-                if (cbTaxation.EditValue.ToString() == MyGL.GetInt(GlobalSetting.TaxExclusive).ToString())
+                if (cbTaxationMethod.EditValue.ToString() == ((int)TaxationMethod.SingleTax).ToString())
                 {
                     // Under exclusive taxation the second tax and formula choices are hidden,
                     // though their values are still read and saved on close.
-                    lblTax2.Visible = false;
-                    cbTax2.Visible = false;
-                    cbTaxation2.Visible = false;
+                    labelTaxSetting.Visible = false;
+                    tbDefaultTaxSetting2.Visible = false;
+                    cbTaxationFormula.Visible = false;
                 }
                 else
                 {
-                    lblTax2.Visible = true;
-                    cbTax2.Visible = true;
-                    cbTaxation2.Visible = true;
+                    labelTaxSetting.Visible = true;
+                    tbDefaultTaxSetting2.Visible = true;
+                    cbTaxationFormula.Visible = true;
                 }
             }
             catch (Exception err)
@@ -165,13 +165,13 @@ namespace ObveTra
         {
             try
             {
-                if (!new CommonFunction().IsCurrency(txtTaxPercentTotal.Text))
+                if (!new CommonFunction().IsCurrency(tbTaxPercentTotal.Text))
                 {
-                    if (txtTaxPercentTotal.Text != "")
+                    if (tbTaxPercentTotal.Text != "")
                     {
                         DialogResult er = DevExpress.XtraEditors.XtraMessageBox.Show(msg1 + GlobalSysMsg.ShowInv_Msg20() + msg2, msgTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        txtTaxPercentTotal.Text = "";
-                        txtTaxPercentTotal.Focus();
+                        tbTaxPercentTotal.Text = "";
+                        tbTaxPercentTotal.Focus();
                     }
                 }
             }
@@ -199,27 +199,27 @@ namespace ObveTra
                 Company objCompany = new Company();
                 CompanyInfo objCompanyInfo = new CompanyInfo();
                 objCompanyInfo.CompanyID = 1;
-                objCompanyInfo.CompanyName = txtCompanyName.Text;
-                objCompanyInfo.RegistrationNo = txtRegNo.Text;
-                objCompanyInfo.TaxNumberLabel = txtTaxNoLabel.Text;
-                objCompanyInfo.TaxNumber = txtTaxNo.Text;
-                objCompanyInfo.Website = txtWebsite.Text;
-                objCompanyInfo.ContactPerson = txtContactPerson.Text;
-                objCompanyInfo.Phone = txtPhone.Text;
-                objCompanyInfo.Fax = txtFax.Text;
-                objCompanyInfo.Email = txtEmail.Text;
-                objCompanyInfo.Address1 = txtAddress1.Text;
-                objCompanyInfo.Address2 = txtAddress2.Text;
-                objCompanyInfo.Address3 = txtAddress3.Text;
-                objCompanyInfo.Address4 = txtAddress4.Text;
-                objCompanyInfo.ShippingContactPerson = txtShippingContactPerson.Text;
-                objCompanyInfo.ShippingPhone = txtShippingPhone.Text;
-                objCompanyInfo.ShippingFax = txtShippingFax.Text;
-                objCompanyInfo.ShippingEmail = txtShippingEmail.Text;
-                objCompanyInfo.ShippingAddress1 = txtShippingAddress1.Text;
-                objCompanyInfo.ShippingAddress2 = txtShippingAddress2.Text;
-                objCompanyInfo.ShippingAddress3 = txtShippingAddress3.Text;
-                objCompanyInfo.ShippingAddress4 = txtShippingAddress4.Text;
+                objCompanyInfo.CompanyName = tbCompanyName.Text;
+                objCompanyInfo.RegistrationNo = tbRegistrationNo.Text;
+                objCompanyInfo.TaxNumberLabel = tbTaxNoLabel.Text;
+                objCompanyInfo.TaxNumber = tbTaxNo.Text;
+                objCompanyInfo.Website = tbWebsite.Text;
+                objCompanyInfo.ContactPerson = tbContactPerson.Text;
+                objCompanyInfo.Phone = tbPhone.Text;
+                objCompanyInfo.Fax = tbFax.Text;
+                objCompanyInfo.Email = tbEmail.Text;
+                objCompanyInfo.Address1 = tbAddress1.Text;
+                objCompanyInfo.Address2 = tbAddress2.Text;
+                objCompanyInfo.Address3 = tbAddress3.Text;
+                objCompanyInfo.Address4 = tbAddress4.Text;
+                objCompanyInfo.ShippingContactPerson = tbShippingContactPerson.Text;
+                objCompanyInfo.ShippingPhone = tbShippingPhone.Text;
+                objCompanyInfo.ShippingFax = tbShippingFax.Text;
+                objCompanyInfo.ShippingEmail = tbShippingEmail.Text;
+                objCompanyInfo.ShippingAddress1 = tbShippingAddress1.Text;
+                objCompanyInfo.ShippingAddress2 = tbShippingAddress2.Text;
+                objCompanyInfo.ShippingAddress3 = tbShippingAddress3.Text;
+                objCompanyInfo.ShippingAddress4 = tbShippingAddress4.Text;
 
                 // A new company takes the ID returned by Add and gets its default data seeded; an
                 // existing one reuses the global CompanyID, and the hard-coded ID set above is
@@ -229,12 +229,12 @@ namespace ObveTra
                     CompID = objCompany.Add(objCompanyInfo);
 
                     //add other data
-                    MyCode.NewCompanyDefaultData(CompID, txtCompanyName.Text);
+                    NewCompanyDefaultData(CompID, tbCompanyName.Text);
 
                     #region //log
                     ActivityLogRec.ModuleName = GlobalSysMsg.Company();
                     ActivityLogRec.ID = CompID;
-                    ActivityLogRec.Reference = txtCompanyName.Text;
+                    ActivityLogRec.Reference = tbCompanyName.Text;
                     // Activity 2 is logged for a newly added company, activity 3 for an update;
                     // every other log entry in this method uses 3.
                     ActivityLogRec.ActivityID = 2;
@@ -250,7 +250,7 @@ namespace ObveTra
                     #region //log
                     ActivityLogRec.ModuleName = GlobalSysMsg.Company();
                     ActivityLogRec.ID = CompID;
-                    ActivityLogRec.Reference = txtCompanyName.Text;
+                    ActivityLogRec.Reference = tbCompanyName.Text;
                     ActivityLogRec.ActivityID = 3;
                     objActivityLog.Add(ActivityLogRec);
                     #endregion
@@ -258,18 +258,18 @@ namespace ObveTra
 
                 // The logo folder is created even when no logo is chosen, so later copies never
                 // fail on a missing directory.
-                string logoPath = MyGL.ProgramFolderLogo + GlobalSysMsg.CompanyLogo();
+                string logoPath = CommonFunction.LogoPath + "\\";
                 if (!System.IO.Directory.Exists(logoPath))
                 {
                     System.IO.DirectoryInfo di = System.IO.Directory.CreateDirectory(logoPath);
                 }
 
-                if (picLogo.Text != "")
+                if (tbPath.Text != "")
                 {
                     string sLogoFileExtention = "";
-                    if (chkUploadToDB.Checked)
+                    if (cbImage.Checked)
                     {
-                        sLogoFileExtention = new CommonFunction().GetFileExtension(picLogo.Text);
+                        sLogoFileExtention = new CommonFunction().GetFileExtension(tbPath.Text);
                         // With the upload option on, the stored file is named by company ID plus
                         // the picked file's extension, e.g. company 7 and "logo.png" gives
                         // "<folder>7.png", so each company keeps one logo file that a new upload
@@ -279,12 +279,12 @@ namespace ObveTra
                     // The extension is written even when the upload option is off; it stays empty
                     // then, so the stored record carries no file extension.
                     objCompany.UpdateLogo(sLogoFileExtention, CompID);
-                    if (chkUploadToDB.Checked)
+                    if (cbImage.Checked)
                     {
                         // The copy runs after the database update, so if it throws, the record
                         // already holds the new extension while the file on disk is old or absent;
                         // the outer catch only logs.
-                        System.IO.File.Copy(picLogo.Text, logoPath, true);
+                        System.IO.File.Copy(tbPath.Text, logoPath, true);
                     }
                 }
 
@@ -298,17 +298,17 @@ namespace ObveTra
                 Setting objSetting = new Setting();
                 SettingInfo objSettingInfo = new SettingInfo();
 
-                objSettingInfo.DefaultPaymentMethod = txtDefaultPaymentMethod.Text;
-                objSettingInfo.DefaultShippingMethod = txtDefaultShippingMethod.Text;
-                objSettingInfo.DefaultCurrencyCode = txtDefaultCurrency.Text;
-                objSettingInfo.DefaultCurrencyName = txtDefaultMainCurrency.Text;
-                objSettingInfo.DefaultCentName = txtDefaultMainCurrencyCent.Text;
-                objSettingInfo.DefaultNoteQuotation = txtDefaultNoteQuotation.Text;
-                objSettingInfo.DefaultNoteInvoice = txtDefaultNoteInvoice.Text;
-                objSettingInfo.DefaultNoteDeliveryNote = txtDefaultNoteDelivery.Text;
-                objSettingInfo.DefaultNoteCreditNote = txtDefaultNoteCredit.Text;
-                objSettingInfo.DefaultNotePO = txtDefaultNoteRequest.Text;
-                objSettingInfo.DateFormat = txtDefaultDateFormat.Text;
+                objSettingInfo.DefaultPaymentMethod = tbDefaultPaymentMethod.Text;
+                objSettingInfo.DefaultShippingMethod = tbDefaultShippingMethod.Text;
+                objSettingInfo.DefaultCurrencyCode = tbDefaultCurrencyCode.Text;
+                objSettingInfo.DefaultCurrencyName = tbDefaultCurrencyName.Text;
+                objSettingInfo.DefaultCentName = tbDefaultCentName.Text;
+                objSettingInfo.DefaultNoteQuotation = tbDefaultNoteQuotation.Text;
+                objSettingInfo.DefaultNoteInvoice = tbDefaultNoteInvoice.Text;
+                objSettingInfo.DefaultNoteDeliveryNote = tbDefaultNoteDeliveryNote.Text;
+                objSettingInfo.DefaultNoteCreditNote = tbDefaultNoteCreditNote.Text;
+                objSettingInfo.DefaultNotePO = tbDefaultNotePO.Text;
+                objSettingInfo.DateFormat = tbDateFormat.Text;
                 // int.Parse throws if the stock combo has no value or a non-numeric one; that
                 // aborts the rest of the save, including tax settings and the global refresh, and
                 // wizardCompleted stays false.
@@ -333,18 +333,6 @@ namespace ObveTra
                 objActivityLog.Add(ActivityLogRec);
                 #endregion
 
-                // Each option control saves its own value here, after the default settings are
-                // written and before the tax block runs.
-                cbISO8601.Save();
-                cbEnableOverPayment.Save();
-                cbEditPriceInDoc.Save();
-                cbAllowOverCredit.Save();
-                cbEmailAutoAttachPDF.Save();
-                cbEmailNoFirstFooter.Save();
-                cbAllowOverPaymentRefund.Save();
-                cbEnableBarcode.Save();
-                cbTaxExempt.Save();
-                cbCountryCode.Save();
 
                 #endregion
 
@@ -354,75 +342,75 @@ namespace ObveTra
                 // its text boxes still hold.
                 string tax1_Name = "";
                 decimal tax1_Per = 0;
-                if (hasTax1.Checked)
+                if (cbHasTax1.Checked)
                 {
-                    tax1_Name = txtTaxName1.Text;
-                    tax1_Per = new CommonFunction().GetDecimalPercentage(txtTaxPercent1.Text);
+                    tax1_Name = tbTaxName1.Text;
+                    tax1_Per = new CommonFunction().GetDecimalPercentage(tbTaxPercent1.Text);
                 }
 
                 string tax2_Name = "";
                 decimal tax2_Per = 0;
-                if (hasTax2.Checked)
+                if (cbHasTax2.Checked)
                 {
-                    tax2_Name = txtTaxName2.Text;
-                    tax2_Per = new CommonFunction().GetDecimalPercentage(txtTaxPercent2.Text);
+                    tax2_Name = tbTaxName2.Text;
+                    tax2_Per = new CommonFunction().GetDecimalPercentage(tbTaxPercent2.Text);
                 }
 
                 string tax3_Name = "";
                 decimal tax3_Per = 0;
-                if (hasTax3.Checked)
+                if (cbHasTax3.Checked)
                 {
-                    tax3_Name = txtTaxName3.Text;
-                    tax3_Per = new CommonFunction().GetDecimalPercentage(txtTaxPercent3.Text);
+                    tax3_Name = tbTaxName3.Text;
+                    tax3_Per = new CommonFunction().GetDecimalPercentage(tbTaxPercent3.Text);
                 }
 
                 string tax4_Name = "";
                 decimal tax4_Per = 0;
-                if (hasTax4.Checked)
+                if (cbHasTax4.Checked)
                 {
-                    tax4_Name = txtTaxName4.Text;
-                    tax4_Per = new CommonFunction().GetDecimalPercentage(txtTaxPercent4.Text);
+                    tax4_Name = tbTaxName4.Text;
+                    tax4_Per = new CommonFunction().GetDecimalPercentage(tbTaxPercent4.Text);
                 }
 
                 string tax5_Name = "";
                 decimal tax5_Per = 0;
-                if (hasTax5.Checked)
+                if (cbHasTax5.Checked)
                 {
-                    tax5_Name = txtTaxName5.Text;
-                    tax5_Per = new CommonFunction().GetDecimalPercentage(txtTaxPercent5.Text);
+                    tax5_Name = tbTaxName5.Text;
+                    tax5_Per = new CommonFunction().GetDecimalPercentage(tbTaxPercent5.Text);
                 }
 
-                objSettingInfo.HasTax0 = hasTax0.Checked;
+                objSettingInfo.HasTax0 = cbTax0.Checked;
 
-                objSettingInfo.HasTax1 = hasTax1.Checked;
+                objSettingInfo.HasTax1 = cbHasTax1.Checked;
                 objSettingInfo.TaxName1 = tax1_Name;
                 objSettingInfo.TaxPercent1 = tax1_Per;
 
-                objSettingInfo.HasTax2 = hasTax2.Checked;
+                objSettingInfo.HasTax2 = cbHasTax2.Checked;
                 objSettingInfo.TaxName2 = tax2_Name;
                 objSettingInfo.TaxPercent2 = tax2_Per;
 
-                objSettingInfo.HasTax3 = hasTax3.Checked;
+                objSettingInfo.HasTax3 = cbHasTax3.Checked;
                 objSettingInfo.TaxName3 = tax3_Name;
                 objSettingInfo.TaxPercent3 = tax3_Per;
 
-                objSettingInfo.HasTax4 = hasTax4.Checked;
+                objSettingInfo.HasTax4 = cbHasTax4.Checked;
                 objSettingInfo.TaxName4 = tax4_Name;
                 objSettingInfo.TaxPercent4 = tax4_Per;
 
-                objSettingInfo.HasTax5 = hasTax5.Checked;
+                objSettingInfo.HasTax5 = cbHasTax5.Checked;
                 objSettingInfo.TaxName5 = tax5_Name;
                 objSettingInfo.TaxPercent5 = tax5_Per;
 
-                objSettingInfo.DefaultTax = new CommonFunction().GetInteger(cbTax1.EditValue.ToString());
-                objSettingInfo.DefaultTax2 = new CommonFunction().GetInteger(cbTax2.EditValue.ToString());
+                objSettingInfo.DefaultTax = new CommonFunction().GetInteger(tbDefaultTaxSetting.EditValue.ToString());
+                objSettingInfo.DefaultTax2 = new CommonFunction().GetInteger(tbDefaultTaxSetting2.EditValue.ToString());
 
-                objSettingInfo.TaxationMethod = new CommonFunction().GetInteger(cbTaxation.EditValue.ToString());
-                objSettingInfo.TaxationFormula = new CommonFunction().GetInteger(cbTaxation2.EditValue.ToString());
+                objSettingInfo.TaxationMethod = new CommonFunction().GetInteger(cbTaxationMethod.EditValue.ToString());
+                objSettingInfo.TaxationFormula = new CommonFunction().GetInteger(cbTaxationFormula.EditValue.ToString());
 
                 objSettingInfo.DefaultTaxSetting = new CommonFunction().GetInteger(cbDefTaxSetting.EditValue.ToString());
                 // The total percentage is read whether or not any tax slot is enabled.
-                objSettingInfo.TaxPercentTotal = new CommonFunction().GetDecimalPercentage(txtTaxPercentTotal.Text);
+                objSettingInfo.TaxPercentTotal = new CommonFunction().GetDecimalPercentage(tbTaxPercentTotal.Text);
 
                 objSetting.UpdateTax(objSettingInfo, CompID);
 

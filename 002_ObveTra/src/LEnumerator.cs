@@ -2,7 +2,7 @@ namespace ObveTra
 {
     public static class LEnumerator
     {
-        public static string statAct = "statAct";
-        public static string statInact = "statInact";
+        public static string statAct = "1";
+        public static string statInact = "0";
     }
 }

@@ -7,6 +7,12 @@ namespace ObveTra
 	[Serializable()]
 	public sealed class Lookup
 	{
+		public enum LookupType
+		{
+			InventoryCategory = 2,
+			UnitOfMeasure = 5
+		}
+
 		public Lookup()
 		{
 		}
@@ -16,7 +22,7 @@ namespace ObveTra
 			string sQuery,sQuery2;
 			DbAdapter dbAdap;
 			SqlDataReader dr;
-			sQuery="Insert Into tblCommonLookup (LookupName,LookupTypeID,Value1,Value2,Status,CompanyID) values ("
+			sQuery="Insert Into tblCommonLookup (LookupName,LookupTypeID,Value1,Value2,Status,CompanyID,CreatedBy) values ("
 				+"'"+HandleStr.HandleSingleQuote(pInfo.LookupName)+"'"
 				+","+pInfo.LookupTypeID
 				+",'"+HandleStr.HandleSingleQuote(pInfo.Value1)+"'"
@@ -92,7 +98,7 @@ namespace ObveTra
 		}
 
 		public DataSet List(int pLookupTypeID, int pStatus) {
-			string sQuery="select LookupID,LookupName,Value1,Value2,ZeroIfEnglish(v5.LanCode) as LanCode,ZeroIfThai(v5.LanCode) as LanName "
+			string sQuery="select LookupID,LookupName,Value1,Value2,dbo.ZeroIfEnglish(v5.LanCode) as LanCode,dbo.ZeroIfThai(v5.LanCode) as LanName "
 				+" from tblCommonLookup l Left Outer Join VLanguage v5 on l.CompanyID=v5.companyID Where  "
 				+" LookupTypeID="+pLookupTypeID.ToString()
 				+" And l.CompanyID="+GlobalVariable.CompanyID.ToString();

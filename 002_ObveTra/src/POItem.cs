@@ -132,6 +132,17 @@ namespace ObveTra
 			return lo_POItemInfo;
 		}
 		
+		/// <summary>
+		/// Names List gives the code, description and unit columns (missing from the first
+		/// commit): the names the PO editor reads its lines by.
+		/// </summary>
+		private static class mUserSession
+		{
+			public static string pOItemCode = "Code";
+			public static string pOItemDescription = "Description";
+			public static string pOItemUnit = "Unit";
+		}
+
 		public DataSet List(int pPOID)
 		{
             string ls_itemCol   = mUserSession.pOItemCode.Replace(InvColumn.suffix, "").Replace("]", "]]");

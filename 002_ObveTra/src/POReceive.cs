@@ -15,13 +15,13 @@ namespace ObveTra
 		{
 			CommonFunction cf = new CommonFunction();
 			string date = cf.FormatDate(pInfo.Date);
-			string strSql = " INSERT INTO tbl_POReceive (POID, POItemID, POQuantity, QuantityReceived, Date, [DocumentNo], Remark, UserName) VALUES (" + pInfo.POID 
+			string strSql = " INSERT INTO tbl_POReceive (POID, POItemID, POQuantity, QuantityReceived, Date, [DocumentNo], Remark, UserName, UpdatedDate) VALUES (" + pInfo.POID 
 				+ "," + pInfo.POItemID + "," + cf.FormatNumber(pInfo.POQuantity) + "," + cf.FormatNumber(pInfo.QuantityReceived) 
-				+ ",'" + date + "','" + cf.HandleSingleQuote(pInfo.DocumentNo) + "','" + cf.HandleSingleQuote(pInfo.Remark) + "',N'" + cf.HandleSingleQuote(clsXInventory.g_gstrLoginName.ToString()) + "',GETDATE()" + ");";
+				+ ",'" + date + "','" + cf.HandleSingleQuote(pInfo.DocumentNo) + "','" + cf.HandleSingleQuote(pInfo.Remark) + "',N'" + cf.HandleSingleQuote(GlobalVariable.Username) + "',GETDATE()" + ");";
 			DbAdapter cDB = new DbAdapter();
 			cDB.ExecuteNonQuery(strSql);
 	
-			strSql = "SELECT @@IDENTITY";
+			strSql = "SELECT @@IDENTITY AS POReceiveID";
 			cDB = new DbAdapter();
 			System.Data.SqlClient.SqlDataReader dataReader = cDB.GetDataReader(strSql);
 			dataReader.Read();

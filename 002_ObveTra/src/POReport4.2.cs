@@ -1,8 +1,5 @@
 using System.Drawing.Printing;
 using DevExpress.XtraReports.UI;
-using A.K.B;
-using A.K.B.DAL;
-using LanleVan.Default.DataSets;
 
 namespace ObveTra
 {

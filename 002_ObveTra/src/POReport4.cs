@@ -3,7 +3,6 @@ using System.Drawing.Printing;
 using DevExpress.XtraReports.UI;
 
 using ObveTra.Business;
-using ObveTra.Business.LookUps;
 
 namespace ObveTra
 {

@@ -3,7 +3,6 @@ namespace ObveTra
     using DevExpress.Data;
     using DevExpress.Utils;
     using DevExpress.XtraPrinting;
-    using DevExpress.XtraPrintingLinks;
     using DevExpress.XtraReports.UI;
     using System.Drawing.Imaging;
     using System.Drawing.Printing;

@@ -24,13 +24,13 @@ namespace ObveTra
             string dueBy = function.FormatDateTime(pInfo.DueBy);
             string shippingDate = function.FormatDateTime(pInfo.ShippingDate);
 
-            string sql = "INSERT INTO quotation(code, premise_, currencycode, custid, billingcustid, shippingcustid, date, dueby, shippingdate, "
-                            + "shippingterms, currencyrate, paymenttermsid, paymentmethod, subtotal, discount, taxname1, totaltax1, "
+            string sql = "INSERT INTO quotation(code, currencycode, custid, billingcustid, shippingcustid, date, dueby, shippingdate, "
+                            + "shippingterms, orderno, paymenttermsid, paymentmethod, subtotal, discount, taxname1, totaltax1, "
                             + "taxname2, totaltax2, taxname3, totaltax3, taxname4, totaltax4, taxname5, totaltax5, "
-                            + "additionaldiscount, shipping, taxamount, total, totalquantity, orderno, totalinword, note, "
+                            + "additionaldiscount, shipping, taxamount, total, totalquantity, totalinword, note, "
                             + "salesid, colsld1, colsld2, colsld3, colsld4, colsld5, "
-                            + "isdelete, created, createdby, modified, modifiedby, isdraft, pricelevel, totaldeposit, "
-                            + "balance, remark) "
+                            + "premise_, isdraft, pricelevel, totaldeposit, "
+                            + "balance, createdby, remark) "
                             + "VALUES ('" + function.HandleSingleQuote(pInfo.Code)
                             + "', '" + function.HandleSingleQuote(pInfo.CurrencyCode)
                             + "', " + pInfo.CustomerID
@@ -189,7 +189,7 @@ namespace ObveTra
                             + " AND convert(datetime, convert(nvarchar(10), date, 103), 103) <= convert(datetime, '" + function.FormatDate(pDateTo) + "', 103)";
             }
 
-            string sql = "SELECT ROW_NUMBER() OVER (ORDER BY id) AS [row], * FROM quotation " + whereClause + ";";
+            string sql = "SELECT ROW_NUMBER() OVER (ORDER BY id) AS [row], id AS QuotationID, quotationtemplateid AS TemplateID, * FROM quotation " + whereClause + ";";
             DbAdapter adp = new DbAdapter();
             DataSet ds = adp.GetDataSet(sql);
             adp.Dispose();

@@ -2,7 +2,6 @@ namespace ObveTra {
     #region Using Libraries
 
     using System.Drawing.Printing;
-    using ObveTra.Business.Properties;
     using DevExpress.XtraReports.UI;
 
     #endregion

@@ -1,11 +1,7 @@
 using System;
 using System.Drawing;
-using DNBSoft.WinForms;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using ZalriNorEngine;
-using ValvivanEngine;
-using ZalriNor;
 namespace ObveTra
 {
     public partial class QuotationReport4 : DevExpress.XtraReports.UI.XtraReport

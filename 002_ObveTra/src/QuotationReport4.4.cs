@@ -11,7 +11,7 @@ namespace ObveTra {
             // configured format, so the printed value depends on the settings at print time rather
             // than the data source format.
             decimal val = myCommonFunction.GetDecimal(LabelCurrency.Text);
-            LabelCurrency.Text = val.ToString(set_app.StringInfo_CurrencyFormat);
+            LabelCurrency.Text = val.ToString(GlobalVariable.AmountFormat);
         }
         
         private void LabelQuantity_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e) {
@@ -19,7 +19,7 @@ namespace ObveTra {
             // using the quantity rounding format.
             DevExpress.XtraReports.UI.XRLabel LabelCurrency = ((DevExpress.XtraReports.UI.XRLabel)(sender));
             decimal val = myCommonFunction.GetDecimalQuantity(LabelCurrency.Text);
-            LabelCurrency.Text = val.ToString(set_app.StringInfo_QuantityRoundFormat);
+            LabelCurrency.Text = val.ToString(GlobalVariable.QtyFormat);
         }
     }
 }

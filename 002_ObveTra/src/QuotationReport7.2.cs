@@ -17,14 +17,14 @@ namespace ObveTra
 			decimal Value = myCommonFunction.GetDecimal(LabelTemp.Text);
 			// Overwrites the label's own text, so the printed label shows only the reformatted
 			// number.
-			LabelTemp.Text = Value.ToString(myConstantV.FormatCurrency);
+			LabelTemp.Text = Value.ToString(GlobalVariable.AmountFormat);
 		}
 
 		private void LabelQuantity_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
 		{
 			XRLabel LabelTemp = (XRLabel)sender;
 			decimal Value = myCommonFunction.GetDecimalQuantity(LabelTemp.Text);
-			LabelTemp.Text = Value.ToString(myConstantV.FormatQuantity);
+			LabelTemp.Text = Value.ToString(GlobalVariable.QtyFormat);
 		}
 	}
 }

@@ -863,7 +863,7 @@ namespace ObveTra
                 LoadExportType();
 
                 Company objCompany = new Company();
-                CompanyInfo objInfoCompany = objCompany.Get(clsGlobal.gintCompanyID);
+                CompanyInfo objInfoCompany = objCompany.Get(GlobalVariable.CompanyID);
                 Receive objReceive = new Receive();
                 DateTime ReceiveDate = System.DateTime.Now;
                 string ReceiveCode = "";
@@ -991,7 +991,7 @@ namespace ObveTra
                     CustomTemplateInfo objInfoCustomTemplate = objCustomTemplate.Get(intTemplateID);
                     // Specify the template file name							
                     XRpt1 = new DevExpress.XtraReports.UI.XtraReport();
-                    XRpt1.LoadLayout(clsGlobal.gStrSharePublicFolderPath + "\\CustomTemplates\\" + intTemplateID.ToString() + ".repx");
+                    XRpt1.LoadLayout(GlobalVariable.AppPath + "\\CustomTemplates\\" + intTemplateID.ToString() + ".repx");
                     XRpt1.PaperKind = clsCommon.GetPaperKind(objInfoCustomTemplate.PageSize);
                     if(objInfoCustomTemplate.PageSize == EmbeddedStrings.StringTable.GetString(132280))
                     {
@@ -1016,7 +1016,7 @@ namespace ObveTra
                 // control. A missing control is skipped without error.
                 if (CompanylogoRep != null)
                 {
-                    CompanylogoRep.ImageUrl = clsGlobal.gStrSharePublicFolderPath + "\\DownloadPhoto\\Support\\CompanyLogo_" + clsGlobal.gintCompanyID.ToString() + objInfoCompany.Extension;
+                    CompanylogoRep.ImageUrl = GlobalVariable.AppPath + "\\DownloadPhoto\\Support\\CompanyLogo_" + GlobalVariable.CompanyID.ToString() + objInfoCompany.Extension;
                 }
 
                 // When the itemized panel is hidden, the signature image is not set either,
@@ -1037,7 +1037,7 @@ namespace ObveTra
                     {
                         if (objInfoSetting.HasAuthorizedSignatureR == true)
                         {
-                            AuthorisedSignitureRep.ImageUrl = clsGlobal.gStrSharePublicFolderPath + "\\DownloadPhoto\\Support\\AuthoriSigatureR_" + clsGlobal.gintCompanyID.ToString() + EmbeddedStrings.StringTable.GetString(132347) + objInfoSetting.ExtensionR;
+                            AuthorisedSignitureRep.ImageUrl = GlobalVariable.AppPath + "\\DownloadPhoto\\Support\\AuthoriSigatureR_" + GlobalVariable.CompanyID.ToString() + EmbeddedStrings.StringTable.GetString(132347) + objInfoSetting.ExtensionR;
                         }
                     }
                 }
@@ -1046,7 +1046,7 @@ namespace ObveTra
                 DevExpress.XtraReports.UI.XRLabel xrLblReceiptDate = (DevExpress.XtraReports.UI.XRLabel) XRpt1.FindControl("xrLabel6", false);
                 if (xrLblReceiptDate != null)
                 {
-                    xrLblReceiptDate.Text = ReceiveDate.ToString(clsGlobal.gstrShortDateFormatShowTime);
+                    xrLblReceiptDate.Text = ReceiveDate.ToString(GlobalVariable.DateTimeFormat);
                 }
 
                 // Language Filter Code Begin
@@ -1055,7 +1055,7 @@ namespace ObveTra
 				// The culture comes only from the stored language setting; the value read from
 				// CurrentCulture just before is replaced. CreateSpecificCulture throws on an
 				// unknown name, and that ends the whole load in the catch.
-				culture = System.Globalization.CultureInfo.CreateSpecificCulture(clsGlobal.gStrResourceLanguage);
+				culture = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
 				// To refer to the file
 				System.Resources.ResourceManager rm = new ResourceManager("ObveTra.Language",System.Reflection.Assembly.GetExecutingAssembly()); 
 
@@ -1295,7 +1295,7 @@ namespace ObveTra
                 // log entry.
                 if (this.ToEmailDirectly == false)
                 {
-                    if (clsGlobal.gblnautoopenpreview == 1)
+                    if (GlobalVariable.PrintMode == 1)
                     {
                         XRpt1.CreateDocument();
                         // The designer creates the form disabled. It is enabled only after the
@@ -1351,7 +1351,7 @@ namespace ObveTra
             {
                 string returncontents = "";
                 Company objCompany = new Company();
-                CompanyInfo objInfoCurrentCompany = objCompany.Get(clsGlobal.gintCompanyID);
+                CompanyInfo objInfoCurrentCompany = objCompany.Get(GlobalVariable.CompanyID);
 
                 // Tags are replaced one after another with plain string Replace. A shorter tag
                 // that is the prefix of a longer one would be replaced inside it, so
@@ -1404,15 +1404,15 @@ namespace ObveTra
                 LookupInfo objInfoLookup = objLookup.Get(objInfoInvoice.PaymentTermsID);
                 //Receive profile tag
                 returncontents = returncontents.Replace(EmbeddedStrings.StringTable.GetString(23167), strReceiveCode);
-                returncontents = returncontents.Replace("@ReceiveDate", ReceiveDate.ToString(clsGlobal.gstrShortDateFormatShowTime));
-                returncontents = returncontents.Replace("@ReceiveAmount", ReceiveAmount.ToString(clsGlobal.gstrTotalAmountFormat));
+                returncontents = returncontents.Replace("@ReceiveDate", ReceiveDate.ToString(GlobalVariable.DateTimeFormat));
+                returncontents = returncontents.Replace("@ReceiveAmount", ReceiveAmount.ToString(GlobalVariable.AmountFormat));
 
                 //Invoice profile tag
                 returncontents = returncontents.Replace("@InvoiceCode", objInfoInvoice.Code);
-                returncontents = returncontents.Replace("@InvoiceDate", objInfoInvoice.Date.ToString(clsGlobal.gstrShortDateFormatShowTime));
-                returncontents = returncontents.Replace("@InvoiceDueByDate", objInfoInvoice.DueBy.ToString(clsGlobal.gstrShortDateFormatShowTime));
+                returncontents = returncontents.Replace("@InvoiceDate", objInfoInvoice.Date.ToString(GlobalVariable.DateTimeFormat));
+                returncontents = returncontents.Replace("@InvoiceDueByDate", objInfoInvoice.DueBy.ToString(GlobalVariable.DateTimeFormat));
                 returncontents = returncontents.Replace("@InvoiceCurrencyCode", objInfoInvoice.CurrencyCode);
-                returncontents = returncontents.Replace("@InvoiceTotal", objInfoInvoice.Total.ToString(clsGlobal.gstrTotalAmountFormat));
+                returncontents = returncontents.Replace("@InvoiceTotal", objInfoInvoice.Total.ToString(GlobalVariable.AmountFormat));
                 //To get the Sales staff and Invoice Payment Term from table
                 returncontents = returncontents.Replace("@InvoiceSales", objInfoSales.SalesName);
                 returncontents = returncontents.Replace("@InvoicePaymentTerm", objInfoLookup.LookupName);
@@ -1480,7 +1480,7 @@ namespace ObveTra
 		{
 			try
 			{
-				string exportfolder = clsGlobal.gStrSharePublicFolderPath + EmbeddedStrings.StringTable.GetString(132916);
+				string exportfolder = GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(132916);
 
 				// The fax PDF path is built from the receive ID alone. A later fax of the same
 				// receipt overwrites the earlier file.
@@ -1573,7 +1573,7 @@ namespace ObveTra
 			{
                 //Declaring and initializing variables
                 string strExportType = clsCommon.GetExportType(barEditItem1.EditValue.ToString());
-                string strpath = clsGlobal.gStrSharePublicFolderPath + EmbeddedStrings.StringTable.GetString(133021);
+                string strpath = GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(133021);
 				// The attachment name is the document name plus a separator and an extension. Any
 				// earlier file with that name is deleted first, so every email gets a fresh
 				// export.
@@ -1621,7 +1621,7 @@ namespace ObveTra
                 EmailTemplate objEmailTemplate = new EmailTemplate();
                 EmailTemplateInfo objInfoEmailTemplate = objEmailTemplate.Get("REC");
                 Company objCompany = new Company();
-                CompanyInfo objInfoCompany = objCompany.Get(clsGlobal.gintCompanyID);
+                CompanyInfo objInfoCompany = objCompany.Get(GlobalVariable.CompanyID);
                 Invoice objInvoiceForRec = new Invoice();
                 InvoiceInfo objInfoInvoiceForRec = objInvoiceForRec.Get(InvoiceID);
                 string strReceiveCode = "";
@@ -1641,26 +1641,26 @@ namespace ObveTra
 
                 EmailServer objEmailServer = new EmailServer();
                 EmailServerInfo objInfoEmailServer = objEmailServer.Get();
-                // Server type 1 sends at once through clsSMTP without showing a form. Every other
+                // Server type 1 sends at once through the mail client without showing a form. Every other
                 // type opens the email form already filled with the template and server settings.
                 if (objInfoEmailServer.Type == 1)
                 {
-                    clsSMTP smtp = new clsSMTP();
+                    EmailWindows smtp = new EmailWindows();
                     // strExportFile is never empty at this point, so an attachment is always
                     // added, even when the export switch wrote nothing.
                     if (strExportFile != "")
                     {
-                        smtp.addAttachmentFile(strExportFile);
+                        smtp.AddAttachments(strExportFile);
                     }
                     if (strTo != "")
                     {
-                        bool blnToAdded = smtp.addSMTPRecipient(strTo);
+                        bool blnToAdded = smtp.SetRecipients(strTo);
                     }
                     if (strCC != "")
                     {
-                        bool blnCCAdded = smtp.addCCRecipient(strCC);
+                        bool blnCCAdded = smtp.SetCCRecipients(strCC);
                     }
-                    smtp.sendMail(strSubject, strContent);
+                    smtp.SendMessage(strSubject, strContent);
                 }
                 else
                 {

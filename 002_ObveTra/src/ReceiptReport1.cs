@@ -1,4 +1,3 @@
-using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraReports;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;

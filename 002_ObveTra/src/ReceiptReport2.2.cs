@@ -14,7 +14,7 @@ namespace ObveTra {
 		/// Cross-band controls and the row-number summary refer to objects made here, so those
 		/// objects must exist before they are referenced.
 		/// </summary>
-		private void c5db04e8836bdeaebc9883d485e7419f1() {
+		private void InitializeComponent() {
 			// Summary object for the row-number label in the detail rows. It is configured and
 			// assigned near the end of that label's setup.
 			DevExpress.XtraReports.UI.XRSummary e = new DevExpress.XtraReports.UI.XRSummary();

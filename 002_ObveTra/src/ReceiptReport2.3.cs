@@ -11,7 +11,7 @@ namespace ObveTra
         /// Runs before each bound label prints, so Text holds the raw field value here and is
         /// replaced by the formatted value that prints.
         /// </summary>
-        private void FormatAmount_BeforePrint(object sender, PrintEventArgs e)
+        private void total_BeforePrint(object sender, PrintEventArgs e)
         {
             // The cast throws unless this handler is attached only to XRLabel controls.
             XRLabel label = (XRLabel)sender;

@@ -6,6 +6,11 @@ namespace ObveTra
 	[Serializable()]
 	public sealed class RefCode
 	{
+		public enum RefCodeTypes
+		{
+			INVENTORY_CODE = 7
+		}
+
 		public RefCode()
 		{
 		}
@@ -13,7 +18,7 @@ namespace ObveTra
 		public void Add(RefCodeInfo pInfo, int pCompanyID)
 		{
 			CommonFunction oCF = new CommonFunction();
-			string strSQL = @"EXEC uspRefCode_Insert • @RefCodeID=" + pInfo.RefCodeID + 
+			string strSQL = @"EXEC uspRefCode_Insert @RefCodeID=" + pInfo.RefCodeID + 
 				@", @ModuleName='" + oCF.HandleSingleQuote(pInfo.ModuleName) + 
 				@"', @HasPrefix=" + (pInfo.HasPrefix == true ? 1 : 0) + 
 				@", @Prefix='" + oCF.HandleSingleQuote(pInfo.Prefix) + 
@@ -33,7 +38,7 @@ namespace ObveTra
 			#region "Gen Ref Code"
 			CommonFunction oCF = new CommonFunction();
 
-			string strSQL = @"EXEC uspRefCode_Get • @RefCodeID=" + pRefCodeID + @", @CompanyID=" + GlobalVariable.CompanyID;
+			string strSQL = @"EXEC uspRefCode_Get @RefCodeID=" + pRefCodeID + @", @CompanyID=" + GlobalVariable.CompanyID;
 			DbAdapter oDB = new DbAdapter();
 			SqlDataReader oReader = oDB.GetDataReader(strSQL);
 			oReader.Read();
@@ -106,7 +111,7 @@ namespace ObveTra
 			#region "Gen Ref Code"
 			CommonFunction oCF = new CommonFunction();
 
-			string strSQL = "EXEC uspRefCode_Get • @RefCodeID=" + pRefCodeID + @", @CompanyID=" + GlobalVariable.CompanyID;
+			string strSQL = "EXEC uspRefCode_Get @RefCodeID=" + pRefCodeID + @", @CompanyID=" + GlobalVariable.CompanyID;
 			DbAdapter oDB = new DbAdapter();
 			SqlDataReader oReader = oDB.GetDataReader(strSQL);
 			oReader.Read();
@@ -162,7 +167,7 @@ namespace ObveTra
 		{
 			CommonFunction oCF = new CommonFunction();
 
-			string strSQL = "EXEC uspRefCode_Get • @RefCodeID=" + pRefCodeID + @", @CompanyID=" + GlobalVariable.CompanyID;
+			string strSQL = "EXEC uspRefCode_Get @RefCodeID=" + pRefCodeID + @", @CompanyID=" + GlobalVariable.CompanyID;
 
 			DbAdapter oDB = new DbAdapter();
 			SqlDataReader oReader = oDB.GetDataReader(strSQL);
@@ -197,7 +202,7 @@ namespace ObveTra
 		{
 			CommonFunction oCF = new CommonFunction();
 
-			string strSQL = @"EXEC uspRefCode_Update • @Status=" + (pInfo.Status == true ? 1 : 0) +
+			string strSQL = @"EXEC uspRefCode_Update @Status=" + (pInfo.Status == true ? 1 : 0) +
 				@", @HasPrefix=" + (pInfo.HasPrefix == true ? 1 : 0) +
 				@", @Prefix='" + oCF.HandleSingleQuote(pInfo.Prefix) +
 				@"', @HasYear=" + (pInfo.HasYear == true ? 1 : 0) +

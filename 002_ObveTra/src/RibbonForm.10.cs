@@ -27,7 +27,7 @@ namespace ObveTra
                 // Dispatches on the Name of the MDI child behind the selected page, so each case
                 // string must match the form's Name exactly; an unmatched name falls through and
                 // does nothing.
-                switch (rpcInboxMenu.SelectedPage.MdiChild.Name)
+                switch (xtraTabbedMdiManager1.SelectedPage.MdiChild.Name)
                 {
                     case "fQuotation":
                         // Focus is moved to a dummy button first so any pending grid edit or
@@ -58,7 +58,7 @@ namespace ObveTra
                         }
                         else
                         {
-                            deleteInvoiceList(invoiceList, fInvoice.CodeList);
+                            DeleteInvoices(invoiceList, fInvoice.CodeList);
                         }
                         break;
                     case "fInvoiceDetail":
@@ -69,116 +69,116 @@ namespace ObveTra
                         string deliveryNoteList = fDeliveryNote.DeliveryNoteIDList;
                         if (deliveryNoteList == "")
                         {
-                            deleteDeliveryNote(fDeliveryNote.DeliveryNoteID, fDeliveryNote.Code);
+                            DeleteDeliveryNotes(fDeliveryNote.DeliveryNoteID, fDeliveryNote.Code);
                         }
                         else
                         {
-                            deleteDeliveryNoteList(deliveryNoteList, fDeliveryNote.CodeList);
+                            DeleteDeliveryNotes(deliveryNoteList, fDeliveryNote.CodeList);
                         }
                         break;
                     case "fDeliveryNoteDetail":
-                        deleteDeliveryNote(fDeliveryNoteDetail.DeliveryNoteID, fDeliveryNoteDetail.Code);
+                        DeleteDeliveryNotes(fDeliveryNoteDetail.DeliveryNoteID, fDeliveryNoteDetail.Code);
                         break;
                     case "fCreditNote":
                         fCreditNote.btnDummyFocus.Focus();
                         string creditNoteList = fCreditNote.CreditNoteIDList;
                         if (creditNoteList == "")
                         {
-                            deleteCreditNote(fCreditNote.CreditNoteID, fCreditNote.Code);
+                            DeleteCreditNotes(fCreditNote.CreditNoteID, fCreditNote.Code);
                         }
                         else
                         {
-                            deleteCreditNoteList(creditNoteList, fCreditNote.CodeList);
+                            DeleteCreditNotes(creditNoteList, fCreditNote.CodeList);
                         }
                         break;
                     case "fCreditNoteDetail":
-                        deleteCreditNote(fCreditNoteDetail.CreditNoteID, fCreditNoteDetail.Code);
+                        DeleteCreditNotes(fCreditNoteDetail.CreditNoteID, fCreditNoteDetail.Code);
                         break;
-                    case "fPurchaseOrder":
-                        fPurchaseOrder.btnDummyFocus.Focus();
-                        string poList = fPurchaseOrder.POIDList;
+                    case "fPO":
+                        fPO.btnDummyFocus.Focus();
+                        string poList = fPO.POIDList;
                         if (poList == "")
                         {
-                            deletePurchaseOrder(fPurchaseOrder.POID, fPurchaseOrder.Code);
+                            DeletePO(fPO.POID, fPO.Code);
                         }
                         else
                         {
-                            deletePurchaseOrderList(poList, fPurchaseOrder.CodeList);
+                            DeleteMultiplePO(poList, fPO.CodeList);
                         }
                         break;
-                    case "fPurchaseOrderDetail":
-                        deletePurchaseOrder(fPurchaseOrderDetail.POID, fPurchaseOrderDetail.Code);
+                    case "fPODetail":
+                        DeletePO(fPODetail.POID, fPODetail.Code);
                         break;
                     case "fCustomer":
                         fCustomer.btnDummyFocus.Focus();
                         string customerIDList = fCustomer.CustomerIDList;
                         if (customerIDList == "")
                         {
-                            deleteCustomer(fCustomer.CustomerID, fCustomer.CustomerName);
+                            DeleteCustomer(fCustomer.CustomerID, fCustomer.CustomerName);
                         }
                         else
                         {
-                            deleteCustomerList(customerIDList, fCustomer.CustomerNameList);
+                            DeleteMultipleCustomer(customerIDList, fCustomer.CustomerNameList);
                         }
                         break;
                     case "fCustomerDetail":
-                        deleteCustomer(fCustomerDetail.CustomerID, fCustomerDetail.CustomerName);
+                        DeleteCustomer(fCustomerDetail.CustomerID, fCustomerDetail.CustomerName);
                         break;
                     case "fVendor":
                         fVendor.btnDummyFocus.Focus();
                         string vendorIDList = fVendor.VendorIDList;
                         if (vendorIDList == "")
                         {
-                            deleteVendor(fVendor.VendorID, fVendor.VendorName);
+                            DeleteVendor(fVendor.VendorID, fVendor.VendorName);
                         }
                         else
                         {
-                            deleteVendorList(vendorIDList, fVendor.VendorNameList);
+                            DeleteRibbonVendorBtnClick(vendorIDList, fVendor.VendorNameList);
                         }
                         break;
                     case "fVendorDetail":
-                        deleteVendor(fVendorDetail.VendorID, fVendorDetail.VendorName);
+                        DeleteVendor(fVendorDetail.VendorID, fVendorDetail.VendorName);
                         break;
                     case "fSales":
                         fSales.btnDummyFocus.Focus();
                         string salesIDList = fSales.SalesIDList;
                         if (salesIDList == "")
                         {
-                            deleteSales(fSales.SalesID, fSales.SalesName);
+                            DeleteRibbonSalesBtnClick(fSales.SalesID, fSales.SalesName);
                         }
                         else
                         {
-                            deleteSalesList(salesIDList, fSales.SalesNameList);
+                            DeleteRibbonSaleBtnClick(salesIDList, fSales.SalesNameList);
                         }
                         break;
                     case "fSalesDetail":
-                        deleteSales(fSalesDetail.SalesID, fSalesDetail.SalesName);
+                        DeleteRibbonSalesBtnClick(fSalesDetail.SalesID, fSalesDetail.SalesName);
                         break;
                     case "fInventory":
                         fInventory.btnDummyFocus.Focus();
                         string inventoryIDList = fInventory.InventoryIDList;
                         if (inventoryIDList == "")
                         {
-                            deleteInventory(fInventory.InventoryID, fInventory.InventoryName);
+                            DeleteRibbonInventoryBtnClick(fInventory.InventoryID, fInventory.InventoryName);
                         }
                         else
                         {
-                            deleteInventoryList(inventoryIDList, fInventory.InventoryNameList);
+                            DeleteRibbonInventorybtnClick(inventoryIDList, fInventory.InventoryNameList);
                         }
                         break;
                     case "fInventoryDetail":
-                        deleteInventory(fInventoryDetail.InventoryID, fInventoryDetail.InventoryName);
+                        DeleteRibbonInventoryBtnClick(fInventoryDetail.InventoryID, fInventoryDetail.InventoryName);
                         break;
                     case "fAttachment":
                         fAttachment.btnDummyFocus.Focus();
                         string attachList = fAttachment.AttachmentIDList;
                         if (attachList == "")
                         {
-                            deleteAttachment(fAttachment.AttachmentID, fAttachment.FileName);
+                            DeleteRibbonAttachmentBtnClick(fAttachment.AttachmentID, fAttachment.FileName);
                         }
                         else
                         {
-                            deleteAttachmentList(attachList, fAttachment.FileNameList);
+                            DeleteAttachment(attachList, fAttachment.FileNameList);
                         }
                         break;
                     case "fCompany":
@@ -186,29 +186,29 @@ namespace ObveTra
                         string companyList = fCompany.CompanyIDList;
                         if (companyList == "")
                         {
-                            deleteCompany(fCompany.CompanyID, fCompany.CompanyName);
+                            DeleteCompany(fCompany.CompanyID, fCompany.CompanyName);
                         }
                         else
                         {
-                            deleteCompanyList(companyList, fCompany.CompanyNameList);
+                            DeleteCompany(companyList, fCompany.CompanyNameList);
                         }
                         break;
                     case "fCompanyDetail":
-                        deleteCompany(fCompanyDetail.CompanyID, fCompanyDetail.CompanyName);
+                        DeleteCompany(fCompanyDetail.CompanyID, fCompanyDetail.CompanyName);
                         break;
-                    case "fCustomTemplate":
-                        deleteCustomTemplate(fCustomTemplate.CustomTemplateID, fCustomTemplate.TemplateName, fCustomTemplate.FilePath);
+                    case "fTemplateManage":
+                        DeleteTemplate(fTemplateManage.CustomTemplateID, fTemplateManage.TemplateName, fTemplateManage.FilePath);
                         break;
                     case "fLookup":
                         fLookup.btnDummyFocus.Focus();
                         string lookupIDList = fLookup.LookupIDList;
                         if (lookupIDList == "")
                         {
-                            deleteLookup(fLookup.LookupID, fLookup.LookupName, fLookup.LookupTypeID);
+                            DeleteLookup(fLookup.LookupID, fLookup.LookupName, fLookup.LookupTypeID);
                         }
                         else
                         {
-                            deleteLookupList(lookupIDList, fLookup.LookupNameList, fLookup.LookupTypeID);
+                            DeleteLookup(lookupIDList, fLookup.LookupNameList, fLookup.LookupTypeID);
                         }
                         // Lookup values may feed other open forms, so they are refreshed after the
                         // delete regardless of whether one or many were removed.
@@ -219,11 +219,11 @@ namespace ObveTra
                         string userGroupIDList = fUserGroup.UserGroupIDList;
                         if (userGroupIDList == "")
                         {
-                            deleteUserGroup(fUserGroup.UserGroupID, fUserGroup.UserGroupName);
+                            DeleteUserGroup(fUserGroup.UserGroupID, fUserGroup.UserGroupName);
                         }
                         else
                         {
-                            deleteUserGroupList(userGroupIDList, fUserGroup.UserGroupNameList);
+                            DeleteUserGroup(userGroupIDList, fUserGroup.UserGroupNameList);
                         }
                         RefreshChildFormAfterSaveUserGroup();
                         break;
@@ -232,11 +232,11 @@ namespace ObveTra
                         string userIDList = fUser.UserIDList;
                         if (userIDList == "")
                         {
-                            deleteUser(fUser.UserID, fUser.LoginID);
+                            delete(fUser.UserID, fUser.LoginID);
                         }
                         else
                         {
-                            deleteUserList(userIDList, fUser.LoginIDList);
+                            delete(userIDList, fUser.LoginIDList);
                         }
                         RefreshChildFormAfterSaveUser();
                         break;

@@ -178,11 +178,11 @@ namespace ObveTra
                         Transaction DeleteTransaction = new Transaction();
                         TransactionInfo Transactioninfo = new TransactionInfo();
                         DeliveryNoteItem Item = new DeliveryNoteItem();
-                        DataTable ItemList = Item.List(ID).Tables[0];
+                        DataTable ItemList = Item.ListByDeliveryNote(ID).Tables[0];
 
                         foreach (DataRow RowIn in ItemList.Rows)
                         {
-                            Transactioninfo.ID = fCommon.GetInteger(RowIn["ID"].ToString());
+                            Transactioninfo.ID = fCommon.GetInteger(RowIn["DeliveryNoteItemID"].ToString());
                             Transactioninfo.ModuleName = "DELIVERYNOTE";
                             Transactioninfo.InventoryID = fCommon.GetInteger(RowIn["InventoryID"].ToString());
                             DeleteTransaction.Delete(Transactioninfo);
@@ -282,11 +282,11 @@ namespace ObveTra
                             Transaction DeleteTransaction = new Transaction();
                             TransactionInfo Transactioninfo = new TransactionInfo();
                             DeliveryNoteItem Item = new DeliveryNoteItem();
-                            DataTable ItemList = Item.List(intID).Tables[0];
+                            DataTable ItemList = Item.ListByDeliveryNote(intID).Tables[0];
 
                             foreach (DataRow RowIn in ItemList.Rows)
                             {
-                                Transactioninfo.ID = fCommon.GetInteger(RowIn["ID"].ToString());
+                                Transactioninfo.ID = fCommon.GetInteger(RowIn["DeliveryNoteItemID"].ToString());
                                 Transactioninfo.ModuleName = "DELIVERYNOTE";
                                 Transactioninfo.InventoryID = fCommon.GetInteger(RowIn["InventoryID"].ToString());
                                 DeleteTransaction.Delete(Transactioninfo);

@@ -3,6 +3,7 @@ using System.Linq;
 using System.Web;
 using System.Windows.Forms;
 using System.Web.Services;
+using oActivity = ObveTra.Global.ActivityType;
 
 namespace ObveTra
 {

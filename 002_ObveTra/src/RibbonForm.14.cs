@@ -167,14 +167,14 @@ namespace ObveTra
                     case "fQuotation":
                         // Focus moves to the list form's dummy button before the ID list is read.
                         // Keep this order on every list case below.
-                        quotation.btnDummyFocus.Focus(); 
-                        string quotationIDs = quotation.QuotationIDList;
+                        fQuotation.btnDummyFocus.Focus(); 
+                        string quotationIDs = fQuotation.QuotationIDList;
                        
                         // An empty ID list means there is no multi-selection, so the current row
                         // is copied.
                         if (quotationIDs == "")
                         {
-                            copyQuotation(quotation.QuotationID);
+                            copyQuotation(fQuotation.QuotationID);
                         }
                         else
                         {
@@ -190,15 +190,15 @@ namespace ObveTra
                         }
                         break;
                     case "fQuotationDetail":
-                        copyQuotation(quotationDetail.QuotationID);
+                        copyQuotation(fQuotationDetail.QuotationID);
                         break;
                     case "fInvoice":
-                        this.invoice.btnDummyFocus.Focus();
-                        string invoiceIDs = this.invoice.InvoiceIDList;
+                        this.fInvoice.btnDummyFocus.Focus();
+                        string invoiceIDs = this.fInvoice.InvoiceIDList;
                         
                         if (invoiceIDs == "")
                         {                           
-                            int invoiceID = this.invoice.InvoiceID;
+                            int invoiceID = this.fInvoice.InvoiceID;
                             copyInvoice(invoiceID);
                         }
                         else
@@ -214,15 +214,15 @@ namespace ObveTra
                         }
                         break;
                     case "fInvoiceDetail":
-                        copyInvoice(this.invoiceDetail.InvoiceID);
+                        copyInvoice(this.fInvoiceDetail.InvoiceID);
                         break;
                     case "fDeliveryNote":
-                        this.deliveryNote.btnDummyFocus.Focus();
-                        string deliveryNoteIDs = this.deliveryNote.DeliveryNoteIDList;
+                        this.fDeliveryNote.btnDummyFocus.Focus();
+                        string deliveryNoteIDs = this.fDeliveryNote.DeliveryNoteIDList;
 
                         if (deliveryNoteIDs == "")
                         {
-                            int deliveryNoteID = this.deliveryNote.DeliveryNoteID;
+                            int deliveryNoteID = this.fDeliveryNote.DeliveryNoteID;
                             copyDeliveryNote(deliveryNoteID);
                         }
                         else
@@ -238,15 +238,15 @@ namespace ObveTra
                         }
                         break;
                     case "fDeliveryNoteDetail":
-                        copyDeliveryNote(this.deliveryNoteDetail.DeliveryNoteID);
+                        copyDeliveryNote(this.fDeliveryNoteDetail.DeliveryNoteID);
                         break;
                     case "fCreditNote":
-                        this.creditNote.btnDummyFocus.Focus();
-                        string creditNoteIDs = this.creditNote.CreditNoteIDList;
+                        this.fCreditNote.btnDummyFocus.Focus();
+                        string creditNoteIDs = this.fCreditNote.CreditNoteIDList;
 
                         if (creditNoteIDs == "")
                         {
-                            int creditNoteID = this.creditNote.CreditNoteID;
+                            int creditNoteID = this.fCreditNote.CreditNoteID;
                             copyCreditNote(creditNoteID);
                         }
                         else
@@ -262,15 +262,15 @@ namespace ObveTra
                         }
                         break;
                     case "fCreditNoteDetail":
-                        copyCreditNote(this.creditNoteDetail.CreditNoteID);
+                        copyCreditNote(this.fCreditNoteDetail.CreditNoteID);
                         break;
                     case "fPO":
-                        this.po.btnDummyFocus.Focus();
-                        string poIDs = this.po.POIDList;
+                        this.fPO.btnDummyFocus.Focus();
+                        string poIDs = this.fPO.POIDList;
 
                         if (poIDs == "")
                         {
-                            copyPO(this.po.POID);
+                            copyPO(this.fPO.POID);
                         }
                         else
                         {
@@ -285,15 +285,15 @@ namespace ObveTra
                         }
                         break;
                     case "fPODetail":
-                        copyPO(this.poDetail.POID);
+                        copyPO(this.fPODetail.POID);
                         break;
                     case "fInventory":
-                        this.inventory.btnDummyFocus.Focus();
-                        string inventoryIDs = this.inventory.InventoryIDList;
+                        this.fInventory.btnDummyFocus.Focus();
+                        string inventoryIDs = this.fInventory.InventoryIDList;
 
                         if (inventoryIDs == "")
                         {
-                            int inventoryID = this.inventory.InventoryID;
+                            int inventoryID = this.fInventory.InventoryID;
                             copyInventory(inventoryID);
                         }
                         else
@@ -309,15 +309,15 @@ namespace ObveTra
                         }
                         break;
                     case "fInventoryDetail":
-                        copyInventory(this.inventoryDetail.InventoryID);
+                        copyInventory(this.fInventoryDetail.InventoryID);
                         break;
                     case "fCompany":
-                        this.company.btnDummyFocus.Focus();
-                        string companyIDs = this.company.CompanyIDList;
+                        this.fCompany.btnDummyFocus.Focus();
+                        string companyIDs = this.fCompany.CompanyIDList;
 
                         if (companyIDs == "")
                         {
-                            int companyID = this.company.CompanyID;
+                            int companyID = this.fCompany.CompanyID;
                             copyCompany(companyID);
                         }
                         else
@@ -333,7 +333,7 @@ namespace ObveTra
                         }
                         break;
                     case "fCompanyDetail":
-                        copyCompany(this.companyDetail.CompanyID);
+                        copyCompany(this.fCompanyDetail.CompanyID);
                         break;
                     default:
                         break;
@@ -500,17 +500,17 @@ namespace ObveTra
                 switch (xtraTabbedMdiManager1.SelectedPage.MdiChild.Name)
                 {
                     case "fInvoice":
-                        invoice.btnDummyFocus.Focus();
-                        string invoiceIDs = invoice.InvoiceIDList;
-                        string invoiceCodes = invoice.CodeList;
-                        string invoiceCustomerNames = invoice.CustomerNameList;
+                        fInvoice.btnDummyFocus.Focus();
+                        string invoiceIDs = fInvoice.InvoiceIDList;
+                        string invoiceCodes = fInvoice.CodeList;
+                        string invoiceCustomerNames = fInvoice.CustomerNameList;
 
                         // Empty list: the current invoice is used. One id with no comma: it is
                         // passed as a single id. Several ids: 0 is passed with the id, code and
                         // customer-name lists.
                         if (invoiceIDs == "")
                         {
-                            deleteReceive(this.invoice.InvoiceID, "", "","");
+                            deleteReceive(this.fInvoice.InvoiceID, "", "","");
                         }
                         else if (invoiceIDs.IndexOf(',') == -1)
                         {
@@ -526,7 +526,7 @@ namespace ObveTra
                         }
                         break;
                     case "fInvoiceDetail":
-                        deleteReceive(this.invoiceDetail.InvoiceID, "", "","");
+                        deleteReceive(this.fInvoiceDetail.InvoiceID, "", "","");
                         break;
                     default:
                         break;

@@ -6,7 +6,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraBars;
 using DevExpress.XtraPrinting.Links;
-using ObveTra.Inventory;
 
 namespace ObveTra
 {
@@ -23,10 +22,10 @@ namespace ObveTra
                 switch (xtraTabbedMdiManager1.SelectedPage.MdiChild.Name)
                 {
                     case "fPO":
-                        AddAdjustment(POForm.POID);
+                        AddAdjustment(fPO.POID);
                         break;
                     case "fPODetail":
-                        AddAdjustment(PODetailForm.POID);
+                        AddAdjustment(fPODetail.POID);
                         break;
                 }
             }
@@ -88,13 +87,13 @@ namespace ObveTra
                 {
                     case "fInventory":
                         // add or remove one or many inventory
-                        InventoryForm.btnDummyFocus.Focus();
-                        string InventoryIDList = InventoryForm.InventoryIDList;
+                        fInventory.btnDummyFocus.Focus();
+                        string InventoryIDList = fInventory.InventoryIDList;
                         // An empty list means no multi-selection, so only the current InventoryID
                         // is adjusted.
                         if (InventoryIDList == "")
                         {
-                            AddAdjustment2(InventoryForm.InventoryID);
+                            AddAdjustment2(fInventory.InventoryID);
                         }
                         else
                         {
@@ -110,7 +109,7 @@ namespace ObveTra
                         }
                         break;
                     case "fInventoryDetail":
-                        AddAdjustment2(InventoryDetailForm.InventoryID);
+                        AddAdjustment2(fInventoryDetail.InventoryID);
                         break;
                 }
             }
@@ -175,7 +174,7 @@ namespace ObveTra
                             fImportFromExcel frm = new fImportFromExcel();
                             frm.Module = "Inventory";
                             var diagresult = frm.ShowDialog();
-                            InventoryForm.BindData();
+                            fInventory.BindData();
                         }
                         break;
                     case "fCustomer":
@@ -183,7 +182,7 @@ namespace ObveTra
                             fImportFromExcel frm = new fImportFromExcel();
                             frm.Module = "Customer";
                             var diagresult = frm.ShowDialog();
-                            CustomerForm.BindData();
+                            fCustomer.BindData();
                         }
                         break;
                     case "fVendor":
@@ -191,7 +190,7 @@ namespace ObveTra
                             fImportFromExcel frm = new fImportFromExcel();
                             frm.Module = "Vendor";
                             var diagresult = frm.ShowDialog();
-                            VendorForm.BindData();
+                            fVendor.BindData();
                         }
                         break;
                     case "fSales":
@@ -199,7 +198,7 @@ namespace ObveTra
                             fImportFromExcel frm = new fImportFromExcel();
                             frm.Module = "Sales";
                             var diagresult = frm.ShowDialog();
-                            SalesForm.BindData();
+                            fSales.BindData();
                         }
                         break;
                 }
@@ -220,48 +219,48 @@ namespace ObveTra
                 switch (xtraTabbedMdiManager1.SelectedPage.MdiChild.Name)//lay ten form cu the FormName
                 {
                     case "fQuotation":
-                        QuotationForm.btnDummyFocus.Focus();//set focus to dummy
-                        QuotationForm.ExportToExcel(item.Tag.ToString());
+                        fQuotation.btnDummyFocus.Focus();//set focus to dummy
+                        fQuotation.ExportToExcel(item.Tag.ToString());
                         break;
                     case "fInvoice":
-                        InvoiceForm.btnDummyFocus.Focus();//set focus to dummy
-                        InvoiceForm.ExportToExcel(item.Tag.ToString());
+                        fInvoice.btnDummyFocus.Focus();//set focus to dummy
+                        fInvoice.ExportToExcel(item.Tag.ToString());
                         break;
                     case "fDeliveryNote":
-                        DeliveryNoteForm.btnDummyFocus.Focus();//set focus to dummy
-                        DeliveryNoteForm.ExportToExcel(item.Tag.ToString());
+                        fDeliveryNote.btnDummyFocus.Focus();//set focus to dummy
+                        fDeliveryNote.ExportToExcel(item.Tag.ToString());
                         break;
                     case "fCreditNote":
-                        CreditNoteForm.btnDummyFocus.Focus();//set focus to dummy
-                        CreditNoteForm.ExportToExcel(item.Tag.ToString());
+                        fCreditNote.btnDummyFocus.Focus();//set focus to dummy
+                        fCreditNote.ExportToExcel(item.Tag.ToString());
                         break;
                     case "fPO":
-                        POForm.btnDummyFocus.Focus();//set focus to dummy
-                        POForm.ExportToExcel(item.Tag.ToString());
+                        fPO.btnDummyFocus.Focus();//set focus to dummy
+                        fPO.ExportToExcel(item.Tag.ToString());
                         break;
                     case "fCustomer":
-                        CustomerForm.btnDummyFocus.Focus();//set focus to dummy
-                        CustomerForm.ExportToExcel(item.Tag.ToString());
+                        fCustomer.btnDummyFocus.Focus();//set focus to dummy
+                        fCustomer.ExportToExcel(item.Tag.ToString());
                         break;
                     case "fVendor":
-                        VendorForm.btnDummyFocus.Focus();//set focus to dummy
-                        VendorForm.ExportToExcel(item.Tag.ToString());
+                        fVendor.btnDummyFocus.Focus();//set focus to dummy
+                        fVendor.ExportToExcel(item.Tag.ToString());
                         break;
                     case "fSales":
-                        SalesForm.btnDummyFocus.Focus();//set focus to dummy
-                        SalesForm.ExportToExcel(item.Tag.ToString());
+                        fSales.btnDummyFocus.Focus();//set focus to dummy
+                        fSales.ExportToExcel(item.Tag.ToString());
                         break;
                     case "fInventory":
-                        InventoryForm.btnDummyFocus.Focus();//set focus to dummy
-                        InventoryForm.ExportToExcel(item.Tag.ToString());
+                        fInventory.btnDummyFocus.Focus();//set focus to dummy
+                        fInventory.ExportToExcel(item.Tag.ToString());
                         break;
                     case "fAttachment":
-                        AttachmentForm.btnDummyFocus.Focus();//set focus to dummy
-                        AttachmentForm.ExportToExcel(item.Tag.ToString());
+                        fAttachment.btnDummyFocus.Focus();//set focus to dummy
+                        fAttachment.ExportToExcel(item.Tag.ToString());
                         break;
                     case "fCompany":
-                        CompanyForm.btnDummyFocus.Focus();//set focus to dummy
-                        CompanyForm.ExportToExcel(item.Tag.ToString());
+                        fCompany.btnDummyFocus.Focus();//set focus to dummy
+                        fCompany.ExportToExcel(item.Tag.ToString());
                         break;
                     default:
                         break;
@@ -288,7 +287,7 @@ namespace ObveTra
                         {
                             QuotationForm frm = new QuotationForm();
                             frm.MdiParent = this;
-                            frm.QuotationID = QuotationDetailForm.QuotationID;
+                            frm.QuotationID = fQuotationDetail.QuotationID;
                             frm.TemplateID = 0;// template default
                             frm.ToEmailDirectly = true;// ready to email
                             frm.Show();
@@ -298,7 +297,7 @@ namespace ObveTra
                         {
                             InvoiceForm frm = new InvoiceForm();
                             frm.MdiParent = this;
-                            frm.InvoiceID = InvoiceDetailForm.InvoiceID;
+                            frm.InvoiceID = fInvoiceDetail.InvoiceID;
                             frm.TemplateID = 0;// template default
                             frm.ToEmailDirectly = true;// ready to email
                             frm.Show();
@@ -308,7 +307,7 @@ namespace ObveTra
                         {
                             DeliveryNoteForm frm = new DeliveryNoteForm();
                             frm.MdiParent = this;
-                            frm.DeliveryNoteID = DeliveryNoteDetailForm.DeliveryNoteID;
+                            frm.DeliveryNoteID = fDeliveryNoteDetail.DeliveryNoteID;
                             frm.TemplateID = 0;// template default
                             frm.ToEmailDirectly = true;// ready to email
                             frm.Show();
@@ -318,7 +317,7 @@ namespace ObveTra
                         {
                             CreditNoteForm frm = new CreditNoteForm();
                             frm.MdiParent = this;
-                            frm.CreditNoteID = CreditNoteDetailForm.CreditNoteID;
+                            frm.CreditNoteID = fCreditNoteDetail.CreditNoteID;
                             frm.TemplateID = 0;// template default
                             frm.ToEmailDirectly = true;// ready to email
                             frm.Show();
@@ -328,17 +327,17 @@ namespace ObveTra
                         {
                             POForm frm = new POForm();
                             frm.MdiParent = this;
-                            frm.POID = PODetailForm.POID;
+                            frm.POID = fPODetail.POID;
                             frm.TemplateID = 0;// template default
                             frm.ToEmailDirectly = true;// ready to email
                             frm.Show();
                         }
                         break;
                     case "fReceive":
-                        this.ReceiveForm.btnDummyFocus.Focus();
+                        this.fReceive.btnDummyFocus.Focus();
                         // A SelectedReceiveID of -1 means no row is selected. The user is warned
                         // and no receipt is opened.
-                        int ReceiveID = this.ReceiveForm.SelectedReceiveID;
+                        int ReceiveID = this.fReceive.SelectedReceiveID;
                         if (ReceiveID == -1)
                         {
                             XtraMessageBox.Show(NoSelectedRow, Warning, MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -350,7 +349,7 @@ namespace ObveTra
                             frm.ReceiveID = ReceiveID;
                             // The receipt needs both the selected receive row and the invoice the
                             // receive list belongs to.
-                            frm.InvoiceID = ReceiveForm.InvoiceID;
+                            frm.InvoiceID = fReceive.InvoiceID;
                             frm.TemplateID = 0;// default
                             frm.ToEmailDirectly = true;// ready to email
                             frm.Show();
@@ -445,10 +444,10 @@ namespace ObveTra
                     switch (xtraTabbedMdiManager1.SelectedPage.MdiChild.Name)
                     {
                         case "fQuotation":
-                            QuotationID = QuotationForm.QuotationID;
+                            QuotationID = fQuotation.QuotationID;
                             break;
                         case "fQuotationDetail":
-                            QuotationID = QuotationDetailForm.QuotationID;
+                            QuotationID = fQuotationDetail.QuotationID;
                             break;
                     }
                     // A QuotationID of 0 means no quotation was picked up from the active page, so
@@ -553,15 +552,15 @@ namespace ObveTra
                         {
                             // Focus leaves the grid before printing, so the row printed is the one
                             // currently shown.
-                            QuotationForm.btnDummyFocus.Focus();//set focus to dummy
-                            int showval = QuotationForm.Print(0);
+                            fQuotation.btnDummyFocus.Focus();//set focus to dummy
+                            int showval = fQuotation.Print(0);
                         }
                         break;
                     case "fQuotationDetail":
                         {
                             QuotationForm frm = new QuotationForm();
                             frm.MdiParent = this;
-                            frm.QuotationID = QuotationDetailForm.QuotationID;
+                            frm.QuotationID = fQuotationDetail.QuotationID;
                             frm.TemplateID = 0;// template default
                             frm.ToEmailDirectly = false;// default
                             frm.Show();

@@ -215,7 +215,7 @@ namespace ObveTra
                         else
                         {
                             // get the PO IDs and codes from selected rows (POIDList and CodeList from fPO form)
-                            ShowVoidPOMessageBox(selectedPOIDList, this.fPO.CodeList);
+                            ProcessDBVoid(selectedPOIDList, this.fPO.CodeList);
                         }
                         break;
                     case "fPODetail":
@@ -245,30 +245,30 @@ namespace ObveTra
                         selectedInvoiceIDList = this.fInvoice.InvoiceIDList;
                         if (selectedInvoiceIDList == "")
                         {
-                            this.ShowRestoreMessageBox(this.fInvoice.InvoiceID, this.fInvoice.Code);
+                            this.ProcessUnVoid(this.fInvoice.InvoiceID, this.fInvoice.Code);
                         }
                         else
                         {
-                            ShowRestoreMessageBox(selectedInvoiceIDList, this.fInvoice.CodeList);
+                            ProcessDBUnVoid(selectedInvoiceIDList, this.fInvoice.CodeList);
                         }
                         break;
                     case "fInvoiceDetail":
-                        this.ShowRestoreMessageBox(this.fInvoiceDetail.InvoiceID, this.fInvoiceDetail.Code);
+                        this.ProcessUnVoid(this.fInvoiceDetail.InvoiceID, this.fInvoiceDetail.Code);
                         break;
                     case "fPO":
                         this.fPO.btnDummyFocus.Focus();
                         selectedPOIDList = this.fPO.POIDList;
                         if (selectedPOIDList == "")
                         {
-                            this.ShowRestorePOMessageBox(this.fPO.POID, this.fPO.Code);
+                            this.ProcessReceivedUnVoid(this.fPO.POID, this.fPO.Code);
                         }
                         else
                         {
-                            ShowRestorePOMessageBox(selectedPOIDList, this.fPO.CodeList);
+                            ProcessDBReceivedUnVoid(selectedPOIDList, this.fPO.CodeList);
                         }
                         break;
                     case "fPODetail":
-                        this.ShowRestorePOMessageBox(this.fPODetail.POID, this.fPODetail.Code);
+                        this.ProcessReceivedUnVoid(this.fPODetail.POID, this.fPODetail.Code);
                         break;
                 }
 			}

@@ -316,18 +316,18 @@ namespace ObveTra
                         // stock transactions are written.
                         if (fcSystem.INVEN_CONTROL == (int)enumFormConfiguration.InventoryOption.NEW_INVENTORY_TABLE)
                         {
-                            DeliveryNoteTransaction fDeliveryNoteTransaction = new DeliveryNoteTransaction();
+                            DeliveryNoteItem fDeliveryNoteTransaction = new DeliveryNoteItem();
                             Transaction _Transaction = new Transaction();
                             TransactionInfo _TransactionInfo = new TransactionInfo();
 
                             Inventory _Inventory = new Inventory();
                             InventoryInfo _InventoryInfo = new InventoryInfo();
 
-                            DataTable dt = fDeliveryNoteTransaction.ListDetail(iDeliveryNoteID).Tables[0];
+                            DataTable dt = fDeliveryNoteTransaction.ListByDeliveryNote(iDeliveryNoteID).Tables[0];
 
                             foreach (DataRow dr in dt.Rows)
                             {
-                                int iInventoryID = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(dr["inventory_id"].ToString());
+                                int iInventoryID = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(dr["InventoryID"].ToString());
                                 _InventoryInfo = _Inventory.Get(iInventoryID);
 
                                 // Only items whose inventory type is STOCKS get a transaction;
@@ -344,11 +344,11 @@ namespace ObveTra
                                     // The transaction is keyed to the delivery note detail row
                                     // rather than the note itself, so each line of the note gets
                                     // its own entry.
-                                    _TransactionInfo.ID = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(dr["delivery_note_detail_id"].ToString());
+                                    _TransactionInfo.ID = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(dr["DeliveryNoteItemID"].ToString());
                                     _TransactionInfo.Description = strRefNo;
                                     // The quantity is negated so the transaction takes stock away:
                                     // a detail row with quantity 5 is added as -5.
-                                    _TransactionInfo.Quantity = 0 - cd6755c31af6773d4e2bcb8671c6943f4.GetDecimalQuantity(dr["quantity"].ToString());
+                                    _TransactionInfo.Quantity = 0 - cd6755c31af6773d4e2bcb8671c6943f4.GetDecimalQuantity(dr["Quantity"].ToString());
 
                                     _Transaction.Add(_TransactionInfo);
                                 }

@@ -67,8 +67,8 @@ namespace ObveTra
 
                 CultureInfo ci = CultureInfo.CurrentCulture;
                 // This replaces the thread culture from the line above, so captions follow the
-                // culture stored in DataSource.
-                ci = CultureInfo.CreateSpecificCulture(Convert.ToString(DataSource.CurrentCulture));
+                // culture in GlobalVariable.LanguageCode.
+                ci = CultureInfo.CreateSpecificCulture(Convert.ToString(GlobalVariable.LanguageCode));
                 ResourceManager rm = new ResourceManager("ObveTra.QuaroTro", Assembly.GetExecutingAssembly());
                 string LayoutPrefix = rm.GetString("FormLayout", ci);
                 string LayoutPOPrefix = rm.GetString("POLayout", ci);
@@ -338,7 +338,7 @@ namespace ObveTra
                 popupMenuStatementTemplate.ClearLinks();
 
                 CultureInfo ci = CultureInfo.CurrentCulture;
-                ci = CultureInfo.CreateSpecificCulture(Convert.ToString(DataSource.CurrentCulture));
+                ci = CultureInfo.CreateSpecificCulture(Convert.ToString(GlobalVariable.LanguageCode));
                 ResourceManager rm = new ResourceManager("ObveTra.QuaroTro", Assembly.GetExecutingAssembly());
                 string LayoutPrefix = rm.GetString("FormLayout", ci);
                 string StatementPrefix = rm.GetString("StatementLayout", ci);

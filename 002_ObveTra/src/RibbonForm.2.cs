@@ -110,7 +110,6 @@ namespace ObveTra
             // again whenever the tab count changes, including when the last tab closes.
             xtraTabbedMdiManager1.PageRemoved += xtraTabbedMdiManager1_PageAddedRemoved;
             xtraTabbedMdiManager1.PageAdded += xtraTabbedMdiManager1_PageAddedRemoved;
-            ribbonControl1.SelectedPageChanged += ribbonControl1_SelectedPageChanged;
             // The click is taken from the gallery inside the bar item, where the gallery items
             // themselves raise ItemClick.
             ribbonGalleryBarItem1.Gallery.ItemClick += ribbonGalleryBarItem1_GalleryItemClick;
@@ -224,9 +223,6 @@ namespace ObveTra
             barButtonItem85.ItemClick += barButtonItem68_ItemClick;
             barButtonItem86.ItemClick += barButtonItem86_ItemClick;
             barButtonItem87.ItemClick += biUserGroup_ItemClick;
-            // This subscribes to the repository item, not a bar item, so every in-place editor
-            // created from it raises this handler.
-            repositoryItem1.Click += repositoryItem1_Click;
             barButtonItem88.ItemClick += biUserGroup_ItemClick;
             barButtonItem89.ItemClick += biUser_ItemClick;
             barButtonItem90.ItemClick += biMyProfile_ItemClick;
@@ -274,50 +270,23 @@ namespace ObveTra
             barButtonItem115.ItemClick += brptreport25_ItemClick;
             barButtonItem116.ItemClick += brptreport26_ItemClick;
 
-            control1.Click += control1_Click;
             control2.Click += control2_Click;
             control3.Click += control3_Click;
             control4.Click += control4_Click;
             control5.Click += control5_Click;
             control6.Click += control6_Click;
             control7.Click += control7_Click;
-            control8.Click += control8_Click;
-            control9.Click += control9_Click;
-            control10.Click += control10_Click;
-            control11.Click += control11_Click;
             // Attaching a Tick handler does not start a timer. Each handler runs only while its
             // timer is enabled.
             timer1.Tick += timerLoadLatestPatch_Tick;
             timer2.Tick += timerSupportDate_Tick;
             timer3.Tick += timerHideAnnouncement_Tick;
             timer4.Tick += timerAnnouncementShowTime_Tick;
-            control12.Click += control12_Click;
-            // control12, control13 and control14 share control12_Click. A change to that handler
-            // affects all three.
-            control13.Click += control12_Click;
-            control14.Click += control12_Click;
-            control15.Click += control15_Click;
-            // control15, control16 and control17 share control15_Click.
-            control16.Click += control15_Click;
-            control17.Click += control15_Click;
             control18.Click += control18_Click;
             // control18, control19 and control20 share control18_Click.
             control19.Click += control18_Click;
             control20.Click += control18_Click;
-            control21.Click += control21_Click;
-            // control21 through control26 share control21_Click.
-            control22.Click += control21_Click;
-            control23.Click += control21_Click;
-            control24.Click += control21_Click;
-            control25.Click += control21_Click;
-            control26.Click += control21_Click;
-            timer5.Tick += timer5_Tick;
-            control27.Click += control27_Click;
-            // control27 and control28 share control27_Click.
-            control28.Click += control27_Click;
             linkLabel1.LinkClicked += labelAnnouncement_LinkClicked;
-            timer6.Tick += timer6_Tick;
-            timer7.Tick += timer7_Tick;
 
             // The settings and custom field commands are hidden, and the application icon
             // replaced, only when the flag is exactly true; otherwise they keep their designer

@@ -363,18 +363,6 @@ namespace ObveTra
                                 SelectDefaultStatementTemplate(fCustomerDetail.CustomerID);
                             }
                             break;
-                        case ChildWindow.ExportStatementTemplate:
-                            ribbonControl1.SelectedPage = ribbonPage3;
-                            asmdataBarButtonItem_newDistributor.Enabled = true;
-                            asmdataBarButtonItem_new.Enabled = true;
-                            biExport.Enabled = true;
-                            asmdataBarButtonItem_search.Enabled = true;
-                            if (fExportStatementTemplate.RecordCount > 0)
-                            {
-                                biEdit.Enabled = true;
-                                biDelete.Enabled = true;
-                            }
-                            break;
                         case ChildWindow.Vendor:
                             ribbonControl1.SelectedPage = ribbonPage3;
                             asmdataBarButtonItem_newDistributor.Enabled = true;
@@ -433,24 +421,6 @@ namespace ObveTra
                             {
                                 biEdit.Enabled = true;
                                 biDelete.Enabled = true;
-                            }
-                            break;
-                        case ChildWindow.Report:
-                            // Opening the report view disables the report editor box and expand.
-                            // Collapse and refresh are offered because the report starts expanded.
-                            beteditoritemReport.Enabled = false;
-                            ribbonControl1.SelectedPage = ribbonPage4;
-                            btnExpand.Enabled = false;
-                            btnCollapse.Enabled = true;
-                            btnRefresh.Enabled = true;
-                            // Preview, page setup, export and email need data, so they wait until
-                            // the report has rows.
-                            if (fReport.RecordCount > 0)
-                            {
-                                barbtnprintpreview.Enabled = true;
-                                barbtnpagesetup.Enabled = true;
-                                biExport.Enabled = true;
-                                barButtonItem30.Enabled = true;
                             }
                             break;
                         case ChildWindow.Inventory:
@@ -591,15 +561,6 @@ namespace ObveTra
                                 biDelete.Enabled = true;
                             }
                             break;
-                        case ChildWindow.User_Setting:
-                            ribbonControl1.SelectedPage = ribbonPage5;
-                            biSave.Enabled = true;
-                            if (fUserSetting.RecordCount > 0)
-                            {
-                                biEdit.Enabled = true;
-                                biDelete.Enabled = true;
-                            }
-                            break;                    
                         case ChildWindow.CreditNote:
                             ribbonControl1.SelectedPage = ribbonPage2;
                             asmdataBarButtonItem_new.Enabled = true;

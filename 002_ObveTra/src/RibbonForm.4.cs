@@ -315,10 +315,9 @@ namespace ObveTra
                     // The flag is cleared after the wizard closes, whatever the dialog result, so
                     // the wizard never runs again on the next start.
                     Cfg.Update(2,"");
-                    // Title and logo are refreshed after the wizard so they reflect the settings
+                    // The title is refreshed after the wizard so it reflects the settings
                     // just entered.
                     SetCompanyName();
-                    UploadLogo();                    
                     // Turns off the HTTP 100-Continue handshake for the SOAP POST that follows,
                     // since some servers and proxies do not handle it.
                     System.Net.ServicePointManager.Expect100Continue = false;

@@ -32,7 +32,7 @@ namespace ObveTra
                 // Dispatch is by the active tab's MDI child form name, so a renamed form falls
                 // through to the default case and nothing is saved. If no tab is selected,
                 // SelectedPage is null and the exception is logged by the catch below.
-                switch (this.pageCategory.SelectedPage.MdiChild.Name)
+                switch (this.xtraTabbedMdiManager1.SelectedPage.MdiChild.Name)
                 {
                     #region "Quotation"
                     case "fQuotationDetail":
@@ -41,7 +41,7 @@ namespace ObveTra
                             // Only a new quotation asks for draft or final. An existing one keeps
                             // its current draft flag, so this save path never changes a saved
                             // quotation between draft and final.
-                            if (QuotationDetailForm.IsNew)
+                            if (fQuotationDetail.IsNew)
                             {
                                 fSaveOption frm = new fSaveOption();
                                 frm.ShowDialog();
@@ -65,26 +65,26 @@ namespace ObveTra
                             }
                             else
                             {
-                                isDraft = QuotationDetailForm.IsDraft;
+                                isDraft = fQuotationDetail.IsDraft;
                             }
 
                             // Moving focus to a dummy button makes the editor that has focus give
                             // up its control. The save therefore comes after this call. The
                             // returned value is not used.
-                            bool focus = QuotationDetailForm.btnDummyFocus.Focus();
-                            int newID = QuotationDetailForm.Save(false, isDraft);
+                            bool focus = fQuotationDetail.btnDummyFocus.Focus();
+                            int newID = fQuotationDetail.Save(false, isDraft);
                             // The sales and customer IDs are read after the save and before the
                             // window is closed on line 60, because after the close the values are
                             // gone. If EditValue is null, ToString throws and the catch logs the
                             // error.
-                            int salesID = commFunction.GetInteger(QuotationDetailForm.cboSales.EditValue.ToString());
-                            int customerID = commFunction.GetInteger(QuotationDetailForm.cboCustomer.EditValue.ToString());
+                            int salesID = commFunction.GetInteger(fQuotationDetail.cboSales.EditValue.ToString());
+                            int customerID = commFunction.GetInteger(fQuotationDetail.cboCustomer.EditValue.ToString());
                             // For a new record that saved, this window is closed and a fresh one
                             // is opened on the stored ID, so later saves from that window update
                             // the record instead of inserting it again. biClose_ItemClick acts on
                             // the active child, so it has to run while that child is still the
                             // saved window.
-                            if (QuotationDetailForm.IsNew && newID != 0)
+                            if (fQuotationDetail.IsNew && newID != 0)
                             {
                                 biClose_ItemClick(null, null);
                                 fQuotationDetail newform = new fQuotationDetail();
@@ -132,7 +132,7 @@ namespace ObveTra
                             bool isDraft = false;
                             // Same flow as the quotation case above, except that an existing
                             // invoice takes its draft state from Status, where 1 means draft.
-                            if (InvoiceDetailForm.IsNew)
+                            if (fInvoiceDetail.IsNew)
                             {
                                 fSaveOption frm = new fSaveOption();
                                 frm.ShowDialog();
@@ -152,15 +152,15 @@ namespace ObveTra
                             }
                             else
                             {
-                                isDraft = InvoiceDetailForm.Status == 1 ? true : false;
+                                isDraft = fInvoiceDetail.Status == 1 ? true : false;
                             }
 
-                            bool focus = InvoiceDetailForm.btnDummyFocus.Focus();
-                            int newID = InvoiceDetailForm.Save(false, isDraft);
-                            int customerID = commFunction.GetInteger(InvoiceDetailForm.cboCustomer.EditValue.ToString());
+                            bool focus = fInvoiceDetail.btnDummyFocus.Focus();
+                            int newID = fInvoiceDetail.Save(false, isDraft);
+                            int customerID = commFunction.GetInteger(fInvoiceDetail.cboCustomer.EditValue.ToString());
                             // IsNew is read on the form that is about to be closed, so it still
                             // describes the record as it was before the save.
-                            if (InvoiceDetailForm.IsNew && newID != 0)
+                            if (fInvoiceDetail.IsNew && newID != 0)
                             {
                                 biClose_ItemClick(null, null);
                                 fInvoiceDetail newform = new fInvoiceDetail();
@@ -222,9 +222,9 @@ namespace ObveTra
                             // A receive window with an invoice ID of 0 saves as a batch. In that
                             // case every open customer detail window is rebound, because there is
                             // no single customer to match against.
-                            if (ReceiveForm.InvoiceID != 0)
+                            if (fReceive.InvoiceID != 0)
                             {
-                                retcode = ReceiveForm.Save();
+                                retcode = fReceive.Save();
                                 if (retcode == true)
                                 {
                                     foreach (Form form2 in this.MdiChildren)
@@ -240,7 +240,7 @@ namespace ObveTra
                                             // The receive save rebinds only the invoice detail
                                             // window for the invoice that was paid, and it passes
                                             // that window's own ID to reload the data.
-                                            if (myform2.InvoiceID == ReceiveForm.InvoiceID)
+                                            if (myform2.InvoiceID == fReceive.InvoiceID)
                                             {
                                                 myform2.BindData(myform2.InvoiceID);
                                             }
@@ -248,7 +248,7 @@ namespace ObveTra
                                         if (form2.Name == "fCustomerDetail")
                                         {
                                             fCustomerDetail myform2 = (fCustomerDetail)form2;
-                                            if (myform2.CustomerID == ReceiveForm.CustomerID)
+                                            if (myform2.CustomerID == fReceive.CustomerID)
                                             {
                                                 myform2.BindInvoice();
                                             }
@@ -263,7 +263,7 @@ namespace ObveTra
                             }
                             else
                             {
-                                retcode = ReceiveForm.SaveBatch();
+                                retcode = fReceive.SaveBatch();
                                 if (retcode == true)
                                 {
                                     foreach (Form form2 in this.MdiChildren)
@@ -296,7 +296,7 @@ namespace ObveTra
                             // Same draft and final choice as for quotations. The refresh covers
                             // the delivery-note list and inventory. customerID is read but not
                             // used here.
-                            if (DeliveryNoteDetailForm.IsNew)
+                            if (fDeliveryNoteDetail.IsNew)
                             {
                                 fSaveOption frm = new fSaveOption();
                                 // Here rs holds the same value as frm.DialogResult, so only one of
@@ -318,13 +318,13 @@ namespace ObveTra
                             }
                             else
                             {
-                                isDraft = DeliveryNoteDetailForm.IsDraft;
+                                isDraft = fDeliveryNoteDetail.IsDraft;
                             }
 
-                            bool focus = DeliveryNoteDetailForm.btnDummyFocus.Focus();
-                            int newID = DeliveryNoteDetailForm.Save(false, isDraft);
-                            int customerID = commFunction.GetInteger(DeliveryNoteDetailForm.cboCustomer.EditValue.ToString());
-                            if (DeliveryNoteDetailForm.IsNew && newID != 0)
+                            bool focus = fDeliveryNoteDetail.btnDummyFocus.Focus();
+                            int newID = fDeliveryNoteDetail.Save(false, isDraft);
+                            int customerID = commFunction.GetInteger(fDeliveryNoteDetail.cboCustomer.EditValue.ToString());
+                            if (fDeliveryNoteDetail.IsNew && newID != 0)
                             {
                                 biClose_ItemClick(null, null);
                                 fDeliveryNoteDetail newform = new fDeliveryNoteDetail();
@@ -357,7 +357,7 @@ namespace ObveTra
                             bool isDraft = false;
                             // Same flow as the quotation case. Open customer detail windows for
                             // the same customer rebind their credit notes.
-                            if (CreditNoteDetailForm.IsNew)
+                            if (fCreditNoteDetail.IsNew)
                             {
                                 fSaveOption frm = new fSaveOption();
                                 frm.ShowDialog();
@@ -377,13 +377,13 @@ namespace ObveTra
                             }
                             else
                             {
-                                isDraft = CreditNoteDetailForm.IsDraft;
+                                isDraft = fCreditNoteDetail.IsDraft;
                             }
 
-                            bool focus = CreditNoteDetailForm.btnDummyFocus.Focus();
-                            int newID = CreditNoteDetailForm.Save(false, isDraft);
-                            int customerID = commFunction.GetInteger(CreditNoteDetailForm.cboCustomer.EditValue.ToString());
-                            if (CreditNoteDetailForm.IsNew && newID != 0)
+                            bool focus = fCreditNoteDetail.btnDummyFocus.Focus();
+                            int newID = fCreditNoteDetail.Save(false, isDraft);
+                            int customerID = commFunction.GetInteger(fCreditNoteDetail.cboCustomer.EditValue.ToString());
+                            if (fCreditNoteDetail.IsNew && newID != 0)
                             {
                                 biClose_ItemClick(null, null);
                                 fCreditNoteDetail newform = new fCreditNoteDetail();
@@ -424,7 +424,7 @@ namespace ObveTra
                             bool isDraft = false;
                             // Same flow as the invoice case, with Status 1 meaning draft. The
                             // vendor ID is taken from the PO before the window is reopened.
-                            if (PODetailForm.IsNew)
+                            if (fPODetail.IsNew)
                             {
                                 fSaveOption frm = new fSaveOption();
                                 DialogResult rs = frm.ShowDialog();
@@ -444,13 +444,13 @@ namespace ObveTra
                             }
                             else
                             {
-                                isDraft = PODetailForm.Status == 1 ? true : false;
+                                isDraft = fPODetail.Status == 1 ? true : false;
                             }
 
-                            bool focus = PODetailForm.btnDummyFocus.Focus();
-                            int newID = PODetailForm.Save(false, isDraft);
-                            int vendorID = commFunction.GetInteger(PODetailForm.cboVendor.EditValue.ToString());
-                            if (PODetailForm.IsNew && newID != 0)
+                            bool focus = fPODetail.btnDummyFocus.Focus();
+                            int newID = fPODetail.Save(false, isDraft);
+                            int vendorID = commFunction.GetInteger(fPODetail.cboVendor.EditValue.ToString());
+                            if (fPODetail.IsNew && newID != 0)
                             {
                                 biClose_ItemClick(null, null);
                                 fPODetail newform = new fPODetail();
@@ -490,9 +490,9 @@ namespace ObveTra
                         {
                             // Customer and vendor saves move focus first to commit pending edits.
                             // The sales, inventory and company saves go straight to Save.
-                            bool focus = this.CustomerDetailForm.btnDummyFocus.Focus();
-                            int newID = this.CustomerDetailForm.Save();
-                            if (this.CustomerDetailForm.IsNew && newID != 0)
+                            bool focus = this.fCustomerDetail.btnDummyFocus.Focus();
+                            int newID = this.fCustomerDetail.Save();
+                            if (this.fCustomerDetail.IsNew && newID != 0)
                             {
                                 biClose_ItemClick(null, null);
                                 fCustomerDetail newform = new fCustomerDetail();
@@ -513,9 +513,9 @@ namespace ObveTra
                     #region "Vendor"
                     case "fVendorDetail":
                         {
-                            bool focus = this.VendorDetailForm.btnDummyFocus.Focus();
-                            int newID = this.VendorDetailForm.Save();
-                            if (this.VendorDetailForm.IsNew && newID != 0)
+                            bool focus = this.fVendorDetail.btnDummyFocus.Focus();
+                            int newID = this.fVendorDetail.Save();
+                            if (this.fVendorDetail.IsNew && newID != 0)
                             {
                                 biClose_ItemClick(null, null);
                                 fVendorDetail newform = new fVendorDetail();
@@ -533,8 +533,8 @@ namespace ObveTra
                     #region "Sales"
                     case "fSalesDetail":
                         {
-                            int newID = this.SalesDetailForm.Save();
-                            if (this.SalesDetailForm.IsNew && newID != 0)
+                            int newID = this.fSalesDetail.Save();
+                            if (this.fSalesDetail.IsNew && newID != 0)
                             {
                                 biClose_ItemClick(null, null);
                                 fSalesDetail newform = new fSalesDetail();
@@ -552,8 +552,8 @@ namespace ObveTra
                     #region "Inventory"
                     case "fInventoryDetail":
                         {
-                            int newID = this.InventoryDetailForm.Save();
-                            if (this.InventoryDetailForm.IsNew && newID != 0)
+                            int newID = this.fInventoryDetail.Save();
+                            if (this.fInventoryDetail.IsNew && newID != 0)
                             {
                                 biClose_ItemClick(null, null);
                                 fInventoryDetail newform = new fInventoryDetail();
@@ -571,8 +571,8 @@ namespace ObveTra
                     #region "Company"
                     case "fCompanyDetail":
                         {
-                            int newID = this.CompanyDetailForm.Save();
-                            if (this.CompanyDetailForm.IsNew && newID != 0)
+                            int newID = this.fCompanyDetail.Save();
+                            if (this.fCompanyDetail.IsNew && newID != 0)
                             {
                                 biClose_ItemClick(null, null);
                                 fCompanyDetail newform = new fCompanyDetail();
@@ -592,14 +592,14 @@ namespace ObveTra
                         {
                             // Template, email template and email server saves ignore their result
                             // and refresh no other window.
-                            bool retcode = this.TemplateForm.Save();
+                            bool retcode = this.fTemplate.Save();
                         }
                         break;
                     #endregion
                     #region "Email Template"
                     case "fEmailTemplate":
                         {
-                            bool retcode = this.EmailTemplateForm.Save();
+                            bool retcode = this.fEmailTemplate.Save();
                         }
                         break;
                     #endregion
@@ -608,7 +608,7 @@ namespace ObveTra
                         {
                             // Here break sits inside the braces. The behaviour is the same as in
                             // the other cases.
-                            bool retcode = this.EmailServerForm.Save(false);
+                            bool retcode = this.fEmailServer.Save(false);
                             break;
                         }
                     #endregion

@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using ObveTra.DataLayer;
-using ObveTra.TransactionLayer.BillingLayer;
 using DevExpress.XtraBars;
 using System.Xml.Serialization;
 using ICSharpCode.SharpZipLib.Zip;

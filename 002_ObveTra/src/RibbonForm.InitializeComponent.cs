@@ -3,6 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
+using DevExpress.XtraEditors;
 
 namespace ObveTra
 {
@@ -38,6 +39,102 @@ namespace ObveTra
         private bool c9c814cf3e302e666331f1135f49a4b97;
         /// <summary>Name of the ReportManage window (its designer sets Name to the class name).</summary>
         private const string RM0 = "ReportManage";
+
+        // The pieces name the main window's CommonFunction under these names (cfc in RibbonForm.2.cs).
+        private CommonFunction cd6755c31af6773d4e2bcb8671c6943f4 = new CommonFunction();
+        private CommonFunction cf = new CommonFunction();
+        private CommonFunction objCommonFunction = new CommonFunction();
+        private CommonFunction fCommon = new CommonFunction();
+        private CommonFunction commFunction = new CommonFunction();
+        private CommonFunction c = new CommonFunction();
+        private CommonFunction cConfig = new CommonFunction();
+        private CommonFunction cComFunction = new CommonFunction();
+
+        /// <summary>Name of the calling routine, for the error log of the report handlers.</summary>
+        private string pk131549b4901bde3b081b5abea09490c5
+        {
+            get { return new System.Diagnostics.StackFrame(1).GetMethod().Name; }
+        }
+
+        // Message texts of the pieces; their values come from the string resource, which isn't here.
+        private string cef0d4cbb7d5ad3891ba7789cf1529015, c9fe85cdbdfea624de4113f8fb94c258e, c0f7fa83f8a855947fcff733603904242, c009fb97b1f1bc2cb9692c48c95972770,
+            c55316dffe17957804c408534f4e76f6f, c23764203a622f1b55956f01e0f3ce50b, cc26d6bdc1e9cf48c3d6d633512e474dd, c2b9ac6d3aee65bc1d76650bb5f9340f7, cebce4acdd6c883f1ae80b414fff0ca5b,
+            c8f4cb57c33877d00347916cb915728aa, c7ebabcec51553ffb498881da6a559fd5, c6eeb1a0dc333c4de22f5c9228bedde98, cf83c15366b802dc71bf45643f1d6c939, c069f0a553bd1dc157f3dad2d1bb5bbe1,
+            cca0d53c586fde3594bfc19b75bf27fd5, str_Question, str_Information, str_Delete, str_DeleteOK, str_CantDelete, TITLE, DELETE, DELETE_PROMPT, DELETE_SUCCESSFUL, title,
+            msgVoidMessageBox, msgConfirmUnVoid, strUnVoidMessage, strConfirmation, strMessage, strRemindsTitle, strSelectReceiveFirst, questionHeaderMsg, informationHeaderMsg,
+            questionDeleteMsg, deleteCompletedMsg, informationAdminDeleteMsg, informationConstantDeleteMsg, FinalizeConfirm, DefaultCaption, NoSelectedRow, SaveSuccessfully,
+            Successful, Warning;
+
+        /// <summary>Delete texts and the stock setting read by the delete methods of RibbonForm.10.cs.</summary>
+        private sealed class ConstantText
+        {
+            public string DeleteConfirmation, DeleteConfirmationTitle, ItemDeleted, ItemDeletedTitle;
+            public int UpdateInventoryBy { get { return AppSetting.InventoryTracking; } }
+        }
+        private readonly ConstantText cConstant = new ConstantText();
+
+        /// <summary>Window and module names, stock option and routine names used by RibbonForm.18.cs.</summary>
+        private static class fcSystem
+        {
+            public const string DELIVERY_NOTE_NAME = "fDeliveryNote";
+            public const string DELIVERY_NOTE_DETAIL_NAME = "fDeliveryNoteDetail";
+            public const string INVENTORY_CLASSIFICATION_NAME = "fInventory";
+            public const string DELIVERY_NOTE_MODULE_NAME = "DeliveryNote";
+            public const string CUSTOM_DELIVERY_NOTE_TEMPLATE_ALL_ACTIVE = "DeliveryNote";
+            public static string DEFAULT_LANGUAGE_REGION { get { return CommonFunction.InvariantCulture; } }
+            public static int INVEN_CONTROL { get { return GlobalVariable.InventoryMode; } }
+            public const string LOG_MENU_RECEIVE_TEMPLATE_SELECT = "OnPopupClickHandler";
+            public const string LOG_MENU_CREDIT_NOTE_NEW = "barCreditNoteNew_ItemClick";
+            public const string LOG_MENU_CREDIT_NOTE_COPY = "barButtonItemCreditNoteCopy_ItemClick";
+            public const string LOG_MENU_COPY_CREDIT_NOTE = "barButtonItemCopyCreditNote_ItemClick";
+            public const string LOG_MENU_RECEIVE_TEMPLATE_UPGRADE = "barButtonItemConvert_ItemClick";
+            public const string LOG_MENU_DELIVERY_NOTE_NEW = "barNewDeliveryNote_Click";
+            public const string LOG_MENU_DELIVERY_NOTE_COPY = "barButtonItemNewDeliveryNote_ItemClick";
+            public const string LOG_MENU_COPY_DELIVERY_NOTE = "barButtonItemCopyDeliveryNote_ItemClick";
+            public const string LOG_MENU_DELIVERY_NOTE = "barButtonItemDeliveryNote_ItemClick";
+            public const string LOG_MENU_DELIVERY_NOTE_PREVIEW = "barButtonItemDeliveryNotePreview_ItemClick";
+            public const string LOG_MENU_DELIVERY_NOTE_TEMPLATE = "LoadDeliveryNoteTemplatePopup";
+            public const string LOG_MENU_DELIVERY_NOTE_TEMPLATE_SELECT = "SelectDefaultDeliveryNoteTemplate";
+            public const string LOG_MENU_DELIVERY_NOTE_TEMPLATE_SELECT_TEMPLATE = "barButtonItemDeliveryNoteTemplate_ItemClick";
+        }
+
+        // Numbers the delivery note convert (RibbonForm.18.cs) uses: RefCode 5 (as fDeliveryNoteDetail.8.cs),
+        // activity 7 (generate, as btnFinalize_ItemClick), stock mode 2 and stock item type 1.
+        private enum enumRefCode { Delivery_Note = 5 }
+        private static class enumActivityLog { public enum ActivityType { Upgrade = 7 } }
+        private static class enumFormConfiguration { public enum InventoryOption { NEW_INVENTORY_TABLE = 2 } }
+        private static class enumInventoryType { public enum Type { STOCKS = 1 } }
+
+        /// <summary>The logged-in user's skin and the branding flag read by the constructor.</summary>
+        private static class dsAccessRight
+        {
+            public static class AccesRight
+            {
+                public static string StyleName { get { return GlobalVariable.SkinName; } }
+                public static bool AdminRight;
+            }
+        }
+
+        /// <summary>Web service settings of the patch and announcement checks (RibbonForm.24.cs).</summary>
+        private static class RuntimeForm
+        {
+            public static bool mUseLocalServer;
+            public static bool mShowAnnouncement = true;
+            public static bool mWebServiceAvailable = true;
+            public static int mWebServiceTimeOut { get { return GlobalVariable.WebTimeout; } }
+            /// <summary>The licence ID the support-plan check sends too (SysConfig key 5).</summary>
+            public static string vSID { get { return new SysConfig().Get(5); } }
+            public static string vAssemblyInformation { get { return System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString(); } }
+            public static string vAWARDPRONAME = "";
+        }
+
+        /// <summary>Progress panel shown while a save runs (RibbonForm.8.cs).</summary>
+        private System.Windows.Forms.Panel pnProgressControl;
+        private System.Windows.Forms.Label lblText;
+        /// <summary>Delivery note template popup (RibbonForm.18.cs).</summary>
+        private DevExpress.XtraBars.PopupMenu c44c71992de6e31d37285554503d2beab;
+        /// <summary>Quotation and credit note template popups.</summary>
+        private DevExpress.XtraBars.PopupMenu popupMenuQuotationTemplate, popupMenuCreditNoteTemplate;
 
         private fQuotation fQuotation
         {
@@ -356,6 +453,11 @@ namespace ObveTra
             this.popupMenuStatementTemplate = new DevExpress.XtraBars.PopupMenu(this.components);
             this.dbPopupSelectOutput = new DevExpress.XtraBars.PopupMenu(this.components);
             this.popupMenu20 = new DevExpress.XtraBars.PopupMenu(this.components);
+            this.c44c71992de6e31d37285554503d2beab = new DevExpress.XtraBars.PopupMenu(this.components);
+            this.popupMenuQuotationTemplate = new DevExpress.XtraBars.PopupMenu(this.components);
+            this.popupMenuCreditNoteTemplate = new DevExpress.XtraBars.PopupMenu(this.components);
+            this.pnProgressControl = new System.Windows.Forms.Panel();
+            this.lblText = new System.Windows.Forms.Label();
             this.ribbonPage1 = new DevExpress.XtraBars.Ribbon.RibbonPage();
             this.ribbonPageSale = new DevExpress.XtraBars.Ribbon.RibbonPage();
             this.ribbonPageDelivery = new DevExpress.XtraBars.Ribbon.RibbonPage();
@@ -901,6 +1003,15 @@ namespace ObveTra
             this.barButtonItem28.DropDownControl = this.popupMenuStatementTemplate;
             this.barButtonItem26.ButtonStyle = DevExpress.XtraBars.BarButtonStyle.DropDown;
             this.barButtonItem26.DropDownControl = this.dbPopupSelectOutput;
+            this.c44c71992de6e31d37285554503d2beab.Ribbon = this.ribbonControl1;
+            this.popupMenuQuotationTemplate.Ribbon = this.ribbonControl1;
+            this.popupMenuCreditNoteTemplate.Ribbon = this.ribbonControl1;
+            this.biPrintDeliveryNote.ButtonStyle = DevExpress.XtraBars.BarButtonStyle.DropDown;
+            this.biPrintDeliveryNote.DropDownControl = this.c44c71992de6e31d37285554503d2beab;
+            this.biPrintQuotation.ButtonStyle = DevExpress.XtraBars.BarButtonStyle.DropDown;
+            this.biPrintQuotation.DropDownControl = this.popupMenuQuotationTemplate;
+            this.barButtonItem27.ButtonStyle = DevExpress.XtraBars.BarButtonStyle.DropDown;
+            this.barButtonItem27.DropDownControl = this.popupMenuCreditNoteTemplate;
             // 
             // ribbonPage1
             // 
@@ -1144,9 +1255,21 @@ namespace ObveTra
             this.timer3.Interval = 20;
             this.timer4.Interval = 20;
             // 
+            // pnProgressControl (shown in the middle while a save runs)
+            // 
+            this.pnProgressControl.Controls.Add(this.lblText);
+            this.pnProgressControl.Name = "pnProgressControl";
+            this.pnProgressControl.Size = new System.Drawing.Size(220, 40);
+            this.pnProgressControl.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.pnProgressControl.Visible = false;
+            this.lblText.AutoSize = true;
+            this.lblText.Location = new System.Drawing.Point(10, 12);
+            this.lblText.Name = "lblText";
+            // 
             // RibbonForm
             // 
             this.ClientSize = new System.Drawing.Size(1024, 700);
+            this.Controls.Add(this.pnProgressControl);
             this.Controls.Add(this.panel3);
             this.Controls.Add(this.ribbonStatusBar);
             this.Controls.Add(this.ribbonControl1);
@@ -1158,26 +1281,38 @@ namespace ObveTra
             this.PerformLayout();
         }
 
+        /// <summary>
+        /// Labels the ribbon, applies the user's rights (start page), shows the company in the title
+        /// and fills the print and recent-document menus. Each step runs on its own, so one that
+        /// stops (on a text it reads from the string resource, say) leaves the others to run.
+        /// </summary>
         private void RibbonForm_Load(object sender, EventArgs e)
+        {
+            RunLoadStep(ApplyLanguage, "ApplyLanguage");
+            RunLoadStep(ApplyMenuRights, "ApplyMenuRights");
+            if (startPage != null) ribbonControl1.SelectedPage = startPage;
+            RunLoadStep(SetCompanyName, "SetCompanyName");
+            RunLoadStep(LoadQuotationTemplatePopup, "LoadQuotationTemplatePopup");
+            RunLoadStep(LoadInvoiceTemplatePopup, "LoadInvoiceTemplatePopup");
+            RunLoadStep(LoadReceiptTemplatePopup, "LoadReceiptTemplatePopup");
+            RunLoadStep(LoadDeliveryNoteTemplatePopup, "LoadDeliveryNoteTemplatePopup");
+            RunLoadStep(LoadCreditNoteTemplatePopup, "LoadCreditNoteTemplatePopup");
+            RunLoadStep(LoadPOTemplatePopup, "LoadPOTemplatePopup");
+            RunLoadStep(LoadStatementTemplatePopup, "LoadStatementTemplatePopup");
+            RunLoadStep(LoadRecentDocumentPopup, "LoadRecentDocumentPopup");
+            blDesigning = false;
+            RunLoadStep(delegate { xtraTabbedMdiManager1_SelectedPageChanged(null, null); }, "SelectedPageChanged");
+        }
+
+        private void RunLoadStep(Action step, string name)
         {
             try
             {
-                ApplyLanguage();
-                ApplyMenuRights();
-                if (startPage != null) ribbonControl1.SelectedPage = startPage;
-                SetCompanyName();
-                LoadInvoiceTemplatePopup();
-                LoadReceiptTemplatePopup();
-                LoadDeliveryNoteTemplatePopup();
-                LoadPOTemplatePopup();
-                LoadStatementTemplatePopup();
-                LoadRecentDocumentPopup();
-                blDesigning = false;
-                xtraTabbedMdiManager1_SelectedPageChanged(null, null);
+                step();
             }
             catch (Exception ex)
             {
-                cfc.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "RibbonForm_Load");
+                cfc.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, name);
             }
         }
 
@@ -1352,7 +1487,7 @@ namespace ObveTra
         }
 
         public void biPaymentTerms_ItemClick(object sender, ItemClickEventArgs e) { ShowLookup(3); }
-        private void biPaymentType_ItemClick(object sender, ItemClickEventArgs e) { ShowLookup(4); }
+        public void biPaymentType_ItemClick(object sender, ItemClickEventArgs e) { ShowLookup(4); }
         private void biUOM_ItemClick(object sender, ItemClickEventArgs e) { ShowLookup(5); }
         private void biSetting_ItemClick(object sender, ItemClickEventArgs e) { ShowList(new fSetting()); }
         private void biDefaultDocumentSetting_ItemClick(object sender, ItemClickEventArgs e) { new fSettingDefault().ShowDialog(); }
@@ -1363,7 +1498,7 @@ namespace ObveTra
         private void biTaxationMethod_ItemClick(object sender, ItemClickEventArgs e) { new fTaxationMethod().ShowDialog(); }
         private void biDefaultTax_ItemClick(object sender, ItemClickEventArgs e) { new fTaxDefault().ShowDialog(); }
         private void biTaxOnTotal_ItemClick(object sender, ItemClickEventArgs e) { new fTaxOnTotal().ShowDialog(); }
-        private void biTemplate_ItemClick(object sender, ItemClickEventArgs e) { ShowList(new fTemplate()); }
+        public void biTemplate_ItemClick(object sender, ItemClickEventArgs e) { ShowList(new fTemplate()); }
         private void biUserGroup_ItemClick(object sender, ItemClickEventArgs e) { ShowList(new fUserGroup()); }
         private void biUser_ItemClick(object sender, ItemClickEventArgs e) { ShowList(new fUser()); }
         private void biMyProfile_ItemClick(object sender, ItemClickEventArgs e) { new fMyProfile().ShowDialog(); }
@@ -1392,5 +1527,371 @@ namespace ObveTra
                 form.Close();
             }
         }
+
+        private fTemplate fTemplate
+        {
+            get
+            {
+                if (this.ActiveMdiChild == null) return null;
+                return this.ActiveMdiChild as fTemplate;
+            }
+        }
+
+        private fEmailTemplate fEmailTemplate
+        {
+            get
+            {
+                if (this.ActiveMdiChild == null) return null;
+                return this.ActiveMdiChild as fEmailTemplate;
+            }
+        }
+
+        private fEmailServer fEmailServer
+        {
+            get
+            {
+                if (this.ActiveMdiChild == null) return null;
+                return this.ActiveMdiChild as fEmailServer;
+            }
+        }
+
+        #region Generate (draft to final), as btnFinalize_ItemClick does for quotations
+
+        /// <summary>
+        /// Gives the draft invoice of the selected list row or detail window its number (RefCode 2),
+        /// sets it open, logs activity 7 and reloads the open views of it.
+        /// </summary>
+        private void biGenerateInvoice_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            try
+            {
+                if (XtraMessageBox.Show(FinalizeConfirm, DefaultCaption, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+                    return;
+                int invoiceID = 0;
+                switch (xtraTabbedMdiManager1.SelectedPage.MdiChild.Name)
+                {
+                    case "fInvoice":
+                        invoiceID = fInvoice.InvoiceID;
+                        break;
+                    case "fInvoiceDetail":
+                        invoiceID = fInvoiceDetail.InvoiceID;
+                        break;
+                }
+                if (invoiceID != 0)
+                {
+                    string code = GenerateCode(2);
+                    InvoiceInfo info = new InvoiceInfo();
+                    info.Code = code;
+                    info.InvoiceID = invoiceID;
+                    new Invoice().Generate(info);
+                    LogGenerate("Invoice", invoiceID, code);
+
+                    foreach (Form frm in this.MdiChildren)
+                    {
+                        if (frm.Name == "fInvoice")
+                            ((fInvoice)frm).BindData();
+                        if (frm.Name == "fInvoiceDetail" && ((fInvoiceDetail)frm).InvoiceID == invoiceID)
+                        {
+                            frm.Close();
+                            fInvoiceDetail newform = new fInvoiceDetail();
+                            newform.InvoiceID = invoiceID;
+                            ShowChild(newform);
+                        }
+                    }
+                    xtraTabbedMdiManager1_SelectedPageChanged(null, null);
+                }
+                XtraMessageBox.Show(SaveSuccessfully, Successful, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            catch (Exception ex)
+            {
+                cfc.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "biGenerateInvoice_ItemClick");
+            }
+        }
+
+        /// <summary>Numbers the selected draft credit note (RefCode 3) the same way.</summary>
+        private void biGenerateCreditNote_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            try
+            {
+                if (XtraMessageBox.Show(FinalizeConfirm, DefaultCaption, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+                    return;
+                int creditNoteID = 0;
+                switch (xtraTabbedMdiManager1.SelectedPage.MdiChild.Name)
+                {
+                    case "fCreditNote":
+                        creditNoteID = fCreditNote.CreditNoteID;
+                        break;
+                    case "fCreditNoteDetail":
+                        creditNoteID = fCreditNoteDetail.CreditNoteID;
+                        break;
+                }
+                if (creditNoteID != 0)
+                {
+                    string code = GenerateCode(3);
+                    CreditNoteInfo info = new CreditNoteInfo();
+                    info.Code = code;
+                    info.CreditNoteID = creditNoteID;
+                    new CreditNote().Generate(info);
+                    LogGenerate("CreditNote", creditNoteID, code);
+
+                    foreach (Form frm in this.MdiChildren)
+                    {
+                        if (frm.Name == "fCreditNote")
+                            ((fCreditNote)frm).BindData();
+                        if (frm.Name == "fCreditNoteDetail" && ((fCreditNoteDetail)frm).CreditNoteID == creditNoteID)
+                        {
+                            frm.Close();
+                            fCreditNoteDetail newform = new fCreditNoteDetail();
+                            newform.CreditNoteID = creditNoteID;
+                            ShowChild(newform);
+                        }
+                    }
+                    xtraTabbedMdiManager1_SelectedPageChanged(null, null);
+                }
+                XtraMessageBox.Show(SaveSuccessfully, Successful, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            catch (Exception ex)
+            {
+                cfc.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "biGenerateCreditNote_ItemClick");
+            }
+        }
+
+        /// <summary>Numbers the selected draft purchase order (RefCode 4) the same way.</summary>
+        private void biGeneratePO_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            try
+            {
+                if (XtraMessageBox.Show(FinalizeConfirm, DefaultCaption, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+                    return;
+                int poID = 0;
+                switch (xtraTabbedMdiManager1.SelectedPage.MdiChild.Name)
+                {
+                    case "fPO":
+                        poID = fPO.POID;
+                        break;
+                    case "fPODetail":
+                        poID = fPODetail.POID;
+                        break;
+                }
+                if (poID != 0)
+                {
+                    string code = GenerateCode(4);
+                    POInfo info = new POInfo();
+                    info.Code = code;
+                    info.POID = poID;
+                    new PO().Generate(info);
+                    LogGenerate("PO", poID, code);
+
+                    foreach (Form frm in this.MdiChildren)
+                    {
+                        if (frm.Name == "fPO")
+                            ((fPO)frm).BindData();
+                        if (frm.Name == "fPODetail" && ((fPODetail)frm).POID == poID)
+                        {
+                            frm.Close();
+                            fPODetail newform = new fPODetail();
+                            newform.POID = poID;
+                            ShowChild(newform);
+                        }
+                    }
+                    xtraTabbedMdiManager1_SelectedPageChanged(null, null);
+                }
+                XtraMessageBox.Show(SaveSuccessfully, Successful, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            catch (Exception ex)
+            {
+                cfc.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "biGeneratePO_ItemClick");
+            }
+        }
+
+        /// <summary>The next number of the document kind when its numbering is on, else empty.</summary>
+        private string GenerateCode(int refCodeID)
+        {
+            RefCode refCode = new RefCode();
+            return refCode.Get(refCodeID).Status ? refCode.Generate(refCodeID, false) : "";
+        }
+
+        private void LogGenerate(string moduleName, int id, string code)
+        {
+            ActivityLogInfo info = new ActivityLogInfo();
+            info.ModuleName = moduleName;
+            info.ID = id;
+            info.Reference = code;
+            info.ActivityID = 7;
+            new ActivityLog().Add(info);
+        }
+        #endregion
+
+        #region Quotation and credit note templates, as LoadInvoiceTemplatePopup (RibbonForm.16.cs)
+
+        /// <summary>
+        /// Lists the built-in quotation layouts (ids -1 to -7) and the custom ones in the print
+        /// button's menu; a click prints the selected quotation with that layout.
+        /// </summary>
+        public void LoadQuotationTemplatePopup()
+        {
+            LoadTemplatePopup(popupMenuQuotationTemplate, "Quotation", quotationTemplate_ItemClick);
+        }
+
+        public void LoadCreditNoteTemplatePopup()
+        {
+            LoadTemplatePopup(popupMenuCreditNoteTemplate, "CreditNote", creditNoteTemplate_ItemClick);
+        }
+
+        private void LoadTemplatePopup(PopupMenu popup, string type, ItemClickEventHandler click)
+        {
+            try
+            {
+                popup.ClearLinks();
+                string caption = LanleVan.Properties.Resources.Template;
+                for (int k = 1; k <= 7; k++)
+                {
+                    BarButtonItem item = new BarButtonItem();
+                    item.Caption = caption + " " + k.ToString();
+                    item.Name = (-k).ToString();
+                    item.ItemClick += click;
+                    popup.AddItem(item);
+                }
+                DataTable dt = cfc.DataTableCheckFileExist(new CustomTemplate().List(type).Tables[0]);
+                foreach (DataRow dr in dt.Rows)
+                {
+                    BarButtonItem item = new BarButtonItem();
+                    item.Caption = dr["FileName"].ToString();
+                    item.Name = dr["CustomTemplateID"].ToString();
+                    item.ItemClick += click;
+                    popup.AddItem(item);
+                }
+            }
+            catch (Exception ex)
+            {
+                cfc.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Load" + type + "TemplatePopup");
+            }
+        }
+
+        /// <summary>Marks the quotation's stored layout in the menu (image 29), as SelectDefaultInvoiceTemplate.</summary>
+        public void SelectDefaultQuotationTemplate(int pQuotationID)
+        {
+            MarkTemplate(popupMenuQuotationTemplate, cfc.GetQuotationTemplateID(pQuotationID));
+        }
+
+        public void SelectDefaultCreditNoteTemplate(int pCreditNoteID)
+        {
+            MarkTemplate(popupMenuCreditNoteTemplate, cfc.GetCreditNoteTemplateID(pCreditNoteID));
+        }
+
+        private void MarkTemplate(PopupMenu popup, int templateID)
+        {
+            try
+            {
+                foreach (BarItemLink l in popup.ItemLinks)
+                    l.ImageIndex = l.Item.Name == templateID.ToString() ? 29 : -1;
+            }
+            catch (Exception ex)
+            {
+                cfc.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "MarkTemplate");
+            }
+        }
+
+        private void quotationTemplate_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            try
+            {
+                int templateID = cfc.GetInteger(e.Item.Name);
+                int quotationID = 0;
+                switch (xtraTabbedMdiManager1.SelectedPage.MdiChild.Name)
+                {
+                    case "fQuotation":
+                        fQuotation.btnDummyFocus.Focus();
+                        quotationID = fQuotation.Print(templateID);
+                        break;
+                    case "fQuotationDetail":
+                        quotationID = fQuotationDetail.QuotationID;
+                        QuotationForm frm = new QuotationForm();
+                        frm.MdiParent = this;
+                        frm.QuotationID = quotationID;
+                        frm.TemplateID = templateID;
+                        frm.ToEmailDirectly = false;
+                        frm.Show();
+                        QuotationInfo info = new QuotationInfo();
+                        info.QuotationID = quotationID;
+                        info.QuotationTemplateID = templateID;
+                        new Quotation().UpdateTemplate(info);
+                        break;
+                }
+                SelectDefaultQuotationTemplate(quotationID);
+            }
+            catch (Exception ex)
+            {
+                cfc.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "quotationTemplate_ItemClick");
+            }
+        }
+
+        private void creditNoteTemplate_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            try
+            {
+                int templateID = cfc.GetInteger(e.Item.Name);
+                int creditNoteID = 0;
+                switch (xtraTabbedMdiManager1.SelectedPage.MdiChild.Name)
+                {
+                    case "fCreditNote":
+                        fCreditNote.btnDummyFocus.Focus();
+                        creditNoteID = fCreditNote.Print(templateID);
+                        break;
+                    case "fCreditNoteDetail":
+                        creditNoteID = fCreditNoteDetail.CreditNoteID;
+                        CreditNoteForm frm = new CreditNoteForm();
+                        frm.MdiParent = this;
+                        frm.CreditNoteID = creditNoteID;
+                        frm.TemplateID = templateID;
+                        frm.ToEmailDirectly = false;
+                        frm.Show();
+                        CreditNoteInfo info = new CreditNoteInfo();
+                        info.CreditNoteID = creditNoteID;
+                        info.CreditNoteTemplateID = templateID;
+                        new CreditNote().UpdateTemplate(info);
+                        break;
+                }
+                SelectDefaultCreditNoteTemplate(creditNoteID);
+            }
+            catch (Exception ex)
+            {
+                cfc.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "creditNoteTemplate_ItemClick");
+            }
+        }
+
+        // A custom report is a document layout, listed in the print menus: after one is added or
+        // edited (ReportOption, ReportManage) the menu of its document kind is built again.
+        public void LoadInvoiceCustomReport() { LoadInvoiceTemplatePopup(); }
+        public void LoadQuotationCustomReport() { LoadQuotationTemplatePopup(); }
+        public void LoadCreditNoteCustomReport() { LoadCreditNoteTemplatePopup(); }
+        public void LoadPOCustomReport() { LoadPOTemplatePopup(); }
+        #endregion
+
+        /// <summary>Opens an item window: a new item, or the item window to fill in.</summary>
+        private void ShowInventoryDetail(bool pIsNew)
+        {
+            fInventoryDetail f = new fInventoryDetail();
+            f.IsNew = pIsNew;
+            ShowChild(f);
+        }
+
+        #region Start page links (the texts ApplyLanguage sets): each opens what its text names
+        private void control2_Click(object sender, EventArgs e) { barButtonItem9_ItemClick(sender, null); }
+        private void control3_Click(object sender, EventArgs e) { btnNewQuotation_ItemClick(sender, null); }
+        private void control4_Click(object sender, EventArgs e) { barButtonItem12_ItemClick(sender, null); }
+        private void control5_Click(object sender, EventArgs e) { barNewDeliveryNote_Click(sender, null); }
+        private void control6_Click(object sender, EventArgs e) { btnInventory_ItemClick(sender, null); }
+        private void control7_Click(object sender, EventArgs e) { btnOpenReport_ItemClick(sender, null); }
+
+        /// <summary>Import links of customers, vendors and items: the import of the list that is opened first.</summary>
+        private void control18_Click(object sender, EventArgs e)
+        {
+            if (sender == control18) btnCustomer_ItemClick(sender, null);
+            else if (sender == control19) btnNewVendor_ItemClick(sender, null);
+            else btnInventory_ItemClick(sender, null);
+            btnInventoryImport_ItemClick(sender, null);
+        }
+        #endregion
     }
 }

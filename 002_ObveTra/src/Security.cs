@@ -69,7 +69,7 @@ namespace ObveTra
 		{
 			string strSQL = "Select * from SecuritySetting";
 			DbAdapter db = new DbAdapter();
-			System.Data.SqlServerCe.SqlCeDataReader rd = db.GetDataReader(strSQL);
+			System.Data.SqlClient.SqlDataReader rd = db.GetDataReader(strSQL);
 			rd.Read();
 
 			SecurityInfo info = new SecurityInfo(Boolean.Parse(rd["EnableSecurity"].ToString()),

@@ -10,6 +10,14 @@ namespace ObveTra
 
             }
 
+            /// <summary>
+            /// The program runs under another brand (the first-run wizard's branding switch).
+            /// </summary>
+            public static bool WhiteLabel
+            {
+                get { return GlobalVariable.bBranding; }
+            }
+
             public  void Add(int pCompanyID)
             {
                 string newString = "INSERT INTO Setting(CompanyID) VALUES(" + pCompanyID + ")";
@@ -70,6 +78,9 @@ namespace ObveTra
                     (bool)drData["HasTax4"], drData["DefaultPOTerms"].ToString(), cFunc.GetInteger(drData["AgingBestPayDay"].ToString()),
                     cFunc.GetInteger(drData["AptCalendarStartTime"].ToString()), cFunc.GetDecimalPercentage(drData["DefaultTax3"].ToString()),
                     cFunc.GetInteger(drData["TaxationMethod"].ToString()), cFunc.GetInteger(drData["TaxationFormula"].ToString()),(bool)drData["IdleMode"]);
+                info.AuthorizedSignatureURL = drData["AuthorizedSignatureURL"].ToString();
+                info.DoNotAskAgain = GlobalVariable.DoNotAskCreateInventory;
+                info.DoNotAlertReOrder = GlobalVariable.DoNotAlertReOrder;
 
                 if (!drData.IsClosed)
                 {
@@ -361,6 +372,48 @@ namespace ObveTra
                 DbAdapter dba = new DbAdapter();
                 dba.ExecuteNonQuery(newString);
                 dba.Dispose();
+            }
+            public void Update(SettingInfo pInfo, string pApplicationID)
+            {
+                // General settings of the active company (fSetting.Save); the two prompts are the user's own.
+                string newString = "UPDATE Setting SET DefaultPaymentMethod = @DefaultPaymentMethod, DefaultCurrencyCode = @DefaultCurrencyCode"
+                    + ", CurrencyDecimalPlace = @CurrencyDecimalPlace, QuantityDecimalPlace = @QuantityDecimalPlace, PercentageDecimalPlace = @PercentageDecimalPlace"
+                    + ", DefaultNoteQuotation = @DefaultNoteQuotation, DefaultNoteInvoice = @DefaultNoteInvoice, DefaultNoteDeliveryNote = @DefaultNoteDeliveryNote"
+                    + ", DefaultNoteCreditNote = @DefaultNoteCreditNote, DefaultNotePO = @DefaultNotePO, DateFormat = @DateFormat"
+                    + ", SelectInventoryMethod = @SelectInventoryMethod, PrintWaterMark = @PrintWaterMark, PrintMethod = @PrintMethod"
+                    + ", AuthorizedSignatureURL = @AuthorizedSignatureURL, DefaultDiscountLevel1 = @DefaultDiscountLevel1, DefaultDiscountLevel2 = @DefaultDiscountLevel2"
+                    + ", DefaultDiscountLevel3 = @DefaultDiscountLevel3, DefaultDiscountLevel4 = @DefaultDiscountLevel4, DefaultDiscountLevel5 = @DefaultDiscountLevel5"
+                    + ", IncreaseStockAt = @IncreaseStockAt, DecreaseStockAt = @DecreaseStockAt WHERE CompanyID = @CompanyID";
+                SqlParameter[] pars = new SqlParameter[] {
+                    new SqlParameter("@DefaultPaymentMethod", pInfo.DefaultPaymentMethod ?? ""),
+                    new SqlParameter("@DefaultCurrencyCode", pInfo.DefaultCurrencyCode ?? ""),
+                    new SqlParameter("@CurrencyDecimalPlace", pInfo.CurrencyDecimalPlace),
+                    new SqlParameter("@QuantityDecimalPlace", pInfo.QuantityDecimalPlace),
+                    new SqlParameter("@PercentageDecimalPlace", pInfo.PercentageDecimalPlace),
+                    new SqlParameter("@DefaultNoteQuotation", pInfo.DefaultNoteQuotation ?? ""),
+                    new SqlParameter("@DefaultNoteInvoice", pInfo.DefaultNoteInvoice ?? ""),
+                    new SqlParameter("@DefaultNoteDeliveryNote", pInfo.DefaultNoteDeliveryNote ?? ""),
+                    new SqlParameter("@DefaultNoteCreditNote", pInfo.DefaultNoteCreditNote ?? ""),
+                    new SqlParameter("@DefaultNotePO", pInfo.DefaultNotePO ?? ""),
+                    new SqlParameter("@DateFormat", pInfo.DateFormat ?? ""),
+                    new SqlParameter("@SelectInventoryMethod", pInfo.SelectInventoryMethod),
+                    new SqlParameter("@PrintWaterMark", pInfo.PrintWaterMark),
+                    new SqlParameter("@PrintMethod", pInfo.PrintMethod),
+                    new SqlParameter("@AuthorizedSignatureURL", pInfo.AuthorizedSignatureURL ?? ""),
+                    new SqlParameter("@DefaultDiscountLevel1", pInfo.DefaultDiscountLevel1),
+                    new SqlParameter("@DefaultDiscountLevel2", pInfo.DefaultDiscountLevel2),
+                    new SqlParameter("@DefaultDiscountLevel3", pInfo.DefaultDiscountLevel3),
+                    new SqlParameter("@DefaultDiscountLevel4", pInfo.DefaultDiscountLevel4),
+                    new SqlParameter("@DefaultDiscountLevel5", pInfo.DefaultDiscountLevel5),
+                    new SqlParameter("@IncreaseStockAt", pInfo.IncreaseStockAt),
+                    new SqlParameter("@DecreaseStockAt", pInfo.DecreaseStockAt),
+                    new SqlParameter("@CompanyID", GlobalVariable.CompanyID) };
+                DbAdapter dba = new DbAdapter();
+                dba.ExecuteNonQuery(newString, pars);
+                dba.Dispose();
+                User u = new User();
+                u.UpdateDoNotAskCreateInventory(pInfo.DoNotAskAgain);
+                u.UpdateDoNotAlertReOrder(pInfo.DoNotAlertReOrder);
             }
             public void UpdateWizard(SettingInfo pInfo, int pCompanyID)
             {

@@ -272,6 +272,10 @@ namespace ObveTra
         public bool HasAuthorizedSignatureR { get { return _hasAuthorizedSignatureR; } set { _hasAuthorizedSignatureR = value; } }
         public string ExtensionR { get { return _extensionR; } set { _extensionR = value; } }
 
+        public string AuthorizedSignatureURL { get; set; }
+        public bool DoNotAskAgain { get; set; }
+        public bool DoNotAlertReOrder { get; set; }
+
         public int SelectInventoryMethod { get { return _selectInventoryMethod; } set { _selectInventoryMethod = value; } }
         public int TotalInWordMethod { get { return _totalInWordMethod; } set { _totalInWordMethod = value; } }
 

@@ -1877,20 +1877,20 @@ namespace ObveTra
                 // Server type 1 sends at once with no dialog. Any other type opens the send dialog
                 // pre-filled with the server settings, and sending is left to the user.
                 if (EmailRecord.Type == 1) {
-                    EmailLib oMailLib = new EmailLib();
+                    EmailWindows oMailLib = new EmailWindows();
                     if (FilePath != "") {
 
-                        oMailLib.AttachFileName(FilePath);
+                        oMailLib.AddAttachments(FilePath);
                     }
                     if (EmailTo != "") {
 
-                        bool blnTo = oMailLib.AddToEmail(EmailTo);
+                        bool blnTo = oMailLib.SetRecipients(EmailTo);
                     }
                     if (EmailCC != "") {
 
-                        bool blnCC = oMailLib.AddCCEmail(EmailCC);
+                        bool blnCC = oMailLib.SetCCRecipients(EmailCC);
                     }
-                    int intSendOutstandingID = oMailLib.SendNormal(EmailSubject, EmailBody);
+                    int intSendOutstandingID = oMailLib.SendMessage(EmailSubject, EmailBody);
                 } else {
                     fSendEmail fm = new fSendEmail();
 

@@ -68,16 +68,16 @@ namespace ObveTra
             if (ID == 0)
             {
                 lStrQuery = @"Insert into SysLocalRegistration (DatabaseLocation, LicensedTo, LicenseKey, MACAddress) 
-                    Values(" + lObjCore.HandleSingleQuote(pInfo.DatabaseLocation) + ", " + lObjCore.HandleSingleQuote(pInfo.LicensedTo) + ", " + lObjCore.HandleSingleQuote(pInfo.LicenseKey) + ", " + lObjCore.HandleSingleQuote(pInfo.MACAddress) + ")";
+                    Values('" + lObjCore.HandleSingleQuote(pInfo.DatabaseLocation) + "', '" + lObjCore.HandleSingleQuote(pInfo.LicensedTo) + "', '" + lObjCore.HandleSingleQuote(pInfo.LicenseKey) + "', '" + lObjCore.HandleSingleQuote(pInfo.MACAddress) + "')";
             }
             else
             {
                 // DatabaseLocation is left out of the SET list because it is the lookup key; the
                 // row is targeted by the ID found above.
-                lStrQuery = @"Update SysLocalRegistration Set LicensedTo = " + lObjCore.HandleSingleQuote(pInfo.LicensedTo) +
-                    ", LicenseKey = " + lObjCore.HandleSingleQuote(pInfo.LicenseKey) +
-                    ", MACAddress = " + lObjCore.HandleSingleQuote(pInfo.MACAddress) +
-                    " Where ID = " + ID;
+                lStrQuery = @"Update SysLocalRegistration Set LicensedTo = '" + lObjCore.HandleSingleQuote(pInfo.LicensedTo) +
+                    "', LicenseKey = '" + lObjCore.HandleSingleQuote(pInfo.LicenseKey) +
+                    "', MACAddress = '" + lObjCore.HandleSingleQuote(pInfo.MACAddress) +
+                    "' Where ID = " + ID;
             }
 
             // A fresh adapter is used because the one above was already disposed after the lookup.

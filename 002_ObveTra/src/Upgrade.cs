@@ -20,26 +20,26 @@ namespace ObveTra
 					break;
 				case (int)ApplicationInfo.AppsPackageID.Express: //express
 					strSQL = "Update [Setting] Set [Value]=" +  pPackageID + 
-						", Fname='"+ cn.HandleSingleQuote(pEmail) + "', [Value]='" + cn.HandleSingleQuote(pKeyword) + "' Where Code='PACKAGE_ID'"; 
+						", Fname='"+ cn.HandleSingleQuote(pEmail) + "', [Keyword]='" + cn.HandleSingleQuote(pKeyword) + "' Where Code='PACKAGE_ID'"; 
 					break;
 				case (int)ApplicationInfo.AppsPackageID.Commercial: //commercial
 					strSQL = "Update [Setting] Set [Value]=" +  pPackageID +
-						", Fname='"+ cn.HandleSingleQuote(pEmail) + "', [Value]='" + cn.HandleSingleQuote(pKeyword) + "' Where Code='PACKAGE_ID'"; 
+						", Fname='"+ cn.HandleSingleQuote(pEmail) + "', [Keyword]='" + cn.HandleSingleQuote(pKeyword) + "' Where Code='PACKAGE_ID'"; 
 					break;
 				case (int)ApplicationInfo.AppsPackageID.Business:
 					strSQL = "Update [Setting] Set [Value]=" +  pPackageID + " Where Code='PACKAGE_ID'"; 
 					break;
 				case (int)ApplicationInfo.AppsPackageID.Commercial_SubUser:
 					strSQL = "Update [Setting] Set [Value]=" +  pPackageID +
-						", Fname='"+ cn.HandleSingleQuote(pEmail) + "', [Value]='" + cn.HandleSingleQuote(pKeyword) + "' Where Code='PACKAGE_ID'";
+						", Fname='"+ cn.HandleSingleQuote(pEmail) + "', [Keyword]='" + cn.HandleSingleQuote(pKeyword) + "' Where Code='PACKAGE_ID'";
 					break;
 				case (int)ApplicationInfo.AppsPackageID.Business_SubUser:
 					strSQL = "Update [Setting] Set [Value]=" +  pPackageID +
-						", Fname='"+ cn.HandleSingleQuote(pEmail) + "', [Value]='" + cn.HandleSingleQuote(pKeyword) + "' Where Code='PACKAGE_ID'";
+						", Fname='"+ cn.HandleSingleQuote(pEmail) + "', [Keyword]='" + cn.HandleSingleQuote(pKeyword) + "' Where Code='PACKAGE_ID'";
 					break;
 				case (int)ApplicationInfo.AppsPackageID.CommercialSubUserReporterOnly:
 					strSQL = "Update [Setting] Set [Value]=" +  pPackageID +
-						", Fname='"+ cn.HandleSingleQuote(pEmail) + "', [Value]='" + cn.HandleSingleQuote(pKeyword) + "' Where Code='PACKAGE_ID'";
+						", Fname='"+ cn.HandleSingleQuote(pEmail) + "', [Keyword]='" + cn.HandleSingleQuote(pKeyword) + "' Where Code='PACKAGE_ID'";
 					break;
 			}	
 			DbAdapter db = new DbAdapter();

@@ -5,7 +5,6 @@ namespace ObveTra {
 	using System.Globalization;
 	using System.Data.SqlClient;	
 	
-    using Solrinex.AccountingPackage.Common;
     	
 	/// <summary>
 	/// Class: User

@@ -50,7 +50,7 @@ namespace ObveTra
             lvDB.ExecuteNonQuery(lvSQL);
 
             lvDB = new DbAdapter();
-            lvSQL = "SELECT Max(VendorID) FROM tblVendor ";
+            lvSQL = "SELECT Max(VendorID) AS COLUMN1 FROM tblVendor ";
 
             SqlDataReader lvDataReader = lvDB.GetDataReader(lvSQL);
             Boolean lvFlag = lvDataReader.Read();
@@ -153,7 +153,7 @@ namespace ObveTra
 
             if (pStatus != -1)
             {
-                lvSQL = lvSQL + " , @pStatus = " + pStatus.ToString();
+                lvSQL = lvSQL + " AND a.Status = " + pStatus.ToString();
             }
 
             if (pSearchText.Trim() != "")
@@ -162,37 +162,37 @@ namespace ObveTra
                 {
                     case "All":
 
-                        lvSQL = lvSQL + " , @pCode = '" + lvCommonFunction.HandleSingleQuote(pSearchText) + "' ";
-                        lvSQL = lvSQL + " , @pName = '" + lvCommonFunction.HandleSingleQuote(pSearchText) + "' ";
-                        lvSQL = lvSQL + " , @pTaxNumber = '" + lvCommonFunction.HandleSingleQuote(pSearchText) + "' ";
-                        lvSQL = lvSQL + " , @pPhone = '" + lvCommonFunction.HandleSingleQuote(pSearchText) + "' ";
-                        lvSQL = lvSQL + " , @pFax = '" + lvCommonFunction.HandleSingleQuote(pSearchText) + "' ";
-                        lvSQL = lvSQL + " , @pEmail = '" + lvCommonFunction.HandleSingleQuote(pSearchText) + "' ";
-                        lvSQL = lvSQL + " , @pRemark = '" + lvCommonFunction.HandleSingleQuote(pSearchText) + "' ";
-                        lvSQL = lvSQL + " , @pAddress1 = '" + lvCommonFunction.HandleSingleQuote(pSearchText) + "' ";
-                        lvSQL = lvSQL + " , @pAddress2 = '" + lvCommonFunction.HandleSingleQuote(pSearchText) + "' ";
-                        lvSQL = lvSQL + " , @pAddress3 = '" + lvCommonFunction.HandleSingleQuote(pSearchText) + "' ";
-                        lvSQL = lvSQL + " , @pAddress4 = '" + lvCommonFunction.HandleSingleQuote(pSearchText) + "' ";
-                        lvSQL = lvSQL + " , @pColumn1 = '" + lvCommonFunction.HandleSingleQuote(pSearchText) + "' ";
-                        lvSQL = lvSQL + " , @pColumn2 = '" + lvCommonFunction.HandleSingleQuote(pSearchText) + "' ";
-                        lvSQL = lvSQL + " , @pColumn3 = '" + lvCommonFunction.HandleSingleQuote(pSearchText) + "' ";
-                        lvSQL = lvSQL + " , @pColumn4 = '" + lvCommonFunction.HandleSingleQuote(pSearchText) + "' ";
-                        lvSQL = lvSQL + " , @pColumn5 = '" + lvCommonFunction.HandleSingleQuote(pSearchText) + "' ";
+                        lvSQL = lvSQL + " AND (a.Code LIKE '%" + lvCommonFunction.HandleSingleQuote(pSearchText) + "%'";
+                        lvSQL = lvSQL + " OR a.VendorName LIKE '%" + lvCommonFunction.HandleSingleQuote(pSearchText) + "%'";
+                        lvSQL = lvSQL + " OR a.TaxNumber LIKE '%" + lvCommonFunction.HandleSingleQuote(pSearchText) + "%'";
+                        lvSQL = lvSQL + " OR a.Phone LIKE '%" + lvCommonFunction.HandleSingleQuote(pSearchText) + "%'";
+                        lvSQL = lvSQL + " OR a.Fax LIKE '%" + lvCommonFunction.HandleSingleQuote(pSearchText) + "%'";
+                        lvSQL = lvSQL + " OR a.Email LIKE '%" + lvCommonFunction.HandleSingleQuote(pSearchText) + "%'";
+                        lvSQL = lvSQL + " OR a.Remark LIKE '%" + lvCommonFunction.HandleSingleQuote(pSearchText) + "%'";
+                        lvSQL = lvSQL + " OR a.Address1 LIKE '%" + lvCommonFunction.HandleSingleQuote(pSearchText) + "%'";
+                        lvSQL = lvSQL + " OR a.Address2 LIKE '%" + lvCommonFunction.HandleSingleQuote(pSearchText) + "%'";
+                        lvSQL = lvSQL + " OR a.Address3 LIKE '%" + lvCommonFunction.HandleSingleQuote(pSearchText) + "%'";
+                        lvSQL = lvSQL + " OR a.Address4 LIKE '%" + lvCommonFunction.HandleSingleQuote(pSearchText) + "%'";
+                        lvSQL = lvSQL + " OR a.ColumnValue1 LIKE '%" + lvCommonFunction.HandleSingleQuote(pSearchText) + "%'";
+                        lvSQL = lvSQL + " OR a.ColumnValue2 LIKE '%" + lvCommonFunction.HandleSingleQuote(pSearchText) + "%'";
+                        lvSQL = lvSQL + " OR a.ColumnValue3 LIKE '%" + lvCommonFunction.HandleSingleQuote(pSearchText) + "%'";
+                        lvSQL = lvSQL + " OR a.ColumnValue4 LIKE '%" + lvCommonFunction.HandleSingleQuote(pSearchText) + "%'";
+                        lvSQL = lvSQL + " OR a.ColumnValue5 LIKE '%" + lvCommonFunction.HandleSingleQuote(pSearchText) + "%')";
 
                         break;
 
                     case "Vendor Name":
 
-                        lvSQL = lvSQL + " , @pName = '" + lvCommonFunction.HandleSingleQuote(pSearchText) + "' ";
-                        lvSQL = lvSQL + " , @pAddress2 = '" + lvCommonFunction.HandleSingleQuote(pSearchText) + "' ";
-                        lvSQL = lvSQL + " , @pAddress3 = '" + lvCommonFunction.HandleSingleQuote(pSearchText) + "' ";
-                        lvSQL = lvSQL + " , @pAddress4 = '" + lvCommonFunction.HandleSingleQuote(pSearchText) + "' ";
+                        lvSQL = lvSQL + " AND (a.VendorName LIKE '%" + lvCommonFunction.HandleSingleQuote(pSearchText) + "%'";
+                        lvSQL = lvSQL + " OR a.Address2 LIKE '%" + lvCommonFunction.HandleSingleQuote(pSearchText) + "%'";
+                        lvSQL = lvSQL + " OR a.Address3 LIKE '%" + lvCommonFunction.HandleSingleQuote(pSearchText) + "%'";
+                        lvSQL = lvSQL + " OR a.Address4 LIKE '%" + lvCommonFunction.HandleSingleQuote(pSearchText) + "%')";
                         
                         break;
 
                     default:
 
-                        lvSQL = lvSQL + " , @p" + pColumnName + " = '" + lvCommonFunction.HandleSingleQuote(pSearchText) + "' ";
+                        lvSQL = lvSQL + " AND a." + pColumnName + " LIKE '%" + lvCommonFunction.HandleSingleQuote(pSearchText) + "%'";
 
                         break;
                 }
@@ -237,7 +237,7 @@ namespace ObveTra
                              + "LEFT JOIN tblTax c ON c.TaxID = a.DefaultTax "
                              + "LEFT JOIN tblPaymentTerms d ON d.PaymentTermsID = a.PaymentTermsID "
                              + lvSQL
-                             + "GROUP BY a.VendorID, a.Code, a.VendorName, a.TaxNumberLabel, a.TaxNumber, "
+                             + " GROUP BY a.VendorID, a.Code, a.VendorName, a.TaxNumberLabel, a.TaxNumber, "
                              + "a.Phone, a.Fax, a.Email, a.Address1, a.Address2, a.Address3, a.Address4, a.Photo, a.Remark, d.Status, "
                              + "a.Status, a.CreatedDate, a.ModifiedDate, a.ColumnValue1, a.ColumnValue2, a.ColumnValue3, a.ColumnValue4, a.ColumnValue5 ";
 

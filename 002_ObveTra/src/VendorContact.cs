@@ -16,7 +16,7 @@ namespace ObveTra
 		{
 			CommonFunction lObjCommonFunction = new CommonFunction();
 
-			string lStrSQLQuery = "Insert Into VendorContact " +
+			string lStrSQLQuery = "Insert Into VendorContact (VendorID, Name, Email, Phone, Fax) " +
 				"Values(" + pInfo.VendorID.ToString() + ",'" +
 				lObjCommonFunction.HandleSingleQuote(pInfo.Name) + "','" +
 				lObjCommonFunction.HandleSingleQuote(pInfo.Email) + "','" +

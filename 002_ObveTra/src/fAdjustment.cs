@@ -43,7 +43,7 @@ namespace ObveTra
         {
             InitializeComponent();
             DevExpress.Skins.SkinManager.EnableFormSkins();
-            DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(CompanyInfo.DefaultSkin);
+            DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(GlobalVariable.SkinName);
             Load += fAdjustment_Load;
             btnSave.Click += btnSave_Click;
             cboAdjustmentReason.EditValueChanged += cboAdjustmentReason_EditValueChanged;
@@ -84,15 +84,15 @@ namespace ObveTra
                 DateTime d = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
                 // The company date mask is used both for entry here and for the log column below,
                 // so both show dates alike.
-                dtpDate.Properties.EditMask = CompanyInfo.DateEditMask;
+                dtpDate.Properties.EditMask = GlobalVariable.DateFormat;
                 dtpDate.DateTime = d;
 
                 // change date format for adjustment log
                 colDate.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-                colDate.DisplayFormat.FormatString = CompanyInfo.DateEditMask;
+                colDate.DisplayFormat.FormatString = GlobalVariable.DateFormat;
                 // change decimal format for adjustment log
                 colAdjustedQuantity.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                colAdjustedQuantity.DisplayFormat.FormatString = CompanyInfo.InventoryQuantityFormat;
+                colAdjustedQuantity.DisplayFormat.FormatString = GlobalVariable.QtyFormat;
             }
             catch (Exception ex)
             {
@@ -107,7 +107,7 @@ namespace ObveTra
                 System.Globalization.CultureInfo ci = System.Globalization.CultureInfo.CurrentCulture;
                 // The current culture is replaced at once by the company culture. Every caption is
                 // looked up with that culture.
-                ci = System.Globalization.CultureInfo.CreateSpecificCulture(CompanyInfo.CultureName);
+                ci = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
                 // The base name is fixed, and the ResourceManager picks satellite text by the
                 // culture passed to GetString.
                 ResourceManager r = new ResourceManager("ObveTra.fAdjustmentEN-US", System.Reflection.Assembly.GetExecutingAssembly());
@@ -185,7 +185,7 @@ namespace ObveTra
                 txtName.Text = info.InventoryName;
                 // Units in stock use the inventory quantity edit mask, the same format as the
                 // quantity field when an adjustment is edited.
-                txtUnitInStock.Text = info.UnitInStock.ToString(CompanyInfo.InventoryQuantityEditMask);
+                txtUnitInStock.Text = info.UnitInStock.ToString(GlobalVariable.QtyFormat);
             }
             catch (Exception ex)
             {
@@ -384,7 +384,7 @@ namespace ObveTra
                 dtpDate.DateTime = info.Date;
                 // The quantity is formatted with the same mask used for units in stock, so it can
                 // be re-parsed on save.
-                txtAdjustedQuantity.Text = info.AdjustedQuantity.ToString(CompanyInfo.InventoryQuantityEditMask);
+                txtAdjustedQuantity.Text = info.AdjustedQuantity.ToString(GlobalVariable.QtyFormat);
                 cCommon.SetComboBoxValue(cboAdjustmentReason,info.AdjustmentReasonID.ToString());
                 txtRemark.Text = info.Remark;
                 // Setting the ID last switches the save button into update mode for this row.

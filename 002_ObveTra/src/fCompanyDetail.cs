@@ -221,9 +221,9 @@ namespace ObveTra
             try
             {
                 BindLanguage();
-                // The remove-image control is shown only to manager users; every other user gets
-                // it hidden whenever the form binds its data.
-                picRemoveImage.Visible = mdi.IsManagerUser;
+                // The remove-image control is shown only to the administrator (user 1); every other
+                // user gets it hidden whenever the form binds its data.
+                picRemoveImage.Visible = (GlobalVariable.UserID == 1);
 
                 BindComboColumnValue(1, lblColumnValue1, txtColumnValue1, cboColumnValue1, rgColumnValue1);
                 BindComboColumnValue(2, lblColumnValue2, txtColumnValue2, cboColumnValue2, rgColumnValue2);

@@ -95,9 +95,6 @@ namespace ObveTra
                 cmbColumn3.Properties.Items[0].Description = comboBoxContentLocation;
                 cmbColumn3.Properties.Items[1].Description = comboBoxContentCompanyBU;
 
-                // This runs last, so any exception from an earlier lookup in this method skips the
-                // child control's captions too.
-                uPreferenceCompanySetting.BindLanguage();
             }
             catch (Exception ex)
             {

@@ -12,8 +12,8 @@ namespace ObveTra
 				int creditNoteID = 0;
 				// Returns 0 when no row is focused or the focused ID cell is null, so callers
 				// should treat 0 as no selection.
-				if (ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(163777)) != null) {
-					creditNoteID = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger((ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(163777))).ToString());
+				if (gvCreditNotes.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(163777)) != null) {
+					creditNoteID = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger((gvCreditNotes.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(163777))).ToString());
 				}
 				return creditNoteID;
 			}
@@ -22,8 +22,8 @@ namespace ObveTra
 			get {
 				string code = "";
 				// Returns an empty string under the same conditions as the ID getter.
-				if (ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(24920)) != null) {
-					code = (ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(24920))).ToString();
+				if (gvCreditNotes.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(24920)) != null) {
+					code = (gvCreditNotes.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(24920))).ToString();
 				}
 				return code;
 			}
@@ -41,7 +41,7 @@ namespace ObveTra
 				c2c4b927b4cf507eab65be9c0c2423c1a = "";
 				// The scan walks the bound table's rows in table order, not the grid's sorted or
 				// filtered view, so hidden rows that are ticked are still returned.
-				IEnumerator enumerator = cf4b35d54014fe24019898e7145bcd42b.Rows.GetEnumerator();
+				IEnumerator enumerator = dtList.Rows.GetEnumerator();
 				try {
 					while (enumerator.MoveNext()) {
 						DataRow dataRow;
@@ -84,7 +84,7 @@ namespace ObveTra
 		/// </summary>
 		public int RecordCount {
 			get {
-				return ccad23572a7d9d8d7343897066c4e00c4.RowCount;
+				return gvCreditNotes.RowCount;
 			}
 		}
 		private void fCreditNote_Load(object sender, EventArgs e) {
@@ -105,7 +105,7 @@ namespace ObveTra
 				// The dummy button is moved far off-screen so it can take focus without being
 				// seen.
 				btnDummyFocus.Left = -2000;
-				c4ce7dc09c0811ff474f4c905a2c728fa.Width = 2000;
+				gcExport.Width = 2000;
 				BindLanguage();
 				BindDropDownColumn();
 				// Formatting runs before the saved layout is restored so the restored layout is
@@ -116,21 +116,21 @@ namespace ObveTra
 				// The saved layout is applied only when its file exists, and the control shown
 				// with it is hidden otherwise.
 				if (System.IO.File.Exists(text)) {
-					ccad23572a7d9d8d7343897066c4e00c4.RestoreLayoutFromXml(text);
-					c7d21b285cdca7eb0a56de1d4d13c4aa3.Visible = true;
+					gvCreditNotes.RestoreLayoutFromXml(text);
+					picRestoreLayout.Visible = true;
 				} else {
-					c7d21b285cdca7eb0a56de1d4d13c4aa3.Visible = false;
+					picRestoreLayout.Visible = false;
 				}
 				DateTime dateTime;
 				// The default range runs from the first of the current month to today; a saved
 				// range below overrides it.
 				dateTime = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1);
-				cf4c3d8f67140c7976c49b4fc0e032026.Properties.EditMask = GlobalVariable.AmountFormat;
-				cf4c3d8f67140c7976c49b4fc0e032026.DateTime = dateTime;
+				dteFrom.Properties.EditMask = GlobalVariable.AmountFormat;
+				dteFrom.DateTime = dateTime;
 				// Built from year, month and day so the end date carries no time of day.
 				dateTime = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
-				c4dbca896ce39509ec60e37a448052fad.Properties.EditMask = GlobalVariable.AmountFormat;
-				c4dbca896ce39509ec60e37a448052fad.DateTime = dateTime;
+				dteTo.Properties.EditMask = GlobalVariable.AmountFormat;
+				dteTo.DateTime = dateTime;
 				FilterOption filterOption;
 				filterOption = new FilterOption();
 				FilterOptionInfo filterOptionInfo;
@@ -140,12 +140,12 @@ namespace ObveTra
 				// Saved options only replace the defaults when a stored record exists; each empty
 				// option keeps its default.
 				if (filterOptionInfo.HasRecord == true) {
-					cb7948f46c6b63af7108938e9e395de77.Text = filterOptionInfo.FilterOption1;
+					rbtnSearchType.Text = filterOptionInfo.FilterOption1;
 					if (filterOptionInfo.FilterOption2 != "") {
-						cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(c0c19a544454a9512ee357e40723670bb, filterOptionInfo.FilterOption2);
+						cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(lueSearchBy, filterOptionInfo.FilterOption2);
 					}
 					if (filterOptionInfo.FilterOption3 != "") {
-						c410cea36d35886c7f58ddf546892f411.Checked = (filterOptionInfo.FilterOption3 == EmbeddedStrings.StringTable.GetString(931) ? true : false);
+						chkSearchStringLike.Checked = (filterOptionInfo.FilterOption3 == EmbeddedStrings.StringTable.GetString(931) ? true : false);
 					}
 					if (filterOptionInfo.FilterOption4 != "") {
 						string text2;
@@ -157,7 +157,7 @@ namespace ObveTra
 						// order, so "2" parts or fewer would throw and be logged by the catch
 						// below, leaving later options unapplied.
 						array = text2.Split(array3);
-						cf4c3d8f67140c7976c49b4fc0e032026.DateTime = new DateTime(cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(array[0]), cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(array[1]), cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(array[2]));
+						dteFrom.DateTime = new DateTime(cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(array[0]), cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(array[1]), cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(array[2]));
 					}
 					if (filterOptionInfo.FilterOption5 != "") {
 						string text3;
@@ -166,7 +166,7 @@ namespace ObveTra
 						array4 = new char[1];
 						array4[0] = '-';
 						array2 = text3.Split(array4);
-						c4dbca896ce39509ec60e37a448052fad.DateTime = new DateTime(cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(array2[0]), cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(array2[1]), cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(array2[2]));
+						dteTo.DateTime = new DateTime(cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(array2[0]), cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(array2[1]), cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(array2[2]));
 					}
 				}
 			} catch (Exception exception) {
@@ -205,12 +205,12 @@ namespace ObveTra
 		}
 		private void ResizeControls() {
 			try {
-				cd95429cce4bb6c1d196d5bec78431b29.Width = Width;
+				gcCreditNotes.Width = Width;
 				// The grid fills from its own top edge to the bottom of the window.
-				cd95429cce4bb6c1d196d5bec78431b29.Height = Height - cd95429cce4bb6c1d196d5bec78431b29.Top;
-				c1951c1f7ff519eed6b5d264231cc6a3b.Width = Width;
+				gcCreditNotes.Height = Height - gcCreditNotes.Top;
+				pnlTop.Width = Width;
 				// Keeps this control 20 pixels in from the right edge as the window width changes.
-				c7d21b285cdca7eb0a56de1d4d13c4aa3.Left = Width - c7d21b285cdca7eb0a56de1d4d13c4aa3.Width - 20;
+				picRestoreLayout.Left = Width - picRestoreLayout.Width - 20;
 			} catch (Exception exception) {
 				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(exception.Message, exception.StackTrace, GetType().Name, EmbeddedStrings.StringTable.GetString(15228));
 			}

@@ -9,7 +9,6 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Data.SqlServerCe;
 using System.Configuration;
-using HotelInventory;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
 using DevExpress.XtraPrinting;

@@ -116,18 +116,18 @@ namespace ObveTra
                 dr["filterOption"] = labelRemarks;
                 dt.Rows.Add(dr);
 
-                lukSearchType.Properties.DataSource = dt;
-                lukSearchType.Properties.PopulateColumns();
+                lueSearchBy.Properties.DataSource = dt;
+                lueSearchBy.Properties.PopulateColumns();
                 // Column 0 is filterOptionText, so the lookup shows the label text while the value
                 // kept is the fixed English option text.
-                lukSearchType.Properties.Columns[0].Visible = false;
-                lukSearchType.Properties.DisplayMember = "filterOption";
+                lueSearchBy.Properties.Columns[0].Visible = false;
+                lueSearchBy.Properties.DisplayMember = "filterOption";
                 // BindData passes this value to CreditNote.List as the search field, so the option
                 // strings above are what the query receives, not the labels.
-                lukSearchType.Properties.ValueMember = "filterOptionText";
+                lueSearchBy.Properties.ValueMember = "filterOptionText";
                 // This must equal the filterOptionText of a row, here the first one, or the lookup
                 // starts with no matching row.
-                lukSearchType.EditValue = "All";
+                lueSearchBy.EditValue = "All";
             }
             catch (Exception ex)
             {
@@ -146,9 +146,9 @@ namespace ObveTra
                 CreditNote list = new CreditNote();
                 // EditValue.ToString() throws if the lookup has no value. The catch below only
                 // logs it, so the grid then keeps its earlier rows.
-                dtList = list.List(rbtnSearchType.Text, lukSearchType.EditValue.ToString(), chkSearchStringLike.Checked, fromDate.DateTime, toDate.DateTime).Tables[0];
-                grdList.DataSource = dtList;
-                ((fCompanyDashboard)this.MdiParent).xtraTabbedMdiManager1_SelectedPageChanged(null, null);
+                dtList = list.List(rbtnSearchType.Text, lueSearchBy.EditValue.ToString(), chkSearchStringLike.Checked, dteFrom.DateTime, dteTo.DateTime).Tables[0];
+                gcCreditNotes.DataSource = dtList;
+                ((RibbonForm)this.MdiParent).xtraTabbedMdiManager1_SelectedPageChanged(null, null);
             }
             catch (Exception ex)
             {
@@ -171,13 +171,13 @@ namespace ObveTra
                 FilterOptionInfo item = new FilterOptionInfo();
                 item.ModuleName = "CreditNote";
                 item.FilterOption1 = rbtnSearchType.Text;
-                item.FilterOption2 = lukSearchType.EditValue.ToString();
+                item.FilterOption2 = lueSearchBy.EditValue.ToString();
                 // The like-match flag is stored as the text "True" or "False", not as a bool.
                 item.FilterOption3 = chkSearchStringLike.Checked == true ? "True" : "False";
                 // Dates are stored as yyyy-MM-dd text, for example year-month-day with two-digit
                 // month and day. Only the date part is saved; the time part is dropped.
-                item.FilterOption4 = fromDate.DateTime.ToString("yyyy-MM-dd");
-                item.FilterOption5 = toDate.DateTime.ToString("yyyy-MM-dd");
+                item.FilterOption4 = dteFrom.DateTime.ToString("yyyy-MM-dd");
+                item.FilterOption5 = dteTo.DateTime.ToString("yyyy-MM-dd");
                 list.Update(item);
             }
             catch (Exception ex)
@@ -202,10 +202,10 @@ namespace ObveTra
                     FilterOptionInfo item = new FilterOptionInfo();
                     item.ModuleName = "CreditNote";
                     item.FilterOption1 = rbtnSearchType.Text;
-                    item.FilterOption2 = lukSearchType.EditValue.ToString();
+                    item.FilterOption2 = lueSearchBy.EditValue.ToString();
                     item.FilterOption3 = chkSearchStringLike.Checked == true ? "True" : "False";
-                    item.FilterOption4 = fromDate.DateTime.ToString("yyyy-MM-dd");
-                    item.FilterOption5 = toDate.DateTime.ToString("yyyy-MM-dd");
+                    item.FilterOption4 = dteFrom.DateTime.ToString("yyyy-MM-dd");
+                    item.FilterOption5 = dteTo.DateTime.ToString("yyyy-MM-dd");
                     list.Update(item);
                 }
             }
@@ -233,7 +233,7 @@ namespace ObveTra
                 if (file.ShowDialog() == DialogResult.OK)
                 {
                     // "A" writes the ticked rows with the chosen columns, "C" the list as shown in
-                    // gvList, and "P" freshly loaded raw data. Any other code writes nothing, even
+                    // gvCreditNotes, and "P" freshly loaded raw data. Any other code writes nothing, even
                     // after the dialog returns OK.
                     switch (pType)
                     {
@@ -298,48 +298,48 @@ namespace ObveTra
                             }
                             // Column visibility is set before binding and export so that the file
                             // holds only these columns.
-                            colExcelCreditNumber.Visible = chknexcelCreditNo.Visible;
-                            colExcelVoucherLabel.Visible = chkexcelInvoiceLabel.Visible;
+                            colExport0.Visible = chknexcelCreditNo.Visible;
+                            colExport1.Visible = chkexcelInvoiceLabel.Visible;
 
-                            colExcelVoucherNumber.Visible = chkexcelInvoiceNo.Visible;
-                            colExcelCreditDate.Visible = chkexcelDate.Visible;
-                            colExcelProductCode.Visible = chkexcelProductCode.Visible;
+                            colExport2.Visible = chkexcelInvoiceNo.Visible;
+                            colExport3.Visible = chkexcelDate.Visible;
+                            colExport4.Visible = chkexcelProductCode.Visible;
 
-                            colExcelProductName.Visible = chkexcelProductName.Visible;
-                            colExcelCustomerCode.Visible = chkexcelCustomerCode.Visible;
-                            colExcelCustomerName.Visible = chkexcelCustomerName.Visible;
-                            colExcelProjectCode.Visible = chkexcelProjectCode.Visible;
+                            colExport5.Visible = chkexcelProductName.Visible;
+                            colExport6.Visible = chkexcelCustomerCode.Visible;
+                            colExport7.Visible = chkexcelCustomerName.Visible;
+                            colExport8.Visible = chkexcelProjectCode.Visible;
 
-                            colExcelCustomerClass.Visible = chkexcelCustomerClass.Visible;
-                            colExcelQty1.Visible = chkexcelQty1.Visible;
-                            colExcelQty2.Visible = chkexcelQty2.Visible;
-                            colExcelQty3.Visible = chkexcelQty3.Visible;
-                            colExcelExt1.Visible = chkExcelExt1.Visible;
+                            colExport9.Visible = chkexcelCustomerClass.Visible;
+                            colExport10.Visible = chkexcelQty1.Visible;
+                            colExport11.Visible = chkexcelQty2.Visible;
+                            colExport12.Visible = chkexcelQty3.Visible;
+                            colExport13.Visible = chkExcelExt1.Visible;
 
-                            colExcelExt2.Visible = chkexcelExt2.Visible;
-                            colExcelCost.Visible = chkexcelCost.Visible;
-                            colExcelAmount.Visible = chkexcelAmount.Visible;
-                            colExcelStaffName.Visible = chkexcelstaffname.Visible;
-                            colExcelRemarks.Visible = chkexcelRemarks.Visible;
-                            colExcelExtraColumn1.Visible = chkexcelExtraColumn1.Visible;
-                            colExcelExtraColumn2.Visible = chkexcelExtraColumn2.Visible;
+                            colExport14.Visible = chkexcelExt2.Visible;
+                            colExport15.Visible = chkexcelCost.Visible;
+                            colExport16.Visible = chkexcelAmount.Visible;
+                            colExport17.Visible = chkexcelstaffname.Visible;
+                            colExport18.Visible = chkexcelRemarks.Visible;
+                            colExport19.Visible = chkexcelExtraColumn1.Visible;
+                            colExport20.Visible = chkexcelExtraColumn2.Visible;
 
 
                             // The hidden export grid is bound just before exporting, so the file
                             // reflects the ticked rows at this moment.
-                            grdExcelExport.DataSource = dtreport;
-                            gvExcelExport.ExportToXls(file.FileName);
+                            gcExport.DataSource = dtreport;
+                            gvExport.ExportToXls(file.FileName);
                             break;
                         case "C":
-                            gvList.ExportToXls(file.FileName);
+                            gvCreditNotes.ExportToXls(file.FileName);
                             break;
                         case "P":
                             CreditNote raw = new CreditNote();
                             // Raw data is queried again on each export and is not taken from the
                             // list shown.
-                            grdRawData.DataSource = raw.ListRawData().Tables[0];
+                            gcExportDetail.DataSource = raw.ListRawData().Tables[0];
                             
-                            gvRawData.ExportToXls(file.FileName);
+                            gvExportDetail.ExportToXls(file.FileName);
                             break;
                     }
                 }

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
-using DevExpress.XtraReports.Native;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraGrid.Columns;
@@ -51,7 +50,7 @@ namespace ObveTra
                 }
                 // Selected rows are drawn bold on top of the banded colours, so the font is
                 // changed last.
-                if (ccad23572a7d9d8d7343897066c4e00c4.IsRowSelected(e.RowHandle))
+                if (gvCreditNotes.IsRowSelected(e.RowHandle))
                 {
                     e.Appearance.Font = new Font(e.Appearance.Font, System.Drawing.FontStyle.Bold);
                 }
@@ -66,19 +65,19 @@ namespace ObveTra
         {
             try
             {
-                if (ccad23572a7d9d8d7343897066c4e00c4.RowCount != 0)
+                if (gvCreditNotes.RowCount != 0)
                 {
                     // The EStatus read below depends on CreditNoteID being present, and any
                     // failure here is swallowed so focus changes never raise.
-                    if (ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue("CreditNoteID") != null)
+                    if (gvCreditNotes.GetFocusedRowCellValue("CreditNoteID") != null)
                     {
-                        int zCreditNoteID = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue("CreditNoteID").ToString());
+                        int zCreditNoteID = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(gvCreditNotes.GetFocusedRowCellValue("CreditNoteID").ToString());
                         RibbonForm fr = (RibbonForm)this.MdiParent;
 
                         //select default credit Note template
                         fr.SelectDefaultCreditNoteTemplate(zCreditNoteID);
 
-                        string zEStatus = ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue("EStatus").ToString();
+                        string zEStatus = gvCreditNotes.GetFocusedRowCellValue("EStatus").ToString();
                         // Generation is enabled only when the status is exactly "E". Any other
                         // value, including an empty one, disables it.
                         if (zEStatus == "E")
@@ -103,8 +102,8 @@ namespace ObveTra
             try
             {
                 GridHitInfo info;
-                Point pt = ccad23572a7d9d8d7343897066c4e00c4.GridControl.PointToClient(Control.MousePosition);
-                info = ccad23572a7d9d8d7343897066c4e00c4.CalcHitInfo(pt);
+                Point pt = gvCreditNotes.GridControl.PointToClient(Control.MousePosition);
+                info = gvCreditNotes.CalcHitInfo(pt);
 
                 // Only a click on the "Selected" column header flips the flag. Clicks in cells or
                 // elsewhere leave it alone.
@@ -121,7 +120,7 @@ namespace ObveTra
                         // it, so rows checked one at a time are overwritten.
                         c1e37256251066ca1b93c5b765b359bce = !c1e37256251066ca1b93c5b765b359bce;
 
-                        foreach (DataRow dr in cf4b35d54014fe24019898e7145bcd42b.Rows)
+                        foreach (DataRow dr in dtList.Rows)
                             dr["Selected"] = c1e37256251066ca1b93c5b765b359bce;
                     }
                 }
@@ -172,7 +171,7 @@ namespace ObveTra
             {
                 // The verbatim strings keep both backslashes, so the path holds doubled
                 // separators. Windows normally accepts these.
-                string userDefineGrid = User.StartupPath + @"\\Layout";
+                string userDefineGrid = GlobalVariable.AppPath + @"\\Layout";
                 if (!Directory.Exists(userDefineGrid))
                 {
                     DirectoryInfo di = Directory.CreateDirectory(userDefineGrid);
@@ -180,10 +179,10 @@ namespace ObveTra
 
                 // There is one layout file per user ID, so users do not overwrite each other's
                 // grid arrangement.
-                string zFilePath100 = User.StartupPath + @"\\Layout\\CreditNote-" + User.UserID.ToString() + ".xml";
-                ccad23572a7d9d8d7343897066c4e00c4.SaveLayoutToXml(zFilePath100);
+                string zFilePath100 = GlobalVariable.AppPath + @"\\Layout\\CreditNote-" + GlobalVariable.UserID.ToString() + ".xml";
+                gvCreditNotes.SaveLayoutToXml(zFilePath100);
 
-                c7d21b285cdca7eb0a56de1d4d13c4aa3.Visible = true;
+                picRestoreLayout.Visible = true;
             }
             catch (Exception ex)
             {
@@ -197,7 +196,7 @@ namespace ObveTra
                 DialogResult zSelect = XtraMessageBox.Show(c28ecd63edce00a99d49b7895800921f9 + "\n\n Do you wish to proceed?", c6c9fbe47ac45f0df8bf4ec5b68183fdf, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (zSelect == DialogResult.Yes)
                 {
-                    string zFilePath = User.StartupPath + @"\\Layout\\CreditNote-" + User.UserID.ToString() + ".xml";
+                    string zFilePath = GlobalVariable.AppPath + @"\\Layout\\CreditNote-" + GlobalVariable.UserID.ToString() + ".xml";
 
                     // The form closes only when a saved layout existed and was deleted, so the
                     // default layout takes effect when the form is opened again.
@@ -230,9 +229,9 @@ namespace ObveTra
                 if (CreditNoteIDs == "")
                 {
                     // Negative handles are group or special rows with no credit note behind them.
-                    if (ccad23572a7d9d8d7343897066c4e00c4.FocusedRowHandle >= 0)
+                    if (gvCreditNotes.FocusedRowHandle >= 0)
                     {
-                        int CreditNoteID = int.Parse(ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue("CreditNoteID").ToString());
+                        int CreditNoteID = int.Parse(gvCreditNotes.GetFocusedRowCellValue("CreditNoteID").ToString());
                         cd6755c31af6773d4e2bcb8671c6943f4.OpenFile("CreditNoteForm", (RibbonForm)this.MdiParent, CreditNoteID);
                     }
                 }
@@ -272,7 +271,7 @@ namespace ObveTra
                 {
                     // Unlike Edit, this path does not check the focused row handle, so an empty
                     // grid or no focused row ends in the catch and returns 0.
-                    pCreditNoteID = int.Parse(ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue("CreditNoteID").ToString());
+                    pCreditNoteID = int.Parse(gvCreditNotes.GetFocusedRowCellValue("CreditNoteID").ToString());
                     CreditNoteForm fNext = new CreditNoteForm();
 
                     fNext.MdiParent = (RibbonForm)this.MdiParent;

@@ -52,8 +52,8 @@ namespace ObveTra
             {
                 // The control is added to the tab before binding; calling this twice adds the same
                 // control again.
-                c77b9c913c62d66e7cadfbee37d2ca11a.Controls.Add(cd2d33fb674cc89d419878005810e7f9c);
-                cd2d33fb674cc89d419878005810e7f9c.BindData("CreditNote", CreditNoteID);
+                c77b9c913c62d66e7cadfbee37d2ca11a.Controls.Add(ucActivityLog);
+                ucActivityLog.BindData("CreditNote", CreditNoteID);
             }
             catch (Exception ex)
             {

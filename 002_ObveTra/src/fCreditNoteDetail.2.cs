@@ -132,7 +132,7 @@ namespace ObveTra
 
                 #endregion Date
 
-                BindSaleCode();
+                BindSales();
 
                 #region Totalcell field
                 // Every total field starts at zero in the amount format. For a new note nothing
@@ -156,11 +156,11 @@ namespace ObveTra
 
                 // Each call pairs an additional field number (1 to 5) with its controls. Keep the
                 // number matching its controls when reordering.
-                BindAdditionalName(1, c2af93961c80e20506fb4141cc02a18aa, cfba5af21bdb6928828b07a5db12913cd, cboColumnValue1, cb1df888dbe9a2c49a968341475f4eaf9);
-                BindAdditionalName(2, c9ff229358d5d47f846ec787f4f933bf3, cd7a9ad64042b6a44f54acaca1c1a66e2, cboColumnValue2, cf22a68c5f03aa13430d0d2012686005f);
-                BindAdditionalName(3, c31da20c03b4735e6e23239f166e1c3b7, cc7e075f0f0876088b4a63e844fb7130a, cboColumnValue3, c95ea89dfc1ba8043900cb2095bc84e01);
-                BindAdditionalName(4, caac2fff18c1e826a1757f8293a8fb460, ced26b9f3ef7fa31c71b5e72fc8fab80c, cboColumnValue4, cb1caebcf3561e02978e85482b7e1f4f2);
-                BindAdditionalName(5, cac947fdfb3d82b570aaf4339c907121a, c11727fd8de3407c65b663ee1c4b8a590, cboColumnValue5, ca522371fde225272076f57d38ddca893);
+                BindAdditionalInfo(1, c2af93961c80e20506fb4141cc02a18aa, cfba5af21bdb6928828b07a5db12913cd, cboColumnValue1, cb1df888dbe9a2c49a968341475f4eaf9);
+                BindAdditionalInfo(2, c9ff229358d5d47f846ec787f4f933bf3, cd7a9ad64042b6a44f54acaca1c1a66e2, cboColumnValue2, cf22a68c5f03aa13430d0d2012686005f);
+                BindAdditionalInfo(3, c31da20c03b4735e6e23239f166e1c3b7, cc7e075f0f0876088b4a63e844fb7130a, cboColumnValue3, c95ea89dfc1ba8043900cb2095bc84e01);
+                BindAdditionalInfo(4, caac2fff18c1e826a1757f8293a8fb460, ced26b9f3ef7fa31c71b5e72fc8fab80c, cboColumnValue4, cb1caebcf3561e02978e85482b7e1f4f2);
+                BindAdditionalInfo(5, cac947fdfb3d82b570aaf4339c907121a, c11727fd8de3407c65b663ee1c4b8a590, cboColumnValue5, ca522371fde225272076f57d38ddca893);
 
                 // Numbers 6 and 7 are the additional item info fields. Each takes only one
                 // control, unlike 1 to 5.
@@ -223,5 +223,65 @@ namespace ObveTra
         }
 
         #endregion Funtion Biding Form Date / Lablel
+
+        /// <summary>
+        /// Fills cboPriceLevel with the levels the line prices are read from: 0 for the unit price,
+        /// 1 to 5 for the item's price levels.
+        /// </summary>
+        public void BindPriceLevel()
+        {
+            try
+            {
+                System.Data.DataTable table = new System.Data.DataTable();
+                table.Columns.Add("PriceLevelID");
+                table.Columns.Add("PriceLevelName");
+                for (int i = 0; i <= 5; i++)
+                {
+                    System.Data.DataRow row = table.NewRow();
+                    row["PriceLevelID"] = i.ToString();
+                    row["PriceLevelName"] = i.ToString();
+                    table.Rows.Add(row);
+                }
+
+                cboPriceLevel.Properties.DataSource = table;
+                cboPriceLevel.Properties.PopulateColumns();
+                cboPriceLevel.Properties.Columns[0].Visible = false;
+                cboPriceLevel.Properties.DisplayMember = "PriceLevelName";
+                cboPriceLevel.Properties.ValueMember = "PriceLevelID";
+                cboPriceLevel.EditValue = "0";
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindPriceLevel");
+            }
+        }
+
+        /// <summary>
+        /// Lists the active items in the item column's dropdown; with pRefreshOnly only the list is
+        /// read again.
+        /// </summary>
+        public void BindDropdownInventory(bool pRefreshOnly)
+        {
+            try
+            {
+                Inventory objInventory = new Inventory();
+                System.Data.DataTable dtInventory = objInventory.List("", "", 0, 0, 1).Tables[0];
+
+                repositoryItemLookUpEdit1.DataSource = dtInventory;
+                repositoryItemLookUpEdit1.DisplayMember = "Code";
+                repositoryItemLookUpEdit1.ValueMember = "InventoryID";
+                repositoryItemLookUpEdit1.NullText = "";
+
+                if (pRefreshOnly == false)
+                {
+                    c9df5388a805db2b73857f31152f648bc.ColumnEdit = repositoryItemLookUpEdit1;
+                    c9df5388a805db2b73857f31152f648bc.FieldName = "InventoryID";
+                }
+            }
+            catch (Exception ex)
+            {
+                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindDropdownInventory");
+            }
+        }
     }
 }

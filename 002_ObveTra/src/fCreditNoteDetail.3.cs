@@ -298,7 +298,7 @@ namespace ObveTra
                 this.commonFunction.BindColumnValue(info.ColumnValue4, this.txtColumnValue4, this.cboColumnValue4, this.lblColumnValue4);
                 this.commonFunction.BindColumnValue(info.ColumnValue5, this.txtColumnValue5, this.cboColumnValue5, this.lblColumnValue5);
                 // Items are bound before the amount in words is set.
-                this.BindItems(pCreditNoteID);
+                this.BindCreditNoteItem(pCreditNoteID);
                 this.txtTotalInWord.Text = info.TotalInWord;
             }
             catch (Exception exception1)

@@ -41,11 +41,11 @@ namespace ObveTra
                 
                 // One blank row is always appended after the loaded lines so the grid offers a
                 // line for entering a new item.
-                InitDefaultRow();
+                AddGridviewData();
                 // If the table held only the row just added, the source had no lines, so a second
                 // blank row is added to keep one spare blank line below the one being edited.
                 if (cf4b35d54014fe24019898e7145bcd42b.Rows.Count == 1) //mean we alway have one extra blank line
-                    InitDefaultRow();
+                    AddGridviewData();
 
                 c21b812f43d53d6bef62c79a92a00c746.DataSource = cf4b35d54014fe24019898e7145bcd42b;
                 cd95429cce4bb6c1d196d5bec78431b29.DataSource = c21b812f43d53d6bef62c79a92a00c746;
@@ -204,9 +204,9 @@ namespace ObveTra
                     c7b076e5d166c1ff5786873b6a6a4f937 = c7b076e5d166c1ff5786873b6a6a4f937 + 1;
                 }
 
-                InitDefaultRow();
+                AddGridviewData();
                 if (cf4b35d54014fe24019898e7145bcd42b.Rows.Count == 1) //mean we alway have one extra blank line
-                    InitDefaultRow();
+                    AddGridviewData();
 
                 c21b812f43d53d6bef62c79a92a00c746.DataSource = cf4b35d54014fe24019898e7145bcd42b;
                 cd95429cce4bb6c1d196d5bec78431b29.DataSource = c21b812f43d53d6bef62c79a92a00c746;
@@ -311,13 +311,13 @@ namespace ObveTra
                                         // earlier row holds an item; a blank row among filled rows
                                         // shifts the index.
                                         ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(i, "Status", 1);
-                                        gridItem_ProcessGridKey(i);
+                                        FillQuantisValues(i);
                                         i = i + 1;
                                     }
                                 }
                             }
                             c4209130d75e979e7373a27c28c170f61 = false;
-                            UpdateTotal();
+                            CalculateAmount();
                         }
                     }
                 }

@@ -11,7 +11,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views;
 using DevExpress.XtraGrid.Views.Grid;
-using InfoSoftGlobal;
 
 namespace ObveTra
 {
@@ -21,7 +20,7 @@ namespace ObveTra
         /// Reprices every grid row from the selected price level and recomputes its discount and
         /// net amount. It returns without doing anything until the detail table exists.
         /// </summary>
-        private void cboCustomer_EditValueChanged(object sender, EventArgs e)
+        private void cboPriceLevel_EditValueChanged(object sender, EventArgs e)
         {
             try
             {
@@ -98,7 +97,7 @@ namespace ObveTra
                     }
                     // This runs once per row, including skipped rows, so the tax total is rebuilt
                     // after every line rather than once at the end.
-                    CalculateTotalTax();
+                    CalculateTax();
                 }
 
                 // The inventory dropdown is rebound after repricing, once the loop has finished.

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraReports.UI;
-using FAXCOMLib;
 
 namespace ObveTra
 {
@@ -84,17 +83,17 @@ namespace ObveTra
                             grvData.SetFocusedRowCellValue("colDiscountPercentage", 0);
                             grvData.SetFocusedRowCellValue("colDiscountAmount", 0);
 
-                            cfCalcTaxTotalAmount(e.RowHandle);
+                            FillQuantisValues(e.RowHandle);
 
                             // Dimension totals are filled twice, once for each dimension slot 1
                             // and 2, from the same five inventory column values.
-                            cfCalcDimensionTotalInGrid(e.RowHandle, 1, infoInventory.ColumnValue1, infoInventory.ColumnValue2, infoInventory.ColumnValue3, infoInventory.ColumnValue4, infoInventory.ColumnValue5);
-                            cfCalcDimensionTotalInGrid(e.RowHandle, 2, infoInventory.ColumnValue1, infoInventory.ColumnValue2, infoInventory.ColumnValue3, infoInventory.ColumnValue4, infoInventory.ColumnValue5);
+                            AddAdditionalColumn(e.RowHandle, 1, infoInventory.ColumnValue1, infoInventory.ColumnValue2, infoInventory.ColumnValue3, infoInventory.ColumnValue4, infoInventory.ColumnValue5);
+                            AddAdditionalColumn(e.RowHandle, 2, infoInventory.ColumnValue1, infoInventory.ColumnValue2, infoInventory.ColumnValue3, infoInventory.ColumnValue4, infoInventory.ColumnValue5);
 
                             // isBusy is cleared before cfCalSumGrid so the summary step runs
                             // outside the suppressed state, matching every other branch.
                             this.isBusy = false;
-                            cfCalSumGrid();
+                            CalculateAmount();
                         }
                         else
                         {
@@ -153,11 +152,11 @@ namespace ObveTra
                                             grvData.SetFocusedRowCellValue("colDiscountPercentage", 0);
                                             grvData.SetFocusedRowCellValue("colDiscountAmount", 0);
 
-                                            cfCalcTaxTotalAmount(e.RowHandle);
+                                            FillQuantisValues(e.RowHandle);
 
                                             this.isBusy = false;
-                                            cfCalSumGrid();
-                                            ((fMain)this.MdiParent).RefreshChildFormAfterSaveInventory();
+                                            CalculateAmount();
+                                            ((RibbonForm)this.MdiParent).RefreshChildFormAfterSaveInventory();
                                         }
                                     }
                                 }
@@ -183,9 +182,9 @@ namespace ObveTra
                     this.isBusy = true;
                     grvData.SetRowCellValue(e.RowHandle, "colDiscountAmount", dis_amt);
                     grvData.SetRowCellValue(e.RowHandle, "colTotalAmount", total_amt);
-                    cfCalcTaxTotalAmount(e.RowHandle);
+                    FillQuantisValues(e.RowHandle);
                     this.isBusy = false;
-                    cfCalSumGrid();
+                    CalculateAmount();
                 }
                 // Editing the amount back-solves the unit price. With a quantity of 0 the price is
                 // set to 0 to avoid dividing by zero. The price is not rounded, so 100 / 3 stores
@@ -211,9 +210,9 @@ namespace ObveTra
                     this.isBusy = true;
                     grvData.SetRowCellValue(e.RowHandle, "colDiscountAmount", dis_amt);
                     grvData.SetRowCellValue(e.RowHandle, "colTotalAmount", total_amt);
-                    cfCalcTaxTotalAmount(e.RowHandle);
+                    FillQuantisValues(e.RowHandle);
                     this.isBusy = false;
-                    cfCalSumGrid();
+                    CalculateAmount();
                 }
                 // Editing the discount amount back-solves the percentage to MONEY_FORMAT_4
                 // precision. For example, 7.50 off 60.00 gives 12.5 percent. A zero subtotal
@@ -234,9 +233,9 @@ namespace ObveTra
                     this.isBusy = true;
                     grvData.SetRowCellValue(e.RowHandle, "colDiscountPercentage", disc_perc);
                     grvData.SetRowCellValue(e.RowHandle, "colTotalAmount", tot_amount);
-                    cfCalcTaxTotalAmount(e.RowHandle);
+                    FillQuantisValues(e.RowHandle);
                     this.isBusy = false;
-                    cfCalSumGrid();
+                    CalculateAmount();
                 }
                 // The percentage is the source of truth here, and the amount is rounded to money
                 // precision. For example, 15 percent of 33.33 = 4.9995, stored as the formatted
@@ -251,9 +250,9 @@ namespace ObveTra
                     this.isBusy = true;
                     grvData.SetRowCellValue(e.RowHandle, "colDiscountAmount", dis_amount);
                     grvData.SetRowCellValue(e.RowHandle, "colTotalAmount", tot_amount);
-                    cfCalcTaxTotalAmount(e.RowHandle);
+                    FillQuantisValues(e.RowHandle);
                     this.isBusy = false;
-                    cfCalSumGrid();
+                    CalculateAmount();
                 }
                 // colTaxRate is set to 1 before the tax recalculation whenever either tax code
                 // changes.
@@ -261,9 +260,9 @@ namespace ObveTra
                 {
                     this.isBusy = true;
                     grvData.SetRowCellValue(e.RowHandle, "colTaxRate", 1);
-                    cfCalcTaxTotalAmount(e.RowHandle);
+                    FillQuantisValues(e.RowHandle);
                     this.isBusy = false;
-                    cfCalSumGrid();
+                    CalculateAmount();
                 }
                 // Picking from the code lookup fills the whole row from the lookup's data row.
                 // Quantity resets to 1 and the discount clears, whatever the row held before.
@@ -315,14 +314,14 @@ namespace ObveTra
                     // Unlike the other branches, these writes run without isBusy. Each
                     // SetRowCellValue above re-enters this handler and runs the matching
                     // recalculation, for example for colQuantity and colUnitPrice.
-                    cfCalcTaxTotalAmount(e.RowHandle);
-                    cfCalcDimensionTotalInGrid(e.RowHandle, 1, dim1, dim2, dim3, dim4, dim5);
-                    cfCalcDimensionTotalInGrid(e.RowHandle, 2, dim1, dim2, dim3, dim4, dim5);
+                    FillQuantisValues(e.RowHandle);
+                    AddAdditionalColumn(e.RowHandle, 1, dim1, dim2, dim3, dim4, dim5);
+                    AddAdditionalColumn(e.RowHandle, 2, dim1, dim2, dim3, dim4, dim5);
 
                 }
                 // Item numbers are renumbered only when the edit happens on the last row, which is
                 // where new lines get appended.
-                if (grvData.IsLastRow) { cfSetItemNo(); }
+                if (grvData.IsLastRow) { AddGridviewData(); }
             }
             catch (Exception ex)
             {

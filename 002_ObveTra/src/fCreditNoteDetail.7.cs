@@ -18,7 +18,6 @@ namespace ObveTra
         private decimal vat4;
         private decimal vat5;
         private DevExpress.XtraGrid.Views.Grid.GridView grdview;
-        private CommonFunction cf;
         private int nextSerialNumber;
      
 
@@ -252,7 +251,7 @@ namespace ObveTra
                             nextSerialNumber = nextSerialNumber + 1;
                         }
                     }
-                    Fill();
+                    CalculateAmount();
                 }
                
 
@@ -315,7 +314,7 @@ namespace ObveTra
                     dtbase.Rows.Remove(rowToRemove);
                 }
                 senddata = true;
-                Fill();
+                CalculateAmount();
                 // When only one grid row is left after deleting, a fresh blank line is appended.
                 // This way the grid always offers a row to type into.
                 if (grdview.RowCount == 1)

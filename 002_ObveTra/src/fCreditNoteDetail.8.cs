@@ -94,8 +94,8 @@ namespace ObveTra
 
                             // Called once for slot 1 and once for slot 2 with the same five column
                             // values, matching the two tax columns set just above.
-                            BindRepositoryStockin2(ccad23572a7d9d8d7343897066c4e00c4.FocusedRowHandle, 1, txValue1[j], txValue2[j], txValue3[j], txValue4[j], txValue5[j]);
-                            BindRepositoryStockin2(ccad23572a7d9d8d7343897066c4e00c4.FocusedRowHandle, 2, txValue1[j], txValue2[j], txValue3[j], txValue4[j], txValue5[j]);
+                            AddAdditionalColumn(ccad23572a7d9d8d7343897066c4e00c4.FocusedRowHandle, 1, txValue1[j], txValue2[j], txValue3[j], txValue4[j], txValue5[j]);
+                            AddAdditionalColumn(ccad23572a7d9d8d7343897066c4e00c4.FocusedRowHandle, 2, txValue1[j], txValue2[j], txValue3[j], txValue4[j], txValue5[j]);
                         }
                         else
                         {
@@ -129,13 +129,12 @@ namespace ObveTra
                                 ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Iv, "taxid2", c8b0d29f409c41c48c4870ca42a898f47.ToString());
                             }
 
-                            BindRepositoryStockin2(Iv, 1, txValue1[j], txValue2[j], txValue3[j], txValue4[j], txValue5[j]);
-                            BindRepositoryStockin2(Iv, 2, txValue1[j], txValue2[j], txValue3[j], txValue4[j], txValue5[j]);
+                            AddAdditionalColumn(Iv, 1, txValue1[j], txValue2[j], txValue3[j], txValue4[j], txValue5[j]);
+                            AddAdditionalColumn(Iv, 2, txValue1[j], txValue2[j], txValue3[j], txValue4[j], txValue5[j]);
 
-                            // This is the parameterless overload, not this handler. It presumably
-                            // prepares the next blank row so the following item's RowCount - 2
+                            // This prepares the next blank row so the following item's RowCount - 2
                             // points to a fresh row.
-                            BindRepositoryStockin();
+                            AddGridviewData();
                         }
 
                         j++;

@@ -46,7 +46,7 @@ namespace ObveTra
                             else
                             {
                                 RefCode lgRefCode = new RefCode();
-                                txtCode.Text = lgRefCode.Generate((int)eRefType.SalesInvoice, false);
+                                txtCode.Text = lgRefCode.Generate((int)eRefType.CreditNote, false);
                             }
                         }
                     }
@@ -59,52 +59,52 @@ namespace ObveTra
                     }
                     lgCreditNoteInfo.Code = txtCode.Text;
                     lgCreditNoteInfo.CurrencyCode = cboCurrency.Text;
-                    lgCreditNoteInfo.PriceLevel = this.GetInteger(cboPriceLevel.EditValue.ToString());
-                    lgCreditNoteInfo.CustomerID = cboCustomer.EditValue == null ? 0 : this.GetInteger(cboCustomer.EditValue.ToString());
-                    lgCreditNoteInfo.BillingCustomerContactID = cboBillingCustomerContact.EditValue == null ? 0 : this.GetInteger(cboBillingCustomerContact.EditValue.ToString());
-                    lgCreditNoteInfo.ShippingCustomerContactID = cboShippingCustomerContact.EditValue == null ? 0 : this.GetInteger(cboShippingCustomerContact.EditValue.ToString());
-                    lgCreditNoteInfo.Date = GenerateDateTimeValue(deCreditNoteDate.DateTime, cboDateTime.EditValue.ToString());
+                    lgCreditNoteInfo.PriceLevel = cf.GetInteger(cboPriceLevel.EditValue.ToString());
+                    lgCreditNoteInfo.CustomerID = cboCustomer.EditValue == null ? 0 : cf.GetInteger(cboCustomer.EditValue.ToString());
+                    lgCreditNoteInfo.BillingCustomerContactID = cboBillingCustomerContact.EditValue == null ? 0 : cf.GetInteger(cboBillingCustomerContact.EditValue.ToString());
+                    lgCreditNoteInfo.ShippingCustomerContactID = cboShippingCustomerContact.EditValue == null ? 0 : cf.GetInteger(cboShippingCustomerContact.EditValue.ToString());
+                    lgCreditNoteInfo.Date = cf.GenerateDateTimeValue(deCreditNoteDate.DateTime, cboDateTime.EditValue.ToString());
                     // The due date always equals the credit-note date.
                     lgCreditNoteInfo.DueBy = lgCreditNoteInfo.Date;
-                    lgCreditNoteInfo.ShippingDate = GenerateDateTimeValue(deShippingDate.DateTime, cboShippingDateTime.EditValue.ToString());
+                    lgCreditNoteInfo.ShippingDate = cf.GenerateDateTimeValue(deShippingDate.DateTime, cboShippingDateTime.EditValue.ToString());
                     lgCreditNoteInfo.ShippingTerms = cboShippingTerms.Text;
                     lgCreditNoteInfo.OrderNo = cboCustomerOrderNo.Text;
-                    lgCreditNoteInfo.PaymentTermsID = this.GetInteger(cboPaymentTerms.EditValue.ToString());
+                    lgCreditNoteInfo.PaymentTermsID = cf.GetInteger(cboPaymentTerms.EditValue.ToString());
                     lgCreditNoteInfo.PaymentMethod = cboPaymentMethod.Text;
-                    lgCreditNoteInfo.SubTotal = this.GetDecimal(txtSubtotal.Text);
+                    lgCreditNoteInfo.SubTotal = cf.GetDecimal(txtSubtotal.Text);
                     // Cost and profit start at zero here. They are filled in after the item loop
                     // and written back through UpdateCalculation.
                     lgCreditNoteInfo.TotalCost = 0;
                     lgCreditNoteInfo.TotalProfit = 0;
-                    lgCreditNoteInfo.Discount = this.GetDecimal(txtDiscount.Text);
+                    lgCreditNoteInfo.Discount = cf.GetDecimal(txtDiscount.Text);
                     lgCreditNoteInfo.TaxName1 = vTaxName1;
                     // The five tax totals are read from the discount, administration fee, freight,
                     // miscellaneous and insurance tax boxes, in that order, which matches TaxName1
                     // to TaxName5.
-                    lgCreditNoteInfo.TotalTax1 = this.GetDecimal(txtDiscountTax.Text);
+                    lgCreditNoteInfo.TotalTax1 = cf.GetDecimal(txtDiscountTax.Text);
                     lgCreditNoteInfo.TaxName2 = vTaxName2;
-                    lgCreditNoteInfo.TotalTax2 = this.GetDecimal(txtAdministrationFeeTax.Text);
+                    lgCreditNoteInfo.TotalTax2 = cf.GetDecimal(txtAdministrationFeeTax.Text);
                     lgCreditNoteInfo.TaxName3 = vTaxName3;
-                    lgCreditNoteInfo.TotalTax3 = this.GetDecimal(txtFreightTax.Text);
+                    lgCreditNoteInfo.TotalTax3 = cf.GetDecimal(txtFreightTax.Text);
                     lgCreditNoteInfo.TaxName4 = vTaxName4;
-                    lgCreditNoteInfo.TotalTax4 = this.GetDecimal(txtMiscellaneousTax.Text);
+                    lgCreditNoteInfo.TotalTax4 = cf.GetDecimal(txtMiscellaneousTax.Text);
                     lgCreditNoteInfo.TaxName5 = vTaxName5;
-                    lgCreditNoteInfo.TotalTax5 = this.GetDecimal(txtInsuranceTax.Text);
-                    lgCreditNoteInfo.AdditionalDiscount = this.GetDecimal(txtAdministrationFee.Text);
-                    lgCreditNoteInfo.Shipping = this.GetDecimal(txtFreight.Text);
-                    lgCreditNoteInfo.TaxAmount = this.GetDecimal(txtTax.Text);
-                    lgCreditNoteInfo.Total = this.GetDecimal(txtTotal.Text);
-                    lgCreditNoteInfo.TotalQuantity = this.GetDecimalQuantity(txtTotalQty.Text);
+                    lgCreditNoteInfo.TotalTax5 = cf.GetDecimal(txtInsuranceTax.Text);
+                    lgCreditNoteInfo.AdditionalDiscount = cf.GetDecimal(txtAdministrationFee.Text);
+                    lgCreditNoteInfo.Shipping = cf.GetDecimal(txtFreight.Text);
+                    lgCreditNoteInfo.TaxAmount = cf.GetDecimal(txtTax.Text);
+                    lgCreditNoteInfo.Total = cf.GetDecimal(txtTotal.Text);
+                    lgCreditNoteInfo.TotalQuantity = cf.GetDecimalQuantity(txtTotalQty.Text);
                     lgCreditNoteInfo.TotalInWord = txtTotalInWord.Text;
                     lgCreditNoteInfo.Note = txtNote.Text;
                     lgCreditNoteInfo.Remark = memoEdit1.Text;
                     lgCreditNoteInfo.IsDraft = pIsDraft;
-                    lgCreditNoteInfo.SalesID = cboSales.EditValue == null ? 0 : this.GetInteger(cboSales.EditValue.ToString());
-                    lgCreditNoteInfo.ColumnValue1 = this.GetColumnValue(txtColumnValue1, cboColumnValue1, deColumnValue1);
-                    lgCreditNoteInfo.ColumnValue2 = this.GetColumnValue(txtColumnValue2, cboColumnValue2, deColumnValue2);
-                    lgCreditNoteInfo.ColumnValue3 = this.GetColumnValue(txtColumnValue3, cboColumnValue3, deColumnValue3);
-                    lgCreditNoteInfo.ColumnValue4 = this.GetColumnValue(txtColumnValue4, cboColumnValue4, deColumnValue4);
-                    lgCreditNoteInfo.ColumnValue5 = this.GetColumnValue(txtColumnValue5, cboColumnValue5, deColumnValue5);
+                    lgCreditNoteInfo.SalesID = cboSales.EditValue == null ? 0 : cf.GetInteger(cboSales.EditValue.ToString());
+                    lgCreditNoteInfo.ColumnValue1 = cf.GetColumnValue(txtColumnValue1, cboColumnValue1, deColumnValue1);
+                    lgCreditNoteInfo.ColumnValue2 = cf.GetColumnValue(txtColumnValue2, cboColumnValue2, deColumnValue2);
+                    lgCreditNoteInfo.ColumnValue3 = cf.GetColumnValue(txtColumnValue3, cboColumnValue3, deColumnValue3);
+                    lgCreditNoteInfo.ColumnValue4 = cf.GetColumnValue(txtColumnValue4, cboColumnValue4, deColumnValue4);
+                    lgCreditNoteInfo.ColumnValue5 = cf.GetColumnValue(txtColumnValue5, cboColumnValue5, deColumnValue5);
 
                     if (CreditNoteID == 0)
                     {
@@ -145,7 +145,7 @@ namespace ObveTra
                         lgActivityLogInfo.ActivityID = (int)eActivity.Edit;
                         lgActivityLog.Add(lgActivityLogInfo);
                     }
-                    this.AddRecentDocument(eMenu.CreditNote.ToString(), CreditNoteID, txtCode.Text, (RibbonForm)this.MdiParent);
+                    cf.AddRecentDocument(eMenu.CreditNote.ToString(), CreditNoteID, txtCode.Text, (RibbonForm)this.MdiParent);
 
 
                     CreditNoteItem lgCreditNoteItem = new CreditNoteItem();
@@ -161,9 +161,9 @@ namespace ObveTra
                     // switch to draft leaves no stale stock movement.
                     foreach (DataRow dr in lgDataTableOriginal.Rows)
                     {
-                        lgTransactionInfo.ID = this.GetInteger(dr["CreditNoteItemID"].ToString());
+                        lgTransactionInfo.ID = cf.GetInteger(dr["CreditNoteItemID"].ToString());
                         lgTransactionInfo.ModuleName = "CreditNote";
-                        lgTransactionInfo.InventoryID = this.GetInteger(dr["InventoryID"].ToString());
+                        lgTransactionInfo.InventoryID = cf.GetInteger(dr["InventoryID"].ToString());
                         lgTransaction.Delete(lgTransactionInfo);
                     }
 
@@ -186,18 +186,18 @@ namespace ObveTra
                     // exactly the current lines.
                     foreach (DataRow dr in lgDataTableInventoryDetail.Rows)
                     {
-                        int lgCreditNoteItemID = this.GetInteger(dr["CreditNoteItemID"].ToString());
+                        int lgCreditNoteItemID = cf.GetInteger(dr["CreditNoteItemID"].ToString());
                         lgCreditNoteItemInfo.CreditNoteID = CreditNoteID;
                         lgCreditNoteItemInfo.ItemCode = dr["ItemCode"].ToString();
-                        lgCreditNoteItemInfo.InventoryID = this.GetInteger(dr["InventoryID"].ToString());
+                        lgCreditNoteItemInfo.InventoryID = cf.GetInteger(dr["InventoryID"].ToString());
                         lgCreditNoteItemInfo.ItemDescription = dr["ItemDescription"].ToString();
                         lgCreditNoteItemInfo.Unit = dr["Unit"].ToString();
-                        lgCreditNoteItemInfo.UnitPrice = this.GetDecimal(dr["UnitPrice"].ToString());
-                        lgCreditNoteItemInfo.Quantity = this.GetDecimalQuantity(dr["Qty"].ToString());
-                        lgCreditNoteItemInfo.Amount = this.GetDecimal(dr["Amount"].ToString());
-                        lgCreditNoteItemInfo.DiscountAmount = this.GetDecimal(dr["DiscountAmount"].ToString());
-                        lgCreditNoteItemInfo.DiscountPercent = this.GetDecimalPercentage(dr["DiscountPct"].ToString());
-                        lgCreditNoteItemInfo.FinalAmount = this.GetDecimal(dr["TotalNetAmount"].ToString());
+                        lgCreditNoteItemInfo.UnitPrice = cf.GetDecimal(dr["UnitPrice"].ToString());
+                        lgCreditNoteItemInfo.Quantity = cf.GetDecimalQuantity(dr["Qty"].ToString());
+                        lgCreditNoteItemInfo.Amount = cf.GetDecimal(dr["Amount"].ToString());
+                        lgCreditNoteItemInfo.DiscountAmount = cf.GetDecimal(dr["DiscountAmount"].ToString());
+                        lgCreditNoteItemInfo.DiscountPercent = cf.GetDecimalPercentage(dr["DiscountPct"].ToString());
+                        lgCreditNoteItemInfo.FinalAmount = cf.GetDecimal(dr["TotalNetAmount"].ToString());
 
                         // A line with no inventory record has no cost, so its whole net amount
                         // counts as profit.
@@ -222,27 +222,27 @@ namespace ObveTra
                         lgCreditNoteItemInfo.Cost = lgCommodityCost;
                         lgCreditNoteItemInfo.Profit = lgCommodityProfit;
 
-                        lgTotalColumnItemValue1 = lgTotalColumnItemValue1 + this.GetDecimal(dr["ColumnItemValue1"].ToString());
-                        lgTotalColumnItemValue2 = lgTotalColumnItemValue2 + this.GetDecimal(dr["ColumnItemValue2"].ToString());
+                        lgTotalColumnItemValue1 = lgTotalColumnItemValue1 + cf.GetDecimal(dr["ColumnItemValue1"].ToString());
+                        lgTotalColumnItemValue2 = lgTotalColumnItemValue2 + cf.GetDecimal(dr["ColumnItemValue2"].ToString());
 
                         lgCreditNoteItemInfo.ColumnItemValue1 = dr["ColumnItemValue1"].ToString();
                         lgCreditNoteItemInfo.ColumnItemValue2 = dr["ColumnItemValue2"].ToString();
 
                         // A grid value of "<None>" means no tax code and is stored as 0.
-                        lgCreditNoteItemInfo.TaxCode = dr["TaxCode"].ToString() == "<None>" ? 0 : this.GetInteger(dr["TaxCode"].ToString());
-                        lgCreditNoteItemInfo.TaxCode2 = dr["TaxCode2"].ToString() == "<None>" ? 0 : this.GetInteger(dr["TaxCode2"].ToString());
-                        lgCreditNoteItemInfo.TaxAmount1 = this.GetDecimal(dr["TaxAmount1"].ToString());
-                        lgCreditNoteItemInfo.TaxAmount2 = this.GetDecimal(dr["TaxAmount2"].ToString());
-                        lgCreditNoteItemInfo.TaxPercent1 = this.GetDecimalPercentage(dr["TaxPercent1"].ToString());
-                        lgCreditNoteItemInfo.TaxPercent2 = this.GetDecimalPercentage(dr["TaxPercent2"].ToString());
-                        lgCreditNoteItemInfo.Seq = this.GetInteger(dr["LineNo"].ToString());
-                        int lgPackageItemID = this.GetInteger(dr["PackageItemID"].ToString());
+                        lgCreditNoteItemInfo.TaxCode = dr["TaxCode"].ToString() == "<None>" ? 0 : cf.GetInteger(dr["TaxCode"].ToString());
+                        lgCreditNoteItemInfo.TaxCode2 = dr["TaxCode2"].ToString() == "<None>" ? 0 : cf.GetInteger(dr["TaxCode2"].ToString());
+                        lgCreditNoteItemInfo.TaxAmount1 = cf.GetDecimal(dr["TaxAmount1"].ToString());
+                        lgCreditNoteItemInfo.TaxAmount2 = cf.GetDecimal(dr["TaxAmount2"].ToString());
+                        lgCreditNoteItemInfo.TaxPercent1 = cf.GetDecimalPercentage(dr["TaxPercent1"].ToString());
+                        lgCreditNoteItemInfo.TaxPercent2 = cf.GetDecimalPercentage(dr["TaxPercent2"].ToString());
+                        lgCreditNoteItemInfo.Seq = cf.GetInteger(dr["LineNo"].ToString());
+                        int lgPackageItemID = cf.GetInteger(dr["PackageItemID"].ToString());
 
                         // A row with no code, description or unit and with a zero price, quantity
                         // and amount counts as empty. It is skipped after the totals above were
                         // already accumulated, but all of its amounts are zero, so the totals do
                         // not change.
-                        if (dr["ItemCode"].ToString() == "" && dr["ItemDescription"].ToString() == "" && dr["Unit"].ToString() == "" && this.GetDecimal(dr["UnitPrice"].ToString()) == 0 && this.GetDecimalQuantity(dr["Qty"].ToString()) == 0 && this.GetDecimal(dr["Amount"].ToString()) == 0)
+                        if (dr["ItemCode"].ToString() == "" && dr["ItemDescription"].ToString() == "" && dr["Unit"].ToString() == "" && cf.GetDecimal(dr["UnitPrice"].ToString()) == 0 && cf.GetDecimalQuantity(dr["Qty"].ToString()) == 0 && cf.GetDecimal(dr["Amount"].ToString()) == 0)
                             continue; //empty row
 
                         if (lgCreditNoteItemID == 0)
@@ -284,7 +284,7 @@ namespace ObveTra
 
                     // Unlike the header assignment above, this has no null check on the customer
                     // editor.
-                    int lgCustomerIDNew = this.GetInteger(cboCustomer.EditValue.ToString());
+                    int lgCustomerIDNew = cf.GetInteger(cboCustomer.EditValue.ToString());
 
 
                     Customer lgCustomer = new Customer();
@@ -308,7 +308,7 @@ namespace ObveTra
                     // Reloading from storage shows the saved IDs and recalculated values. The
                     // total in words is then put back from the value that was just saved, and the
                     // baseline snapshot is taken last.
-                    ShowDetail(CreditNoteID);
+                    BindData(CreditNoteID);
                     txtTotalInWord.Text = lgCreditNoteInfo.TotalInWord;
                     BindActivityLog();
                     RefreshOldValues();
@@ -319,7 +319,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                this.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Save");
+                cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Save");
                 // Any failure is logged and returns 0, which is the same result as a cancelled
                 // save. The steps already written before the failure stay written.
                 return 0;
@@ -339,15 +339,15 @@ namespace ObveTra
                 vPriceLevelOld = cboPriceLevel.EditValue.ToString();
                 vDateOld = deCreditNoteDate.DateTime;
                 vDtCreditNoteDateOld = cboDateTime.EditValue.ToString();
-                vCustomerIDOld = this.GetInteger(cboCustomer.EditValue.ToString());
+                vCustomerIDOld = cf.GetInteger(cboCustomer.EditValue.ToString());
                 vCustomerOrderNoOld = cboCustomerOrderNo.Text;
-                vSalesIDOld = this.GetInteger(cboSales.EditValue.ToString());
-                vShippingCustomerContactIDOld = this.GetInteger(cboShippingCustomerContact.EditValue.ToString());
+                vSalesIDOld = cf.GetInteger(cboSales.EditValue.ToString());
+                vShippingCustomerContactIDOld = cf.GetInteger(cboShippingCustomerContact.EditValue.ToString());
                 vShippingDateOld = deShippingDate.DateTime;
                 vShippingDateTimeOld = cboShippingDateTime.EditValue.ToString();
                 vShippingTermsOld = cboShippingTerms.Text;
-                vBillingCustomerContactIDOld = this.GetInteger(cboBillingCustomerContact.EditValue.ToString());
-                vPaymentTermsIDOld = this.GetInteger(cboPaymentTerms.EditValue.ToString());
+                vBillingCustomerContactIDOld = cf.GetInteger(cboBillingCustomerContact.EditValue.ToString());
+                vPaymentTermsIDOld = cf.GetInteger(cboPaymentTerms.EditValue.ToString());
                 vPaymentMethodOld = cboPaymentMethod.Text;
                 // Each custom column is compared as the date, combo and text values joined
                 // together, whichever of them the column uses.
@@ -358,7 +358,7 @@ namespace ObveTra
                 vColumnValue5Old = deColumnValue5.EditValue.ToString() + cboColumnValue5.EditValue.ToString() + txtColumnValue5.Text;
                 vRemarkOld = memoEdit1.Text;
                 // The item grid is compared as a serialized string rather than row by row.
-                vItemDetailOld = ItemDetailSerialize();
+                vItemDetailOld = GetContentDetails();
                 vTotalInWordOld = txtTotalInWord.Text;
                 vNoteOld = txtNote.Text;
 
@@ -376,7 +376,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                this.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "RefreshOldValues");
+                cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "RefreshOldValues");
             }
         }
     

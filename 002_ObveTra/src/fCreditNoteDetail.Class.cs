@@ -119,15 +119,15 @@ namespace ObveTra
                 strShipping = resources.GetString(">>" + this.Name + ".strShipping", ci);
 
 
-                // Captions come from the resources of other types (XtraReport1, fSalesOrder).
+                // Captions come from the resources of other types (CreditNoteReport1, fCreditNote).
                 // Renaming keys in those resources affects this form.
-                ResourceManager resources1 = new ResourceManager(typeof(XtraReport1));
+                ResourceManager resources1 = new ResourceManager(typeof(CreditNoteReport1));
                 // Both captions read the same key and differ only by the strText40 and strText41
                 // suffix.
                 xrPaymentDate.Caption = resources1.GetString(">>xrPaymentDate.Caption", ci) + " " + strText40;
                 xrOrderNo.Caption = resources1.GetString(">>xrPaymentDate.Caption", ci) + " " + strText41;
 
-                ResourceManager resources2 = new ResourceManager(typeof(fSalesOrder));
+                ResourceManager resources2 = new ResourceManager(typeof(fCreditNote));
                 xrLabel3.Caption = resources2.GetString(">>lblMessage.Text", ci);
                 strSO = resources2.GetString(">>xrLabel7.Caption", ci);
                 xrSO.Caption = strSO;
@@ -143,7 +143,7 @@ namespace ObveTra
 
 
 
-                // The strAdd1..strAdd8 strings come from fSalesOrder's resources, not this form's.
+                // The strAdd1..strAdd8 strings come from fCreditNote's resources, not this form's.
                 strAdd1 = resources2.GetString(">>strAdd1", ci);
                 strAdd2 = resources2.GetString(">>strAdd2", ci);
                 strAdd3 = resources2.GetString(">>strAdd3", ci);
@@ -222,9 +222,9 @@ namespace ObveTra
                 lue2ShippingDate.Properties.Items[0].Description = strDate;
                 lue2ShippingDate.Properties.Items[1].Description = strMonth;
 
-                // The child address control localizes itself. It is called last, so any earlier
+                // The attachment control localizes itself. It is called last, so any earlier
                 // failure leaves it untranslated.
-                ucAddCustomerAddress1.BindLanguage();
+                ucAttachment.BindLanguage();
             }
             catch (Exception err)
             {

@@ -24,8 +24,6 @@ namespace ObveTra
         private System.Windows.Forms.Label labelKakakuHenkouCopy;
         private DevExpress.XtraEditors.TextEdit textEditCurrencyValue1;
         private System.Windows.Forms.Label labelMarkDown2;
-        public DevExpress.XtraEditors.LookUpEdit cboShippingDateTime;
-        public DevExpress.XtraEditors.LookUpEdit cboDateTime;
         private CommonFunction commonFunction;
         private string TaxName1;
         private string TaxName2;

@@ -309,27 +309,27 @@ namespace ObveTra
             cboBillingCustomerContact.EditValueChanged += new EventHandler(cboBillingCustomerContact_EditValueChanged);
             cboSales.EditValueChanged += new EventHandler(cboSales_EditValueChanged);
             cboPriceLevel.EditValueChanged += new EventHandler(cboPriceLevel_EditValueChanged);
-            cboPaymentTerms.EditValueChanged += new EventHandler(cboPaymentTerms_EditValueChanged);
-            pictureEdit1.Click += new EventHandler(pictureEdit1_Click);
-            pictureEdit4.Click += new EventHandler(pictureEdit4_Click);
-            pictureEdit2.Click += new EventHandler(pictureEdit2_Click);
-            pictureEdit3.Click += new EventHandler(pictureEdit3_Click);
-            pictureEdit5.Click += new EventHandler(pictureEdit5_Click);
-            pictureEdit7.Click += new EventHandler(pictureEdit7_Click);
-            pictureEdit6.Click += new EventHandler(pictureEdit6_Click);
+            cboPaymentTerms.EditValueChanged += new EventHandler(cboPaymentTerms_ButtonClick);
+            pictureEdit1.Click += new EventHandler(btnCustomerRef_Click);
+            pictureEdit4.Click += new EventHandler(btnPaymentTerms_Click);
+            pictureEdit2.Click += new EventHandler(btnAddCustomer_Click);
+            pictureEdit3.Click += new EventHandler(btnAddSales_Click);
+            pictureEdit5.Click += new EventHandler(btnTaxCode_Click);
+            pictureEdit7.Click += new EventHandler(btnAddNote_Click);
+            pictureEdit6.Click += new EventHandler(btnShowLargeFooterNote_Click);
             // textEdit3 gets only the Leave handler. textEdit2 and textEdit21 also handle KeyUp,
             // so they can react while typing.
-            textEdit3.Leave += new EventHandler(NumericTextEdit_Leave);
-            textEdit2.KeyUp += new KeyEventHandler(textEdit2_KeyUp);
-            textEdit2.Leave += new EventHandler(NumericTextEdit_Leave);
-            textEdit21.KeyUp += new KeyEventHandler(textEdit21_KeyUp);
-            textEdit21.Leave += new EventHandler(NumericTextEdit_Leave);
-            gridView1.RowCellStyle += new RowCellStyleEventHandler(gridView1_RowCellStyle);
-            gridView1.RowCountChanged += new EventHandler(gridView1_RowCountChanged);
-            gridView1.CellValueChanged += new CellValueChangedEventHandler(gridView1_CellValueChanged);
-            gridView1.Layout += new EventHandler(gridView1_Layout);
-            repositoryItemHyperLinkEdit1.Click += new EventHandler(repositoryItemHyperLinkEdit1_Click);
-            repositoryItemHyperLinkEdit2.Click += new EventHandler(repositoryItemHyperLinkEdit2_Click);
+            textEdit3.Leave += new EventHandler(BindAmount);
+            textEdit2.KeyUp += new KeyEventHandler(BindDownPayment);
+            textEdit2.Leave += new EventHandler(BindAmount);
+            textEdit21.KeyUp += new KeyEventHandler(BindAdditional);
+            textEdit21.Leave += new EventHandler(BindAmount);
+            gridView1.RowCellStyle += new RowCellStyleEventHandler(gvCreditNoteDetail_RowCellStyle);
+            gridView1.RowCountChanged += new EventHandler(DataRow_Changed);
+            gridView1.CellValueChanged += new CellValueChangedEventHandler(grdData_CellValueChanged);
+            gridView1.Layout += new EventHandler(FormLayoutSave_Click);
+            repositoryItemHyperLinkEdit1.Click += new EventHandler(GridView_DeleteRow_Click);
+            repositoryItemHyperLinkEdit2.Click += new EventHandler(BindRepositoryStockin);
         }
 
         /// <summary>
@@ -342,7 +342,7 @@ namespace ObveTra
         {
             try
             {
-                ControlTopTab();
+                LoadForm();
 
                 // The flag stays raised only while the customer and contact lookups are bound.
                 // Change handlers can check it to skip reacting to the values filled in during
@@ -400,12 +400,12 @@ namespace ObveTra
                     else
                     {
                         // New
-                        CalculateTotal(-1);
+                        CalculateAmount();
                     }
                 }
                 // This runs on every load path after the data is bound, so any state it sets can
                 // depend on the loaded values. It is skipped if an earlier step throws.
-                InitializeFormState();
+                RefreshOldValues();
             }
             catch (Exception ex)
             {
@@ -420,7 +420,7 @@ namespace ObveTra
         /// </summary>
         private void fCreditNoteDetail_ClientSizeChanged(object sender, System.EventArgs e)
         {
-            AdjustLayout();
+            ResizeControls();
         }
 
         /// <summary>

@@ -18,7 +18,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.ViewInfo;
 using System.Globalization;
-using ObveTra.Setup;
 
 namespace ObveTra
 {

@@ -166,7 +166,7 @@ namespace ObveTra
         /// Reloads the grid, then saves the current search, preset and record count under the
         /// "fCustomer" module name.
         /// </summary>
-        private void btnRefresh_Click(object sender, EventArgs e)
+        private void btnFilter_Click(object sender, EventArgs e)
         {
             try
             {
@@ -185,24 +185,24 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnRefresh_Click()");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnFilter_Click()");
             }
         }
 
-        private void btnRefresh_KeyDown(object sender, KeyEventArgs e)
+        private void txtSearch_KeyDown(object sender, KeyEventArgs e)
         {
             try
             {
                 // Only the Return key starts a refresh. Other keys are ignored.
                 if (e.KeyCode == Keys.Return)
                 {
-                    // The sender and event args are null, so btnRefresh_Click must not read them.
-                    btnRefresh_Click(null, null);
+                    // The sender and event args are null, so btnFilter_Click must not read them.
+                    btnFilter_Click(null, null);
                 }
             }
             catch (Exception ex)
             {
-                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnRefresh_KeyDown()");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "txtSearch_KeyDown()");
             }
         }
 
@@ -331,7 +331,7 @@ namespace ObveTra
                             break;
 
                         case "rbtnGrid2":
-                            gridView1.ExportToXls(dlg.FileName);
+                            grdCustomer.ExportToXls(dlg.FileName);
                             break;
 
                         case "rdbRawData":
@@ -358,7 +358,7 @@ namespace ObveTra
         /// </summary>
         public int SelectedCustomerID()
         {
-            DataRow row = gridView1.GetDataRow(gridView1.FocusedRowHandle);
+            DataRow row = grdCustomer.GetDataRow(grdCustomer.FocusedRowHandle);
 
             // The ID is converted through its text form by Utility.GetInteger.
             return new CommonFunction().GetInteger(row["ID"].ToString());

@@ -153,7 +153,6 @@ namespace ObveTra
         private DevExpress.XtraEditors.SimpleButton btnFilter;
         private DevExpress.XtraEditors.LookUpEdit cboLocation;
         private System.Windows.Forms.Panel panTop;
-        private System.Windows.Forms.Label label1;
         private DevExpress.XtraGrid.GridControl gridControl1;
         private DevExpress.XtraGrid.Views.Grid.GridView grdCustomer;
         private DevExpress.XtraGrid.Columns.GridColumn colCustomerID;

@@ -25,11 +25,11 @@ namespace ObveTra
                 cd2d33fb674cc89d419878005810e7f9c.Width = c4b6807f5d876fefde67c333b28069f83.Width - 5;
                 cd2d33fb674cc89d419878005810e7f9c.Height = c4b6807f5d876fefde67c333b28069f83.Height - 30;
 
-                c37d028416783f146923897778a55849b.Width = c4b6807f5d876fefde67c333b28069f83.Width - 5;
-                c37d028416783f146923897778a55849b.Height = c4b6807f5d876fefde67c333b28069f83.Height - 30;
+                objAttachment.Width = c4b6807f5d876fefde67c333b28069f83.Width - 5;
+                objAttachment.Height = c4b6807f5d876fefde67c333b28069f83.Height - 30;
                 // Resize is called after both dimensions are set so the control lays out its
                 // contents once at the final size.
-                c37d028416783f146923897778a55849b.Resize();
+                objAttachment.Resize();
 
                 c8420f445d6f024e7f45324267e066736.Width = cd056bd8c1947331e31790957951117b3.Width;
 

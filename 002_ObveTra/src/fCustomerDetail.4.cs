@@ -2,7 +2,6 @@ namespace ObveTra
 {
 	using System;
 	
-    using ICSharpCode.SharpZipLib.Zip;
     using System.Windows.Forms;
     using System.Collections.Generic;
     using System.Data;
@@ -353,7 +352,7 @@ namespace ObveTra
                 // The two arguments select which lookup list fills the payment-terms dropdown; the
                 // combo binds Code as the display text and ID as the value.
                 System.Data.DataSet dsLookupcode = Code.List(3, 1);
-                cd6755c31af6773d4e2bcb8671c6943f4.PopulateComboBox(cboPaymentTerms, dsLookupcode, "Code", "ID", true, oCommonSetting.gsDropDownEdit);
+                cd6755c31af6773d4e2bcb8671c6943f4.PopulateComboBox(cboPaymentTerms, dsLookupcode, "Code", "ID", true, Constants.PaymentTerms);
             }
             catch (Exception ex)
             {

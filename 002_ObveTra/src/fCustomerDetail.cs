@@ -10,7 +10,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraTab;
-using ICSharpCode.SharpZipLib.Zip;
 
 #endregion
 
@@ -27,7 +26,7 @@ namespace ObveTra
 			try
 			{
 				InitializeForm();
-				AfterFormLoad();
+				GetFieldValue();
 			}
 			catch (Exception ex)
 			{
@@ -112,11 +111,11 @@ namespace ObveTra
 
 				// Each call binds one of the five custom reference fields, passing the field
 				// number and its own set of controls.
-				BindReferenceFields(1, c2af93961c80e20506fb4141cc02a18aa, cfba5af21bdb6928828b07a5db12913cd, cboColumnValue1, cb1df888dbe9a2c49a968341475f4eaf9);
-				BindReferenceFields(2, c9ff229358d5d47f846ec787f4f933bf3, cd7a9ad64042b6a44f54acaca1c1a66e2, cboColumnValue2, cf22a68c5f03aa13430d0d2012686005f);
-				BindReferenceFields(3, c31da20c03b4735e6e23239f166e1c3b7, cc7e075f0f0876088b4a63e844fb7130a, cboColumnValue3, c95ea89dfc1ba8043900cb2095bc84e01);
-				BindReferenceFields(4, caac2fff18c1e826a1757f8293a8fb460, ced26b9f3ef7fa31c71b5e72fc8fab80c, cboColumnValue4, cb1caebcf3561e02978e85482b7e1f4f2);
-				BindReferenceFields(5, cac947fdfb3d82b570aaf4339c907121a, c11727fd8de3407c65b663ee1c4b8a590, cboColumnValue5, ca522371fde225272076f57d38ddca893);
+				BindCustomField(1, c2af93961c80e20506fb4141cc02a18aa, cfba5af21bdb6928828b07a5db12913cd, cboColumnValue1, cb1df888dbe9a2c49a968341475f4eaf9);
+				BindCustomField(2, c9ff229358d5d47f846ec787f4f933bf3, cd7a9ad64042b6a44f54acaca1c1a66e2, cboColumnValue2, cf22a68c5f03aa13430d0d2012686005f);
+				BindCustomField(3, c31da20c03b4735e6e23239f166e1c3b7, cc7e075f0f0876088b4a63e844fb7130a, cboColumnValue3, c95ea89dfc1ba8043900cb2095bc84e01);
+				BindCustomField(4, caac2fff18c1e826a1757f8293a8fb460, ced26b9f3ef7fa31c71b5e72fc8fab80c, cboColumnValue4, cb1caebcf3561e02978e85482b7e1f4f2);
+				BindCustomField(5, cac947fdfb3d82b570aaf4339c907121a, c11727fd8de3407c65b663ee1c4b8a590, cboColumnValue5, ca522371fde225272076f57d38ddca893);
 
 				// CustomerID 0 marks a record not yet saved; grids, permissions and history are
 				// loaded only for existing customers.
@@ -127,18 +126,6 @@ namespace ObveTra
 					// -1 is passed so no existing customer's contacts are loaded.
 					BindContact(-1);
 					this.Text = c482bfc64d4e1d065dd34defff359f68e;
-					var setting = new Setting();
-					var settingInfo = setting.Get();
-
-					// Template defaults are applied after the template combos are bound, so the
-					// values can be matched to their lists.
-					cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboQuotationTemplate, settingInfo.DefaultQuotationTemplateID.ToString());
-					cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboInvoiceTemplate, settingInfo.DefaultInvoiceTemplateID.ToString());
-					cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboDeliveryNoteTemplate, settingInfo.DefaultDeliveryNoteTemplateID.ToString());
-					cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboCreditNoteTemplate, settingInfo.DefaultCreditNoteTemplateID.ToString());
-					cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboStatementTemplate, settingInfo.DefaultStatementTemplateID.ToString());
-					cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboReceiptTemplate, settingInfo.DefaultReceiptTemplateID.ToString());
-
 					var customer = new Customer();
 					c76d742dcdbc0cbb72abd3e321789a704.Text = customer.GetLastTaxLabel();
 				}
@@ -168,6 +155,24 @@ namespace ObveTra
 			{
 				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "Error loading form");
 			}
+		}
+
+		/// <summary>
+		/// A new customer gets the default templates of the settings.
+		/// </summary>
+		private void SetDefaultTemplateID()
+		{
+			var setting = new Setting();
+			var settingInfo = setting.Get();
+
+			// Template defaults are applied after the template combos are bound, so the
+			// values can be matched to their lists.
+			cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboQuotationTemplate, settingInfo.DefaultQuotationTemplateID.ToString());
+			cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboInvoiceTemplate, settingInfo.DefaultInvoiceTemplateID.ToString());
+			cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboDeliveryNoteTemplate, settingInfo.DefaultDeliveryNoteTemplateID.ToString());
+			cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboCreditNoteTemplate, settingInfo.DefaultCreditNoteTemplateID.ToString());
+			cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboStatementTemplate, settingInfo.DefaultStatementTemplateID.ToString());
+			cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboReceiptTemplate, settingInfo.DefaultReceiptTemplateID.ToString());
 		}
 
 		/// <summary>

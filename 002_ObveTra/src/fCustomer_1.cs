@@ -14,7 +14,7 @@ namespace ObveTra
         /// visible column parity, so moving or hiding a column shifts the pattern. Text defaults to
         /// dark grey and is only turned red further down.
         /// </summary>
-        private void gridView1_CustomDrawCell(object sender, DevExpress.XtraGrid.Views.Grid.RowCellStyleEventArgs e)
+        private void grdCustomer_RowCellStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowCellStyleEventArgs e)
         {
             try
             {
@@ -40,7 +40,7 @@ namespace ObveTra
                 }
                 // Selected rows are shown in bold instead of a highlight colour, so the striped
                 // background stays visible under the selection.
-                if (ccad23572a7d9d8d7343897066c4e00c4.IsRowSelected(e.RowHandle))
+                if (grdCustomer.IsRowSelected(e.RowHandle))
                 {
                     e.Appearance.Font = new Font(e.Appearance.Font, FontStyle.Bold);
                 }
@@ -50,7 +50,7 @@ namespace ObveTra
                 // the same field.
                 if (e.Column.Name == EmbeddedStrings.StringTable.GetString(376429))
                 {
-                    decimal decAmount = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(ccad23572a7d9d8d7343897066c4e00c4.GetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(29154)).ToString());
+                    decimal decAmount = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(grdCustomer.GetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(29154)).ToString());
                     // Zero and negative amounts keep the default grey. Only a strictly positive
                     // amount turns red.
                     if (decAmount > 0)
@@ -72,16 +72,16 @@ namespace ObveTra
         /// template. An empty grid or a missing ID cell skips the call, and any failure here is
         /// ignored silently.
         /// </summary>
-        private void gridView1_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
+        private void grdCustomer_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
         {
             try
             {
-                if (ccad23572a7d9d8d7343897066c4e00c4.RowCount != 0)
+                if (grdCustomer.RowCount != 0)
                 {
 
-                    if (ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue( EmbeddedStrings.StringTable.GetString(29459)) != null)
+                    if (grdCustomer.GetFocusedRowCellValue( EmbeddedStrings.StringTable.GetString(29459)) != null)
                     {
-                        int intCustomerID = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue( EmbeddedStrings.StringTable.GetString(29459)).ToString());
+                        int intCustomerID = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(grdCustomer.GetFocusedRowCellValue( EmbeddedStrings.StringTable.GetString(29459)).ToString());
                         // Assumes the form is hosted as an MDI child of a RibbonForm. Otherwise
                         // the cast throws and the empty catch hides it.
                         RibbonForm frmMain = (RibbonForm)MdiParent;
@@ -94,7 +94,7 @@ namespace ObveTra
             }
         }
 
-        private void gridView1_DoubleClick(object sender, EventArgs e)
+        private void grdCustomer_DoubleClick(object sender, EventArgs e)
         {
             Edit();
         }
@@ -103,13 +103,13 @@ namespace ObveTra
         /// Clicking the header of the checkbox column flips the shared select-all flag and writes
         /// it to every row of the bound table. A click on a cell in that column does nothing here.
         /// </summary>
-        private void gridView1_MouseDown(object sender, EventArgs e)
+        private void grdCustomer_Click(object sender, EventArgs e)
         {
             try
             {
                 DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo objInfo;
-                System.Drawing.Point pt = ccad23572a7d9d8d7343897066c4e00c4.GridControl.PointToClient(MousePosition);
-                objInfo = ccad23572a7d9d8d7343897066c4e00c4.CalcHitInfo(pt);
+                System.Drawing.Point pt = grdCustomer.GridControl.PointToClient(MousePosition);
+                objInfo = grdCustomer.CalcHitInfo(pt);
                 if (objInfo.Column == null)
                 {
                     return;
@@ -142,7 +142,7 @@ namespace ObveTra
         /// Draws the select-all checkbox in place of the normal header content of that column. The
         /// flag read here is the one toggled on mouse down.
         /// </summary>
-        private void gridView1_CustomDrawColumnHeader(object sender, DevExpress.XtraGrid.Views.Grid.ColumnHeaderCustomDrawEventArgs e)
+        private void grdCustomer_CustomDrawColumnHeader(object sender, DevExpress.XtraGrid.Views.Grid.ColumnHeaderCustomDrawEventArgs e)
         {
             if (e.Column == null)
             {
@@ -163,7 +163,7 @@ namespace ObveTra
         /// Shows a 1-based running row number: row handle 0 displays "1". Negative handles (group
         /// rows and similar) display blank.
         /// </summary>
-        private void gridView1_CustomColumnDisplayText(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventArgs e)
+        private void grdCustomer_CustomColumnDisplayText(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventArgs e)
         {
             if (e.Column.FieldName ==  EmbeddedStrings.StringTable.GetString(25902))
             {
@@ -181,10 +181,10 @@ namespace ObveTra
 
         /// <summary>
         /// Saves the grid layout to an XML file whose name is built from a base path, a fixed part
-        /// and a value from A. The same expression appears in Layout_Restore and must stay
+        /// and a value from A. The same expression appears in picTextLayout_Click and must stay
         /// identical so reset finds the file.
         /// </summary>
-        private void Layout_Save(object sender, EventArgs e)
+        private void grdCustomer_Layout(object sender, EventArgs e)
         {
             try
             {
@@ -197,8 +197,8 @@ namespace ObveTra
                 }
 
                 string path = GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(376135) + A.cab97020f746e7e9ac527db7f342c3769.c18381f89944e311c09b00b90005cf6e5.ToString() + EmbeddedStrings.StringTable.GetString(115461);
-                ccad23572a7d9d8d7343897066c4e00c4.SaveLayoutToXml(path);
-                c7d21b285cdca7eb0a56de1d4d13c4aa3.Visible = true;
+                grdCustomer.SaveLayoutToXml(path);
+                picTextLayout.Visible = true;
             }
             catch (Exception ex)
             {
@@ -211,7 +211,7 @@ namespace ObveTra
         /// the next time the form is opened. If no file exists, nothing happens and the form stays
         /// open.
         /// </summary>
-        private void Layout_Restore(object sender, EventArgs e)
+        private void picTextLayout_Click(object sender, EventArgs e)
         {
             try
             {
@@ -246,11 +246,11 @@ namespace ObveTra
                 string strCustomerIDList = CustomerIDList;
                 if (strCustomerIDList == "")
                 {
-                    if (ccad23572a7d9d8d7343897066c4e00c4.FocusedRowHandle >= 0)
+                    if (grdCustomer.FocusedRowHandle >= 0)
                     {
                         // Int32.Parse throws on a null or non-numeric ID. The list branch uses
                         // GetInteger for each entry instead.
-                        int intCustomerID = Int32.Parse(ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue( EmbeddedStrings.StringTable.GetString(29459)).ToString());
+                        int intCustomerID = Int32.Parse(grdCustomer.GetFocusedRowCellValue( EmbeddedStrings.StringTable.GetString(29459)).ToString());
                         cd6755c31af6773d4e2bcb8671c6943f4.OpenFile(EmbeddedStrings.StringTable.GetString(5416), (RibbonForm)MdiParent, intCustomerID);
                     }
                 }
@@ -287,7 +287,7 @@ namespace ObveTra
                 {
                     if (strCustomerIDList == "")
                     {
-                        intCustomerID = Int32.Parse(ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue( EmbeddedStrings.StringTable.GetString(29459)).ToString());
+                        intCustomerID = Int32.Parse(grdCustomer.GetFocusedRowCellValue( EmbeddedStrings.StringTable.GetString(29459)).ToString());
                         StatementForm objStatementForm = new StatementForm();
                         objStatementForm.MdiParent = (RibbonForm)MdiParent;
                         objStatementForm.CustomerID = intCustomerID;
@@ -339,7 +339,7 @@ namespace ObveTra
                 {
                     // On cancel the focused customer is still returned, so the caller gets an ID
                     // even though nothing was printed.
-                    intCustomerID = Int32.Parse(ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue( EmbeddedStrings.StringTable.GetString(29459)).ToString());
+                    intCustomerID = Int32.Parse(grdCustomer.GetFocusedRowCellValue( EmbeddedStrings.StringTable.GetString(29459)).ToString());
                 }
                 return intCustomerID;
             }
@@ -351,14 +351,13 @@ namespace ObveTra
         }
 
         /// <summary>
-        /// Disposes the extra component field as well as the designer components handled by the
-        /// base class.
+        /// Disposes the designer components, then the base class.
         /// </summary>
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (c1bf2381141cdee21c0ab93a6d68209d5 != null))
+            if (disposing && (components != null))
             {
-                c1bf2381141cdee21c0ab93a6d68209d5.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

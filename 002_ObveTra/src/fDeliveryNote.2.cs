@@ -94,18 +94,18 @@ namespace ObveTra
                 dr["Description"] = strGroupZ;
                 dt.Rows.Add(dr);
 
-                rilueGroups.Properties.DataSource = dt;
-                rilueGroups.Properties.PopulateColumns();
+                lkCustomer.Properties.DataSource = dt;
+                lkCustomer.Properties.PopulateColumns();
                 // GroupsID was added to the table first, so index 0 is the ID column. Hiding it
                 // leaves only the descriptions visible in the dropdown.
-                rilueGroups.Properties.Columns[0].Visible = false;
-                rilueGroups.Properties.DisplayMember = "Description";
-                rilueGroups.Properties.ValueMember = "GroupsID";
+                lkCustomer.Properties.Columns[0].Visible = false;
+                lkCustomer.Properties.DisplayMember = "Description";
+                lkCustomer.Properties.ValueMember = "GroupsID";
 
                 // The empty GroupsID row is preselected, so the first load lists every group.
                 // EditValue must stay non-null because BindData and the saved options call
                 // ToString on it.
-                rilueGroups.EditValue = "";
+                lkCustomer.EditValue = "";
             }
             catch (Exception ex)
             {
@@ -122,8 +122,8 @@ namespace ObveTra
                 // This replaces the form-level dtbl, which ExportToExcel later reads for the "all"
                 // export. The search text, the group ID ("" for all), the duplicates flag and both
                 // dates are passed exactly as entered.
-                dtbl = objList.List(txtSearchString.Text, rilueGroups.EditValue.ToString(), ckcDuplicates.Checked, dtDateFrom.DateTime, dtDateTo.DateTime).Tables[0];
-                gCClientDeliveryNote.DataSource = dtbl;
+                dtbl = objList.List(txCode.Text, lkCustomer.EditValue.ToString(), chkDate.Checked, dtFrom.DateTime, dtTo.DateTime).Tables[0];
+                gridControl1.DataSource = dtbl;
 
                 #region "Update Tab Header Record Count"
                 ((RibbonForm)this.MdiParent).xtraTabbedMdiManager1_SelectedPageChanged(null, null);
@@ -149,13 +149,13 @@ namespace ObveTra
                 FilterOptionInfo OptionInfo = new FilterOptionInfo();
                 // ModuleName is the key the saved options are stored under for this screen.
                 OptionInfo.ModuleName = "frmDeliveryNote";
-                OptionInfo.FilterOption1 = txtSearchString.Text;
-                OptionInfo.FilterOption2 = rilueGroups.EditValue.ToString();
+                OptionInfo.FilterOption1 = txCode.Text;
+                OptionInfo.FilterOption2 = lkCustomer.EditValue.ToString();
                 // The duplicates flag is stored as "1" or "0". Both dates are stored day-first as
                 // dd/MM/yyyy, so whatever reloads these options must parse the same format.
-                OptionInfo.FilterOption3 = (ckcDuplicates.Checked == true ? "1" : "0");
-                OptionInfo.FilterOption4 = dtDateFrom.DateTime.ToString("dd/MM/yyyy");
-                OptionInfo.FilterOption5 = dtDateTo.DateTime.ToString("dd/MM/yyyy");
+                OptionInfo.FilterOption3 = (chkDate.Checked == true ? "1" : "0");
+                OptionInfo.FilterOption4 = dtFrom.DateTime.ToString("dd/MM/yyyy");
+                OptionInfo.FilterOption5 = dtTo.DateTime.ToString("dd/MM/yyyy");
                 Option.Update(OptionInfo);
 
             }
@@ -182,11 +182,11 @@ namespace ObveTra
                     FilterOption Option = new FilterOption();
                     FilterOptionInfo OptionInfo = new FilterOptionInfo();
                     OptionInfo.ModuleName = "frmDeliveryNote";
-                    OptionInfo.FilterOption1 = txtSearchString.Text;
-                    OptionInfo.FilterOption2 = rilueGroups.EditValue.ToString();
-                    OptionInfo.FilterOption3 = (ckcDuplicates.Checked == true ? "1" : "0");
-                    OptionInfo.FilterOption4 = dtDateFrom.DateTime.ToString("dd/MM/yyyy");
-                    OptionInfo.FilterOption5 = dtDateTo.DateTime.ToString("dd/MM/yyyy");
+                    OptionInfo.FilterOption1 = txCode.Text;
+                    OptionInfo.FilterOption2 = lkCustomer.EditValue.ToString();
+                    OptionInfo.FilterOption3 = (chkDate.Checked == true ? "1" : "0");
+                    OptionInfo.FilterOption4 = dtFrom.DateTime.ToString("dd/MM/yyyy");
+                    OptionInfo.FilterOption5 = dtTo.DateTime.ToString("dd/MM/yyyy");
                     Option.Update(OptionInfo);
                 }
 
@@ -311,7 +311,7 @@ namespace ObveTra
 
                             // This exports the main view as displayed, including its current
                             // filter, sorting and visible columns.
-                            gridViewTable.ExportToXls(sfd.FileName);
+                            gridView1.ExportToXls(sfd.FileName);
 
                             #endregion
                             break;
@@ -371,7 +371,7 @@ namespace ObveTra
                 }
 
                 //If the row is selected draw - only when set to full row select
-                if (gridViewTable.IsRowSelected(e.RowHandle))
+                if (gridView1.IsRowSelected(e.RowHandle))
                 {
                     // Bold is added on top of the cell's existing font, so selected rows keep the
                     // same face and size.

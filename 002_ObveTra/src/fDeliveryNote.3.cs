@@ -84,9 +84,9 @@ namespace ObveTra
                     // This is is the column we want the checkbox to vissible.
                     this.SelAll = !this.SelAll;
 
-                    // Rows are changed in dt, not through the view, so filtered-out rows are
+                    // Rows are changed in dtbl, not through the view, so filtered-out rows are
                     // ticked or unticked as well.
-                    foreach (DataRow dr in this.dt.Rows)
+                    foreach (DataRow dr in this.dtbl.Rows)
                     {
                         dr["Sel"] = this.SelAll;
                     }
@@ -139,7 +139,7 @@ namespace ObveTra
 
         /// <summary>
         /// Saves the current layout as &lt;EmpID&gt;_DeliveryNoteListLayOut.xml under
-        /// Setting\Lay-Out, which is created if it is missing. It then shows pictureEdit1, which
+        /// Setting\Lay-Out, which is created if it is missing. It then shows picTitle, which
         /// deletes that file.
         /// </summary>
         private void cbResetView_Click(object sender, EventArgs e)
@@ -155,7 +155,7 @@ namespace ObveTra
 
                 string f = GlobalVariable.AppPath + "\\Setting\\Lay-Out\\" + GlobalVariable.UserID.ToString() + "_DeliveryNoteListLayOut.xml";
                 gridView1.SaveLayoutToXml(f);
-                pictureEdit1.Visible = true;
+                picTitle.Visible = true;
             }
             catch (Exception x)
             {

@@ -63,13 +63,13 @@ namespace ObveTra
                     {
                         // A blank new note starts with one empty item row so the grid is ready for
                         // input.
-                        AddRowToGrid(-1);
+                        BindDetail(0);
                     }
                 }
 
                 // Totals are recalculated after every branch so the amount fields match whatever
                 // rows were loaded or added.
-                TotalAmount();
+                CalcQty();
             }
             catch (Exception ex) 
             {
@@ -183,12 +183,12 @@ namespace ObveTra
 
                 // The item combo is loaded first because the additional column bindings below fill
                 // their combos from it.
-                LoadAdditionalItemCombo();
-                this.BindAdditionalColumnData(1, lblAdditionalItemTitle1, lblAdditionalItemTitleValue1, cboColumnValue1, chkAdditionalItemMandatory1);
-                this.BindAdditionalColumnData(2, lblAdditionalItemTitle2, lblAdditionalItemTitleValue2, cboColumnValue2, chkAdditionalItemMandatory2);
-                this.BindAdditionalColumnData(3, lblAdditionalItemTitle3, lblAdditionalItemTitleValue3, cboColumnValue3, chkAdditionalItemMandatory3);
-                this.BindAdditionalColumnData(4, lblAdditionalItemTitle4, lblAdditionalItemTitleValue4, cboColumnValue4, chkAdditionalItemMandatory4);
-                this.BindAdditionalColumnData(5, lblAdditionalItemTitle5, lblAdditionalItemTitleValue5, cboColumnValue5, chkAdditionalItemMandatory5);
+                BindDropDown();
+                this.BindAdditionalColumn(1, lblAdditionalItemTitle1, lblAdditionalItemTitleValue1, cboColumnValue1, chkAdditionalItemMandatory1);
+                this.BindAdditionalColumn(2, lblAdditionalItemTitle2, lblAdditionalItemTitleValue2, cboColumnValue2, chkAdditionalItemMandatory2);
+                this.BindAdditionalColumn(3, lblAdditionalItemTitle3, lblAdditionalItemTitleValue3, cboColumnValue3, chkAdditionalItemMandatory3);
+                this.BindAdditionalColumn(4, lblAdditionalItemTitle4, lblAdditionalItemTitleValue4, cboColumnValue4, chkAdditionalItemMandatory4);
+                this.BindAdditionalColumn(5, lblAdditionalItemTitle5, lblAdditionalItemTitleValue5, cboColumnValue5, chkAdditionalItemMandatory5);
                 // Slots 6 and 7 are item info titles only, with no value combo or mandatory check
                 // like slots 1 to 5.
                 this.BindAdditionalItemInfo(6, lblAdditionalItemInfoTitle1);
@@ -301,7 +301,7 @@ namespace ObveTra
                 ResourceManager resInventory = new ResourceManager("ObveTra.LanguagePackInventory", Assembly.GetExecutingAssembly());
                 bcInventoryCategory.Caption = resInventory.GetString("Category", oldCI);
                 sItemCode = resInventory.GetString("Item", oldCI);
-                RepositoryItemTextEdit1.Caption = sItemCode;
+                gdInventoryCode.Caption = sItemCode;
                 string itemToolTipTitle = resInventory.GetString("SelectItemFromItemMaster", oldCI);
                 lblSearchSales.ToolTipTitle = itemToolTipTitle;
                 btnSelectSales.ToolTipTitle = itemToolTipTitle;
@@ -341,7 +341,7 @@ namespace ObveTra
 
                 // The banded grid view localizes its own captions after the form's captions are
                 // set.
-                advBandedGridView1.BindLanguage();
+                ucAttachment.BindLanguage();
             }
             catch (Exception ex) 
             {
@@ -374,5 +374,22 @@ namespace ObveTra
         }
 
 
-    }
+    
+        private void SetDefaultFocus()
+        {
+            try
+            {
+                cboCustomer.Focus();
+            }
+            catch (Exception ex)
+            {
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "SetDefaultFocus");
+            }
+        }
+
+        private void fDeliveryNoteDetail_ClientSizeChanged(object sender, EventArgs e)
+        {
+            UpdateControls();
+        }
+}
 }

@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using DevExpress.XtraTab;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
-using ObveTra.BusinessLogic;
 
 namespace ObveTra
 {
@@ -103,14 +102,14 @@ namespace ObveTra
 
                 // The inner controls are inset 5 pixels from the panel width and 30 pixels from
                 // its height.
-                cd2d33fb674cc89d419878005810e7f9c.Width = c4b6807f5d876fefde67c333b28069f83.Width - 5;
-                cd2d33fb674cc89d419878005810e7f9c.Height = c4b6807f5d876fefde67c333b28069f83.Height - 30;
+                ucActivityLog.Width = c4b6807f5d876fefde67c333b28069f83.Width - 5;
+                ucActivityLog.Height = c4b6807f5d876fefde67c333b28069f83.Height - 30;
 
-                c37d028416783f146923897778a55849b.Width = c4b6807f5d876fefde67c333b28069f83.Width - 5;
-                c37d028416783f146923897778a55849b.Height = c4b6807f5d876fefde67c333b28069f83.Height - 30;
+                ucAttachment.Width = c4b6807f5d876fefde67c333b28069f83.Width - 5;
+                ucAttachment.Height = c4b6807f5d876fefde67c333b28069f83.Height - 30;
                 // Resize is called only after the new width and height are in place, so it works
                 // with the final size.
-                c37d028416783f146923897778a55849b.Resize();
+                ucAttachment.Resize();
 
 
                 // A note with ID 0 has not been saved, so these two tabs are hidden. Nothing in

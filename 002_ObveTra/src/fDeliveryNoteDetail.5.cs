@@ -24,7 +24,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraWizard;
-using FAXCOMLib;
 using ICSharpCode.SharpZipLib.Zip;
 using System.Data.SqlServerCe;
 using LanleVan;
@@ -37,25 +36,15 @@ namespace ObveTra
         private GridControl grdDeliveryNote;
         private GridView grvInterest;
         private BindingSource bsDeliveryNote;
-        public LookUpEdit cboBillingCustomerContact;
         private DateEdit txtDate;
-        public LookUpEdit cboShippingCustomerContact;
         private TextEdit txtShippingTerms;
-        public LookUpEdit cboSales;
-        public LookUpEdit cboCustomer;
         private TextEdit txtOrderNo;
         private DateEdit txtShippingDate;
-        public TextEdit txtCode;
         private RadioGroup optColumnValue5;
-        public LookUpEdit cboColumnValue5;
         private RadioGroup optColumnValue4;
-        public LookUpEdit cboColumnValue4;
         private RadioGroup optColumnValue3;
-        public LookUpEdit cboColumnValue3;
         private RadioGroup optColumnValue2;
-        public LookUpEdit cboColumnValue2;
         private RadioGroup optColumnValue1;
-        public LookUpEdit cboColumnValue1;
         private TextEdit txtColumnValue5;
         private TextEdit txtColumnValue4;
         private TextEdit txtColumnValue3;
@@ -65,17 +54,12 @@ namespace ObveTra
         private TextEdit txtTotalNetWeight;
         private TextEdit txtShippingMethod;
         private MemoEdit txtRemark;
-        public LookUpEdit cboShippingDateTime;
-        public LookUpEdit cboDateTime;
-        public bool IsDraft = false;
-        public bool IsCopy = false;
 
         private DataTable DetailTable;
         private bool DetailGridLoaded = false;
         private bool mFormLoad = false;
 
         private CommonFunction oCommon = new CommonFunction();
-        public string Code;
 
         private int InvoiceNo = 1;
         private string MsgBoxCaption;
@@ -168,7 +152,7 @@ namespace ObveTra
                     foreach (DataRow oDataRow in DetailTable.Rows)
                     {
                         oDataRow["DeliveryNoteItemID"] = 0;
-                        oDataRow["Index"] = InvoiceNo;
+                        oDataRow["Seq"] = InvoiceNo;
                         InvoiceNo++;
                     }
                 }
@@ -303,7 +287,7 @@ namespace ObveTra
                 foreach (DataRow oDataRow in DetailTable.Rows)
                 {
                     oDataRow["DeliveryNoteItemID"] = 0;
-                    oDataRow["Index"] = InvoiceNo;
+                    oDataRow["Seq"] = InvoiceNo;
                     InvoiceNo++;
                 }
 
@@ -326,7 +310,7 @@ namespace ObveTra
             }
         }
 
-        private void evtCustomerValueChanged(object sender, EventArgs e)
+        private void cboCustomer_EditValueChanged(object sender, EventArgs e)
         {
             try
             {
@@ -380,7 +364,7 @@ namespace ObveTra
             }
         }
 
-        private void evtShippingCustomerContactValueChanged(object sender, EventArgs e)
+        private void cboShippingCustomerContact_EditValueChanged(object sender, EventArgs e)
         {
             try
             {
@@ -440,7 +424,7 @@ namespace ObveTra
             }
         }
 
-        private void evtBillingCustomerContactValueChanged(object sender, EventArgs e)
+        private void cboBillingCustomerContact_EditValueChanged(object sender, EventArgs e)
         {
             try
             {
@@ -494,7 +478,7 @@ namespace ObveTra
             }
         }
 
-        private void evtSalesValueChanged(object sender, EventArgs e)
+        private void cboSales_EditValueChanged(object sender, EventArgs e)
         {
             try
             {
@@ -531,7 +515,7 @@ namespace ObveTra
             }
         }
 
-        private void evtGridCustRowCellStyle(object sender, RowCellStyleEventArgs e)
+        private void gridView1_RowCellStyle(object sender, RowCellStyleEventArgs e)
         {
             try
             {
@@ -581,5 +565,68 @@ namespace ObveTra
                 oCommon.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "evtGridCustRowCellStyle");
             }
         }
-    }
+    
+        /// <summary>
+        /// Appends one blank line to DetailTable as a new item (DeliveryNoteItemID 0) numbered
+        /// from InvoiceNo.
+        /// </summary>
+        private void NewRow()
+        {
+            try
+            {
+                DataRow oDataRow = DetailTable.NewRow();
+                oDataRow["DeliveryNoteItemID"] = 0;
+                oDataRow["Seq"] = InvoiceNo;
+                InvoiceNo++;
+                DetailTable.Rows.Add(oDataRow);
+            }
+            catch (Exception ex)
+            {
+                oCommon.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "NewRow");
+            }
+        }
+
+        /// <summary>
+        /// Works out each line's gross and net weight from its unit weights and quantity.
+        /// </summary>
+        private void CalcAmount()
+        {
+            try
+            {
+                foreach (DataRow oDataRow in DetailTable.Rows)
+                {
+                    decimal lQuantity = oCommon.GetDecimalQuantity(oDataRow["Quantity"].ToString());
+                    oDataRow["GrossWeight"] = oCommon.GetDecimalWeight(oDataRow["UnitGrossWeight"].ToString()) * lQuantity;
+                    oDataRow["NetWeight"] = oCommon.GetDecimalWeight(oDataRow["UnitNetWeight"].ToString()) * lQuantity;
+                }
+            }
+            catch (Exception ex)
+            {
+                oCommon.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "CalcAmount");
+            }
+        }
+
+        /// <summary>
+        /// Adds up the lines' gross and net weights into the two total boxes.
+        /// </summary>
+        private void CalcQty()
+        {
+            try
+            {
+                decimal lTotalGrossWeight = 0;
+                decimal lTotalNetWeight = 0;
+                foreach (DataRow oDataRow in DetailTable.Rows)
+                {
+                    lTotalGrossWeight += oCommon.GetDecimalWeight(oDataRow["GrossWeight"].ToString());
+                    lTotalNetWeight += oCommon.GetDecimalWeight(oDataRow["NetWeight"].ToString());
+                }
+                txtTotalGrossWeight.Text = lTotalGrossWeight.ToString("#,##0.000");
+                txtTotalNetWeight.Text = lTotalNetWeight.ToString("#,##0.000");
+            }
+            catch (Exception ex)
+            {
+                oCommon.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "CalcQty");
+            }
+        }
+}
 }

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Resources;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraReports.Parameters;
 using System.Data.SqlServerCe;
 using System.Data;
 
@@ -123,7 +122,7 @@ namespace ObveTra
                     gridView1.SetRowCellValue(e.RowHandle, col26, amt1);
                     state = false;
                     CalculateNetWeight();
-                    CalculateDimension();
+                    GetTotalWeight();
                 }
 
                 //Unit Weight
@@ -162,7 +161,7 @@ namespace ObveTra
                     state = true;
                     gridView1.SetRowCellValue(e.RowHandle, col12, NetWeight);
                     state = false;
-                    CalculateDimension();
+                    GetTotalWeight();
                 }
 
                 //Get Inventory Detail
@@ -208,7 +207,7 @@ namespace ObveTra
                 // always available.
                 if (gridView1.IsLastRow)
                 {
-                    AddNewRow();
+                    SetNewRecord();
                 }
             }
             catch (Exception ex)

@@ -31,8 +31,8 @@ namespace ObveTra
                     weight = weight + cf.GetDecimalWeight(Row["KGWeight"].ToString());
                 }
 
-                // The total is shown in the CommonValue.StandardWeight format.
-                txtTotalWeight.Text = weight.ToString(CommonValue.StandardWeight);
+                // The total is shown in the GlobalVariable.WeightFormat format.
+                txtTotalWeight.Text = weight.ToString(GlobalVariable.WeightFormat);
             }
             catch (Exception er)
             {
@@ -43,7 +43,7 @@ namespace ObveTra
         //**************************************
         //******Layout control subroutine*******
         //**************************************
-        private void fDeliveryNoteDetail_FormClosing(object sender, EventArgs e)
+        private void gridView1_RowCountChanged(object sender, EventArgs e)
         {
             try
             {
@@ -74,13 +74,13 @@ namespace ObveTra
         //**************************************
         //******Private subroutine *************
         //**************************************
-        private void fDeliveryNoteDetail_FormClosed(object sender, EventArgs e)
+        private void gridView1_Layout(object sender, EventArgs e)
         {
             try
             {
                 // The Templates folder is created first because SaveLayoutToXml needs the folder
                 // to exist.
-                string strTempPath = CommonValue.TemplateFilePath + "\\Templates";
+                string strTempPath = GlobalVariable.AppPath + "\\Templates";
                 if (!System.IO.Directory.Exists(strTempPath))
                 {
                     System.IO.Directory.CreateDirectory(strTempPath);
@@ -88,7 +88,7 @@ namespace ObveTra
 
                 // A separate layout file is kept for each LanguageIndex, so each language keeps
                 // its own column arrangement.
-                string templateName = CommonValue.TemplateFilePath + "\\Templates\\LanleVan" + CommonValue.LanguageIndex.ToString() + ".xml";
+                string templateName = GlobalVariable.AppPath + "\\Templates\\LanleVan" + GlobalVariable.InterfaceLanguage.ToString() + ".xml";
 
                 gridView1.SaveLayoutToXml(templateName);
             }
@@ -98,7 +98,7 @@ namespace ObveTra
             }
         }
 
-        private void repostss1_MouseDown(object sender, EventArgs e)
+        private void colEdit_Click(object sender, EventArgs e)
         {
             try
             {
@@ -195,7 +195,7 @@ namespace ObveTra
             }
         }
         
-        private void repostss2_MouseDown(object sender, EventArgs e)
+        private void colProductCode_Click(object sender, EventArgs e)
         {
             try
             {
@@ -250,7 +250,7 @@ namespace ObveTra
                             gridView1.SetFocusedRowCellValue("InventoryID", strID);
                             gridView1.SetFocusedRowCellValue("InventoryCode", convCode[index]);
                             gridView1.SetFocusedRowCellValue("InventoryName", convName[index]);
-                            gridView1.SetFocusedRowCellValue("Quantity", (1).ToString(CommonValue.StandardQuantity));
+                            gridView1.SetFocusedRowCellValue("Quantity", (1).ToString(GlobalVariable.QtyFormat));
                             gridView1.SetFocusedRowCellValue("Unit", convUnit[index]);
 
                             gridView1.SetFocusedRowCellValue("Price", convUnitP[index]);
@@ -263,8 +263,8 @@ namespace ObveTra
                             gridView1.SetFocusedRowCellValue("TotalWeight", convGWeight[index]);
                             gridView1.SetFocusedRowCellValue("KGWeight", convNWeight[index]);
 
-                            gridView1.SetFocusedRowCellValue("WarrantyDays", (0).ToString(CommonValue.StandardNumber));
-                            gridView1.SetFocusedRowCellValue("FreeWarrantyDays", (0).ToString(CommonValue.StandardMoney));
+                            gridView1.SetFocusedRowCellValue("WarrantyDays", (0).ToString(GlobalVariable.QtyFormat));
+                            gridView1.SetFocusedRowCellValue("FreeWarrantyDays", (0).ToString(GlobalVariable.AmountFormat));
 
                             // "N/A" means the item has no default tax. The cell keeps whatever tax
                             // it already held.
@@ -277,8 +277,8 @@ namespace ObveTra
                                 gridView1.SetFocusedRowCellValue("TaxTwoID", convTax2[index]);
                             }
 
-                            ColumnDetail(gridView1.FocusedRowHandle, 1, convColumn1[index], convColumn2[index], convColumn3[index], convColumn4[index], convColumn5[index]);
-                            ColumnDetail(gridView1.FocusedRowHandle, 2, convColumn1[index], convColumn2[index], convColumn3[index], convColumn4[index], convColumn5[index]);
+                            AddAdditionalInfo(gridView1.FocusedRowHandle, 1, convColumn1[index], convColumn2[index], convColumn3[index], convColumn4[index], convColumn5[index]);
+                            AddAdditionalInfo(gridView1.FocusedRowHandle, 2, convColumn1[index], convColumn2[index], convColumn3[index], convColumn4[index], convColumn5[index]);
                         }
                         else
                         {
@@ -290,7 +290,7 @@ namespace ObveTra
                             gridView1.SetRowCellValue(iCurRow, "InventoryID", strID);
                             gridView1.SetRowCellValue(iCurRow, "InventoryCode", convCode[index]);
                             gridView1.SetRowCellValue(iCurRow, "InventoryName", convName[index]);
-                            gridView1.SetRowCellValue(iCurRow, "Quantity", (1).ToString(CommonValue.StandardQuantity));
+                            gridView1.SetRowCellValue(iCurRow, "Quantity", (1).ToString(GlobalVariable.QtyFormat));
                             gridView1.SetRowCellValue(iCurRow, "Unit", convUnit[index]);
 
                             gridView1.SetRowCellValue(iCurRow, "Price", convUnitP[index]);
@@ -301,8 +301,8 @@ namespace ObveTra
                             gridView1.SetRowCellValue(iCurRow, "TotalWeight", convGWeight[index]);
                             gridView1.SetRowCellValue(iCurRow, "KGWeight", convNWeight[index]);
 
-                            gridView1.SetRowCellValue(iCurRow, "WarrantyDays", (0).ToString(CommonValue.StandardNumber));
-                            gridView1.SetRowCellValue(iCurRow, "FreeWarrantyDays", (0).ToString(CommonValue.StandardMoney));
+                            gridView1.SetRowCellValue(iCurRow, "WarrantyDays", (0).ToString(GlobalVariable.QtyFormat));
+                            gridView1.SetRowCellValue(iCurRow, "FreeWarrantyDays", (0).ToString(GlobalVariable.AmountFormat));
 
                             if (convTax1[index] != "N/A")
                             {
@@ -313,8 +313,8 @@ namespace ObveTra
                                 gridView1.SetRowCellValue(iCurRow, "TaxTwoID", convTax2[index]);
                             }
 
-                            ColumnDetail(iCurRow, 1, convColumn1[index], convColumn2[index], convColumn3[index], convColumn4[index], convColumn5[index]);
-                            ColumnDetail(iCurRow, 2, convColumn1[index], convColumn2[index], convColumn3[index], convColumn4[index], convColumn5[index]);
+                            AddAdditionalInfo(iCurRow, 1, convColumn1[index], convColumn2[index], convColumn3[index], convColumn4[index], convColumn5[index]);
+                            AddAdditionalInfo(iCurRow, 2, convColumn1[index], convColumn2[index], convColumn3[index], convColumn4[index], convColumn5[index]);
 
                             SetNewRecord();
                         }
@@ -340,7 +340,7 @@ namespace ObveTra
                 // format.
                 decimal dAmt = cf.GetDecimal(SetText.Text);
 
-                SetText.Text = dAmt.ToString(CommonValue.StandardMoney);
+                SetText.Text = dAmt.ToString(GlobalVariable.AmountFormat);
             }
             catch (Exception er)
             {
@@ -348,6 +348,21 @@ namespace ObveTra
             }
         }
 
-    }
+    
+        /// <summary>
+        /// Redraws the remaining lines after one was removed.
+        /// </summary>
+        private void Addition_InventoryInofrmation()
+        {
+            try
+            {
+                gridView1.RefreshData();
+            }
+            catch (Exception er)
+            {
+                this.cf.ErrorLog(er.Message, er.StackTrace, this.GetType().Name, "Addition_InventoryInofrmation");
+            }
+        }
+}
 
 }

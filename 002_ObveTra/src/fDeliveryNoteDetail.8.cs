@@ -169,7 +169,7 @@ namespace ObveTra
                     {
                         Transaction transaction = new Transaction();
                         TransactionInfo transactionInfo = new TransactionInfo();
-                        DataTable itemTable = deliveryNoteItem.GetByDeliveryNoteID(DeliveryNoteID).Tables[0];
+                        DataTable itemTable = deliveryNoteItem.ListByDeliveryNote(DeliveryNoteID).Tables[0];
 
                         foreach (DataRow row in itemTable.Rows)
                         {
@@ -270,7 +270,7 @@ namespace ObveTra
                     // database so the form shows the stored values.
                     IsCopy = false;
                     CopyFromDeliveryNoteID = 0;
-                    LoadData(DeliveryNoteID);
+                    BindData(DeliveryNoteID);
                     BindActivityLog();
 
                     // Taken last, after LoadData, so the change-detection snapshot matches what

@@ -109,7 +109,7 @@ namespace ObveTra
 
             // This snapshot is compared with a value computed by a method call rather than read
             // from a control.
-            if (c0301a62617730fa86a2f9979ef3cd752 != c8598d48c32f7884e490bd6cfcf342fbe())
+            if (c0301a62617730fa86a2f9979ef3cd752 != GetCurrentItemString())
             {
                 return true;
             }
@@ -204,7 +204,7 @@ namespace ObveTra
             return b;
         }
 
-        private void OnReferenceCodeClick(object sender, EventArgs e)
+        private void pictureEdit1_Click(object sender, EventArgs e)
         {
             try
             {
@@ -221,7 +221,7 @@ namespace ObveTra
             }
         }
 
-        private void OnCustomerClick(object sender, EventArgs e)
+        private void pictureEdit2_Click(object sender, EventArgs e)
         {
             try
             {
@@ -245,7 +245,7 @@ namespace ObveTra
             }
         }
 
-        private void OnSalesClick(object sender, EventArgs e)
+        private void pictureEdit3_Click(object sender, EventArgs e)
         {
             try
             {
@@ -267,7 +267,7 @@ namespace ObveTra
             }
         }
 
-        private void OnLargeNoteClick(object sender, EventArgs e)
+        private void PictureView2_Click(object sender, EventArgs e)
         {
             try
             {
@@ -298,15 +298,15 @@ namespace ObveTra
             {
                 // The attachment control is added to its container here instead of at design time.
                 // Calling this method again adds the same control again.
-                c437936d2fc7ec5ea4467f0f16002233a.Controls.Add(c37d028416783f146923897778a55849b);
-                c37d028416783f146923897778a55849b.ModuleName = "SE";
-                c37d028416783f146923897778a55849b.ModuleFullName = "DeliveryNoteDetail";
+                c437936d2fc7ec5ea4467f0f16002233a.Controls.Add(ucAttachment);
+                ucAttachment.ModuleName = "SE";
+                ucAttachment.ModuleFullName = "DeliveryNoteDetail";
                 // DeliveryNoteID must be set before this call, because the attachments are loaded
                 // by that ID and labelled with the current code.
-                c37d028416783f146923897778a55849b.ID = DeliveryNoteID;
-                c37d028416783f146923897778a55849b.Reference = txtCode.Text;
-                c37d028416783f146923897778a55849b.BindLanguage();
-                c37d028416783f146923897778a55849b.BindData();
+                ucAttachment.ID = DeliveryNoteID;
+                ucAttachment.Reference = txtCode.Text;
+                ucAttachment.BindLanguage();
+                ucAttachment.BindData();
             }
             catch (Exception exp)
             {
@@ -463,7 +463,7 @@ namespace ObveTra
             }
         }
 
-        private void OnAdditionalInfoClick(object sender, EventArgs e)
+        private void PictureView_Click(object sender, EventArgs e)
         {
             try
             {
@@ -498,8 +498,8 @@ namespace ObveTra
             {
                 // As with the attachments, the log control is added each time this runs, and it is
                 // loaded by DeliveryNoteID under module "SE".
-                c77b9c913c62d66e7cadfbee37d2ca11a.Controls.Add(cd2d33fb674cc89d419878005810e7f9c);
-                cd2d33fb674cc89d419878005810e7f9c.BindData("SE", DeliveryNoteID);
+                c77b9c913c62d66e7cadfbee37d2ca11a.Controls.Add(ucActivityLog);
+                ucActivityLog.BindData("SE", DeliveryNoteID);
             }
             catch (Exception exp)
             {

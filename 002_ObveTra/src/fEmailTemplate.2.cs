@@ -268,7 +268,7 @@ namespace ObveTra
 		/// field before each Add. If a later Add throws, the earlier templates stay written and the
 		/// snapshot is not refreshed.
 		/// </summary>
-		public void Save()
+		public bool Save()
 		{
 			try
 			{
@@ -279,43 +279,43 @@ namespace ObveTra
 				emailTemplateInfo.CC = EmailCC.Text;
 				emailTemplateInfo.Subject = EmailSubject.Text;
 				emailTemplateInfo.Content = EmailContent.Text;
-				emailTemplate.Add(emailTemplateInfo, VariablesGlobales.CurrentUser);
+				emailTemplate.Add(emailTemplateInfo, GlobalVariable.CompanyID);
 				emailTemplateInfo.ModuleName = "Func_Upload_PurchaseOrder";
 				emailTemplateInfo.To = PurchaseOrderText.Text;
 				emailTemplateInfo.CC = PurchaseOrderCC.Text;
 				emailTemplateInfo.Subject = PurchaseOrderSubject.Text;
 				emailTemplateInfo.Content = PurchaseOrderContent.Text;
-				emailTemplate.Add(emailTemplateInfo, VariablesGlobales.CurrentUser);
+				emailTemplate.Add(emailTemplateInfo, GlobalVariable.CompanyID);
 				emailTemplateInfo.ModuleName = "Func_Upload_DeliveryNote";
 				emailTemplateInfo.To = DeliveryNoteText.Text;
 				emailTemplateInfo.CC = DeliveryNoteCC.Text;
 				emailTemplateInfo.Subject = DeliveryNoteSubject.Text;
 				emailTemplateInfo.Content = DeliveryNoteContent.Text;
-				emailTemplate.Add(emailTemplateInfo, VariablesGlobales.CurrentUser);
+				emailTemplate.Add(emailTemplateInfo, GlobalVariable.CompanyID);
 				emailTemplateInfo.ModuleName = "Func_Upload_Invoice";
 				emailTemplateInfo.To = InvoiceText.Text;
 				emailTemplateInfo.CC = InvoiceCC.Text;
 				emailTemplateInfo.Subject = InvoiceSubject.Text;
 				emailTemplateInfo.Content = InvoiceContent.Text;
-				emailTemplate.Add(emailTemplateInfo, VariablesGlobales.CurrentUser);
+				emailTemplate.Add(emailTemplateInfo, GlobalVariable.CompanyID);
 				emailTemplateInfo.ModuleName = "Func_Upload_Payment";
 				emailTemplateInfo.To = PaymentText.Text;
 				emailTemplateInfo.CC = PaymentCC.Text;
 				emailTemplateInfo.Subject = PaymentSubject.Text;
 				emailTemplateInfo.Content = PaymentContent.Text;
-				emailTemplate.Add(emailTemplateInfo, VariablesGlobales.CurrentUser);
+				emailTemplate.Add(emailTemplateInfo, GlobalVariable.CompanyID);
 				emailTemplateInfo.ModuleName = "Func_Upload_Receipt";
 				emailTemplateInfo.To = ReceiptText.Text;
 				emailTemplateInfo.CC = ReceiptCC.Text;
 				emailTemplateInfo.Subject = ReceiptSubject.Text;
 				emailTemplateInfo.Content = ReceiptContent.Text;
-				emailTemplate.Add(emailTemplateInfo, VariablesGlobales.CurrentUser);
+				emailTemplate.Add(emailTemplateInfo, GlobalVariable.CompanyID);
 				emailTemplateInfo.ModuleName = "Func_Upload_Quotation";
 				emailTemplateInfo.To = QuotationText.Text;
 				emailTemplateInfo.CC = QuotationCC.Text;
 				emailTemplateInfo.Subject = QuotationSubject.Text;
 				emailTemplateInfo.Content = QuotationContent.Text;
-				emailTemplate.Add(emailTemplateInfo, VariablesGlobales.CurrentUser);
+				emailTemplate.Add(emailTemplateInfo, GlobalVariable.CompanyID);
 				ActivityLog activityLog = new ActivityLog();
 				ActivityLogInfo activityLogInfo = new ActivityLogInfo();
 				activityLogInfo.ModuleName = "Templates d'emails";
@@ -329,10 +329,12 @@ namespace ObveTra
 				// The baseline is refreshed only after every write has succeeded, so a failed save
 				// still counts as unsaved.
 				GetDataForChange();
+				return true;
 			}
 			catch (Exception ex)
 			{
 				ErrorLog.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "Save()");
+				return false;
 			}
 		}
 

@@ -7,9 +7,9 @@ namespace ObveTra
         /// Clean up any resources being used.
         protected override void Dispose(bool disposing)
         {
-            if (disposing && c1bf2381141cdee21c0ab93a6d68209d5 != null)
+            if (disposing && components != null)
             {
-                c1bf2381141cdee21c0ab93a6d68209d5.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -286,67 +286,60 @@ namespace ObveTra
 			this.ClientSizeChanged += new EventHandler(this.fCompany_ClientSizeChanged);
 			// Switching tabs goes through this handler, which runs separately from the Enter
 			// events on the editors themselves.
-			this.xtraTabControl_tabLanguages.SelectedPageChanged += new TabPageChangedEventHandler(this.xtraTabControl_tabLanguages_SelectedPageChanged);
-			this.listBox_Usage_1.DoubleClick += new EventHandler(this.listBox_Usage_DoubleClick);
+			this.xtraTabControl_tabLanguages.SelectedPageChanged += new TabPageChangedEventHandler(this.TemplateTabs_SelectedPageChanged);
+			this.listBox_Usage_1.DoubleClick += new EventHandler(this.TemplatesHelps_SelectedIndexChanged);
 			// The insert button and a double-click on the list share one handler, so both paths
 			// insert a field in the same way. Each tab repeats this pairing with its own list and
 			// button.
-			this.btn_InsertField_English.Click += new EventHandler(this.listBox_Usage_DoubleClick);
-			this.btn_FillFields_English.Click += new EventHandler(this.btn_FillFields_English_Click);
+			this.btn_InsertField_English.Click += new EventHandler(this.TemplatesHelps_SelectedIndexChanged);
 			// Enter is hooked on Properties for the subject, copy, blind-copy and body editors of
 			// every tab. The same Control_Enter handler therefore hears from all of them,
 			// whichever tab is active.
-			this.txtEmailToCustomer_Subject_English.Properties.Enter += new EventHandler(this.Control_Enter);
-			this.txtEmailToCustomer_Cc_English.Properties.Enter += new EventHandler(this.Control_Enter);
-			this.txtEmailToCustomer_Bcc_English.Properties.Enter += new EventHandler(this.Control_Enter);
-			this.txtEmailToCustomer_Body_English.Properties.Enter += new EventHandler(this.Control_Enter);
-			this.listBox_Usage_2.DoubleClick += new EventHandler(this.listBox_Usage_DoubleClick);
-			this.btn_InsertField_French.Click += new EventHandler(this.listBox_Usage_DoubleClick);
-			this.btn_FillFields_French.Click += new EventHandler(this.btn_FillFields_French_Click);
-			this.txtEmailToCustomer_Subject_French.Properties.Enter += new EventHandler(this.Control_Enter);
-			this.txtEmailToCustomer_Cc_French.Properties.Enter += new EventHandler(this.Control_Enter);
-			this.txtEmailToCustomer_Bcc_French.Properties.Enter += new EventHandler(this.Control_Enter);
-			this.txtEmailToCustomer_Body_French.Properties.Enter += new EventHandler(this.Control_Enter);
-			this.listBox_Usage_3.DoubleClick += new EventHandler(this.listBox_Usage_DoubleClick);
-			this.btn_InsertField_Italian.Click += new EventHandler(this.listBox_Usage_DoubleClick);
-			this.btn_FillFields_Italian.Click += new EventHandler(this.btn_FillFields_Italian_Click);
-			this.txtEmailToCustomer_Subject_Italian.Properties.Enter += new EventHandler(this.Control_Enter);
-			this.txtEmailToCustomer_Cc_Italian.Properties.Enter += new EventHandler(this.Control_Enter);
-			this.txtEmailToCustomer_Bcc_Italian.Properties.Enter += new EventHandler(this.Control_Enter);
-			this.txtEmailToCustomer_Body_Italian.Properties.Enter += new EventHandler(this.Control_Enter);
-			this.listBox_Usage_4.DoubleClick += new EventHandler(this.listBox_Usage_DoubleClick);
-			this.btn_InsertField_LatinSpanish.Click += new EventHandler(this.listBox_Usage_DoubleClick);
-			this.btn_FillFields_LatinSpanish.Click += new EventHandler(this.btn_FillFields_LatinSpanish_Click);
-			this.txtEmailToCustomer_Subject_LatinSpanish.Properties.Enter += new EventHandler(this.Control_Enter);
-			this.txtEmailToCustomer_Cc_LatinSpanish.Properties.Enter += new EventHandler(this.Control_Enter);
-			this.txtEmailToCustomer_Bcc_LatinSpanish.Properties.Enter += new EventHandler(this.Control_Enter);
-			this.txtEmailToCustomer_Body_LatinSpanish.Properties.Enter += new EventHandler(this.Control_Enter);
-			this.listBox_Usage_5.DoubleClick += new EventHandler(this.listBox_Usage_DoubleClick);
-			this.btn_InsertField_Spanish.Click += new EventHandler(this.listBox_Usage_DoubleClick);
-			this.btn_FillFields_Spanish.Click += new EventHandler(this.btn_FillFields_Spanish_Click);
-			this.txtEmailToCustomer_Subject_Spanish.Properties.Enter += new EventHandler(this.Control_Enter);
-			this.txtEmailToCustomer_Cc_Spanish.Properties.Enter += new EventHandler(this.Control_Enter);
-			this.txtEmailToCustomer_Bcc_Spanish.Properties.Enter += new EventHandler(this.Control_Enter);
-			this.txtEmailToCustomer_Body_Spanish.Properties.Enter += new EventHandler(this.Control_Enter);
+			this.txtEmailToCustomer_Subject_English.Properties.Enter += new EventHandler(this.EnterEmail_GotFocus);
+			this.txtEmailToCustomer_Cc_English.Properties.Enter += new EventHandler(this.EnterEmail_GotFocus);
+			this.txtEmailToCustomer_Bcc_English.Properties.Enter += new EventHandler(this.EnterEmail_GotFocus);
+			this.txtEmailToCustomer_Body_English.Properties.Enter += new EventHandler(this.EnterEmail_GotFocus);
+			this.listBox_Usage_2.DoubleClick += new EventHandler(this.TemplatesHelps_SelectedIndexChanged);
+			this.btn_InsertField_French.Click += new EventHandler(this.TemplatesHelps_SelectedIndexChanged);
+			this.txtEmailToCustomer_Subject_French.Properties.Enter += new EventHandler(this.EnterEmail_GotFocus);
+			this.txtEmailToCustomer_Cc_French.Properties.Enter += new EventHandler(this.EnterEmail_GotFocus);
+			this.txtEmailToCustomer_Bcc_French.Properties.Enter += new EventHandler(this.EnterEmail_GotFocus);
+			this.txtEmailToCustomer_Body_French.Properties.Enter += new EventHandler(this.EnterEmail_GotFocus);
+			this.listBox_Usage_3.DoubleClick += new EventHandler(this.TemplatesHelps_SelectedIndexChanged);
+			this.btn_InsertField_Italian.Click += new EventHandler(this.TemplatesHelps_SelectedIndexChanged);
+			this.txtEmailToCustomer_Subject_Italian.Properties.Enter += new EventHandler(this.EnterEmail_GotFocus);
+			this.txtEmailToCustomer_Cc_Italian.Properties.Enter += new EventHandler(this.EnterEmail_GotFocus);
+			this.txtEmailToCustomer_Bcc_Italian.Properties.Enter += new EventHandler(this.EnterEmail_GotFocus);
+			this.txtEmailToCustomer_Body_Italian.Properties.Enter += new EventHandler(this.EnterEmail_GotFocus);
+			this.listBox_Usage_4.DoubleClick += new EventHandler(this.TemplatesHelps_SelectedIndexChanged);
+			this.btn_InsertField_LatinSpanish.Click += new EventHandler(this.TemplatesHelps_SelectedIndexChanged);
+			this.txtEmailToCustomer_Subject_LatinSpanish.Properties.Enter += new EventHandler(this.EnterEmail_GotFocus);
+			this.txtEmailToCustomer_Cc_LatinSpanish.Properties.Enter += new EventHandler(this.EnterEmail_GotFocus);
+			this.txtEmailToCustomer_Bcc_LatinSpanish.Properties.Enter += new EventHandler(this.EnterEmail_GotFocus);
+			this.txtEmailToCustomer_Body_LatinSpanish.Properties.Enter += new EventHandler(this.EnterEmail_GotFocus);
+			this.listBox_Usage_5.DoubleClick += new EventHandler(this.TemplatesHelps_SelectedIndexChanged);
+			this.btn_InsertField_Spanish.Click += new EventHandler(this.TemplatesHelps_SelectedIndexChanged);
+			this.txtEmailToCustomer_Subject_Spanish.Properties.Enter += new EventHandler(this.EnterEmail_GotFocus);
+			this.txtEmailToCustomer_Cc_Spanish.Properties.Enter += new EventHandler(this.EnterEmail_GotFocus);
+			this.txtEmailToCustomer_Bcc_Spanish.Properties.Enter += new EventHandler(this.EnterEmail_GotFocus);
+			this.txtEmailToCustomer_Body_Spanish.Properties.Enter += new EventHandler(this.EnterEmail_GotFocus);
 			// The credit tab has its own list and buttons but uses the same shared insert handler
 			// as the language tabs. Only its fill button has its own handler.
-			this.listBoxControl_Credit_Usage_1.DoubleClick += new EventHandler(this.listBox_Usage_DoubleClick);
-			this.btn_InsertField_Credit.Click += new EventHandler(this.listBox_Usage_DoubleClick);
-			this.btn_FillFields_Credit.Click += new EventHandler(this.btn_FillFields_Credit_Click);
-			this.txtEmailToCustomer_Subject_Credit.Properties.Enter += new EventHandler(this.Control_Enter);
-			this.txtEmailToCustomer_Cc_Credit.Properties.Enter += new EventHandler(this.Control_Enter);
-			this.txtEmailToCustomer_Bcc_Credit.Properties.Enter += new EventHandler(this.Control_Enter);
-			this.txtEmailToCustomer_Body_Credit.Properties.Enter += new EventHandler(this.Control_Enter);
+			this.listBoxControl_Credit_Usage_1.DoubleClick += new EventHandler(this.TemplatesHelps_SelectedIndexChanged);
+			this.btn_InsertField_Credit.Click += new EventHandler(this.TemplatesHelps_SelectedIndexChanged);
+			this.txtEmailToCustomer_Subject_Credit.Properties.Enter += new EventHandler(this.EnterEmail_GotFocus);
+			this.txtEmailToCustomer_Cc_Credit.Properties.Enter += new EventHandler(this.EnterEmail_GotFocus);
+			this.txtEmailToCustomer_Bcc_Credit.Properties.Enter += new EventHandler(this.EnterEmail_GotFocus);
+			this.txtEmailToCustomer_Body_Credit.Properties.Enter += new EventHandler(this.EnterEmail_GotFocus);
 			// The Italian credit-form tab follows the same wiring. Any new tab needs all six
 			// hookups (list, insert button, fill button and the four editors) or its editors will
 			// not take inserted fields.
-			this.listBoxControl_FormCredit_Italian_Usage_1.DoubleClick += new EventHandler(this.listBox_Usage_DoubleClick);
-			this.btn_InsertField_FormCredit_Italian.Click += new EventHandler(this.listBox_Usage_DoubleClick);
-			this.btn_FillFields_FormCredit_Italian.Click += new EventHandler(this.btn_FillFields_FormCredit_Italian_Click);
-			this.txtEmailToCustomer_Subject_FormCredit_Italian.Properties.Enter += new EventHandler(this.Control_Enter);
-			this.txtEmailToCustomer_Cc_FormCredit_Italian.Properties.Enter += new EventHandler(this.Control_Enter);
-			this.txtEmailToCustomer_Bcc_FormCredit_Italian.Properties.Enter += new EventHandler(this.Control_Enter);
-			this.txtEmailToCustomer_Body_FormCredit_Italian.Properties.Enter += new EventHandler(this.Control_Enter);
+			this.listBoxControl_FormCredit_Italian_Usage_1.DoubleClick += new EventHandler(this.TemplatesHelps_SelectedIndexChanged);
+			this.btn_InsertField_FormCredit_Italian.Click += new EventHandler(this.TemplatesHelps_SelectedIndexChanged);
+			this.txtEmailToCustomer_Subject_FormCredit_Italian.Properties.Enter += new EventHandler(this.EnterEmail_GotFocus);
+			this.txtEmailToCustomer_Cc_FormCredit_Italian.Properties.Enter += new EventHandler(this.EnterEmail_GotFocus);
+			this.txtEmailToCustomer_Bcc_FormCredit_Italian.Properties.Enter += new EventHandler(this.EnterEmail_GotFocus);
+			this.txtEmailToCustomer_Body_FormCredit_Italian.Properties.Enter += new EventHandler(this.EnterEmail_GotFocus);
 		}
 
 		private void fShippingBin_Load(object sender, EventArgs e)
@@ -363,7 +356,7 @@ namespace ObveTra
 				// Control values are loaded before the template, so the language bindings exist
 				// when the saved wording is read into the tabs.
 				this.LoadAllControlValues();
-				this.LoadEmailTemplate();
+				this.LoadData();
 			}
 			catch (Exception ex)
 			{

@@ -812,7 +812,7 @@ namespace ObveTra
                     _ActivityLogInfo.ModuleName = _fContactAdd;
                     _ActivityLogInfo.ID = InventoryID;
                     _ActivityLogInfo.Reference = txtInventoryName.Text;
-                    _ActivityLogInfo.ActivityID = (int)ActivityLog.Activities.New;
+                    _ActivityLogInfo.ActivityID = (int)ActivityID.Added;
                     _ActivityLog.Add(_ActivityLogInfo);
 
                     DialogResult resGroup = DevExpress.XtraEditors.XtraMessageBox.Show(_Message2, _Title2, MessageBoxButtons.OK, MessageBoxIcon.Information);

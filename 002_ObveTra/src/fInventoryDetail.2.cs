@@ -1,9 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using For.Core;
 
-using Inventory.Core;
 
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
@@ -23,7 +21,7 @@ namespace ObveTra
 			{
 				c9c814cf3e302e666331f1135f49a4b97 = true;
 				InitForm();
-				c3052dc217366d1143c95856f8eca39e3();
+				SaveProperties();
 				c9c814cf3e302e666331f1135f49a4b97 = false;
 			}
 			catch (Exception ex)
@@ -44,7 +42,7 @@ namespace ObveTra
 
 		private void ActionButton_Click(object sender, EventArgs e)
 		{
-			c8ed34b638b8cb85f7f65483f1624d488();
+			CalculateDiscount();
 		}
 
 		/// <summary>
@@ -93,11 +91,11 @@ namespace ObveTra
 				}
 
 				//Set Column Value
-				caf106112c5eb75d8bbac5bbf1dfd1eaf(1, c2af93961c80e20506fb4141cc02a18aa, cfba5af21bdb6928828b07a5db12913cd, cboColumnValue1, cb1df888dbe9a2c49a968341475f4eaf9);
-				caf106112c5eb75d8bbac5bbf1dfd1eaf(2, c9ff229358d5d47f846ec787f4f933bf3, cd7a9ad64042b6a44f54acaca1c1a66e2, cboColumnValue2, cf22a68c5f03aa13430d0d2012686005f);
-				caf106112c5eb75d8bbac5bbf1dfd1eaf(3, c31da20c03b4735e6e23239f166e1c3b7, cc7e075f0f0876088b4a63e844fb7130a, cboColumnValue3, c95ea89dfc1ba8043900cb2095bc84e01);
-				caf106112c5eb75d8bbac5bbf1dfd1eaf(4, caac2fff18c1e826a1757f8293a8fb460, ced26b9f3ef7fa31c71b5e72fc8fab80c, cboColumnValue4, cb1caebcf3561e02978e85482b7e1f4f2);
-				caf106112c5eb75d8bbac5bbf1dfd1eaf(5, cac947fdfb3d82b570aaf4339c907121a, c11727fd8de3407c65b663ee1c4b8a590, cboColumnValue5, ca522371fde225272076f57d38ddca893);
+				BindAdditional(1, c2af93961c80e20506fb4141cc02a18aa, cfba5af21bdb6928828b07a5db12913cd, cboColumnValue1, cb1df888dbe9a2c49a968341475f4eaf9);
+				BindAdditional(2, c9ff229358d5d47f846ec787f4f933bf3, cd7a9ad64042b6a44f54acaca1c1a66e2, cboColumnValue2, cf22a68c5f03aa13430d0d2012686005f);
+				BindAdditional(3, c31da20c03b4735e6e23239f166e1c3b7, cc7e075f0f0876088b4a63e844fb7130a, cboColumnValue3, c95ea89dfc1ba8043900cb2095bc84e01);
+				BindAdditional(4, caac2fff18c1e826a1757f8293a8fb460, ced26b9f3ef7fa31c71b5e72fc8fab80c, cboColumnValue4, cb1caebcf3561e02978e85482b7e1f4f2);
+				BindAdditional(5, cac947fdfb3d82b570aaf4339c907121a, c11727fd8de3407c65b663ee1c4b8a590, cboColumnValue5, ca522371fde225272076f57d38ddca893);
 
 				// InventoryID 0 means a new item, either blank or copied.
 				if (InventoryID == 0)
@@ -193,8 +191,8 @@ namespace ObveTra
 			// pairs must stay matched by level.
 			try
 			{
-				For.Core.Setting setting = new For.Core.Setting();
-				For.Core.SettingInfo settingInfo = setting.Get();
+				Setting setting = new Setting();
+				SettingInfo settingInfo = setting.Get();
 
 				ce5608c73882e3e95f0b29b691aaa33df.Text = settingInfo.DefaultDiscountLevel1.ToString(GlobalVariable.PercentageFormat);
 				c017e8f02d2cd5d42f834ab6f4222e1a7.Text = settingInfo.DefaultDiscountLevel2.ToString(GlobalVariable.PercentageFormat);
@@ -202,11 +200,11 @@ namespace ObveTra
 				caf0d4b734df8435f8ad982e186d8ac25.Text = settingInfo.DefaultDiscountLevel4.ToString(GlobalVariable.PercentageFormat);
 				c02c5998733e66865648d1e4e806143bb.Text = settingInfo.DefaultDiscountLevel5.ToString(GlobalVariable.PercentageFormat);
 
-				ca223ecf9816ec8490d29d395554dca00(cafa30991c7d96eec44a3f6b9e2ac211c, ce5608c73882e3e95f0b29b691aaa33df, 1);
-				ca223ecf9816ec8490d29d395554dca00(c156aaf3a64ff79d13465e7c3ee5433ba, c017e8f02d2cd5d42f834ab6f4222e1a7, 2);
-				ca223ecf9816ec8490d29d395554dca00(c91f8637ede90d6b0b656ebf7c7d1c02a, cc9cb4749e9f87177139d5e4ac9897c57, 3);
-				ca223ecf9816ec8490d29d395554dca00(ca52ee4d214eaa2ec5a67e78314aea8c3, caf0d4b734df8435f8ad982e186d8ac25, 4);
-				ca223ecf9816ec8490d29d395554dca00(c691ba617501eea7e9225617052a0dfaf, c02c5998733e66865648d1e4e806143bb, 5);
+				Calculate(cafa30991c7d96eec44a3f6b9e2ac211c, ce5608c73882e3e95f0b29b691aaa33df, 1);
+				Calculate(c156aaf3a64ff79d13465e7c3ee5433ba, c017e8f02d2cd5d42f834ab6f4222e1a7, 2);
+				Calculate(c91f8637ede90d6b0b656ebf7c7d1c02a, cc9cb4749e9f87177139d5e4ac9897c57, 3);
+				Calculate(ca52ee4d214eaa2ec5a67e78314aea8c3, caf0d4b734df8435f8ad982e186d8ac25, 4);
+				Calculate(c691ba617501eea7e9225617052a0dfaf, c02c5998733e66865648d1e4e806143bb, 5);
 			}
 			catch (Exception e)
 			{
@@ -254,8 +252,8 @@ namespace ObveTra
 			// order 1 to 5. With no tax enabled, only the two fixed rows exist.
 			try
 			{
-				For.Core.Setting setting = new For.Core.Setting();
-				For.Core.SettingInfo settingInfo = setting.Get();
+				Setting setting = new Setting();
+				SettingInfo settingInfo = setting.Get();
 
 				bool isBind = false;
 

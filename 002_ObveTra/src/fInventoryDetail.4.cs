@@ -243,7 +243,7 @@ namespace ObveTra
             }
 
             // Raised by hand with null arguments, so that handler must not rely on sender or e.
-            InventoryDetailForm_ChildFormsHasChanged(null, null);
+            chkImageLocation_CheckedChanged(null, null);
 
          }
          catch (Exception ex)

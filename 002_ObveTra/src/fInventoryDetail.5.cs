@@ -296,7 +296,7 @@ namespace ObveTra
 				
 				Result = DevExpress.XtraEditors.XtraMessageBox.Show(CommonFunction.m_SuccessfullySaved, CommonFunction.m_ApplicationTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
 
-				AddNew();
+				SaveProperties();
 				return this.InventoryID;
 			}
 			catch (Exception Exc)
@@ -362,7 +362,7 @@ namespace ObveTra
 				this.txtMarkupPercent.Text = MarkupPercent.ToString(GlobalVariable.AmountFormat);
 
                 // calculateClick runs after the markup text is set, so it sees the updated value.
-                calculateClick();
+                CalculateDiscount();
 			}
 			catch (Exception exc)
 			{
@@ -402,7 +402,7 @@ namespace ObveTra
                     MarkupPercent = ((UnitPrice - CostPrice) / CostPrice) * 100;
                 }
                 this.txtMarkupPercent.Text = MarkupPercent.ToString(GlobalVariable.AmountFormat);
-                calculateClick();
+                CalculateDiscount();
 			}
 			catch (Exception exc)
 			{
@@ -439,7 +439,7 @@ namespace ObveTra
 				// The unit price text is written before calculateClick runs, so that call uses the
 				// new price.
 				this.txtUnitPrice.Text = UnitPrice.ToString(GlobalVariable.AmountFormat);
-                calculateClick();
+                CalculateDiscount();
 			}
 			catch (Exception exc)
 			{
@@ -456,7 +456,7 @@ namespace ObveTra
         {
             try
             {
-                GetDiscount(this.txtPrice1, this.txtDiscount1, 1);
+                Calculate(this.txtPrice1, this.txtDiscount1, 1);
             }
             catch (Exception exc)
             {
@@ -468,7 +468,7 @@ namespace ObveTra
         {
             try
             {
-                GetDiscount(this.txtPrice2, this.txtDiscount2, 2);
+                Calculate(this.txtPrice2, this.txtDiscount2, 2);
             }
             catch (Exception exc)
             {
@@ -480,7 +480,7 @@ namespace ObveTra
         {
             try
             {
-                GetDiscount(this.txtPrice3, this.txtDiscount3, 3);
+                Calculate(this.txtPrice3, this.txtDiscount3, 3);
             }
             catch (Exception exc)
             {
@@ -492,7 +492,7 @@ namespace ObveTra
         {
             try
             {
-                GetDiscount(this.txtPrice4, this.txtDiscount4, 4);
+                Calculate(this.txtPrice4, this.txtDiscount4, 4);
             }
             catch (Exception exc)
             {
@@ -504,7 +504,7 @@ namespace ObveTra
         {
             try
             {
-                GetDiscount(this.txtPrice5, this.txtDiscount5, 5);
+                Calculate(this.txtPrice5, this.txtDiscount5, 5);
             }
             catch (Exception exc)
             {

@@ -518,11 +518,11 @@ namespace ObveTra
             {
                 // Each of the five extra field slots is rebound with its own set of controls,
                 // numbered 1 to 5.
-                BindAdditionalInfo(1, lvc1, txtColumnName1, cboColumnValue1, txtValue1);
-                BindAdditionalInfo(2, lvc2, txtColumnName2, cboColumnValue2, txtValue2);
-                BindAdditionalInfo(3, lvc3, txtColumnName3, cboColumnValue3, txtValue3);
-                BindAdditionalInfo(4, lvc4, txtColumnName4, cboColumnValue4, txtValue4);
-                BindAdditionalInfo(5, lvc5, txtColumnName5, cboColumnValue5, txtValue5);
+                BindAdditional(1, lvc1, txtColumnName1, cboColumnValue1, txtValue1);
+                BindAdditional(2, lvc2, txtColumnName2, cboColumnValue2, txtValue2);
+                BindAdditional(3, lvc3, txtColumnName3, cboColumnValue3, txtValue3);
+                BindAdditional(4, lvc4, txtColumnName4, cboColumnValue4, txtValue4);
+                BindAdditional(5, lvc5, txtColumnName5, cboColumnValue5, txtValue5);
             }
             catch (Exception ex)
             {

@@ -207,8 +207,8 @@ namespace ObveTra
         /// Each form instance creates its own activity log and attachment controls at construction,
         /// so two open detail forms never share them.
         /// </summary>
-        private ucActivityLog activityLog = new ucActivityLog();
-        private ucAttachment attachment = new ucAttachment();
+        private ucActivityLog ucLog = new ucActivityLog();
+        private ucAttachment uAttachment = new ucAttachment();
         private string value24 = "";
         private string value25 = "";
         private string value26 = "";
@@ -264,34 +264,32 @@ namespace ObveTra
             Load += new EventHandler(fInventoryDetail_Load);
             FormClosing += new FormClosingEventHandler(fInventoryDetail_FormClosing);
             ClientSizeChanged += new EventHandler(fInventoryDetail_ClientSizeChanged);
-            textEdit2.KeyUp += new KeyEventHandler(textEdit2_KeyUp);
-            textEdit1.KeyUp += new KeyEventHandler(textEdit1_KeyUp);
-            textEdit4.KeyUp += new KeyEventHandler(textEdit4_KeyUp);
-            textEdit8.KeyUp += new KeyEventHandler(textEdit8_KeyUp);
-            textEdit24.KeyUp += new KeyEventHandler(textEdit24_KeyUp);
-            textEdit25.KeyUp += new KeyEventHandler(textEdit25_KeyUp);
-            textEdit26.KeyUp += new KeyEventHandler(textEdit26_KeyUp);
+            txtDiscount1.KeyUp += new KeyEventHandler(txtDiscount1_KeyUp);
+            txtDiscount2.KeyUp += new KeyEventHandler(txtDiscount2_KeyUp);
+            txtDiscount3.KeyUp += new KeyEventHandler(txtDiscount3_KeyUp);
+            txtDiscount4.KeyUp += new KeyEventHandler(txtDiscount4_KeyUp);
+            txtDiscount5.KeyUp += new KeyEventHandler(txtDiscount5_KeyUp);
+            txtQty.KeyUp += new KeyEventHandler(txtQty_KeyUp);
+            txtOrderPoint.KeyUp += new KeyEventHandler(txtOrderPoint_KeyUp);
             cboCategory.EditValueChanged += new EventHandler(cboCategory_EditValueChanged);
             cboUOM.EditValueChanged += new EventHandler(cboUOM_EditValueChanged);
-            pictureEdit1.Click += new EventHandler(pictureEdit1_Click);
-            textEdit17.KeyUp += new KeyEventHandler(textEdit17_KeyUp);
-            textEdit23.KeyUp += new KeyEventHandler(textEdit23_KeyUp);
-            textEdit16.KeyUp += new KeyEventHandler(textEdit16_KeyUp);
-            textEdit22.KeyUp += new KeyEventHandler(textEdit22_KeyUp);
-            textEdit15.KeyUp += new KeyEventHandler(textEdit15_KeyUp);
-            textEdit21.KeyUp += new KeyEventHandler(textEdit21_KeyUp);
-            textEdit14.KeyUp += new KeyEventHandler(textEdit14_KeyUp);
-            textEdit20.KeyUp += new KeyEventHandler(textEdit20_KeyUp);
-            textEdit18.KeyUp += new KeyEventHandler(textEdit18_KeyUp);
-            textEdit19.KeyUp += new KeyEventHandler(textEdit19_KeyUp);
-            gridView1.RowCellStyle += new DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler(gridView1_RowCellStyle);
-            repositoryItemHyperLinkEdit1.Click += new EventHandler(repositoryItemHyperLinkEdit1_Click);
-            repositoryItemHyperLinkEdit2.Click += new EventHandler(repositoryItemHyperLinkEdit2_Click);
+            btnBrowseImage.Click += new EventHandler(btnBrowseImage_Click);
+            txtUnitPrice.KeyUp += new KeyEventHandler(txtUnitPrice_Leave);
+            txtCost.KeyUp += new KeyEventHandler(txtCost_Leave);
+            txtMarkupPercent.KeyUp += new KeyEventHandler(txtMarkupPercent_Leave);
+            txtPrice1.KeyUp += new KeyEventHandler(txtPrice1_Leave);
+            txtPrice2.KeyUp += new KeyEventHandler(txtPrice2_Leave);
+            txtPrice3.KeyUp += new KeyEventHandler(txtPrice3_Leave);
+            txtPrice4.KeyUp += new KeyEventHandler(txtPrice4_Leave);
+            txtPrice5.KeyUp += new KeyEventHandler(txtPrice5_Leave);
+            grvPO.RowCellStyle += new DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler(grvInvoice_RowCellStyle);
+            btnOpenInvoice.Click += new EventHandler(btnOpenInvoice_ItemClick);
+            btnOpenPO.Click += new EventHandler(btnOpenPO_ItemClick);
             rdbInventoryType.EditValueChanged += new EventHandler(rdbInventoryType_EditValueChanged);
-            pictureEdit3.Click += new EventHandler(pictureEdit3_Click);
-            pictureEdit4.Click += new EventHandler(pictureEdit4_Click);
-            simpleButton1.Click += new EventHandler(simpleButton1_Click);
-            checkBox1.Click += new EventHandler(checkBox1_Click);
+            btnSetting.Click += new EventHandler(btnSetting_Click);
+            btnAdditionalInfo.Click += new EventHandler(ShowAdditionalInfo);
+            btnQuickCode.Click += new EventHandler(btnQuickCode_Click);
+            chkImageLocation.CheckedChanged += new EventHandler(chkImageLocation_CheckedChanged);
 
 
         }

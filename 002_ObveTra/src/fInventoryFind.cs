@@ -1178,7 +1178,7 @@ namespace ObveTra
             {
                 Vendor myVendor = new Vendor();
                 DataSet dsVendor = myVendor.List("", "0", 1);
-                objBL.PopulateComboBox(cboVendor, dsVendor, "Name", "VendorID", true, false);
+                objBL.PopulateComboBox(cboVendor, dsVendor, "Name", "VendorID", true, "");
                 // If VendorID is not in the vendor list, the combo keeps whatever SetComboBoxValue
                 // leaves there.
                 objBL.SetComboBoxValue(cboVendor, VendorID.ToString());

@@ -15,9 +15,7 @@ using DevExpress.XtraReports.UI;
 using DevExpress.Utils;
 using DevExpress.Data;
 using System.Management;
-using ICSharpCode.SharpZipLib.Zip;
 using System.Xml.Serialization;
-using FAXCOMLib;
 
 namespace ObveTra
 {

@@ -24,7 +24,6 @@ using DevExpress.XtraTab;
 using DevExpress.XtraWizard;
 using DevExpress.XtraCharts;
 using Microsoft.Win32;
-using ICSharpCode.SharpZipLib.Zip;
 using System.Web.Services;
 using System.Management;
 
@@ -363,12 +362,12 @@ namespace ObveTra
 private void XtraForm26_FormClosing(object sender, EventArgs e)
 {
     try {
-            string FolderPath = clsGlobal.AppPath + @"\Plugins";
+            string FolderPath = GlobalVariable.AppPath + @"\Plugins";
             // SaveLayoutToXml needs the folder to exist, so it is created first on a fresh
             // install.
             if (!System.IO.Directory.Exists(FolderPath)) { System.IO.DirectoryInfo di = System.IO.Directory.CreateDirectory(FolderPath); }
 
-            string file = clsGlobal.AppPath + @"\Plugins\InvoicePreview_" + clsGlobal.UserID.ToString() + ".xml";
+            string file = GlobalVariable.AppPath + @"\Plugins\InvoicePreview_" + GlobalVariable.UserID.ToString() + ".xml";
             gridView1.SaveLayoutToXml(file);
             this.panelControl4.Visible = true;
     }

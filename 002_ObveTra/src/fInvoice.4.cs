@@ -56,7 +56,7 @@ namespace ObveTra
                     
                     if(gridView1.FocusedRowHandle >= 0)
                     {
-                        iInvoiceID = int.Parse(gridView1.GetFocusedRowCellValue("invoice_id").ToString());
+                        iInvoiceID = int.Parse(gridView1.GetFocusedRowCellValue("InvoiceID").ToString());
                         cFunction.OpenFile(Constants.INVOICE_FOLD,(RibbonForm)this.MdiParent,iInvoiceID);
                     }
                 }
@@ -98,7 +98,7 @@ namespace ObveTra
                 {
                     if(gridView1.FocusedRowHandle >= 0)
                     {   
-                        iInvoiceID = int.Parse(gridView1.GetFocusedRowCellValue("invoice_id").ToString());
+                        iInvoiceID = int.Parse(gridView1.GetFocusedRowCellValue("InvoiceID").ToString());
                         InvoiceForm frmAg = new InvoiceForm();
                         frmAg.MdiParent = (RibbonForm)this.MdiParent;    
                         frmAg.InvoiceID = iInvoiceID;
@@ -198,7 +198,7 @@ namespace ObveTra
             if(bShort)
             {
                 this.bChange = true;
-                cmdFetch_Click(null, null);
+                BindData();
             }
 
         }

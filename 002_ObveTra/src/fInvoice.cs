@@ -11,7 +11,6 @@ using DDecimal = System.Decimal;
 using Binary = System.Data.SqlTypes.SqlBinary;
 using Xml = System.Xml.XmlDocument;
 using System.Web.Services.Protocols;
-using FAXCOMLib;
 using System.Reflection;
 using System.Media;
 using DevExpress.XtraGrid.Columns;
@@ -20,6 +19,92 @@ namespace ObveTra
 {
 	public partial class fInvoice : DevExpress.XtraEditors.XtraForm
 	{
+        public fInvoice()
+        {
+            InitializeComponent();
+            this.Load += new EventHandler(fInvoice_Load);
+        }
+
+        /// <summary>
+        /// IniComponent sets captions, filters and formats; the list is then filled.
+        /// </summary>
+        private void fInvoice_Load(object sender, EventArgs e)
+        {
+            IniComponent();
+            BindData();
+        }
+
+        /// <summary>
+        /// ID of the focused invoice, 0 when no row is focused.
+        /// </summary>
+        public int InvoiceID
+        {
+            get
+            {
+                object id = gridView1.GetFocusedRowCellValue("InvoiceID");
+                return id == null ? 0 : cFunction.GetInteger(id.ToString());
+            }
+        }
+
+        /// <summary>
+        /// Code of the focused invoice, "" when no row is focused.
+        /// </summary>
+        public string Code
+        {
+            get
+            {
+                object code = gridView1.GetFocusedRowCellValue("Code");
+                return code == null ? "" : code.ToString();
+            }
+        }
+
+        private string codeList = "";
+
+        /// <summary>
+        /// IDs of the selected rows, comma separated, when more than one row is selected; "" for
+        /// a single row, so callers fall back to the focused row. Rebuilds CodeList as it goes.
+        /// </summary>
+        public string InvoiceIDList
+        {
+            get
+            {
+                string idList = "";
+                codeList = "";
+                int[] rows = gridView1.GetSelectedRows();
+                if (rows != null && rows.Length > 1)
+                {
+                    foreach (int row in rows)
+                    {
+                        if (row < 0) continue;
+                        idList += gridView1.GetRowCellValue(row, "InvoiceID") + ",";
+                        codeList += gridView1.GetRowCellValue(row, "Code") + ",";
+                    }
+                    if (idList != "")
+                    {
+                        idList = idList.Substring(0, idList.Length - 1);
+                        codeList = codeList.Substring(0, codeList.Length - 1);
+                    }
+                }
+                return idList;
+            }
+        }
+
+        /// <summary>
+        /// Codes of the rows read by the last InvoiceIDList.
+        /// </summary>
+        public string CodeList
+        {
+            get { return codeList; }
+        }
+
+        /// <summary>
+        /// Rows the list shows.
+        /// </summary>
+        public int RecordCount
+        {
+            get { return gridView1.RowCount; }
+        }
+
         /// <summary>
         /// Sets every caption on the form in one pass: stored labels and visibility for the
         /// optional invoice fields, fixed text from the Language resources, and tax names from the

@@ -18,7 +18,7 @@ namespace ObveTra
         /// Runs on every committed cell edit in the detail grid. Each branch recomputes the values
         /// that depend on the edited column, then the row tax and the invoice totals.
         /// </summary>
-        private void gridViewDetail_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
+        private void grvInvoice_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
             try
             {
@@ -39,25 +39,25 @@ namespace ObveTra
                 {
                     // A nonzero InventoryID means the row is already bound to an item. Lookup and
                     // creation only happen for unbound rows.
-                    int inventoryId = commonFunction.GetInteger(gridViewDetail.GetRowCellValue(e.RowHandle, "InventoryID").ToString());
+                    int inventoryId = commonFunction.GetInteger(grvInvoice.GetRowCellValue(e.RowHandle, "InventoryID").ToString());
                     if (inventoryId == 0)
                     {
                         Inventory inventory = new Inventory();
-                        InventoryInfo inventoryInfo = inventory.GetByCode(gridViewDetail.GetRowCellValue(e.RowHandle, "ItemCode").ToString());
+                        InventoryInfo inventoryInfo = inventory.GetByCode(grvInvoice.GetRowCellValue(e.RowHandle, "ItemCode").ToString());
                         // An InventoryID of 0 from GetByCode is treated as "code not found".
                         if (inventoryInfo.InventoryID != 0)
                         {
                             // Set before filling the row, so the writes below do not fire the
                             // UnitPrice, Amount or discount branches one by one.
                             suppressCellValueChanged = true;
-                            gridViewDetail.SetFocusedRowCellValue("InventoryID", inventoryInfo.InventoryID);
-                            gridViewDetail.SetFocusedRowCellValue("ItemDescription", inventoryInfo.Description);
-                            gridViewDetail.SetFocusedRowCellValue("UOM", inventoryInfo.UOMName);
+                            grvInvoice.SetFocusedRowCellValue("InventoryID", inventoryInfo.InventoryID);
+                            grvInvoice.SetFocusedRowCellValue("ItemDescription", inventoryInfo.Description);
+                            grvInvoice.SetFocusedRowCellValue("UOM", inventoryInfo.UOMName);
                             // Quantity defaults to 1 only when it is zero, so an already entered
                             // quantity is kept.
-                            if (commonFunction.GetDecimalQuantity(gridViewDetail.GetFocusedRowCellValue("Quantity").ToString()) == 0)
+                            if (commonFunction.GetDecimalQuantity(grvInvoice.GetFocusedRowCellValue("Quantity").ToString()) == 0)
                             {
-                                gridViewDetail.SetFocusedRowCellValue("Quantity", 1d);
+                                grvInvoice.SetFocusedRowCellValue("Quantity", 1d);
                             }
                             decimal unitPrice = 0;
 
@@ -81,22 +81,22 @@ namespace ObveTra
                             }
 
 
-                            gridViewDetail.SetFocusedRowCellValue("UnitPrice", unitPrice.ToString());
-                            gridViewDetail.SetFocusedRowCellValue("Tax1Id", inventoryInfo.DefaultTax.ToString());
-                            gridViewDetail.SetFocusedRowCellValue("Tax2Id", inventoryInfo.DefaultTax2.ToString());
+                            grvInvoice.SetFocusedRowCellValue("UnitPrice", unitPrice.ToString());
+                            grvInvoice.SetFocusedRowCellValue("Tax1Id", inventoryInfo.DefaultTax.ToString());
+                            grvInvoice.SetFocusedRowCellValue("Tax2Id", inventoryInfo.DefaultTax2.ToString());
                             decimal quantity = commonFunction.GetDecimalQuantity("Quantity");
                             
                             // Rounds by formatting and parsing back. E.g. price 2.345 × quantity 3
                             // = 7.035, which becomes 7.04 with a two-decimal AmountFormat.
                             decimal amount = decimal.Parse((unitPrice * quantity).ToString(GlobalVariable.AmountFormat));
 
-                            gridViewDetail.SetRowCellValue(e.RowHandle, "Amount", amount);
+                            grvInvoice.SetRowCellValue(e.RowHandle, "Amount", amount);
                             // NetAmount equals Amount here because the discount is reset to zero
                             // just below.
-                            gridViewDetail.SetRowCellValue(e.RowHandle, "NetAmount", amount);
+                            grvInvoice.SetRowCellValue(e.RowHandle, "NetAmount", amount);
 
-                            gridViewDetail.SetFocusedRowCellValue("DiscountPercentage", 0);
-                            gridViewDetail.SetFocusedRowCellValue("DiscountAmount", 0);
+                            grvInvoice.SetFocusedRowCellValue("DiscountPercentage", 0);
+                            grvInvoice.SetFocusedRowCellValue("DiscountAmount", 0);
 
                             // Runs after price, tax ids, amount and discount are written, so the
                             // tax sees the new row values.
@@ -125,12 +125,12 @@ namespace ObveTra
                                 if (messageBox.DialogResult == DialogResult.Yes)
                                 {
                                     fInventoryAdd inventoryAdd = new fInventoryAdd();
-                                    inventoryAdd.txtCode.Text = gridViewDetail.GetFocusedRowCellValue("ItemCode").ToString();
-                                    inventoryAdd.txtDescription.Text = gridViewDetail.GetFocusedRowCellValue("ItemDescription").ToString();
+                                    inventoryAdd.txtCode.Text = grvInvoice.GetFocusedRowCellValue("ItemCode").ToString();
+                                    inventoryAdd.txtDescription.Text = grvInvoice.GetFocusedRowCellValue("ItemDescription").ToString();
                                     // An empty price cell leaves the add form's own default price.
-                                    if (gridViewDetail.GetFocusedRowCellValue("UnitPrice").ToString() != "")
+                                    if (grvInvoice.GetFocusedRowCellValue("UnitPrice").ToString() != "")
                                     {
-                                        inventoryAdd.txtUnitPrice.Text = gridViewDetail.GetFocusedRowCellValue("UnitPrice").ToString();
+                                        inventoryAdd.txtUnitPrice.Text = grvInvoice.GetFocusedRowCellValue("UnitPrice").ToString();
                                     }
                                     
                                     var r1 = inventoryAdd.ShowDialog();
@@ -140,32 +140,32 @@ namespace ObveTra
                                     if (inventoryAdd.DialogResult == DialogResult.Yes)
                                     {
                                         suppressCellValueChanged = true;
-                                        gridViewDetail.SetFocusedRowCellValue("ItemCode", inventoryAdd.txtCode.Text);
-                                        gridViewDetail.SetFocusedRowCellValue("InventoryID", inventoryAdd.InventoryID.ToString());
-                                        gridViewDetail.SetFocusedRowCellValue("ItemDescription", inventoryAdd.txtDescription.Text);
+                                        grvInvoice.SetFocusedRowCellValue("ItemCode", inventoryAdd.txtCode.Text);
+                                        grvInvoice.SetFocusedRowCellValue("InventoryID", inventoryAdd.InventoryID.ToString());
+                                        grvInvoice.SetFocusedRowCellValue("ItemDescription", inventoryAdd.txtDescription.Text);
                                         // With no unit chosen in the add form, the row keeps its
                                         // current UOM.
                                         if (inventoryAdd.cboUOM.EditValue.ToString() != "")
                                         {
-                                            gridViewDetail.SetFocusedRowCellValue("UOM", inventoryAdd.cboUOM.Text);
+                                            grvInvoice.SetFocusedRowCellValue("UOM", inventoryAdd.cboUOM.Text);
                                         }
 
-                                        if (commonFunction.GetDecimalQuantity(gridViewDetail.GetFocusedRowCellValue("Quantity").ToString()) == 0)
+                                        if (commonFunction.GetDecimalQuantity(grvInvoice.GetFocusedRowCellValue("Quantity").ToString()) == 0)
                                         {
-                                            gridViewDetail.SetFocusedRowCellValue("Quantity", 1d);
+                                            grvInvoice.SetFocusedRowCellValue("Quantity", 1d);
                                         }
-                                        gridViewDetail.SetFocusedRowCellValue("UnitPrice", inventoryAdd.txtUnitPrice.Text);
-                                        gridViewDetail.SetFocusedRowCellValue("Tax1Id", inventoryAdd.cboDefaultTax.EditValue.ToString());
-                                        gridViewDetail.SetFocusedRowCellValue("Tax2Id", inventoryAdd.cboDefaultTax2.EditValue.ToString());
+                                        grvInvoice.SetFocusedRowCellValue("UnitPrice", inventoryAdd.txtUnitPrice.Text);
+                                        grvInvoice.SetFocusedRowCellValue("Tax1Id", inventoryAdd.cboDefaultTax.EditValue.ToString());
+                                        grvInvoice.SetFocusedRowCellValue("Tax2Id", inventoryAdd.cboDefaultTax2.EditValue.ToString());
                                         // The price is read back from the cell, so it is parsed
                                         // the same way as a typed price.
-                                        decimal addedUnitPrice = commonFunction.GetDecimal(gridViewDetail.GetFocusedRowCellValue("UnitPrice").ToString());
-                                        decimal addedQuantity = commonFunction.GetDecimalQuantity(gridViewDetail.GetFocusedRowCellValue("Quantity").ToString());
+                                        decimal addedUnitPrice = commonFunction.GetDecimal(grvInvoice.GetFocusedRowCellValue("UnitPrice").ToString());
+                                        decimal addedQuantity = commonFunction.GetDecimalQuantity(grvInvoice.GetFocusedRowCellValue("Quantity").ToString());
                                         decimal addedAmount = decimal.Parse((addedUnitPrice * addedQuantity).ToString(GlobalVariable.AmountFormat));
-                                        gridViewDetail.SetRowCellValue(e.RowHandle, "Amount", addedAmount);
-                                        gridViewDetail.SetRowCellValue(e.RowHandle, "NetAmount", addedAmount);
-                                        gridViewDetail.SetFocusedRowCellValue("DiscountPercentage", 0);
-                                        gridViewDetail.SetFocusedRowCellValue("DiscountAmount", 0);
+                                        grvInvoice.SetRowCellValue(e.RowHandle, "Amount", addedAmount);
+                                        grvInvoice.SetRowCellValue(e.RowHandle, "NetAmount", addedAmount);
+                                        grvInvoice.SetFocusedRowCellValue("DiscountPercentage", 0);
+                                        grvInvoice.SetFocusedRowCellValue("DiscountAmount", 0);
 
                                         CalculateRowTax(e.RowHandle);
 
@@ -190,21 +190,21 @@ namespace ObveTra
                     // A price or percentage edit recomputes Amount from price × quantity, then the
                     // discount from the percentage. E.g. amount 200 at 12.5% gives discount 25.00
                     // and net 175.00.
-                    decimal unitPrice = commonFunction.GetDecimal(gridViewDetail.GetRowCellValue(e.RowHandle, "UnitPrice").ToString());
-                    decimal quantity = commonFunction.GetDecimalQuantity(gridViewDetail.GetRowCellValue(e.RowHandle, "Quantity").ToString());
+                    decimal unitPrice = commonFunction.GetDecimal(grvInvoice.GetRowCellValue(e.RowHandle, "UnitPrice").ToString());
+                    decimal quantity = commonFunction.GetDecimalQuantity(grvInvoice.GetRowCellValue(e.RowHandle, "Quantity").ToString());
                     decimal amount = decimal.Parse((unitPrice * quantity).ToString(GlobalVariable.AmountFormat));
                     // The guard wraps the Amount write so the Amount branch is not triggered by
                     // it.
                     suppressCellValueChanged = true;
-                    gridViewDetail.SetRowCellValue(e.RowHandle, "Amount", amount);
+                    grvInvoice.SetRowCellValue(e.RowHandle, "Amount", amount);
                     suppressCellValueChanged = false;
                     
-                    decimal discountPercentage = commonFunction.GetDecimalPercentage(gridViewDetail.GetRowCellValue(e.RowHandle, "DiscountPercentage").ToString());
+                    decimal discountPercentage = commonFunction.GetDecimalPercentage(grvInvoice.GetRowCellValue(e.RowHandle, "DiscountPercentage").ToString());
                     decimal discountAmount = commonFunction.GetDecimal((discountPercentage/100*amount).ToString(GlobalVariable.AmountFormat));
                     decimal netAmount = amount - discountAmount;
                     suppressCellValueChanged = true;
-                    gridViewDetail.SetRowCellValue(e.RowHandle, "DiscountAmount", discountAmount);
-                    gridViewDetail.SetRowCellValue(e.RowHandle, "NetAmount", netAmount);
+                    grvInvoice.SetRowCellValue(e.RowHandle, "DiscountAmount", discountAmount);
+                    grvInvoice.SetRowCellValue(e.RowHandle, "NetAmount", netAmount);
 
                     CalculateRowTax(e.RowHandle);
                     suppressCellValueChanged = false;
@@ -215,8 +215,8 @@ namespace ObveTra
                 // amount is replaced by percentage × amount.
                 if (e.Column.Name == "DiscountAmount")
                 {
-                    decimal quantity = commonFunction.GetDecimalQuantity(gridViewDetail.GetRowCellValue(e.RowHandle, "Quantity").ToString());
-                    decimal amount = commonFunction.GetDecimal(gridViewDetail.GetRowCellValue(e.RowHandle, "Amount").ToString());
+                    decimal quantity = commonFunction.GetDecimalQuantity(grvInvoice.GetRowCellValue(e.RowHandle, "Quantity").ToString());
+                    decimal amount = commonFunction.GetDecimal(grvInvoice.GetRowCellValue(e.RowHandle, "Amount").ToString());
                     
                     decimal unitPrice = 0;
                     // A zero quantity gives unit price 0 rather than dividing by zero.
@@ -226,16 +226,16 @@ namespace ObveTra
                         unitPrice = amount / quantity;
                     }
                     suppressCellValueChanged = true;
-                    gridViewDetail.SetRowCellValue(e.RowHandle, "UnitPrice", unitPrice);
+                    grvInvoice.SetRowCellValue(e.RowHandle, "UnitPrice", unitPrice);
 
                     suppressCellValueChanged = false;
 
-                    decimal discountPercentage = commonFunction.GetDecimalPercentage(gridViewDetail.GetRowCellValue(e.RowHandle, "DiscountPercentage").ToString());
+                    decimal discountPercentage = commonFunction.GetDecimalPercentage(grvInvoice.GetRowCellValue(e.RowHandle, "DiscountPercentage").ToString());
                     decimal discountAmount = commonFunction.GetDecimal((discountPercentage / 100 * amount).ToString(GlobalVariable.AmountFormat));
                     decimal netAmount = amount - discountAmount;
                     suppressCellValueChanged = true;
-                    gridViewDetail.SetRowCellValue(e.RowHandle, "DiscountAmount", discountAmount);
-                    gridViewDetail.SetRowCellValue(e.RowHandle, "NetAmount", netAmount);
+                    grvInvoice.SetRowCellValue(e.RowHandle, "DiscountAmount", discountAmount);
+                    grvInvoice.SetRowCellValue(e.RowHandle, "NetAmount", netAmount);
 
 
                     CalculateRowTax(e.RowHandle);
@@ -250,13 +250,13 @@ namespace ObveTra
                 // amount 80 at 10% gives discount 8.00 and net 72.00.
                 if (e.Column.Name == "Amount")
                 {
-                    decimal amount = commonFunction.GetDecimal(gridViewDetail.GetRowCellValue(e.RowHandle, "Amount").ToString());
-                    decimal discountPercentage = commonFunction.GetDecimalPercentage(gridViewDetail.GetRowCellValue(e.RowHandle, "DiscountPercentage").ToString());
+                    decimal amount = commonFunction.GetDecimal(grvInvoice.GetRowCellValue(e.RowHandle, "Amount").ToString());
+                    decimal discountPercentage = commonFunction.GetDecimalPercentage(grvInvoice.GetRowCellValue(e.RowHandle, "DiscountPercentage").ToString());
                     decimal discountAmount = commonFunction.GetDecimal((discountPercentage / 100 * amount).ToString(GlobalVariable.AmountFormat));
                     decimal netAmount = amount - discountAmount;
                     suppressCellValueChanged = true;
-                    gridViewDetail.SetRowCellValue(e.RowHandle, "DiscountAmount", discountAmount);
-                    gridViewDetail.SetRowCellValue(e.RowHandle, "NetAmount", netAmount);
+                    grvInvoice.SetRowCellValue(e.RowHandle, "DiscountAmount", discountAmount);
+                    grvInvoice.SetRowCellValue(e.RowHandle, "NetAmount", netAmount);
 
                     CalculateRowTax(e.RowHandle);
                     suppressCellValueChanged = false;
@@ -270,8 +270,8 @@ namespace ObveTra
                     // A NetAmount edit keeps Amount and DiscountAmount, derives the percentage,
                     // and resets NetAmount to amount − discount. E.g. amount 80 with discount 6
                     // gives 7.5%.
-                    decimal amount = commonFunction.GetDecimal(gridViewDetail.GetRowCellValue(e.RowHandle, "Amount").ToString());
-                    decimal discountAmount = commonFunction.GetDecimal(gridViewDetail.GetRowCellValue(e.RowHandle, "DiscountAmount").ToString());
+                    decimal amount = commonFunction.GetDecimal(grvInvoice.GetRowCellValue(e.RowHandle, "Amount").ToString());
+                    decimal discountAmount = commonFunction.GetDecimal(grvInvoice.GetRowCellValue(e.RowHandle, "DiscountAmount").ToString());
                     decimal discountPercentage = 0;
                     // A zero amount leaves the percentage at 0 instead of dividing by zero.
                     if (amount != 0)
@@ -280,8 +280,8 @@ namespace ObveTra
                     }
                     decimal netAmount = amount - discountAmount;
                     suppressCellValueChanged = true;
-                    gridViewDetail.SetRowCellValue(e.RowHandle, "DiscountPercentage", discountPercentage);
-                    gridViewDetail.SetRowCellValue(e.RowHandle, "NetAmount", netAmount);
+                    grvInvoice.SetRowCellValue(e.RowHandle, "DiscountPercentage", discountPercentage);
+                    grvInvoice.SetRowCellValue(e.RowHandle, "NetAmount", netAmount);
 
                     CalculateRowTax(e.RowHandle);
                     suppressCellValueChanged = false;
@@ -294,7 +294,7 @@ namespace ObveTra
                 {
                     // Sets CalTaxDtl to 1 before the row tax is recalculated for the new tax id.
                     suppressCellValueChanged = true;
-                    gridViewDetail.SetRowCellValue(e.RowHandle, "CalTaxDtl", 1);
+                    grvInvoice.SetRowCellValue(e.RowHandle, "CalTaxDtl", 1);
                     CalculateRowTax(e.RowHandle);
                    
                     suppressCellValueChanged = false;
@@ -307,7 +307,7 @@ namespace ObveTra
                         // Runs on every ItemCode change, after the block above. It reads the
                         // lookup editor's data row for the entered key and overwrites the row from
                         // it, including resetting Quantity to 1.
-                        object keyValue = gridViewDetail.GetFocusedRowCellValue(e.Column);
+                        object keyValue = grvInvoice.GetFocusedRowCellValue(e.Column);
                         object dataRow = repItemCodeLookUp.GetDataSourceRowByKeyValue(keyValue);
                         
                         string lookupInventoryId = ((DataRowView)dataRow)["InventoryID"].ToString();
@@ -335,24 +335,24 @@ namespace ObveTra
                         string columnValue4 = ((DataRowView)dataRow)["ColumnValue4"].ToString();
                         string columnValue5 = ((DataRowView)dataRow)["ColumnValue5"].ToString();
 
-                        gridViewDetail.SetRowCellValue(e.RowHandle, "ItemCode", lookupItemDescription);
-                        gridViewDetail.SetRowCellValue(e.RowHandle, "InventoryID", lookupInventoryId);
-                        gridViewDetail.SetRowCellValue(e.RowHandle, "ItemDescription", lookupProductName);
-                        gridViewDetail.SetRowCellValue(e.RowHandle, "UOM", lookupUom);
+                        grvInvoice.SetRowCellValue(e.RowHandle, "ItemCode", lookupItemDescription);
+                        grvInvoice.SetRowCellValue(e.RowHandle, "InventoryID", lookupInventoryId);
+                        grvInvoice.SetRowCellValue(e.RowHandle, "ItemDescription", lookupProductName);
+                        grvInvoice.SetRowCellValue(e.RowHandle, "UOM", lookupUom);
  
-                        gridViewDetail.SetRowCellValue(e.RowHandle, "Quantity", 1d);
-                        gridViewDetail.SetRowCellValue(e.RowHandle, "UnitPrice", lookupPrice);
-                        gridViewDetail.SetRowCellValue(e.RowHandle, "DiscountPercentage", 0);
-                        gridViewDetail.SetRowCellValue(e.RowHandle, "DiscountAmount", 0);
+                        grvInvoice.SetRowCellValue(e.RowHandle, "Quantity", 1d);
+                        grvInvoice.SetRowCellValue(e.RowHandle, "UnitPrice", lookupPrice);
+                        grvInvoice.SetRowCellValue(e.RowHandle, "DiscountPercentage", 0);
+                        grvInvoice.SetRowCellValue(e.RowHandle, "DiscountAmount", 0);
                         // An empty default tax leaves the existing Tax1Id or Tax2Id cell
                         // unchanged.
                         if (defaultTax != "")
                         {
-                            gridViewDetail.SetRowCellValue(e.RowHandle, "Tax1Id", commonFunction.GetInteger(defaultTax));
+                            grvInvoice.SetRowCellValue(e.RowHandle, "Tax1Id", commonFunction.GetInteger(defaultTax));
                         }
                         if (defaultTax2 != "")
                         {
-                            gridViewDetail.SetRowCellValue(e.RowHandle, "Tax2Id", commonFunction.GetInteger(defaultTax2));
+                            grvInvoice.SetRowCellValue(e.RowHandle, "Tax2Id", commonFunction.GetInteger(defaultTax2));
                         }
 
  
@@ -364,7 +364,7 @@ namespace ObveTra
 
                 // Editing the last row appends another row, so there is a row below the one just
                 // edited.
-                if (gridViewDetail.IsLastRow)
+                if (grvInvoice.IsLastRow)
                 {
                     AddNewRow();
                 }

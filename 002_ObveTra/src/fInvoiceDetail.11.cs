@@ -14,7 +14,7 @@ namespace ObveTra
         /// Copies one value into column String1 or String2. Chart 1 is driven by setting 6 and
         /// chart 2 by setting 7. Nothing is written unless that setting is selected.
         /// </summary>
-        void CreateAdditionalInfoColumn(int rowHandle, int ChartNumber, string Alias, string Quantity, string Price, string NotAppliedDisc, string Remark)
+        void SetCustomColumnValues(int rowHandle, int ChartNumber, string Alias, string Quantity, string Price, string NotAppliedDisc, string Remark)
         {
             Additional c = new Additional();
             AdditionalInfo g = c.Get("CtgDetail", ChartNumber == 1 ? 6 : 7);
@@ -30,35 +30,35 @@ namespace ObveTra
                 if (g.ColumnSelected)
                 {
 
-                    ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(rowHandle, "String" + ChartNumber, Alias);
+                    grvInvoice.SetRowCellValue(rowHandle, "String" + ChartNumber, Alias);
                     return;
                 }
             g = c.Get("CtgDetail", 2);
             if (g.ColumnLabel == colLabel)
                 if (g.ColumnSelected)
                 {
-                    ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(rowHandle, "String" + ChartNumber, Quantity);
+                    grvInvoice.SetRowCellValue(rowHandle, "String" + ChartNumber, Quantity);
                     return;
                 }
             g = c.Get("CtgDetail", 3);
             if (g.ColumnLabel == colLabel)
                 if (g.ColumnSelected)
                 {
-                    ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(rowHandle, "String" + ChartNumber, Price);
+                    grvInvoice.SetRowCellValue(rowHandle, "String" + ChartNumber, Price);
                     return;
                 }
             g = c.Get("CtgDetail", 4);
             if (g.ColumnLabel == colLabel)
                 if (g.ColumnSelected)
                 {
-                    ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(rowHandle, "String" + ChartNumber, NotAppliedDisc);
+                    grvInvoice.SetRowCellValue(rowHandle, "String" + ChartNumber, NotAppliedDisc);
                     return;
                 }
             g = c.Get("CtgDetail", 5);
             if (g.ColumnLabel == colLabel)
                 if (g.ColumnSelected)
                 {
-                    ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(rowHandle, "String" + ChartNumber, Remark);
+                    grvInvoice.SetRowCellValue(rowHandle, "String" + ChartNumber, Remark);
                     return;
                 }
         }
@@ -67,13 +67,13 @@ namespace ObveTra
         /// Fills both discount or tax columns of one row from its unit price and its two codes. If
         /// anything throws, the error is logged and the remaining columns keep their old values.
         /// </summary>
-        void CalculatePrice(int focusedRowHandle)
+        void CalculateRowTax(int focusedRowHandle)
         {
             try
             {
-                decimal UnitPrice = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(ccad23572a7d9d8d7343897066c4e00c4.GetRowCellValue(focusedRowHandle, "UnitPrice").ToString());
-                int DiscountCalccode = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(ccad23572a7d9d8d7343897066c4e00c4.GetRowCellValue(focusedRowHandle, "DiscountCalccode").ToString());
-                int DiscountListCode = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(ccad23572a7d9d8d7343897066c4e00c4.GetRowCellValue(focusedRowHandle, "DiscountListCode").ToString());
+                decimal UnitPrice = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(grvInvoice.GetRowCellValue(focusedRowHandle, "UnitPrice").ToString());
+                int DiscountCalccode = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(grvInvoice.GetRowCellValue(focusedRowHandle, "DiscountCalccode").ToString());
+                int DiscountListCode = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(grvInvoice.GetRowCellValue(focusedRowHandle, "DiscountListCode").ToString());
                 decimal Disc = 0;
                 decimal DiscPro = 0;
                 // Codes 0 and any value outside 1 to 5 leave the first discount and rate at 0.
@@ -125,8 +125,8 @@ namespace ObveTra
                         }
                 }
 
-                ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(focusedRowHandle, "Discount", Disc);
-                ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(focusedRowHandle, "DiscountRate", DiscPro);
+                grvInvoice.SetRowCellValue(focusedRowHandle, "Discount", Disc);
+                grvInvoice.SetRowCellValue(focusedRowHandle, "DiscountRate", DiscPro);
 
                 // Both values are reset so the second calculation never starts from the first
                 // discount's result.
@@ -209,8 +209,8 @@ namespace ObveTra
                         break;
                 }
 
-                ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(focusedRowHandle, "Discount2", Disc);
-                ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(focusedRowHandle, "DiscountRate2", DiscPro);
+                grvInvoice.SetRowCellValue(focusedRowHandle, "Discount2", Disc);
+                grvInvoice.SetRowCellValue(focusedRowHandle, "DiscountRate2", DiscPro);
             }
             catch (Exception ex)
             {
@@ -218,7 +218,7 @@ namespace ObveTra
             }
         }
 
-        private void fInvoiceDetail_Load(object sender, EventArgs e)
+        private void grvInvoice_RowCountChanged(object sender, EventArgs e)
         {
             try
             {
@@ -240,7 +240,7 @@ namespace ObveTra
                         }
                     }
 
-                    LoadChart();
+                    CalculateTotal();
                 }
             }
             catch (Exception ex)
@@ -249,7 +249,7 @@ namespace ObveTra
             }
         }
 
-        private void fInvoiceDetail_FormClosing(object sender, EventArgs e)
+        private void grvInvoice_Layout(object sender, EventArgs e)
         {
             try
             {
@@ -262,7 +262,7 @@ namespace ObveTra
                 // One layout file is kept per user, named after CalneDex.UserId.
                 string layout = GlobalVariable.AppPath + "\\Layouts\\FormLayout_" + GlobalVariable.UserID.ToString() + ".xml";
 
-                ccad23572a7d9d8d7343897066c4e00c4.SaveLayoutToXml(layout);
+                grvInvoice.SaveLayoutToXml(layout);
             }
             catch (Exception ex)
             {
@@ -278,13 +278,13 @@ namespace ObveTra
         {
             try
             {
-                if (ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue("DetInvNum") == null) 
+                if (grvInvoice.GetFocusedRowCellValue("DetInvNum") == null) 
                 {
                     return;
                 }
 
-                int index = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue("DetInvNum").ToString());
-                int seqIndex = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue("Sequence").ToString());
+                int index = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(grvInvoice.GetFocusedRowCellValue("DetInvNum").ToString());
+                int seqIndex = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(grvInvoice.GetFocusedRowCellValue("Sequence").ToString());
 
                 DataRow rowDeleted = null;
 
@@ -308,11 +308,11 @@ namespace ObveTra
 
                 c183cf29d09f4eedac10b4ad5eae2bd15 = true;
 
-                LoadChart();
+                CalculateTotal();
 
                 // When only one row is left after reloading, a fresh empty row is added so a blank
                 // line stays ready.
-                if (ccad23572a7d9d8d7343897066c4e00c4.RowCount == 1)
+                if (grvInvoice.RowCount == 1)
                     AddNewRow();
             }
             catch (Exception ex)

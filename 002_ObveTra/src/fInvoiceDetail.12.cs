@@ -17,18 +17,18 @@ namespace ObveTra
 {
     public partial class fInvoiceDetail : DevExpress.XtraEditors.XtraForm
     {
-        private void OnInventorySearch(object sender, EventArgs e)
+        private void repositoryItemHyperLinkEdit2_Click(object sender, EventArgs e)
         {
  
             try
             {
                 // Leave when the focused row has no id cell value, before the search dialog is
                 // opened.
-                if (ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue("id") == null)
+                if (grvInvoice.GetFocusedRowCellValue("id") == null)
                     return;
                 // The parsed id is not stored, so this call has no effect on the rows written
                 // below.
-                cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue("id").ToString());
+                cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(grvInvoice.GetFocusedRowCellValue("id").ToString());
                 fInventoryFind finventoryFind1 = new fInventoryFind();
                 finventoryFind1.PriceLevel = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboPriceLevel.EditValue.ToString());
                 finventoryFind1.CallFromModule = "invoice";
@@ -62,14 +62,14 @@ namespace ObveTra
                         // into a fresh row at the end of the grid.
                         if (index1 == 0)
                         {
-                            ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("id", (object)str);
-                            ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("code", (object)strArray2[index1]);
-                            ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("name", (object)strArray3[index1]);
-                            ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("quantity", (object)1.ToString(GlobalVariable.QtyFormat));
-                            ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("unit", (object)strArray4[index1]);
-                            ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("price", (object)strArray5[index1]);
-                            ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("promotion", (object)0.ToString(GlobalVariable.PercentageFormat));
-                            ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("incentive", (object)0.ToString(GlobalVariable.AmountFormat));
+                            grvInvoice.SetFocusedRowCellValue("id", (object)str);
+                            grvInvoice.SetFocusedRowCellValue("code", (object)strArray2[index1]);
+                            grvInvoice.SetFocusedRowCellValue("name", (object)strArray3[index1]);
+                            grvInvoice.SetFocusedRowCellValue("quantity", (object)1.ToString(GlobalVariable.QtyFormat));
+                            grvInvoice.SetFocusedRowCellValue("unit", (object)strArray4[index1]);
+                            grvInvoice.SetFocusedRowCellValue("price", (object)strArray5[index1]);
+                            grvInvoice.SetFocusedRowCellValue("promotion", (object)0.ToString(GlobalVariable.PercentageFormat));
+                            grvInvoice.SetFocusedRowCellValue("incentive", (object)0.ToString(GlobalVariable.AmountFormat));
                             // When the flag is 1, each item's own default taxes are used, and an
                             // empty value leaves the cell as it was. Any other value puts the two
                             // form-level tax values on every line.
@@ -77,22 +77,22 @@ namespace ObveTra
                             {
                                 if (strArray6[index1] != "")
                                 {
-                                    ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("tax", (object)strArray6[index1]);
+                                    grvInvoice.SetFocusedRowCellValue("tax", (object)strArray6[index1]);
                                 }
                                 if (strArray7[index1] != "")
                                 {
-                                    ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("tax2", (object)strArray7[index1]);
+                                    grvInvoice.SetFocusedRowCellValue("tax2", (object)strArray7[index1]);
                                 }
                             }
                             else
                             {
-                                ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("tax", (object)c1afb8628ee9fe96eac889c8a6d54163b.ToString());
-                                ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("tax2", (object)c8b0d29f409c41c48c4870ca42a898f47.ToString());
+                                grvInvoice.SetFocusedRowCellValue("tax", (object)c1afb8628ee9fe96eac889c8a6d54163b.ToString());
+                                grvInvoice.SetFocusedRowCellValue("tax2", (object)c8b0d29f409c41c48c4870ca42a898f47.ToString());
                             }
                             // Called once with 1 and once with 2 for the same row, each time
                             // passing all five extra column values.
-                            this.c4483774cfe0668320160422d6de656f7(ccad23572a7d9d8d7343897066c4e00c4.FocusedRowHandle, 1, strArray8[index1], strArray9[index1], strArray10[index1], strArray11[index1], strArray12[index1]);
-                            this.c4483774cfe0668320160422d6de656f7(ccad23572a7d9d8d7343897066c4e00c4.FocusedRowHandle, 2, strArray8[index1], strArray9[index1], strArray10[index1], strArray11[index1], strArray12[index1]);
+                            this.SetCustomColumnValues(grvInvoice.FocusedRowHandle, 1, strArray8[index1], strArray9[index1], strArray10[index1], strArray11[index1], strArray12[index1]);
+                            this.SetCustomColumnValues(grvInvoice.FocusedRowHandle, 2, strArray8[index1], strArray9[index1], strArray10[index1], strArray11[index1], strArray12[index1]);
                         }
                         else
                         {
@@ -101,34 +101,34 @@ namespace ObveTra
                             // the grid adding a row each time a row is filled, which the call to
                             // c7be5a890431c7244ca81b62cc4c382e6 at the end of this branch appears
                             // to rely on.
-                            int rowHandle = ccad23572a7d9d8d7343897066c4e00c4.RowCount - 2;
-                            ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(rowHandle, "id", (object)str);
-                            ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(rowHandle, "code", (object)strArray2[index1]);
-                            ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(rowHandle, "name", (object)strArray3[index1]);
-                            ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(rowHandle, "quantity", (object)1.ToString(GlobalVariable.QtyFormat));
-                            ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(rowHandle, "unit", (object)strArray4[index1]);
-                            ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(rowHandle, "price", (object)strArray5[index1]);
-                            ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(rowHandle, "promotion", (object)0.ToString(GlobalVariable.PercentageFormat));
-                            ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(rowHandle, "incentive", (object)0.ToString(GlobalVariable.AmountFormat));
+                            int rowHandle = grvInvoice.RowCount - 2;
+                            grvInvoice.SetRowCellValue(rowHandle, "id", (object)str);
+                            grvInvoice.SetRowCellValue(rowHandle, "code", (object)strArray2[index1]);
+                            grvInvoice.SetRowCellValue(rowHandle, "name", (object)strArray3[index1]);
+                            grvInvoice.SetRowCellValue(rowHandle, "quantity", (object)1.ToString(GlobalVariable.QtyFormat));
+                            grvInvoice.SetRowCellValue(rowHandle, "unit", (object)strArray4[index1]);
+                            grvInvoice.SetRowCellValue(rowHandle, "price", (object)strArray5[index1]);
+                            grvInvoice.SetRowCellValue(rowHandle, "promotion", (object)0.ToString(GlobalVariable.PercentageFormat));
+                            grvInvoice.SetRowCellValue(rowHandle, "incentive", (object)0.ToString(GlobalVariable.AmountFormat));
                             if (ce8d2fdd80849b4ea2da981271e66b158 == 1)
                             {
                                 if (strArray6[index1] != "")
                                 {
-                                    ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(rowHandle, "tax", (object)strArray6[index1]);
+                                    grvInvoice.SetRowCellValue(rowHandle, "tax", (object)strArray6[index1]);
                                 }
                                 if (strArray7[index1] != "")
                                 {
-                                    ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(rowHandle, "tax2", (object)strArray7[index1]);
+                                    grvInvoice.SetRowCellValue(rowHandle, "tax2", (object)strArray7[index1]);
                                 }
                             }
                             else
                             {
-                                ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(rowHandle, "tax", (object)c1afb8628ee9fe96eac889c8a6d54163b.ToString());
-                                ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(rowHandle, "tax2", (object)c8b0d29f409c41c48c4870ca42a898f47.ToString());
+                                grvInvoice.SetRowCellValue(rowHandle, "tax", (object)c1afb8628ee9fe96eac889c8a6d54163b.ToString());
+                                grvInvoice.SetRowCellValue(rowHandle, "tax2", (object)c8b0d29f409c41c48c4870ca42a898f47.ToString());
                             }
-                            this.c4483774cfe0668320160422d6de656f7(rowHandle, 1, strArray8[index1], strArray9[index1], strArray10[index1], strArray11[index1], strArray12[index1]);
-                            this.c4483774cfe0668320160422d6de656f7(rowHandle, 2, strArray8[index1], strArray9[index1], strArray10[index1], strArray11[index1], strArray12[index1]);
-                            this.c7be5a890431c7244ca81b62cc4c382e6();
+                            this.SetCustomColumnValues(rowHandle, 1, strArray8[index1], strArray9[index1], strArray10[index1], strArray11[index1], strArray12[index1]);
+                            this.SetCustomColumnValues(rowHandle, 2, strArray8[index1], strArray9[index1], strArray10[index1], strArray11[index1], strArray12[index1]);
+                            this.CalculateTotal();
                         }
                         ++index1;
                     }
@@ -147,7 +147,7 @@ namespace ObveTra
         /// Recomputes the whole footer. The order matters: the subtotal and the five tax boxes must
         /// be filled before CalculateGrandTotal reads them back from their Text.
         /// </summary>
-        private void CalculateTotals()
+        private void CalculateTotal()
         {
             try
             {
@@ -266,7 +266,7 @@ namespace ObveTra
         /// Reformats whatever was typed into the amount box using the money format. How unparsable
         /// text is treated depends on GetDecimal.
         /// </summary>
-        private void OnAmountTextBoxLeave(object sender, EventArgs e)
+        private void txt_OrgContactName_Leave(object sender, EventArgs e)
         {
             try
             {
@@ -285,7 +285,7 @@ namespace ObveTra
         /// cleared and refocused. The total is recomputed either way, so an empty box counts as
         /// whatever GetDecimal makes of it.
         /// </summary>
-        private void OnDiscountKeyDown(object sender, KeyEventArgs e)
+        private void txtCustomerContactPhone_KeyUp(object sender, KeyEventArgs e)
         {
              try
             {
@@ -306,7 +306,7 @@ namespace ObveTra
             }
         }
 
-        private void OnFreightKeyDown(object sender, KeyEventArgs e)
+        private void txtTermAndConditionTitle2_KeyUp(object sender, KeyEventArgs e)
         {
             try
             {

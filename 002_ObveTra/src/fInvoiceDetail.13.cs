@@ -396,12 +396,12 @@ namespace ObveTra
 					ImportFromQuotationID = 0;
 					IsImport = false; 
 					
-					GetDetailID(InvoiceID);
-					// The total in words is restored after GetDetailID reloads the form.
+					BindData(InvoiceID);
+					// The total in words is restored after BindData reloads the form.
 					txtTotalInWord.Text = ivInfo.TotalInWord;
 					
 					BindActivityLog();	
-					PopulateMenu();
+					((RibbonForm)this.MdiParent).xtraTabbedMdiManager1_SelectedPageChanged(null, null);
 					#endregion reload datasheet
 
 					return InvoiceID;

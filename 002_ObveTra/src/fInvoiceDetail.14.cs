@@ -124,26 +124,26 @@ namespace ObveTra
                 int WareHouseID = 0;
                 int VendorID = 0;
 
-                foreach (DataRow dr in myCommon.f_dtSaleInvoiceDetail.Rows)
+                foreach (DataRow dr in cf4b35d54014fe24019898e7145bcd42b.Rows)
                 {
-                    InventoryID = dr[myConstants.COL_InventoryID].ToString().Trim();
-                    GroupID = sUtility.GetInteger(dr[myConstants.COL_GroupID].ToString());
-                    memoDescription = dr[myConstants.COL_memoDescription].ToString().Trim();
-                    InventoryName = dr[myConstants.COL_InventoryName].ToString().Trim();
-                    AmountBeforeDiscount = sUtility.GetDecimal(dr[myConstants.COL_AmountBeforeDiscount].ToString());
+                    InventoryID = dr["InventoryID"].ToString().Trim();
+                    GroupID = sUtility.GetInteger(dr["GroupID"].ToString());
+                    memoDescription = dr["memoDescription"].ToString().Trim();
+                    InventoryName = dr["InventoryName"].ToString().Trim();
+                    AmountBeforeDiscount = sUtility.GetDecimal(dr["AmountBeforeDiscount"].ToString());
                     // Quantity, price and percentage each go through their own GetDecimal* helper.
                     // Keep these the same as the rounding used elsewhere, or equal values may
                     // format differently and look changed.
-                    QuantityProcess = sUtility.GetDecimalQuantity(dr[myConstants.COL_QuantityProcess].ToString());
-                    PriceProcess = sUtility.GetDecimal(dr[myConstants.COL_PriceProcess].ToString());
-                    DiscountRate = sUtility.GetDecimalPercentage(dr[myConstants.COL_DiscountRate].ToString());
-                    DiscountAmount = sUtility.GetDecimal(dr[myConstants.COL_DiscountAmount].ToString());
-                    AmountAfterDiscount = sUtility.GetDecimal(dr[myConstants.COL_AmountAfterDiscount].ToString());
-                    Column1 = dr[myConstants.COL_Column1].ToString().Trim();
-                    Column2 = dr[myConstants.COL_Column2].ToString().Trim();
-                    UOMID = sUtility.GetInteger(dr[myConstants.COL_UOMID].ToString());
-                    WareHouseID = sUtility.GetInteger(dr[myConstants.COL_WareHouseID].ToString());
-                    VendorID = sUtility.GetInteger(dr[myConstants.COL_VendorID].ToString());
+                    QuantityProcess = sUtility.GetDecimalQuantity(dr["QuantityProcess"].ToString());
+                    PriceProcess = sUtility.GetDecimal(dr["PriceProcess"].ToString());
+                    DiscountRate = sUtility.GetDecimalPercentage(dr["DiscountRate"].ToString());
+                    DiscountAmount = sUtility.GetDecimal(dr["DiscountAmount"].ToString());
+                    AmountAfterDiscount = sUtility.GetDecimal(dr["AmountAfterDiscount"].ToString());
+                    Column1 = dr["Column1"].ToString().Trim();
+                    Column2 = dr["Column2"].ToString().Trim();
+                    UOMID = sUtility.GetInteger(dr["UOMID"].ToString());
+                    WareHouseID = sUtility.GetInteger(dr["WareHouseID"].ToString());
+                    VendorID = sUtility.GetInteger(dr["VendorID"].ToString());
 
                     // Decimals and ints are appended with the current culture's ToString. For
                     // example 0 and 1.5 become "01.5", so the snapshot and the later check must
@@ -404,7 +404,7 @@ namespace ObveTra
             }
         }
 
-        private void cmdAddTax_Click(object sender, EventArgs e)
+        private void repoInvoiceItemCancelBO_Click(object sender, EventArgs e)
         {
             try
             {
@@ -434,7 +434,7 @@ namespace ObveTra
                 {
                     fLookupEdit fLookupEdit = new fLookupEdit();
                     fLookupEdit.LookupID = 0;
-                    fLookupEdit.LookupTypeID = (int)enumLookup.Type.PaymentTerms;
+                    fLookupEdit.LookupTypeID = 3;
                     DialogResult dr = fLookupEdit.ShowDialog();
 
                     // LookupID stays 0 if the dialog was cancelled. The combo is still set to "0"
@@ -453,7 +453,7 @@ namespace ObveTra
                                 // Only the first open lookup window is considered. If it lists a
                                 // different lookup type, the loop stops without checking the
                                 // others.
-                                if (f.LookupTypeID != (int)enumLookup.Type.PaymentTerms)
+                                if (f.LookupTypeID != 3)
                                 {
                                     break;
                                 }
@@ -476,7 +476,7 @@ namespace ObveTra
             }
         }
 
-        private void cboPaymentTerms_EditValueChanged(object sender, EventArgs e)
+        private void cboTerms_EditValueChanged(object sender, EventArgs e)
         {
             cboPaymentTerms_EditValueChanged_Func();
         }

@@ -10,7 +10,6 @@ using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraPrinting;
 using System.Data.SqlClient;
-using ICSharpCode.SharpZipLib.Zip;
 using System.Management;
 using System.Net.Mail;
 
@@ -24,7 +23,7 @@ namespace ObveTra
 		/// the drop-down from the option list. Tag "M" marks the visible input and an empty Tag the
 		/// hidden ones, so the shown input can be found by Tag.
 		/// </summary>
-		private void BindAdditionalControlInfo(int pIndex, Label lbl, TextEdit txt, LookUpEdit cbo, RadioGroup rdo)
+		private void BindAdditionalField(int pIndex, Label lbl, TextEdit txt, LookUpEdit cbo, RadioGroup rdo)
 		{
 			try
 			{		
@@ -171,11 +170,11 @@ namespace ObveTra
 		{
 			try
 			{	
-				BindAdditionalControlInfo(1, c2af93961c80e20506fb4141cc02a18aa, cfba5af21bdb6928828b07a5db12913cd, cboColumnValue1, cb1df888dbe9a2c49a968341475f4eaf9);
-				BindAdditionalControlInfo(2, c9ff229358d5d47f846ec787f4f933bf3, cd7a9ad64042b6a44f54acaca1c1a66e2, cboColumnValue2, cf22a68c5f03aa13430d0d2012686005f);
-				BindAdditionalControlInfo(3, c31da20c03b4735e6e23239f166e1c3b7, cc7e075f0f0876088b4a63e844fb7130a, cboColumnValue3, c95ea89dfc1ba8043900cb2095bc84e01);
-				BindAdditionalControlInfo(4, caac2fff18c1e826a1757f8293a8fb460, ced26b9f3ef7fa31c71b5e72fc8fab80c, cboColumnValue4, cb1caebcf3561e02978e85482b7e1f4f2);
-				BindAdditionalControlInfo(5, cac947fdfb3d82b570aaf4339c907121a, c11727fd8de3407c65b663ee1c4b8a590, cboColumnValue5, ca522371fde225272076f57d38ddca893);		
+				BindAdditionalField(1, c2af93961c80e20506fb4141cc02a18aa, cfba5af21bdb6928828b07a5db12913cd, cboColumnValue1, cb1df888dbe9a2c49a968341475f4eaf9);
+				BindAdditionalField(2, c9ff229358d5d47f846ec787f4f933bf3, cd7a9ad64042b6a44f54acaca1c1a66e2, cboColumnValue2, cf22a68c5f03aa13430d0d2012686005f);
+				BindAdditionalField(3, c31da20c03b4735e6e23239f166e1c3b7, cc7e075f0f0876088b4a63e844fb7130a, cboColumnValue3, c95ea89dfc1ba8043900cb2095bc84e01);
+				BindAdditionalField(4, caac2fff18c1e826a1757f8293a8fb460, ced26b9f3ef7fa31c71b5e72fc8fab80c, cboColumnValue4, cb1caebcf3561e02978e85482b7e1f4f2);
+				BindAdditionalField(5, cac947fdfb3d82b570aaf4339c907121a, c11727fd8de3407c65b663ee1c4b8a590, cboColumnValue5, ca522371fde225272076f57d38ddca893);		
 			}
 			catch (Exception ex)
 			{
@@ -211,8 +210,8 @@ namespace ObveTra
 			{
 				// Adds the log control to its container before binding it with the current
 				// InvoiceID.
-				c77b9c913c62d66e7cadfbee37d2ca11a.Controls.Add(cd2d33fb674cc89d419878005810e7f9c);
-				cd2d33fb674cc89d419878005810e7f9c.BindData("Invoice", InvoiceID);
+				c77b9c913c62d66e7cadfbee37d2ca11a.Controls.Add(ucActivityLog1);
+				ucActivityLog1.BindData("Invoice", InvoiceID);
 
 			}
 			catch (Exception ex)
@@ -229,13 +228,13 @@ namespace ObveTra
 			{
 				// The attachment control must have ModuleName, ID and Reference set before
 				// BindLanguage and BindData run, because those calls come after the setup.
-				c437936d2fc7ec5ea4467f0f16002233a.Controls.Add(c37d028416783f146923897778a55849b);
-				c37d028416783f146923897778a55849b.ModuleName = "Invoice";
-				c37d028416783f146923897778a55849b.ModuleFullName = "Invoice";
-				c37d028416783f146923897778a55849b.ID = InvoiceID;
-				c37d028416783f146923897778a55849b.Reference = txtCode.Text;
-				c37d028416783f146923897778a55849b.BindLanguage();
-				c37d028416783f146923897778a55849b.BindData();
+				c437936d2fc7ec5ea4467f0f16002233a.Controls.Add(ucAttachment1);
+				ucAttachment1.ModuleName = "Invoice";
+				ucAttachment1.ModuleFullName = "Invoice";
+				ucAttachment1.ID = InvoiceID;
+				ucAttachment1.Reference = txtCode.Text;
+				ucAttachment1.BindLanguage();
+				ucAttachment1.BindData();
 			}
 			catch (Exception ex)
 			{

@@ -48,7 +48,7 @@ namespace ObveTra {
                         else
                             this.BindPO(ImportFromPOID);
                     } else
-                        this.cboCustomer_EditValueChanged(-1);
+                        this.cboCustomer_EditValueChanged(-1, EventArgs.Empty);
                 }
                 //Validate Document
                 SetDocumentReadOnly();
@@ -127,7 +127,7 @@ namespace ObveTra {
                 // designer layout is kept.
                 string fileNameGrid = Config.FileLayoutGridDetailFolder + @"\fInvoiceDetail_fGridDetail_" + GlobalVariable.UserID.ToString() + ".xml";
                 if (File.Exists(fileNameGrid))
-                    this.ccad23572a7d9d8d7343897066c4e00c4.RestoreLayoutFromXml(fileNameGrid);
+                    this.grvInvoice.RestoreLayoutFromXml(fileNameGrid);
                 this.InitTax();
                 this.BindPriceLevel();
                 //DateTimePicker

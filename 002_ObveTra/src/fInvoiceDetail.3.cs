@@ -13,7 +13,6 @@ using System.Management;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
-using ObveTra.RentetiaSofYangon;
 
 using System.Globalization;
 using System.Resources;
@@ -24,8 +23,6 @@ using System.Text;
 using System.Reflection;
 
 
-using ObveTra.Print;
-using ObveTra.Report;
 
 namespace ObveTra
 {

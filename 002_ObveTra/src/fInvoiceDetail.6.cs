@@ -5,7 +5,6 @@ using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
-using BasBil;
 using DevExpress.XtraPrinting;
 using System.Diagnostics;
 using DevExpress.XtraEditors.Repository;
@@ -341,7 +340,7 @@ namespace ObveTra
                     cboColumnValue5, memItemValue5);
 
                 // Lines are loaded after the header values, and the total in words is set last.
-                BindInvoiceLine(pInvoiceID);
+                InvoiceItemQuery(pInvoiceID);
                 
                 lblTotalInWord.Text = aInvoiceInfo.TotalInWord;
             }

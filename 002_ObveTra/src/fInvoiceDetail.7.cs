@@ -23,41 +23,27 @@ namespace ObveTra
 		private DevExpress.XtraEditors.TextEdit txtSubTotal;
 		private DevExpress.XtraGrid.GridControl dgInvoiceItem;
 		private System.Windows.Forms.BindingSource bsInvoiceItem;
-		public DevExpress.XtraEditors.LookUpEdit cboPaymentTerms;
-		public DevExpress.XtraEditors.LookUpEdit cboBillingCustomerContact;
 		private DevExpress.XtraEditors.TextEdit txtPaymentMethod;
-		private DevExpress.XtraEditors.DateEdit txtShippingDate;
-		public DevExpress.XtraEditors.LookUpEdit cboShippingCustomerContact;
 		private DevExpress.XtraEditors.TextEdit txtShippingTerms;
-		public DevExpress.XtraEditors.LookUpEdit cboSales;
-		public DevExpress.XtraEditors.LookUpEdit cboCustomer;
 		private DevExpress.XtraEditors.TextEdit txtOrderNo;
 		private DevExpress.XtraEditors.TextEdit txtCurrency;
 		private DevExpress.XtraEditors.RadioGroup rdbColumnLabel5;
-		public DevExpress.XtraEditors.LookUpEdit cboColumnValue5;
 		private DevExpress.XtraEditors.RadioGroup rdbColumnLabel4;
-		public DevExpress.XtraEditors.LookUpEdit cboColumnValue4;
 		private DevExpress.XtraEditors.RadioGroup rdbColumnLabel3;
-		public DevExpress.XtraEditors.LookUpEdit cboColumnValue3;
 		private DevExpress.XtraEditors.RadioGroup rdbColumnLabel2;
-		public DevExpress.XtraEditors.LookUpEdit cboColumnValue2;
 		private DevExpress.XtraEditors.RadioGroup rdbColumnLabel1;
-		public DevExpress.XtraEditors.LookUpEdit cboColumnValue1;
 		private DevExpress.XtraEditors.TextEdit txtColumnValue5;
 		private DevExpress.XtraEditors.TextEdit txtColumnValue4;
 		private DevExpress.XtraEditors.TextEdit txtColumnValue3;
 		private DevExpress.XtraEditors.TextEdit txtColumnValue2;
 		private DevExpress.XtraEditors.TextEdit txtColumnValue1;
-		public DevExpress.XtraEditors.LookUpEdit cboPriceLevel;
 		private DevExpress.XtraEditors.TextEdit txtTotalQuantity;
 		private DevExpress.XtraEditors.TextEdit txtTaxAmount;
 		private DevExpress.XtraEditors.MemoEdit memoTotalInWord;
 		private DevExpress.XtraEditors.TextEdit txtTax4;
 		private DevExpress.XtraEditors.TextEdit txtTax5;
 		private DevExpress.XtraEditors.TextEdit txtAdditionalDiscount;
-		public DevExpress.XtraEditors.LookUpEdit cboShippingDateTime;
 
-		public bool IsCopy;
 
 		private DataTable dt1;
 		private bool LookUpEditShippingDateTimelst;
@@ -93,13 +79,13 @@ namespace ObveTra
 					}
 				}
                              
-				// SetInvoiceItemRow runs after the loader's rows are renumbered. If the table then
+				// AddNewRow runs after the loader's rows are renumbered. If the table then
 				// has exactly one row, it runs a second time.
-				SetInvoiceItemRow();
+				AddNewRow();
 				
 				if(dt1.Rows.Count==1)
 				{
-					SetInvoiceItemRow();
+					AddNewRow();
 				}
 
 				bsInvoiceItem.DataSource = dt1;
@@ -253,11 +239,11 @@ namespace ObveTra
 					dr["Quantity"] = 0;
 				}
                              
-				SetInvoiceItemRow();
+				AddNewRow();
 
 				if(dt1.Rows.Count==1)
 				{
-					SetInvoiceItemRow();
+					AddNewRow();
 				}
 				
 				bsInvoiceItem.DataSource = dt1;
@@ -385,11 +371,11 @@ namespace ObveTra
 					dr["Quantity"] = 0;
 				}
 				
-				SetInvoiceItemRow();
+				AddNewRow();
 				
 				if(dt1.Rows.Count==1)
 				{
-					SetInvoiceItemRow();
+					AddNewRow();
 				}
 				
 				bsInvoiceItem.DataSource = dt1;
@@ -397,18 +383,18 @@ namespace ObveTra
 
 				int iRow = 0;
 				// The flag stays set while the rows are recalculated and is cleared before the
-				// single CalculateTotal call. Keep that order if CalculateRowAmount checks the
+				// single CalculateTotal call. Keep that order if CalculateRowTax checks the
 				// flag.
 				IsTotalCalculation = true;
 
 				// Rows are counted by position, so the last row is never passed to
-				// CalculateRowAmount. If the table has three rows, only indexes 0 and 1 are
+				// CalculateRowTax. If the table has three rows, only indexes 0 and 1 are
 				// recalculated.
 				foreach( DataRow dr in dt1.Rows )
 				{
 					if( iRow < dt1.Rows.Count - 1 )
 					{
-						CalculateRowAmount(iRow);
+						CalculateRowTax(iRow);
 					}
 					iRow ++;
 				}

@@ -32,18 +32,18 @@ namespace ObveTra
                 txtShippingTerms.Text  = pPO.ShippingTerms;
                 // Totals are copied as formatted text, not recomputed, so they show the purchase
                 // order's stored figures even if its lines disagree.
-                txtSubTotal.Text = pPO.SubTotal.ToString(oGlobal.AmountFormat);
-                txtDiscount.Text = pPO.Discount.ToString(oGlobal.AmountFormat);
-                txtTotalTax1.Text = pPO.TotalTax1.ToString(oGlobal.AmountFormat);
-                txtTotalTax2.Text = pPO.TotalTax2.ToString(oGlobal.AmountFormat);
-                txtTotalTax3.Text = pPO.TotalTax3.ToString(oGlobal.AmountFormat);
-                txtTotalTax4.Text = pPO.TotalTax4.ToString(oGlobal.AmountFormat);
-                txtTotalTax5.Text = pPO.TotalTax5.ToString(oGlobal.AmountFormat);
-                txtAdditionalDiscount.Text = pPO.AdditionalDiscount.ToString(oGlobal.AmountFormat);
-                txtShipping.Text = pPO.Shipping.ToString(oGlobal.AmountFormat);
-                txtTaxAmount.Text = pPO.TaxAmount.ToString(oGlobal.AmountFormat);
-                txtTotal.Text = pPO.Total.ToString(oGlobal.AmountFormat);
-                txtTotalQuantity.Text = pPO.TotalQuantity.ToString(oGlobal.QuantityFormat2);
+                txtSubTotal.Text = pPO.SubTotal.ToString(GlobalVariable.AmountFormat);
+                txtDiscount.Text = pPO.Discount.ToString(GlobalVariable.AmountFormat);
+                txtTotalTax1.Text = pPO.TotalTax1.ToString(GlobalVariable.AmountFormat);
+                txtTotalTax2.Text = pPO.TotalTax2.ToString(GlobalVariable.AmountFormat);
+                txtTotalTax3.Text = pPO.TotalTax3.ToString(GlobalVariable.AmountFormat);
+                txtTotalTax4.Text = pPO.TotalTax4.ToString(GlobalVariable.AmountFormat);
+                txtTotalTax5.Text = pPO.TotalTax5.ToString(GlobalVariable.AmountFormat);
+                txtAdditionalDiscount.Text = pPO.AdditionalDiscount.ToString(GlobalVariable.AmountFormat);
+                txtShipping.Text = pPO.Shipping.ToString(GlobalVariable.AmountFormat);
+                txtTaxAmount.Text = pPO.TaxAmount.ToString(GlobalVariable.AmountFormat);
+                txtTotal.Text = pPO.Total.ToString(GlobalVariable.AmountFormat);
+                txtTotalQuantity.Text = pPO.TotalQuantity.ToString(GlobalVariable.QtyFormat);
                 
                 // An extra field is copied only when the order-level and item-level setups for
                 // that slot have the same trimmed label and the same type. Otherwise the invoice
@@ -142,15 +142,15 @@ namespace ObveTra
                     pRow[POItemTable.POITEMIDInventoryInvoicedQuantityD] = 0;
                     iInvoiceNo++;
                 }
-                // AddDeleteItem is called once more when only one line came back, so that one-line
+                // AddNewRow is called once more when only one line came back, so that one-line
                 // case gets an extra call.
-                AddDeleteItem();
+                AddNewRow();
                 if(cDataTablePOItem.Rows.Count==1)
-                    AddDeleteItem();
+                    AddNewRow();
                 gridControlDropdownInventory.DataSource = cDataTablePOItem;
                 // The item grid is bound to the dropdown grid control, not to the table, so both
                 // grids show the same rows.
-                gridControlInvoiceItem.DataSource = gridControlDropdownInventory;
+                grdInvoice.DataSource = gridControlDropdownInventory;
                 // Marks that grid data came from another document, so later handlers can tell it
                 // apart from a blank invoice.
                 oDataLoadProWithOther = true;
@@ -166,7 +166,7 @@ namespace ObveTra
       /// Runs when the customer changes: offers to add a new customer, reloads contacts, then sets
       /// terms, price level and default taxes from the customer.
       /// </summary>
-      private void txtCustomerName_EditValueChanged(object sender, EventArgs e)
+      private void cboCustomer_EditValueChanged(object sender, EventArgs e)
       {
 
           try
@@ -230,7 +230,7 @@ namespace ObveTra
                       {
                           int i = 0;
                           // isRowUpdate holds off the grid's per-cell recalculation while rows
-                          // change in bulk; the full Calculation runs once at the end.
+                          // change in bulk; the full CalculateTotal runs once at the end.
                           isRowUpdate = true;
                           foreach (DataRow pRow in cDataTablePOItem.Rows)
                           {
@@ -245,14 +245,14 @@ namespace ObveTra
                                       // i counts only real item rows and is used as the grid row
                                       // handle. This holds only if placeholder rows come after all
                                       // item rows and the grid is not sorted or filtered.
-                                      gridViewInvoiceItem.SetRowCellValue(i, POItemTable.POITEMIDInventoryInvoicedQuantityD, 1);
-                                      POItemCalculation(i);
+                                      grvInvoice.SetRowCellValue(i, POItemTable.POITEMIDInventoryInvoicedQuantityD, 1);
+                                      CalculateRowTax(i);
                                       i++;
                                   }
                               }
                           }
                           isRowUpdate = false;
-                          Calculation();
+                          CalculateTotal();
                       }
                   }
               }
@@ -272,7 +272,7 @@ namespace ObveTra
       /// Adds a shipping contact in place. The customer must be chosen first because a contact
       /// belongs to one customer.
       /// </summary>
-      private void cboShippingCustomerContact_EditValueChanged(object sender, EventArgs e)
+      private void cboShippingContact_EditValueChanged(object sender, EventArgs e)
       {
           try
           {
@@ -332,7 +332,7 @@ namespace ObveTra
       /// <summary>
       /// Same as the shipping contact handler, with the two combos swapped.
       /// </summary>
-      private void cboBillingCustomerContact_EditValueChanged(object sender, EventArgs e)
+      private void cboBillingContact_EditValueChanged(object sender, EventArgs e)
       {
           try
           {
@@ -379,7 +379,7 @@ namespace ObveTra
               oCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "cboBillingCustomerContact");
           }
       }
-      private void cboEmployee_EditValueChanged(object sender, EventArgs e)
+      private void cboSalesPerson_EditValueChanged(object sender, EventArgs e)
       {
           try
           {
@@ -455,16 +455,16 @@ namespace ObveTra
                           // The discount is rounded by formatting it with the amount format and
                           // reading it back. For example, with a two-decimal format, 7.5% of 33.33
                           // is 2.49975, which gives 2.50, so the subtotal is 30.83.
-                          decimal pEstimateDiscountAmount = oCommonFunction.GetDecimal((((pDiscountPercentage / 100) * pTotal)).ToString(oGlobal.AmountFormat));
+                          decimal pEstimateDiscountAmount = oCommonFunction.GetDecimal((((pDiscountPercentage / 100) * pTotal)).ToString(GlobalVariable.AmountFormat));
                           decimal pSubTotal = pTotal - pEstimateDiscountAmount;
                           pRow[POItemTable.EstimateDiscountAmountD] = pEstimateDiscountAmount;
                           pRow[POItemTable.SubTotalD] = pSubTotal;
 
                       }
                   }
-                  // Calculation runs for every row inside the loop, so form totals are worked out
+                  // CalculateTotal runs for every row inside the loop, so form totals are worked out
                   // again once per line.
-                  Calculation();
+                  CalculateTotal();
 
               }
               // Reloads the item dropdown after repricing; the true argument is passed as it is.

@@ -3,7 +3,6 @@ using A;
 using System.Diagnostics;
 using System.Drawing;
 using DevExpress.LookAndFeel;
-using ZalriNorBusinessLayer;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
@@ -12,24 +11,22 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
-using RentetiaCPControlPanel.X;
 using System.Management;
 using DevExpress.XtraReports.UI;
 using System.Resources;
 
 namespace ObveTra
 {
-	public class fInvoiceDetail : XtraForm
+	public partial class fInvoiceDetail : XtraForm
 	{
-		private DevExpress.XtraGrid.Views.Grid.GridView gridView2;
 
-		private CommonFunction commonFunction;
+		private CommonFunction commonFunction = new CommonFunction();
 
 		/// <summary>
 		/// Checkerboard by row and visible-column parity, so the shading follows the on-screen
 		/// column order.
 		/// </summary>
-		private void gridView2_RowCellStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowCellStyleEventArgs e)
+		private void grvInvoice_RowCellStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowCellStyleEventArgs e)
 		{
 			try
 			{
@@ -56,7 +53,7 @@ namespace ObveTra
 				{
 					e.Appearance.BackColor = Color.White;
 				}
-				if (this.gridView2.IsRowSelected(e.RowHandle))
+				if (this.grvInvoice.IsRowSelected(e.RowHandle))
 				{
 					// Selected rows turn bold in every column except these two, matched by name.
 					if ((e.Column.Name != EmbeddedStrings.StringTable.GetString(81308)) && (e.Column.Name != EmbeddedStrings.StringTable.GetString(112192)))

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraEditors;
-using ZalriNorBL;
 using Microsoft.Win32;
 using System.Data;
 using DevExpress.XtraTab;
@@ -360,7 +359,7 @@ namespace ObveTra
 			// The due date editor's change handler is wired separately from the payment terms
 			// handler on the line above. A terms change that writes txtDueDate will also raise
 			// this event, so both handlers run in turn.
-			this.txtDueDate.EditValueChanged += new System.EventHandler(this.timeCalcTerms_EditValueChanged);
+			this.txtDueDate.EditValueChanged += new System.EventHandler(this.cboTerms_EditValueChanged);
 			// RowCellStyle runs for every visible cell on every repaint, so the work it does must
 			// stay cheap.
 			this.grvInvoice.RowCellStyle += new RowCellStyleEventHandler(grvInvoice_RowCellStyle);

@@ -5,7 +5,6 @@ using System.Data.SqlServerCe;
 using System.Diagnostics;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraPrinting;
-using FAXCOMLib;
 using DevExpress.XtraReports.UI;
 
 namespace ObveTra
@@ -228,7 +227,7 @@ namespace ObveTra
 			{
 				// Logs the message and stack trace under this form's type name and this method's
 				// name. The form stays open with whatever captions were set before the failure.
-				Inventory.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindLanguage");
+				new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindLanguage");
 			}
 		}
 	}

@@ -361,12 +361,12 @@ namespace ObveTra
             {
                 // Layouts are kept in one folder per screen and one file per user id, so each user
                 // restores their own column setup.
-                String tUserFilter = cGlobals.tSYSLayoutXml + @"PORegPO";
+                String tUserFilter = GlobalVariable.AppPath + @"\Layout\" + @"PORegPO";
                 if (!Directory.Exists(tUserFilter))
                 {
                     DirectoryInfo di = Directory.CreateDirectory(tUserFilter);
                 }
-                string getFileXml = cGlobals.tSYSLayoutXml + @"PORegPO\" + cGlobals.xGlobalUserId.ToString() + ".xml";
+                string getFileXml = GlobalVariable.AppPath + @"\Layout\" + @"PORegPO\" + GlobalVariable.UserID.ToString() + ".xml";
                 // SaveLayoutToXml overwrites any earlier layout for this user.
                 gridView1.SaveLayoutToXml(getFileXml);
 

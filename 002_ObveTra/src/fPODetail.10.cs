@@ -228,7 +228,7 @@ namespace ObveTra
 							++iRowIndex;
 						}
 					}
-					countTotal();
+					gridView1_UpdateTotal();
 				}
 			}
 			catch(Exception ex) 
@@ -284,7 +284,7 @@ namespace ObveTra
 					dtbl.Rows.Remove(DelDr);
 
 				lLoadedOldRow=true;
-				countTotal();
+				gridView1_UpdateTotal();
 				// When one row is left, a blank line is added so the grid still has a row to edit.
 				if (grvDetail.RowCount == 1)
 					NewRowDtl();

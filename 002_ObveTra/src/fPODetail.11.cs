@@ -92,8 +92,8 @@ namespace ObveTra
 							
 							// Called once with 1 and once with 2, in that order, for the same row
 							// and the same five column values.
-							CalculateInventoryColumn(ccad23572a7d9d8d7343897066c4e00c4.FocusedRowHandle,1,ArrColumnValue1[ii],ArrColumnValue2[ii],ArrColumnValue3[ii],ArrColumnValue4[ii],ArrColumnValue5[ii]);
-							CalculateInventoryColumn(ccad23572a7d9d8d7343897066c4e00c4.FocusedRowHandle,2,ArrColumnValue1[ii],ArrColumnValue2[ii],ArrColumnValue3[ii],ArrColumnValue4[ii],ArrColumnValue5[ii]);
+							LoadAdditionalCustomInfo(ccad23572a7d9d8d7343897066c4e00c4.FocusedRowHandle,1,ArrColumnValue1[ii],ArrColumnValue2[ii],ArrColumnValue3[ii],ArrColumnValue4[ii],ArrColumnValue5[ii]);
+							LoadAdditionalCustomInfo(ccad23572a7d9d8d7343897066c4e00c4.FocusedRowHandle,2,ArrColumnValue1[ii],ArrColumnValue2[ii],ArrColumnValue3[ii],ArrColumnValue4[ii],ArrColumnValue5[ii]);
 						}
 						else
 						{  					
@@ -128,11 +128,11 @@ namespace ObveTra
 								ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Row,"Tax2",cba3d99e0c5433fbf5d849e7cfc11eb92.ToString());
 							}
 
-							CalculateInventoryColumn(Row,1,ArrColumnValue1[ii],ArrColumnValue2[ii],ArrColumnValue3[ii],ArrColumnValue4[ii],ArrColumnValue5[ii]);
-							CalculateInventoryColumn(Row,2,ArrColumnValue1[ii],ArrColumnValue2[ii],ArrColumnValue3[ii],ArrColumnValue4[ii],ArrColumnValue5[ii]);
-							// GetPrice runs only for the second and later picks, not for the
+							LoadAdditionalCustomInfo(Row,1,ArrColumnValue1[ii],ArrColumnValue2[ii],ArrColumnValue3[ii],ArrColumnValue4[ii],ArrColumnValue5[ii]);
+							LoadAdditionalCustomInfo(Row,2,ArrColumnValue1[ii],ArrColumnValue2[ii],ArrColumnValue3[ii],ArrColumnValue4[ii],ArrColumnValue5[ii]);
+							// The totals are worked out again only for the second and later picks, not for the
 							// first.
-							GetPrice();
+							gridView1_UpdateTotal();
 						}
 						ii++;
 									

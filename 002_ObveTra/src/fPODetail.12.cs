@@ -275,7 +275,7 @@ namespace ObveTra
                     // reloading.
                     IsCopy = false;
                     CopyFromPOID = 0;
-                    LoadFirstRecord(POID);
+                    BindData(POID);
                     // The reload may reset the words field, so the text that was just saved is put
                     // back.
                     txtTotalInWord.Text = poInfo.TotalInWord;

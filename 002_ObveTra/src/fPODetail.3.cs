@@ -16,7 +16,6 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPrinting.Preview;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
@@ -24,7 +23,6 @@ using DevExpress.XtraGrid.Menu;
 using DevExpress.XtraGrid.Actions;
 using DevExpress.XtraGrid.Repository;
 
-using SourceCode.Windows.Shared;
 
 namespace ObveTra
 {

@@ -13,7 +13,7 @@ namespace ObveTra
         /// row, then binds the grid. Any exception is logged and the grid keeps its previous data
         /// source.
         /// </summary>
-        private void BindQuotation(int intQuotationID)
+        private void BindQuotationItem(int intQuotationID)
         {
             try
             {
@@ -214,13 +214,13 @@ namespace ObveTra
 
                 // Footer and summary run after every row is recalculated, so they read the
                 // finished amount and tax columns.
-                computeFooter();
-                summary();
+                gridView1_UpdateTotal();
+                CalculateTax();
 
                 // A second summary pass runs only when exactly one row was loaded.
                 if (dsQuotation.Rows.Count == 1)
                 {
-                    summary();
+                    CalculateTax();
                 }
 
                 // The grid is bound only after the recalculation, so it never shows the raw stored
@@ -543,12 +543,12 @@ namespace ObveTra
                 }
 
                 // Footer and summary read the recalculated rows, so they must follow the loop.
-                computeFooter();
-                summary();
+                gridView1_UpdateTotal();
+                CalculateTax();
 
                 if (dsQuotation.Rows.Count == 1)
                 {
-                    summary();
+                    CalculateTax();
                 }
 
                 bindingSource1.DataSource = dsQuotation;

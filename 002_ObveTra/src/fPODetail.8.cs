@@ -199,11 +199,11 @@ namespace ObveTra
                     dr["ReverseTaxRate"] = dFormula;
                 }
 
-                CalculateTotal();
-                BindInvoiceProject();
+                gridView1_UpdateTotal();
+                CalculateTax();
                 if (cf4b35d54014fe24019898e7145bcd42b.Rows.Count == 1)
                 {
-                    BindInvoiceProject();
+                    CalculateTax();
                 }
                 c21b812f43d53d6bef62c79a92a00c746.DataSource = cf4b35d54014fe24019898e7145bcd42b;
                 cd95429cce4bb6c1d196d5bec78431b29.DataSource = c21b812f43d53d6bef62c79a92a00c746;
@@ -283,13 +283,13 @@ namespace ObveTra
                                     dr["OutTaxGroup"] = cc3353609ae23210534a296fcdf7f3efb;
                                     dr["ReverseTaxGroup"] = cba3d99e0c5433fbf5d849e7cfc11eb92;
                                     this.ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(rowCount, "SortOrder", 1);
-                                    this.CalculateTax(rowCount);
+                                    this.UpdateTaxAmount(rowCount);
                                     rowCount++;
                                 }
                             }
                         }
                         c4209130d75e979e7373a27c28c170f61 = false;
-                        this.CalculateTotal();
+                        this.gridView1_UpdateTotal();
                     }
                 }
                 else

@@ -104,15 +104,15 @@ namespace ObveTra
                             UpdateTaxAmount(e.RowHandle);
 
                             //restore value for cost and cost def
-                            UpdateCost(e.RowHandle, 1, pInventoryInfo.ColumnValue1, pInventoryInfo.ColumnValue2, pInventoryInfo.ColumnValue3, pInventoryInfo.ColumnValue4, pInventoryInfo.ColumnValue5);
+                            LoadAdditionalCustomInfo(e.RowHandle, 1, pInventoryInfo.ColumnValue1, pInventoryInfo.ColumnValue2, pInventoryInfo.ColumnValue3, pInventoryInfo.ColumnValue4, pInventoryInfo.ColumnValue5);
                             // Both calls get the same five column values. Only the second
                             // argument, 1 or 2, differs between them.
-                            UpdateCost(e.RowHandle, 2, pInventoryInfo.ColumnValue1, pInventoryInfo.ColumnValue2, pInventoryInfo.ColumnValue3, pInventoryInfo.ColumnValue4, pInventoryInfo.ColumnValue5);
+                            LoadAdditionalCustomInfo(e.RowHandle, 2, pInventoryInfo.ColumnValue1, pInventoryInfo.ColumnValue2, pInventoryInfo.ColumnValue3, pInventoryInfo.ColumnValue4, pInventoryInfo.ColumnValue5);
 
-                            // The flag is cleared before Cal so that the grid totals run as a
+                            // The flag is cleared before gridView1_UpdateTotal so that the grid totals run as a
                             // normal update, once, after the row is complete.
                             IsLoading = false;
-                            Cal();
+                            gridView1_UpdateTotal();
                         }
                        
                         else if (A.HardCode.AllowMessage == true)
@@ -192,7 +192,7 @@ namespace ObveTra
 
                                         // The MDI parent is told to reload inventory data so other
                                         // open forms can see the new item.
-                                        Cal();
+                                        gridView1_UpdateTotal();
 
                                         ((RibbonForm)base.MdiParent).RefreshChildFormAfterSaveInventory();
                                     }
@@ -239,7 +239,7 @@ namespace ObveTra
                     IsLoading = false;
 
                     //Cal Grid Total Summary
-                    Cal();
+                    gridView1_UpdateTotal();
                 }
 
                 //Discount Percent
@@ -262,7 +262,7 @@ namespace ObveTra
                     IsLoading = false;
 
                     //Cal
-                    Cal();
+                    gridView1_UpdateTotal();
                 }
 
                 //Discount Amount
@@ -296,7 +296,7 @@ namespace ObveTra
                     IsLoading = false;
 
                     //Cal Form
-                    Cal();
+                    gridView1_UpdateTotal();
                 }
 
                 //Total Amount
@@ -335,7 +335,7 @@ namespace ObveTra
                     IsLoading = false;
 
                     //Cal Form
-                    Cal();
+                    gridView1_UpdateTotal();
                 }
 
                 //Tax CODE
@@ -349,7 +349,7 @@ namespace ObveTra
                     IsLoading = false;
 
                     //Cal Form
-                    Cal();
+                    gridView1_UpdateTotal();
                 }
 
 
@@ -405,8 +405,8 @@ namespace ObveTra
                     UpdateTaxAmount(e.RowHandle);
 
                     //Update Cost
-                    UpdateCost(e.RowHandle, 1, pColumn1, pColumn2, pColumn3, pColumn4, pColumn5);
-                    UpdateCost(e.RowHandle, 2, pColumn1, pColumn2, pColumn3, pColumn4, pColumn5);
+                    LoadAdditionalCustomInfo(e.RowHandle, 1, pColumn1, pColumn2, pColumn3, pColumn4, pColumn5);
+                    LoadAdditionalCustomInfo(e.RowHandle, 2, pColumn1, pColumn2, pColumn3, pColumn4, pColumn5);
                 }
 
                 // The last row gets a new row appended whenever any of its cells changes, so there
@@ -414,7 +414,7 @@ namespace ObveTra
                 if (gridView3.IsLastRow)
                 {
                     //Add Row
-                    AddNewRow();
+                    NewRowDtl();
                 }
             }
 

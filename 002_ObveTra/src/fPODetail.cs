@@ -12,7 +12,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using opSecurity;
 using DevExpress.XtraPrinting;
 
 namespace ObveTra
@@ -155,14 +154,14 @@ namespace ObveTra
         /// Created by a field initializer, so it exists before InitializeComponent. Each form
         /// instance owns its own control.
         /// </summary>
-        private ActivityLog.ucActivityLog ucActivityLog1 = new ActivityLog.ucActivityLog();
+        private ucActivityLog Activity1 = new ucActivityLog();
         private DevExpress.XtraEditors.PictureEdit icbDueDate;
         public DevExpress.XtraEditors.LookUpEdit cboDateTime;
         /// <summary>
         /// Same as the activity log: one attachment control per form instance, created before the
         /// constructor body runs.
         /// </summary>
-        private Attachments.ucAttachment ucAttchFiles = new Attachments.ucAttachment();
+        private ucAttachment ucAttachment1 = new ucAttachment();
         private DevExpress.XtraEditors.PictureEdit cmdlookup;
         public DevExpress.XtraEditors.LookUpEdit cboShippingDateTime;
 
@@ -340,7 +339,8 @@ namespace ObveTra
 			// these lines would leave fPODetail_Load and fPODetail_FormClosing never called, with
 			// no compile error.
 			this.Load +=new EventHandler(fPODetail_Load);
-			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.fPODetail_FormClosing);
+			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormClosing_Event);
+            this.Closed += new EventHandler(fPODetail_Closed);
             // ClientSizeChanged fires on every resize, including the first layout.
             // UpdateImageButtons therefore runs repeatedly and must tolerate being called before
             // Load.
@@ -348,33 +348,28 @@ namespace ObveTra
             // The three lookups use EditValueChanged, which also fires when code assigns
             // EditValue, not only on user selection. Any programmatic load of vendor, contact or
             // terms will re-enter these handlers.
-            this.cboVendor.EditValueChanged += new EventHandler(cboVendorID_SelectedIndexChanged);
+            this.cboVendor.EditValueChanged += new EventHandler(cboVendor_SelectedIndexChanged);
             this.cboVendorContact.EditValueChanged += new EventHandler(cboVendorContact_SelectedIndexChanged);
             this.cboPaymentTerms.EditValueChanged += new EventHandler(cboPaymentTerms_SelectedIndexChanged);
-            // The picture edits act as buttons through their Click events, so each handler is
-            // reachable only by a mouse click on the image.
-            this.icbNext.Click += new EventHandler(Get_BillingAddress);
-            this.icbShippingMethods.Click += new EventHandler(Update_ShippingDetails);
-            this.icbSaveCustomerContact.Click += new EventHandler(Get_VendorContactInformation);
-            this.icbCalendar.Click += new EventHandler(Update_Dates);
-            this.icbDueDate.Click += new EventHandler(icbDueDate_Click);
-            this.cmdlookup.Click += new EventHandler(Get_RelevantData_ShippingLineInfo);
-            // The same handler is attached to the Leave event of several unrelated text edits. Any
-            // change to its behaviour affects all of them.
-            this.txtVendorContactAltAddressState.Leave += new EventHandler(ExtendedPriceLineItem_OnChange);
-            this.txtVendorContactAltAddressCountry.KeyUp += new KeyEventHandler(ReBillableValue_OnChange);
-            this.txtVendorContactAltAddressCountry.Leave += new EventHandler(ExtendedPriceLineItem_OnChange);
-            this.txtModified.KeyUp += new KeyEventHandler(markupPercentValue_OnChange);
-            this.txtModified.Leave += new EventHandler(ExtendedPriceLineItem_OnChange);
+            // Each button's Click runs the handler of the same name.
+            this.btnVendor.Click += new EventHandler(btnVendor_Click);
+            this.btnPaymentTerms.Click += new EventHandler(btnPaymentTerms_Click);
+            this.btnRefType.Click += new EventHandler(btnRefType_Click);
+            this.btnSalesAgent.Click += new EventHandler(btnSalesAgent_Click);
+            this.btnTaxCode.Click += new EventHandler(btnTaxCode_Click);
+            this.btnNote.Click += new EventHandler(btnNote_Click);
+            this.btnAdditionalInfo.Click += new EventHandler(btnAdditionalInfo_Click);
+            this.btnDummyFocus.Click += new EventHandler(btnDummyFocus_Click);
+            this.txtCurrency.LostFocus += new EventHandler(txtCurrency_LostFocus);
+            this.txtFreight.KeyUp += new KeyEventHandler(txtFreight_Validating);
+            this.txtDeposit.KeyUp += new KeyEventHandler(txtDeposit_Validating);
             // From here the grid events are hooked through casts to BaseView, ColumnView and
             // RepositoryItem. The casts only pick the type that declares each event. The
             // subscription is the same as writing it on gvItem or the repository item directly.
-            gvItem.RowCellStyle += new DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler(gvItem_RowCellStyle);
-            ((DevExpress.XtraGrid.Views.Base.BaseView)gvItem).RowCountChanged += new System.EventHandler(gvItem_RowCountChanged);
-            ((DevExpress.XtraGrid.Views.Base.ColumnView)gvItem).CellValueChanged += new CellValueChangedEventHandler(gvItem_CellValueChanged);
-            ((DevExpress.XtraGrid.Views.Base.BaseView)gvItem).Layout += new System.EventHandler(gvItem_Layout);
-            ((DevExpress.XtraEditors.Repository.RepositoryItem)gridcolumn15).Click += new System.EventHandler(RepositoryItemHyperLinkEdit1_Click);
-            ((DevExpress.XtraEditors.Repository.RepositoryItem)gridcolumn18).Click += new System.EventHandler(RepositoryItemHyperLinkEdit2_Click);            
+            gvItem.RowCellStyle += new DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler(gvStandard_RowCellStyle);
+            ((DevExpress.XtraGrid.Views.Base.BaseView)gvItem).RowCountChanged += new System.EventHandler(grvDetail_RowCountChanged);
+            ((DevExpress.XtraGrid.Views.Base.ColumnView)gvItem).CellValueChanged += new CellValueChangedEventHandler(gridView1_CellValueChanged);
+            ((DevExpress.XtraGrid.Views.Base.BaseView)gvItem).DoubleClick += new System.EventHandler(gridView1_DoubleClick);
         }
         #endregion
 

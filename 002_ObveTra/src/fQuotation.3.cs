@@ -110,16 +110,16 @@ namespace ObveTra
                 dtSettings.Rows.Add(drSettings);
 
 
-                cboxFilterBy.Properties.DataSource = dtSettings;
-                cboxFilterBy.Properties.PopulateColumns();
+                lookUpFilter.Properties.DataSource = dtSettings;
+                lookUpFilter.Properties.PopulateColumns();
                 // Column 0 is SettingID after PopulateColumns, so hiding it leaves only the
                 // BranchName text visible in the dropdown.
-                cboxFilterBy.Properties.Columns[0].Visible = false;
-                cboxFilterBy.Properties.DisplayMember = "BranchName";
-                cboxFilterBy.Properties.ValueMember = "SettingID";
+                lookUpFilter.Properties.Columns[0].Visible = false;
+                lookUpFilter.Properties.DisplayMember = "BranchName";
+                lookUpFilter.Properties.ValueMember = "SettingID";
                 // "0" selects the strAll row, which is always added first, so the editor starts on
                 // a value that is present whatever the flags are.
-                cboxFilterBy.EditValue = "0";
+                lookUpFilter.EditValue = "0";
             }
             catch (Exception ex)
             {
@@ -138,10 +138,10 @@ namespace ObveTra
                 // This replaces the dt field that the Detail export reads, so an export always
                 // reflects the last search and not what is currently typed into the filter boxes.
                 // The arguments are the text, the field code, the detail flag, then From and To.
-                dt = item.List(txtFilter.Text, cboxFilterBy.EditValue.ToString(), chkIsDetail.Checked, cdtFrom.DateTime, cdtTo.DateTime).Tables[0];
+                dt = item.List(txtSearch.Text, lookUpFilter.EditValue.ToString(), chkIsDetail.Checked, dtFrom.DateTime, dtTo.DateTime).Tables[0];
                 // The grid shows exactly the first table of the returned DataSet; any further
                 // tables are ignored.
-                gcView.DataSource = dt;
+                gridControl1.DataSource = dt;
 
                 ((RibbonForm)this.MdiParent).xtraTabbedMdiManager1_SelectedPageChanged(null, null);
                 
@@ -167,15 +167,15 @@ namespace ObveTra
                 FilterOption item = new FilterOption();
                 FilterOptionInfo info = new FilterOptionInfo();
                 info.ModuleName = "QUOTATION";
-                info.FilterOption1 = txtFilter.Text;
-                info.FilterOption2 = cboxFilterBy.EditValue.ToString();
+                info.FilterOption1 = txtSearch.Text;
+                info.FilterOption2 = lookUpFilter.EditValue.ToString();
                 // Stored as "Yes" or "NO" with this exact casing, so any code that reads
                 // FilterOption3 back must compare using the same strings.
                 info.FilterOption3 = chkIsDetail.Checked == true ? "Yes" : "NO";
                 // Dates are saved as text such as "05/Mar/2024". The month name follows the
                 // current culture, so reading them back depends on parsing in the same culture.
-                info.FilterOption4 = cdtFrom.DateTime.ToString("dd/MMM/yyyy");
-                info.FilterOption5 = cdtTo.DateTime.ToString("dd/MMM/yyyy");
+                info.FilterOption4 = dtFrom.DateTime.ToString("dd/MMM/yyyy");
+                info.FilterOption5 = dtTo.DateTime.ToString("dd/MMM/yyyy");
 
                 item.Update(info);
             }
@@ -200,11 +200,11 @@ namespace ObveTra
                     FilterOption item = new FilterOption();
                     FilterOptionInfo info = new FilterOptionInfo();
                     info.ModuleName = "QUOTATION";
-                    info.FilterOption1 = txtFilter.Text;
-                    info.FilterOption2 = cboxFilterBy.EditValue.ToString();
+                    info.FilterOption1 = txtSearch.Text;
+                    info.FilterOption2 = lookUpFilter.EditValue.ToString();
                     info.FilterOption3 = chkIsDetail.Checked == true ? "Yes" : "NO"; 
-                    info.FilterOption4 = cdtFrom.DateTime.ToString("dd/MMM/yyyy"); 
-                    info.FilterOption5 = cdtTo.DateTime.ToString("dd/MMM/yyyy"); 
+                    info.FilterOption4 = dtFrom.DateTime.ToString("dd/MMM/yyyy"); 
+                    info.FilterOption5 = dtTo.DateTime.ToString("dd/MMM/yyyy"); 
 
                     item.Update(info);
 

@@ -8,6 +8,104 @@ namespace ObveTra
 {
     public partial class fQuotation : DevExpress.XtraEditors.XtraForm
     {
+        public fQuotation()
+        {
+            InitializeComponent();
+            InitializeCodeControls();
+            this.Load += new EventHandler(fQuotation_Load);
+        }
+
+        /// <summary>
+        /// Captions, the filter list and the column formats are set before the first search, so
+        /// the list opens with the quotations of the default filter.
+        /// </summary>
+        private void fQuotation_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                btnDummyFocus.Left = -2000;
+                BindLanguage();
+                BindDropDownColumn();
+                FormatGrid();
+                BindData();
+            }
+            catch (Exception ex)
+            {
+                this.cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Load");
+            }
+        }
+
+        /// <summary>
+        /// ID of the focused quotation, 0 when no row is focused.
+        /// </summary>
+        public int QuotationID
+        {
+            get
+            {
+                object id = gridView1.GetFocusedRowCellValue("QuotationID");
+                return id == null ? 0 : cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(id.ToString());
+            }
+        }
+
+        /// <summary>
+        /// Code of the focused quotation, "" when no row is focused.
+        /// </summary>
+        public string Code
+        {
+            get
+            {
+                object code = gridView1.GetFocusedRowCellValue("Code");
+                return code == null ? "" : code.ToString();
+            }
+        }
+
+        private string codeList = "";
+
+        /// <summary>
+        /// IDs of the selected rows, comma separated, when more than one row is selected; "" for
+        /// a single row, so callers fall back to the focused row. Rebuilds CodeList as it goes.
+        /// </summary>
+        public string QuotationIDList
+        {
+            get
+            {
+                string idList = "";
+                codeList = "";
+                int[] rows = gridView1.GetSelectedRows();
+                if (rows != null && rows.Length > 1)
+                {
+                    foreach (int row in rows)
+                    {
+                        if (row < 0) continue;
+                        idList += gridView1.GetRowCellValue(row, "QuotationID") + ",";
+                        codeList += gridView1.GetRowCellValue(row, "Code") + ",";
+                    }
+                    if (idList != "")
+                    {
+                        idList = idList.Substring(0, idList.Length - 1);
+                        codeList = codeList.Substring(0, codeList.Length - 1);
+                    }
+                }
+                return idList;
+            }
+        }
+
+        /// <summary>
+        /// Codes of the rows read by the last QuotationIDList.
+        /// </summary>
+        public string CodeList
+        {
+            get { return codeList; }
+        }
+
+        /// <summary>
+        /// Rows the list shows.
+        /// </summary>
+        public int RecordCount
+        {
+            get { return gridView1.RowCount; }
+        }
+
         /// <summary>
         /// Sets display formats on the grid columns from the GV format strings, so changing one of
         /// those strings changes every column that uses it. Each FormatType has to match its
@@ -60,14 +158,14 @@ namespace ObveTra
             try
             {
                 // Width always follows the form's full width, not its client width.
-                this.cd95429cce4bb6c1d196d5bec78431b29.Width = this.Width;
+                this.gridControl1.Width = this.Width;
                 // Fills from its own top down to the form's height. Its Top must be set before
                 // this runs.
-                this.cd95429cce4bb6c1d196d5bec78431b29.Height = this.Height - this.cd95429cce4bb6c1d196d5bec78431b29.Top;
-                this.c1951c1f7ff519eed6b5d264231cc6a3b.Width = this.Width ;
+                this.gridControl1.Height = this.Height - this.gridControl1.Top;
+                this.pnlTop.Width = this.Width ;
                 // Keeps the right edge 20 pixels inside the form's width. For example, a form 800
                 // wide and a control 75 wide give Left = 800 - 95 = 705.
-                this.c7d21b285cdca7eb0a56de1d4d13c4aa3.Left = this.Width - (this.c7d21b285cdca7eb0a56de1d4d13c4aa3.Width + 20);
+                this.picRestore.Left = this.Width - (this.picRestore.Width + 20);
 
             }
             catch (Exception ex)

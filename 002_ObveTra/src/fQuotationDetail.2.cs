@@ -3,14 +3,13 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.Utils;
-using AccountingService;
 
 namespace ObveTra
 {
 	public partial class fQuotationDetail : DevExpress.XtraEditors.XtraForm
 	{
         #region " Private Methods "
-        private void fQuotationDetail_Load()
+        private void SetLanguage()
         {
             try
             {
@@ -82,7 +81,7 @@ namespace ObveTra
                 // from the designer stays.
                 string layoutPath = GlobalVariable.AppPath + @"\fQuotationDetail_" + CurrencyFormat.UserName.ToString() + ".xml";
                 if (System.IO.File.Exists(layoutPath))
-                    ccad23572a7d9d8d7343897066c4e00c4.RestoreLayoutFromXml(layoutPath);
+                    grvQuotationDetail.RestoreLayoutFromXml(layoutPath);
                 InitTax();
                 BindPriceLevel();
                 // Only the date part is kept, so both date fields start at midnight of the same
@@ -92,7 +91,7 @@ namespace ObveTra
                 c28b1c868dfdf31bc9451848ed3725836.DateTime = d;
                 ceea32b861682577579dff5fd71cd5bc4.Properties.EditMask = GlobalVariable.DateFormat;
                 ceea32b861682577579dff5fd71cd5bc4.DateTime = d;
-                UpdateGridSource();
+                GetDetailDataSet(QuotationID);
 
 
                 // Zero is formatted once with the edit format, so the empty totals look the same
@@ -100,8 +99,8 @@ namespace ObveTra
                 string zero = (0m).ToString(GlobalVariable.AmountFormat);
                 c5d601ca8623593a29925891272d8cfa2.Text = zero;
                 ccec77c06dc89bd7d1488ff867db5fa17.Text = zero;
-                c0e5843a8e8641e5769bf7a51acb75e1f.Text = zero;
-                cba9339469456c07078571cab8a4be54e.Text = zero;
+                txtCurrencyRate.Text = zero;
+                txtExchangeRate.Text = zero;
                 c850303f23681f12140a1f4f68f65e2ae.Text = zero;
                 cec114944b5d2ffe2a25efbcd31faec04.Text = zero;
                 c87d50d9e3050045f31bc7926686d97af.Text = zero;

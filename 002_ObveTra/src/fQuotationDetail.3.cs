@@ -257,7 +257,7 @@ namespace ObveTra
                 this.cboDateTime.Properties.DisplayMember = "ProductName";
                 this.cboDateTime.Properties.ValueMember = "ProductID";
 
-				if (SystemInformation.UseHRM)
+				if (GlobalVariable.CurrentTime)
 				{
 					// Hour and minute come from two separate reads of DateTime.Now, so they can
 					// fall on either side of a change of hour.
@@ -273,7 +273,7 @@ namespace ObveTra
 				}
 				else
 				{
-					// Without UseHRM the quotation time starts at 09:00.
+					// Without CurrentTime the quotation time starts at 09:00.
 					this.cboDateTime.EditValue = "09:00";
 				}
 
@@ -283,7 +283,7 @@ namespace ObveTra
 
                 this.cboShippingDateTime.Properties.DisplayMember = "ProductName";
                 this.cboShippingDateTime.Properties.ValueMember = "ProductID";
-                // Shipping time always starts at 09:00, whatever UseHRM is set to.
+                // Shipping time always starts at 09:00, whatever CurrentTime is set to.
                 this.cboShippingDateTime.EditValue = "09:00";
             }
             catch (Exception exc)

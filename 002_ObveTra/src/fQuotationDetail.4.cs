@@ -11,7 +11,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
-using XCrypt;
 
 namespace ObveTra
 {
@@ -23,7 +22,7 @@ namespace ObveTra
         /// Any exception is logged rather than thrown, so a failed resize leaves the layout partly
         /// updated.
         /// </summary>
-        private void ResizeFormComponent()
+        private void ResizeLayout()
         {
             try
             {
@@ -174,7 +173,7 @@ namespace ObveTra
             }
             catch (Exception Ex)
             {
-                oCommonFunction.ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, (15228).GetConstantByID());
+                oCommonFunction.ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(15228));
             }
         }
 
@@ -186,13 +185,13 @@ namespace ObveTra
             try
             {
                 Customer oCustomer = new Customer();
-                DataSet dsCustomer = oCustomer.List("", ((29415).GetConstantByID()), 1);
+                DataSet dsCustomer = oCustomer.List("", (EmbeddedStrings.StringTable.GetString(29415)), 1);
 
-                oCommonFunction.PopulateComboBox(cboCustomer, dsCustomer, (29390).GetConstantByID(), (29459).GetConstantByID(), true, Constants.Selection);
+                oCommonFunction.PopulateComboBox(cboCustomer, dsCustomer, EmbeddedStrings.StringTable.GetString(29390), EmbeddedStrings.StringTable.GetString(29459), true, Constants.Selection);
             }
             catch (Exception ex)
             {
-                oCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, (29480).GetConstantByID());
+                oCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(29480));
             }
         }
 
@@ -208,13 +207,13 @@ namespace ObveTra
                 CustomerContact oCustomerContact = new CustomerContact();
                 DataSet dsCustomerContact = oCustomerContact.List(oCommonFunction.GetInteger(cboCustomer.EditValue.ToString()));
 
-                oCommonFunction.PopulateComboBox(cboBillingCustomerContact, dsCustomerContact, (30018).GetConstantByID(), (117199).GetConstantByID(), true, Constants.Selection);
-                oCommonFunction.PopulateComboBox(cboShippingCustomerContact, dsCustomerContact, (30018).GetConstantByID(), (117199).GetConstantByID(), true, Constants.Selection);
+                oCommonFunction.PopulateComboBox(cboBillingCustomerContact, dsCustomerContact, EmbeddedStrings.StringTable.GetString(30018), EmbeddedStrings.StringTable.GetString(117199), true, Constants.Selection);
+                oCommonFunction.PopulateComboBox(cboShippingCustomerContact, dsCustomerContact, EmbeddedStrings.StringTable.GetString(30018), EmbeddedStrings.StringTable.GetString(117199), true, Constants.Selection);
 
             }
             catch (Exception ex)
             {
-                oCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, (117234).GetConstantByID());
+                oCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(117234));
             }
         }
 
@@ -223,13 +222,13 @@ namespace ObveTra
             try
             {
                 Sales oSales = new Sales();
-                DataSet dsSales = oSales.List("", ((29415).GetConstantByID()), 1);
+                DataSet dsSales = oSales.List("", (EmbeddedStrings.StringTable.GetString(29415)), 1);
 
-                oCommonFunction.PopulateComboBox(cboSales, dsSales, (117273).GetConstantByID(), (117290).GetConstantByID(), true, Constants.AllSales);
+                oCommonFunction.PopulateComboBox(cboSales, dsSales, EmbeddedStrings.StringTable.GetString(117273), EmbeddedStrings.StringTable.GetString(117290), true, Constants.AllSales);
             }
             catch (Exception ex)
             {
-                oCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, (117305).GetConstantByID());
+                oCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(117305));
             }
         }
 
@@ -243,11 +242,11 @@ namespace ObveTra
                 Lookup oLookup = new Lookup();
                 DataSet dsLookup = oLookup.List(3, 1);
 
-                oCommonFunction.PopulateComboBox(cboPaymentTerms, dsLookup, (66536).GetConstantByID(), (66182).GetConstantByID(), true, Constants.PaymentTerms);
+                oCommonFunction.PopulateComboBox(cboPaymentTerms, dsLookup, EmbeddedStrings.StringTable.GetString(66536), EmbeddedStrings.StringTable.GetString(66182), true, Constants.PaymentTerms);
             }
             catch (Exception ex)
             {
-                oCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, (117324).GetConstantByID());
+                oCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(117324));
             }
         }
 
@@ -264,7 +263,7 @@ namespace ObveTra
             }
             catch (Exception Ex)
             {
-                oCommonFunction.ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, (117357).GetConstantByID());
+                oCommonFunction.ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(117357));
             }
         }
 
@@ -287,9 +286,9 @@ namespace ObveTra
                     Code = oQuotationInfo.Code;
                     txtCode.Text = oQuotationInfo.Code;
                     dtpDate.DateTime = oQuotationInfo.Date;
-                    oCommonFunction.SetComboBoxValue(cboDateTime, oQuotationInfo.Date.ToString((117406).GetConstantByID()));
+                    oCommonFunction.SetComboBoxValue(cboDateTime, oQuotationInfo.Date.ToString(EmbeddedStrings.StringTable.GetString(117406)));
                     dtpShippingDate.DateTime = oQuotationInfo.ShippingDate;
-                    oCommonFunction.SetComboBoxValue(cboShippingDateTime, oQuotationInfo.ShippingDate.ToString((117406).GetConstantByID()));
+                    oCommonFunction.SetComboBoxValue(cboShippingDateTime, oQuotationInfo.ShippingDate.ToString(EmbeddedStrings.StringTable.GetString(117406)));
                     txtRemark.Text = oQuotationInfo.Remark;
                 }
 
@@ -337,7 +336,7 @@ namespace ObveTra
             }
             catch (Exception Ex)
             {
-                oCommonFunction.ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, (7339).GetConstantByID());
+                oCommonFunction.ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(7339));
             }
         }
     }

@@ -19,7 +19,7 @@ namespace ObveTra
 {
     public partial class fQuotationDetail : DevExpress.XtraEditors.XtraForm
     {
-        private void BindData(int quotationID)
+        private void GetDetailDataSet(int quotationID)
         {
             try
             {
@@ -43,14 +43,14 @@ namespace ObveTra
 
                 // At least one blank entry row is appended. A second is added when the table ends
                 // up with a single row, which happens when the source quotation had no lines.
-                SetNewRow();
+                InsertNewRow();
                 if (dataTable.Rows.Count == 1)
                 {
-                    SetNewRow();
+                    InsertNewRow();
                 }
 
                 binSource_Item.DataSource = dataTable;
-                gridItem.DataSource = binSource_Item;
+                grdQuotationDetail.DataSource = binSource_Item;
 
                 // Set only after binding succeeds. If loading throws, the exception is only logged
                 // and the flag stays false.
@@ -148,15 +148,15 @@ namespace ObveTra
                                             // Setting QUOTATION_ITEM_ID to 1 through the view puts
                                             // a non-zero id on the row before its line value is
                                             // recalculated.
-                                            gridViewItem.SetRowCellValue(indxRow, "QUOTATION_ITEM_ID", 1);
-                                            CalculateLineValue(indxRow);
+                                            grvQuotationDetail.SetRowCellValue(indxRow, "QUOTATION_ITEM_ID", 1);
+                                            CalculateRowTax(indxRow);
                                             indxRow++;
                                         }
                                     }
                                 }
                             }
                             _isUpdatingGrid = false;
-                            CalculateFooterValue();
+                            CalculateTotal();
                         }
                     }
                 }
@@ -379,7 +379,7 @@ namespace ObveTra
                     }
                     // This runs once per row inside the loop rather than once after it, so the
                     // footer is recalculated for every line, including blank ones.
-                    CalculateFooterValue();
+                    CalculateTotal();
                 }
                 // The inventory dropdown is rebound after repricing so its shown prices follow the
                 // newly chosen level.
@@ -437,7 +437,7 @@ namespace ObveTra
                 _commonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "cboPaymentTerms_EditValueChanged");
             }
         }
-        private void gridViewItem_RowCellStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowCellStyleEventArgs e)
+        private void grvQuotationDetail_RowStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowCellStyleEventArgs e)
         {
             try
             {
@@ -467,7 +467,7 @@ namespace ObveTra
                         e.Appearance.BackColor = Color.White;
                     }
                 }
-                if (gridViewItem.IsRowSelected(e.RowHandle))
+                if (grvQuotationDetail.IsRowSelected(e.RowHandle))
                 {
                     // Selected rows are shown in bold, except in the item number and second tax
                     // columns.
@@ -479,7 +479,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                _commonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "gridViewItem_RowCellStyle");
+                _commonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "grvQuotationDetail_RowStyle");
             }
         }
     }

@@ -15,7 +15,7 @@ namespace ObveTra
     
     public partial class fQuotationDetail : XtraForm
     {
-        private void gridViewDetail_CellValueChanged(object sender, CellValueChangedEventArgs e)
+        private void grvQuotationDetail_CellValueChanged(object sender, CellValueChangedEventArgs e)
         {
             try
             {
@@ -28,26 +28,26 @@ namespace ObveTra
                 }
                 if (e.Column.Name == EmbeddedStrings.StringTable.GetString(112284))
                 {
-                    int inventoryId = commonFunction.GetInteger(gridViewDetail.GetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(34543)).ToString());
+                    int inventoryId = commonFunction.GetInteger(grvQuotationDetail.GetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(34543)).ToString());
                     // An id of 0 means the typed code is not yet bound to a stock item. Only then
                     // is the catalogue searched. A row that already has an id keeps its values.
                     if (inventoryId == 0)
                     {
                         Inventory inventory = new Inventory();
-                        InventoryInfo inventoryInfo = inventory.GetByCode(gridViewDetail.GetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(112267)).ToString());
+                        InventoryInfo inventoryInfo = inventory.GetByCode(grvQuotationDetail.GetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(112267)).ToString());
                         // GetByCode reports an unknown code with InventoryID 0. That case falls
                         // through to the offer to create the item.
                         if (inventoryInfo.InventoryID != 0)
                         {
                             isUpdating = true;
-                            gridViewDetail.SetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(34543), inventoryInfo.InventoryID);
-                            gridViewDetail.SetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(112351), inventoryInfo.Description);
-                            gridViewDetail.SetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(34424), inventoryInfo.UOMName);
+                            grvQuotationDetail.SetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(34543), inventoryInfo.InventoryID);
+                            grvQuotationDetail.SetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(112351), inventoryInfo.Description);
+                            grvQuotationDetail.SetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(34424), inventoryInfo.UOMName);
                             // A quantity of zero or blank is raised to 1. Without this, the amount
                             // computed below would be 0.
-                            if (commonFunction.GetDecimalQuantity(gridViewDetail.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(34433)).ToString()) == 0)
+                            if (commonFunction.GetDecimalQuantity(grvQuotationDetail.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(34433)).ToString()) == 0)
                             {
-                                gridViewDetail.SetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(34433), 1d);
+                                grvQuotationDetail.SetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(34433), 1d);
                             }
                             decimal unitPrice = 0;
                             // Level 0 takes the base unit price, and levels 1 to 5 take the
@@ -73,20 +73,20 @@ namespace ObveTra
                                     unitPrice = inventoryInfo.PriceLevel5;
                                     break;
                             }
-                            gridViewDetail.SetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(112482), unitPrice.ToString());
-                            gridViewDetail.SetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(113199), inventoryInfo.DefaultTax.ToString());
-                            gridViewDetail.SetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(6806), inventoryInfo.DefaultTax2.ToString());
+                            grvQuotationDetail.SetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(112482), unitPrice.ToString());
+                            grvQuotationDetail.SetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(113199), inventoryInfo.DefaultTax.ToString());
+                            grvQuotationDetail.SetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(6806), inventoryInfo.DefaultTax2.ToString());
                             decimal quantity = commonFunction.GetDecimalQuantity(EmbeddedStrings.StringTable.GetString(931));
                             // The product is rounded by formatting with AmountFormat and parsing
                             // the text back. With a two-decimal format, 2.50 * 3.333 = 8.3325 is
                             // stored as 8.33. The parse uses the same culture as the formatting.
                             decimal amount = decimal.Parse((unitPrice * quantity).ToString(GlobalVariable.AmountFormat));
-                            gridViewDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(38585), amount);
-                            gridViewDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(112918), amount);
+                            grvQuotationDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(38585), amount);
+                            grvQuotationDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(112918), amount);
                             // Discount percent and discount amount are reset. Gross amount and net
                             // amount therefore start equal, as set just above.
-                            gridViewDetail.SetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(112662), 0);
-                            gridViewDetail.SetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(112796), 0);
+                            grvQuotationDetail.SetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(112662), 0);
+                            grvQuotationDetail.SetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(112796), 0);
                             CalculateRowTax(e.RowHandle);
                             SetColumnValues(e.RowHandle, 1, inventoryInfo.ColumnValue1, inventoryInfo.ColumnValue2, inventoryInfo.ColumnValue3, inventoryInfo.ColumnValue4, inventoryInfo.ColumnValue5);
                             SetColumnValues(e.RowHandle, 2, inventoryInfo.ColumnValue1, inventoryInfo.ColumnValue2, inventoryInfo.ColumnValue3, inventoryInfo.ColumnValue4, inventoryInfo.ColumnValue5);
@@ -107,43 +107,43 @@ namespace ObveTra
                                 if (inventoryMessageBox.DialogResult == DialogResult.Yes)
                                 {
                                     fInventoryAdd inventoryAdd = new fInventoryAdd();
-                                    inventoryAdd.txtCode.Text = gridViewDetail.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(112267)).ToString();
-                                    inventoryAdd.txtDescription.Text = gridViewDetail.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(112351)).ToString();
-                                    if (gridViewDetail.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(112482)).ToString() != "")
+                                    inventoryAdd.txtCode.Text = grvQuotationDetail.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(112267)).ToString();
+                                    inventoryAdd.txtDescription.Text = grvQuotationDetail.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(112351)).ToString();
+                                    if (grvQuotationDetail.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(112482)).ToString() != "")
                                     {
-                                        inventoryAdd.txtUnitPrice.Text = gridViewDetail.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(112482)).ToString();
+                                        inventoryAdd.txtUnitPrice.Text = grvQuotationDetail.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(112482)).ToString();
                                     }
                                     DialogResult dialogResult = inventoryAdd.ShowDialog();
                                     if (inventoryAdd.DialogResult == DialogResult.Yes)
                                     {
                                         isUpdating = true;
-                                        gridViewDetail.SetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(112267), inventoryAdd.txtCode.Text);
-                                        gridViewDetail.SetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(34543), inventoryAdd.InventoryID.ToString());
-                                        gridViewDetail.SetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(112351), inventoryAdd.txtDescription.Text);
+                                        grvQuotationDetail.SetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(112267), inventoryAdd.txtCode.Text);
+                                        grvQuotationDetail.SetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(34543), inventoryAdd.InventoryID.ToString());
+                                        grvQuotationDetail.SetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(112351), inventoryAdd.txtDescription.Text);
                                         // The unit is copied only when the dialog's selection
                                         // differs from the marker value. Otherwise the row keeps
                                         // its current unit.
                                         if (inventoryAdd.cboUOM.EditValue.ToString() != EmbeddedStrings.StringTable.GetString(3320))
                                         {
-                                            gridViewDetail.SetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(34424), inventoryAdd.cboUOM.Text);
+                                            grvQuotationDetail.SetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(34424), inventoryAdd.cboUOM.Text);
                                         }
-                                        if (commonFunction.GetDecimalQuantity(gridViewDetail.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(34433)).ToString()) == 0)
+                                        if (commonFunction.GetDecimalQuantity(grvQuotationDetail.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(34433)).ToString()) == 0)
                                         {
-                                            gridViewDetail.SetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(34433), 1d);
+                                            grvQuotationDetail.SetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(34433), 1d);
                                         }
-                                        gridViewDetail.SetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(112482), inventoryAdd.txtUnitPrice.Text);
-                                        gridViewDetail.SetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(113199), inventoryAdd.cboDefaultTax.EditValue.ToString());
-                                        gridViewDetail.SetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(6806), inventoryAdd.cboDefaultTax2.EditValue.ToString());
+                                        grvQuotationDetail.SetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(112482), inventoryAdd.txtUnitPrice.Text);
+                                        grvQuotationDetail.SetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(113199), inventoryAdd.cboDefaultTax.EditValue.ToString());
+                                        grvQuotationDetail.SetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(6806), inventoryAdd.cboDefaultTax2.EditValue.ToString());
                                         // Price and quantity are read back from the grid after
                                         // being written as text. The amount is then computed from
                                         // the values the row actually holds.
-                                        decimal newUnitPrice = commonFunction.GetDecimal(gridViewDetail.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(112482)).ToString());
-                                        decimal newQuantity = commonFunction.GetDecimalQuantity(gridViewDetail.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(34433)).ToString());
+                                        decimal newUnitPrice = commonFunction.GetDecimal(grvQuotationDetail.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(112482)).ToString());
+                                        decimal newQuantity = commonFunction.GetDecimalQuantity(grvQuotationDetail.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(34433)).ToString());
                                         decimal newAmount = decimal.Parse((newUnitPrice * newQuantity).ToString(GlobalVariable.AmountFormat));
-                                        gridViewDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(38585), newAmount);
-                                        gridViewDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(112918), newAmount);
-                                        gridViewDetail.SetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(112662), 0);
-                                        gridViewDetail.SetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(112796), 0);
+                                        grvQuotationDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(38585), newAmount);
+                                        grvQuotationDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(112918), newAmount);
+                                        grvQuotationDetail.SetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(112662), 0);
+                                        grvQuotationDetail.SetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(112796), 0);
                                         CalculateRowTax(e.RowHandle);
                                         isUpdating = false;
                                         CalculateTotal();
@@ -156,23 +156,23 @@ namespace ObveTra
                 }
                 if (e.Column.Name == EmbeddedStrings.StringTable.GetString(112501) || e.Column.Name == EmbeddedStrings.StringTable.GetString(112549))
                 {
-                    decimal unitPrice = commonFunction.GetDecimal(gridViewDetail.GetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(112482)).ToString());
-                    decimal quantity = commonFunction.GetDecimalQuantity(gridViewDetail.GetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(34433)).ToString());
+                    decimal unitPrice = commonFunction.GetDecimal(grvQuotationDetail.GetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(112482)).ToString());
+                    decimal quantity = commonFunction.GetDecimalQuantity(grvQuotationDetail.GetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(34433)).ToString());
                     decimal amount = decimal.Parse((unitPrice * quantity).ToString(GlobalVariable.AmountFormat));
                     // The gross amount is written under the flag, and the flag is dropped before
                     // the discount is read. The discount is then recomputed from the new gross in
                     // this same call.
                     isUpdating = true;
-                    gridViewDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(38585), amount);
+                    grvQuotationDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(38585), amount);
                     isUpdating = false;
-                    decimal discountPercent = commonFunction.GetDecimalPercentage(gridViewDetail.GetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(112662)).ToString());
+                    decimal discountPercent = commonFunction.GetDecimalPercentage(grvQuotationDetail.GetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(112662)).ToString());
                     // Discount is a percent of the gross amount, rounded to AmountFormat. For
                     // example, 10% of 250.00 gives 25.00, and net is 250.00 - 25.00 = 225.00.
                     decimal discountAmount = commonFunction.GetDecimal((discountPercent / new decimal(100) * amount).ToString(GlobalVariable.AmountFormat));
                     decimal netAmount = amount - discountAmount;
                     isUpdating = true;
-                    gridViewDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(112796), discountAmount);
-                    gridViewDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(112918), netAmount);
+                    grvQuotationDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(112796), discountAmount);
+                    grvQuotationDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(112918), netAmount);
                     CalculateRowTax(e.RowHandle);
                     isUpdating = false;
                     CalculateTotal();
@@ -181,8 +181,8 @@ namespace ObveTra
                 // it, and the existing discount percent is applied to the new amount.
                 if (e.Column.Name == EmbeddedStrings.StringTable.GetString(112593))
                 {
-                    decimal quantity = commonFunction.GetDecimalQuantity(gridViewDetail.GetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(34433)).ToString());
-                    decimal amount = commonFunction.GetDecimal(gridViewDetail.GetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(38585)).ToString());
+                    decimal quantity = commonFunction.GetDecimalQuantity(grvQuotationDetail.GetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(34433)).ToString());
+                    decimal amount = commonFunction.GetDecimal(grvQuotationDetail.GetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(38585)).ToString());
                     decimal unitPrice = 0;
                     // A zero quantity leaves the unit price at 0 instead of dividing by zero. The
                     // quotient is not rounded: 100.00 / 3 stores 33.333…
@@ -191,14 +191,14 @@ namespace ObveTra
                         unitPrice = amount / quantity;
                     }
                     isUpdating = true;
-                    gridViewDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(112482), unitPrice);
+                    grvQuotationDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(112482), unitPrice);
                     isUpdating = false;
-                    decimal discountPercent = commonFunction.GetDecimalPercentage(gridViewDetail.GetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(112662)).ToString());
+                    decimal discountPercent = commonFunction.GetDecimalPercentage(grvQuotationDetail.GetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(112662)).ToString());
                     decimal discountAmount = commonFunction.GetDecimal((discountPercent / new decimal(100) * amount).ToString(GlobalVariable.AmountFormat));
                     decimal netAmount = amount - discountAmount;
                     isUpdating = true;
-                    gridViewDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(112796), discountAmount);
-                    gridViewDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(112918), netAmount);
+                    grvQuotationDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(112796), discountAmount);
+                    grvQuotationDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(112918), netAmount);
                     CalculateRowTax(e.RowHandle);
                     isUpdating = false;
                     CalculateTotal();
@@ -207,13 +207,13 @@ namespace ObveTra
                 // from the current gross amount.
                 if (e.Column.Name == EmbeddedStrings.StringTable.GetString(112693))
                 {
-                    decimal amount = commonFunction.GetDecimal(gridViewDetail.GetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(38585)).ToString());
-                    decimal discountPercent = commonFunction.GetDecimalPercentage(gridViewDetail.GetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(112662)).ToString());
+                    decimal amount = commonFunction.GetDecimal(grvQuotationDetail.GetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(38585)).ToString());
+                    decimal discountPercent = commonFunction.GetDecimalPercentage(grvQuotationDetail.GetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(112662)).ToString());
                     decimal discountAmount = commonFunction.GetDecimal((discountPercent / new decimal(100) * amount).ToString(GlobalVariable.AmountFormat));
                     decimal netAmount = amount - discountAmount;
                     isUpdating = true;
-                    gridViewDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(112796), discountAmount);
-                    gridViewDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(112918), netAmount);
+                    grvQuotationDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(112796), discountAmount);
+                    grvQuotationDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(112918), netAmount);
                     CalculateRowTax(e.RowHandle);
                     isUpdating = false;
                     CalculateTotal();
@@ -222,8 +222,8 @@ namespace ObveTra
                 // For example, 25.00 off 200.00 gives 12.5 under PercentFormat.
                 if (e.Column.Name == EmbeddedStrings.StringTable.GetString(112825))
                 {
-                    decimal amount = commonFunction.GetDecimal(gridViewDetail.GetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(38585)).ToString());
-                    decimal discountAmount = commonFunction.GetDecimal(gridViewDetail.GetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(112796)).ToString());
+                    decimal amount = commonFunction.GetDecimal(grvQuotationDetail.GetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(38585)).ToString());
+                    decimal discountAmount = commonFunction.GetDecimal(grvQuotationDetail.GetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(112796)).ToString());
                     decimal discountPercent = 0;
                     // A zero gross amount keeps the percent at 0 instead of dividing by zero.
                     if (amount != 0)
@@ -232,8 +232,8 @@ namespace ObveTra
                     }
                     decimal netAmount = amount - discountAmount;
                     isUpdating = true;
-                    gridViewDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(112662), discountPercent);
-                    gridViewDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(112918), netAmount);
+                    grvQuotationDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(112662), discountPercent);
+                    grvQuotationDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(112918), netAmount);
                     CalculateRowTax(e.RowHandle);
                     isUpdating = false;
                     CalculateTotal();
@@ -243,7 +243,7 @@ namespace ObveTra
                 if (e.Column.Name == EmbeddedStrings.StringTable.GetString(113214) || e.Column.Name == EmbeddedStrings.StringTable.GetString(113257))
                 {
                     isUpdating = true;
-                    gridViewDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(113468), 1);
+                    grvQuotationDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(113468), 1);
                     CalculateRowTax(e.RowHandle);
                     isUpdating = false;
                     CalculateTotal();
@@ -253,7 +253,7 @@ namespace ObveTra
                 // before this branch finishes.
                 if (e.Column.Name == EmbeddedStrings.StringTable.GetString(112192))
                 {
-                    object keyValue = gridViewDetail.GetFocusedRowCellValue(e.Column);
+                    object keyValue = grvQuotationDetail.GetFocusedRowCellValue(e.Column);
                     // When the key has no row in the lookup source, the view is null. Indexing it
                     // then throws, and the catch at the end logs the error.
                     DataRowView dataRowView = (DataRowView)repositoryItemInventoryLookUp.GetDataSourceRowByKeyValue(keyValue);
@@ -280,23 +280,23 @@ namespace ObveTra
                     string columnValue3 = dataRowView[EmbeddedStrings.StringTable.GetString(117052)].ToString();
                     string columnValue4 = dataRowView[EmbeddedStrings.StringTable.GetString(117077)].ToString();
                     string columnValue5 = dataRowView[EmbeddedStrings.StringTable.GetString(117102)].ToString();
-                    gridViewDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(112267), itemCode);
-                    gridViewDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(34543), itemId);
-                    gridViewDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(112351), description);
-                    gridViewDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(34424), uomName);
-                    gridViewDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(34433), 1d);
-                    gridViewDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(112482), price);
-                    gridViewDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(112662), 0);
-                    gridViewDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(112796), 0);
+                    grvQuotationDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(112267), itemCode);
+                    grvQuotationDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(34543), itemId);
+                    grvQuotationDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(112351), description);
+                    grvQuotationDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(34424), uomName);
+                    grvQuotationDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(34433), 1d);
+                    grvQuotationDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(112482), price);
+                    grvQuotationDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(112662), 0);
+                    grvQuotationDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(112796), 0);
                     // A default tax equal to this marker value leaves the row's current tax
                     // untouched.
                     if (defaultTax != EmbeddedStrings.StringTable.GetString(5377))
                     {
-                        gridViewDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(113199), commonFunction.GetInteger(defaultTax));
+                        grvQuotationDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(113199), commonFunction.GetInteger(defaultTax));
                     }
                     if (defaultTax2 != EmbeddedStrings.StringTable.GetString(5377))
                     {
-                        gridViewDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(6806), commonFunction.GetInteger(defaultTax2));
+                        grvQuotationDetail.SetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(6806), commonFunction.GetInteger(defaultTax2));
                     }
                     CalculateRowTax(e.RowHandle);
                     SetColumnValues(e.RowHandle, 1, columnValue1, columnValue2, columnValue3, columnValue4, columnValue5);
@@ -304,9 +304,9 @@ namespace ObveTra
                 }
                 // Editing the last row appends another row, so an empty line is always kept at the
                 // bottom for the next entry.
-                if (gridViewDetail.IsLastRow)
+                if (grvQuotationDetail.IsLastRow)
                 {
-                    AddNewRow();
+                    InsertNewRow();
                 }
             }
             catch (Exception exception1)

@@ -28,7 +28,7 @@ namespace ObveTra
         /// Writes one of the five option values into the row's TableHeader column for its subtotal
         /// type. When no enabled ColumnSelect entry matches, the cell is left unchanged.
         /// </summary>
-        private void InsertUpdateExtraColumnData(int rowIndex, int subTotalType, string Option1, string Option2, string Option3, string Option4, string Option5)
+        private void SetColumnValues(int rowIndex, int subTotalType, string Option1, string Option2, string Option3, string Option4, string Option5)
         {
             Additional Add = new Additional();
 
@@ -47,7 +47,7 @@ namespace ObveTra
                 {
                     if (additionalInfo.ColumnSelected == true)
                     {
-                        dgView.SetRowCellValue(rowIndex, "TableHeader" + subTotalType, Option1);
+                        grvQuotationDetail.SetRowCellValue(rowIndex, "TableHeader" + subTotalType, Option1);
                         return;
                     }
 
@@ -57,7 +57,7 @@ namespace ObveTra
                 {
                     if (additionalInfo.ColumnSelected == true)
                     {
-                        dgView.SetRowCellValue(rowIndex, "TableHeader" + subTotalType, Option2);
+                        grvQuotationDetail.SetRowCellValue(rowIndex, "TableHeader" + subTotalType, Option2);
                         return;
                     }
                 }
@@ -66,7 +66,7 @@ namespace ObveTra
                 {
                     if (additionalInfo.ColumnSelected == true)
                     {
-                        dgView.SetRowCellValue(rowIndex, "TableHeader" + subTotalType, Option3);
+                        grvQuotationDetail.SetRowCellValue(rowIndex, "TableHeader" + subTotalType, Option3);
                         return;
                     }
                 }
@@ -75,7 +75,7 @@ namespace ObveTra
                 {
                     if (additionalInfo.ColumnSelected == true)
                     {
-                        dgView.SetRowCellValue(rowIndex, "TableHeader" + subTotalType, Option4);
+                        grvQuotationDetail.SetRowCellValue(rowIndex, "TableHeader" + subTotalType, Option4);
                         return;
                     }
                 }
@@ -84,7 +84,7 @@ namespace ObveTra
                 {
                     if (additionalInfo.ColumnSelected == true)
                     {
-                        dgView.SetRowCellValue(rowIndex, "TableHeader" + subTotalType, Option5);
+                        grvQuotationDetail.SetRowCellValue(rowIndex, "TableHeader" + subTotalType, Option5);
                     }
                 }
             }
@@ -95,15 +95,15 @@ namespace ObveTra
         /// Fills both the tax and the excise cells for one row from the row's subtotal and the
         /// form's configured percentage rates.
         /// </summary>
-        private void CalculateVatSubtotal(int rowIndex)
+        private void CalculateRowTax(int rowIndex)
         {
             try
             {
                 // A missing cell makes ToString throw. The catch only logs, so the row keeps its
                 // previous tax values.
-                decimal SubTotal = new CommonFunction().GetDecimal(dgView.GetRowCellValue(rowIndex, "Subtotal").ToString());
-                int TaxType = new CommonFunction().GetInteger(dgView.GetRowCellValue(rowIndex, "TaxType").ToString());
-                int SubTotalType = new CommonFunction().GetInteger(dgView.GetRowCellValue(rowIndex, "subtotaltype").ToString());
+                decimal SubTotal = new CommonFunction().GetDecimal(grvQuotationDetail.GetRowCellValue(rowIndex, "Subtotal").ToString());
+                int TaxType = new CommonFunction().GetInteger(grvQuotationDetail.GetRowCellValue(rowIndex, "TaxType").ToString());
+                int SubTotalType = new CommonFunction().GetInteger(grvQuotationDetail.GetRowCellValue(rowIndex, "subtotaltype").ToString());
 
                 decimal subCTax = 0;
                 decimal taxRate = 0;
@@ -143,8 +143,8 @@ namespace ObveTra
 
                 }
 
-                dgView.SetRowCellValue(rowIndex, "TotalVat", subCTax);
-                dgView.SetRowCellValue(rowIndex, "TaxRates", taxRate);
+                grvQuotationDetail.SetRowCellValue(rowIndex, "TotalVat", subCTax);
+                grvQuotationDetail.SetRowCellValue(rowIndex, "TaxRates", taxRate);
 
                 // Reset so that a SubTotalType outside 0 to 5 stores 0 rather than the VAT amount
                 // from the first pass.
@@ -220,20 +220,20 @@ namespace ObveTra
                         break;
                 }
 
-                dgView.SetRowCellValue(rowIndex, "TotalExcise", subCTax);
-                dgView.SetRowCellValue(rowIndex, "ExciseRates", taxRate);
+                grvQuotationDetail.SetRowCellValue(rowIndex, "TotalExcise", subCTax);
+                grvQuotationDetail.SetRowCellValue(rowIndex, "ExciseRates", taxRate);
 
 
             }
             catch (Exception ex)
             {
-                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "CalculateVatSubtotal");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "CalculateRowTax");
             }
         }
         #endregion
 
         #region cellValue_Change
-        private void gridView1_RowCellValueChanged(object sender, EventArgs e)
+        private void grvQuotationDetail_RowCountChanged(object sender, EventArgs e)
         {
             try
             {
@@ -268,7 +268,7 @@ namespace ObveTra
         #endregion
 
         #region SaveFormatToFile
-        private void fQuotationDetail_FormClosed(object sender, EventArgs e)
+        private void grvQuotationDetail_Layout(object sender, EventArgs e)
         {
             try
             {
@@ -284,7 +284,7 @@ namespace ObveTra
                 // own column arrangement.
                 string filePath = GlobalVariable.AppPath + @"\FormatDirectory\QuoatationEntryGrid" + GlobalVariable.UserID.ToString() + ".xml";
 
-                dgView.SaveLayoutToXml(filePath);
+                grvQuotationDetail.SaveLayoutToXml(filePath);
             }
             catch (Exception ex)
             {
@@ -304,13 +304,13 @@ namespace ObveTra
             {
                 // A focused row without a RowID cell value has nothing to match, so the handler
                 // stops here.
-                if (dgView.GetFocusedRowCellValue("RowID") == null)
+                if (grvQuotationDetail.GetFocusedRowCellValue("RowID") == null)
                 {
                     return;
                 }
 
-                int rowId = new CommonFunction().GetInteger(dgView.GetFocusedRowCellValue("RowID").ToString());
-                int rowOrder = new CommonFunction().GetInteger(dgView.GetFocusedRowCellValue("xOrder").ToString());
+                int rowId = new CommonFunction().GetInteger(grvQuotationDetail.GetFocusedRowCellValue("RowID").ToString());
+                int rowOrder = new CommonFunction().GetInteger(grvQuotationDetail.GetFocusedRowCellValue("xOrder").ToString());
 
 
                 DataRow dr1 = null;
@@ -338,7 +338,7 @@ namespace ObveTra
                 CalculateTotal();
                 // Once only one row is left, another blank row is added so the grid keeps a row
                 // for entry.
-                if (dgView.RowCount == 1)
+                if (grvQuotationDetail.RowCount == 1)
                 {
                     InsertNewRow();
                 }

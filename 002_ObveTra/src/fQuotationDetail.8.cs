@@ -13,17 +13,17 @@ namespace ObveTra
 	{
 		#region üks Event üks
 
-		private void btnFindInventory_Click(object sender, System.EventArgs e)
+		private void riPicItemCreateNew_Click(object sender, System.EventArgs e)
 		{
 			try
 			{
 				// Nothing is done when the focused row has no row number, for example when no data
 				// row is focused.
-				if (ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue("ROW_NUMBER")==null)
+				if (grvQuotationDetail.GetFocusedRowCellValue("ROW_NUMBER")==null)
 				{
 					return;
 				}
-				int currentRow = int.Parse(ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue("ROW_NUMBER").ToString());
+				int currentRow = int.Parse(grvQuotationDetail.GetFocusedRowCellValue("ROW_NUMBER").ToString());
 
 				//show inventory find form
 				fInventoryFind finventoryFind = new fInventoryFind();
@@ -61,14 +61,14 @@ namespace ObveTra
 					// row handle instead.
 					if(xRun==0)
 					{
-						ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("INVENTORY_ID", key);
-						ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("INVENTORY_CODE", txtInventoryCode[xRun]);
-						ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("INVENTORY_NAME", txtInventoryName[xRun]);
-						ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("QUANTITY", 1.ToString(GlobalVariable.QtyFormat));
-						ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("UNIT_NAME", txtUnit[xRun]);
-						ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("UNIT_PRICE", txtUnitPrice[xRun]);
-						ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("DISCOUNT_RATE", 0.ToString(GlobalVariable.PercentageFormat));
-						ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("DISCOUNT_AMOUNT", 0.ToString(GlobalVariable.AmountFormat));
+						grvQuotationDetail.SetFocusedRowCellValue("INVENTORY_ID", key);
+						grvQuotationDetail.SetFocusedRowCellValue("INVENTORY_CODE", txtInventoryCode[xRun]);
+						grvQuotationDetail.SetFocusedRowCellValue("INVENTORY_NAME", txtInventoryName[xRun]);
+						grvQuotationDetail.SetFocusedRowCellValue("QUANTITY", 1.ToString(GlobalVariable.QtyFormat));
+						grvQuotationDetail.SetFocusedRowCellValue("UNIT_NAME", txtUnit[xRun]);
+						grvQuotationDetail.SetFocusedRowCellValue("UNIT_PRICE", txtUnitPrice[xRun]);
+						grvQuotationDetail.SetFocusedRowCellValue("DISCOUNT_RATE", 0.ToString(GlobalVariable.PercentageFormat));
+						grvQuotationDetail.SetFocusedRowCellValue("DISCOUNT_AMOUNT", 0.ToString(GlobalVariable.AmountFormat));
 						// When the flag is 1 each item's own default tax classes are used; the
 						// text "null" marks an item without one, and the row keeps its current tax
 						// class. Otherwise the screen's fixed tax classes are applied to every
@@ -77,21 +77,21 @@ namespace ObveTra
 						{
 							if(txtDefaultTax[xRun]!="null")
 							{
-								ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("COLUMN_TAX_1", txtDefaultTax[xRun]);
+								grvQuotationDetail.SetFocusedRowCellValue("COLUMN_TAX_1", txtDefaultTax[xRun]);
 							}
 							if(txtDefaultTax2[xRun]!="null")
 							{
-								ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("COLUMN_TAX_2", txtDefaultTax2[xRun]);
+								grvQuotationDetail.SetFocusedRowCellValue("COLUMN_TAX_2", txtDefaultTax2[xRun]);
 							}
 						}
 						else
 						{
-							ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("COLUMN_TAX_1", c1afb8628ee9fe96eac889c8a6d54163b.ToString());
-							ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("COLUMN_TAX_2", c8b0d29f409c41c48c4870ca42a898f47.ToString());
+							grvQuotationDetail.SetFocusedRowCellValue("COLUMN_TAX_1", c1afb8628ee9fe96eac889c8a6d54163b.ToString());
+							grvQuotationDetail.SetFocusedRowCellValue("COLUMN_TAX_2", c8b0d29f409c41c48c4870ca42a898f47.ToString());
 						}
 						// Called once with 1 and once with 2 for the same row and values.
-						LoadDataToGridViewColumn1(ccad23572a7d9d8d7343897066c4e00c4.FocusedRowHandle , 1 , txtColumnValue1[xRun] , txtColumnValue2[xRun] , txtColumnValue3[xRun] , txtColumnValue4[xRun] , txtColumnValue5[xRun]);
-                        LoadDataToGridViewColumn1(ccad23572a7d9d8d7343897066c4e00c4.FocusedRowHandle, 2, txtColumnValue1[xRun], txtColumnValue2[xRun], txtColumnValue3[xRun], txtColumnValue4[xRun] , txtColumnValue5[xRun]);
+						SetColumnValues(grvQuotationDetail.FocusedRowHandle , 1 , txtColumnValue1[xRun] , txtColumnValue2[xRun] , txtColumnValue3[xRun] , txtColumnValue4[xRun] , txtColumnValue5[xRun]);
+                        SetColumnValues(grvQuotationDetail.FocusedRowHandle, 2, txtColumnValue1[xRun], txtColumnValue2[xRun], txtColumnValue3[xRun], txtColumnValue4[xRun] , txtColumnValue5[xRun]);
 						
 					}
 					else
@@ -99,36 +99,36 @@ namespace ObveTra
 						// Extra picks after the first go to the row two above the grid's row
 						// count. This assumes the grid gains a fresh row after each previous pick,
 						// leaving one trailing row below the row to fill.
-						inJourRow = ccad23572a7d9d8d7343897066c4e00c4.RowCount-2;
-						ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(inJourRow,"INVENTORY_ID",key);
-						ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(inJourRow,"INVENTORY_CODE",txtInventoryCode[xRun]);
-						ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(inJourRow,"INVENTORY_NAME",txtInventoryName[xRun]);
-						ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(inJourRow,"QUANTITY", 1.ToString(GlobalVariable.QtyFormat));
-						ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(inJourRow,"UNIT_NAME",txtUnit[xRun]);
-						ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(inJourRow,"UNIT_PRICE", txtUnitPrice[xRun]);
-						ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(inJourRow,"DISCOUNT_RATE", 0.ToString(GlobalVariable.PercentageFormat));
-						ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(inJourRow,"DISCOUNT_AMOUNT", 0.ToString(GlobalVariable.AmountFormat));
+						inJourRow = grvQuotationDetail.RowCount-2;
+						grvQuotationDetail.SetRowCellValue(inJourRow,"INVENTORY_ID",key);
+						grvQuotationDetail.SetRowCellValue(inJourRow,"INVENTORY_CODE",txtInventoryCode[xRun]);
+						grvQuotationDetail.SetRowCellValue(inJourRow,"INVENTORY_NAME",txtInventoryName[xRun]);
+						grvQuotationDetail.SetRowCellValue(inJourRow,"QUANTITY", 1.ToString(GlobalVariable.QtyFormat));
+						grvQuotationDetail.SetRowCellValue(inJourRow,"UNIT_NAME",txtUnit[xRun]);
+						grvQuotationDetail.SetRowCellValue(inJourRow,"UNIT_PRICE", txtUnitPrice[xRun]);
+						grvQuotationDetail.SetRowCellValue(inJourRow,"DISCOUNT_RATE", 0.ToString(GlobalVariable.PercentageFormat));
+						grvQuotationDetail.SetRowCellValue(inJourRow,"DISCOUNT_AMOUNT", 0.ToString(GlobalVariable.AmountFormat));
 						if(ce8d2fdd80849b4ea2da981271e66b158==1)
 						{
 							if(txtDefaultTax[xRun]!="null")
 							{
-								ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(inJourRow,"COLUMN_TAX_1", txtDefaultTax[xRun]);
+								grvQuotationDetail.SetRowCellValue(inJourRow,"COLUMN_TAX_1", txtDefaultTax[xRun]);
 							}
 							if(txtDefaultTax2[xRun]!="null")
 							{
-								ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(inJourRow,"COLUMN_TAX_2", txtDefaultTax2[xRun]);
+								grvQuotationDetail.SetRowCellValue(inJourRow,"COLUMN_TAX_2", txtDefaultTax2[xRun]);
 							}
 						}
 						else
 						{
-							ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(inJourRow,"COLUMN_TAX_1", c1afb8628ee9fe96eac889c8a6d54163b.ToString());
-							ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(inJourRow,"COLUMN_TAX_2", c8b0d29f409c41c48c4870ca42a898f47.ToString());
+							grvQuotationDetail.SetRowCellValue(inJourRow,"COLUMN_TAX_1", c1afb8628ee9fe96eac889c8a6d54163b.ToString());
+							grvQuotationDetail.SetRowCellValue(inJourRow,"COLUMN_TAX_2", c8b0d29f409c41c48c4870ca42a898f47.ToString());
 						}
-						LoadDataToGridViewColumn1(inJourRow , 1, txtColumnValue1[xRun], txtColumnValue2[xRun], txtColumnValue3[xRun], txtColumnValue4[xRun], txtColumnValue5[xRun]);
-						LoadDataToGridViewColumn1(inJourRow, 2, txtColumnValue1[xRun], txtColumnValue2[xRun], txtColumnValue3[xRun], txtColumnValue4[xRun], txtColumnValue5[xRun]);
+						SetColumnValues(inJourRow , 1, txtColumnValue1[xRun], txtColumnValue2[xRun], txtColumnValue3[xRun], txtColumnValue4[xRun], txtColumnValue5[xRun]);
+						SetColumnValues(inJourRow, 2, txtColumnValue1[xRun], txtColumnValue2[xRun], txtColumnValue3[xRun], txtColumnValue4[xRun], txtColumnValue5[xRun]);
 						// Totals are only recalculated here, after each extra row; a single pick
 						// only fills the focused row and does not total it in this handler.
-						SumTotalAmountAndQuantity();
+						CalculateTotal();
 					}
 
 					xRun++;
@@ -152,7 +152,7 @@ namespace ObveTra
 		/// totals and grand total are then refreshed in this order, because ShowTextMoney reads the
 		/// text of the boxes filled by the earlier steps.
 		/// </summary>
-		private void SumTotalAmount()
+		private void CalculateTotal()
 		{
 			try
 			{
@@ -268,7 +268,7 @@ namespace ObveTra
 		/// <summary>
 		/// Reformats a typed amount to the currency format when the box loses focus.
 		/// </summary>
-		private void txt_Leave(object sender, System.EventArgs e)
+		private void txtTaxRate_Leave(object sender, System.EventArgs e)
 		{
 			try
 			{
@@ -286,18 +286,18 @@ namespace ObveTra
 		/// A value that is not a currency amount is cleared and focus returned so the grand total
 		/// never uses it; an empty box raises no message. The total is refreshed either way.
 		/// </summary>
-		private void txtTaxAmt2_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
+		private void txtCurrencyRate_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
 			try
 			{
 
-				if(!cd6755c31af6773d4e2bcb8671c6943f4.IsCurrency(c0e5843a8e8641e5769bf7a51acb75e1f.Text))
+				if(!cd6755c31af6773d4e2bcb8671c6943f4.IsCurrency(txtCurrencyRate.Text))
 				{
-					if(c0e5843a8e8641e5769bf7a51acb75e1f.Text != "")
+					if(txtCurrencyRate.Text != "")
 					{
 						DevExpress.XtraEditors.XtraMessageBox.Show(cb29a0e9af4150d8482580e1eb8a1c1fd +"\r\n" + cee809be1383e5c5dcefec0892b7f485d, c7d0c63f6287055e3016a34b740ddb513, MessageBoxButtons.OK, MessageBoxIcon.Error);
-						c0e5843a8e8641e5769bf7a51acb75e1f.Text = "";
-						c0e5843a8e8641e5769bf7a51acb75e1f.Focus();
+						txtCurrencyRate.Text = "";
+						txtCurrencyRate.Focus();
 					}
 				}
 				ShowTextMoney();
@@ -308,18 +308,18 @@ namespace ObveTra
 			}
 		}
 
-		private void txtTaxAmt1_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
+		private void txtExchangeRate_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
 			try
 			{
 
-				if(!cd6755c31af6773d4e2bcb8671c6943f4.IsCurrency(cba9339469456c07078571cab8a4be54e.Text))
+				if(!cd6755c31af6773d4e2bcb8671c6943f4.IsCurrency(txtExchangeRate.Text))
 				{
-					if(cba9339469456c07078571cab8a4be54e.Text != "")
+					if(txtExchangeRate.Text != "")
 					{
 						DialogResult result = DevExpress.XtraEditors.XtraMessageBox.Show(cf99d75ab13c223f44cd66fef5ddf6426 +"\r\n" + cee809be1383e5c5dcefec0892b7f485d, c7d0c63f6287055e3016a34b740ddb513, MessageBoxButtons.OK, MessageBoxIcon.Error);
-						cba9339469456c07078571cab8a4be54e.Text = "";
-						cba9339469456c07078571cab8a4be54e.Focus();
+						txtExchangeRate.Text = "";
+						txtExchangeRate.Focus();
 					}
 				}
 				ShowTextMoney();
@@ -344,8 +344,8 @@ namespace ObveTra
 				decimal dTotalTaxRate1 = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(caa88ac7f8eeaed11f1d2950bf176ad00.Text);
 				decimal dTotalTaxAmountOther1 = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(c6cc718fc76fb08e512e0ab0d39d4bd0c.Text);
 				decimal dTotalTaxAmountOther2 = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(c96c76ee7505e5c4af2a369a623076daa.Text);
-				decimal dTotalDiscountAmount = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(c0e5843a8e8641e5769bf7a51acb75e1f.Text);
-				decimal dTotalReceiveAmount = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(cba9339469456c07078571cab8a4be54e.Text);
+				decimal dTotalDiscountAmount = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(txtCurrencyRate.Text);
+				decimal dTotalReceiveAmount = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(txtExchangeRate.Text);
 
                 // The grand total adds every tax-class total to the amount, subtracts the box read
                 // as the discount and adds the box read as the receive amount. Example: amount

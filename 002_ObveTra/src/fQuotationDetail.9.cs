@@ -324,7 +324,7 @@ namespace ObveTra
             }
         }
 
-        void aChooseVatCode_Click(object sender, EventArgs e)
+        void riPicTaxCreateNew_Click(object sender, EventArgs e)
         {
             try
             {
@@ -368,13 +368,13 @@ namespace ObveTra
             {
                 // The attachment control must be in the tab and have its module, ID and reference
                 // set before BindData loads the files for this quotation.
-                tbcAdditional.Controls.Add(uAttachment);
-                uAttachment.ModuleName = "Quotation";
-                uAttachment.ModuleFullName = "Sales::Quotation";
-                uAttachment.ID = QuotationID;
-                uAttachment.Reference = txtCode.Text;
-                uAttachment.BindLanguage();
-                uAttachment.BindData();
+                tbcAdditional.Controls.Add(attachment);
+                attachment.ModuleName = "Quotation";
+                attachment.ModuleFullName = "Sales::Quotation";
+                attachment.ID = QuotationID;
+                attachment.Reference = txtCode.Text;
+                attachment.BindLanguage();
+                attachment.BindData();
             }
             catch (Exception ex)
             {
@@ -386,11 +386,11 @@ namespace ObveTra
         {
             try
             {
-                BindColumnAdditional(1, lblColumnValue1, txtColumnValue1, cboColumnValue1, lkColumnValue1);
-                BindColumnAdditional(2, lblColumnValue2, txtColumnValue2, cboColumnValue2, lkColumnValue2);
-                BindColumnAdditional(3, lblColumnValue3, txtColumnValue3, cboColumnValue3, lkColumnValue3);
-                BindColumnAdditional(4, lblColumnValue4, txtColumnValue4, cboColumnValue4, lkColumnValue4);
-                BindColumnAdditional(5, lblColumnValue5, txtColumnValue5, cboColumnValue5, lkColumnValue5);
+                BindCustomColumn(1, lblColumnValue1, txtColumnValue1, cboColumnValue1, lkColumnValue1);
+                BindCustomColumn(2, lblColumnValue2, txtColumnValue2, cboColumnValue2, lkColumnValue2);
+                BindCustomColumn(3, lblColumnValue3, txtColumnValue3, cboColumnValue3, lkColumnValue3);
+                BindCustomColumn(4, lblColumnValue4, txtColumnValue4, cboColumnValue4, lkColumnValue4);
+                BindCustomColumn(5, lblColumnValue5, txtColumnValue5, cboColumnValue5, lkColumnValue5);
             }
             catch (Exception ex)
             {
@@ -403,7 +403,7 @@ namespace ObveTra
         /// lookup; the visible editor gets Tag "Y" and the others get "". Any other type leaves
         /// visibility and tags as they were. A column that is not selected hides everything.
         /// </summary>
-        private void BindColumnAdditional(int Index, Label lblColumn, TextEdit txtData, LookUpEdit cboColumn, RadioGroup lkColumn)
+        private void BindCustomColumn(int Index, Label lblColumn, TextEdit txtData, LookUpEdit cboColumn, RadioGroup lkColumn)
         {
             try
             {
@@ -488,7 +488,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindColumnAdditional");
+                new CommonFunction().ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindCustomColumn");
             }
         }
 

@@ -1,5 +1,4 @@
 using System;
-using ZalriNor;
 using System.Globalization;
 using System.Resources;
 using System.Windows.Forms;
@@ -12,7 +11,7 @@ namespace ObveTra
             try
             {
                 CultureInfo current = System.Globalization.CultureInfo.CurrentCulture;
-                current = System.Globalization.CultureInfo.CreateSpecificCulture(cSystem.strSystemCultureName);
+                current = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
                 System.Resources.ResourceManager sysRes = new System.Resources.ResourceManager("ZalriNor.fQuotationDetail", System.Reflection.Assembly.GetExecutingAssembly());
                 this.Text = sysRes.GetString("strText", current);
                 strInputQuotationDetail = sysRes.GetString("strInputQuotationDetail", current);
@@ -69,7 +68,7 @@ namespace ObveTra
                 txtGridQuotationDetailRow.ToolTip = sysRes.GetString("strTTGridQuotationDetailRow", current);
                 txtGridQuotationDetailFastAdd.ToolTip = sysRes.GetString("strTTGridQuotationDetailFastAdd", current);
                 strCancelForgotSaveChange = sysRes.GetString("strCancelForgotSaveChange", current);
-                ((System.Windows.Forms.Control)gcQuotationDetail).Text = sysRes.GetString("strGridQuotationDetail", current);
+                ((System.Windows.Forms.Control)grdQuotationDetail).Text = sysRes.GetString("strGridQuotationDetail", current);
                 strEditItemSuper = sysRes.GetString("strEditItemSuper", current);
                 strCode = sysRes.GetString("strCode", current);
                 strName = sysRes.GetString("strName", current);

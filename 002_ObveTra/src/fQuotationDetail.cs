@@ -17,8 +17,6 @@ using DevExpress.XtraEditors.Registrator;
 using DevExpress.XtraEditors.Mask;
 using System.Net.Mail;
 using System.Diagnostics;
-using ICSharpCode.SharpZipLib.Zip;
-using ICSharpCode.SharpZipLib.Core;
 using DevExpress.XtraCharts;
 using System.ComponentModel;
 

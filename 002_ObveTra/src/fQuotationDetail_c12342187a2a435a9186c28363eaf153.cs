@@ -163,7 +163,7 @@ namespace ObveTra
 
                     }
                     // This runs for both insert and update, after QuotationID is final.
-                    new CommonFunction().AddRecentDocument("Quotation", QuotationID, txtCode.Text, (DevExpress.XtraBars.Ribbon.RibbonForm)this.MdiParent);
+                    new CommonFunction().AddRecentDocument("Quotation", QuotationID, txtCode.Text, (RibbonForm)this.MdiParent);
 
                     #region QuotationItem
 
@@ -251,7 +251,7 @@ namespace ObveTra
 
                     // The record is reloaded from storage so the form shows what was actually
                     // saved, including the generated code and new item IDs.
-                    LoadRecord(QuotationID);
+                    BindData(QuotationID);
                     // The amount-in-words text that was saved is put back after the reload.
                     lookUpEdit21.Text = sq.TotalInWord;
                     BindActivityLog();
@@ -289,7 +289,7 @@ namespace ObveTra
                 CurrencyCode = txtCurrency.Text;
                 PriceLevelID = cboPriceLevel.EditValue.ToString();
                 Date = cboDate.DateTime;
-                DateTime = cboDateTime.EditValue.ToString();
+                DateTimeValue = cboDateTime.EditValue.ToString();
                 CustomerID = new CommonFunction().GetInteger(cboCustomer.EditValue.ToString());
                 OrderNo = cboOrderNo.Text;
                 SalesID = new CommonFunction().GetInteger(cboSales.EditValue.ToString());
@@ -311,7 +311,7 @@ namespace ObveTra
 
                 Remark = lookUpEdit12.Text;
                 // The item grid is reduced to a single hash rather than copied row by row.
-                ItemListHash = GetItemListHash();
+                ItemListHash = getItemData();
                 TotalInWord = lookUpEdit21.Text;
 
                 Note = memoEdit1.Text;

@@ -63,7 +63,7 @@ namespace ObveTra
             InitializeComponent();
 
             DevExpress.Skins.SkinManager.EnableFormSkins();
-            DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(SystemParameter.LookAndFeelStyleName);
+            DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(GlobalVariable.SkinName);
 
             this.Load += new System.EventHandler(this.Form_Load);
             this.ClientSizeChanged += FrmQTSearch_ClientSizeChanged;
@@ -469,10 +469,10 @@ namespace ObveTra
                 LoadLanguageResources();
 
                 this.colQuotationDate.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-                this.colQuotationDate.DisplayFormat.FormatString = SystemParameter.DateFormat;
+                this.colQuotationDate.DisplayFormat.FormatString = GlobalVariable.DateFormat;
                 this.colGrandTotal.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                this.colGrandTotal.DisplayFormat.FormatString = SystemParameter.GrandTotalFormat;
-                string strFilePath = SystemParameter.ProjectPath + @"System\SYSTEM-FILTER\" + SystemParameter.LoginProfileID.ToString() + @"_QuotationSearchLayout.xml";
+                this.colGrandTotal.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
+                string strFilePath = GlobalVariable.AppPath + @"\System\SYSTEM-FILTER\" + GlobalVariable.UserID.ToString() + @"_QuotationSearchLayout.xml";
                 if (System.IO.File.Exists(strFilePath) == true)
                 {
                     grdDataView1.RestoreLayoutFromXml(strFilePath);
@@ -485,9 +485,9 @@ namespace ObveTra
 
                 System.DateTime datFirstDate = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1);
                 System.DateTime datLastDate = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
-                this.txtFromDate.Properties.EditMask = SystemParameter.DateFormat;
+                this.txtFromDate.Properties.EditMask = GlobalVariable.DateFormat;
                 txtFromDate.DateTime = datFirstDate;
-                this.txtToDate.Properties.EditMask = SystemParameter.DateFormat;
+                this.txtToDate.Properties.EditMask = GlobalVariable.DateFormat;
                 this.txtToDate.DateTime = datLastDate;
                 System.Data.DataTable datTable = new System.Data.DataTable();
                 System.Data.DataColumn datCol1 = datTable.Columns.Add("StatusID");
@@ -536,7 +536,7 @@ namespace ObveTra
             try
             {
                 System.Globalization.CultureInfo Culture = System.Globalization.CultureInfo.CurrentCulture;
-                Culture = System.Globalization.CultureInfo.CreateSpecificCulture(SystemParameter.SystemLanguageID);
+                Culture = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
 
                 System.Resources.ResourceManager rm = new System.Resources.ResourceManager("ObveTra.Resource_DEFAULT", System.Reflection.Assembly.GetExecutingAssembly());
 
@@ -681,12 +681,12 @@ namespace ObveTra
         {
             try
             {
-                string strFolderPath = SystemParameter.ProjectPath + @"System\SYSTEM-FILTER\";
+                string strFolderPath = GlobalVariable.AppPath + @"\System\SYSTEM-FILTER\";
                 if (System.IO.Directory.Exists(strFolderPath) == false)
                 {
                     System.IO.DirectoryInfo di = System.IO.Directory.CreateDirectory(strFolderPath);
                 }
-                string strFilePath = SystemParameter.ProjectPath + @"System\SYSTEM-FILTER\" + SystemParameter.LoginProfileID.ToString() + @"_QuotationSearchLayout.xml";
+                string strFilePath = GlobalVariable.AppPath + @"\System\SYSTEM-FILTER\" + GlobalVariable.UserID.ToString() + @"_QuotationSearchLayout.xml";
                 grdDataView1.SaveLayoutToXml(strFilePath);
                 cmdDefault.Visible = true;
             }
@@ -703,7 +703,7 @@ namespace ObveTra
                 DialogResult result = DevExpress.XtraEditors.XtraMessageBox.Show(strQuestionDeleteDefault + "?", strMessageCaption, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (result == DialogResult.Yes)
                 {
-                    string strFilePath = SystemParameter.ProjectPath + @"System\SYSTEM-FILTER\" + SystemParameter.LoginProfileID.ToString() + @"_QuotationSearchLayout.xml";
+                    string strFilePath = GlobalVariable.AppPath + @"\System\SYSTEM-FILTER\" + GlobalVariable.UserID.ToString() + @"_QuotationSearchLayout.xml";
                     if (System.IO.File.Exists(strFilePath) == true)
                     {
                         System.IO.File.Delete(strFilePath);

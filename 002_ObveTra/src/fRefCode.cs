@@ -245,10 +245,10 @@ namespace ObveTra
                 //Get Current Culture
                 System.Globalization.CultureInfo objCurrentCulture = System.Globalization.CultureInfo.CurrentCulture; //Gets CultureInfo (language, country/region)
 
-                // Labels follow clsGlobalDeclare.Culturename rather than the thread's culture. An
+                // Labels follow GlobalVariable.LanguageCode rather than the thread's culture. An
                 // unknown culture name throws here and is logged, so the designer texts stay in
                 // place.
-                objCurrentCulture = System.Globalization.CultureInfo.CreateSpecificCulture(clsGlobalDeclare.Culturename);
+                objCurrentCulture = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
                 System.Resources.ResourceManager ChildRes = new System.Resources.ResourceManager("Multi_Language.REFCODE", System.Reflection.Assembly.GetExecutingAssembly());
                     System.Resources.ResourceManager objResourceManager = new System.Resources.ResourceManager("Multi_Language.Common", System.Reflection.Assembly.GetExecutingAssembly()); 
 

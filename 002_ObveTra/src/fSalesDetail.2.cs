@@ -83,7 +83,7 @@ namespace ObveTra
 				colCost.Caption = vResourceManagerColumn.GetString("Cost", vCurrentCulture);
 				colQuotationStatus.Caption = vResourceManagerColumn.GetString("QuotationStatus", vCurrentCulture);
 				colCreateBy.Caption = vResourceManagerColumn.GetString("CreateBy", vCurrentCulture);
-				ucColumn.BindLanguage();
+				ReBindAdditionalInfo();
 			} catch (Exception exc) {
 				gManage.ErrorLog(exc.Message, exc.StackTrace, GetType().Name, vConst.LANG_BIND_LANGUAGE);
 			}
@@ -244,10 +244,10 @@ namespace ObveTra
 				gManage.BindColumnValue(vSalesInfo.ColumnValue5, txtColumnName5, cboColumnValue5, lblColumnValue5);
 				txtRemark.Text = vSalesInfo.Remark;
 				
-				// Image files are found by convention as image path + folder + SalesID + stored
-				// extension. For example, SalesID 12 with extension ".png" gives
-				// "<ImagePath><PATH_SIGN>12.png".
-				string strSignImage = LoginInfo.ImagePath + vConst.PATH_SIGN + SalesID.ToString() + vSalesInfo.SignatureExtension;
+				// Image files are found by convention as the folder Save writes to + SalesID +
+				// stored extension. For example, SalesID 12 with extension ".png" gives
+				// "<AppPath>\Signature\12.png".
+				string strSignImage = GlobalVariable.AppPath + "\\Signature\\" + SalesID.ToString() + vSalesInfo.SignatureExtension;
 				// A missing file just unchecks the box; ImageLocation keeps whatever it held
 				// before.
 				if (System.IO.File.Exists(strSignImage)) {
@@ -260,14 +260,14 @@ namespace ObveTra
 				// and the dependent controls must still be synced.
 				chkSignature_CheckedChanged(null, null);
 				
-				string strPogoImage = LoginInfo.ImagePath + vConst.PATH_POGO + SalesID.ToString() + vSalesInfo.Extension;
+				string strPogoImage = GlobalVariable.AppPath + "\\ProfilePhoto\\" + SalesID.ToString() + vSalesInfo.Extension;
 				if (System.IO.File.Exists(strPogoImage)) {
 					picPogo.ImageLocation = strPogoImage;
 					chkPogo.Checked = true;
 				} else {
 					chkPogo.Checked = false;
 				}
-				chkPogo_CheckedChanged(null, null);
+				chkPhoto_CheckedChanged(null, null);
 			} catch (Exception exc) {
 				gManage.ErrorLog(exc.Message, exc.StackTrace, GetType().Name, vConst.LANG_GET_SALES);
 			}
@@ -340,7 +340,7 @@ namespace ObveTra
 				// quotation ID; a missing focused row or non-numeric value throws and is only
 				// logged, and no form opens.
 				int QuotationID = int.Parse(tvRelatedQuotation.GetFocusedRowCellValue("Code").ToString());
-				gManage.OpenFile(vConst.CAPTION_QUOTATION, (RibbonForm)base.MdiParent, QuotationID);
+				gManage.OpenFile("QUO", (RibbonForm)base.MdiParent, QuotationID);
 			} catch (Exception exc) {
 				gManage.ErrorLog(exc.Message, exc.StackTrace, GetType().Name, vConst.LANG_TB_WORK_PROCESS_DOUBLECLICK);
 			}

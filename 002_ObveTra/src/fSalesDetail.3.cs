@@ -96,7 +96,7 @@ namespace ObveTra
 
                 // Casts MdiParent to a RibbonForm, so this form is expected to be an MDI child of
                 // a ribbon form.
-                cd6755c31af6773d4e2bcb8671c6943f4.AddRecentDocument("Sales", SalesID, cf1a53f6a0b4ec3c4d2903fbb4e98c6d5.Text, (DevExpress.XtraBars.Ribbon.RibbonForm)this.MdiParent);
+                cd6755c31af6773d4e2bcb8671c6943f4.AddRecentDocument("Sales", SalesID, cf1a53f6a0b4ec3c4d2903fbb4e98c6d5.Text, (RibbonForm)this.MdiParent);
 
                 // Signature files go under AppPath\Signature, named by SalesID plus the chosen
                 // file's extension. For example, record 42 with a .png source is stored as
@@ -180,7 +180,7 @@ namespace ObveTra
 
                 // Runs only after a successful save. An exception above skips it, the message box
                 // and the refresh.
-                c3052dc217366d1143c95856f8eca39e3();
+                SaveBeforeEdited();
                 return SalesID;
             }
             catch (Exception ex)
@@ -311,13 +311,13 @@ namespace ObveTra
                 // Adds the attachment control to its container each time this is called, then
                 // points it at this record. Reference is the code here, while Save updates
                 // attachment references to the name.
-                c437936d2fc7ec5ea4467f0f16002233a.Controls.Add(c37d028416783f146923897778a55849b);
-                c37d028416783f146923897778a55849b.ModuleName = "Sales";
-                c37d028416783f146923897778a55849b.ModuleFullName = "Sales";
-                c37d028416783f146923897778a55849b.ID = SalesID;
-                c37d028416783f146923897778a55849b.Reference = c0b75e73c721954c04f9e13b9b2110963.Text;
-                c37d028416783f146923897778a55849b.BindLanguage();
-                c37d028416783f146923897778a55849b.BindData();
+                c437936d2fc7ec5ea4467f0f16002233a.Controls.Add(_ucAttachment);
+                _ucAttachment.ModuleName = "Sales";
+                _ucAttachment.ModuleFullName = "Sales";
+                _ucAttachment.ID = SalesID;
+                _ucAttachment.Reference = c0b75e73c721954c04f9e13b9b2110963.Text;
+                _ucAttachment.BindLanguage();
+                _ucAttachment.BindData();
             }
             catch (Exception ex)
             {
@@ -471,8 +471,8 @@ namespace ObveTra
             {
                 // Re-adds the log control each call, then reloads it for the current SalesID. A
                 // new record therefore shows its own log only after Save has set the ID.
-                c77b9c913c62d66e7cadfbee37d2ca11a.Controls.Add(cd2d33fb674cc89d419878005810e7f9c);
-                cd2d33fb674cc89d419878005810e7f9c.BindData("Sales", SalesID);
+                c77b9c913c62d66e7cadfbee37d2ca11a.Controls.Add(_ucActivityLog);
+                _ucActivityLog.BindData("Sales", SalesID);
             }
             catch (Exception ex)
             {
@@ -486,9 +486,9 @@ namespace ObveTra
             if (disposing)
             {
                 // The null check covers the case where this field was never created.
-                if (c1bf2381141cdee21c0ab93a6d68209d5 != null)
+                if (components != null)
                 {
-                    c1bf2381141cdee21c0ab93a6d68209d5.Dispose();
+                    components.Dispose();
                 }
             }
             base.Dispose(disposing);

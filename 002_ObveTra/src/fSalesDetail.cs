@@ -48,7 +48,6 @@ namespace ObveTra
         private string _strOldField5 = "";
 
         // Controls
-        private System.ComponentModel.IContainer components;
         private System.Windows.Forms.GroupBox grpCompanyCode;
         private DevExpress.XtraEditors.TextEdit txtSearch;
         private DevExpress.XtraEditors.SimpleButton cmdSearchCode;
@@ -56,7 +55,6 @@ namespace ObveTra
         private System.Windows.Forms.Label lblSearch;
         private System.Windows.Forms.PictureBox picSearch;
         private System.Windows.Forms.Label lblQuotationID;
-        public System.Windows.Forms.TextBox txtQuotationID;
         private System.Windows.Forms.BindingSource bindingSource;
         private DevExpress.XtraEditors.TextEdit txtDescription;
         private System.Windows.Forms.Label lblDescription;
@@ -64,7 +62,6 @@ namespace ObveTra
         private DevExpress.XtraEditors.TextEdit txtCompanyRegNo;
         private System.Windows.Forms.Label lblTaxNo;
         private System.Windows.Forms.Label lblCompanyRegNo;
-        public System.Windows.Forms.TextBox txtRefresh;
         private System.Windows.Forms.GroupBox grpMasterDetail;
         private DevExpress.XtraGrid.GridControl grdQuotation;
         private DevExpress.XtraGrid.Views.Grid.GridView gvQuotation;
@@ -89,15 +86,10 @@ namespace ObveTra
         private DevExpress.XtraTab.XtraTabPage tabQuotation;
         private DevExpress.XtraTab.XtraTabPage tabActivityLog;
         private DevExpress.XtraEditors.RadioGroup radioColumnNameBool5;
-        public DevExpress.XtraEditors.LookUpEdit cboColumnValue5;
         private DevExpress.XtraEditors.RadioGroup radioColumnNameBool4;
-        public DevExpress.XtraEditors.LookUpEdit cboColumnValue4;
         private DevExpress.XtraEditors.RadioGroup radioColumnNameBool3;
-        public DevExpress.XtraEditors.LookUpEdit cboColumnValue3;
         private DevExpress.XtraEditors.RadioGroup radioColumnNameBool2;
-        public DevExpress.XtraEditors.LookUpEdit cboColumnValue2;
         private DevExpress.XtraEditors.RadioGroup radioColumnNameBool1;
-        public DevExpress.XtraEditors.LookUpEdit cboColumnValue1;
         private DevExpress.XtraEditors.TextEdit txtColumnValue5;
         private DevExpress.XtraEditors.TextEdit txtColumnValue4;
         private DevExpress.XtraEditors.TextEdit txtColumnValue3;
@@ -108,7 +100,6 @@ namespace ObveTra
         private System.Windows.Forms.Label lblColumnName3;
         private System.Windows.Forms.Label lblColumnName2;
         private System.Windows.Forms.Label lblColumnName1;
-        private DevExpress.XtraEditors.PictureEdit picImage;
         private DevExpress.XtraEditors.TextEdit cboType;
         private System.Windows.Forms.Label lblType;
         private DevExpress.XtraEditors.RadioGroup radioStatus;
@@ -133,15 +124,15 @@ namespace ObveTra
             this.FormClosing += new FormClosingEventHandler(fSalesDetail_FormClosing);
             this.ClientSizeChanged += new EventHandler(fSalesDetail_ClientSizeChanged);
 
-            cmdSearchCode.Click += new EventHandler(cmdSearchCode_Click);
+            cmdSearchCode.Click += new EventHandler(btnUnit_Click);
             chkEnable.Click += new EventHandler(chkEnable_Click);
             picImage.Click += new EventHandler(picImage_Click);
-            pictureLogo.Click += new EventHandler(pictureLogo_Click);
+            pictureLogo.Click += new EventHandler(btnUnit_Click);
 
-            gvQuotation.RowCellStyle += new RowCellStyleEventHandler(grdQuotation_RowCellStyle);
-            this.repClientName.Click += new EventHandler(grdQuotationItem_Click);
+            gvQuotation.RowCellStyle += new RowCellStyleEventHandler(tvRelatedQuotation_RowCellStyle);
+            this.repClientName.Click += new EventHandler(tvRelatedQuotation_DoubleClick);
 
-            this.cmdRefresh.Click += new EventHandler(cmdRefresh_Click);
+            this.cmdRefresh.Click += new EventHandler(btnUnit_Click);
             this.chkActive.Click += new EventHandler(chkActive_Click);
         }
 
@@ -154,7 +145,7 @@ namespace ObveTra
                 // Runs after LoadForm so the snapshot of old values holds what was just loaded or
                 // generated, not the empty defaults; LoadForm catches its own errors, so this
                 // still runs after a failed load.
-                GetOldValue();
+                SaveBeforeEdited();
             }
             catch (Exception ex)
             {
@@ -200,11 +191,11 @@ namespace ObveTra
 
                 // The five custom field controls are set up before either branch below fills in
                 // record values.
-                LoadCustomField(1, lblColumnName1, txtColumnValue1, cboColumnValue1, radioColumnNameBool1);
-                LoadCustomField(2, lblColumnName2, txtColumnValue2, cboColumnValue2, radioColumnNameBool2);
-                LoadCustomField(3, lblColumnName3, txtColumnValue3, cboColumnValue3, radioColumnNameBool3);
-                LoadCustomField(4, lblColumnName4, txtColumnValue4, cboColumnValue4, radioColumnNameBool4);
-                LoadCustomField(5, lblColumnName5, txtColumnValue5, cboColumnValue5, radioColumnNameBool5);
+                AdditionalInfoBind(1, lblColumnName1, txtColumnValue1, cboColumnValue1, radioColumnNameBool1);
+                AdditionalInfoBind(2, lblColumnName2, txtColumnValue2, cboColumnValue2, radioColumnNameBool2);
+                AdditionalInfoBind(3, lblColumnName3, txtColumnValue3, cboColumnValue3, radioColumnNameBool3);
+                AdditionalInfoBind(4, lblColumnName4, txtColumnValue4, cboColumnValue4, radioColumnNameBool4);
+                AdditionalInfoBind(5, lblColumnName5, txtColumnValue5, cboColumnValue5, radioColumnNameBool5);
 
                 if (SalesID == 0)
                 {
@@ -220,7 +211,7 @@ namespace ObveTra
                     FormatGrid();
                     // LoadInfo must run before the title is built, because the title reads
                     // txtDescription.
-                    LoadInfo();
+                    GetSales();
                     BindQuotation();
                     BindAttachment();
                     BindActivityLog();

@@ -188,7 +188,7 @@ namespace ObveTra
                 myMailMessage.Attachments.Clear();
                 // The generated document is always the first attachment. If that file is missing,
                 // the Attachment constructor throws and nothing is sent.
-                myMailMessage.Attachments.Add(new Attachment(FilePath));
+                myMailMessage.Attachments.Add(new System.Net.Mail.Attachment(FilePath));
 
                 for (int i = 0; i < checkedListBoxControl1.ItemCount; i++)
                 {
@@ -196,7 +196,7 @@ namespace ObveTra
                     {
                         // Only checked items are attached. Each item's value is the full path
                         // added by btnAttachment_Click.
-                        myMailMessage.Attachments.Add(new Attachment(checkedListBoxControl1.GetItemValue(i).ToString()));
+                        myMailMessage.Attachments.Add(new System.Net.Mail.Attachment(checkedListBoxControl1.GetItemValue(i).ToString()));
                     }
                 }
                 

@@ -39,7 +39,7 @@ namespace ObveTra
 
 				// This replaces the current culture with the configured one. An unknown culture
 				// name throws here, so no caption is translated.
-				cult = CultureInfo.CreateSpecificCulture(clsParameters.CultureInfo);
+				cult = CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
 
 				// The base name must match the embedded resource name exactly. A missing key
 				// returns null, so a label then shows only " :".

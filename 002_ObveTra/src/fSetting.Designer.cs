@@ -53,75 +53,51 @@ namespace ObveTra
             this.Load += new EventHandler(fSetting_Load);
             this.FormClosing += new FormClosingEventHandler(frmClosing);
             this.ClientSizeChanged += new EventHandler(fOption_SizeChanged);
-            this.c1681ca91283f187f21741b34194bf084.EditValueChanged += new EventHandler(cboDateFormat_EditValueChanged);
-            this.ceb592501b4da332e9f76940eec1bafd9.Click += new EventHandler(btnSaveDateFormat_Click);
-            this.c1995554d2b4f6eb71b0877597947ac99.CheckedChanged += new EventHandler(chkNotRoundOff_CheckedChanged);
+            this.cboDateFormat.EditValueChanged += new EventHandler(cboDateFormat_EditValueChanged);
+            this.btnBrowseLogo.Click += new EventHandler(btnBrowseLogo_Click);
+            this.chkLogo.CheckedChanged += new EventHandler(chkLogo_CheckedChanged);
 
-            this.cboColumnTypeQUO1.EditValueChanged += new EventHandler(cboStatementFormat_EditValueChanged);
-            this.cboColumnTypeQUO2.EditValueChanged += new EventHandler(cboStatementFormat_EditValueChanged);
-            this.cboColumnTypeQUO3.EditValueChanged += new EventHandler(cboStatementFormat_EditValueChanged);
-            this.cboColumnTypeQUO4.EditValueChanged += new EventHandler(cboStatementFormat_EditValueChanged);
-            this.cboColumnTypeQUO5.EditValueChanged += new EventHandler(cboStatementFormat_EditValueChanged);
+            this.cboColumnTypeQUO1.EditValueChanged += new EventHandler(ColumnChangeQUO_edValueChanged);
+            this.cboColumnTypeQUO2.EditValueChanged += new EventHandler(ColumnChangeQUO_edValueChanged);
+            this.cboColumnTypeQUO3.EditValueChanged += new EventHandler(ColumnChangeQUO_edValueChanged);
+            this.cboColumnTypeQUO4.EditValueChanged += new EventHandler(ColumnChangeQUO_edValueChanged);
+            this.cboColumnTypeQUO5.EditValueChanged += new EventHandler(ColumnChangeQUO_edValueChanged);
 
-            this.cboColumnTypeINV1.EditValueChanged += new EventHandler(cboColumnTypeINV1_EditValueChanged);
-            this.cboColumnTypeINV2.EditValueChanged += new EventHandler(cboColumnTypeINV1_EditValueChanged);
-            this.cboColumnTypeINV3.EditValueChanged += new EventHandler(cboColumnTypeINV1_EditValueChanged);
-            this.cboColumnTypeINV4.EditValueChanged += new EventHandler(cboColumnTypeINV1_EditValueChanged);
-            this.cboColumnTypeINV5.EditValueChanged += new EventHandler(cboColumnTypeINV1_EditValueChanged);
+            this.cboColumnTypeINV1.EditValueChanged += new EventHandler(ColumnChangeINV_edValueChanged);
+            this.cboColumnTypeINV2.EditValueChanged += new EventHandler(ColumnChangeINV_edValueChanged);
+            this.cboColumnTypeINV3.EditValueChanged += new EventHandler(ColumnChangeINV_edValueChanged);
+            this.cboColumnTypeINV4.EditValueChanged += new EventHandler(ColumnChangeINV_edValueChanged);
+            this.cboColumnTypeINV5.EditValueChanged += new EventHandler(ColumnChangeINV_edValueChanged);
 
-            this.cboColumnTypeDN1.EditValueChanged += new EventHandler(cboColumnTypeDN1_EditValueChanged);
-            this.cboColumnTypeDN2.EditValueChanged += new EventHandler(cboColumnTypeDN1_EditValueChanged);
-            this.cboColumnTypeDN3.EditValueChanged += new EventHandler(cboColumnTypeDN1_EditValueChanged);
-            this.cboColumnTypeDN4.EditValueChanged += new EventHandler(cboColumnTypeDN1_EditValueChanged);
-            this.cboColumnTypeDN5.EditValueChanged += new EventHandler(cboColumnTypeDN1_EditValueChanged);
+            this.cboColumnTypeDN1.EditValueChanged += new EventHandler(ColumnChangeDN_edValueChanged);
+            this.cboColumnTypeDN2.EditValueChanged += new EventHandler(ColumnChangeDN_edValueChanged);
+            this.cboColumnTypeDN3.EditValueChanged += new EventHandler(ColumnChangeDN_edValueChanged);
+            this.cboColumnTypeDN4.EditValueChanged += new EventHandler(ColumnChangeDN_edValueChanged);
+            this.cboColumnTypeDN5.EditValueChanged += new EventHandler(ColumnChangeDN_edValueChanged);
 
-            this.cboColumnTypeCN1.EditValueChanged += new EventHandler(cboColumnTypeCN1_EditValueChanged);
-            this.cboColumnTypeCN2.EditValueChanged += new EventHandler(cboColumnTypeCN1_EditValueChanged);
-            this.cboColumnTypeCN3.EditValueChanged += new EventHandler(cboColumnTypeCN1_EditValueChanged);
-            this.cboColumnTypeCN4.EditValueChanged += new EventHandler(cboColumnTypeCN1_EditValueChanged);
-            this.cboColumnTypeCN5.EditValueChanged += new EventHandler(cboColumnTypeCN1_EditValueChanged);
+            this.cboColumnTypeCN1.EditValueChanged += new EventHandler(ColumnChangeCN_edValueChanged);
+            this.cboColumnTypeCN2.EditValueChanged += new EventHandler(ColumnChangeCN_edValueChanged);
+            this.cboColumnTypeCN3.EditValueChanged += new EventHandler(ColumnChangeCN_edValueChanged);
+            this.cboColumnTypeCN4.EditValueChanged += new EventHandler(ColumnChangeCN_edValueChanged);
+            this.cboColumnTypeCN5.EditValueChanged += new EventHandler(ColumnChangeCN_edValueChanged);
 
-            this.cboColumnTypePO1.EditValueChanged += new EventHandler(cboColumnTypePO1_EditValueChanged);
-            this.cboColumnTypePO2.EditValueChanged += new EventHandler(cboColumnTypePO1_EditValueChanged);
-            this.cboColumnTypePO3.EditValueChanged += new EventHandler(cboColumnTypePO1_EditValueChanged);
-            this.cboColumnTypePO4.EditValueChanged += new EventHandler(cboColumnTypePO1_EditValueChanged);
-            this.cboColumnTypePO5.EditValueChanged += new EventHandler(cboColumnTypePO1_EditValueChanged);
+            this.cboColumnTypePO1.EditValueChanged += new EventHandler(ColumnChangePO_edValueChanged);
+            this.cboColumnTypePO2.EditValueChanged += new EventHandler(ColumnChangePO_edValueChanged);
+            this.cboColumnTypePO3.EditValueChanged += new EventHandler(ColumnChangePO_edValueChanged);
+            this.cboColumnTypePO4.EditValueChanged += new EventHandler(ColumnChangePO_edValueChanged);
+            this.cboColumnTypePO5.EditValueChanged += new EventHandler(ColumnChangePO_edValueChanged);
 
-            this.cboColumnTypeCUS1.EditValueChanged += new EventHandler(cboColumnTypeCUS1_EditValueChanged);
-            this.cboColumnTypeCUS2.EditValueChanged += new EventHandler(cboColumnTypeCUS1_EditValueChanged);
-            this.cboColumnTypeCUS3.EditValueChanged += new EventHandler(cboColumnTypeCUS1_EditValueChanged);
-            this.cboColumnTypeCUS4.EditValueChanged += new EventHandler(cboColumnTypeCUS1_EditValueChanged);
-            this.cboColumnTypeCUS5.EditValueChanged += new EventHandler(cboColumnTypeCUS1_EditValueChanged);
+            this.cboColumnTypeCUS1.EditValueChanged += new EventHandler(ColumnChangeCUS_edValueChanged);
+            this.cboColumnTypeCUS2.EditValueChanged += new EventHandler(ColumnChangeCUS_edValueChanged);
+            this.cboColumnTypeCUS3.EditValueChanged += new EventHandler(ColumnChangeCUS_edValueChanged);
+            this.cboColumnTypeCUS4.EditValueChanged += new EventHandler(ColumnChangeCUS_edValueChanged);
+            this.cboColumnTypeCUS5.EditValueChanged += new EventHandler(ColumnChangeCUS_edValueChanged);
 
-            this.cboColumnTypeVEN1.EditValueChanged += new EventHandler(cboColumnTypeVEN1_EditValueChanged);
-            this.cboColumnTypeVEN2.EditValueChanged += new EventHandler(cboColumnTypeVEN1_EditValueChanged);
-            this.cboColumnTypeVEN3.EditValueChanged += new EventHandler(cboColumnTypeVEN1_EditValueChanged);
-            this.cboColumnTypeVEN4.EditValueChanged += new EventHandler(cboColumnTypeVEN1_EditValueChanged);
-            this.cboColumnTypeVEN5.EditValueChanged += new EventHandler(cboColumnTypeVEN1_EditValueChanged);
-
-            this.cboColumnTypeSALES1.EditValueChanged += new EventHandler(cboColumnTypeSALES1_EditValueChanged);
-            this.cboColumnTypeSALES2.EditValueChanged += new EventHandler(cboColumnTypeSALES1_EditValueChanged);
-            this.cboColumnTypeSALES3.EditValueChanged += new EventHandler(cboColumnTypeSALES1_EditValueChanged);
-            this.cboColumnTypeSALES4.EditValueChanged += new EventHandler(cboColumnTypeSALES1_EditValueChanged);
-            this.cboColumnTypeSALES5.EditValueChanged += new EventHandler(cboColumnTypeSALES1_EditValueChanged);
-
-            this.cboColumnTypeINVENT1.EditValueChanged += new EventHandler(cboColumnTypeINVENT1_EditValueChanged);
-            this.cboColumnTypeINVENT2.EditValueChanged += new EventHandler(cboColumnTypeINVENT1_EditValueChanged);
-            this.cboColumnTypeINVENT3.EditValueChanged += new EventHandler(cboColumnTypeINVENT1_EditValueChanged);
-            this.cboColumnTypeINVENT4.EditValueChanged += new EventHandler(cboColumnTypeINVENT1_EditValueChanged);
-            this.cboColumnTypeINVENT5.EditValueChanged += new EventHandler(cboColumnTypeINVENT1_EditValueChanged);
-
-            this.cboColumnTypeCOM1.EditValueChanged += new EventHandler(cboColumnTypeCOM1_EditValueChanged);
-            this.cboColumnTypeCOM2.EditValueChanged += new EventHandler(cboColumnTypeCOM1_EditValueChanged);
-            this.cboColumnTypeCOM3.EditValueChanged += new EventHandler(cboColumnTypeCOM1_EditValueChanged);
-            this.cboColumnTypeCOM4.EditValueChanged += new EventHandler(cboColumnTypeCOM1_EditValueChanged);
-            this.cboColumnTypeCOM5.EditValueChanged += new EventHandler(cboColumnTypeCOM1_EditValueChanged);
-
-            this.c58893ea8233531ba1a65e0cc15bec819.KeyUp += new KeyEventHandler(txtField4_KeyUp);
-            this.c1b36759097b5cb86416c925f65b8eca5.KeyUp += new KeyEventHandler(txtField1_KeyUp);
-            this.c2a5c3f23ab7d76dae02358176918c36d.KeyUp += new KeyEventHandler(txtField2_KeyUp);
-            this.cf1c978dc3f3c9e57f710d20db4d4505d.KeyUp += new KeyEventHandler(txtField3_KeyUp);
-            this.c34b4ab3306d0f4bc59e596f7e741caeb.KeyUp += new KeyEventHandler(txtField5_KeyUp);
+            this.cboColumnTypeVEN1.EditValueChanged += new EventHandler(ColumnChangeVEN_edValueChanged);
+            this.cboColumnTypeVEN2.EditValueChanged += new EventHandler(ColumnChangeVEN_edValueChanged);
+            this.cboColumnTypeVEN3.EditValueChanged += new EventHandler(ColumnChangeVEN_edValueChanged);
+            this.cboColumnTypeVEN4.EditValueChanged += new EventHandler(ColumnChangeVEN_edValueChanged);
+            this.cboColumnTypeVEN5.EditValueChanged += new EventHandler(ColumnChangeVEN_edValueChanged);
         }
 
         /// <summary>
@@ -132,14 +108,13 @@ namespace ObveTra
         {
             if (disposing)
             {
-                if (c6382a072d94d19e2e41f5c4c3bff64ad != null)
+                if (components != null)
                 {
-                    c6382a072d94d19e2e41f5c4c3bff64ad.Dispose();
+                    components.Dispose();
                 }
             }
             base.Dispose(disposing);
         }
-
 
     }
 }

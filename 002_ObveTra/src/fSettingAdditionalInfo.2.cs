@@ -52,7 +52,7 @@ namespace ObveTra
             // Load and Save are attached here rather than in the designer. Removing these lines
             // silently disables loading and saving.
             this.Load += new System.EventHandler(this.fSetting_Load);
-            btnSave.Click += new System.EventHandler(this.btnSave_Click);
+            btnSave.Click += new System.EventHandler(this.btnUpdate_Click);
             // The five combos of a section share one handler, so the handler has to use the sender
             // to tell which field changed.
             cboColumnTypeQUO1.EditValueChanged += new System.EventHandler(this.cboColumnTypeQUO_EditValueChanged);
@@ -62,46 +62,6 @@ namespace ObveTra
             cboColumnTypeQUO5.EditValueChanged += new System.EventHandler(this.cboColumnTypeQUO_EditValueChanged);
             // Every other section follows the same pattern as the quotation combos above: one
             // shared handler for all five of its combos.
-            cboColumnTypeINV1.EditValueChanged += new System.EventHandler(this.cboColumnTypeINV_EditValueChanged);
-            cboColumnTypeINV2.EditValueChanged += new System.EventHandler(this.cboColumnTypeINV_EditValueChanged);
-            cboColumnTypeINV3.EditValueChanged += new System.EventHandler(this.cboColumnTypeINV_EditValueChanged);
-            cboColumnTypeINV4.EditValueChanged += new System.EventHandler(this.cboColumnTypeINV_EditValueChanged);
-            cboColumnTypeINV5.EditValueChanged += new System.EventHandler(this.cboColumnTypeINV_EditValueChanged);
-            cboColumnTypeDN1.EditValueChanged += new System.EventHandler(this.cboColumnTypeDN_EditValueChanged);
-            cboColumnTypeDN2.EditValueChanged += new System.EventHandler(this.cboColumnTypeDN_EditValueChanged);
-            cboColumnTypeDN3.EditValueChanged += new System.EventHandler(this.cboColumnTypeDN_EditValueChanged);
-            cboColumnTypeDN4.EditValueChanged += new System.EventHandler(this.cboColumnTypeDN_EditValueChanged);
-            cboColumnTypeDN5.EditValueChanged += new System.EventHandler(this.cboColumnTypeDN_EditValueChanged);
-            cboColumnTypeCN1.EditValueChanged += new System.EventHandler(this.cboColumnTypeCN_EditValueChanged);
-            cboColumnTypeCN2.EditValueChanged += new System.EventHandler(this.cboColumnTypeCN_EditValueChanged);
-            cboColumnTypeCN3.EditValueChanged += new System.EventHandler(this.cboColumnTypeCN_EditValueChanged);
-            cboColumnTypeCN4.EditValueChanged += new System.EventHandler(this.cboColumnTypeCN_EditValueChanged);
-            cboColumnTypeCN5.EditValueChanged += new System.EventHandler(this.cboColumnTypeCN_EditValueChanged);
-            cboColumnTypePO1.EditValueChanged += new System.EventHandler(this.cboColumnTypePO_EditValueChanged);
-            cboColumnTypePO2.EditValueChanged += new System.EventHandler(this.cboColumnTypePO_EditValueChanged);
-            cboColumnTypePO3.EditValueChanged += new System.EventHandler(this.cboColumnTypePO_EditValueChanged);
-            cboColumnTypePO4.EditValueChanged += new System.EventHandler(this.cboColumnTypePO_EditValueChanged);
-            cboColumnTypePO5.EditValueChanged += new System.EventHandler(this.cboColumnTypePO_EditValueChanged);
-            cboColumnTypeCUS1.EditValueChanged += new System.EventHandler(this.cboColumnTypeCUS_EditValueChanged);
-            cboColumnTypeCUS2.EditValueChanged += new System.EventHandler(this.cboColumnTypeCUS_EditValueChanged);
-            cboColumnTypeCUS3.EditValueChanged += new System.EventHandler(this.cboColumnTypeCUS_EditValueChanged);
-            cboColumnTypeCUS4.EditValueChanged += new System.EventHandler(this.cboColumnTypeCUS_EditValueChanged);
-            cboColumnTypeCUS5.EditValueChanged += new System.EventHandler(this.cboColumnTypeCUS_EditValueChanged);
-            cboColumnTypeVEN1.EditValueChanged += new System.EventHandler(this.cboColumnTypeVEN_EditValueChanged);
-            cboColumnTypeVEN2.EditValueChanged += new System.EventHandler(this.cboColumnTypeVEN_EditValueChanged);
-            cboColumnTypeVEN3.EditValueChanged += new System.EventHandler(this.cboColumnTypeVEN_EditValueChanged);
-            cboColumnTypeVEN4.EditValueChanged += new System.EventHandler(this.cboColumnTypeVEN_EditValueChanged);
-            cboColumnTypeVEN5.EditValueChanged += new System.EventHandler(this.cboColumnTypeVEN_EditValueChanged);
-            cboColumnTypeSALES1.EditValueChanged += new System.EventHandler(this.cboColumnTypeSALES_EditValueChanged);
-            cboColumnTypeSALES2.EditValueChanged += new System.EventHandler(this.cboColumnTypeSALES_EditValueChanged);
-            cboColumnTypeSALES3.EditValueChanged += new System.EventHandler(this.cboColumnTypeSALES_EditValueChanged);
-            cboColumnTypeSALES4.EditValueChanged += new System.EventHandler(this.cboColumnTypeSALES_EditValueChanged);
-            cboColumnTypeSALES5.EditValueChanged += new System.EventHandler(this.cboColumnTypeSALES_EditValueChanged);
-            cboColumnTypeINVENT1.EditValueChanged += new System.EventHandler(this.cboColumnTypeINVENT_EditValueChanged);
-            cboColumnTypeINVENT2.EditValueChanged += new System.EventHandler(this.cboColumnTypeINVENT_EditValueChanged);
-            cboColumnTypeINVENT3.EditValueChanged += new System.EventHandler(this.cboColumnTypeINVENT_EditValueChanged);
-            cboColumnTypeINVENT4.EditValueChanged += new System.EventHandler(this.cboColumnTypeINVENT_EditValueChanged);
-            cboColumnTypeINVENT5.EditValueChanged += new System.EventHandler(this.cboColumnTypeINVENT_EditValueChanged);
             cboColumnTypeCOM1.EditValueChanged += new System.EventHandler(this.cboColumnTypeCOM_EditValueChanged);
             cboColumnTypeCOM2.EditValueChanged += new System.EventHandler(this.cboColumnTypeCOM_EditValueChanged);
             cboColumnTypeCOM3.EditValueChanged += new System.EventHandler(this.cboColumnTypeCOM_EditValueChanged);
@@ -116,9 +76,9 @@ namespace ObveTra
             // fails.
             try
             {
-                // Captions and combos are set up before LanguageManager runs.
+                // Captions and combos are set up before the saved definitions are loaded.
                 LoadTextBox();
-                LanguageManager();
+                LoadAdditionalInfo();
                 
             }
             catch (Exception ex)

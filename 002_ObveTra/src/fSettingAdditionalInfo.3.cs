@@ -186,7 +186,7 @@ namespace ObveTra
         /// Shared handler for the type lookups. Which options box to update is chosen by the
         /// lookup's Tag, not by the sender itself.
         /// </summary>
-        private void cboColumnType_EditValueChanged(object sender, EventArgs e)
+        private void cboColumnTypeQUO_EditValueChanged(object sender, EventArgs e)
         {
             try
             {
@@ -210,7 +210,7 @@ namespace ObveTra
                         txtColumnValueQUO2.Visible = (cboColumnTypeQUO2.EditValue.ToString() == "1" ? true : false);
                         break;
 
-                    case "1":
+                    case "QUOTE3":
                         txtColumnValueQUO3.Visible = (cboColumnTypeQUO3.EditValue.ToString() == "1" ? true : false);
                         break;
 

@@ -11,7 +11,7 @@ namespace ObveTra
         /// Shared handler for the five column-type drop-downs; the sender's Tag (COM1 to COM5)
         /// picks which slot's custom text box to show or hide.
         /// </summary>
-        private void cboColumnType_EditValueChanged(object sender, EventArgs e)
+        private void cboColumnTypeCOM_EditValueChanged(object sender, EventArgs e)
         {
             // A null Tag or EditValue throws here and is written to the error log instead of
             // reaching the user.
@@ -24,19 +24,19 @@ namespace ObveTra
                     case "COM1":
                         // The text box is visible only while the drop-down value is exactly
                         // "CUSTMY"; any other value hides it.
-                        cb6fdd6c1b4f23523359886bbd9eaa8fa.Visible = cboColumnTypeCOM1.EditValue.ToString() == "CUSTMY" ? true : false;
+                        txtColumnValueCOM1.Visible = cboColumnTypeCOM1.EditValue.ToString() == "CUSTMY" ? true : false;
                         break;
                     case "COM2":
-                        c264cd4a487640fc3d8bfa8dcf8a6076f.Visible = cboColumnTypeCOM2.EditValue.ToString() == "CUSTMY" ? true : false;
+                        txtColumnValueCOM2.Visible = cboColumnTypeCOM2.EditValue.ToString() == "CUSTMY" ? true : false;
                         break;
                     case "COM3":
-                        c7da0be2292acf028e73685b5c3feed84.Visible = cboColumnTypeCOM3.EditValue.ToString() == "CUSTMY" ? true : false;
+                        txtColumnValueCOM3.Visible = cboColumnTypeCOM3.EditValue.ToString() == "CUSTMY" ? true : false;
                         break;
                     case "COM4":
-                        c5fface5a695651399a42ed3e6b57e5a7.Visible = cboColumnTypeCOM4.EditValue.ToString() == "CUSTMY" ? true : false;
+                        txtColumnValueCOM4.Visible = cboColumnTypeCOM4.EditValue.ToString() == "CUSTMY" ? true : false;
                         break;
                     case "COM5":
-                        ca1038b027c90482ad1a74d457558c9db.Visible = cboColumnTypeCOM5.EditValue.ToString() == "CUSTMY" ? true : false;
+                        txtColumnValueCOM5.Visible = cboColumnTypeCOM5.EditValue.ToString() == "CUSTMY" ? true : false;
                         break;
                 }
             }
@@ -54,9 +54,9 @@ namespace ObveTra
         protected override void Dispose(bool disposing)
         {
             // Only the managed member is released here, and only when disposing is true.
-            if (disposing && (c1bf2381141cdee21c0ab93a6d68209d5 != null))
+            if (disposing && (components != null))
             {
-                c1bf2381141cdee21c0ab93a6d68209d5.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -532,7 +532,7 @@ namespace ObveTra
 				// default-document settings, not to a particular record.
 				clsActivityLogInfo.ID = 0;
 				clsActivityLogInfo.Reference = "";
-				clsActivityLogInfo.ActivityID =	(int)enumActivity.enumActivity.Save;
+				clsActivityLogInfo.ActivityID =	(int)ActivityID.Updated;
 				
 				clsActivityLog.Add(clsActivityLogInfo);
 

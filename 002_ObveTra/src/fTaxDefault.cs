@@ -38,7 +38,7 @@ namespace ObveTra
             // Skins are enabled before the style is applied so the dialog picks up the application
             // skin.
             DevExpress.Skins.SkinManager.EnableFormSkins();
-			DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(appSetting.AppSkinName);
+			DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(GlobalVariable.SkinName);
             this.Load += new System.EventHandler(fTaxDefault_Load);
             this.btnOk.Click += new System.EventHandler(btnOk_Click);
 		}
@@ -179,9 +179,9 @@ namespace ObveTra
                 // selects no item.
                 objInfo.DefaultTaxSetting = common.GetInteger(this.radioGroup1.EditValue.ToString());
 
-                // Saved against appSetting.CompanyID only; other companies keep their own tax
+                // Saved against GlobalVariable.CompanyID only; other companies keep their own tax
                 // setting.
-                obj.UpdateSetting(objInfo, appSetting.CompanyID);
+                obj.UpdateSetting(objInfo, GlobalVariable.CompanyID);
 
                 ActivityLog objLog = new ActivityLog();
                 ActivityLogInfo objLogInfo = new ActivityLogInfo();
@@ -232,9 +232,9 @@ namespace ObveTra
             {
                 System.Globalization.CultureInfo ok = System.Globalization.CultureInfo.CurrentCulture;
 
-                // The culture always comes from appSetting.LanguageCountry; the CurrentCulture
+                // The culture always comes from GlobalVariable.LanguageCode; the CurrentCulture
                 // value read just above is replaced before use.
-                ok = System.Globalization.CultureInfo.CreateSpecificCulture(appSetting.LanguageCountry);
+                ok = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
 
                 System.Resources.ResourceManager langTaxDefaultCaption = new System.Resources.ResourceManager(PROGRAMNAME, System.Reflection.Assembly.GetExecutingAssembly());     //get resource file;
 

@@ -83,7 +83,7 @@ namespace ObveTra
                 // returned by ShowDialog.
                 if (frm.DialogResult == DialogResult.OK)
                 {
-                    if (rbStatement.Checked)
+                    if (optStatement.Checked)
                     {
                         ShowExample(int.Parse(cboStatementTemplate.EditValue.ToString()), "Statement");
                     }

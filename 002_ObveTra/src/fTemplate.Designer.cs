@@ -305,7 +305,7 @@ namespace ObveTra {
             this.optQuotation.Size = new System.Drawing.Size(60, 17);
             this.optQuotation.TabIndex = 1;
             this.optQuotation.TabStop = true;
-            this.optQuotation.Tag = "QUOTATION";
+            this.optQuotation.Tag = "Quotation";
             this.optQuotation.Text = "Invoice";
             this.optQuotation.UseVisualStyleBackColor = true;
             // 
@@ -317,7 +317,7 @@ namespace ObveTra {
             this.optInvoice.Size = new System.Drawing.Size(90, 17);
             this.optInvoice.TabIndex = 2;
             this.optInvoice.TabStop = true;
-            this.optInvoice.Tag = "INVOICE";
+            this.optInvoice.Tag = "Invoice";
             this.optInvoice.Text = "Delivery note";
             this.optInvoice.UseVisualStyleBackColor = true;
             // 
@@ -329,7 +329,7 @@ namespace ObveTra {
             this.optDeliveryNote.Size = new System.Drawing.Size(80, 17);
             this.optDeliveryNote.TabIndex = 3;
             this.optDeliveryNote.TabStop = true;
-            this.optDeliveryNote.Tag = "DELIVERY";
+            this.optDeliveryNote.Tag = "DeliveryNote";
             this.optDeliveryNote.Text = "Credit note";
             this.optDeliveryNote.UseVisualStyleBackColor = true;
             // 
@@ -353,7 +353,7 @@ namespace ObveTra {
             this.optCreditNote.Size = new System.Drawing.Size(39, 17);
             this.optCreditNote.TabIndex = 5;
             this.optCreditNote.TabStop = true;
-            this.optCreditNote.Tag = "CREDIT";
+            this.optCreditNote.Tag = "CreditNote";
             this.optCreditNote.Text = "PO";
             this.optCreditNote.UseVisualStyleBackColor = true;
             // 
@@ -365,7 +365,7 @@ namespace ObveTra {
             this.optStatement.Size = new System.Drawing.Size(61, 17);
             this.optStatement.TabIndex = 6;
             this.optStatement.TabStop = true;
-            this.optStatement.Tag = "STATEMENT";
+            this.optStatement.Tag = "Statement";
             this.optStatement.Text = "Receipt";
             this.optStatement.UseVisualStyleBackColor = true;
             // 
@@ -699,5 +699,51 @@ namespace ObveTra {
             this.PerformLayout();
 
         }
+
+        private System.ComponentModel.IContainer components;
+        private System.Windows.Forms.ToolTip tips;
+        private System.Windows.Forms.Label lbl_template;
+        private System.Windows.Forms.LinkLabel cLblRestore;
+        private System.Windows.Forms.Label lbl_template_disclaimer;
+        private DevExpress.XtraEditors.LookUpEdit cboQuotationTemplate;
+        private DevExpress.XtraEditors.LookUpEdit cboInvoiceTemplate;
+        private DevExpress.XtraEditors.LookUpEdit cboDeliveryNoteTemplate;
+        private DevExpress.XtraEditors.LookUpEdit cboCreditNoteTemplate;
+        private DevExpress.XtraEditors.LookUpEdit cboStatementTemplate;
+        private DevExpress.XtraPrinting.Control.PrintControl printControl1;
+        private DevExpress.XtraEditors.SimpleButton btnRepaint;
+        private DevExpress.XtraEditors.ZoomTrackBarControl trackBar;
+        private System.Windows.Forms.Label Label1;
+        private System.Windows.Forms.Label lbl_original_parent;
+        private DevExpress.XtraEditors.SimpleButton lblViewPdf;
+        private System.Windows.Forms.LinkLabel cLblTutorial;
+        private DevExpress.XtraEditors.LookUpEdit cboPOTemplate;
+        private System.Windows.Forms.RadioButton optView;
+        private System.Windows.Forms.RadioButton optQuotation;
+        private System.Windows.Forms.RadioButton optInvoice;
+        private System.Windows.Forms.RadioButton optDeliveryNote;
+        private System.Windows.Forms.RadioButton optPO;
+        private System.Windows.Forms.RadioButton optCreditNote;
+        private System.Windows.Forms.RadioButton optStatement;
+        private DevExpress.XtraEditors.LookUpEdit cboReceiptTemplate;
+        private DevExpress.XtraEditors.PictureEdit btnCopyQuotationTemplate;
+        private DevExpress.XtraEditors.PictureEdit btnCopyInvoiceTemplate;
+        private DevExpress.XtraEditors.PictureEdit btnCopyDeliveryNoteTemplate;
+        private DevExpress.XtraEditors.PictureEdit btnCopyCreditNoteTemplate;
+        private DevExpress.XtraEditors.PictureEdit btnCopyStatementTemplate;
+        private DevExpress.XtraEditors.PictureEdit btnClearDisplayStatementTemplate;
+        private DevExpress.XtraEditors.PictureEdit btnClearDisplayQuotationTemplate;
+        private DevExpress.XtraEditors.PictureEdit btnClearDisplayPaymentTemplate;
+        private DevExpress.XtraEditors.PictureEdit btnClearDisplayPOTemplate;
+        private DevExpress.XtraEditors.PictureEdit btnClearDisplayInvoiceTemplate;
+        private DevExpress.XtraEditors.PictureEdit btnClearDisplayPIL;
+        private DevExpress.XtraEditors.PictureEdit btnClearDisplayDeliveryNoteTemplate;
+        private DevExpress.XtraEditors.PictureEdit btnClearDisplayQuotation;
+        private DevExpress.XtraEditors.PictureEdit btnClearDisplayCreditNoteTemplate;
+        private DevExpress.XtraEditors.PictureEdit btnCopyPILTemplate;
+        private DevExpress.XtraEditors.PictureEdit btnClearDisplayDNL;
+        private DevExpress.XtraEditors.PictureEdit btnClearDisplayCNL;
+        private DevExpress.XtraEditors.PictureEdit btnCopyPOTemplate;
+        private DevExpress.XtraEditors.PictureEdit btnCopyPIL;
     }
 }

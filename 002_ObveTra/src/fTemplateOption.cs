@@ -531,7 +531,7 @@ namespace ObveTra
                         actLogInfo.Reference = rf.txtName.Text;
                         // This is logged as an edit, even though the record was added earlier in
                         // this handler.
-                        actLogInfo.ActivityID = (int)EnuActivity.Edit;
+                        actLogInfo.ActivityID = (int)ActivityID.Updated;
                         actLog.Add(actLogInfo);
 
                         NeedRefresh = true;

@@ -19,7 +19,7 @@ namespace ObveTra
 	/// </summary>
 	public partial class fVendor : DevExpress.XtraEditors.XtraForm
 	{
-		private void cbFilter_TextChanged(object sender, System.EventArgs e)
+		private void btnSearch_Click(object sender, System.EventArgs e)
 		{
 			try
 			{
@@ -30,7 +30,7 @@ namespace ObveTra
 				FilterOption FilterOptionAO = new FilterOption();
 				FilterOptionInfo FilterOptionInfoAO = new FilterOptionInfo();
 				FilterOptionInfoAO.ModuleName=EmbeddedStrings.StringTable.GetString(5423);
-				FilterOptionInfoAO.FilterOption1=this.cbFilter.Text ;
+				FilterOptionInfoAO.FilterOption1=this.txtFind.Text ;
 				// EditValue.ToString() throws when either combo has no value. The exception is
 				// logged and the save is skipped.
 				FilterOptionInfoAO.FilterOption2=this.cbNetAmount.EditValue.ToString() ;
@@ -43,7 +43,7 @@ namespace ObveTra
 			}
 		}
 
-        private void txtFilter_KeyUp(object sender, KeyEventArgs e)
+        private void txtFind_KeyDown(object sender, KeyEventArgs e)
         {
             try
             {
@@ -52,7 +52,7 @@ namespace ObveTra
 
                     // Enter in the text box runs the same rebind and save as a change of filter
                     // text.
-                    cbFilter_TextChanged(null, null);
+                    btnSearch_Click(null, null);
                 }
             }
             catch (System.Exception err)
@@ -105,7 +105,7 @@ namespace ObveTra
 						col = dtSource.Columns.Add(EmbeddedStrings.StringTable.GetString(116835));
 						col = dtSource.Columns.Add(EmbeddedStrings.StringTable.GetString(116812));
 
-						foreach (DataRow dr in cDataSet.Rows)
+						foreach (DataRow dr in dtData.Rows)
 						{
 							// A hard cast, so a DBNull in the tick column throws and ends the
 							// whole export through the catch below. Only rows whose tick is true
@@ -185,21 +185,21 @@ namespace ObveTra
 						this.cNote.Visible=this.cNoteDataGrid.Visible;
 						// The export grid is rebound to the ticked rows only, leaving the visible
 						// grid as it is. If no row is ticked, the file holds headers and no data.
-						this.dgDataControl.DataSource=dtSource;
+						this.grd3.DataSource=dtSource;
 
-						this.gvDataView.ExportToXls(sfdPrintExcel.FileName);
+						this.gvData3.ExportToXls(sfdPrintExcel.FileName);
 					}
 					else if (pType == EmbeddedStrings.StringTable.GetString(120029))
 					{
-						this.gvDataGridView.ExportToXls(sfdPrintExcel.FileName);
+						this.gvData.ExportToXls(sfdPrintExcel.FileName);
 					}
 					else if (pType == EmbeddedStrings.StringTable.GetString(120046))
 					{
 						Vendor vendorAO = new Vendor();
 						// Raw data goes through a separate grid, so the main grid's binding and
 						// layout stay as they are.
-						this.dgActiveControl.DataSource=vendorAO.ListRawData().Tables[0];
-						this.gvActiveView.ExportToXls(sfdPrintExcel.FileName);
+						this.grd2.DataSource=vendorAO.ListRawData().Tables[0];
+						this.gvData2.ExportToXls(sfdPrintExcel.FileName);
 					}
 				}
 			}
@@ -213,14 +213,14 @@ namespace ObveTra
 		{
 			// The focused handle is not checked. With no focused data row, dr can be null and the
 			// indexer throws, and this method has no catch.
-			DataRow dr = this.gvDataGridView.GetDataRow(this.gvDataGridView.FocusedRowHandle);
+			DataRow dr = this.gvData.GetDataRow(this.gvData.FocusedRowHandle);
 			return new CommonFunction().GetInteger(dr[EmbeddedStrings.StringTable.GetString(34129)].ToString());	
 		}
 
 
 		#region Pilih grid
 
-		private void gvDataGridView_RowCellStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowCellStyleEventArgs e)
+		private void gvData_RowCellStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowCellStyleEventArgs e)
 		{
 			try
 			{
@@ -256,7 +256,7 @@ namespace ObveTra
 				}// end else
 
 				// Makes cell bold for selected rows
-				if (gvDataGridView.IsRowSelected(e.RowHandle))
+				if (gvData.IsRowSelected(e.RowHandle))
 				{
 					// Builds a bold font for every cell drawn in a selected row.
 					e.Appearance.Font = new Font(e.Appearance.Font, FontStyle.Bold);
@@ -269,15 +269,15 @@ namespace ObveTra
 			}
 		}
 
-		private void gvActiveView_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
+		private void gvData_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
 		{
 			try 
 			{
-				if (this.gvDataGridView.RowCount !=0)
+				if (this.gvData.RowCount !=0)
 				{
-					if (this.gvDataGridView.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(34129)) != null)
+					if (this.gvData.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(34129)) != null)
 					{
-						int FullPeriod=new CommonFunction().GetInteger(this.gvDataGridView.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(34129)).ToString());
+						int FullPeriod=new CommonFunction().GetInteger(this.gvData.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(34129)).ToString());
 						RibbonForm MainForm = (RibbonForm)this.MdiParent;
 					}
 				}
@@ -285,31 +285,31 @@ namespace ObveTra
 			catch (System.Exception ){}
 		}
 
-		private void gvDataGridView_DoubleClick(object sender, EventArgs e)
+		private void gvData_DoubleClick(object sender, EventArgs e)
 		{
 			this.Edit();
 		}
 
 
-		private void gvDataGridView_Click(object sender, EventArgs e)
+		private void gvData_Click(object sender, EventArgs e)
 		{
 			try
 			{
 				GridHitInfo info;
-				Point pt = gvDataGridView.GridControl.PointToClient(Control.MousePosition);
-				info = gvDataGridView.CalcHitInfo(pt);
+				Point pt = gvData.GridControl.PointToClient(Control.MousePosition);
+				info = gvData.CalcHitInfo(pt);
 				// CalcHitInfo returns no column when the click lands outside a column, for example
 				// on empty grid space.
 				if (info.Column == null) return; // Prevent exception if the click is not on a column header,
 				// Only a click on the tick column's header flips checkAll and writes it to every
-				// row in cDataSet, including rows a filter may hide.
+				// row in dtData, including rows a filter may hide.
 				if (info.Column.Name == EmbeddedStrings.StringTable.GetString(112192) && info.InColumn) // column header
 				{
 					// checkAll is also what the header checkbox draws, so the header and the rows
 					// stay in step after each header click.
 					checkAll = ! checkAll;
 
-					foreach (DataRow dr in cDataSet.Rows)
+					foreach (DataRow dr in dtData.Rows)
 					{
 						dr[EmbeddedStrings.StringTable.GetString(116386)] = checkAll;
 					}
@@ -321,7 +321,7 @@ namespace ObveTra
 			}
 		}
 
-		private void gvDataGridView_CustomDrawColumnHeader(object sender, DevExpress.XtraGrid.Views.Grid.ColumnHeaderCustomDrawEventArgs e)
+		private void gvData_CustomDrawColumnHeader(object sender, DevExpress.XtraGrid.Views.Grid.ColumnHeaderCustomDrawEventArgs e)
 		{
 			if (e.Column == null) return;
 			if (e.Column.Name == EmbeddedStrings.StringTable.GetString(112192))
@@ -335,7 +335,7 @@ namespace ObveTra
 
 		#endregion
 
-		private void gvDataGridView_CustomColumnDisplayText(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventArgs e)
+		private void gvData_CustomColumnDisplayText(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventArgs e)
 		{
 			// Columns with an empty field name act as row counters. Row handle 0 shows as 1.
 			// Negative handles (group and special rows) show blank.
@@ -352,7 +352,7 @@ namespace ObveTra
 			}
 		}
 
-		private void cbSaveLayout_Click(object sender, System.EventArgs e)
+		private void gvData_Layout(object sender, System.EventArgs e)
 		{
 			try
 			{
@@ -368,10 +368,10 @@ namespace ObveTra
 				// this same path.
 				string fullPathfileLayout = GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(437039) + GlobalVariable.UserID.ToString()+ EmbeddedStrings.StringTable.GetString(115461);
 
-				this.gvDataGridView.SaveLayoutToXml(fullPathfileLayout);
+				this.gvData.SaveLayoutToXml(fullPathfileLayout);
 
 				// Reset is offered once a layout exists to remove.
-				this.cbResetLayout.Visible = true;
+				this.btnStoreLayout.Visible = true;
 			}
 			catch (System.Exception err)
 			{
@@ -379,7 +379,7 @@ namespace ObveTra
 			}
 		}
 
- 		private void cbResetLayout_Click(object sender, System.EventArgs e)
+ 		private void btnStoreLayout_Click(object sender, System.EventArgs e)
 		{
 			try
 			{
@@ -419,11 +419,11 @@ namespace ObveTra
 				// comma-separated ID opens its own edit form.
 				if (vendorIDList=="")
 				{
-					if (this.gvDataGridView.FocusedRowHandle >=0)
+					if (this.gvData.FocusedRowHandle >=0)
 					{
 						// int.Parse throws on a null or non-numeric cell. The error is logged and
 						// no form opens.
-						int VendorID=int.Parse(this.gvDataGridView.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(34129)).ToString());
+						int VendorID=int.Parse(this.gvData.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(34129)).ToString());
 						new CommonFunction().OpenFile(EmbeddedStrings.StringTable.GetString(5423),(RibbonForm)this.MdiParent,VendorID);
 					}
 				}
@@ -453,7 +453,7 @@ namespace ObveTra
 			{
 				// The focused vendor's ID is returned to the caller. On any failure this returns
 				// 0, and pTemplateID is not used here.
-				int VendorID=int.Parse(this.gvDataGridView.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(34129)).ToString());
+				int VendorID=int.Parse(this.gvData.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(34129)).ToString());
 				return VendorID;
 			}
 			catch (System.Exception err)

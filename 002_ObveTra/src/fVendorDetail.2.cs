@@ -232,7 +232,7 @@ namespace ObveTra
 		/// and positions read values set just before, e.g. a form 1000 wide gives a left panel 500
 		/// wide and a right panel starting 5 past its edge and reaching 5 short of the form edge.
 		/// </summary>
-		private void ChangeWindowState()
+		private void ResizeControls()
 		{
 			try
 			{
@@ -242,19 +242,19 @@ namespace ObveTra
 
 				this.c4b6807f5d876fefde67c333b28069f83.Width = base.Width - this.c4b6807f5d876fefde67c333b28069f83.Left - 5;
 
-				this.cd2d33fb674cc89d419878005810e7f9c.Width = this.c4b6807f5d876fefde67c333b28069f83.Width - 5;
+				this.activityLog.Width = this.c4b6807f5d876fefde67c333b28069f83.Width - 5;
 
 				// The 30 subtracted from the height is kept on both inner controls so they stay
 				// inside their container.
-				this.cd2d33fb674cc89d419878005810e7f9c.Height = this.c4b6807f5d876fefde67c333b28069f83.Height - 30;
+				this.activityLog.Height = this.c4b6807f5d876fefde67c333b28069f83.Height - 30;
 
-				this.c37d028416783f146923897778a55849b.Width = this.c4b6807f5d876fefde67c333b28069f83.Width - 5;
+				this.attachment.Width = this.c4b6807f5d876fefde67c333b28069f83.Width - 5;
 
-				this.c37d028416783f146923897778a55849b.Height = this.c4b6807f5d876fefde67c333b28069f83.Height - 30;
+				this.attachment.Height = this.c4b6807f5d876fefde67c333b28069f83.Height - 30;
 
 				// Resize is called explicitly after the size is set so the control lays out its
 				// content at the new size.
-				this.c37d028416783f146923897778a55849b.Resize();
+				this.attachment.Resize();
 
 				this.c8420f445d6f024e7f45324267e066736.Width = this.cd056bd8c1947331e31790957951117b3.Width;
 
@@ -350,7 +350,7 @@ namespace ObveTra
 			catch (Exception ex)
 			{
 
-				this.cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, base.GetType().Name, "ChangeWindowState");
+				this.cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, base.GetType().Name, "ResizeControls");
 			}
 		}
 	}

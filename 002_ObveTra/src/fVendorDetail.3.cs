@@ -119,8 +119,6 @@ namespace ObveTra
                 this.colImage.Caption = rm7.GetString("Image", mci);
                 this.colTaxes.Caption = rm7.GetString("Taxes", mci);
 
-                // The tax-info user control loads its own captions.
-                UsrTaxInfo.BindLanguage();
             }
             catch (Exception ex)
             {

@@ -120,7 +120,7 @@ namespace ObveTra
 			// With no differences, no prompt is shown and the caller may go ahead as if the user
 			// had agreed.
 			if (CheckChangedData ()) {
-				DialogResult msgResult = XtraMessageBox.Show (SaveConfirmPrefix + A.StringTable.Get (81216) + txtName.Text + A.StringTable.Get (81221), MsgBoxCaption, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+				DialogResult msgResult = XtraMessageBox.Show (SaveConfirmPrefix + EmbeddedStrings.StringTable.GetString(81216) + txtName.Text + EmbeddedStrings.StringTable.GetString(81221), MsgBoxCaption, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
 				switch (msgResult) {
 					case DialogResult.Yes:
 						// Save runs before the parent refresh so the other open child forms reload
@@ -164,9 +164,9 @@ namespace ObveTra
 				DataSet ListData = l.List (3, 1);
 				// The list is filled with a zero-valued entry as well, which the payment-term
 				// change handler below looks for in order to open the new-term dialog.
-				cboPaymentTerms.PopulateComboBox (ListData, A.StringTable.Get (66536), A.StringTable.Get (66182), true, ApplicationLocalID.ZeroValueInteger);
+				commonFunction.PopulateComboBox (cboPaymentTerms, ListData, EmbeddedStrings.StringTable.GetString(66536), EmbeddedStrings.StringTable.GetString(66182), true, ApplicationLocalID.ZeroValueInteger);
 			} catch (Exception ex) {
-				new CommonFunction().ErrorLog (ex.Message, ex.StackTrace, GetType ().Name, A.StringTable.Get (117324));
+				new CommonFunction().ErrorLog (ex.Message, ex.StackTrace, GetType ().Name, EmbeddedStrings.StringTable.GetString(117324));
 			}
 		}
 		
@@ -181,10 +181,10 @@ namespace ObveTra
 				s = new CustomTemplate ();
 				// DataTableCheckFileExist filters the template rows before binding, so the combo
 				// only offers what that helper keeps.
-				DataTable TemplateTable = s.List (A.StringTable.Get (167841)).Tables[0].DataTableCheckFileExist ();
-				cboPOTemplate.PopulateComboBoxTemplate (TemplateTable, true);
+				DataTable TemplateTable = commonFunction.DataTableCheckFileExist (s.List (EmbeddedStrings.StringTable.GetString(167841)).Tables[0]);
+				commonFunction.PopulateComboBoxTemplate (cboPOTemplate, TemplateTable, true);
 			} catch (Exception ex) {
-				new CommonFunction().ErrorLog (ex.Message, ex.StackTrace, GetType ().Name, A.StringTable.Get (275654));
+				new CommonFunction().ErrorLog (ex.Message, ex.StackTrace, GetType ().Name, EmbeddedStrings.StringTable.GetString(275654));
 			}
 		}
 		
@@ -192,7 +192,7 @@ namespace ObveTra
 		/// Menampilkan data Vendor
 		/// </summary>
 		/// <remarks></remarks>
-		private void BindData ()
+		private void BindVendor ()
 		{
 			try {
 				Vendor customer = new Vendor ();
@@ -212,20 +212,20 @@ namespace ObveTra
 				bsiActiveStatus.EditValue = CustomerInfo.Status;
 				// The template and payment-term combos are set through their string form, matching
 				// how CheckChangedData reads them back with ToString.
-				cboPOTemplate.SetComboBoxValue (CustomerInfo.POTemplateID.ToString ());
-				cboPaymentTerms.SetComboBoxValue (CustomerInfo.PaymentTermsID.ToString ());
-				CustomerInfo.ColumnValue1.BindColumnValue (txtColumnValue1, cboColumnValue1, cfxLabel1);
-				CustomerInfo.ColumnValue2.BindColumnValue (txtColumnValue2, cboColumnValue2, cfxLabel2);
-				CustomerInfo.ColumnValue3.BindColumnValue (txtColumnValue3, cboColumnValue3, cfxLabel3);
-				CustomerInfo.ColumnValue4.BindColumnValue (txtColumnValue4, cboColumnValue4, cfxLabel4);
-				CustomerInfo.ColumnValue5.BindColumnValue (txtColumnValue5, cboColumnValue5, cfxLabel5);
-				cboDefaultTax.SetComboBoxValue (CustomerInfo.DefaultTax.ToString ());
-				cboDefaultTax2.SetComboBoxValue (CustomerInfo.DefaultTax2.ToString ());
+				commonFunction.SetComboBoxValue (cboPOTemplate, CustomerInfo.POTemplateID.ToString ());
+				commonFunction.SetComboBoxValue (cboPaymentTerms, CustomerInfo.PaymentTermsID.ToString ());
+				commonFunction.BindColumnValue (CustomerInfo.ColumnValue1, txtColumnValue1, cboColumnValue1, cfxLabel1);
+				commonFunction.BindColumnValue (CustomerInfo.ColumnValue2, txtColumnValue2, cboColumnValue2, cfxLabel2);
+				commonFunction.BindColumnValue (CustomerInfo.ColumnValue3, txtColumnValue3, cboColumnValue3, cfxLabel3);
+				commonFunction.BindColumnValue (CustomerInfo.ColumnValue4, txtColumnValue4, cboColumnValue4, cfxLabel4);
+				commonFunction.BindColumnValue (CustomerInfo.ColumnValue5, txtColumnValue5, cboColumnValue5, cfxLabel5);
+				commonFunction.SetComboBoxValue (cboDefaultTax, CustomerInfo.DefaultTax.ToString ());
+				commonFunction.SetComboBoxValue (cboDefaultTax2, CustomerInfo.DefaultTax2.ToString ());
 				txtRemark.Text = CustomerInfo.Remark;
 				// The photo path is built from the upload folder, a fixed part, the VendorID and
 				// the stored extension; when no file exists, picPhoto.ImageLocation is left as it
 				// was.
-				string ImagePath = A.AppSettings.UploadPath + A.StringTable.Get (275683) + VendorID + CustomerInfo.Extension;
+				string ImagePath = A.AppSettings.UploadPath + EmbeddedStrings.StringTable.GetString(275683) + VendorID + CustomerInfo.Extension;
 				if (File.Exists (ImagePath)) {
 					picPhoto.ImageLocation = ImagePath;
 					cbLoadImage.Checked = true;
@@ -237,7 +237,7 @@ namespace ObveTra
 				// e.
 				cboPOTemplate_SelectedIndexChanged (null, null);
 			} catch (Exception ex) {
-				new CommonFunction().ErrorLog (ex.Message, ex.StackTrace, GetType ().Name, A.StringTable.Get (7339));
+				new CommonFunction().ErrorLog (ex.Message, ex.StackTrace, GetType ().Name, EmbeddedStrings.StringTable.GetString(7339));
 			}
 		}
 		
@@ -251,7 +251,7 @@ namespace ObveTra
 				dtContact = c.List (pVendorID).Tables[0];
 				gcContact.DataSource = dtContact;
 			} catch (Exception ex) {
-				new CommonFunction().ErrorLog (ex.Message, ex.StackTrace, GetType ().Name, A.StringTable.Get (275710));
+				new CommonFunction().ErrorLog (ex.Message, ex.StackTrace, GetType ().Name, EmbeddedStrings.StringTable.GetString(275710));
 			}
 		}
 		
@@ -267,9 +267,9 @@ namespace ObveTra
 				gcPO.DataSource = POTable;
 				// The status text shows the number of PO rows returned for this vendor; it is 0
 				// when the vendor has no orders.
-				txtStatuspo.Text = StatusPOPrefix + A.StringTable.Get (29594) + POTable.Rows.Count.ToString () + A.StringTable.Get (29599);
+				txtStatuspo.Text = StatusPOPrefix + EmbeddedStrings.StringTable.GetString(29594) + POTable.Rows.Count.ToString () + EmbeddedStrings.StringTable.GetString(29599);
 			} catch (Exception ex) {
-				new CommonFunction().ErrorLog (ex.Message, ex.StackTrace, GetType ().Name, A.StringTable.Get (275733));
+				new CommonFunction().ErrorLog (ex.Message, ex.StackTrace, GetType ().Name, EmbeddedStrings.StringTable.GetString(275733));
 			}
 		}
 		
@@ -283,7 +283,7 @@ namespace ObveTra
 				pnSearch.Visible = false;
 				gcPO.Visible = false;
 			} catch (Exception ex) {
-				new CommonFunction().ErrorLog (ex.Message, ex.StackTrace, GetType ().Name, A.StringTable.Get (275746));
+				new CommonFunction().ErrorLog (ex.Message, ex.StackTrace, GetType ().Name, EmbeddedStrings.StringTable.GetString(275746));
 			}
 		}
 		#endregion
@@ -311,18 +311,18 @@ namespace ObveTra
 				if (gvPO.IsRowSelected (e.RowHandle)) {
 					// Two named columns are left out of the bold styling for selected rows and of
 					// the strikeout below.
-					if (!(e.Column.Name == A.StringTable.Get (81293))) {
-						if (!(e.Column.Name == A.StringTable.Get (275769))) {
+					if (!(e.Column.Name == EmbeddedStrings.StringTable.GetString(81293))) {
+						if (!(e.Column.Name == EmbeddedStrings.StringTable.GetString(275769))) {
 							e.Appearance.Font = new Font (e.Appearance.Font, FontStyle.Bold);
 						}
 					}
 				}
-				if (!(e.Column.Name == A.StringTable.Get (81293))) {
-					if (!(e.Column.Name == A.StringTable.Get (275769))) {
+				if (!(e.Column.Name == EmbeddedStrings.StringTable.GetString(81293))) {
+					if (!(e.Column.Name == EmbeddedStrings.StringTable.GetString(275769))) {
 						// ToString throws on a row with no value in this column; the catch below
 						// logs it and the cell keeps the style set so far.
-						string Status = gvPO.GetRowCellValue (e.RowHandle, A.StringTable.Get (29087)).ToString ();
-						if (Status == A.StringTable.Get (5400)) {
+						string Status = gvPO.GetRowCellValue (e.RowHandle, EmbeddedStrings.StringTable.GetString(29087)).ToString ();
+						if (Status == EmbeddedStrings.StringTable.GetString(5400)) {
 							if (gvPO.IsRowSelected (e.RowHandle)) {
 								e.Appearance.Font = new Font (e.Appearance.Font, FontStyle.Bold | FontStyle.Strikeout);
 							} else {
@@ -333,14 +333,14 @@ namespace ObveTra
 				}
 				// A non-short-circuit OR is used; both name lookups run, which changes nothing
 				// here since they have no side effects.
-				if ((e.Column.Name == A.StringTable.Get (275790) | e.Column.Name == A.StringTable.Get (121075))) {
-					string status = gvPO.GetRowCellValue (e.RowHandle, A.StringTable.Get (120216)).ToString ();
-					if (status == A.StringTable.Get (931)) {
+				if ((e.Column.Name == EmbeddedStrings.StringTable.GetString(275790) | e.Column.Name == EmbeddedStrings.StringTable.GetString(121075))) {
+					string status = gvPO.GetRowCellValue (e.RowHandle, EmbeddedStrings.StringTable.GetString(120216)).ToString ();
+					if (status == EmbeddedStrings.StringTable.GetString(931)) {
 						e.Appearance.ForeColor = Color.Red;
 					}
 				}
 			} catch (Exception ex) {
-				new CommonFunction().ErrorLog (ex.Message, ex.StackTrace, GetType ().Name, A.StringTable.Get (81327));
+				new CommonFunction().ErrorLog (ex.Message, ex.StackTrace, GetType ().Name, EmbeddedStrings.StringTable.GetString(81327));
 			}
 		}
 		
@@ -349,18 +349,18 @@ namespace ObveTra
 			try {
 				// int.Parse throws when no row is focused or the ID is not numeric; the catch logs
 				// it and no form is opened.
-				int id = int.Parse (gvPO.GetFocusedRowCellValue (A.StringTable.Get (145802)).ToString ());
-				new CommonFunction().OpenFile (A.StringTable.Get (5189), (RibbonForm)MdiParent, id);
+				int id = int.Parse (gvPO.GetFocusedRowCellValue (EmbeddedStrings.StringTable.GetString(145802)).ToString ());
+				new CommonFunction().OpenFile (EmbeddedStrings.StringTable.GetString(5189), (RibbonForm)MdiParent, id);
 			} catch (Exception ex) {
-				new CommonFunction().ErrorLog (ex.Message, ex.StackTrace, GetType ().Name, A.StringTable.Get (81395));
+				new CommonFunction().ErrorLog (ex.Message, ex.StackTrace, GetType ().Name, EmbeddedStrings.StringTable.GetString(81395));
 			}
 		}
 		
 		private void toolStripMenuItem2_Click (System.Object sender, System.EventArgs e)
 		{
 			try {
-				int POID = int.Parse (gvPO.GetFocusedRowCellValue (A.StringTable.Get (145802)).ToString ());
-				int Status = int.Parse (gvPO.GetFocusedRowCellValue (A.StringTable.Get (29087)).ToString ());
+				int POID = int.Parse (gvPO.GetFocusedRowCellValue (EmbeddedStrings.StringTable.GetString(145802)).ToString ());
+				int Status = int.Parse (gvPO.GetFocusedRowCellValue (EmbeddedStrings.StringTable.GetString(29087)).ToString ());
 				// Status 1 ends the handler before any receive form is looked up or created.
 				if (Status == 1) {
 					XtraMessageBox.Show (POClosedMessage, ErrorCaption, MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -370,7 +370,7 @@ namespace ObveTra
 				Form poreceivingform = null;
 				// Check if the form is already opened before
 				foreach (Form childrenform in MdiParent.MdiChildren) {
-					if ((childrenform.Name == A.StringTable.Get (275823))) {
+					if ((childrenform.Name == EmbeddedStrings.StringTable.GetString(275823))) {
 						fPOReceive openedpoForm = (fPOReceive)childrenform;
 						if ((openedpoForm.POID == POID)) {
 							childrenIsOpened = true;
@@ -389,7 +389,7 @@ namespace ObveTra
 					customer.Show ();
 				}
 			} catch (Exception ex) {
-				new CommonFunction().ErrorLog (ex.Message, ex.StackTrace, GetType ().Name, A.StringTable.Get (275844));
+				new CommonFunction().ErrorLog (ex.Message, ex.StackTrace, GetType ().Name, EmbeddedStrings.StringTable.GetString(275844));
 			}
 		}
 		
@@ -399,14 +399,14 @@ namespace ObveTra
 				RibbonForm MainForm = (RibbonForm)MdiParent;
 				MainForm.biPaymentTerms_ItemClick (null, null);
 			} catch (Exception ex) {
-				new CommonFunction().ErrorLog (ex.Message, ex.StackTrace, GetType ().Name, A.StringTable.Get (117357));
+				new CommonFunction().ErrorLog (ex.Message, ex.StackTrace, GetType ().Name, EmbeddedStrings.StringTable.GetString(117357));
 			}
 		}
 		
-		private void cboPaymentTerms_SelectedIndexChanged (System.Object sender, System.EventArgs e)
+		private void cboPaymentTerms_EditValueChanged (System.Object sender, System.EventArgs e)
 		{
 			try {
-				if (cboPaymentTerms.EditValue.ToString () == A.StringTable.Get (5377)) {
+				if (cboPaymentTerms.EditValue.ToString () == EmbeddedStrings.StringTable.GetString(5377)) {
 					fLookupEdit Lookup = new fLookupEdit ();
 					// LookupID 0 opens the editor for a new entry; after the dialog it still reads
 					// 0 if nothing was saved.
@@ -417,7 +417,7 @@ namespace ObveTra
 					if (id != 0) {
 						BindPaymentTerms ();
 						foreach (Form childForm in MdiParent.MdiChildren) {
-							if ((childForm.Name == A.StringTable.Get (118790))) {
+							if ((childForm.Name == EmbeddedStrings.StringTable.GetString(118790))) {
 								fLookup chForm = (fLookup)childForm;
 								if ((chForm.LookupTypeID == 3)) {
 									chForm.BindData ();
@@ -434,7 +434,7 @@ namespace ObveTra
 					cboPaymentTerms.EditValue = id.ToString ();
 				}
 			} catch (Exception ex) {
-				new CommonFunction().ErrorLog (ex.Message, ex.StackTrace, GetType ().Name, A.StringTable.Get (118805));
+				new CommonFunction().ErrorLog (ex.Message, ex.StackTrace, GetType ().Name, EmbeddedStrings.StringTable.GetString(118805));
 			}
 		}
 		#endregion

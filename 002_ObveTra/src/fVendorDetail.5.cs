@@ -185,7 +185,7 @@ using DevExpress.XtraEditors;
                 System.Windows.Forms.DialogResult D = DevExpress.XtraEditors.XtraMessageBox.Show(c20ca8d7e19a3af2caa46abab03fca8c1, this.cc2871db52ffb5f277e7a597d524ef8e7, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                 BindContact(VendorID);
                 BindActivityLog();
-                c3052dc217366d1143c95856f8eca39e3();
+                InitializeState();
                 return VendorID;
             }
             catch (Exception e)
@@ -222,7 +222,7 @@ using DevExpress.XtraEditors;
             }
         }
 
-        private void gridView1_RowCellStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowCellStyleEventArgs e)
+        private void gvContact_RowCellStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowCellStyleEventArgs e)
         {
             try
             {
@@ -396,13 +396,13 @@ using DevExpress.XtraEditors;
             {
                 // The attachment control is bound with this vendor's ID and code. When VendorID is
                 // still 0, as for a new vendor, it is bound to ID 0.
-                this.c437936d2fc7ec5ea4467f0f16002233a.Controls.Add(c37d028416783f146923897778a55849b);
-                c37d028416783f146923897778a55849b.ModuleName = "VENDOR";
-                c37d028416783f146923897778a55849b.ModuleFullName = "frmVendorDetail";
-                c37d028416783f146923897778a55849b.ID = VendorID;
-                c37d028416783f146923897778a55849b.Reference = c0b75e73c721954c04f9e13b9b2110963.Text;
-                c37d028416783f146923897778a55849b.BindLanguage();
-                c37d028416783f146923897778a55849b.BindData();
+                this.c437936d2fc7ec5ea4467f0f16002233a.Controls.Add(attachment);
+                attachment.ModuleName = "VENDOR";
+                attachment.ModuleFullName = "frmVendorDetail";
+                attachment.ID = VendorID;
+                attachment.Reference = c0b75e73c721954c04f9e13b9b2110963.Text;
+                attachment.BindLanguage();
+                attachment.BindData();
             }
             catch (Exception ex)
             {
@@ -417,11 +417,11 @@ using DevExpress.XtraEditors;
                 // The five additional-info slots are rebound in order 1 to 5, each with its own
                 // label, setting, combo and value control, matching ColumnValue1 to ColumnValue5
                 // in Save.
-                caf106112c5eb75d8bbac5bbf1dfd1eaf(1, c2af93961c80e20506fb4141cc02a18aa, cfba5af21bdb6928828b07a5db12913cd, cboColumnValue1, cb1df888dbe9a2c49a968341475f4eaf9);
-                caf106112c5eb75d8bbac5bbf1dfd1eaf(2, c9ff229358d5d47f846ec787f4f933bf3, cd7a9ad64042b6a44f54acaca1c1a66e2, cboColumnValue2, cf22a68c5f03aa13430d0d2012686005f);
-                caf106112c5eb75d8bbac5bbf1dfd1eaf(3, c31da20c03b4735e6e23239f166e1c3b7, cc7e075f0f0876088b4a63e844fb7130a, cboColumnValue3, c95ea89dfc1ba8043900cb2095bc84e01);
-                caf106112c5eb75d8bbac5bbf1dfd1eaf(4, caac2fff18c1e826a1757f8293a8fb460, ced26b9f3ef7fa31c71b5e72fc8fab80c, cboColumnValue4, cb1caebcf3561e02978e85482b7e1f4f2);
-                caf106112c5eb75d8bbac5bbf1dfd1eaf(5, cac947fdfb3d82b570aaf4339c907121a, c11727fd8de3407c65b663ee1c4b8a590, cboColumnValue5, ca522371fde225272076f57d38ddca893);
+                BindCustomColumn(1, lblColumn1, txtColumnValue1, cboColumnValue1, rgColumnType1);
+                BindCustomColumn(2, lblColumn2, txtColumnValue2, cboColumnValue2, rgColumnType2);
+                BindCustomColumn(3, lblColumn3, txtColumnValue3, cboColumnValue3, rgColumnType3);
+                BindCustomColumn(4, lblColumn4, txtColumnValue4, cboColumnValue4, rgColumnType4);
+                BindCustomColumn(5, lblColumn5, txtColumnValue5, cboColumnValue5, rgColumnType5);
             }
             catch (Exception ex)
             {

@@ -20,7 +20,7 @@ namespace ObveTra
         /// Configures one extra vendor field from its settings: the label, the editor kind and the
         /// drop-down choices.
         /// </summary>
-        private void addLookUpEditColumn(int colID, Label labeled, TextEdit textbox, LookUpEdit lookupedit, RadioGroup radioGroup)
+        private void BindCustomColumn(int colID, Label labeled, TextEdit textbox, LookUpEdit lookupedit, RadioGroup radioGroup)
         {
             try
             {
@@ -149,22 +149,13 @@ namespace ObveTra
             {
                 // The log control is placed on the tab page before binding so the history loads
                 // into a hosted control.
-                this.xtraTabPage5.Controls.Add(this.ucActivityLog1);
-                this.ucActivityLog1.BindData("自隣催孚芦", this.VendorID);
+                this.xtraTabPage5.Controls.Add(this.activityLog);
+                this.activityLog.BindData("自隣催孚芦", this.VendorID);
             }
             catch (Exception exception)
             {
                 this.commonFunction.ErrorLog(exception.Message, exception.StackTrace, base.GetType().Name, "A1173");
             }
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (this.components != null))
-            {
-                this.components.Dispose();
-            }
-            base.Dispose(disposing);
         }
     }
 }

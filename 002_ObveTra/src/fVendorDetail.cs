@@ -11,7 +11,6 @@ namespace ObveTra {
         private int selectedContactIndex;
         private int selectedPOIndex;
         private bool isSaving;
-        private System.ComponentModel.IContainer components;
         private System.Windows.Forms.GroupBox grpVendor;
         private DevExpress.XtraEditors.TextEdit txtAddress;
         private DevExpress.XtraEditors.TextEdit txtCity;

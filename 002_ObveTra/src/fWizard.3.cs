@@ -9,7 +9,6 @@ using DevExpress.LookAndFeel;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Helpers;
 using DevExpress.XtraEditors;
-using ICSharpCode.SharpZipLib.Zip;
 
 using Microsoft.Win32;
 
@@ -29,7 +28,7 @@ namespace ObveTra
         /// Fills the wizard from the last company's record and the global settings. If any step
         /// throws, every field after it stays unloaded and only a log entry is written.
         /// </summary>
-        private void mLoad()
+        private void LoadWizardSetup()
         {
             try
             {
@@ -38,7 +37,7 @@ namespace ObveTra
 
                 // A null result from Get fails on the first field, which skips the logo, settings
                 // and tax sections entirely.
-                tCompany = c.Get(fMain.LastCompanyID);
+                tCompany = c.Get(GlobalVariable.CompanyID);
                 tbCompanyName.Text = tCompany.CompanyName;
                 tbRegistrationNo.Text = tCompany.RegistrationNo;
                 tbTaxNoLabel.Text = tCompany.TaxNumberLabel;
@@ -66,7 +65,7 @@ namespace ObveTra
                 // The stored extension is appended as is, right after the ID, so it must hold its
                 // own leading dot. For example, folder C:\Data, ID 7 and extension ".jpg" give
                 // C:\Data\7.jpg.
-                path = fMain.CompanyFolder + "\\" + fMain.LastCompanyID.ToString() + tCompany.Extension;
+                path = CommonFunction.LogoPath + "\\" + GlobalVariable.CompanyID.ToString() + tCompany.Extension;
                 // If there is no logo file the box is unchecked. That runs cbImage_CheckedChanged
                 // only when the value actually changes, which clears the path and disables Browse.
                 if (File.Exists(path)==true)

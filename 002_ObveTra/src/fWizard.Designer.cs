@@ -4,9 +4,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using A;
-using LanguageHelpers;
-using ValvivanLibrary.Settings;
-using ValvivanLibrary.Tools;
 namespace ObveTra
 {
     public partial class fWizard : XtraForm
@@ -130,16 +127,16 @@ namespace ObveTra
                 labelControl38.Text = resByLang.GetString(EmbeddedStrings.StringTable.GetString(7135), setc);
                 labelControl39.Text = resByLang.GetString(EmbeddedStrings.StringTable.GetString(7170), setc);
                 lblRequired6.Text = resByLang.GetString(EmbeddedStrings.StringTable.GetString(6899), setc) + EmbeddedStrings.StringTable.GetString(2021);
-                languageLabel1.BindLanguage(resCommon.GetString(EmbeddedStrings.StringTable.GetString(6649), setc));
-                languageLabel2.BindLanguage(resCommon.GetString(EmbeddedStrings.StringTable.GetString(6334), setc));
-                languageLabel3.BindLanguage(resCommon.GetString(EmbeddedStrings.StringTable.GetString(6349), setc));
-                languageLabel4.BindLanguage(resCommon.GetString(EmbeddedStrings.StringTable.GetString(6668), setc));
-                languageLabel5.BindLanguage(resCommon.GetString(EmbeddedStrings.StringTable.GetString(5189), setc));
-                languageLabel6.BindLanguage(resCommon.GetString(EmbeddedStrings.StringTable.GetString(6221), setc));
-                languageLabel7.BindLanguage(resCommon.GetString(EmbeddedStrings.StringTable.GetString(6236), setc));
-                languageLabel8.BindLanguage(resCommon.GetString(EmbeddedStrings.StringTable.GetString(6255), setc));
-                languageLabel9.BindLanguage(resCommon.GetString(EmbeddedStrings.StringTable.GetString(6272), setc));
-                languageLabel10.BindLanguage(resCommon.GetString(EmbeddedStrings.StringTable.GetString(6285), setc));
+                languageLabel1.Text = resCommon.GetString(EmbeddedStrings.StringTable.GetString(6649), setc);
+                languageLabel2.Text = resCommon.GetString(EmbeddedStrings.StringTable.GetString(6334), setc);
+                languageLabel3.Text = resCommon.GetString(EmbeddedStrings.StringTable.GetString(6349), setc);
+                languageLabel4.Text = resCommon.GetString(EmbeddedStrings.StringTable.GetString(6668), setc);
+                languageLabel5.Text = resCommon.GetString(EmbeddedStrings.StringTable.GetString(5189), setc);
+                languageLabel6.Text = resCommon.GetString(EmbeddedStrings.StringTable.GetString(6221), setc);
+                languageLabel7.Text = resCommon.GetString(EmbeddedStrings.StringTable.GetString(6236), setc);
+                languageLabel8.Text = resCommon.GetString(EmbeddedStrings.StringTable.GetString(6255), setc);
+                languageLabel9.Text = resCommon.GetString(EmbeddedStrings.StringTable.GetString(6272), setc);
+                languageLabel10.Text = resCommon.GetString(EmbeddedStrings.StringTable.GetString(6285), setc);
 
                 ResourceManager resWizard = new ResourceManager(EmbeddedStrings.StringTable.GetString(2714), System.Reflection.Assembly.GetExecutingAssembly());
                 wizardControl1.Text = resWizard.GetString(EmbeddedStrings.StringTable.GetString(7189), setc);

@@ -213,40 +213,40 @@ namespace ObveTra
         {
             InitializeComponent();
             // The form skin is enabled and the default skin is applied before the form is shown,
-            // so the wizard uses the application-wide skin held in global.sSkin.
+            // so the wizard uses the application-wide skin held in GlobalVariable.SkinName.
             SkinManager.EnableFormSkins();
-            UserLookAndFeel.Default.SetSkinStyle(global.sSkin);
+            UserLookAndFeel.Default.SetSkinStyle(GlobalVariable.SkinName);
             // All event handlers are attached in code here rather than in the designer file. An
             // editor that needs a handler has to be wired in this constructor.
             this.Load += new EventHandler(fWizard_Load);
             this.FormClosing += new FormClosingEventHandler(fWizard_FormClosing);
-            simpleButton1.Click += new EventHandler(simpleButton1_Click);
-            checkEdit7.CheckedChanged += new EventHandler(checkEdit7_CheckedChanged);
-            lookUpEdit1.EditValueChanged += new EventHandler(lookUpEdit1_EditValueChanged);
-            pictureEdit1.Click += new EventHandler(pictureEdit1_Click);
-            pictureEdit1.MouseDown += new MouseEventHandler(pictureEdit1_MouseDown);
-            pictureEdit1.MouseUp += new MouseEventHandler(pictureEdit1_MouseUp);
-            pictureEdit2.Click += new EventHandler(pictureEdit2_Click);
-            pictureEdit2.MouseDown += new MouseEventHandler(pictureEdit2_MouseDown);
-            pictureEdit2.MouseUp += new MouseEventHandler(pictureEdit2_MouseUp);
-            textEdit8.KeyUp += new KeyEventHandler(textEdit8_KeyUp);
-            textEdit13.KeyUp += new KeyEventHandler(textEdit13_KeyUp);
-            textEdit12.KeyUp += new KeyEventHandler(textEdit12_KeyUp);
-            textEdit22.KeyUp += new KeyEventHandler(textEdit22_KeyUp);
-            textEdit24.KeyUp += new KeyEventHandler(textEdit24_KeyUp);
-            checkEdit1.CheckedChanged += new EventHandler(checkEdit1_CheckedChanged);
-            checkEdit2.CheckedChanged += new EventHandler(checkEdit2_CheckedChanged);
-            checkEdit3.CheckedChanged += new EventHandler(checkEdit3_CheckedChanged);
-            checkEdit4.CheckedChanged += new EventHandler(checkEdit4_CheckedChanged);
-            checkEdit5.CheckedChanged += new EventHandler(checkEdit5_CheckedChanged);
-            checkEdit6.CheckedChanged += new EventHandler(checkEdit6_CheckedChanged);
-            radioGroup1.EditValueChanged += new EventHandler(radioGroup1_EditValueChanged);
-            textEdit37.KeyUp += new KeyEventHandler(textEdit37_KeyUp);
-            wizardControl1.FinishClick += new CancelEventHandler(wizardControl1_FinishClick);
+            btnBrowse.Click += new EventHandler(pbBrowse_Click);
+            cbImage.CheckedChanged += new EventHandler(cbImage_CheckedChanged);
+            cbTaxation.EditValueChanged += new EventHandler(cbTaxation_EditValueChanged);
+            btnShowMore.Click += new EventHandler(xlShipping_Click);
+            btnShowMore.MouseDown += new MouseEventHandler(btnShowMore_MouseDown);
+            btnShowMore.MouseUp += new MouseEventHandler(btnShowMore_MouseUp);
+            btnShowLess.Click += new EventHandler(xlTopBillATo_Click);
+            btnShowLess.MouseDown += new MouseEventHandler(btnShowLess_MouseDown);
+            btnShowLess.MouseUp += new MouseEventHandler(btnShowLess_MouseUp);
+            tbTaxPercent1.KeyUp += new KeyEventHandler(txtTaxPercent1_KeyUp);
+            tbTaxPercent2.KeyUp += new KeyEventHandler(txtTaxPercent2_KeyUp);
+            tbTaxPercent3.KeyUp += new KeyEventHandler(txtTaxPercent3_KeyUp);
+            tbTaxPercent4.KeyUp += new KeyEventHandler(txtTaxPercent4_KeyUp);
+            tbTaxPercent5.KeyUp += new KeyEventHandler(txtTaxPercent5_KeyUp);
+            cbTax0.CheckedChanged += new EventHandler(cbHasTax0_CheckedChanged);
+            cbHasTax1.CheckedChanged += new EventHandler(cbHasTax1_CheckedChanged);
+            cbHasTax2.CheckedChanged += new EventHandler(cbHasTax2_CheckedChanged);
+            cbHasTax3.CheckedChanged += new EventHandler(cbHasTax3_CheckedChanged);
+            cbHasTax4.CheckedChanged += new EventHandler(cbHasTax4_CheckedChanged);
+            cbHasTax5.CheckedChanged += new EventHandler(hasTax5_CheckedChanged);
+            cbTaxationMethod.EditValueChanged += new EventHandler(cbTaxation_EditValueChanged);
+            tbTaxPercentTotal.KeyUp += new KeyEventHandler(txtTaxPercentTotal_KeyUp);
+            wizardControl1.FinishClick += new CancelEventHandler(fWizard_Closing);
             // Branding replaces the logo, the wizard and welcome page captions and the intro label
             // text, and removes the form icon. Because this runs after InitializeComponent, it
             // overrides the designer values.
-            if (global.bBranding)
+            if (GlobalVariable.bBranding)
             {
                 picLogo.BackgroundImage = Properties.Resources.Evnonix;
                 wizardControl1.Text = EmbeddedStrings.StringTable.GetString(15024);
@@ -302,9 +302,9 @@ namespace ObveTra
             }
             else 
             {
-                if (global.iConnectiontype == 1)
+                if (GlobalVariable.iConnectiontype == 1)
                 {
-                    // Runs only when global.iConnectiontype is 1; for any other connection type,
+                    // Runs only when GlobalVariable.iConnectiontype is 1; for any other connection type,
                     // closing the form saves no e-mail templates.
                     EmailTemplate objEmail = new EmailTemplate();
                     // A single EmailTemplateInfo is reused for all seven modules: each block
@@ -317,58 +317,58 @@ namespace ObveTra
                     // form, so whatever the wizard pages changed is saved only if it was already
                     // copied into those globals.
                     objEmailInfo.ModuleName = EmbeddedStrings.StringTable.GetString(5162);
-                    objEmailInfo.To = global.sStockInTo;
-                    objEmailInfo.CC = global.sStockInCc;
-                    objEmailInfo.Subject = global.sStockInSub;
-                    objEmailInfo.Content = global.sStockInBody;
+                    objEmailInfo.To = GlobalVariable.sStockInTo;
+                    objEmailInfo.CC = GlobalVariable.sStockInCc;
+                    objEmailInfo.Subject = GlobalVariable.sStockInSub;
+                    objEmailInfo.Content = GlobalVariable.sStockInBody;
                     // Add is called once per module with the same connection type that was tested
                     // above. An exception from any Add is not caught here, so the remaining
                     // templates are skipped and the exception leaves the FormClosing handler.
-                    objEmail.Add(objEmailInfo, global.iConnectiontype);
+                    objEmail.Add(objEmailInfo, GlobalVariable.CompanyID);
 
                     // The seven modules are saved in a fixed order: stock in, stock out, purchase
                     // order, minimum stock, invoice creation, saved invoice and direct sale.
                     objEmailInfo.ModuleName = EmbeddedStrings.StringTable.GetString(5169);
-                    objEmailInfo.To = global.sStockOutTo;
-                    objEmailInfo.CC = global.sStockOutCc;
-                    objEmailInfo.Subject = global.sStockOutSub;
-                    objEmailInfo.Content = global.sStockOutBody;
-                    objEmail.Add(objEmailInfo, global.iConnectiontype);
+                    objEmailInfo.To = GlobalVariable.sStockOutTo;
+                    objEmailInfo.CC = GlobalVariable.sStockOutCc;
+                    objEmailInfo.Subject = GlobalVariable.sStockOutSub;
+                    objEmailInfo.Content = GlobalVariable.sStockOutBody;
+                    objEmail.Add(objEmailInfo, GlobalVariable.CompanyID);
 
                     objEmailInfo.ModuleName = EmbeddedStrings.StringTable.GetString(5176);
-                    objEmailInfo.To = global.sCraetePOTo;
-                    objEmailInfo.CC = global.sCraetePOCc;
-                    objEmailInfo.Subject = global.sCraetePOSub;
-                    objEmailInfo.Content = global.sCraetePOBody;
-                    objEmail.Add(objEmailInfo, global.iConnectiontype);
+                    objEmailInfo.To = GlobalVariable.sCraetePOTo;
+                    objEmailInfo.CC = GlobalVariable.sCraetePOCc;
+                    objEmailInfo.Subject = GlobalVariable.sCraetePOSub;
+                    objEmailInfo.Content = GlobalVariable.sCraetePOBody;
+                    objEmail.Add(objEmailInfo, GlobalVariable.CompanyID);
 
                     objEmailInfo.ModuleName = EmbeddedStrings.StringTable.GetString(5181);
-                    objEmailInfo.To = global.sMinStockTo;
-                    objEmailInfo.CC = global.sMinStockCc;
-                    objEmailInfo.Subject = global.sMinStockSub;
-                    objEmailInfo.Content = global.sMinStockBody;
-                    objEmail.Add(objEmailInfo, global.iConnectiontype);
+                    objEmailInfo.To = GlobalVariable.sMinStockTo;
+                    objEmailInfo.CC = GlobalVariable.sMinStockCc;
+                    objEmailInfo.Subject = GlobalVariable.sMinStockSub;
+                    objEmailInfo.Content = GlobalVariable.sMinStockBody;
+                    objEmail.Add(objEmailInfo, GlobalVariable.CompanyID);
 
                     objEmailInfo.ModuleName = EmbeddedStrings.StringTable.GetString(5186);
-                    objEmailInfo.To = global.sCreateInvTo;
-                    objEmailInfo.CC = global.sCreateInvCc;
-                    objEmailInfo.Subject = global.sCreateInvSub;
-                    objEmailInfo.Content = global.sCreateInvBody;
-                    objEmail.Add(objEmailInfo, global.iConnectiontype);
+                    objEmailInfo.To = GlobalVariable.sCreateInvTo;
+                    objEmailInfo.CC = GlobalVariable.sCreateInvCc;
+                    objEmailInfo.Subject = GlobalVariable.sCreateInvSub;
+                    objEmailInfo.Content = GlobalVariable.sCreateInvBody;
+                    objEmail.Add(objEmailInfo, GlobalVariable.CompanyID);
 
                     objEmailInfo.ModuleName = EmbeddedStrings.StringTable.GetString(5189);
-                    objEmailInfo.To = global.sSaveInvTo;
-                    objEmailInfo.CC = global.sSaveInvCc;
-                    objEmailInfo.Subject = global.sSaveInvSub;
-                    objEmailInfo.Content = global.sSaveInvBody;
-                    objEmail.Add(objEmailInfo, global.iConnectiontype);
+                    objEmailInfo.To = GlobalVariable.sSaveInvTo;
+                    objEmailInfo.CC = GlobalVariable.sSaveInvCc;
+                    objEmailInfo.Subject = GlobalVariable.sSaveInvSub;
+                    objEmailInfo.Content = GlobalVariable.sSaveInvBody;
+                    objEmail.Add(objEmailInfo, GlobalVariable.CompanyID);
 
                     objEmailInfo.ModuleName = EmbeddedStrings.StringTable.GetString(5194);
-                    objEmailInfo.To = global.sDirectSTo;
-                    objEmailInfo.CC = global.sDirectSCc;
-                    objEmailInfo.Subject = global.sDirectSSub;
-                    objEmailInfo.Content = global.sDirectSBody;
-                    objEmail.Add(objEmailInfo, global.iConnectiontype);
+                    objEmailInfo.To = GlobalVariable.sDirectSTo;
+                    objEmailInfo.CC = GlobalVariable.sDirectSCc;
+                    objEmailInfo.Subject = GlobalVariable.sDirectSSub;
+                    objEmailInfo.Content = GlobalVariable.sDirectSBody;
+                    objEmail.Add(objEmailInfo, GlobalVariable.CompanyID);
                 }
             }
         }

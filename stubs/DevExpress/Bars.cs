@@ -79,6 +79,8 @@ namespace DevExpress.XtraBars
         public string Caption { get { return caption; } set { caption = value ?? ""; UpdateViews(); } }
         public string Description { get; set; }
         public string Hint { get { return hint; } set { hint = value; UpdateViews(); } }
+        /// <summary>The item's tool tip text (same as Hint).</summary>
+        public string ToolTip { get { return Hint; } set { Hint = value; } }
         public bool Enabled { get { return enabled; } set { enabled = value; UpdateViews(); } }
         public BarItemVisibility Visibility { get { return visibility; } set { visibility = value; UpdateViews(); } }
         public Image Glyph { get { return glyph; } set { glyph = value; UpdateViews(); } }
@@ -407,7 +409,7 @@ namespace DevExpress.XtraBars
         public event EventHandler HiddenEditor;
         internal override ToolStripItem CreateView(bool inMenu, bool large)
         {
-            var editor = Edit == null ? new DevExpress.XtraEditors.TextEdit() : (DevExpress.XtraEditors.BaseEdit)Activator.CreateInstance(Edit.CreateEditor().GetType());
+            var editor = Edit == null ? new DevExpress.XtraEditors.TextEdit() : Edit.CreateEditor();
             if (Edit != null) editor.AdoptProperties(Edit);
             editor.EditValue = editValue;
             editor.Width = Width > 0 ? Width : 100;
@@ -784,6 +786,14 @@ namespace DevExpress.XtraBars
                 else d.SetBarDock(order[i]);
             }
             foreach (Bar bar in Bars) RebuildBar(bar);
+            // Rows: the main menu first, then by DockRow/DockCol (a docked control's z-order sets its place).
+            foreach (BarDockControl d in DockControls)
+            {
+                var bars = Bars.Cast<Bar>().Where(b => b.Strip != null && b.Strip.Parent == d)
+                    .OrderBy(b => b == MainMenu ? -1 : b.DockRow).ThenBy(b => b.DockCol).ToList();
+                bool reverse = d.BarDockStyle == BarDockStyle.Bottom || d.BarDockStyle == BarDockStyle.Right;
+                for (int i = 0; i < bars.Count; i++) d.Controls.SetChildIndex(bars[i].Strip, reverse ? i : bars.Count - 1 - i);
+            }
         }
 
         internal void RebuildBar(Bar bar)

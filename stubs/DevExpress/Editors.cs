@@ -83,11 +83,11 @@ namespace DevExpress.XtraEditors
         protected virtual RepositoryItem CreateRepositoryItem() { return new RepositoryItem(); }
 
         /// <summary>Makes this editor use a shared repository item (bar and grid editors).</summary>
-        internal void AdoptProperties(RepositoryItem item)
+        internal void AdoptProperties(RepositoryItem item, bool follow = true)
         {
-            if (item == null || !CreateRepositoryItem().GetType().IsAssignableFrom(item.GetType())) return;
+            if (item == null || !properties.GetType().IsAssignableFrom(item.GetType())) return;
             properties = item;
-            item.PropertiesChanged += (s, e) => { if (properties == item) OnPropertiesChanged(); };
+            if (follow) item.PropertiesChanged += (s, e) => { if (properties == item) OnPropertiesChanged(); };
             OnPropertiesChanged();
         }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
@@ -114,6 +114,8 @@ namespace DevExpress.XtraEditors
             get { return editValue; }
             set { SetEditValue(value, true); }
         }
+
+        internal void SetValueSilently(object value) { editValue = value; UpdateDisplay(); }
 
         /// <summary>Sets the value, raising EditValueChanging/EditValueChanged when it differs.</summary>
         protected internal bool SetEditValue(object value, bool updateDisplay)
@@ -520,10 +522,12 @@ namespace DevExpress.XtraEditors
             if (content == null) return;
             content.Width = Math.Max(content.Width, Width);
             var host = new ToolStripControlHost(content) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = content.Size };
-            dropDown = new ToolStripDropDown { Padding = Padding.Empty };
-            dropDown.Items.Add(host);
-            dropDown.Closed += (s, e) =>
+            var dd = new ToolStripDropDown { Padding = Padding.Empty };
+            dropDown = dd;
+            dd.Items.Add(host);
+            dd.Closed += (s, e) =>
             {
+                if (IsHandleCreated) BeginInvoke(new Action(dd.Dispose));
                 IsPopupOpen = false;
                 bool accept = e.CloseReason == ToolStripDropDownCloseReason.ItemClicked || accept_;
                 var ce = new CloseUpEventArgs(accept, accept ? GetPopupValue(content) : EditValue);
@@ -593,6 +597,7 @@ namespace DevExpress.XtraEditors
             var cal = new MonthCalendar { MaxSelectionCount = 1 };
             if (EditValue is DateTime d && d > cal.MinDate && d < cal.MaxDate) cal.SetDate(d);
             cal.DateSelected += (s, e) => ClosePopup();
+            cal.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) { ClosePopup(); e.Handled = true; } };
             return cal;
         }
         protected override object GetPopupValue(Control popupControl)
@@ -693,7 +698,7 @@ namespace DevExpress.XtraEditors
             list.Height = Math.Max(1, Math.Min(Properties.Items.Count, Properties.DropDownRows)) * list.ItemHeight + 4;
             list.SelectedIndex = SelectedIndex;
             list.MouseClick += (s, e) => { if (list.SelectedIndex >= 0) ClosePopup(); };
-            list.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) ClosePopup(); };
+            list.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) { ClosePopup(); e.Handled = true; } };
             return list;
         }
         protected override object GetPopupValue(Control popupControl)
@@ -751,6 +756,17 @@ namespace DevExpress.XtraEditors
             return key == null ? null : Properties.GetDataSourceRowByKeyValue(key);
         }
         public string AutoSearchText { get { return box.Text; } }
+        /// <summary>Display text; setting it selects the row showing that text.</summary>
+        public override string Text
+        {
+            get { return box.Text; }
+            set
+            {
+                var key = Properties.GetKeyValueByDisplayValue(value);
+                if (key != null || string.IsNullOrEmpty(value)) EditValue = key;
+                else { updatingDisplay = true; try { box.Text = value ?? ""; } finally { updatingDisplay = false; } }
+            }
+        }
 
         bool typed;
         protected override void OnBoxTextChanged()
@@ -808,7 +824,7 @@ namespace DevExpress.XtraEditors
                 lv.Columns.Add(c.Caption ?? c.FieldName, w);
                 width += w;
             }
-            int sel = ItemIndex;
+            int sel = Math.Max(0, ItemIndex);
             if (rows != null)
                 for (int i = 0; i < rows.Count; i++)
                 {
@@ -828,7 +844,16 @@ namespace DevExpress.XtraEditors
             int visibleRows = Math.Max(1, Math.Min(rows == null ? 1 : rows.Count, Properties.DropDownRows));
             lv.Size = new Size(Math.Max(Properties.PopupWidth, Math.Max(Width, width + 24)), visibleRows * 18 + (Properties.ShowHeader ? 26 : 6));
             lv.MouseClick += (s, e) => { if (lv.SelectedItems.Count > 0) ClosePopup(); };
-            lv.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) ClosePopup(); };
+            lv.KeyDown += (s, e) =>
+            {
+                if (e.KeyCode == Keys.Enter) { ClosePopup(); e.Handled = true; return; }
+                if (e.KeyCode != Keys.Down && e.KeyCode != Keys.Up || lv.Items.Count == 0) return;
+                int i = lv.SelectedIndices.Count > 0 ? lv.SelectedIndices[0] : -1;
+                i = e.KeyCode == Keys.Down ? Math.Min(i + 1, lv.Items.Count - 1) : Math.Max(i - 1, 0);
+                lv.SelectedIndices.Clear();
+                lv.Items[i].Selected = true; lv.Items[i].Focused = true; lv.EnsureVisible(i);
+                e.Handled = true;
+            };
             return lv;
         }
         protected override void OnPopupShown(Control popupControl)
@@ -1107,6 +1132,22 @@ namespace DevExpress.XtraEditors
         {
             get { return ToImage(EditValue); }
             set { EditValue = value; }
+        }
+        string imageLocation;
+        /// <summary>Path of the shown image; setting it loads the file.</summary>
+        public string ImageLocation
+        {
+            get { return imageLocation; }
+            set
+            {
+                imageLocation = value;
+                if (!string.IsNullOrEmpty(value) && File.Exists(value))
+                {
+                    try { EditValue = System.Drawing.Image.FromStream(new MemoryStream(File.ReadAllBytes(value))); }
+                    catch (ArgumentException) { EditValue = null; }
+                }
+                else EditValue = null;
+            }
         }
         internal static Image ToImage(object v)
         {

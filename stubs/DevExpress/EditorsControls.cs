@@ -174,9 +174,13 @@ namespace DevExpress.XtraEditors.Controls
         public RadioGroupItem this[int index] { get { return (RadioGroupItem)List[index]; } }
         public int Add(RadioGroupItem item) { return List.Add(item); }
         public void AddRange(RadioGroupItem[] items) { foreach (var i in items) List.Add(i); }
+        /// <summary>Index of the item holding <paramref name="value"/> (same value, or same text when the types differ).</summary>
         public int GetItemIndexByValue(object value)
         {
             for (int i = 0; i < List.Count; i++) if (Equals(this[i].Value, value)) return i;
+            if (value == null || value is DBNull) return -1;
+            var s = Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture);
+            for (int i = 0; i < List.Count; i++) if (this[i].Value != null && Convert.ToString(this[i].Value, System.Globalization.CultureInfo.InvariantCulture) == s) return i;
             return -1;
         }
         protected override void OnInsertComplete(int index, object value) { Changed?.Invoke(this, EventArgs.Empty); }
@@ -203,6 +207,14 @@ namespace DevExpress.XtraEditors.Controls
         protected override void OnRemoveComplete(int index, object value) { if (updating == 0) Changed?.Invoke(this, EventArgs.Empty); }
         protected override void OnSetComplete(int index, object oldValue, object newValue) { if (updating == 0) Changed?.Invoke(this, EventArgs.Empty); }
         protected override void OnClearComplete() { if (updating == 0) Changed?.Invoke(this, EventArgs.Empty); }
+    }
+
+    public class ImageComboBoxItemCollection : ComboBoxItemCollection
+    {
+        public new ImageComboBoxItem this[int index] { get { return (ImageComboBoxItem)base[index]; } set { base[index] = value; } }
+        public int Add(ImageComboBoxItem item) { return base.Add(item); }
+        public void AddRange(ImageComboBoxItem[] items) { base.AddRange(items); }
+        public ImageComboBoxItem GetItem(object value) { foreach (object o in this) if (o is ImageComboBoxItem i && Equals(i.Value, value)) return i; return null; }
     }
 
     public class ImageComboBoxItem

@@ -109,6 +109,15 @@ namespace DevExpress.XtraEditors.Repository
 
         /// <summary>Makes an editor of this kind (used by the grid's in-place editing).</summary>
         public virtual BaseEdit CreateEditor() { return new TextEdit(); }
+        /// <summary>A transient editor standing for a grid cell's in-place editor (event sender).</summary>
+        internal BaseEdit CreateInplaceEditor(object value)
+        {
+            var ed = CreateEditor();
+            ed.InplaceType = true;
+            ed.AdoptProperties(this, false);
+            ed.SetValueSilently(value);
+            return ed;
+        }
         public virtual DevExpress.XtraEditors.ViewInfo.BaseEditViewInfo CreateViewInfo() { return new DevExpress.XtraEditors.ViewInfo.BaseEditViewInfo(this); }
         public virtual DevExpress.XtraEditors.Drawing.BaseEditPainter CreatePainter() { return new DevExpress.XtraEditors.Drawing.BaseEditPainter(); }
     }
@@ -190,8 +199,10 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemComboBox : RepositoryItemPopupBase
     {
-        public RepositoryItemComboBox() { Items.Changed += (s, e) => OnPropertiesChanged(); }
-        public ComboBoxItemCollection Items { get; } = new ComboBoxItemCollection();
+        readonly ComboBoxItemCollection items;
+        public RepositoryItemComboBox() { items = CreateItems(); items.Changed += (s, e) => OnPropertiesChanged(); }
+        protected virtual ComboBoxItemCollection CreateItems() { return new ComboBoxItemCollection(); }
+        public ComboBoxItemCollection Items { get { return items; } }
         public int DropDownRows { get; set; } = 7;
         public bool Sorted { get; set; }
         public bool CycleOnDblClick { get; set; } = true;
@@ -205,6 +216,8 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemImageComboBox : RepositoryItemComboBox
     {
+        protected override ComboBoxItemCollection CreateItems() { return new ImageComboBoxItemCollection(); }
+        public new ImageComboBoxItemCollection Items { get { return (ImageComboBoxItemCollection)base.Items; } }
         public ImageList SmallImages { get; set; }
         public ImageList LargeImages { get; set; }
         public override string GetDisplayText(object value)
@@ -352,10 +365,12 @@ namespace DevExpress.XtraEditors.Repository
         public System.Windows.Forms.Orientation ProgressKind { get; set; }
         public Color StartColor { get; set; }
         public Color EndColor { get; set; }
+        public override BaseEdit CreateEditor() { return new ProgressBarControl(); }
     }
 
     public class RepositoryItemMarqueeProgressBar : RepositoryItemProgressBar
     {
+        public override BaseEdit CreateEditor() { return new MarqueeProgressBarControl(); }
         public int MarqueeAnimationSpeed { get; set; } = 100;
         public bool Stopped { get; set; }
     }
@@ -370,6 +385,7 @@ namespace DevExpress.XtraEditors.Repository
         public ScrollThumbStyle ScrollThumbStyle { get; set; }
         public event EventHandler ValueChanged;
         internal void RaiseValueChanged(object sender) { ValueChanged?.Invoke(sender, EventArgs.Empty); }
+        public override BaseEdit CreateEditor() { return new ZoomTrackBarControl(); }
     }
 
     public class RepositoryItemTrackBar : RepositoryItemZoomTrackBar { }
@@ -499,7 +515,7 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemGridLookUpEdit : RepositoryItemLookUpEditBase
     {
-        public override BaseEdit CreateEditor() { return new LookUpEdit(); }
+        public override BaseEdit CreateEditor() { return new GridLookUpEdit(); }
     }
 
     public class RepositoryItemCollection : CollectionBase

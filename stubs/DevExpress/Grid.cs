@@ -116,7 +116,6 @@ namespace DevExpress.XtraGrid
     {
         public GridDataGridView()
         {
-            DoubleBuffered = true;
             AllowUserToAddRows = false;
             AllowUserToDeleteRows = false;
             AllowUserToResizeRows = false;
@@ -168,38 +167,9 @@ namespace DevExpress.XtraGrid
         public void AddRange(GridLevelNode[] nodes) { foreach (var n in nodes) Add(n); }
     }
 
-    /// <summary>A summary (sum, count ...) of a column's values.</summary>
-    public class GridSummaryItem
-    {
-        public GridSummaryItem() { }
-        public GridSummaryItem(DevExpress.Data.SummaryItemType type, string fieldName, string displayFormat) { SummaryType = type; FieldName = fieldName; DisplayFormat = displayFormat; }
-        public DevExpress.Data.SummaryItemType SummaryType { get; set; } = DevExpress.Data.SummaryItemType.None;
-        public string FieldName { get; set; }
-        public string DisplayFormat { get; set; }
-        public object Tag { get; set; }
-        public object SummaryValue { get; internal set; }
-        public GridColumn ShowInColumn { get; set; }
-        public string GetDisplayText(object value, bool isExport)
-        {
-            if (string.IsNullOrEmpty(DisplayFormat)) return Convert.ToString(value);
-            try { return string.Format(DisplayFormat.Contains("{") ? DisplayFormat : "{0:" + DisplayFormat + "}", value); } catch (FormatException) { return Convert.ToString(value); }
-        }
-    }
-    public class GridColumnSummaryItem : GridSummaryItem
-    {
-        public GridColumnSummaryItem() { }
-        public GridColumnSummaryItem(DevExpress.Data.SummaryItemType type) { SummaryType = type; }
-        public GridColumnSummaryItem(DevExpress.Data.SummaryItemType type, string fieldName, string displayFormat) : base(type, fieldName, displayFormat) { }
-        public GridColumnSummaryItem(DevExpress.Data.SummaryItemType type, string fieldName, string displayFormat, object tag) : base(type, fieldName, displayFormat) { Tag = tag; }
-    }
-    public class GridGroupSummaryItem : GridSummaryItem
-    {
-        public GridGroupSummaryItem() { }
-        public GridGroupSummaryItem(DevExpress.Data.SummaryItemType type, string fieldName, GridColumn showInColumn, string displayFormat) : base(type, fieldName, displayFormat) { ShowInColumn = showInColumn; }
-    }
     public class GridColumnSummaryItemCollection : CollectionBase
     {
-        public GridColumnSummaryItem this[int index] { get { return (GridColumnSummaryItem)List[index]; } }
+        public DevExpress.XtraGrid.Columns.GridColumnSummaryItem this[int index] { get { return (GridColumnSummaryItem)List[index]; } }
         public int Add(GridColumnSummaryItem item) { return List.Add(item); }
         public GridColumnSummaryItem Add(DevExpress.Data.SummaryItemType type, string fieldName, string displayFormat) { var i = new GridColumnSummaryItem(type, fieldName, displayFormat); List.Add(i); return i; }
         public void AddRange(GridSummaryItem[] items) { foreach (var i in items) List.Add(i); }
@@ -239,6 +209,37 @@ namespace DevExpress.XtraGrid
 
 namespace DevExpress.XtraGrid.Columns
 {
+    // The summary items live here: the program names them with the Columns/Views.Grid usings only.
+    /// <summary>A summary (sum, count ...) of a column's values.</summary>
+    public class GridSummaryItem
+    {
+        public GridSummaryItem() { }
+        public GridSummaryItem(DevExpress.Data.SummaryItemType type, string fieldName, string displayFormat) { SummaryType = type; FieldName = fieldName; DisplayFormat = displayFormat; }
+        public DevExpress.Data.SummaryItemType SummaryType { get; set; } = DevExpress.Data.SummaryItemType.None;
+        public string FieldName { get; set; }
+        public string DisplayFormat { get; set; }
+        public object Tag { get; set; }
+        public object SummaryValue { get; internal set; }
+        public GridColumn ShowInColumn { get; set; }
+        public string GetDisplayText(object value, bool isExport)
+        {
+            if (string.IsNullOrEmpty(DisplayFormat)) return Convert.ToString(value);
+            try { return string.Format(DisplayFormat.Contains("{") ? DisplayFormat : "{0:" + DisplayFormat + "}", value); } catch (FormatException) { return Convert.ToString(value); }
+        }
+    }
+    public class GridColumnSummaryItem : GridSummaryItem
+    {
+        public GridColumnSummaryItem() { }
+        public GridColumnSummaryItem(DevExpress.Data.SummaryItemType type) { SummaryType = type; }
+        public GridColumnSummaryItem(DevExpress.Data.SummaryItemType type, string fieldName, string displayFormat) : base(type, fieldName, displayFormat) { }
+        public GridColumnSummaryItem(DevExpress.Data.SummaryItemType type, string fieldName, string displayFormat, object tag) : base(type, fieldName, displayFormat) { Tag = tag; }
+    }
+    public class GridGroupSummaryItem : GridSummaryItem
+    {
+        public GridGroupSummaryItem() { }
+        public GridGroupSummaryItem(DevExpress.Data.SummaryItemType type, string fieldName, GridColumn showInColumn, string displayFormat) : base(type, fieldName, displayFormat) { ShowInColumn = showInColumn; }
+    }
+
     public enum FilterPopupMode { Default, List, CheckedList, DateSmart, Date, DateAlt, Excel }
     public enum FixedStyle { None, Left, Right }
     public enum AutoFilterCondition { Default, Like, Equals, Contains, BeginsWith }
@@ -289,7 +290,7 @@ namespace DevExpress.XtraGrid.Columns
         public string Name { get; set; } = "";
         public string FieldName { get; set; } = "";
         public string FieldNameSortGroup { get; set; }
-        public string Caption { get { return caption; } set { caption = value ?? ""; Changed(); } }
+        public string Caption { get { return caption; } set { caption = value ?? ""; View?.OnColumnCaptionChanged(this); } }
         public string CustomizationCaption { get; set; }
         public string ToolTip { get; set; }
         public object Tag { get; set; }

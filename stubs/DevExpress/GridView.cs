@@ -19,7 +19,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     public enum GridMultiSelectMode { RowSelect, CellSelect, CheckBoxRowSelect }
     public enum DrawFocusRectStyle { None, CellFocus, RowFocus, RowFullFocus }
     public enum GroupFooterShowMode { Hidden, VisibleIfExpanded, VisibleAlways }
-    public enum ShowFilterPanelMode { Default, ShowAlways, Never }
     public enum GridMenuType { User, Summary, Column, Group, Row }
 
     public class GridViewAppearances : ViewAppearances

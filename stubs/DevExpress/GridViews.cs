@@ -220,6 +220,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public virtual void ExportToXls(string filePath) { }
         public virtual void ExportToXls(Stream stream) { }
+        public virtual void ExportToXls(string filePath, DevExpress.XtraPrinting.XlsExportOptions options) { ExportToXls(filePath); }
         public virtual void ExportToXlsx(string filePath) { }
         public virtual void ExportToHtml(string filePath) { }
         public virtual void ExportToText(string filePath) { }
@@ -272,7 +273,22 @@ namespace DevExpress.XtraGrid.Views.Base
         public DevExpress.XtraGrid.StyleFormatConditionCollection FormatConditions { get; } = new DevExpress.XtraGrid.StyleFormatConditionCollection();
         public ColumnViewSortInfo SortInfo { get { return new ColumnViewSortInfo(this); } }
         public IList DataController { get { return list; } }
-        public DevExpress.XtraEditors.BaseEdit ActiveEditor { get; private set; }
+        DevExpress.XtraEditors.BaseEdit activeEditor;
+        /// <summary>The cell editor while a cell is edited (a transient editor of the column's kind).</summary>
+        public DevExpress.XtraEditors.BaseEdit ActiveEditor
+        {
+            get
+            {
+                if (activeEditor != null) return activeEditor;
+                if (dgv == null || !dgv.IsCurrentCellInEditMode || dgv.CurrentCell == null) return null;
+                var c = ColumnAt(dgv.CurrentCell.ColumnIndex);
+                var item = c?.ColumnEdit ?? new RepositoryItemTextEdit();
+                object v = dgv.EditingControl is TextBox tb ? (object)tb.Text : dgv.CurrentCell.EditedFormattedValue;
+                if (dgv.EditingControl is ComboBox cbx && cbx.SelectedValue != null) v = cbx.SelectedValue;
+                return item.CreateInplaceEditor(v);
+            }
+            private set { activeEditor = value; }
+        }
         public bool IsEditing { get { return dgv != null && dgv.IsCurrentCellInEditMode; } }
         public string ActiveFilterString { get { return activeFilter; } set { activeFilter = value ?? ""; RefreshData(); } }
         public bool ActiveFilterEnabled { get; set; } = true;
@@ -292,7 +308,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public event CellValueChangedEventHandler CellValueChanged;
         public event CellValueChangedEventHandler CellValueChanging;
         public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
-        public event SelectionChangedEventHandler SelectionChanged;
+        public event DevExpress.Data.SelectionChangedEventHandler SelectionChanged;
         public event CancelEventHandler ShowingEditor;
         public event EventHandler ShownEditor;
         public event EventHandler HiddenEditor;
@@ -459,6 +475,11 @@ namespace DevExpress.XtraGrid.Views.Base
             if (dgv == null || IsInitializing || building) return;
             BuildColumns();
             SyncRows(false);
+        }
+        internal void OnColumnCaptionChanged(GridColumn c)
+        {
+            if (dgv == null || building) return;
+            foreach (DataGridViewColumn dc in dgv.Columns) if (dc.Tag == c) dc.HeaderText = c.OptionsColumn.ShowCaption ? c.GetCaption() : "";
         }
         internal void OnColumnWidthChanged(GridColumn c)
         {
@@ -777,6 +798,21 @@ namespace DevExpress.XtraGrid.Views.Base
             var old = GetRowCellValue(e.RowIndex, c);
             if (Equals(old, value)) return;
             CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, c, value));
+            if (c.ColumnEdit != null)
+            {
+                var editor = c.ColumnEdit.CreateInplaceEditor(old);
+                activeEditor = editor;
+                try
+                {
+                    var ch = new DevExpress.XtraEditors.Controls.ChangingEventArgs(old, value);
+                    c.ColumnEdit.RaiseEditValueChanging(editor, ch);
+                    if (ch.Cancel) return;
+                    editor.SetValueSilently(ch.NewValue);
+                    value = ch.NewValue;
+                    c.ColumnEdit.RaiseEditValueChanged(editor, EventArgs.Empty);
+                }
+                finally { activeEditor = null; }
+            }
             SetRowCellValue(e.RowIndex, c, value);
         }
 
@@ -805,6 +841,7 @@ namespace DevExpress.XtraGrid.Views.Base
         void OnCurrentCellChanged(object sender, EventArgs e)
         {
             if (building) return;
+            if (pendingNewRow >= 0 && (dgv.CurrentCell == null || dgv.CurrentCell.RowIndex != pendingNewRow)) CommitNewRow();
             if (dgv.CurrentCell == null && order.Count > 0) return;
             int h = dgv.CurrentCell == null ? DevExpress.XtraGrid.GridControl.InvalidRowHandle : dgv.CurrentCell.RowIndex;
             if (h >= order.Count && h >= 0) h = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
@@ -882,9 +919,7 @@ namespace DevExpress.XtraGrid.Views.Base
             var edit = c.ColumnEdit;
             if (edit is RepositoryItemButtonEdit be)
             {
-                var editor = (DevExpress.XtraEditors.BaseEdit)Activator.CreateInstance(be.CreateEditor().GetType());
-                editor.Properties.Assign(be);
-                editor.EditValue = GetRowCellValue(e.RowIndex, c);
+                var editor = be.CreateInplaceEditor(GetRowCellValue(e.RowIndex, c));
                 ActiveEditor = editor;
                 if (be is RepositoryItemHyperLinkEdit hl)
                 {
@@ -926,6 +961,7 @@ namespace DevExpress.XtraGrid.Views.Base
             catch (Exception ex) { MessageBox.Show(ex.Message); }
             finally { adding = false; }
             RowUpdated?.Invoke(this, new RowObjectEventArgs(h, row));
+            if (lastRowCount != order.Count) { lastRowCount = order.Count; OnRowCountChanged(); }
         }
         void OnUserDeletingRow(object sender, DataGridViewRowCancelEventArgs e)
         {
@@ -1350,6 +1386,9 @@ namespace DevExpress.XtraGrid.Views.Base
 
         /// <summary>Writes the shown rows as an HTML table, which spreadsheet programs open as a sheet.</summary>
         public override void ExportToXls(string filePath) { File.WriteAllText(filePath, BuildHtml(true), Encoding.UTF8); }
+        /// <summary>As ExportToXls(string), the sheet named by options.SheetName.</summary>
+        public override void ExportToXls(string filePath, DevExpress.XtraPrinting.XlsExportOptions options)
+        { File.WriteAllText(filePath, BuildHtml(true, options?.SheetName), Encoding.UTF8); }
         public override void ExportToXls(Stream stream) { var b = Encoding.UTF8.GetBytes(BuildHtml(true)); stream.Write(b, 0, b.Length); }
         public override void ExportToXlsx(string filePath) { ExportToXls(filePath); }
         public override void ExportToHtml(string filePath) { File.WriteAllText(filePath, BuildHtml(false), Encoding.UTF8); }
@@ -1366,12 +1405,16 @@ namespace DevExpress.XtraGrid.Views.Base
             DevExpress.Utils.SimplePdf.Write(filePath, lines);
         }
 
-        string BuildHtml(bool excel)
+        string BuildHtml(bool excel, string sheetName = null)
         {
             List<GridColumn> cols;
             var t = GetExportTable(out cols);
             var sb = new StringBuilder();
-            sb.Append("<html").Append(excel ? " xmlns:x=\"urn:schemas-microsoft-com:office:excel\"" : "").Append("><head><meta http-equiv=\"Content-Type\" content=\"text/html; charset=utf-8\"></head><body><table border=\"1\">");
+            sb.Append("<html").Append(excel ? " xmlns:x=\"urn:schemas-microsoft-com:office:excel\"" : "").Append("><head><meta http-equiv=\"Content-Type\" content=\"text/html; charset=utf-8\">");
+            if (excel && !string.IsNullOrEmpty(sheetName))
+                sb.Append("<xml><x:ExcelWorkbook><x:ExcelWorksheets><x:ExcelWorksheet><x:Name>").Append(System.Net.WebUtility.HtmlEncode(sheetName))
+                  .Append("</x:Name></x:ExcelWorksheet></x:ExcelWorksheets></x:ExcelWorkbook></xml>");
+            sb.Append("</head><body><table border=\"1\">");
             for (int i = 0; i < t.Count; i++)
             {
                 sb.Append("<tr>");
@@ -1637,10 +1680,6 @@ namespace DevExpress.Data
     public delegate void SelectionChangedEventHandler(object sender, SelectionChangedEventArgs e);
 }
 
-namespace DevExpress.XtraGrid.Views.Base
-{
-    public delegate void SelectionChangedEventHandler(object sender, DevExpress.Data.SelectionChangedEventArgs e);
-}
 
 namespace DevExpress.Utils
 {

@@ -237,7 +237,7 @@ namespace DevExpress.XtraCharts
     /// <summary>Chart: draws each series' points as plain bars with their arguments below.</summary>
     public class ChartControl : Control, ISupportInitialize
     {
-        public ChartControl() { SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer | ControlStyles.AllPaintingInWmPaint, true); BackColor = Color.White; }
+        public ChartControl() { SetStyle(ControlStyles.ResizeRedraw, true); BackColor = Color.White; }
         public SeriesCollection Series { get; } = new SeriesCollection();
         public object DataSource { get; set; }
         public ChartTitleCollection Titles { get; } = new ChartTitleCollection();

@@ -46,6 +46,8 @@ namespace DevExpress.XtraTab
         public Image Image { get; set; }
         public DefaultBoolean ShowCloseButton { get; set; }
         public string Tooltip { get { return ToolTipText; } set { ToolTipText = value; } }
+        public string ToolTip { get { return ToolTipText; } set { ToolTipText = value; } }
+        public string ToolTipTitle { get; set; }
         public SuperToolTip SuperTip { get; set; }
         public new XtraTabControl TabControl { get { return owner; } }
         internal XtraTabControl owner;

@@ -4,18 +4,18 @@ using System.Data.SqlClient;
 
 using ObveTra;
 
-namespace A
+namespace ObveTra
 {
     /// <summary>
     /// Each method creates its own DbAdapter, so each call opens a separate connection and runs its
     /// statements on it.
     /// </summary>
-    class DeliveryNoteItemDB
+    public class DeliveryNoteItem
     {
-        public DeliveryNoteItemDB()
+        public DeliveryNoteItem()
         { }
 
-        public int AddDeliveryNoteItem(DeliveryNoteItemInfo itemInfo)
+        public int Add(DeliveryNoteItemInfo itemInfo)
         {
             ObveTra.CommonFunction cf = new ObveTra.CommonFunction();
             string sql = "";
@@ -68,7 +68,14 @@ namespace A
             db.ExecuteNonQuery(sql);
             db.Dispose();
         }
-        public DataSet GetDeliveryNoteItems(int deliveryNoteID)
+        public void DeleteByDeliveryNoteID(int deliveryNoteID)
+        {
+            DbAdapter db = new DbAdapter();
+            db.ExecuteNonQuery("DELETE FROM DeliveryNoteItem WHERE DeliveryNoteID = @DeliveryNoteID",
+                new SqlParameter[] { new SqlParameter("@DeliveryNoteID", deliveryNoteID) });
+            db.Dispose();
+        }
+        public DataSet ListByDeliveryNote(int deliveryNoteID)
         {
             // The configured table name has any " [];" suffix stripped before it is spliced into
             // the query.
@@ -174,7 +181,7 @@ namespace A
 
             return ds;
         }
-        public void UpdateDeliveryNoteItem(DeliveryNoteItemInfo itemInfo)
+        public void Update(DeliveryNoteItemInfo itemInfo)
         {
             ObveTra.CommonFunction cf = new ObveTra.CommonFunction();
 

@@ -4,20 +4,11 @@ namespace ObveTra.Business {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("CreditNoteDataSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class CreditNoteDataSet : global::System.Data.DataSet {
 
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()] [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class CreditNoteDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public CreditNoteRow AddCreditNoteRow(string Header_CNNo, string Header_BillToContactPerson, string Header_ShipToContactPerson, string Header_Date, string Header_Terms, string Header_OrderNo, string Header_SalesPerson, string Header_ShippingDate, string Header_ShippingTerms, string Detail_ItemCode, string Detail_Description, string Detail_UOM, decimal Detail_Quantity, decimal Detail_UnitPrice, decimal Detail_Amount, decimal Summary_SubTotal, decimal Summary_Discount, decimal Summary_Shipping, decimal Summary_Total, string Header_BillingAddress1, string Header_BillingAddress2, string Header_BillingAddress3, string Header_BillingAddress4, string Header_ShippingAddress1, string Header_ShippingAddress2, string Header_ShippingAddress3, string Header_ShippingAddress4, string Company_Name, string Company_RegistrationNo, string Company_Phone, string Company_Fax, string Company_Email, string Company_Website, string Company_Address1, string Company_Address2, string Company_Address3, string Company_Address4, string Header_CustomerName, string Summary_TaxName1, string Summary_TaxName2, string Summary_TaxName3, decimal Summary_TotalTax1, decimal Summary_TotalTax2, decimal Summary_TotalTax3, string Summary_Note, 

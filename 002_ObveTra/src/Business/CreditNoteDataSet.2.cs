@@ -23,7 +23,7 @@ namespace ObveTra.Business {
                     try {
                         // Reads go through the table's column object rather than a column name, so
                         // a renamed column only has to change on the table side.
-                        return ((string)(this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_TotalInWordColumn]));
+                        return ((string)(this[this.tableCreditNote.Summary_TotalInWordColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         // The message text comes from StringDecoder by a numeric key, and the
@@ -35,7 +35,7 @@ namespace ObveTra.Business {
                 set {
                     // Assigning null here stores a null reference, not DBNull; to mark the field
                     // as empty use the matching SetXxxNull method instead.
-                    this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_TotalInWordColumn] = value;
+                    this[this.tableCreditNote.Summary_TotalInWordColumn] = value;
                 }
             }
             
@@ -43,14 +43,14 @@ namespace ObveTra.Business {
             public string Summary_TaxName4 {
                 get {
                     try {
-                        return ((string)(this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_TaxName4Column]));
+                        return ((string)(this[this.tableCreditNote.Summary_TaxName4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(918395), e);
                     }
                 }
                 set {
-                    this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_TaxName4Column] = value;
+                    this[this.tableCreditNote.Summary_TaxName4Column] = value;
                 }
             }
             
@@ -58,14 +58,14 @@ namespace ObveTra.Business {
             public string Summary_TaxName5 {
                 get {
                     try {
-                        return ((string)(this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_TaxName5Column]));
+                        return ((string)(this[this.tableCreditNote.Summary_TaxName5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(918541), e);
                     }
                 }
                 set {
-                    this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_TaxName5Column] = value;
+                    this[this.tableCreditNote.Summary_TaxName5Column] = value;
                 }
             }
             
@@ -77,14 +77,14 @@ namespace ObveTra.Business {
             public decimal Summary_TotalTax4 {
                 get {
                     try {
-                        return ((decimal)(this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_TotalTax4Column]));
+                        return ((decimal)(this[this.tableCreditNote.Summary_TotalTax4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(918687), e);
                     }
                 }
                 set {
-                    this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_TotalTax4Column] = value;
+                    this[this.tableCreditNote.Summary_TotalTax4Column] = value;
                 }
             }
             
@@ -92,14 +92,14 @@ namespace ObveTra.Business {
             public decimal Summary_TotalTax5 {
                 get {
                     try {
-                        return ((decimal)(this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_TotalTax5Column]));
+                        return ((decimal)(this[this.tableCreditNote.Summary_TotalTax5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(918835), e);
                     }
                 }
                 set {
-                    this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_TotalTax5Column] = value;
+                    this[this.tableCreditNote.Summary_TotalTax5Column] = value;
                 }
             }
             
@@ -112,14 +112,14 @@ namespace ObveTra.Business {
             public decimal Summary_AdditionalDiscount {
                 get {
                     try {
-                        return ((decimal)(this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_AdditionalDiscountColumn]));
+                        return ((decimal)(this[this.tableCreditNote.Summary_AdditionalDiscountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(918983), e);
                     }
                 }
                 set {
-                    this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_AdditionalDiscountColumn] = value;
+                    this[this.tableCreditNote.Summary_AdditionalDiscountColumn] = value;
                 }
             }
             
@@ -132,14 +132,14 @@ namespace ObveTra.Business {
             public decimal Summary_SubTotalTax0 {
                 get {
                     try {
-                        return ((decimal)(this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax0Column]));
+                        return ((decimal)(this[this.tableCreditNote.Summary_SubTotalTax0Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(919149), e);
                     }
                 }
                 set {
-                    this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax0Column] = value;
+                    this[this.tableCreditNote.Summary_SubTotalTax0Column] = value;
                 }
             }
             
@@ -151,14 +151,14 @@ namespace ObveTra.Business {
             public decimal Summary_SubTotalTax0BeforeDiscount {
                 get {
                     try {
-                        return ((decimal)(this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax0BeforeDiscountColumn]));
+                        return ((decimal)(this[this.tableCreditNote.Summary_SubTotalTax0BeforeDiscountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(919303), e);
                     }
                 }
                 set {
-                    this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax0BeforeDiscountColumn] = value;
+                    this[this.tableCreditNote.Summary_SubTotalTax0BeforeDiscountColumn] = value;
                 }
             }
             
@@ -166,14 +166,14 @@ namespace ObveTra.Business {
             public decimal Summary_SubTotalTax1 {
                 get {
                     try {
-                        return ((decimal)(this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax1Column]));
+                        return ((decimal)(this[this.tableCreditNote.Summary_SubTotalTax1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(919485), e);
                     }
                 }
                 set {
-                    this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax1Column] = value;
+                    this[this.tableCreditNote.Summary_SubTotalTax1Column] = value;
                 }
             }
             
@@ -181,14 +181,14 @@ namespace ObveTra.Business {
             public decimal Summary_SubTotalTax1BeforeDiscount {
                 get {
                     try {
-                        return ((decimal)(this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax1BeforeDiscountColumn]));
+                        return ((decimal)(this[this.tableCreditNote.Summary_SubTotalTax1BeforeDiscountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(919639), e);
                     }
                 }
                 set {
-                    this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax1BeforeDiscountColumn] = value;
+                    this[this.tableCreditNote.Summary_SubTotalTax1BeforeDiscountColumn] = value;
                 }
             }
             
@@ -196,14 +196,14 @@ namespace ObveTra.Business {
             public decimal Summary_SubTotalTax2 {
                 get {
                     try {
-                        return ((decimal)(this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax2Column]));
+                        return ((decimal)(this[this.tableCreditNote.Summary_SubTotalTax2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(919821), e);
                     }
                 }
                 set {
-                    this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax2Column] = value;
+                    this[this.tableCreditNote.Summary_SubTotalTax2Column] = value;
                 }
             }
             
@@ -211,14 +211,14 @@ namespace ObveTra.Business {
             public decimal Summary_SubTotalTax2BeforeDiscount {
                 get {
                     try {
-                        return ((decimal)(this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax2BeforeDiscountColumn]));
+                        return ((decimal)(this[this.tableCreditNote.Summary_SubTotalTax2BeforeDiscountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(919975), e);
                     }
                 }
                 set {
-                    this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax2BeforeDiscountColumn] = value;
+                    this[this.tableCreditNote.Summary_SubTotalTax2BeforeDiscountColumn] = value;
                 }
             }
             
@@ -226,14 +226,14 @@ namespace ObveTra.Business {
             public decimal Summary_SubTotalTax3 {
                 get {
                     try {
-                        return ((decimal)(this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax3Column]));
+                        return ((decimal)(this[this.tableCreditNote.Summary_SubTotalTax3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(920157), e);
                     }
                 }
                 set {
-                    this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax3Column] = value;
+                    this[this.tableCreditNote.Summary_SubTotalTax3Column] = value;
                 }
             }
             
@@ -241,14 +241,14 @@ namespace ObveTra.Business {
             public decimal Summary_SubTotalTax3BeforeDiscount {
                 get {
                     try {
-                        return ((decimal)(this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax3BeforeDiscountColumn]));
+                        return ((decimal)(this[this.tableCreditNote.Summary_SubTotalTax3BeforeDiscountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(920311), e);
                     }
                 }
                 set {
-                    this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax3BeforeDiscountColumn] = value;
+                    this[this.tableCreditNote.Summary_SubTotalTax3BeforeDiscountColumn] = value;
                 }
             }
             
@@ -256,14 +256,14 @@ namespace ObveTra.Business {
             public decimal Summary_SubTotalTax4 {
                 get {
                     try {
-                        return ((decimal)(this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax4Column]));
+                        return ((decimal)(this[this.tableCreditNote.Summary_SubTotalTax4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(920493), e);
                     }
                 }
                 set {
-                    this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax4Column] = value;
+                    this[this.tableCreditNote.Summary_SubTotalTax4Column] = value;
                 }
             }
             
@@ -271,14 +271,14 @@ namespace ObveTra.Business {
             public decimal Summary_SubTotalTax4BeforeDiscount {
                 get {
                     try {
-                        return ((decimal)(this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax4BeforeDiscountColumn]));
+                        return ((decimal)(this[this.tableCreditNote.Summary_SubTotalTax4BeforeDiscountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(920647), e);
                     }
                 }
                 set {
-                    this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax4BeforeDiscountColumn] = value;
+                    this[this.tableCreditNote.Summary_SubTotalTax4BeforeDiscountColumn] = value;
                 }
             }
             
@@ -286,14 +286,14 @@ namespace ObveTra.Business {
             public decimal Summary_SubTotalTax5 {
                 get {
                     try {
-                        return ((decimal)(this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax5Column]));
+                        return ((decimal)(this[this.tableCreditNote.Summary_SubTotalTax5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(920829), e);
                     }
                 }
                 set {
-                    this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax5Column] = value;
+                    this[this.tableCreditNote.Summary_SubTotalTax5Column] = value;
                 }
             }
             
@@ -301,14 +301,14 @@ namespace ObveTra.Business {
             public decimal Summary_SubTotalTax5BeforeDiscount {
                 get {
                     try {
-                        return ((decimal)(this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax5BeforeDiscountColumn]));
+                        return ((decimal)(this[this.tableCreditNote.Summary_SubTotalTax5BeforeDiscountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(920983), e);
                     }
                 }
                 set {
-                    this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax5BeforeDiscountColumn] = value;
+                    this[this.tableCreditNote.Summary_SubTotalTax5BeforeDiscountColumn] = value;
                 }
             }
             
@@ -321,14 +321,14 @@ namespace ObveTra.Business {
             public decimal Detail_TaxPercent1 {
                 get {
                     try {
-                        return ((decimal)(this[this.cd2ff29051a2a85f6b88ad3371e490315.Detail_TaxPercent1Column]));
+                        return ((decimal)(this[this.tableCreditNote.Detail_TaxPercent1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(921165), e);
                     }
                 }
                 set {
-                    this[this.cd2ff29051a2a85f6b88ad3371e490315.Detail_TaxPercent1Column] = value;
+                    this[this.tableCreditNote.Detail_TaxPercent1Column] = value;
                 }
             }
             
@@ -336,14 +336,14 @@ namespace ObveTra.Business {
             public decimal Detail_TaxPercent2 {
                 get {
                     try {
-                        return ((decimal)(this[this.cd2ff29051a2a85f6b88ad3371e490315.Detail_TaxPercent2Column]));
+                        return ((decimal)(this[this.tableCreditNote.Detail_TaxPercent2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(921315), e);
                     }
                 }
                 set {
-                    this[this.cd2ff29051a2a85f6b88ad3371e490315.Detail_TaxPercent2Column] = value;
+                    this[this.tableCreditNote.Detail_TaxPercent2Column] = value;
                 }
             }
             
@@ -355,14 +355,14 @@ namespace ObveTra.Business {
             public decimal Summary_TotalExcludeTax {
                 get {
                     try {
-                        return ((decimal)(this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_TotalExcludeTaxColumn]));
+                        return ((decimal)(this[this.tableCreditNote.Summary_TotalExcludeTaxColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(921465), e);
                     }
                 }
                 set {
-                    this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_TotalExcludeTaxColumn] = value;
+                    this[this.tableCreditNote.Summary_TotalExcludeTaxColumn] = value;
                 }
             }
             
@@ -370,14 +370,14 @@ namespace ObveTra.Business {
             public string Header_CustomerEmail {
                 get {
                     try {
-                        return ((string)(this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_CustomerEmailColumn]));
+                        return ((string)(this[this.tableCreditNote.Header_CustomerEmailColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(921625), e);
                     }
                 }
                 set {
-                    this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_CustomerEmailColumn] = value;
+                    this[this.tableCreditNote.Header_CustomerEmailColumn] = value;
                 }
             }
             
@@ -385,14 +385,14 @@ namespace ObveTra.Business {
             public string Header_CustomerPhone {
                 get {
                     try {
-                        return ((string)(this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_CustomerPhoneColumn]));
+                        return ((string)(this[this.tableCreditNote.Header_CustomerPhoneColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(921779), e);
                     }
                 }
                 set {
-                    this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_CustomerPhoneColumn] = value;
+                    this[this.tableCreditNote.Header_CustomerPhoneColumn] = value;
                 }
             }
             
@@ -400,14 +400,14 @@ namespace ObveTra.Business {
             public string Header_CustomerFax {
                 get {
                     try {
-                        return ((string)(this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_CustomerFaxColumn]));
+                        return ((string)(this[this.tableCreditNote.Header_CustomerFaxColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(921933), e);
                     }
                 }
                 set {
-                    this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_CustomerFaxColumn] = value;
+                    this[this.tableCreditNote.Header_CustomerFaxColumn] = value;
                 }
             }
             
@@ -415,14 +415,14 @@ namespace ObveTra.Business {
             public string Detail_TaxCode1 {
                 get {
                     try {
-                        return ((string)(this[this.cd2ff29051a2a85f6b88ad3371e490315.Detail_TaxCode1Column]));
+                        return ((string)(this[this.tableCreditNote.Detail_TaxCode1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(922083), e);
                     }
                 }
                 set {
-                    this[this.cd2ff29051a2a85f6b88ad3371e490315.Detail_TaxCode1Column] = value;
+                    this[this.tableCreditNote.Detail_TaxCode1Column] = value;
                 }
             }
             
@@ -430,7 +430,7 @@ namespace ObveTra.Business {
             public string Detail_TaxCode2 {
                 get {
                     try {
-                        return ((string)(this[this.cd2ff29051a2a85f6b88ad3371e490315.Detail_TaxCode2Column]));
+                        return ((string)(this[this.tableCreditNote.Detail_TaxCode2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         // This key is far below the range the other properties use, so the message
@@ -440,7 +440,7 @@ namespace ObveTra.Business {
                     }
                 }
                 set {
-                    this[this.cd2ff29051a2a85f6b88ad3371e490315.Detail_TaxCode2Column] = value;
+                    this[this.tableCreditNote.Detail_TaxCode2Column] = value;
                 }
             }
             
@@ -452,14 +452,14 @@ namespace ObveTra.Business {
             public decimal Summary_SubTotalTax1_WithTax {
                 get {
                     try {
-                        return ((decimal)(this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax1_WithTaxColumn]));
+                        return ((decimal)(this[this.tableCreditNote.Summary_SubTotalTax1_WithTaxColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(922227), e);
                     }
                 }
                 set {
-                    this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax1_WithTaxColumn] = value;
+                    this[this.tableCreditNote.Summary_SubTotalTax1_WithTaxColumn] = value;
                 }
             }
             
@@ -467,14 +467,14 @@ namespace ObveTra.Business {
             public decimal Summary_SubTotalTax2_WithTax {
                 get {
                     try {
-                        return ((decimal)(this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax2_WithTaxColumn]));
+                        return ((decimal)(this[this.tableCreditNote.Summary_SubTotalTax2_WithTaxColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(922397), e);
                     }
                 }
                 set {
-                    this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax2_WithTaxColumn] = value;
+                    this[this.tableCreditNote.Summary_SubTotalTax2_WithTaxColumn] = value;
                 }
             }
             
@@ -482,14 +482,14 @@ namespace ObveTra.Business {
             public decimal Summary_SubTotalTax3_WithTax {
                 get {
                     try {
-                        return ((decimal)(this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax3_WithTaxColumn]));
+                        return ((decimal)(this[this.tableCreditNote.Summary_SubTotalTax3_WithTaxColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(922567), e);
                     }
                 }
                 set {
-                    this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax3_WithTaxColumn] = value;
+                    this[this.tableCreditNote.Summary_SubTotalTax3_WithTaxColumn] = value;
                 }
             }
             
@@ -497,14 +497,14 @@ namespace ObveTra.Business {
             public decimal Summary_SubTotalTax4_WithTax {
                 get {
                     try {
-                        return ((decimal)(this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax4_WithTaxColumn]));
+                        return ((decimal)(this[this.tableCreditNote.Summary_SubTotalTax4_WithTaxColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(922737), e);
                     }
                 }
                 set {
-                    this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax4_WithTaxColumn] = value;
+                    this[this.tableCreditNote.Summary_SubTotalTax4_WithTaxColumn] = value;
                 }
             }
             
@@ -512,14 +512,14 @@ namespace ObveTra.Business {
             public decimal Summary_SubTotalTax5_WithTax {
                 get {
                     try {
-                        return ((decimal)(this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax5_WithTaxColumn]));
+                        return ((decimal)(this[this.tableCreditNote.Summary_SubTotalTax5_WithTaxColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(922907), e);
                     }
                 }
                 set {
-                    this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax5_WithTaxColumn] = value;
+                    this[this.tableCreditNote.Summary_SubTotalTax5_WithTaxColumn] = value;
                 }
             }
             
@@ -531,14 +531,14 @@ namespace ObveTra.Business {
             public string Header_BillToContactPersonEmail {
                 get {
                     try {
-                        return ((string)(this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_BillToContactPersonEmailColumn]));
+                        return ((string)(this[this.tableCreditNote.Header_BillToContactPersonEmailColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(923077), e);
                     }
                 }
                 set {
-                    this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_BillToContactPersonEmailColumn] = value;
+                    this[this.tableCreditNote.Header_BillToContactPersonEmailColumn] = value;
                 }
             }
             
@@ -546,14 +546,14 @@ namespace ObveTra.Business {
             public string Header_ShipToContactPersonEmail {
                 get {
                     try {
-                        return ((string)(this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_ShipToContactPersonEmailColumn]));
+                        return ((string)(this[this.tableCreditNote.Header_ShipToContactPersonEmailColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(923253), e);
                     }
                 }
                 set {
-                    this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_ShipToContactPersonEmailColumn] = value;
+                    this[this.tableCreditNote.Header_ShipToContactPersonEmailColumn] = value;
                 }
             }
             
@@ -563,34 +563,34 @@ namespace ObveTra.Business {
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_CNNoNull() {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Header_CNNoColumn);
+                return this.IsNull(this.tableCreditNote.Header_CNNoColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_CNNoNull() {
                 // Convert.DBNull is the marker the row treats as empty; after this call the typed
                 // getter for the column throws until a value is written again.
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_CNNoColumn] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Header_CNNoColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_BillToContactPersonNull() {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Header_BillToContactPersonColumn);
+                return this.IsNull(this.tableCreditNote.Header_BillToContactPersonColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_BillToContactPersonNull() {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_BillToContactPersonColumn] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Header_BillToContactPersonColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_ShipToContactPersonNull() {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Header_ShipToContactPersonColumn);
+                return this.IsNull(this.tableCreditNote.Header_ShipToContactPersonColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_ShipToContactPersonNull() {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_ShipToContactPersonColumn] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Header_ShipToContactPersonColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -599,62 +599,62 @@ namespace ObveTra.Business {
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_DateNull() {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Header_DateColumn);
+                return this.IsNull(this.tableCreditNote.Header_DateColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_DateNull() {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_DateColumn] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Header_DateColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_TermsNull() {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Header_TermsColumn);
+                return this.IsNull(this.tableCreditNote.Header_TermsColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_TermsNull() {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_TermsColumn] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Header_TermsColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_OrderNoNull() {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Header_OrderNoColumn);
+                return this.IsNull(this.tableCreditNote.Header_OrderNoColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_OrderNoNull() {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_OrderNoColumn] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Header_OrderNoColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_SalesPersonNull() {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Header_SalesPersonColumn);
+                return this.IsNull(this.tableCreditNote.Header_SalesPersonColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_SalesPersonNull() {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_SalesPersonColumn] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Header_SalesPersonColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_ShippingDateNull() {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Header_ShippingDateColumn);
+                return this.IsNull(this.tableCreditNote.Header_ShippingDateColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_ShippingDateNull() {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_ShippingDateColumn] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Header_ShippingDateColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_ShippingTermsNull() {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Header_ShippingTermsColumn);
+                return this.IsNull(this.tableCreditNote.Header_ShippingTermsColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_ShippingTermsNull() {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_ShippingTermsColumn] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Header_ShippingTermsColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -663,32 +663,32 @@ namespace ObveTra.Business {
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDetail_ItemCodeNull() {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Detail_ItemCodeColumn);
+                return this.IsNull(this.tableCreditNote.Detail_ItemCodeColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDetail_ItemCodeNull() {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Detail_ItemCodeColumn] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Detail_ItemCodeColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDetail_DescriptionNull() {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Detail_DescriptionColumn);
+                return this.IsNull(this.tableCreditNote.Detail_DescriptionColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDetail_DescriptionNull() {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Detail_DescriptionColumn] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Detail_DescriptionColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDetail_UOMNull() {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Detail_UOMColumn);
+                return this.IsNull(this.tableCreditNote.Detail_UOMColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDetail_UOMNull() {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Detail_UOMColumn] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Detail_UOMColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -697,32 +697,32 @@ namespace ObveTra.Business {
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDetail_QuantityNull() {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Detail_QuantityColumn);
+                return this.IsNull(this.tableCreditNote.Detail_QuantityColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDetail_QuantityNull() {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Detail_QuantityColumn] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Detail_QuantityColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDetail_UnitPriceNull() {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Detail_UnitPriceColumn);
+                return this.IsNull(this.tableCreditNote.Detail_UnitPriceColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDetail_UnitPriceNull() {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Detail_UnitPriceColumn] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Detail_UnitPriceColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDetail_AmountNull() {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Detail_AmountColumn);
+                return this.IsNull(this.tableCreditNote.Detail_AmountColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDetail_AmountNull() {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Detail_AmountColumn] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Detail_AmountColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -731,42 +731,42 @@ namespace ObveTra.Business {
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSummary_SubTotalNull() {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalColumn);
+                return this.IsNull(this.tableCreditNote.Summary_SubTotalColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSummary_SubTotalNull() {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalColumn] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Summary_SubTotalColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSummary_DiscountNull() {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Summary_DiscountColumn);
+                return this.IsNull(this.tableCreditNote.Summary_DiscountColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSummary_DiscountNull() {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_DiscountColumn] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Summary_DiscountColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSummary_ShippingNull() {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Summary_ShippingColumn);
+                return this.IsNull(this.tableCreditNote.Summary_ShippingColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSummary_ShippingNull() {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_ShippingColumn] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Summary_ShippingColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSummary_TotalNull() {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Summary_TotalColumn);
+                return this.IsNull(this.tableCreditNote.Summary_TotalColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSummary_TotalNull() {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_TotalColumn] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Summary_TotalColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -775,22 +775,22 @@ namespace ObveTra.Business {
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_BillingAddress1Null() {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Header_BillingAddress1Column);
+                return this.IsNull(this.tableCreditNote.Header_BillingAddress1Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_BillingAddress1Null() {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_BillingAddress1Column] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Header_BillingAddress1Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_BillingAddress2Null() {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Header_BillingAddress2Column);
+                return this.IsNull(this.tableCreditNote.Header_BillingAddress2Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_BillingAddress2Null() {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_BillingAddress2Column] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Header_BillingAddress2Column] = global::System.Convert.DBNull;
             }
         }
     }

@@ -4,212 +4,212 @@ namespace ObveTra.Business {
             
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSummary_SubTotalTax3Null() {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax3Column);
+                return this.IsNull(this.tableCreditNote.Summary_SubTotalTax3Column);
             }
             
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSummary_SubTotalTax3Null() {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax3Column] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Summary_SubTotalTax3Column] = global::System.Convert.DBNull;
             }
             
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSummary_SubTotalTax3BeforeDiscountNull() {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax3BeforeDiscountColumn);
+                return this.IsNull(this.tableCreditNote.Summary_SubTotalTax3BeforeDiscountColumn);
             }
             
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSummary_SubTotalTax3BeforeDiscountNull() {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax3BeforeDiscountColumn] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Summary_SubTotalTax3BeforeDiscountColumn] = global::System.Convert.DBNull;
             }
             
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSummary_SubTotalTax4Null() {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax4Column);
+                return this.IsNull(this.tableCreditNote.Summary_SubTotalTax4Column);
             }
             
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSummary_SubTotalTax4Null() {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax4Column] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Summary_SubTotalTax4Column] = global::System.Convert.DBNull;
             }
             
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSummary_SubTotalTax4BeforeDiscountNull() {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax4BeforeDiscountColumn);
+                return this.IsNull(this.tableCreditNote.Summary_SubTotalTax4BeforeDiscountColumn);
             }
             
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSummary_SubTotalTax4BeforeDiscountNull() {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax4BeforeDiscountColumn] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Summary_SubTotalTax4BeforeDiscountColumn] = global::System.Convert.DBNull;
             }
             
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSummary_SubTotalTax5Null() {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax5Column);
+                return this.IsNull(this.tableCreditNote.Summary_SubTotalTax5Column);
             }
             
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSummary_SubTotalTax5Null() {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax5Column] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Summary_SubTotalTax5Column] = global::System.Convert.DBNull;
             }
             
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSummary_SubTotalTax5BeforeDiscountNull() {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax5BeforeDiscountColumn);
+                return this.IsNull(this.tableCreditNote.Summary_SubTotalTax5BeforeDiscountColumn);
             }
             
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSummary_SubTotalTax5BeforeDiscountNull() {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax5BeforeDiscountColumn] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Summary_SubTotalTax5BeforeDiscountColumn] = global::System.Convert.DBNull;
             }
             
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDetail_TaxPercent1Null() {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Detail_TaxPercent1Column);
+                return this.IsNull(this.tableCreditNote.Detail_TaxPercent1Column);
             }
             
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDetail_TaxPercent1Null() {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Detail_TaxPercent1Column] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Detail_TaxPercent1Column] = global::System.Convert.DBNull;
             }
             
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDetail_TaxPercent2Null() {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Detail_TaxPercent2Column);
+                return this.IsNull(this.tableCreditNote.Detail_TaxPercent2Column);
             }
             
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDetail_TaxPercent2Null() {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Detail_TaxPercent2Column] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Detail_TaxPercent2Column] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSummary_TotalExcludeTaxNull() {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Summary_TotalExcludeTaxColumn);
+                return this.IsNull(this.tableCreditNote.Summary_TotalExcludeTaxColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSummary_TotalExcludeTaxNull() {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_TotalExcludeTaxColumn] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Summary_TotalExcludeTaxColumn] = global::System.Convert.DBNull;
             }
 
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_CustomerEmailNull() {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Header_CustomerEmailColumn);
+                return this.IsNull(this.tableCreditNote.Header_CustomerEmailColumn);
             }
             
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_CustomerEmailNull() {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_CustomerEmailColumn] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Header_CustomerEmailColumn] = global::System.Convert.DBNull;
             }
             
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_CustomerPhoneNull() {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Header_CustomerPhoneColumn);
+                return this.IsNull(this.tableCreditNote.Header_CustomerPhoneColumn);
             }
             
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_CustomerPhoneNull() {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_CustomerPhoneColumn] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Header_CustomerPhoneColumn] = global::System.Convert.DBNull;
             }
             
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_CustomerFaxNull() {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Header_CustomerFaxColumn);
+                return this.IsNull(this.tableCreditNote.Header_CustomerFaxColumn);
             }
             
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_CustomerFaxNull() {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_CustomerFaxColumn] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Header_CustomerFaxColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDetail_TaxCode1Null() {
-                return IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Detail_TaxCode1Column);
+                return IsNull(this.tableCreditNote.Detail_TaxCode1Column);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDetail_TaxCode1Null() {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Detail_TaxCode1Column] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Detail_TaxCode1Column] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDetail_TaxCode2Null() {
-                return IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Detail_TaxCode2Column);
+                return IsNull(this.tableCreditNote.Detail_TaxCode2Column);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDetail_TaxCode2Null() {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Detail_TaxCode2Column] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Detail_TaxCode2Column] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSummary_SubTotalTax1_WithTaxNull() {
-                return IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax1_WithTaxColumn);
+                return IsNull(this.tableCreditNote.Summary_SubTotalTax1_WithTaxColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSummary_SubTotalTax1_WithTaxNull() {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax1_WithTaxColumn] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Summary_SubTotalTax1_WithTaxColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSummary_SubTotalTax2_WithTaxNull() {
-                return IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax2_WithTaxColumn);
+                return IsNull(this.tableCreditNote.Summary_SubTotalTax2_WithTaxColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSummary_SubTotalTax2_WithTaxNull() {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax2_WithTaxColumn] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Summary_SubTotalTax2_WithTaxColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSummary_SubTotalTax3_WithTaxNull() {
-                return IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax3_WithTaxColumn);
+                return IsNull(this.tableCreditNote.Summary_SubTotalTax3_WithTaxColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSummary_SubTotalTax3_WithTaxNull() {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax3_WithTaxColumn] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Summary_SubTotalTax3_WithTaxColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSummary_SubTotalTax4_WithTaxNull() {
-                return IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax4_WithTaxColumn);
+                return IsNull(this.tableCreditNote.Summary_SubTotalTax4_WithTaxColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSummary_SubTotalTax4_WithTaxNull() {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax4_WithTaxColumn] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Summary_SubTotalTax4_WithTaxColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSummary_SubTotalTax5_WithTaxNull() {
-                return IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax5_WithTaxColumn);
+                return IsNull(this.tableCreditNote.Summary_SubTotalTax5_WithTaxColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSummary_SubTotalTax5_WithTaxNull() {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_SubTotalTax5_WithTaxColumn] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Summary_SubTotalTax5_WithTaxColumn] = global::System.Convert.DBNull;
             }
 
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_BillToContactPersonEmailNull() {
-                return IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Header_BillToContactPersonEmailColumn);
+                return IsNull(this.tableCreditNote.Header_BillToContactPersonEmailColumn);
             }
             
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_BillToContactPersonEmailNull() {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_BillToContactPersonEmailColumn] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Header_BillToContactPersonEmailColumn] = global::System.Convert.DBNull;
             }
 
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_ShipToContactPersonEmailNull() {
-                return IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Header_ShipToContactPersonEmailColumn);
+                return IsNull(this.tableCreditNote.Header_ShipToContactPersonEmailColumn);
             }
             
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_ShipToContactPersonEmailNull() {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_ShipToContactPersonEmailColumn] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Header_ShipToContactPersonEmailColumn] = global::System.Convert.DBNull;
             }
         }
         

@@ -21,7 +21,7 @@ namespace ObveTra.Business {
             {
                 // DataRow.IsNull is true only when the stored value is DBNull. An empty string
                 // counts as a value, so a blank third billing line returns false here.
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Header_BillingAddress3Column);
+                return this.IsNull(this.tableCreditNote.Header_BillingAddress3Column);
             }
             
             /// <summary>
@@ -34,7 +34,7 @@ namespace ObveTra.Business {
                 // The DataRow indexer runs the column's rules. If the column forbids nulls, the
                 // DataSet throws NoNullAllowedException. A read-only column throws
                 // ReadOnlyException, and a deleted row throws DeletedRowInaccessibleException.
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_BillingAddress3Column] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Header_BillingAddress3Column] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -44,7 +44,7 @@ namespace ObveTra.Business {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_BillingAddress4Null()
             {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Header_BillingAddress4Column);
+                return this.IsNull(this.tableCreditNote.Header_BillingAddress4Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -53,7 +53,7 @@ namespace ObveTra.Business {
                 // Writing through the indexer marks an Unchanged row as Modified. If a later
                 // update is to skip rows that were never edited, do not clear fields that are
                 // already null.
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_BillingAddress4Column] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Header_BillingAddress4Column] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -63,7 +63,7 @@ namespace ObveTra.Business {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_ShippingAddress1Null()
             {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Header_ShippingAddress1Column);
+                return this.IsNull(this.tableCreditNote.Header_ShippingAddress1Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -71,43 +71,43 @@ namespace ObveTra.Business {
             {
                 // Convert.DBNull is the same object as DBNull.Value, so
                 // IsHeader_ShippingAddress1Null sees this write as null.
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_ShippingAddress1Column] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Header_ShippingAddress1Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_ShippingAddress2Null()
             {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Header_ShippingAddress2Column);
+                return this.IsNull(this.tableCreditNote.Header_ShippingAddress2Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_ShippingAddress2Null()
             {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_ShippingAddress2Column] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Header_ShippingAddress2Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_ShippingAddress3Null()
             {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Header_ShippingAddress3Column);
+                return this.IsNull(this.tableCreditNote.Header_ShippingAddress3Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_ShippingAddress3Null()
             {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_ShippingAddress3Column] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Header_ShippingAddress3Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_ShippingAddress4Null()
             {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Header_ShippingAddress4Column);
+                return this.IsNull(this.tableCreditNote.Header_ShippingAddress4Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_ShippingAddress4Null()
             {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_ShippingAddress4Column] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Header_ShippingAddress4Column] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -117,7 +117,7 @@ namespace ObveTra.Business {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_NameNull()
             {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Company_NameColumn);
+                return this.IsNull(this.tableCreditNote.Company_NameColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -125,55 +125,55 @@ namespace ObveTra.Business {
             {
                 // Clearing the name leaves the other company columns untouched. Code that expects
                 // them to be null together has to clear each one.
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Company_NameColumn] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Company_NameColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_RegistrationNoNull()
             {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Company_RegistrationNoColumn);
+                return this.IsNull(this.tableCreditNote.Company_RegistrationNoColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_RegistrationNoNull()
             {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Company_RegistrationNoColumn] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Company_RegistrationNoColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_PhoneNull()
             {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Company_PhoneColumn);
+                return this.IsNull(this.tableCreditNote.Company_PhoneColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_PhoneNull()
             {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Company_PhoneColumn] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Company_PhoneColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_FaxNull()
             {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Company_FaxColumn);
+                return this.IsNull(this.tableCreditNote.Company_FaxColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_FaxNull()
             {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Company_FaxColumn] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Company_FaxColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_EmailNull()
             {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Company_EmailColumn);
+                return this.IsNull(this.tableCreditNote.Company_EmailColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_EmailNull()
             {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Company_EmailColumn] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Company_EmailColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -183,61 +183,61 @@ namespace ObveTra.Business {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_WebsiteNull()
             {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Company_WebsiteColumn);
+                return this.IsNull(this.tableCreditNote.Company_WebsiteColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_WebsiteNull()
             {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Company_WebsiteColumn] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Company_WebsiteColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_Address1Null()
             {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Company_Address1Column);
+                return this.IsNull(this.tableCreditNote.Company_Address1Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_Address1Null()
             {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Company_Address1Column] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Company_Address1Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_Address2Null()
             {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Company_Address2Column);
+                return this.IsNull(this.tableCreditNote.Company_Address2Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_Address2Null()
             {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Company_Address2Column] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Company_Address2Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_Address3Null()
             {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Company_Address3Column);
+                return this.IsNull(this.tableCreditNote.Company_Address3Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_Address3Null()
             {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Company_Address3Column] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Company_Address3Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_Address4Null()
             {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Company_Address4Column);
+                return this.IsNull(this.tableCreditNote.Company_Address4Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_Address4Null()
             {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Company_Address4Column] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Company_Address4Column] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -247,13 +247,13 @@ namespace ObveTra.Business {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_CustomerNameNull()
             {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Header_CustomerNameColumn);
+                return this.IsNull(this.tableCreditNote.Header_CustomerNameColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_CustomerNameNull()
             {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_CustomerNameColumn] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Header_CustomerNameColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -263,37 +263,37 @@ namespace ObveTra.Business {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSummary_TaxName1Null()
             {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Summary_TaxName1Column);
+                return this.IsNull(this.tableCreditNote.Summary_TaxName1Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSummary_TaxName1Null()
             {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_TaxName1Column] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Summary_TaxName1Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSummary_TaxName2Null()
             {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Summary_TaxName2Column);
+                return this.IsNull(this.tableCreditNote.Summary_TaxName2Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSummary_TaxName2Null()
             {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_TaxName2Column] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Summary_TaxName2Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSummary_TaxName3Null()
             {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Summary_TaxName3Column);
+                return this.IsNull(this.tableCreditNote.Summary_TaxName3Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSummary_TaxName3Null()
             {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_TaxName3Column] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Summary_TaxName3Column] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -303,7 +303,7 @@ namespace ObveTra.Business {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSummary_TotalTax1Null()
             {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Summary_TotalTax1Column);
+                return this.IsNull(this.tableCreditNote.Summary_TotalTax1Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -311,7 +311,7 @@ namespace ObveTra.Business {
             {
                 // After this write, any total that reads this column sees DBNull, not 0. Code that
                 // adds up taxes has to check IsSummary_TotalTax1Null first, or the cast fails.
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_TotalTax1Column] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Summary_TotalTax1Column] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -321,13 +321,13 @@ namespace ObveTra.Business {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSummary_TotalTax2Null()
             {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Summary_TotalTax2Column);
+                return this.IsNull(this.tableCreditNote.Summary_TotalTax2Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSummary_TotalTax2Null()
             {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_TotalTax2Column] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Summary_TotalTax2Column] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -337,13 +337,13 @@ namespace ObveTra.Business {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSummary_TotalTax3Null()
             {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Summary_TotalTax3Column);
+                return this.IsNull(this.tableCreditNote.Summary_TotalTax3Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSummary_TotalTax3Null()
             {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_TotalTax3Column] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Summary_TotalTax3Column] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -352,13 +352,13 @@ namespace ObveTra.Business {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSummary_NoteNull()
             {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Summary_NoteColumn);
+                return this.IsNull(this.tableCreditNote.Summary_NoteColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSummary_NoteNull()
             {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Summary_NoteColumn] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Summary_NoteColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -368,49 +368,49 @@ namespace ObveTra.Business {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_BillToContactPersonPhoneNull()
             {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Header_BillToContactPersonPhoneColumn);
+                return this.IsNull(this.tableCreditNote.Header_BillToContactPersonPhoneColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_BillToContactPersonPhoneNull()
             {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_BillToContactPersonPhoneColumn] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Header_BillToContactPersonPhoneColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_BillToContactPersonFaxNull()
             {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Header_BillToContactPersonFaxColumn);
+                return this.IsNull(this.tableCreditNote.Header_BillToContactPersonFaxColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_BillToContactPersonFaxNull()
             {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_BillToContactPersonFaxColumn] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Header_BillToContactPersonFaxColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_ShipToContactPersonPhoneNull()
             {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Header_ShipToContactPersonPhoneColumn);
+                return this.IsNull(this.tableCreditNote.Header_ShipToContactPersonPhoneColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_ShipToContactPersonPhoneNull()
             {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_ShipToContactPersonPhoneColumn] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Header_ShipToContactPersonPhoneColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_ShipToContactPersonFaxNull()
             {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Header_ShipToContactPersonFaxColumn);
+                return this.IsNull(this.tableCreditNote.Header_ShipToContactPersonFaxColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_ShipToContactPersonFaxNull()
             {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_ShipToContactPersonFaxColumn] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Header_ShipToContactPersonFaxColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -420,13 +420,13 @@ namespace ObveTra.Business {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_CurrencyCodeNull()
             {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Header_CurrencyCodeColumn);
+                return this.IsNull(this.tableCreditNote.Header_CurrencyCodeColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_CurrencyCodeNull()
             {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_CurrencyCodeColumn] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Header_CurrencyCodeColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -436,25 +436,25 @@ namespace ObveTra.Business {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_TaxNameNull()
             {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Company_TaxNameColumn);
+                return this.IsNull(this.tableCreditNote.Company_TaxNameColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_TaxNameNull()
             {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Company_TaxNameColumn] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Company_TaxNameColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_TaxNoNull()
             {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Company_TaxNoColumn);
+                return this.IsNull(this.tableCreditNote.Company_TaxNoColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_TaxNoNull()
             {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Company_TaxNoColumn] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Company_TaxNoColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -464,25 +464,25 @@ namespace ObveTra.Business {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_CustomerTaxNameNull()
             {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Header_CustomerTaxNameColumn);
+                return this.IsNull(this.tableCreditNote.Header_CustomerTaxNameColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_CustomerTaxNameNull()
             {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_CustomerTaxNameColumn] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Header_CustomerTaxNameColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_CustomerTaxNoNull()
             {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Header_CustomerTaxNoColumn);
+                return this.IsNull(this.tableCreditNote.Header_CustomerTaxNoColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_CustomerTaxNoNull()
             {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_CustomerTaxNoColumn] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Header_CustomerTaxNoColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -492,7 +492,7 @@ namespace ObveTra.Business {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDetail_DiscountPercentNull()
             {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Detail_DiscountPercentColumn);
+                return this.IsNull(this.tableCreditNote.Detail_DiscountPercentColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -500,7 +500,7 @@ namespace ObveTra.Business {
             {
                 // Setting the percent to DBNull leaves Detail_DiscountAmount and
                 // Detail_FinalAmount unchanged. Those keep whatever values they held before.
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Detail_DiscountPercentColumn] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Detail_DiscountPercentColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -510,13 +510,13 @@ namespace ObveTra.Business {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDetail_DiscountAmountNull()
             {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Detail_DiscountAmountColumn);
+                return this.IsNull(this.tableCreditNote.Detail_DiscountAmountColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDetail_DiscountAmountNull()
             {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Detail_DiscountAmountColumn] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Detail_DiscountAmountColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -526,7 +526,7 @@ namespace ObveTra.Business {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDetail_FinalAmountNull()
             {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Detail_FinalAmountColumn);
+                return this.IsNull(this.tableCreditNote.Detail_FinalAmountColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -534,7 +534,7 @@ namespace ObveTra.Business {
             {
                 // Clearing the final amount leaves no computed fallback, so callers summing lines
                 // must check IsDetail_FinalAmountNull.
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Detail_FinalAmountColumn] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Detail_FinalAmountColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -544,62 +544,62 @@ namespace ObveTra.Business {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_AdditionalInfoLabel1Null()
             {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Header_AdditionalInfoLabel1Column);
+                return this.IsNull(this.tableCreditNote.Header_AdditionalInfoLabel1Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_AdditionalInfoLabel1Null()
             {
                 // Clearing a label does not clear its value. Clear both to remove the whole entry.
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_AdditionalInfoLabel1Column] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Header_AdditionalInfoLabel1Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_AdditionalInfoLabel2Null()
             {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Header_AdditionalInfoLabel2Column);
+                return this.IsNull(this.tableCreditNote.Header_AdditionalInfoLabel2Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_AdditionalInfoLabel2Null()
             {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_AdditionalInfoLabel2Column] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Header_AdditionalInfoLabel2Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_AdditionalInfoLabel3Null()
             {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Header_AdditionalInfoLabel3Column);
+                return this.IsNull(this.tableCreditNote.Header_AdditionalInfoLabel3Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_AdditionalInfoLabel3Null()
             {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_AdditionalInfoLabel3Column] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Header_AdditionalInfoLabel3Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_AdditionalInfoLabel4Null()
             {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Header_AdditionalInfoLabel4Column);
+                return this.IsNull(this.tableCreditNote.Header_AdditionalInfoLabel4Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_AdditionalInfoLabel4Null()
             {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_AdditionalInfoLabel4Column] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Header_AdditionalInfoLabel4Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_AdditionalInfoLabel5Null()
             {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Header_AdditionalInfoLabel5Column);
+                return this.IsNull(this.tableCreditNote.Header_AdditionalInfoLabel5Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_AdditionalInfoLabel5Null()
             {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_AdditionalInfoLabel5Column] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Header_AdditionalInfoLabel5Column] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -609,7 +609,7 @@ namespace ObveTra.Business {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_AdditionalInfoValue1Null()
             {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Header_AdditionalInfoValue1Column);
+                return this.IsNull(this.tableCreditNote.Header_AdditionalInfoValue1Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -617,55 +617,55 @@ namespace ObveTra.Business {
             {
                 // Clearing the value does not clear its matching label, so each label and value
                 // has to be cleared on its own.
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_AdditionalInfoValue1Column] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Header_AdditionalInfoValue1Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_AdditionalInfoValue2Null()
             {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Header_AdditionalInfoValue2Column);
+                return this.IsNull(this.tableCreditNote.Header_AdditionalInfoValue2Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_AdditionalInfoValue2Null()
             {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_AdditionalInfoValue2Column] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Header_AdditionalInfoValue2Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_AdditionalInfoValue3Null()
             {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Header_AdditionalInfoValue3Column);
+                return this.IsNull(this.tableCreditNote.Header_AdditionalInfoValue3Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_AdditionalInfoValue3Null()
             {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_AdditionalInfoValue3Column] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Header_AdditionalInfoValue3Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_AdditionalInfoValue4Null()
             {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Header_AdditionalInfoValue4Column);
+                return this.IsNull(this.tableCreditNote.Header_AdditionalInfoValue4Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_AdditionalInfoValue4Null()
             {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_AdditionalInfoValue4Column] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Header_AdditionalInfoValue4Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_AdditionalInfoValue5Null()
             {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Header_AdditionalInfoValue5Column);
+                return this.IsNull(this.tableCreditNote.Header_AdditionalInfoValue5Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_AdditionalInfoValue5Null()
             {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_AdditionalInfoValue5Column] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Header_AdditionalInfoValue5Column] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -675,7 +675,7 @@ namespace ObveTra.Business {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_CustomerAdditionalInfoLabel1Null()
             {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Header_CustomerAdditionalInfoLabel1Column);
+                return this.IsNull(this.tableCreditNote.Header_CustomerAdditionalInfoLabel1Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -683,55 +683,55 @@ namespace ObveTra.Business {
             {
                 // As with the header pairs, only this label becomes DBNull. The matching customer
                 // value keeps its content.
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_CustomerAdditionalInfoLabel1Column] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Header_CustomerAdditionalInfoLabel1Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_CustomerAdditionalInfoLabel2Null()
             {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Header_CustomerAdditionalInfoLabel2Column);
+                return this.IsNull(this.tableCreditNote.Header_CustomerAdditionalInfoLabel2Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_CustomerAdditionalInfoLabel2Null()
             {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_CustomerAdditionalInfoLabel2Column] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Header_CustomerAdditionalInfoLabel2Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_CustomerAdditionalInfoLabel3Null()
             {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Header_CustomerAdditionalInfoLabel3Column);
+                return this.IsNull(this.tableCreditNote.Header_CustomerAdditionalInfoLabel3Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_CustomerAdditionalInfoLabel3Null()
             {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_CustomerAdditionalInfoLabel3Column] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Header_CustomerAdditionalInfoLabel3Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_CustomerAdditionalInfoLabel4Null()
             {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Header_CustomerAdditionalInfoLabel4Column);
+                return this.IsNull(this.tableCreditNote.Header_CustomerAdditionalInfoLabel4Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_CustomerAdditionalInfoLabel4Null()
             {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_CustomerAdditionalInfoLabel4Column] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Header_CustomerAdditionalInfoLabel4Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_CustomerAdditionalInfoLabel5Null()
             {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Header_CustomerAdditionalInfoLabel5Column);
+                return this.IsNull(this.tableCreditNote.Header_CustomerAdditionalInfoLabel5Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_CustomerAdditionalInfoLabel5Null()
             {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_CustomerAdditionalInfoLabel5Column] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Header_CustomerAdditionalInfoLabel5Column] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -741,61 +741,61 @@ namespace ObveTra.Business {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_CustomerAdditionalInfoValue1Null()
             {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Header_CustomerAdditionalInfoValue1Column);
+                return this.IsNull(this.tableCreditNote.Header_CustomerAdditionalInfoValue1Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_CustomerAdditionalInfoValue1Null()
             {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_CustomerAdditionalInfoValue1Column] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Header_CustomerAdditionalInfoValue1Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_CustomerAdditionalInfoValue2Null()
             {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Header_CustomerAdditionalInfoValue2Column);
+                return this.IsNull(this.tableCreditNote.Header_CustomerAdditionalInfoValue2Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_CustomerAdditionalInfoValue2Null()
             {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_CustomerAdditionalInfoValue2Column] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Header_CustomerAdditionalInfoValue2Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_CustomerAdditionalInfoValue3Null()
             {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Header_CustomerAdditionalInfoValue3Column);
+                return this.IsNull(this.tableCreditNote.Header_CustomerAdditionalInfoValue3Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_CustomerAdditionalInfoValue3Null()
             {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_CustomerAdditionalInfoValue3Column] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Header_CustomerAdditionalInfoValue3Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_CustomerAdditionalInfoValue4Null()
             {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Header_CustomerAdditionalInfoValue4Column);
+                return this.IsNull(this.tableCreditNote.Header_CustomerAdditionalInfoValue4Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_CustomerAdditionalInfoValue4Null()
             {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_CustomerAdditionalInfoValue4Column] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Header_CustomerAdditionalInfoValue4Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_CustomerAdditionalInfoValue5Null()
             {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Header_CustomerAdditionalInfoValue5Column);
+                return this.IsNull(this.tableCreditNote.Header_CustomerAdditionalInfoValue5Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_CustomerAdditionalInfoValue5Null()
             {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_CustomerAdditionalInfoValue5Column] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Header_CustomerAdditionalInfoValue5Column] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -805,13 +805,13 @@ namespace ObveTra.Business {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_CustomerCodeNull()
             {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Header_CustomerCodeColumn);
+                return this.IsNull(this.tableCreditNote.Header_CustomerCodeColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_CustomerCodeNull()
             {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_CustomerCodeColumn] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Header_CustomerCodeColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -820,13 +820,13 @@ namespace ObveTra.Business {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_SalesPersonCodeNull()
             {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Header_SalesPersonCodeColumn);
+                return this.IsNull(this.tableCreditNote.Header_SalesPersonCodeColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_SalesPersonCodeNull()
             {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_SalesPersonCodeColumn] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Header_SalesPersonCodeColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -836,13 +836,13 @@ namespace ObveTra.Business {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_PaymentMethodNull()
             {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Header_PaymentMethodColumn);
+                return this.IsNull(this.tableCreditNote.Header_PaymentMethodColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_PaymentMethodNull()
             {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Header_PaymentMethodColumn] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Header_PaymentMethodColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -852,13 +852,13 @@ namespace ObveTra.Business {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_ContactPersonNull()
             {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Company_ContactPersonColumn);
+                return this.IsNull(this.tableCreditNote.Company_ContactPersonColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_ContactPersonNull()
             {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Company_ContactPersonColumn] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Company_ContactPersonColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -868,37 +868,37 @@ namespace ObveTra.Business {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_ShippingContactPersonNull()
             {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Company_ShippingContactPersonColumn);
+                return this.IsNull(this.tableCreditNote.Company_ShippingContactPersonColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_ShippingContactPersonNull()
             {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Company_ShippingContactPersonColumn] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Company_ShippingContactPersonColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_ShippingPhoneNull()
             {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Company_ShippingPhoneColumn);
+                return this.IsNull(this.tableCreditNote.Company_ShippingPhoneColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_ShippingPhoneNull()
             {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Company_ShippingPhoneColumn] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Company_ShippingPhoneColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_ShippingFaxNull()
             {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Company_ShippingFaxColumn);
+                return this.IsNull(this.tableCreditNote.Company_ShippingFaxColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_ShippingFaxNull()
             {
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Company_ShippingFaxColumn] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Company_ShippingFaxColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -908,7 +908,7 @@ namespace ObveTra.Business {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_ShippingEmailNull()
             {
-                return this.IsNull(this.cd2ff29051a2a85f6b88ad3371e490315.Company_ShippingEmailColumn);
+                return this.IsNull(this.tableCreditNote.Company_ShippingEmailColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -916,7 +916,7 @@ namespace ObveTra.Business {
             {
                 // This is the last shipping field. Like every setter here, it writes only its own
                 // column and fires that column's change events.
-                this[this.cd2ff29051a2a85f6b88ad3371e490315.Company_ShippingEmailColumn] = global::System.Convert.DBNull;
+                this[this.tableCreditNote.Company_ShippingEmailColumn] = global::System.Convert.DBNull;
             }
         }
     }

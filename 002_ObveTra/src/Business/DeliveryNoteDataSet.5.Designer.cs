@@ -17,21 +17,20 @@ namespace ObveTra.Business {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class DeliveryNoteRow : global::System.Data.DataRow {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Header_AdditionalInfoLabel1 {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Header_AdditionalInfoLabel1Column]));
+                        return ((string)(this[this.tableDeliveryNote.Header_AdditionalInfoLabel1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("\'Header_AdditionalInfoLabel1\' column contains DbNull value.", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Header_AdditionalInfoLabel1Column] = value;
+                    this[this.tableDeliveryNote.Header_AdditionalInfoLabel1Column] = value;
                 }
             }
             
@@ -39,14 +38,14 @@ namespace ObveTra.Business {
             public string Header_AdditionalInfoLabel2 {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Header_AdditionalInfoLabel2Column]));
+                        return ((string)(this[this.tableDeliveryNote.Header_AdditionalInfoLabel2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("\'Header_AdditionalInfoLabel2\' column contains DbNull value.", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Header_AdditionalInfoLabel2Column] = value;
+                    this[this.tableDeliveryNote.Header_AdditionalInfoLabel2Column] = value;
                 }
             }
             
@@ -54,14 +53,14 @@ namespace ObveTra.Business {
             public string Header_AdditionalInfoLabel3 {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Header_AdditionalInfoLabel3Column]));
+                        return ((string)(this[this.tableDeliveryNote.Header_AdditionalInfoLabel3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("\'Header_AdditionalInfoLabel3\' column contains DbNull value.", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Header_AdditionalInfoLabel3Column] = value;
+                    this[this.tableDeliveryNote.Header_AdditionalInfoLabel3Column] = value;
                 }
             }
             
@@ -69,14 +68,14 @@ namespace ObveTra.Business {
             public string Header_AdditionalInfoLabel4 {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Header_AdditionalInfoLabel4Column]));
+                        return ((string)(this[this.tableDeliveryNote.Header_AdditionalInfoLabel4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("\'Header_AdditionalInfoLabel4\' column contains DbNull value.", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Header_AdditionalInfoLabel4Column] = value;
+                    this[this.tableDeliveryNote.Header_AdditionalInfoLabel4Column] = value;
                 }
             }
             
@@ -84,14 +83,14 @@ namespace ObveTra.Business {
             public string Header_AdditionalInfoLabel5 {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Header_AdditionalInfoLabel5Column]));
+                        return ((string)(this[this.tableDeliveryNote.Header_AdditionalInfoLabel5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("\'Header_AdditionalInfoLabel5\' column contains DbNull value.", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Header_AdditionalInfoLabel5Column] = value;
+                    this[this.tableDeliveryNote.Header_AdditionalInfoLabel5Column] = value;
                 }
             }
             
@@ -99,14 +98,14 @@ namespace ObveTra.Business {
             public string Header_AdditionalInfoValue1 {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Header_AdditionalInfoValue1Column]));
+                        return ((string)(this[this.tableDeliveryNote.Header_AdditionalInfoValue1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("\'Header_AdditionalInfoValue1\' column contains DbNull value.", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Header_AdditionalInfoValue1Column] = value;
+                    this[this.tableDeliveryNote.Header_AdditionalInfoValue1Column] = value;
                 }
             }
             
@@ -114,14 +113,14 @@ namespace ObveTra.Business {
             public string Header_AdditionalInfoValue2 {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Header_AdditionalInfoValue2Column]));
+                        return ((string)(this[this.tableDeliveryNote.Header_AdditionalInfoValue2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("\'Header_AdditionalInfoValue2\' column contains DbNull value.", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Header_AdditionalInfoValue2Column] = value;
+                    this[this.tableDeliveryNote.Header_AdditionalInfoValue2Column] = value;
                 }
             }
             
@@ -129,14 +128,14 @@ namespace ObveTra.Business {
             public string Header_AdditionalInfoValue3 {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Header_AdditionalInfoValue3Column]));
+                        return ((string)(this[this.tableDeliveryNote.Header_AdditionalInfoValue3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("\'Header_AdditionalInfoValue3\' column contains DbNull value.", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Header_AdditionalInfoValue3Column] = value;
+                    this[this.tableDeliveryNote.Header_AdditionalInfoValue3Column] = value;
                 }
             }
             
@@ -144,14 +143,14 @@ namespace ObveTra.Business {
             public string Header_AdditionalInfoValue4 {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Header_AdditionalInfoValue4Column]));
+                        return ((string)(this[this.tableDeliveryNote.Header_AdditionalInfoValue4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("\'Header_AdditionalInfoValue4\' column contains DbNull value.", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Header_AdditionalInfoValue4Column] = value;
+                    this[this.tableDeliveryNote.Header_AdditionalInfoValue4Column] = value;
                 }
             }
             
@@ -159,14 +158,14 @@ namespace ObveTra.Business {
             public string Header_AdditionalInfoValue5 {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Header_AdditionalInfoValue5Column]));
+                        return ((string)(this[this.tableDeliveryNote.Header_AdditionalInfoValue5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("\'Header_AdditionalInfoValue5\' column contains DbNull value.", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Header_AdditionalInfoValue5Column] = value;
+                    this[this.tableDeliveryNote.Header_AdditionalInfoValue5Column] = value;
                 }
             }
             
@@ -174,14 +173,14 @@ namespace ObveTra.Business {
             public string Header_CustomerAdditionalInfoLabel1 {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Header_CustomerAdditionalInfoLabel1Column]));
+                        return ((string)(this[this.tableDeliveryNote.Header_CustomerAdditionalInfoLabel1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("\'Header_CustomerAdditionalInfoLabel1\' column contains DbNull value.", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Header_CustomerAdditionalInfoLabel1Column] = value;
+                    this[this.tableDeliveryNote.Header_CustomerAdditionalInfoLabel1Column] = value;
                 }
             }
             
@@ -189,14 +188,14 @@ namespace ObveTra.Business {
             public string Header_CustomerAdditionalInfoLabel2 {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Header_CustomerAdditionalInfoLabel2Column]));
+                        return ((string)(this[this.tableDeliveryNote.Header_CustomerAdditionalInfoLabel2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("\'Header_CustomerAdditionalInfoLabel2\' column contains DbNull value.", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Header_CustomerAdditionalInfoLabel2Column] = value;
+                    this[this.tableDeliveryNote.Header_CustomerAdditionalInfoLabel2Column] = value;
                 }
             }
             
@@ -204,14 +203,14 @@ namespace ObveTra.Business {
             public string Header_CustomerAdditionalInfoLabel3 {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Header_CustomerAdditionalInfoLabel3Column]));
+                        return ((string)(this[this.tableDeliveryNote.Header_CustomerAdditionalInfoLabel3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("\'Header_CustomerAdditionalInfoLabel3\' column contains DbNull value.", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Header_CustomerAdditionalInfoLabel3Column] = value;
+                    this[this.tableDeliveryNote.Header_CustomerAdditionalInfoLabel3Column] = value;
                 }
             }
             
@@ -219,14 +218,14 @@ namespace ObveTra.Business {
             public string Header_CustomerAdditionalInfoLabel4 {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Header_CustomerAdditionalInfoLabel4Column]));
+                        return ((string)(this[this.tableDeliveryNote.Header_CustomerAdditionalInfoLabel4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("\'Header_CustomerAdditionalInfoLabel4\' column contains DbNull value.", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Header_CustomerAdditionalInfoLabel4Column] = value;
+                    this[this.tableDeliveryNote.Header_CustomerAdditionalInfoLabel4Column] = value;
                 }
             }
             
@@ -234,14 +233,14 @@ namespace ObveTra.Business {
             public string Header_CustomerAdditionalInfoLabel5 {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Header_CustomerAdditionalInfoLabel5Column]));
+                        return ((string)(this[this.tableDeliveryNote.Header_CustomerAdditionalInfoLabel5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("\'Header_CustomerAdditionalInfoLabel5\' column contains DbNull value.", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Header_CustomerAdditionalInfoLabel5Column] = value;
+                    this[this.tableDeliveryNote.Header_CustomerAdditionalInfoLabel5Column] = value;
                 }
             }
             
@@ -249,14 +248,14 @@ namespace ObveTra.Business {
             public string Header_CustomerAdditionalInfoValue1 {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Header_CustomerAdditionalInfoValue1Column]));
+                        return ((string)(this[this.tableDeliveryNote.Header_CustomerAdditionalInfoValue1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("\'Header_CustomerAdditionalInfoValue1\' column contains DbNull value.", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Header_CustomerAdditionalInfoValue1Column] = value;
+                    this[this.tableDeliveryNote.Header_CustomerAdditionalInfoValue1Column] = value;
                 }
             }
             
@@ -264,14 +263,14 @@ namespace ObveTra.Business {
             public string Header_CustomerAdditionalInfoValue2 {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Header_CustomerAdditionalInfoValue2Column]));
+                        return ((string)(this[this.tableDeliveryNote.Header_CustomerAdditionalInfoValue2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("\'Header_CustomerAdditionalInfoValue2\' column contains DbNull value.", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Header_CustomerAdditionalInfoValue2Column] = value;
+                    this[this.tableDeliveryNote.Header_CustomerAdditionalInfoValue2Column] = value;
                 }
             }
             
@@ -279,14 +278,14 @@ namespace ObveTra.Business {
             public string Header_CustomerAdditionalInfoValue3 {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Header_CustomerAdditionalInfoValue3Column]));
+                        return ((string)(this[this.tableDeliveryNote.Header_CustomerAdditionalInfoValue3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("\'Header_CustomerAdditionalInfoValue3\' column contains DbNull value.", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Header_CustomerAdditionalInfoValue3Column] = value;
+                    this[this.tableDeliveryNote.Header_CustomerAdditionalInfoValue3Column] = value;
                 }
             }
             
@@ -294,14 +293,14 @@ namespace ObveTra.Business {
             public string Header_CustomerAdditionalInfoValue4 {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Header_CustomerAdditionalInfoValue4Column]));
+                        return ((string)(this[this.tableDeliveryNote.Header_CustomerAdditionalInfoValue4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("\'Header_CustomerAdditionalInfoValue4\' column contains DbNull value.", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Header_CustomerAdditionalInfoValue4Column] = value;
+                    this[this.tableDeliveryNote.Header_CustomerAdditionalInfoValue4Column] = value;
                 }
             }
             
@@ -309,14 +308,14 @@ namespace ObveTra.Business {
             public string Header_CustomerAdditionalInfoValue5 {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Header_CustomerAdditionalInfoValue5Column]));
+                        return ((string)(this[this.tableDeliveryNote.Header_CustomerAdditionalInfoValue5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("\'Header_CustomerAdditionalInfoValue5\' column contains DbNull value.", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Header_CustomerAdditionalInfoValue5Column] = value;
+                    this[this.tableDeliveryNote.Header_CustomerAdditionalInfoValue5Column] = value;
                 }
             }
             
@@ -324,14 +323,14 @@ namespace ObveTra.Business {
             public string Header_CustomerCode {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Header_CustomerCodeColumn]));
+                        return ((string)(this[this.tableDeliveryNote.Header_CustomerCodeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("\'Header_CustomerCode\' column contains DbNull value.", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Header_CustomerCodeColumn] = value;
+                    this[this.tableDeliveryNote.Header_CustomerCodeColumn] = value;
                 }
             }
             
@@ -339,14 +338,14 @@ namespace ObveTra.Business {
             public string Header_SalesPersonCode {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Header_SalesPersonCodeColumn]));
+                        return ((string)(this[this.tableDeliveryNote.Header_SalesPersonCodeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("\'Header_SalesPersonCode\' column contains DbNull value.", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Header_SalesPersonCodeColumn] = value;
+                    this[this.tableDeliveryNote.Header_SalesPersonCodeColumn] = value;
                 }
             }
             
@@ -354,14 +353,14 @@ namespace ObveTra.Business {
             public string Company_ContactPerson {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Company_ContactPersonColumn]));
+                        return ((string)(this[this.tableDeliveryNote.Company_ContactPersonColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("\'Company_ContactPerson\' column contains DbNull value.", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Company_ContactPersonColumn] = value;
+                    this[this.tableDeliveryNote.Company_ContactPersonColumn] = value;
                 }
             }
             
@@ -369,14 +368,14 @@ namespace ObveTra.Business {
             public string Company_ShippingContactPerson {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Company_ShippingContactPersonColumn]));
+                        return ((string)(this[this.tableDeliveryNote.Company_ShippingContactPersonColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("\'Company_ShippingContactPerson\' column contains DbNull value.", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Company_ShippingContactPersonColumn] = value;
+                    this[this.tableDeliveryNote.Company_ShippingContactPersonColumn] = value;
                 }
             }
             
@@ -384,14 +383,14 @@ namespace ObveTra.Business {
             public string Company_ShippingPhone {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Company_ShippingPhoneColumn]));
+                        return ((string)(this[this.tableDeliveryNote.Company_ShippingPhoneColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("\'Company_ShippingPhone\' column contains DbNull value.", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Company_ShippingPhoneColumn] = value;
+                    this[this.tableDeliveryNote.Company_ShippingPhoneColumn] = value;
                 }
             }
             
@@ -399,14 +398,14 @@ namespace ObveTra.Business {
             public string Company_ShippingFax {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Company_ShippingFaxColumn]));
+                        return ((string)(this[this.tableDeliveryNote.Company_ShippingFaxColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("\'Company_ShippingFax\' column contains DbNull value.", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Company_ShippingFaxColumn] = value;
+                    this[this.tableDeliveryNote.Company_ShippingFaxColumn] = value;
                 }
             }
             
@@ -414,14 +413,14 @@ namespace ObveTra.Business {
             public string Company_ShippingEmail {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Company_ShippingEmailColumn]));
+                        return ((string)(this[this.tableDeliveryNote.Company_ShippingEmailColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("\'Company_ShippingEmail\' column contains DbNull value.", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Company_ShippingEmailColumn] = value;
+                    this[this.tableDeliveryNote.Company_ShippingEmailColumn] = value;
                 }
             }
             
@@ -429,14 +428,14 @@ namespace ObveTra.Business {
             public string Company_ShippingAddress1 {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Company_ShippingAddress1Column]));
+                        return ((string)(this[this.tableDeliveryNote.Company_ShippingAddress1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("\'Company_ShippingAddress1\' column contains DbNull value.", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Company_ShippingAddress1Column] = value;
+                    this[this.tableDeliveryNote.Company_ShippingAddress1Column] = value;
                 }
             }
             
@@ -444,14 +443,14 @@ namespace ObveTra.Business {
             public string Company_ShippingAddress2 {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Company_ShippingAddress2Column]));
+                        return ((string)(this[this.tableDeliveryNote.Company_ShippingAddress2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("\'Company_ShippingAddress2\' column contains DbNull value.", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Company_ShippingAddress2Column] = value;
+                    this[this.tableDeliveryNote.Company_ShippingAddress2Column] = value;
                 }
             }
             
@@ -459,14 +458,14 @@ namespace ObveTra.Business {
             public string Company_ShippingAddress3 {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Company_ShippingAddress3Column]));
+                        return ((string)(this[this.tableDeliveryNote.Company_ShippingAddress3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("\'Company_ShippingAddress3\' column contains DbNull value.", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Company_ShippingAddress3Column] = value;
+                    this[this.tableDeliveryNote.Company_ShippingAddress3Column] = value;
                 }
             }
             
@@ -474,14 +473,14 @@ namespace ObveTra.Business {
             public string Company_ShippingAddress4 {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Company_ShippingAddress4Column]));
+                        return ((string)(this[this.tableDeliveryNote.Company_ShippingAddress4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("\'Company_ShippingAddress4\' column contains DbNull value.", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Company_ShippingAddress4Column] = value;
+                    this[this.tableDeliveryNote.Company_ShippingAddress4Column] = value;
                 }
             }
             
@@ -489,14 +488,14 @@ namespace ObveTra.Business {
             public string Detail_AdditionalInfoLabel1 {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Detail_AdditionalInfoLabel1Column]));
+                        return ((string)(this[this.tableDeliveryNote.Detail_AdditionalInfoLabel1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("\'Detail_AdditionalInfoLabel1\' column contains DbNull value.", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Detail_AdditionalInfoLabel1Column] = value;
+                    this[this.tableDeliveryNote.Detail_AdditionalInfoLabel1Column] = value;
                 }
             }
             
@@ -504,14 +503,14 @@ namespace ObveTra.Business {
             public string Detail_AdditionalInfoLabel2 {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Detail_AdditionalInfoLabel2Column]));
+                        return ((string)(this[this.tableDeliveryNote.Detail_AdditionalInfoLabel2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("\'Detail_AdditionalInfoLabel2\' column contains DbNull value.", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Detail_AdditionalInfoLabel2Column] = value;
+                    this[this.tableDeliveryNote.Detail_AdditionalInfoLabel2Column] = value;
                 }
             }
             
@@ -519,14 +518,14 @@ namespace ObveTra.Business {
             public string Detail_AdditionalInfoValue1 {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Detail_AdditionalInfoValue1Column]));
+                        return ((string)(this[this.tableDeliveryNote.Detail_AdditionalInfoValue1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("\'Detail_AdditionalInfoValue1\' column contains DbNull value.", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Detail_AdditionalInfoValue1Column] = value;
+                    this[this.tableDeliveryNote.Detail_AdditionalInfoValue1Column] = value;
                 }
             }
             
@@ -534,14 +533,14 @@ namespace ObveTra.Business {
             public string Detail_AdditionalInfoValue2 {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Detail_AdditionalInfoValue2Column]));
+                        return ((string)(this[this.tableDeliveryNote.Detail_AdditionalInfoValue2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("\'Detail_AdditionalInfoValue2\' column contains DbNull value.", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Detail_AdditionalInfoValue2Column] = value;
+                    this[this.tableDeliveryNote.Detail_AdditionalInfoValue2Column] = value;
                 }
             }
             
@@ -549,14 +548,14 @@ namespace ObveTra.Business {
             public string Company_AdditionalInfoLabel1 {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Company_AdditionalInfoLabel1Column]));
+                        return ((string)(this[this.tableDeliveryNote.Company_AdditionalInfoLabel1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("\'Company_AdditionalInfoLabel1\' column contains DbNull value.", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Company_AdditionalInfoLabel1Column] = value;
+                    this[this.tableDeliveryNote.Company_AdditionalInfoLabel1Column] = value;
                 }
             }
             
@@ -564,14 +563,14 @@ namespace ObveTra.Business {
             public string Company_AdditionalInfoLabel2 {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Company_AdditionalInfoLabel2Column]));
+                        return ((string)(this[this.tableDeliveryNote.Company_AdditionalInfoLabel2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("\'Company_AdditionalInfoLabel2\' column contains DbNull value.", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Company_AdditionalInfoLabel2Column] = value;
+                    this[this.tableDeliveryNote.Company_AdditionalInfoLabel2Column] = value;
                 }
             }
             
@@ -579,14 +578,14 @@ namespace ObveTra.Business {
             public string Company_AdditionalInfoLabel3 {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Company_AdditionalInfoLabel3Column]));
+                        return ((string)(this[this.tableDeliveryNote.Company_AdditionalInfoLabel3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("\'Company_AdditionalInfoLabel3\' column contains DbNull value.", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Company_AdditionalInfoLabel3Column] = value;
+                    this[this.tableDeliveryNote.Company_AdditionalInfoLabel3Column] = value;
                 }
             }
             
@@ -594,14 +593,14 @@ namespace ObveTra.Business {
             public string Company_AdditionalInfoLabel4 {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Company_AdditionalInfoLabel4Column]));
+                        return ((string)(this[this.tableDeliveryNote.Company_AdditionalInfoLabel4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("\'Company_AdditionalInfoLabel4\' column contains DbNull value.", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Company_AdditionalInfoLabel4Column] = value;
+                    this[this.tableDeliveryNote.Company_AdditionalInfoLabel4Column] = value;
                 }
             }
             
@@ -609,14 +608,14 @@ namespace ObveTra.Business {
             public string Company_AdditionalInfoLabel5 {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Company_AdditionalInfoLabel5Column]));
+                        return ((string)(this[this.tableDeliveryNote.Company_AdditionalInfoLabel5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("\'Company_AdditionalInfoLabel5\' column contains DbNull value.", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Company_AdditionalInfoLabel5Column] = value;
+                    this[this.tableDeliveryNote.Company_AdditionalInfoLabel5Column] = value;
                 }
             }
             
@@ -624,14 +623,14 @@ namespace ObveTra.Business {
             public string Company_AdditionalInfoValue1 {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Company_AdditionalInfoValue1Column]));
+                        return ((string)(this[this.tableDeliveryNote.Company_AdditionalInfoValue1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("\'Company_AdditionalInfoValue1\' column contains DbNull value.", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Company_AdditionalInfoValue1Column] = value;
+                    this[this.tableDeliveryNote.Company_AdditionalInfoValue1Column] = value;
                 }
             }
             
@@ -639,14 +638,14 @@ namespace ObveTra.Business {
             public string Company_AdditionalInfoValue2 {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Company_AdditionalInfoValue2Column]));
+                        return ((string)(this[this.tableDeliveryNote.Company_AdditionalInfoValue2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("\'Company_AdditionalInfoValue2\' column contains DbNull value.", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Company_AdditionalInfoValue2Column] = value;
+                    this[this.tableDeliveryNote.Company_AdditionalInfoValue2Column] = value;
                 }
             }
             
@@ -654,14 +653,14 @@ namespace ObveTra.Business {
             public string Company_AdditionalInfoValue3 {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Company_AdditionalInfoValue3Column]));
+                        return ((string)(this[this.tableDeliveryNote.Company_AdditionalInfoValue3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("\'Company_AdditionalInfoValue3\' column contains DbNull value.", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Company_AdditionalInfoValue3Column] = value;
+                    this[this.tableDeliveryNote.Company_AdditionalInfoValue3Column] = value;
                 }
             }
             
@@ -669,14 +668,14 @@ namespace ObveTra.Business {
             public string Company_AdditionalInfoValue4 {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Company_AdditionalInfoValue4Column]));
+                        return ((string)(this[this.tableDeliveryNote.Company_AdditionalInfoValue4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("\'Company_AdditionalInfoValue4\' column contains DbNull value.", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Company_AdditionalInfoValue4Column] = value;
+                    this[this.tableDeliveryNote.Company_AdditionalInfoValue4Column] = value;
                 }
             }
             
@@ -684,14 +683,14 @@ namespace ObveTra.Business {
             public string Company_AdditionalInfoValue5 {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Company_AdditionalInfoValue5Column]));
+                        return ((string)(this[this.tableDeliveryNote.Company_AdditionalInfoValue5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("\'Company_AdditionalInfoValue5\' column contains DbNull value.", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Company_AdditionalInfoValue5Column] = value;
+                    this[this.tableDeliveryNote.Company_AdditionalInfoValue5Column] = value;
                 }
             }
             
@@ -699,14 +698,14 @@ namespace ObveTra.Business {
             public decimal Summary_TotalQuantity {
                 get {
                     try {
-                        return ((decimal)(this[this.cda512bc6143bc1305599590a7022a59b.Summary_TotalQuantityColumn]));
+                        return ((decimal)(this[this.tableDeliveryNote.Summary_TotalQuantityColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("\'Summary_TotalQuantity\' column contains DbNull value.", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Summary_TotalQuantityColumn] = value;
+                    this[this.tableDeliveryNote.Summary_TotalQuantityColumn] = value;
                 }
             }
             
@@ -714,14 +713,14 @@ namespace ObveTra.Business {
             public string Detail_Category {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Detail_CategoryColumn]));
+                        return ((string)(this[this.tableDeliveryNote.Detail_CategoryColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("\'Detail_Category\' column contains DbNull value.", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Detail_CategoryColumn] = value;
+                    this[this.tableDeliveryNote.Detail_CategoryColumn] = value;
                 }
             }
             
@@ -729,14 +728,14 @@ namespace ObveTra.Business {
             public decimal Summary_TotalAdditionalInfoValue1 {
                 get {
                     try {
-                        return ((decimal)(this[this.cda512bc6143bc1305599590a7022a59b.Summary_TotalAdditionalInfoValue1Column]));
+                        return ((decimal)(this[this.tableDeliveryNote.Summary_TotalAdditionalInfoValue1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("\'Summary_TotalAdditionalInfoValue1\' column contains DbNull value.", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Summary_TotalAdditionalInfoValue1Column] = value;
+                    this[this.tableDeliveryNote.Summary_TotalAdditionalInfoValue1Column] = value;
                 }
             }
             
@@ -744,14 +743,14 @@ namespace ObveTra.Business {
             public decimal Summary_TotalAdditionalInfoValue2 {
                 get {
                     try {
-                        return ((decimal)(this[this.cda512bc6143bc1305599590a7022a59b.Summary_TotalAdditionalInfoValue2Column]));
+                        return ((decimal)(this[this.tableDeliveryNote.Summary_TotalAdditionalInfoValue2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("\'Summary_TotalAdditionalInfoValue2\' column contains DbNull value.", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Summary_TotalAdditionalInfoValue2Column] = value;
+                    this[this.tableDeliveryNote.Summary_TotalAdditionalInfoValue2Column] = value;
                 }
             }
         }

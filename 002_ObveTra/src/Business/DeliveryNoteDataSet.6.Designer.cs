@@ -2,31 +2,23 @@ namespace ObveTra.Business {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DeliveryNoteDataSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class DeliveryNoteDataSet : global::System.Data.DataSet {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class DeliveryNoteRow : global::System.Data.DataRow {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public byte[] Detail_InventoryImage {
                 get {
                     try {
-                        return ((byte[])(this[this.cda512bc6143bc1305599590a7022a59b.Detail_InventoryImageColumn]));
+                        return ((byte[])(this[this.tableDeliveryNote.Detail_InventoryImageColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Detail_InventoryImage hírèãó fび璽秩を跏竏躍ë捲ë-墨荵黛煖ó蜀痣硅ë鐚!", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Detail_InventoryImageColumn] = value;
+                    this[this.tableDeliveryNote.Detail_InventoryImageColumn] = value;
                 }
             }
 
@@ -34,14 +26,14 @@ namespace ObveTra.Business {
             public string Header_SalesPersonAdditionalInfoLabel1 {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Header_SalesPersonAdditionalInfoLabel1Column]));
+                        return ((string)(this[this.tableDeliveryNote.Header_SalesPersonAdditionalInfoLabel1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Header_SalesPersonAdditionalInfoLabel1 hírèãó fび璽秩を跏竏躍ë捲ë-墨荵黛煖ó蜀痣硅ë鐚!", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Header_SalesPersonAdditionalInfoLabel1Column] = value;
+                    this[this.tableDeliveryNote.Header_SalesPersonAdditionalInfoLabel1Column] = value;
                 }
             }
 
@@ -49,14 +41,14 @@ namespace ObveTra.Business {
             public string Header_SalesPersonAdditionalInfoLabel2 {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Header_SalesPersonAdditionalInfoLabel2Column]));
+                        return ((string)(this[this.tableDeliveryNote.Header_SalesPersonAdditionalInfoLabel2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Header_SalesPersonAdditionalInfoLabel2 hírèãó fび璽秩を跏竏躍ë捲ë-墨荵黛煖ó蜀痣硅ë鐚!", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Header_SalesPersonAdditionalInfoLabel2Column] = value;
+                    this[this.tableDeliveryNote.Header_SalesPersonAdditionalInfoLabel2Column] = value;
                 }
             }
 
@@ -64,14 +56,14 @@ namespace ObveTra.Business {
             public string Header_SalesPersonAdditionalInfoLabel3 {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Header_SalesPersonAdditionalInfoLabel3Column]));
+                        return ((string)(this[this.tableDeliveryNote.Header_SalesPersonAdditionalInfoLabel3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Header_SalesPersonAdditionalInfoLabel3 hírèãó fび璽秩を跏竏躍ë捲ë-墨荵黛煖ó蜀痣硅ë鐚!", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Header_SalesPersonAdditionalInfoLabel3Column] = value;
+                    this[this.tableDeliveryNote.Header_SalesPersonAdditionalInfoLabel3Column] = value;
                 }
             }
 
@@ -79,14 +71,14 @@ namespace ObveTra.Business {
             public string Header_SalesPersonAdditionalInfoLabel4 {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Header_SalesPersonAdditionalInfoLabel4Column]));
+                        return ((string)(this[this.tableDeliveryNote.Header_SalesPersonAdditionalInfoLabel4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Header_SalesPersonAdditionalInfoLabel4 hírèãó fび璽秩を跏竏躍ë捲ë-墨荵黛煖ó蜀痣硅ë鐚!", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Header_SalesPersonAdditionalInfoLabel4Column] = value;
+                    this[this.tableDeliveryNote.Header_SalesPersonAdditionalInfoLabel4Column] = value;
                 }
             }
 
@@ -94,14 +86,14 @@ namespace ObveTra.Business {
             public string Header_SalesPersonAdditionalInfoLabel5 {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Header_SalesPersonAdditionalInfoLabel5Column]));
+                        return ((string)(this[this.tableDeliveryNote.Header_SalesPersonAdditionalInfoLabel5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Header_SalesPersonAdditionalInfoLabel5 hírèãó fび璽秩を跏竏躍ë捲ë-墨荵黛煖ó蜀痣硅ë鐚!", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Header_SalesPersonAdditionalInfoLabel5Column] = value;
+                    this[this.tableDeliveryNote.Header_SalesPersonAdditionalInfoLabel5Column] = value;
                 }
             }
 
@@ -109,14 +101,14 @@ namespace ObveTra.Business {
             public string Header_SalesPersonAdditionalInfoValue1 {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Header_SalesPersonAdditionalInfoValue1Column]));
+                        return ((string)(this[this.tableDeliveryNote.Header_SalesPersonAdditionalInfoValue1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Header_SalesPersonAdditionalInfoValue1 hírèãó fび璽秩を跏竏躍ë捲ë-墨荵黛煖ó蜀痣硅ë鐚!", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Header_SalesPersonAdditionalInfoValue1Column] = value;
+                    this[this.tableDeliveryNote.Header_SalesPersonAdditionalInfoValue1Column] = value;
                 }
             }
 
@@ -124,14 +116,14 @@ namespace ObveTra.Business {
             public string Header_SalesPersonAdditionalInfoValue2 {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Header_SalesPersonAdditionalInfoValue2Column]));
+                        return ((string)(this[this.tableDeliveryNote.Header_SalesPersonAdditionalInfoValue2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Header_SalesPersonAdditionalInfoValue2 hírèãó fび璽秩を跏竏躍ë捲ë-墨荵黛煖ó蜀痣硅ë鐚!", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Header_SalesPersonAdditionalInfoValue2Column] = value;
+                    this[this.tableDeliveryNote.Header_SalesPersonAdditionalInfoValue2Column] = value;
                 }
             }
 
@@ -139,14 +131,14 @@ namespace ObveTra.Business {
             public string Header_SalesPersonAdditionalInfoValue3 {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Header_SalesPersonAdditionalInfoValue3Column]));
+                        return ((string)(this[this.tableDeliveryNote.Header_SalesPersonAdditionalInfoValue3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Header_SalesPersonAdditionalInfoValue3 hírèãó fび璽秩を跏竏躍ë捲ë-墨荵黛煖ó蜀痣硅ë鐚!", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Header_SalesPersonAdditionalInfoValue3Column] = value;
+                    this[this.tableDeliveryNote.Header_SalesPersonAdditionalInfoValue3Column] = value;
                 }
             }
 
@@ -154,14 +146,14 @@ namespace ObveTra.Business {
             public string Header_SalesPersonAdditionalInfoValue4 {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Header_SalesPersonAdditionalInfoValue4Column]));
+                        return ((string)(this[this.tableDeliveryNote.Header_SalesPersonAdditionalInfoValue4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Header_SalesPersonAdditionalInfoValue4 hírèãó fび璽秩を跏竏躍ë捲ë-墨荵黛煖ó蜀痣硅ë鐚!", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Header_SalesPersonAdditionalInfoValue4Column] = value;
+                    this[this.tableDeliveryNote.Header_SalesPersonAdditionalInfoValue4Column] = value;
                 }
             }
 
@@ -169,14 +161,14 @@ namespace ObveTra.Business {
             public string Header_SalesPersonAdditionalInfoValue5 {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Header_SalesPersonAdditionalInfoValue5Column]));
+                        return ((string)(this[this.tableDeliveryNote.Header_SalesPersonAdditionalInfoValue5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Header_SalesPersonAdditionalInfoValue5 hírèãó fび璽秩を跏竏躍ë捲ë-墨荵黛煖ó蜀痣硅ë鐚!", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Header_SalesPersonAdditionalInfoValue5Column] = value;
+                    this[this.tableDeliveryNote.Header_SalesPersonAdditionalInfoValue5Column] = value;
                 }
             }
 
@@ -184,14 +176,14 @@ namespace ObveTra.Business {
             public string Detail_InventoryAdditionalInfoLabel1 {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Detail_InventoryAdditionalInfoLabel1Column]));
+                        return ((string)(this[this.tableDeliveryNote.Detail_InventoryAdditionalInfoLabel1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Detail_InventoryAdditionalInfoLabel1 hírèãó fび璽秩を跏竏躍ë捲ë-墨荵黛煖ó蜀痣硅ë鐚!", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Detail_InventoryAdditionalInfoLabel1Column] = value;
+                    this[this.tableDeliveryNote.Detail_InventoryAdditionalInfoLabel1Column] = value;
                 }
             }
 
@@ -199,14 +191,14 @@ namespace ObveTra.Business {
             public string Detail_InventoryAdditionalInfoLabel2 {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Detail_InventoryAdditionalInfoLabel2Column]));
+                        return ((string)(this[this.tableDeliveryNote.Detail_InventoryAdditionalInfoLabel2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Detail_InventoryAdditionalInfoLabel2 hírèãó fび璽秩を跏竏躍ë捲ë-墨荵黛煖ó蜀痣硅ë鐚!", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Detail_InventoryAdditionalInfoLabel2Column] = value;
+                    this[this.tableDeliveryNote.Detail_InventoryAdditionalInfoLabel2Column] = value;
                 }
             }
 
@@ -214,14 +206,14 @@ namespace ObveTra.Business {
             public string Detail_InventoryAdditionalInfoLabel3 {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Detail_InventoryAdditionalInfoLabel3Column]));
+                        return ((string)(this[this.tableDeliveryNote.Detail_InventoryAdditionalInfoLabel3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Detail_InventoryAdditionalInfoLabel3 hírèãó fび璽秩を跏竏躍ë捲ë-墨荵黛煖ó蜀痣硅ë鐚!", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Detail_InventoryAdditionalInfoLabel3Column] = value;
+                    this[this.tableDeliveryNote.Detail_InventoryAdditionalInfoLabel3Column] = value;
                 }
             }
 
@@ -229,14 +221,14 @@ namespace ObveTra.Business {
             public string Detail_InventoryAdditionalInfoLabel4 {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Detail_InventoryAdditionalInfoLabel4Column]));
+                        return ((string)(this[this.tableDeliveryNote.Detail_InventoryAdditionalInfoLabel4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Detail_InventoryAdditionalInfoLabel4 hírèãó fび璽秩を跏竏躍ë捲ë-墨荵黛煖ó蜀痣硅ë鐚!", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Detail_InventoryAdditionalInfoLabel4Column] = value;
+                    this[this.tableDeliveryNote.Detail_InventoryAdditionalInfoLabel4Column] = value;
                 }
             }
 
@@ -244,14 +236,14 @@ namespace ObveTra.Business {
             public string Detail_InventoryAdditionalInfoLabel5 {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Detail_InventoryAdditionalInfoLabel5Column]));
+                        return ((string)(this[this.tableDeliveryNote.Detail_InventoryAdditionalInfoLabel5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Detail_InventoryAdditionalInfoLabel5 hírèãó fび璽秩を跏竏躍ë捲ë-墨荵黛煖ó蜀痣硅ë鐚!", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Detail_InventoryAdditionalInfoLabel5Column] = value;
+                    this[this.tableDeliveryNote.Detail_InventoryAdditionalInfoLabel5Column] = value;
                 }
             }
 
@@ -259,14 +251,14 @@ namespace ObveTra.Business {
             public string Detail_InventoryAdditionalInfoValue1 {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Detail_InventoryAdditionalInfoValue1Column]));
+                        return ((string)(this[this.tableDeliveryNote.Detail_InventoryAdditionalInfoValue1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Detail_InventoryAdditionalInfoValue1 hírèãó fび璽秩を跏竏躍ë捲ë-墨荵黛煖ó蜀痣硅ë鐚!", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Detail_InventoryAdditionalInfoValue1Column] = value;
+                    this[this.tableDeliveryNote.Detail_InventoryAdditionalInfoValue1Column] = value;
                 }
             }
 
@@ -274,14 +266,14 @@ namespace ObveTra.Business {
             public string Detail_InventoryAdditionalInfoValue2 {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Detail_InventoryAdditionalInfoValue2Column]));
+                        return ((string)(this[this.tableDeliveryNote.Detail_InventoryAdditionalInfoValue2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Detail_InventoryAdditionalInfoValue2 hírèãó fび璽秩を跏竏躍ë捲ë-墨荵黛煖ó蜀痣硅ë鐚!", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Detail_InventoryAdditionalInfoValue2Column] = value;
+                    this[this.tableDeliveryNote.Detail_InventoryAdditionalInfoValue2Column] = value;
                 }
             }
 
@@ -289,14 +281,14 @@ namespace ObveTra.Business {
             public string Detail_InventoryAdditionalInfoValue3 {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Detail_InventoryAdditionalInfoValue3Column]));
+                        return ((string)(this[this.tableDeliveryNote.Detail_InventoryAdditionalInfoValue3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Detail_InventoryAdditionalInfoValue3 hírèãó fび璽秩を跏竏躍ë捲ë-墨荵黛煖ó蜀痣硅ë鐚!", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Detail_InventoryAdditionalInfoValue3Column] = value;
+                    this[this.tableDeliveryNote.Detail_InventoryAdditionalInfoValue3Column] = value;
                 }
             }
 
@@ -304,14 +296,14 @@ namespace ObveTra.Business {
             public string Detail_InventoryAdditionalInfoValue4 {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Detail_InventoryAdditionalInfoValue4Column]));
+                        return ((string)(this[this.tableDeliveryNote.Detail_InventoryAdditionalInfoValue4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Detail_InventoryAdditionalInfoValue4 hírèãó fび璽秩を跏竏躍ë捲ë-墨荵黛煖ó蜀痣硅ë鐚!", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Detail_InventoryAdditionalInfoValue4Column] = value;
+                    this[this.tableDeliveryNote.Detail_InventoryAdditionalInfoValue4Column] = value;
                 }
             }
 
@@ -319,14 +311,14 @@ namespace ObveTra.Business {
             public string Detail_InventoryAdditionalInfoValue5 {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Detail_InventoryAdditionalInfoValue5Column]));
+                        return ((string)(this[this.tableDeliveryNote.Detail_InventoryAdditionalInfoValue5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Detail_InventoryAdditionalInfoValue5 hírèãó fび璽秩を跏竏躍ë捲ë-墨荵黛煖ó蜀痣硅ë鐚!", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Detail_InventoryAdditionalInfoValue5Column] = value;
+                    this[this.tableDeliveryNote.Detail_InventoryAdditionalInfoValue5Column] = value;
                 }
             }
 
@@ -334,14 +326,14 @@ namespace ObveTra.Business {
             public decimal Summary_TotalGrossWeight {
                 get {
                     try {
-                        return ((decimal)(this[this.cda512bc6143bc1305599590a7022a59b.Summary_TotalGrossWeightColumn]));
+                        return ((decimal)(this[this.tableDeliveryNote.Summary_TotalGrossWeightColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Summary_TotalGrossWeight hírèãó fび璽秩を跏竏躍ë捲ë-墨荵黛煖ó蜀痣硅ë鐚!", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Summary_TotalGrossWeightColumn] = value;
+                    this[this.tableDeliveryNote.Summary_TotalGrossWeightColumn] = value;
                 }
             }
 
@@ -349,14 +341,14 @@ namespace ObveTra.Business {
             public decimal Summary_TotalNetWeight {
                 get {
                     try {
-                        return ((decimal)(this[this.cda512bc6143bc1305599590a7022a59b.Summary_TotalNetWeightColumn]));
+                        return ((decimal)(this[this.tableDeliveryNote.Summary_TotalNetWeightColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Summary_TotalNetWeight hírèãó fび璽秩を跏竏躍ë捲ë-墨荵黛煖ó蜀痣硅ë鐚!", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Summary_TotalNetWeightColumn] = value;
+                    this[this.tableDeliveryNote.Summary_TotalNetWeightColumn] = value;
                 }
             }
 
@@ -364,14 +356,14 @@ namespace ObveTra.Business {
             public decimal Detail_UnitGrossWeight {
                 get {
                     try {
-                        return ((decimal)(this[this.cda512bc6143bc1305599590a7022a59b.Detail_UnitGrossWeightColumn]));
+                        return ((decimal)(this[this.tableDeliveryNote.Detail_UnitGrossWeightColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Detail_UnitGrossWeight hírèãó fび璽秩を跏竏躍ë捲ë-墨荵黛煖ó蜀痣硅ë鐚!", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Detail_UnitGrossWeightColumn] = value;
+                    this[this.tableDeliveryNote.Detail_UnitGrossWeightColumn] = value;
                 }
             }
 
@@ -379,14 +371,14 @@ namespace ObveTra.Business {
             public decimal Detail_UnitNetWeight {
                 get {
                     try {
-                        return ((decimal)(this[this.cda512bc6143bc1305599590a7022a59b.Detail_UnitNetWeightColumn]));
+                        return ((decimal)(this[this.tableDeliveryNote.Detail_UnitNetWeightColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Detail_UnitNetWeight hírèãó fび璽秩を跏竏躍ë捲ë-墨荵黛煖ó蜀痣硅ë鐚!", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Detail_UnitNetWeightColumn] = value;
+                    this[this.tableDeliveryNote.Detail_UnitNetWeightColumn] = value;
                 }
             }
 
@@ -394,14 +386,14 @@ namespace ObveTra.Business {
             public decimal Detail_GrossWeight {
                 get {
                     try {
-                        return ((decimal)(this[this.cda512bc6143bc1305599590a7022a59b.Detail_GrossWeightColumn]));
+                        return ((decimal)(this[this.tableDeliveryNote.Detail_GrossWeightColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Detail_GrossWeight hírèãó fび璽秩を跏竏躍ë捲ë-墨荵黛煖ó蜀痣硅ë鐚!", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Detail_GrossWeightColumn] = value;
+                    this[this.tableDeliveryNote.Detail_GrossWeightColumn] = value;
                 }
             }
 
@@ -409,14 +401,14 @@ namespace ObveTra.Business {
             public decimal Detail_NetWeight {
                 get {
                     try {
-                        return ((decimal)(this[this.cda512bc6143bc1305599590a7022a59b.Detail_NetWeightColumn]));
+                        return ((decimal)(this[this.tableDeliveryNote.Detail_NetWeightColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Detail_NetWeight hírèãó fび璽秩を跏竏躍ë捲ë-墨荵黛煖ó蜀痣硅ë鐚!", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Detail_NetWeightColumn] = value;
+                    this[this.tableDeliveryNote.Detail_NetWeightColumn] = value;
                 }
             }
 
@@ -424,14 +416,14 @@ namespace ObveTra.Business {
             public string Header_ShippingMethod {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Header_ShippingMethodColumn]));
+                        return ((string)(this[this.tableDeliveryNote.Header_ShippingMethodColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Header_ShippingMethod hírèãó fび璽秩を跏竏躍ë捲ë-墨荵黛煖ó蜀痣硅ë鐚!", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Header_ShippingMethodColumn] = value;
+                    this[this.tableDeliveryNote.Header_ShippingMethodColumn] = value;
                 }
             }
 
@@ -439,14 +431,14 @@ namespace ObveTra.Business {
             public string Header_CustomerEmail {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Header_CustomerEmailColumn]));
+                        return ((string)(this[this.tableDeliveryNote.Header_CustomerEmailColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Header_CustomerEmail hírèãó fび璽秩を跏竏躍ë捲ë-墨荵黛煖ó蜀痣硅ë鐚!", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Header_CustomerEmailColumn] = value;
+                    this[this.tableDeliveryNote.Header_CustomerEmailColumn] = value;
                 }
             }
 
@@ -454,14 +446,14 @@ namespace ObveTra.Business {
             public string Header_CustomerPhone {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Header_CustomerPhoneColumn]));
+                        return ((string)(this[this.tableDeliveryNote.Header_CustomerPhoneColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Header_CustomerPhone hírèãó fび璽秩を跏竏躍ë捲ë-墨荵黛煖ó蜀痣硅ë鐚!", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Header_CustomerPhoneColumn] = value;
+                    this[this.tableDeliveryNote.Header_CustomerPhoneColumn] = value;
                 }
             }
 
@@ -469,14 +461,14 @@ namespace ObveTra.Business {
             public string Header_CustomerFax {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Header_CustomerFaxColumn]));
+                        return ((string)(this[this.tableDeliveryNote.Header_CustomerFaxColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Header_CustomerFax hírèãó fび璽秩を跏竏躍ë捲ë-墨荵黛煖ó蜀痣硅ë鐚!", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Header_CustomerFaxColumn] = value;
+                    this[this.tableDeliveryNote.Header_CustomerFaxColumn] = value;
                 }
             }
 
@@ -484,14 +476,14 @@ namespace ObveTra.Business {
             public string Header_BillToContactPersonEmail {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Header_BillToContactPersonEmailColumn]));
+                        return ((string)(this[this.tableDeliveryNote.Header_BillToContactPersonEmailColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Header_BillToContactPersonEmail hírèãó fび璽秩を跏竏躍ë捲ë-墨荵黛煖ó蜀痣硅ë鐚!", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Header_BillToContactPersonEmailColumn] = value;
+                    this[this.tableDeliveryNote.Header_BillToContactPersonEmailColumn] = value;
                 }
             }
 
@@ -499,230 +491,230 @@ namespace ObveTra.Business {
             public string Header_ShipToContactPersonEmail {
                 get {
                     try {
-                        return ((string)(this[this.cda512bc6143bc1305599590a7022a59b.Header_ShipToContactPersonEmailColumn]));
+                        return ((string)(this[this.tableDeliveryNote.Header_ShipToContactPersonEmailColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Header_ShipToContactPersonEmail hírèãó fび璽秩を跏竏躍ë捲ë-墨荵黛煖ó蜀痣硅ë鐚!", e);
                     }
                 }
                 set {
-                    this[this.cda512bc6143bc1305599590a7022a59b.Header_ShipToContactPersonEmailColumn] = value;
+                    this[this.tableDeliveryNote.Header_ShipToContactPersonEmailColumn] = value;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_DNNoNull() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Header_DNNoColumn);
+                return this.IsNull(this.tableDeliveryNote.Header_DNNoColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_DNNoNull() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Header_DNNoColumn] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Header_DNNoColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_BillToContactPersonNull() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Header_BillToContactPersonColumn);
+                return this.IsNull(this.tableDeliveryNote.Header_BillToContactPersonColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_BillToContactPersonNull() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Header_BillToContactPersonColumn] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Header_BillToContactPersonColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_ShipToContactPersonNull() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Header_ShipToContactPersonColumn);
+                return this.IsNull(this.tableDeliveryNote.Header_ShipToContactPersonColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_ShipToContactPersonNull() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Header_ShipToContactPersonColumn] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Header_ShipToContactPersonColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_DateNull() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Header_DateColumn);
+                return this.IsNull(this.tableDeliveryNote.Header_DateColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_DateNull() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Header_DateColumn] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Header_DateColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_OrderNoNull() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Header_OrderNoColumn);
+                return this.IsNull(this.tableDeliveryNote.Header_OrderNoColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_OrderNoNull() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Header_OrderNoColumn] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Header_OrderNoColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_SalesPersonNull() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Header_SalesPersonColumn);
+                return this.IsNull(this.tableDeliveryNote.Header_SalesPersonColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_SalesPersonNull() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Header_SalesPersonColumn] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Header_SalesPersonColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_ShippingDateNull() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Header_ShippingDateColumn);
+                return this.IsNull(this.tableDeliveryNote.Header_ShippingDateColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_ShippingDateNull() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Header_ShippingDateColumn] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Header_ShippingDateColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_ShippingTermsNull() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Header_ShippingTermsColumn);
+                return this.IsNull(this.tableDeliveryNote.Header_ShippingTermsColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_ShippingTermsNull() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Header_ShippingTermsColumn] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Header_ShippingTermsColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDetail_ItemCodeNull() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Detail_ItemCodeColumn);
+                return this.IsNull(this.tableDeliveryNote.Detail_ItemCodeColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDetail_ItemCodeNull() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Detail_ItemCodeColumn] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Detail_ItemCodeColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDetail_DescriptionNull() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Detail_DescriptionColumn);
+                return this.IsNull(this.tableDeliveryNote.Detail_DescriptionColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDetail_DescriptionNull() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Detail_DescriptionColumn] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Detail_DescriptionColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDetail_UOMNull() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Detail_UOMColumn);
+                return this.IsNull(this.tableDeliveryNote.Detail_UOMColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDetail_UOMNull() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Detail_UOMColumn] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Detail_UOMColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDetail_QuantityNull() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Detail_QuantityColumn);
+                return this.IsNull(this.tableDeliveryNote.Detail_QuantityColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDetail_QuantityNull() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Detail_QuantityColumn] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Detail_QuantityColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_BillingAddress1Null() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Header_BillingAddress1Column);
+                return this.IsNull(this.tableDeliveryNote.Header_BillingAddress1Column);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_BillingAddress1Null() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Header_BillingAddress1Column] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Header_BillingAddress1Column] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_BillingAddress2Null() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Header_BillingAddress2Column);
+                return this.IsNull(this.tableDeliveryNote.Header_BillingAddress2Column);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_BillingAddress2Null() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Header_BillingAddress2Column] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Header_BillingAddress2Column] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_BillingAddress3Null() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Header_BillingAddress3Column);
+                return this.IsNull(this.tableDeliveryNote.Header_BillingAddress3Column);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_BillingAddress3Null() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Header_BillingAddress3Column] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Header_BillingAddress3Column] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_BillingAddress4Null() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Header_BillingAddress4Column);
+                return this.IsNull(this.tableDeliveryNote.Header_BillingAddress4Column);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_BillingAddress4Null() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Header_BillingAddress4Column] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Header_BillingAddress4Column] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_ShippingAddress1Null() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Header_ShippingAddress1Column);
+                return this.IsNull(this.tableDeliveryNote.Header_ShippingAddress1Column);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_ShippingAddress1Null() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Header_ShippingAddress1Column] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Header_ShippingAddress1Column] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_ShippingAddress2Null() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Header_ShippingAddress2Column);
+                return this.IsNull(this.tableDeliveryNote.Header_ShippingAddress2Column);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_ShippingAddress2Null() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Header_ShippingAddress2Column] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Header_ShippingAddress2Column] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_ShippingAddress3Null() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Header_ShippingAddress3Column);
+                return this.IsNull(this.tableDeliveryNote.Header_ShippingAddress3Column);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_ShippingAddress3Null() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Header_ShippingAddress3Column] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Header_ShippingAddress3Column] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_ShippingAddress4Null() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Header_ShippingAddress4Column);
+                return this.IsNull(this.tableDeliveryNote.Header_ShippingAddress4Column);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_ShippingAddress4Null() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Header_ShippingAddress4Column] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Header_ShippingAddress4Column] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_NameNull() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Company_NameColumn);
+                return this.IsNull(this.tableDeliveryNote.Company_NameColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_NameNull() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Company_NameColumn] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Company_NameColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_RegistrationNoNull() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Company_RegistrationNoColumn);
+                return this.IsNull(this.tableDeliveryNote.Company_RegistrationNoColumn);
             }
         }
     }

@@ -6,16 +6,8 @@ namespace ObveTra.Business {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DeliveryNoteDataSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class DeliveryNoteDataSet : global::System.Data.DataSet {
         
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class DeliveryNoteRow : global::System.Data.DataRow {
             
             /// <summary>
@@ -28,12 +20,12 @@ namespace ObveTra.Business {
                 // column's change events fire and the row's state can change to Modified. If the
                 // column does not allow DBNull, this assignment throws instead of clearing the
                 // field.
-                this[this.cda512bc6143bc1305599590a7022a59b.Company_RegistrationNoColumn] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Company_RegistrationNoColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
             /// Each field has a pair of members: an Is...Null check and a Set...Null clear. They
-            /// always name the same column object read from cda512bc6143bc1305599590a7022a59b, so a
+            /// always name the same column object read from tableDeliveryNote, so a
             /// check made after a clear reports true.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -41,45 +33,45 @@ namespace ObveTra.Business {
                 // IsNull is true only for DBNull. A phone stored as an empty string or as
                 // whitespace counts as present, so callers that hide blank lines must test for
                 // those values separately.
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Company_PhoneColumn);
+                return this.IsNull(this.tableDeliveryNote.Company_PhoneColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_PhoneNull() {
-                // The column object is looked up through cda512bc6143bc1305599590a7022a59b on
+                // The column object is looked up through tableDeliveryNote on
                 // every call. Renaming a column means updating the check and the clear together,
                 // or they will stop pointing at the same field.
-                this[this.cda512bc6143bc1305599590a7022a59b.Company_PhoneColumn] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Company_PhoneColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_FaxNull() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Company_FaxColumn);
+                return this.IsNull(this.tableDeliveryNote.Company_FaxColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_FaxNull() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Company_FaxColumn] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Company_FaxColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_EmailNull() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Company_EmailColumn);
+                return this.IsNull(this.tableDeliveryNote.Company_EmailColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_EmailNull() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Company_EmailColumn] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Company_EmailColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_WebsiteNull() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Company_WebsiteColumn);
+                return this.IsNull(this.tableDeliveryNote.Company_WebsiteColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_WebsiteNull() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Company_WebsiteColumn] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Company_WebsiteColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -89,44 +81,44 @@ namespace ObveTra.Business {
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_Address1Null() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Company_Address1Column);
+                return this.IsNull(this.tableDeliveryNote.Company_Address1Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_Address1Null() {
                 // Clearing address line 1 leaves lines 2 to 4 as they are. No clear here moves the
                 // remaining lines up.
-                this[this.cda512bc6143bc1305599590a7022a59b.Company_Address1Column] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Company_Address1Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_Address2Null() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Company_Address2Column);
+                return this.IsNull(this.tableDeliveryNote.Company_Address2Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_Address2Null() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Company_Address2Column] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Company_Address2Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_Address3Null() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Company_Address3Column);
+                return this.IsNull(this.tableDeliveryNote.Company_Address3Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_Address3Null() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Company_Address3Column] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Company_Address3Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_Address4Null() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Company_Address4Column);
+                return this.IsNull(this.tableDeliveryNote.Company_Address4Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_Address4Null() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Company_Address4Column] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Company_Address4Column] = global::System.Convert.DBNull;
             }
 
             /// <summary>
@@ -135,12 +127,12 @@ namespace ObveTra.Business {
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_CustomerNameNull() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Header_CustomerNameColumn);
+                return this.IsNull(this.tableDeliveryNote.Header_CustomerNameColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_CustomerNameNull() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Header_CustomerNameColumn] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Header_CustomerNameColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -149,12 +141,12 @@ namespace ObveTra.Business {
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSummary_NoteNull() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Summary_NoteColumn);
+                return this.IsNull(this.tableDeliveryNote.Summary_NoteColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSummary_NoteNull() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Summary_NoteColumn] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Summary_NoteColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -164,22 +156,22 @@ namespace ObveTra.Business {
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_BillToContactPersonPhoneNull() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Header_BillToContactPersonPhoneColumn);
+                return this.IsNull(this.tableDeliveryNote.Header_BillToContactPersonPhoneColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_BillToContactPersonPhoneNull() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Header_BillToContactPersonPhoneColumn] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Header_BillToContactPersonPhoneColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_BillToContactPersonFaxNull() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Header_BillToContactPersonFaxColumn);
+                return this.IsNull(this.tableDeliveryNote.Header_BillToContactPersonFaxColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_BillToContactPersonFaxNull() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Header_BillToContactPersonFaxColumn] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Header_BillToContactPersonFaxColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -188,22 +180,22 @@ namespace ObveTra.Business {
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_ShipToContactPersonPhoneNull() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Header_ShipToContactPersonPhoneColumn);
+                return this.IsNull(this.tableDeliveryNote.Header_ShipToContactPersonPhoneColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_ShipToContactPersonPhoneNull() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Header_ShipToContactPersonPhoneColumn] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Header_ShipToContactPersonPhoneColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_ShipToContactPersonFaxNull() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Header_ShipToContactPersonFaxColumn);
+                return this.IsNull(this.tableDeliveryNote.Header_ShipToContactPersonFaxColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_ShipToContactPersonFaxNull() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Header_ShipToContactPersonFaxColumn] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Header_ShipToContactPersonFaxColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -212,22 +204,22 @@ namespace ObveTra.Business {
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_TaxNameNull() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Company_TaxNameColumn);
+                return this.IsNull(this.tableDeliveryNote.Company_TaxNameColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_TaxNameNull() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Company_TaxNameColumn] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Company_TaxNameColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_TaxNoNull() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Company_TaxNoColumn);
+                return this.IsNull(this.tableDeliveryNote.Company_TaxNoColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_TaxNoNull() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Company_TaxNoColumn] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Company_TaxNoColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -236,22 +228,22 @@ namespace ObveTra.Business {
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_CustomerTaxNameNull() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Header_CustomerTaxNameColumn);
+                return this.IsNull(this.tableDeliveryNote.Header_CustomerTaxNameColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_CustomerTaxNameNull() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Header_CustomerTaxNameColumn] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Header_CustomerTaxNameColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_CustomerTaxNoNull() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Header_CustomerTaxNoColumn);
+                return this.IsNull(this.tableDeliveryNote.Header_CustomerTaxNoColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_CustomerTaxNoNull() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Header_CustomerTaxNoColumn] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Header_CustomerTaxNoColumn] = global::System.Convert.DBNull;
             }
 
             /// <summary>
@@ -261,54 +253,54 @@ namespace ObveTra.Business {
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_AdditionalInfoLabel1Null() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Header_AdditionalInfoLabel1Column);
+                return this.IsNull(this.tableDeliveryNote.Header_AdditionalInfoLabel1Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_AdditionalInfoLabel1Null() {
                 // Clearing label 1 leaves Header_AdditionalInfoValue1 unchanged. Clear both when
                 // the whole pair should disappear.
-                this[this.cda512bc6143bc1305599590a7022a59b.Header_AdditionalInfoLabel1Column] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Header_AdditionalInfoLabel1Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_AdditionalInfoLabel2Null() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Header_AdditionalInfoLabel2Column);
+                return this.IsNull(this.tableDeliveryNote.Header_AdditionalInfoLabel2Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_AdditionalInfoLabel2Null() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Header_AdditionalInfoLabel2Column] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Header_AdditionalInfoLabel2Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_AdditionalInfoLabel3Null() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Header_AdditionalInfoLabel3Column);
+                return this.IsNull(this.tableDeliveryNote.Header_AdditionalInfoLabel3Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_AdditionalInfoLabel3Null() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Header_AdditionalInfoLabel3Column] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Header_AdditionalInfoLabel3Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_AdditionalInfoLabel4Null() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Header_AdditionalInfoLabel4Column);
+                return this.IsNull(this.tableDeliveryNote.Header_AdditionalInfoLabel4Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_AdditionalInfoLabel4Null() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Header_AdditionalInfoLabel4Column] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Header_AdditionalInfoLabel4Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_AdditionalInfoLabel5Null() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Header_AdditionalInfoLabel5Column);
+                return this.IsNull(this.tableDeliveryNote.Header_AdditionalInfoLabel5Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_AdditionalInfoLabel5Null() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Header_AdditionalInfoLabel5Column] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Header_AdditionalInfoLabel5Column] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -317,52 +309,52 @@ namespace ObveTra.Business {
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_AdditionalInfoValue1Null() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Header_AdditionalInfoValue1Column);
+                return this.IsNull(this.tableDeliveryNote.Header_AdditionalInfoValue1Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_AdditionalInfoValue1Null() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Header_AdditionalInfoValue1Column] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Header_AdditionalInfoValue1Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_AdditionalInfoValue2Null() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Header_AdditionalInfoValue2Column);
+                return this.IsNull(this.tableDeliveryNote.Header_AdditionalInfoValue2Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_AdditionalInfoValue2Null() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Header_AdditionalInfoValue2Column] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Header_AdditionalInfoValue2Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_AdditionalInfoValue3Null() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Header_AdditionalInfoValue3Column);
+                return this.IsNull(this.tableDeliveryNote.Header_AdditionalInfoValue3Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_AdditionalInfoValue3Null() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Header_AdditionalInfoValue3Column] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Header_AdditionalInfoValue3Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_AdditionalInfoValue4Null() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Header_AdditionalInfoValue4Column);
+                return this.IsNull(this.tableDeliveryNote.Header_AdditionalInfoValue4Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_AdditionalInfoValue4Null() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Header_AdditionalInfoValue4Column] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Header_AdditionalInfoValue4Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_AdditionalInfoValue5Null() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Header_AdditionalInfoValue5Column);
+                return this.IsNull(this.tableDeliveryNote.Header_AdditionalInfoValue5Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_AdditionalInfoValue5Null() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Header_AdditionalInfoValue5Column] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Header_AdditionalInfoValue5Column] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -371,52 +363,52 @@ namespace ObveTra.Business {
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_CustomerAdditionalInfoLabel1Null() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Header_CustomerAdditionalInfoLabel1Column);
+                return this.IsNull(this.tableDeliveryNote.Header_CustomerAdditionalInfoLabel1Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_CustomerAdditionalInfoLabel1Null() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Header_CustomerAdditionalInfoLabel1Column] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Header_CustomerAdditionalInfoLabel1Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_CustomerAdditionalInfoLabel2Null() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Header_CustomerAdditionalInfoLabel2Column);
+                return this.IsNull(this.tableDeliveryNote.Header_CustomerAdditionalInfoLabel2Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_CustomerAdditionalInfoLabel2Null() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Header_CustomerAdditionalInfoLabel2Column] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Header_CustomerAdditionalInfoLabel2Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_CustomerAdditionalInfoLabel3Null() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Header_CustomerAdditionalInfoLabel3Column);
+                return this.IsNull(this.tableDeliveryNote.Header_CustomerAdditionalInfoLabel3Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_CustomerAdditionalInfoLabel3Null() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Header_CustomerAdditionalInfoLabel3Column] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Header_CustomerAdditionalInfoLabel3Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_CustomerAdditionalInfoLabel4Null() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Header_CustomerAdditionalInfoLabel4Column);
+                return this.IsNull(this.tableDeliveryNote.Header_CustomerAdditionalInfoLabel4Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_CustomerAdditionalInfoLabel4Null() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Header_CustomerAdditionalInfoLabel4Column] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Header_CustomerAdditionalInfoLabel4Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_CustomerAdditionalInfoLabel5Null() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Header_CustomerAdditionalInfoLabel5Column);
+                return this.IsNull(this.tableDeliveryNote.Header_CustomerAdditionalInfoLabel5Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_CustomerAdditionalInfoLabel5Null() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Header_CustomerAdditionalInfoLabel5Column] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Header_CustomerAdditionalInfoLabel5Column] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -425,52 +417,52 @@ namespace ObveTra.Business {
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_CustomerAdditionalInfoValue1Null() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Header_CustomerAdditionalInfoValue1Column);
+                return this.IsNull(this.tableDeliveryNote.Header_CustomerAdditionalInfoValue1Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_CustomerAdditionalInfoValue1Null() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Header_CustomerAdditionalInfoValue1Column] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Header_CustomerAdditionalInfoValue1Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_CustomerAdditionalInfoValue2Null() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Header_CustomerAdditionalInfoValue2Column);
+                return this.IsNull(this.tableDeliveryNote.Header_CustomerAdditionalInfoValue2Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_CustomerAdditionalInfoValue2Null() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Header_CustomerAdditionalInfoValue2Column] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Header_CustomerAdditionalInfoValue2Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_CustomerAdditionalInfoValue3Null() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Header_CustomerAdditionalInfoValue3Column);
+                return this.IsNull(this.tableDeliveryNote.Header_CustomerAdditionalInfoValue3Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_CustomerAdditionalInfoValue3Null() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Header_CustomerAdditionalInfoValue3Column] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Header_CustomerAdditionalInfoValue3Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_CustomerAdditionalInfoValue4Null() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Header_CustomerAdditionalInfoValue4Column);
+                return this.IsNull(this.tableDeliveryNote.Header_CustomerAdditionalInfoValue4Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_CustomerAdditionalInfoValue4Null() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Header_CustomerAdditionalInfoValue4Column] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Header_CustomerAdditionalInfoValue4Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_CustomerAdditionalInfoValue5Null() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Header_CustomerAdditionalInfoValue5Column);
+                return this.IsNull(this.tableDeliveryNote.Header_CustomerAdditionalInfoValue5Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_CustomerAdditionalInfoValue5Null() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Header_CustomerAdditionalInfoValue5Column] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Header_CustomerAdditionalInfoValue5Column] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -479,12 +471,12 @@ namespace ObveTra.Business {
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_CustomerCodeNull() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Header_CustomerCodeColumn);
+                return this.IsNull(this.tableDeliveryNote.Header_CustomerCodeColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_CustomerCodeNull() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Header_CustomerCodeColumn] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Header_CustomerCodeColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -492,12 +484,12 @@ namespace ObveTra.Business {
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_SalesPersonCodeNull() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Header_SalesPersonCodeColumn);
+                return this.IsNull(this.tableDeliveryNote.Header_SalesPersonCodeColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_SalesPersonCodeNull() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Header_SalesPersonCodeColumn] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Header_SalesPersonCodeColumn] = global::System.Convert.DBNull;
             }
 
             /// <summary>
@@ -506,12 +498,12 @@ namespace ObveTra.Business {
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_ContactPersonNull() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Company_ContactPersonColumn);
+                return this.IsNull(this.tableDeliveryNote.Company_ContactPersonColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_ContactPersonNull() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Company_ContactPersonColumn] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Company_ContactPersonColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -521,42 +513,42 @@ namespace ObveTra.Business {
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_ShippingContactPersonNull() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Company_ShippingContactPersonColumn);
+                return this.IsNull(this.tableDeliveryNote.Company_ShippingContactPersonColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_ShippingContactPersonNull() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Company_ShippingContactPersonColumn] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Company_ShippingContactPersonColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_ShippingPhoneNull() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Company_ShippingPhoneColumn);
+                return this.IsNull(this.tableDeliveryNote.Company_ShippingPhoneColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_ShippingPhoneNull() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Company_ShippingPhoneColumn] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Company_ShippingPhoneColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_ShippingFaxNull() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Company_ShippingFaxColumn);
+                return this.IsNull(this.tableDeliveryNote.Company_ShippingFaxColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_ShippingFaxNull() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Company_ShippingFaxColumn] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Company_ShippingFaxColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_ShippingEmailNull() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Company_ShippingEmailColumn);
+                return this.IsNull(this.tableDeliveryNote.Company_ShippingEmailColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_ShippingEmailNull() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Company_ShippingEmailColumn] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Company_ShippingEmailColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -565,42 +557,42 @@ namespace ObveTra.Business {
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_ShippingAddress1Null() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Company_ShippingAddress1Column);
+                return this.IsNull(this.tableDeliveryNote.Company_ShippingAddress1Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_ShippingAddress1Null() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Company_ShippingAddress1Column] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Company_ShippingAddress1Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_ShippingAddress2Null() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Company_ShippingAddress2Column);
+                return this.IsNull(this.tableDeliveryNote.Company_ShippingAddress2Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_ShippingAddress2Null() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Company_ShippingAddress2Column] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Company_ShippingAddress2Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_ShippingAddress3Null() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Company_ShippingAddress3Column);
+                return this.IsNull(this.tableDeliveryNote.Company_ShippingAddress3Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_ShippingAddress3Null() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Company_ShippingAddress3Column] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Company_ShippingAddress3Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_ShippingAddress4Null() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Company_ShippingAddress4Column);
+                return this.IsNull(this.tableDeliveryNote.Company_ShippingAddress4Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_ShippingAddress4Null() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Company_ShippingAddress4Column] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Company_ShippingAddress4Column] = global::System.Convert.DBNull;
             }
 
             /// <summary>
@@ -609,42 +601,42 @@ namespace ObveTra.Business {
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDetail_AdditionalInfoLabel1Null() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Detail_AdditionalInfoLabel1Column);
+                return this.IsNull(this.tableDeliveryNote.Detail_AdditionalInfoLabel1Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDetail_AdditionalInfoLabel1Null() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Detail_AdditionalInfoLabel1Column] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Detail_AdditionalInfoLabel1Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDetail_AdditionalInfoLabel2Null() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Detail_AdditionalInfoLabel2Column);
+                return this.IsNull(this.tableDeliveryNote.Detail_AdditionalInfoLabel2Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDetail_AdditionalInfoLabel2Null() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Detail_AdditionalInfoLabel2Column] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Detail_AdditionalInfoLabel2Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDetail_AdditionalInfoValue1Null() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Detail_AdditionalInfoValue1Column);
+                return this.IsNull(this.tableDeliveryNote.Detail_AdditionalInfoValue1Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDetail_AdditionalInfoValue1Null() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Detail_AdditionalInfoValue1Column] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Detail_AdditionalInfoValue1Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDetail_AdditionalInfoValue2Null() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Detail_AdditionalInfoValue2Column);
+                return this.IsNull(this.tableDeliveryNote.Detail_AdditionalInfoValue2Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDetail_AdditionalInfoValue2Null() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Detail_AdditionalInfoValue2Column] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Detail_AdditionalInfoValue2Column] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -653,52 +645,52 @@ namespace ObveTra.Business {
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_AdditionalInfoLabel1Null() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Company_AdditionalInfoLabel1Column);
+                return this.IsNull(this.tableDeliveryNote.Company_AdditionalInfoLabel1Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_AdditionalInfoLabel1Null() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Company_AdditionalInfoLabel1Column] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Company_AdditionalInfoLabel1Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_AdditionalInfoLabel2Null() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Company_AdditionalInfoLabel2Column);
+                return this.IsNull(this.tableDeliveryNote.Company_AdditionalInfoLabel2Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_AdditionalInfoLabel2Null() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Company_AdditionalInfoLabel2Column] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Company_AdditionalInfoLabel2Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_AdditionalInfoLabel3Null() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Company_AdditionalInfoLabel3Column);
+                return this.IsNull(this.tableDeliveryNote.Company_AdditionalInfoLabel3Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_AdditionalInfoLabel3Null() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Company_AdditionalInfoLabel3Column] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Company_AdditionalInfoLabel3Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_AdditionalInfoLabel4Null() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Company_AdditionalInfoLabel4Column);
+                return this.IsNull(this.tableDeliveryNote.Company_AdditionalInfoLabel4Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_AdditionalInfoLabel4Null() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Company_AdditionalInfoLabel4Column] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Company_AdditionalInfoLabel4Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_AdditionalInfoLabel5Null() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Company_AdditionalInfoLabel5Column);
+                return this.IsNull(this.tableDeliveryNote.Company_AdditionalInfoLabel5Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_AdditionalInfoLabel5Null() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Company_AdditionalInfoLabel5Column] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Company_AdditionalInfoLabel5Column] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -706,52 +698,52 @@ namespace ObveTra.Business {
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_AdditionalInfoValue1Null() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Company_AdditionalInfoValue1Column);
+                return this.IsNull(this.tableDeliveryNote.Company_AdditionalInfoValue1Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_AdditionalInfoValue1Null() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Company_AdditionalInfoValue1Column] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Company_AdditionalInfoValue1Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_AdditionalInfoValue2Null() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Company_AdditionalInfoValue2Column);
+                return this.IsNull(this.tableDeliveryNote.Company_AdditionalInfoValue2Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_AdditionalInfoValue2Null() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Company_AdditionalInfoValue2Column] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Company_AdditionalInfoValue2Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_AdditionalInfoValue3Null() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Company_AdditionalInfoValue3Column);
+                return this.IsNull(this.tableDeliveryNote.Company_AdditionalInfoValue3Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_AdditionalInfoValue3Null() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Company_AdditionalInfoValue3Column] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Company_AdditionalInfoValue3Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_AdditionalInfoValue4Null() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Company_AdditionalInfoValue4Column);
+                return this.IsNull(this.tableDeliveryNote.Company_AdditionalInfoValue4Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_AdditionalInfoValue4Null() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Company_AdditionalInfoValue4Column] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Company_AdditionalInfoValue4Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_AdditionalInfoValue5Null() {
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Company_AdditionalInfoValue5Column);
+                return this.IsNull(this.tableDeliveryNote.Company_AdditionalInfoValue5Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_AdditionalInfoValue5Null() {
-                this[this.cda512bc6143bc1305599590a7022a59b.Company_AdditionalInfoValue5Column] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Company_AdditionalInfoValue5Column] = global::System.Convert.DBNull;
             }
 
             /// <summary>
@@ -762,7 +754,7 @@ namespace ObveTra.Business {
             public bool IsSummary_TotalQuantityNull() {
                 // This is the only numeric-looking field among these members. Check it before any
                 // arithmetic, because DBNull cannot be cast to a number.
-                return this.IsNull(this.cda512bc6143bc1305599590a7022a59b.Summary_TotalQuantityColumn);
+                return this.IsNull(this.tableDeliveryNote.Summary_TotalQuantityColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -770,7 +762,7 @@ namespace ObveTra.Business {
                 // After this clear the total quantity is DBNull, not zero. Code that adds or
                 // formats the total must test IsSummary_TotalQuantityNull first, instead of
                 // reading the field as a number.
-                this[this.cda512bc6143bc1305599590a7022a59b.Summary_TotalQuantityColumn] = global::System.Convert.DBNull;
+                this[this.tableDeliveryNote.Summary_TotalQuantityColumn] = global::System.Convert.DBNull;
             }
         }
     }

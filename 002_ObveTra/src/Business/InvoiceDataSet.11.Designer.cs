@@ -13,217 +13,217 @@ namespace ObveTra.Business {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSummary_SubTotalTax2BeforeDiscountNull() {
-                this[this.c6f0690f8e145e18b926a2384d66372ab.Summary_SubTotalTax2BeforeDiscountColumn] = global::System.Convert.DBNull;
+                this[this.tableInvoice.Summary_SubTotalTax2BeforeDiscountColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSummary_SubTotalTax3Null() {
-                return this.IsNull(this.c6f0690f8e145e18b926a2384d66372ab.Summary_SubTotalTax3Column);
+                return this.IsNull(this.tableInvoice.Summary_SubTotalTax3Column);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSummary_SubTotalTax3Null() {
-                this[this.c6f0690f8e145e18b926a2384d66372ab.Summary_SubTotalTax3Column] = global::System.Convert.DBNull;
+                this[this.tableInvoice.Summary_SubTotalTax3Column] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSummary_SubTotalTax3BeforeDiscountNull() {
-                return this.IsNull(this.c6f0690f8e145e18b926a2384d66372ab.Summary_SubTotalTax3BeforeDiscountColumn);
+                return this.IsNull(this.tableInvoice.Summary_SubTotalTax3BeforeDiscountColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSummary_SubTotalTax3BeforeDiscountNull() {
-                this[this.c6f0690f8e145e18b926a2384d66372ab.Summary_SubTotalTax3BeforeDiscountColumn] = global::System.Convert.DBNull;
+                this[this.tableInvoice.Summary_SubTotalTax3BeforeDiscountColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSummary_SubTotalTax4Null() {
-                return this.IsNull(this.c6f0690f8e145e18b926a2384d66372ab.Summary_SubTotalTax4Column);
+                return this.IsNull(this.tableInvoice.Summary_SubTotalTax4Column);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSummary_SubTotalTax4Null() {
-                this[this.c6f0690f8e145e18b926a2384d66372ab.Summary_SubTotalTax4Column] = global::System.Convert.DBNull;
+                this[this.tableInvoice.Summary_SubTotalTax4Column] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSummary_SubTotalTax4BeforeDiscountNull() {
-                return this.IsNull(this.c6f0690f8e145e18b926a2384d66372ab.Summary_SubTotalTax4BeforeDiscountColumn);
+                return this.IsNull(this.tableInvoice.Summary_SubTotalTax4BeforeDiscountColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSummary_SubTotalTax4BeforeDiscountNull() {
-                this[this.c6f0690f8e145e18b926a2384d66372ab.Summary_SubTotalTax4BeforeDiscountColumn] = global::System.Convert.DBNull;
+                this[this.tableInvoice.Summary_SubTotalTax4BeforeDiscountColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSummary_SubTotalTax5Null() {
-                return this.IsNull(this.c6f0690f8e145e18b926a2384d66372ab.Summary_SubTotalTax5Column);
+                return this.IsNull(this.tableInvoice.Summary_SubTotalTax5Column);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSummary_SubTotalTax5Null() {
-                this[this.c6f0690f8e145e18b926a2384d66372ab.Summary_SubTotalTax5Column] = global::System.Convert.DBNull;
+                this[this.tableInvoice.Summary_SubTotalTax5Column] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSummary_SubTotalTax5BeforeDiscountNull() {
-                return this.IsNull(this.c6f0690f8e145e18b926a2384d66372ab.Summary_SubTotalTax5BeforeDiscountColumn);
+                return this.IsNull(this.tableInvoice.Summary_SubTotalTax5BeforeDiscountColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSummary_SubTotalTax5BeforeDiscountNull() {
-                this[this.c6f0690f8e145e18b926a2384d66372ab.Summary_SubTotalTax5BeforeDiscountColumn] = global::System.Convert.DBNull;
+                this[this.tableInvoice.Summary_SubTotalTax5BeforeDiscountColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDetail_TaxPercent1Null() {
-                return this.IsNull(this.c6f0690f8e145e18b926a2384d66372ab.Detail_TaxPercent1Column);
+                return this.IsNull(this.tableInvoice.Detail_TaxPercent1Column);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDetail_TaxPercent1Null() {
-                this[this.c6f0690f8e145e18b926a2384d66372ab.Detail_TaxPercent1Column] = global::System.Convert.DBNull;
+                this[this.tableInvoice.Detail_TaxPercent1Column] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDetail_TaxPercent2Null() {
-                return this.IsNull(this.c6f0690f8e145e18b926a2384d66372ab.Detail_TaxPercent2Column);
+                return this.IsNull(this.tableInvoice.Detail_TaxPercent2Column);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDetail_TaxPercent2Null() {
-                this[this.c6f0690f8e145e18b926a2384d66372ab.Detail_TaxPercent2Column] = global::System.Convert.DBNull;
+                this[this.tableInvoice.Detail_TaxPercent2Column] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSummary_TotalExcludeTaxNull() {
-                return this.IsNull(this.c6f0690f8e145e18b926a2384d66372ab.Summary_TotalExcludeTaxColumn);
+                return this.IsNull(this.tableInvoice.Summary_TotalExcludeTaxColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSummary_TotalExcludeTaxNull() {
-                this[this.c6f0690f8e145e18b926a2384d66372ab.Summary_TotalExcludeTaxColumn] = global::System.Convert.DBNull;
+                this[this.tableInvoice.Summary_TotalExcludeTaxColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_CustomerEmailNull() {
-                return this.IsNull(this.c6f0690f8e145e18b926a2384d66372ab.Header_CustomerEmailColumn);
+                return this.IsNull(this.tableInvoice.Header_CustomerEmailColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_CustomerEmailNull() {
-                this[this.c6f0690f8e145e18b926a2384d66372ab.Header_CustomerEmailColumn] = global::System.Convert.DBNull;
+                this[this.tableInvoice.Header_CustomerEmailColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_CustomerPhoneNull() {
-                return this.IsNull(this.c6f0690f8e145e18b926a2384d66372ab.Header_CustomerPhoneColumn);
+                return this.IsNull(this.tableInvoice.Header_CustomerPhoneColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_CustomerPhoneNull() {
-                this[this.c6f0690f8e145e18b926a2384d66372ab.Header_CustomerPhoneColumn] = global::System.Convert.DBNull;
+                this[this.tableInvoice.Header_CustomerPhoneColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_CustomerFaxNull() {
-                return this.IsNull(this.c6f0690f8e145e18b926a2384d66372ab.Header_CustomerFaxColumn);
+                return this.IsNull(this.tableInvoice.Header_CustomerFaxColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_CustomerFaxNull() {
-                this[this.c6f0690f8e145e18b926a2384d66372ab.Header_CustomerFaxColumn] = global::System.Convert.DBNull;
+                this[this.tableInvoice.Header_CustomerFaxColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDetail_TaxCode1Null() {
-                return this.IsNull(this.c6f0690f8e145e18b926a2384d66372ab.Detail_TaxCode1Column);
+                return this.IsNull(this.tableInvoice.Detail_TaxCode1Column);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDetail_TaxCode1Null() {
-                this[this.c6f0690f8e145e18b926a2384d66372ab.Detail_TaxCode1Column] = global::System.Convert.DBNull;
+                this[this.tableInvoice.Detail_TaxCode1Column] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDetail_TaxCode2Null() {
-                return this.IsNull(this.c6f0690f8e145e18b926a2384d66372ab.Detail_TaxCode2Column);
+                return this.IsNull(this.tableInvoice.Detail_TaxCode2Column);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDetail_TaxCode2Null() {
-                this[this.c6f0690f8e145e18b926a2384d66372ab.Detail_TaxCode2Column] = global::System.Convert.DBNull;
+                this[this.tableInvoice.Detail_TaxCode2Column] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSummary_SubTotalTax1_WithTaxNull() {
-                return this.IsNull(this.c6f0690f8e145e18b926a2384d66372ab.Summary_SubTotalTax1_WithTaxColumn);
+                return this.IsNull(this.tableInvoice.Summary_SubTotalTax1_WithTaxColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSummary_SubTotalTax1_WithTaxNull() {
-                this[this.c6f0690f8e145e18b926a2384d66372ab.Summary_SubTotalTax1_WithTaxColumn] = global::System.Convert.DBNull;
+                this[this.tableInvoice.Summary_SubTotalTax1_WithTaxColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSummary_SubTotalTax2_WithTaxNull() {
-                return this.IsNull(this.c6f0690f8e145e18b926a2384d66372ab.Summary_SubTotalTax2_WithTaxColumn);
+                return this.IsNull(this.tableInvoice.Summary_SubTotalTax2_WithTaxColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSummary_SubTotalTax2_WithTaxNull() {
-                this[this.c6f0690f8e145e18b926a2384d66372ab.Summary_SubTotalTax2_WithTaxColumn] = global::System.Convert.DBNull;
+                this[this.tableInvoice.Summary_SubTotalTax2_WithTaxColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSummary_SubTotalTax3_WithTaxNull() {
-                return this.IsNull(this.c6f0690f8e145e18b926a2384d66372ab.Summary_SubTotalTax3_WithTaxColumn);
+                return this.IsNull(this.tableInvoice.Summary_SubTotalTax3_WithTaxColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSummary_SubTotalTax3_WithTaxNull() {
-                this[this.c6f0690f8e145e18b926a2384d66372ab.Summary_SubTotalTax3_WithTaxColumn] = global::System.Convert.DBNull;
+                this[this.tableInvoice.Summary_SubTotalTax3_WithTaxColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSummary_SubTotalTax4_WithTaxNull() {
-                return this.IsNull(this.c6f0690f8e145e18b926a2384d66372ab.Summary_SubTotalTax4_WithTaxColumn);
+                return this.IsNull(this.tableInvoice.Summary_SubTotalTax4_WithTaxColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSummary_SubTotalTax4_WithTaxNull() {
-                this[this.c6f0690f8e145e18b926a2384d66372ab.Summary_SubTotalTax4_WithTaxColumn] = global::System.Convert.DBNull;
+                this[this.tableInvoice.Summary_SubTotalTax4_WithTaxColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSummary_SubTotalTax5_WithTaxNull() {
-                return this.IsNull(this.c6f0690f8e145e18b926a2384d66372ab.Summary_SubTotalTax5_WithTaxColumn);
+                return this.IsNull(this.tableInvoice.Summary_SubTotalTax5_WithTaxColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSummary_SubTotalTax5_WithTaxNull() {
-                this[this.c6f0690f8e145e18b926a2384d66372ab.Summary_SubTotalTax5_WithTaxColumn] = global::System.Convert.DBNull;
+                this[this.tableInvoice.Summary_SubTotalTax5_WithTaxColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_BillToContactPersonEmailNull() {
-                return this.IsNull(this.c6f0690f8e145e18b926a2384d66372ab.Header_BillToContactPersonEmailColumn);
+                return this.IsNull(this.tableInvoice.Header_BillToContactPersonEmailColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_BillToContactPersonEmailNull() {
-                this[this.c6f0690f8e145e18b926a2384d66372ab.Header_BillToContactPersonEmailColumn] = global::System.Convert.DBNull;
+                this[this.tableInvoice.Header_BillToContactPersonEmailColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_ShipToContactPersonEmailNull() {
-                return this.IsNull(this.c6f0690f8e145e18b926a2384d66372ab.Header_ShipToContactPersonEmailColumn);
+                return this.IsNull(this.tableInvoice.Header_ShipToContactPersonEmailColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_ShipToContactPersonEmailNull() {
-                this[this.c6f0690f8e145e18b926a2384d66372ab.Header_ShipToContactPersonEmailColumn] = global::System.Convert.DBNull;
+                this[this.tableInvoice.Header_ShipToContactPersonEmailColumn] = global::System.Convert.DBNull;
             }
         }
 

@@ -9,14 +9,14 @@ namespace ObveTra.Business {
             public string Company_ShippingAddress2 {
                 get {
                     try {
-                        return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Company_ShippingAddress2Column]));
+                        return ((string)(this[this.tableInvoice.Company_ShippingAddress2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc6bac), e);
                     }
                 }
                 set {
-                    this[this.c6f0690f8e145e18b926a2384d66372ab.Company_ShippingAddress2Column] = value;
+                    this[this.tableInvoice.Company_ShippingAddress2Column] = value;
                 }
             }
             
@@ -24,14 +24,14 @@ namespace ObveTra.Business {
             public string Company_ShippingAddress3 {
                 get {
                     try {
-                        return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Company_ShippingAddress3Column]));
+                        return ((string)(this[this.tableInvoice.Company_ShippingAddress3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc6c48), e);
                     }
                 }
                 set {
-                    this[this.c6f0690f8e145e18b926a2384d66372ab.Company_ShippingAddress3Column] = value;
+                    this[this.tableInvoice.Company_ShippingAddress3Column] = value;
                 }
             }
             
@@ -39,14 +39,14 @@ namespace ObveTra.Business {
             public string Company_ShippingAddress4 {
                 get {
                     try {
-                        return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Company_ShippingAddress4Column]));
+                        return ((string)(this[this.tableInvoice.Company_ShippingAddress4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc6ce4), e);
                     }
                 }
                 set {
-                    this[this.c6f0690f8e145e18b926a2384d66372ab.Company_ShippingAddress4Column] = value;
+                    this[this.tableInvoice.Company_ShippingAddress4Column] = value;
                 }
             }
             
@@ -54,14 +54,14 @@ namespace ObveTra.Business {
             public string Detail_AdditionalInfoLabel1 {
                 get {
                     try {
-                        return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Detail_AdditionalInfoLabel1Column]));
+                        return ((string)(this[this.tableInvoice.Detail_AdditionalInfoLabel1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc6d80), e);
                     }
                 }
                 set {
-                    this[this.c6f0690f8e145e18b926a2384d66372ab.Detail_AdditionalInfoLabel1Column] = value;
+                    this[this.tableInvoice.Detail_AdditionalInfoLabel1Column] = value;
                 }
             }
             
@@ -69,14 +69,14 @@ namespace ObveTra.Business {
             public string Detail_AdditionalInfoLabel2 {
                 get {
                     try {
-                        return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Detail_AdditionalInfoLabel2Column]));
+                        return ((string)(this[this.tableInvoice.Detail_AdditionalInfoLabel2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc6e22), e);
                     }
                 }
                 set {
-                    this[this.c6f0690f8e145e18b926a2384d66372ab.Detail_AdditionalInfoLabel2Column] = value;
+                    this[this.tableInvoice.Detail_AdditionalInfoLabel2Column] = value;
                 }
             }
             
@@ -84,14 +84,14 @@ namespace ObveTra.Business {
             public string Detail_AdditionalInfoValue1 {
                 get {
                     try {
-                        return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Detail_AdditionalInfoValue1Column]));
+                        return ((string)(this[this.tableInvoice.Detail_AdditionalInfoValue1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc6ec4), e);
                     }
                 }
                 set {
-                    this[this.c6f0690f8e145e18b926a2384d66372ab.Detail_AdditionalInfoValue1Column] = value;
+                    this[this.tableInvoice.Detail_AdditionalInfoValue1Column] = value;
                 }
             }
             
@@ -99,14 +99,14 @@ namespace ObveTra.Business {
             public string Detail_AdditionalInfoValue2 {
                 get {
                     try {
-                        return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Detail_AdditionalInfoValue2Column]));
+                        return ((string)(this[this.tableInvoice.Detail_AdditionalInfoValue2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc6f66), e);
                     }
                 }
                 set {
-                    this[this.c6f0690f8e145e18b926a2384d66372ab.Detail_AdditionalInfoValue2Column] = value;
+                    this[this.tableInvoice.Detail_AdditionalInfoValue2Column] = value;
                 }
             }
             
@@ -114,14 +114,14 @@ namespace ObveTra.Business {
             public decimal Detail_TaxAmount1 {
                 get {
                     try {
-                        return ((decimal)(this[this.c6f0690f8e145e18b926a2384d66372ab.Detail_TaxAmount1Column]));
+                        return ((decimal)(this[this.tableInvoice.Detail_TaxAmount1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc7008), e);
                     }
                 }
                 set {
-                    this[this.c6f0690f8e145e18b926a2384d66372ab.Detail_TaxAmount1Column] = value;
+                    this[this.tableInvoice.Detail_TaxAmount1Column] = value;
                 }
             }
             
@@ -129,14 +129,14 @@ namespace ObveTra.Business {
             public decimal Detail_TaxAmount2 {
                 get {
                     try {
-                        return ((decimal)(this[this.c6f0690f8e145e18b926a2384d66372ab.Detail_TaxAmount2Column]));
+                        return ((decimal)(this[this.tableInvoice.Detail_TaxAmount2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc7096), e);
                     }
                 }
                 set {
-                    this[this.c6f0690f8e145e18b926a2384d66372ab.Detail_TaxAmount2Column] = value;
+                    this[this.tableInvoice.Detail_TaxAmount2Column] = value;
                 }
             }
             
@@ -144,14 +144,14 @@ namespace ObveTra.Business {
             public decimal Detail_FinalAmountWithTax {
                 get {
                     try {
-                        return ((decimal)(this[this.c6f0690f8e145e18b926a2384d66372ab.Detail_FinalAmountWithTaxColumn]));
+                        return ((decimal)(this[this.tableInvoice.Detail_FinalAmountWithTaxColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc7124), e);
                     }
                 }
                 set {
-                    this[this.c6f0690f8e145e18b926a2384d66372ab.Detail_FinalAmountWithTaxColumn] = value;
+                    this[this.tableInvoice.Detail_FinalAmountWithTaxColumn] = value;
                 }
             }
             
@@ -159,14 +159,14 @@ namespace ObveTra.Business {
             public string Company_AdditionalInfoLabel1 {
                 get {
                     try {
-                        return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Company_AdditionalInfoLabel1Column]));
+                        return ((string)(this[this.tableInvoice.Company_AdditionalInfoLabel1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc71c2), e);
                     }
                 }
                 set {
-                    this[this.c6f0690f8e145e18b926a2384d66372ab.Company_AdditionalInfoLabel1Column] = value;
+                    this[this.tableInvoice.Company_AdditionalInfoLabel1Column] = value;
                 }
             }
             
@@ -174,14 +174,14 @@ namespace ObveTra.Business {
             public string Company_AdditionalInfoLabel2 {
                 get {
                     try {
-                        return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Company_AdditionalInfoLabel2Column]));
+                        return ((string)(this[this.tableInvoice.Company_AdditionalInfoLabel2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc7266), e);
                     }
                 }
                 set {
-                    this[this.c6f0690f8e145e18b926a2384d66372ab.Company_AdditionalInfoLabel2Column] = value;
+                    this[this.tableInvoice.Company_AdditionalInfoLabel2Column] = value;
                 }
             }
             
@@ -189,14 +189,14 @@ namespace ObveTra.Business {
             public string Company_AdditionalInfoLabel3 {
                 get {
                     try {
-                        return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Company_AdditionalInfoLabel3Column]));
+                        return ((string)(this[this.tableInvoice.Company_AdditionalInfoLabel3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc730a), e);
                     }
                 }
                 set {
-                    this[this.c6f0690f8e145e18b926a2384d66372ab.Company_AdditionalInfoLabel3Column] = value;
+                    this[this.tableInvoice.Company_AdditionalInfoLabel3Column] = value;
                 }
             }
             
@@ -204,14 +204,14 @@ namespace ObveTra.Business {
             public string Company_AdditionalInfoLabel4 {
                 get {
                     try {
-                        return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Company_AdditionalInfoLabel4Column]));
+                        return ((string)(this[this.tableInvoice.Company_AdditionalInfoLabel4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc73ae), e);
                     }
                 }
                 set {
-                    this[this.c6f0690f8e145e18b926a2384d66372ab.Company_AdditionalInfoLabel4Column] = value;
+                    this[this.tableInvoice.Company_AdditionalInfoLabel4Column] = value;
                 }
             }
             
@@ -219,14 +219,14 @@ namespace ObveTra.Business {
             public string Company_AdditionalInfoLabel5 {
                 get {
                     try {
-                        return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Company_AdditionalInfoLabel5Column]));
+                        return ((string)(this[this.tableInvoice.Company_AdditionalInfoLabel5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc7452), e);
                     }
                 }
                 set {
-                    this[this.c6f0690f8e145e18b926a2384d66372ab.Company_AdditionalInfoLabel5Column] = value;
+                    this[this.tableInvoice.Company_AdditionalInfoLabel5Column] = value;
                 }
             }
             
@@ -234,14 +234,14 @@ namespace ObveTra.Business {
             public string Company_AdditionalInfoValue1 {
                 get {
                     try {
-                        return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Company_AdditionalInfoValue1Column]));
+                        return ((string)(this[this.tableInvoice.Company_AdditionalInfoValue1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc74f6), e);
                     }
                 }
                 set {
-                    this[this.c6f0690f8e145e18b926a2384d66372ab.Company_AdditionalInfoValue1Column] = value;
+                    this[this.tableInvoice.Company_AdditionalInfoValue1Column] = value;
                 }
             }
             
@@ -249,14 +249,14 @@ namespace ObveTra.Business {
             public string Company_AdditionalInfoValue2 {
                 get {
                     try {
-                        return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Company_AdditionalInfoValue2Column]));
+                        return ((string)(this[this.tableInvoice.Company_AdditionalInfoValue2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc759a), e);
                     }
                 }
                 set {
-                    this[this.c6f0690f8e145e18b926a2384d66372ab.Company_AdditionalInfoValue2Column] = value;
+                    this[this.tableInvoice.Company_AdditionalInfoValue2Column] = value;
                 }
             }
             
@@ -264,14 +264,14 @@ namespace ObveTra.Business {
             public string Company_AdditionalInfoValue3 {
                 get {
                     try {
-                        return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Company_AdditionalInfoValue3Column]));
+                        return ((string)(this[this.tableInvoice.Company_AdditionalInfoValue3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc763e), e);
                     }
                 }
                 set {
-                    this[this.c6f0690f8e145e18b926a2384d66372ab.Company_AdditionalInfoValue3Column] = value;
+                    this[this.tableInvoice.Company_AdditionalInfoValue3Column] = value;
                 }
             }
             
@@ -279,14 +279,14 @@ namespace ObveTra.Business {
             public string Company_AdditionalInfoValue4 {
                 get {
                     try {
-                        return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Company_AdditionalInfoValue4Column]));
+                        return ((string)(this[this.tableInvoice.Company_AdditionalInfoValue4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc76e2), e);
                     }
                 }
                 set {
-                    this[this.c6f0690f8e145e18b926a2384d66372ab.Company_AdditionalInfoValue4Column] = value;
+                    this[this.tableInvoice.Company_AdditionalInfoValue4Column] = value;
                 }
             }
             
@@ -294,14 +294,14 @@ namespace ObveTra.Business {
             public string Company_AdditionalInfoValue5 {
                 get {
                     try {
-                        return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Company_AdditionalInfoValue5Column]));
+                        return ((string)(this[this.tableInvoice.Company_AdditionalInfoValue5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc7786), e);
                     }
                 }
                 set {
-                    this[this.c6f0690f8e145e18b926a2384d66372ab.Company_AdditionalInfoValue5Column] = value;
+                    this[this.tableInvoice.Company_AdditionalInfoValue5Column] = value;
                 }
             }
             
@@ -310,14 +310,14 @@ namespace ObveTra.Business {
             public decimal Summary_TotalQuantity {
                 get {
                     try {
-                        return ((decimal)(this[this.c6f0690f8e145e18b926a2384d66372ab.Summary_TotalQuantityColumn]));
+                        return ((decimal)(this[this.tableInvoice.Summary_TotalQuantityColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc782a), e);
                     }
                 }
                 set {
-                    this[this.c6f0690f8e145e18b926a2384d66372ab.Summary_TotalQuantityColumn] = value;
+                    this[this.tableInvoice.Summary_TotalQuantityColumn] = value;
                 }
             }
             
@@ -325,14 +325,14 @@ namespace ObveTra.Business {
             public decimal Summary_SubTotalBeforeDiscount {
                 get {
                     try {
-                        return ((decimal)(this[this.c6f0690f8e145e18b926a2384d66372ab.Summary_SubTotalBeforeDiscountColumn]));
+                        return ((decimal)(this[this.tableInvoice.Summary_SubTotalBeforeDiscountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc78c0), e);
                     }
                 }
                 set {
-                    this[this.c6f0690f8e145e18b926a2384d66372ab.Summary_SubTotalBeforeDiscountColumn] = value;
+                    this[this.tableInvoice.Summary_SubTotalBeforeDiscountColumn] = value;
                 }
             }
             
@@ -340,14 +340,14 @@ namespace ObveTra.Business {
             public string Detail_Category {
                 get {
                     try {
-                        return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Detail_CategoryColumn]));
+                        return ((string)(this[this.tableInvoice.Detail_CategoryColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc7968), e);
                     }
                 }
                 set {
-                    this[this.c6f0690f8e145e18b926a2384d66372ab.Detail_CategoryColumn] = value;
+                    this[this.tableInvoice.Detail_CategoryColumn] = value;
                 }
             }
             
@@ -355,14 +355,14 @@ namespace ObveTra.Business {
             public decimal Summary_TaxAmount {
                 get {
                     try {
-                        return ((decimal)(this[this.c6f0690f8e145e18b926a2384d66372ab.Summary_TaxAmountColumn]));
+                        return ((decimal)(this[this.tableInvoice.Summary_TaxAmountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc79f2), e);
                     }
                 }
                 set {
-                    this[this.c6f0690f8e145e18b926a2384d66372ab.Summary_TaxAmountColumn] = value;
+                    this[this.tableInvoice.Summary_TaxAmountColumn] = value;
                 }
             }
             
@@ -370,14 +370,14 @@ namespace ObveTra.Business {
             public decimal Summary_TotalAdditionalInfoValue1 {
                 get {
                     try {
-                        return ((decimal)(this[this.c6f0690f8e145e18b926a2384d66372ab.Summary_TotalAdditionalInfoValue1Column]));
+                        return ((decimal)(this[this.tableInvoice.Summary_TotalAdditionalInfoValue1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc7a80), e);
                     }
                 }
                 set {
-                    this[this.c6f0690f8e145e18b926a2384d66372ab.Summary_TotalAdditionalInfoValue1Column] = value;
+                    this[this.tableInvoice.Summary_TotalAdditionalInfoValue1Column] = value;
                 }
             }
             
@@ -385,14 +385,14 @@ namespace ObveTra.Business {
             public decimal Summary_TotalAdditionalInfoValue2 {
                 get {
                     try {
-                        return ((decimal)(this[this.c6f0690f8e145e18b926a2384d66372ab.Summary_TotalAdditionalInfoValue2Column]));
+                        return ((decimal)(this[this.tableInvoice.Summary_TotalAdditionalInfoValue2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc7b2e), e);
                     }
                 }
                 set {
-                    this[this.c6f0690f8e145e18b926a2384d66372ab.Summary_TotalAdditionalInfoValue2Column] = value;
+                    this[this.tableInvoice.Summary_TotalAdditionalInfoValue2Column] = value;
                 }
             }
             
@@ -400,14 +400,14 @@ namespace ObveTra.Business {
             public byte[] Detail_InventoryImage {
                 get {
                     try {
-                        return ((byte[])(this[this.c6f0690f8e145e18b926a2384d66372ab.Detail_InventoryImageColumn]));
+                        return ((byte[])(this[this.tableInvoice.Detail_InventoryImageColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc7bdc), e);
                     }
                 }
                 set {
-                    this[this.c6f0690f8e145e18b926a2384d66372ab.Detail_InventoryImageColumn] = value;
+                    this[this.tableInvoice.Detail_InventoryImageColumn] = value;
                 }
             }
             
@@ -417,14 +417,14 @@ namespace ObveTra.Business {
             public string Header_SalesPersonAdditionalInfoLabel1 {
                 get {
                     try {
-                        return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Header_SalesPersonAdditionalInfoLabel1Column]));
+                        return ((string)(this[this.tableInvoice.Header_SalesPersonAdditionalInfoLabel1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc7c72), e);
                     }
                 }
                 set {
-                    this[this.c6f0690f8e145e18b926a2384d66372ab.Header_SalesPersonAdditionalInfoLabel1Column] = value;
+                    this[this.tableInvoice.Header_SalesPersonAdditionalInfoLabel1Column] = value;
                 }
             }
             
@@ -432,14 +432,14 @@ namespace ObveTra.Business {
             public string Header_SalesPersonAdditionalInfoLabel2 {
                 get {
                     try {
-                        return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Header_SalesPersonAdditionalInfoLabel2Column]));
+                        return ((string)(this[this.tableInvoice.Header_SalesPersonAdditionalInfoLabel2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc7d2a), e);
                     }
                 }
                 set {
-                    this[this.c6f0690f8e145e18b926a2384d66372ab.Header_SalesPersonAdditionalInfoLabel2Column] = value;
+                    this[this.tableInvoice.Header_SalesPersonAdditionalInfoLabel2Column] = value;
                 }
             }
             
@@ -447,14 +447,14 @@ namespace ObveTra.Business {
             public string Header_SalesPersonAdditionalInfoLabel3 {
                 get {
                     try {
-                        return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Header_SalesPersonAdditionalInfoLabel3Column]));
+                        return ((string)(this[this.tableInvoice.Header_SalesPersonAdditionalInfoLabel3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc7de2), e);
                     }
                 }
                 set {
-                    this[this.c6f0690f8e145e18b926a2384d66372ab.Header_SalesPersonAdditionalInfoLabel3Column] = value;
+                    this[this.tableInvoice.Header_SalesPersonAdditionalInfoLabel3Column] = value;
                 }
             }
             
@@ -462,14 +462,14 @@ namespace ObveTra.Business {
             public string Header_SalesPersonAdditionalInfoLabel4 {
                 get {
                     try {
-                        return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Header_SalesPersonAdditionalInfoLabel4Column]));
+                        return ((string)(this[this.tableInvoice.Header_SalesPersonAdditionalInfoLabel4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc7e9a), e);
                     }
                 }
                 set {
-                    this[this.c6f0690f8e145e18b926a2384d66372ab.Header_SalesPersonAdditionalInfoLabel4Column] = value;
+                    this[this.tableInvoice.Header_SalesPersonAdditionalInfoLabel4Column] = value;
                 }
             }
             
@@ -477,14 +477,14 @@ namespace ObveTra.Business {
             public string Header_SalesPersonAdditionalInfoLabel5 {
                 get {
                     try {
-                        return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Header_SalesPersonAdditionalInfoLabel5Column]));
+                        return ((string)(this[this.tableInvoice.Header_SalesPersonAdditionalInfoLabel5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc7f52), e);
                     }
                 }
                 set {
-                    this[this.c6f0690f8e145e18b926a2384d66372ab.Header_SalesPersonAdditionalInfoLabel5Column] = value;
+                    this[this.tableInvoice.Header_SalesPersonAdditionalInfoLabel5Column] = value;
                 }
             }
             
@@ -492,14 +492,14 @@ namespace ObveTra.Business {
             public string Header_SalesPersonAdditionalInfoValue1 {
                 get {
                     try {
-                        return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Header_SalesPersonAdditionalInfoValue1Column]));
+                        return ((string)(this[this.tableInvoice.Header_SalesPersonAdditionalInfoValue1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc800a), e);
                     }
                 }
                 set {
-                    this[this.c6f0690f8e145e18b926a2384d66372ab.Header_SalesPersonAdditionalInfoValue1Column] = value;
+                    this[this.tableInvoice.Header_SalesPersonAdditionalInfoValue1Column] = value;
                 }
             }
             
@@ -507,14 +507,14 @@ namespace ObveTra.Business {
             public string Header_SalesPersonAdditionalInfoValue2 {
                 get {
                     try {
-                        return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Header_SalesPersonAdditionalInfoValue2Column]));
+                        return ((string)(this[this.tableInvoice.Header_SalesPersonAdditionalInfoValue2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc80c2), e);
                     }
                 }
                 set {
-                    this[this.c6f0690f8e145e18b926a2384d66372ab.Header_SalesPersonAdditionalInfoValue2Column] = value;
+                    this[this.tableInvoice.Header_SalesPersonAdditionalInfoValue2Column] = value;
                 }
             }
             
@@ -522,14 +522,14 @@ namespace ObveTra.Business {
             public string Header_SalesPersonAdditionalInfoValue3 {
                 get {
                     try {
-                        return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Header_SalesPersonAdditionalInfoValue3Column]));
+                        return ((string)(this[this.tableInvoice.Header_SalesPersonAdditionalInfoValue3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc817a), e);
                     }
                 }
                 set {
-                    this[this.c6f0690f8e145e18b926a2384d66372ab.Header_SalesPersonAdditionalInfoValue3Column] = value;
+                    this[this.tableInvoice.Header_SalesPersonAdditionalInfoValue3Column] = value;
                 }
             }
             
@@ -537,14 +537,14 @@ namespace ObveTra.Business {
             public string Header_SalesPersonAdditionalInfoValue4 {
                 get {
                     try {
-                        return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Header_SalesPersonAdditionalInfoValue4Column]));
+                        return ((string)(this[this.tableInvoice.Header_SalesPersonAdditionalInfoValue4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc8232), e);
                     }
                 }
                 set {
-                    this[this.c6f0690f8e145e18b926a2384d66372ab.Header_SalesPersonAdditionalInfoValue4Column] = value;
+                    this[this.tableInvoice.Header_SalesPersonAdditionalInfoValue4Column] = value;
                 }
             }
             
@@ -552,14 +552,14 @@ namespace ObveTra.Business {
             public string Header_SalesPersonAdditionalInfoValue5 {
                 get {
                     try {
-                        return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Header_SalesPersonAdditionalInfoValue5Column]));
+                        return ((string)(this[this.tableInvoice.Header_SalesPersonAdditionalInfoValue5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc82ea), e);
                     }
                 }
                 set {
-                    this[this.c6f0690f8e145e18b926a2384d66372ab.Header_SalesPersonAdditionalInfoValue5Column] = value;
+                    this[this.tableInvoice.Header_SalesPersonAdditionalInfoValue5Column] = value;
                 }
             }
             
@@ -567,14 +567,14 @@ namespace ObveTra.Business {
             public string Detail_InventoryAdditionalInfoLabel1 {
                 get {
                     try {
-                        return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Detail_InventoryAdditionalInfoLabel1Column]));
+                        return ((string)(this[this.tableInvoice.Detail_InventoryAdditionalInfoLabel1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc83a2), e);
                     }
                 }
                 set {
-                    this[this.c6f0690f8e145e18b926a2384d66372ab.Detail_InventoryAdditionalInfoLabel1Column] = value;
+                    this[this.tableInvoice.Detail_InventoryAdditionalInfoLabel1Column] = value;
                 }
             }
             
@@ -582,14 +582,14 @@ namespace ObveTra.Business {
             public string Detail_InventoryAdditionalInfoLabel2 {
                 get {
                     try {
-                        return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Detail_InventoryAdditionalInfoLabel2Column]));
+                        return ((string)(this[this.tableInvoice.Detail_InventoryAdditionalInfoLabel2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc8456), e);
                     }
                 }
                 set {
-                    this[this.c6f0690f8e145e18b926a2384d66372ab.Detail_InventoryAdditionalInfoLabel2Column] = value;
+                    this[this.tableInvoice.Detail_InventoryAdditionalInfoLabel2Column] = value;
                 }
             }
             
@@ -597,14 +597,14 @@ namespace ObveTra.Business {
             public string Detail_InventoryAdditionalInfoLabel3 {
                 get {
                     try {
-                        return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Detail_InventoryAdditionalInfoLabel3Column]));
+                        return ((string)(this[this.tableInvoice.Detail_InventoryAdditionalInfoLabel3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc850a), e);
                     }
                 }
                 set {
-                    this[this.c6f0690f8e145e18b926a2384d66372ab.Detail_InventoryAdditionalInfoLabel3Column] = value;
+                    this[this.tableInvoice.Detail_InventoryAdditionalInfoLabel3Column] = value;
                 }
             }
             
@@ -612,14 +612,14 @@ namespace ObveTra.Business {
             public string Detail_InventoryAdditionalInfoLabel4 {
                 get {
                     try {
-                        return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Detail_InventoryAdditionalInfoLabel4Column]));
+                        return ((string)(this[this.tableInvoice.Detail_InventoryAdditionalInfoLabel4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc85be), e);
                     }
                 }
                 set {
-                    this[this.c6f0690f8e145e18b926a2384d66372ab.Detail_InventoryAdditionalInfoLabel4Column] = value;
+                    this[this.tableInvoice.Detail_InventoryAdditionalInfoLabel4Column] = value;
                 }
             }
             
@@ -627,14 +627,14 @@ namespace ObveTra.Business {
             public string Detail_InventoryAdditionalInfoLabel5 {
                 get {
                     try {
-                        return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Detail_InventoryAdditionalInfoLabel5Column]));
+                        return ((string)(this[this.tableInvoice.Detail_InventoryAdditionalInfoLabel5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc8672), e);
                     }
                 }
                 set {
-                    this[this.c6f0690f8e145e18b926a2384d66372ab.Detail_InventoryAdditionalInfoLabel5Column] = value;
+                    this[this.tableInvoice.Detail_InventoryAdditionalInfoLabel5Column] = value;
                 }
             }
             
@@ -642,14 +642,14 @@ namespace ObveTra.Business {
             public string Detail_InventoryAdditionalInfoValue1 {
                 get {
                     try {
-                        return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Detail_InventoryAdditionalInfoValue1Column]));
+                        return ((string)(this[this.tableInvoice.Detail_InventoryAdditionalInfoValue1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc8726), e);
                     }
                 }
                 set {
-                    this[this.c6f0690f8e145e18b926a2384d66372ab.Detail_InventoryAdditionalInfoValue1Column] = value;
+                    this[this.tableInvoice.Detail_InventoryAdditionalInfoValue1Column] = value;
                 }
             }
             
@@ -657,14 +657,14 @@ namespace ObveTra.Business {
             public string Detail_InventoryAdditionalInfoValue2 {
                 get {
                     try {
-                        return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Detail_InventoryAdditionalInfoValue2Column]));
+                        return ((string)(this[this.tableInvoice.Detail_InventoryAdditionalInfoValue2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc87da), e);
                     }
                 }
                 set {
-                    this[this.c6f0690f8e145e18b926a2384d66372ab.Detail_InventoryAdditionalInfoValue2Column] = value;
+                    this[this.tableInvoice.Detail_InventoryAdditionalInfoValue2Column] = value;
                 }
             }
             
@@ -672,14 +672,14 @@ namespace ObveTra.Business {
             public string Detail_InventoryAdditionalInfoValue3 {
                 get {
                     try {
-                        return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Detail_InventoryAdditionalInfoValue3Column]));
+                        return ((string)(this[this.tableInvoice.Detail_InventoryAdditionalInfoValue3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc888e), e);
                     }
                 }
                 set {
-                    this[this.c6f0690f8e145e18b926a2384d66372ab.Detail_InventoryAdditionalInfoValue3Column] = value;
+                    this[this.tableInvoice.Detail_InventoryAdditionalInfoValue3Column] = value;
                 }
             }
             
@@ -687,14 +687,14 @@ namespace ObveTra.Business {
             public string Detail_InventoryAdditionalInfoValue4 {
                 get {
                     try {
-                        return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Detail_InventoryAdditionalInfoValue4Column]));
+                        return ((string)(this[this.tableInvoice.Detail_InventoryAdditionalInfoValue4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc8942), e);
                     }
                 }
                 set {
-                    this[this.c6f0690f8e145e18b926a2384d66372ab.Detail_InventoryAdditionalInfoValue4Column] = value;
+                    this[this.tableInvoice.Detail_InventoryAdditionalInfoValue4Column] = value;
                 }
             }
             
@@ -702,14 +702,14 @@ namespace ObveTra.Business {
             public string Detail_InventoryAdditionalInfoValue5 {
                 get {
                     try {
-                        return ((string)(this[this.c6f0690f8e145e18b926a2384d66372ab.Detail_InventoryAdditionalInfoValue5Column]));
+                        return ((string)(this[this.tableInvoice.Detail_InventoryAdditionalInfoValue5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(0xc89f6), e);
                     }
                 }
                 set {
-                    this[this.c6f0690f8e145e18b926a2384d66372ab.Detail_InventoryAdditionalInfoValue5Column] = value;
+                    this[this.tableInvoice.Detail_InventoryAdditionalInfoValue5Column] = value;
                 }
             }
         }

@@ -21,14 +21,14 @@ namespace ObveTra.Business {
 			public string Header_VendorContactPersonFax {
                 get {
                     try {
-                       return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_VendorContactPersonFaxColumn]));
+                       return ((string)(this[this.tablePO.Header_VendorContactPersonFaxColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(836889), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_VendorContactPersonFaxColumn] = value;
+                    this[this.tablePO.Header_VendorContactPersonFaxColumn] = value;
                 }
             }
             
@@ -36,14 +36,14 @@ namespace ObveTra.Business {
 			public string Header_CurrencyCode {
                 get {
                     try {
-                       return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_CurrencyCodeColumn]));
+                       return ((string)(this[this.tablePO.Header_CurrencyCodeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(837045), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_CurrencyCodeColumn] = value;
+                    this[this.tablePO.Header_CurrencyCodeColumn] = value;
                 }
             }
             
@@ -51,14 +51,14 @@ namespace ObveTra.Business {
 			public string Company_TaxName {
                 get {
                     try {
-                       return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_TaxNameColumn]));
+                       return ((string)(this[this.tablePO.Company_TaxNameColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(837181), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_TaxNameColumn] = value;
+                    this[this.tablePO.Company_TaxNameColumn] = value;
                 }
             }
             
@@ -66,14 +66,14 @@ namespace ObveTra.Business {
 			public string Company_TaxNo {
                 get {
                     try {
-                       return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_TaxNoColumn]));
+                       return ((string)(this[this.tablePO.Company_TaxNoColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(837308), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_TaxNoColumn] = value;
+                    this[this.tablePO.Company_TaxNoColumn] = value;
                 }
             }
             
@@ -81,14 +81,14 @@ namespace ObveTra.Business {
 			public decimal Detail_DiscountPercent {
                 get {
                     try {
-                       return ((decimal)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_DiscountPercentColumn]));
+                       return ((decimal)(this[this.tablePO.Detail_DiscountPercentColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(328073), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_DiscountPercentColumn] = value;
+                    this[this.tablePO.Detail_DiscountPercentColumn] = value;
                 }
             }
             
@@ -96,14 +96,14 @@ namespace ObveTra.Business {
 			public decimal Detail_DiscountAmount {
                 get {
                     try {
-                       return ((decimal)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_DiscountAmountColumn]));
+                       return ((decimal)(this[this.tablePO.Detail_DiscountAmountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(328215), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_DiscountAmountColumn] = value;
+                    this[this.tablePO.Detail_DiscountAmountColumn] = value;
                 }
             }
             
@@ -111,14 +111,14 @@ namespace ObveTra.Business {
 			public decimal Detail_FinalAmount {
                 get {
                     try {
-                       return ((decimal)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_FinalAmountColumn]));
+                       return ((decimal)(this[this.tablePO.Detail_FinalAmountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(328355), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_FinalAmountColumn] = value;
+                    this[this.tablePO.Detail_FinalAmountColumn] = value;
                 }
             }
             
@@ -126,14 +126,14 @@ namespace ObveTra.Business {
 			public string Header_VendorTaxName {
                 get {
                     try {
-                       return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_VendorTaxNameColumn]));
+                       return ((string)(this[this.tablePO.Header_VendorTaxNameColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(837431), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_VendorTaxNameColumn] = value;
+                    this[this.tablePO.Header_VendorTaxNameColumn] = value;
                 }
             }
             
@@ -141,14 +141,14 @@ namespace ObveTra.Business {
 			public string Header_VendorTaxNo {
                 get {
                     try {
-                       return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_VendorTaxNoColumn]));
+                       return ((string)(this[this.tablePO.Header_VendorTaxNoColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(837569), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_VendorTaxNoColumn] = value;
+                    this[this.tablePO.Header_VendorTaxNoColumn] = value;
                 }
             }
             
@@ -156,14 +156,14 @@ namespace ObveTra.Business {
 			public string Header_AdditionalInfoLabel1 {
                 get {
                     try {
-                       return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_AdditionalInfoLabel1Column]));
+                       return ((string)(this[this.tablePO.Header_AdditionalInfoLabel1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(837703), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_AdditionalInfoLabel1Column] = value;
+                    this[this.tablePO.Header_AdditionalInfoLabel1Column] = value;
                 }
             }
             
@@ -171,14 +171,14 @@ namespace ObveTra.Business {
 			public string Header_AdditionalInfoLabel2 {
                 get {
                     try {
-                       return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_AdditionalInfoLabel2Column]));
+                       return ((string)(this[this.tablePO.Header_AdditionalInfoLabel2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(837855), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_AdditionalInfoLabel2Column] = value;
+                    this[this.tablePO.Header_AdditionalInfoLabel2Column] = value;
                 }
             }
             
@@ -186,14 +186,14 @@ namespace ObveTra.Business {
 			public string Header_AdditionalInfoLabel3 {
                 get {
                     try {
-                       return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_AdditionalInfoLabel3Column]));
+                       return ((string)(this[this.tablePO.Header_AdditionalInfoLabel3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(838007), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_AdditionalInfoLabel3Column] = value;
+                    this[this.tablePO.Header_AdditionalInfoLabel3Column] = value;
                 }
             }
             
@@ -201,14 +201,14 @@ namespace ObveTra.Business {
 			public string Header_AdditionalInfoLabel4 {
                 get {
                     try {
-                       return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_AdditionalInfoLabel4Column]));
+                       return ((string)(this[this.tablePO.Header_AdditionalInfoLabel4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(838159), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_AdditionalInfoLabel4Column] = value;
+                    this[this.tablePO.Header_AdditionalInfoLabel4Column] = value;
                 }
             }
             
@@ -216,14 +216,14 @@ namespace ObveTra.Business {
 			public string Header_AdditionalInfoLabel5 {
                 get {
                     try {
-                       return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_AdditionalInfoLabel5Column]));
+                       return ((string)(this[this.tablePO.Header_AdditionalInfoLabel5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(838311), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_AdditionalInfoLabel5Column] = value;
+                    this[this.tablePO.Header_AdditionalInfoLabel5Column] = value;
                 }
             }
             
@@ -231,14 +231,14 @@ namespace ObveTra.Business {
 			public string Header_AdditionalInfoValue1 {
                 get {
                     try {
-                       return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_AdditionalInfoValue1Column]));
+                       return ((string)(this[this.tablePO.Header_AdditionalInfoValue1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(838463), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_AdditionalInfoValue1Column] = value;
+                    this[this.tablePO.Header_AdditionalInfoValue1Column] = value;
                 }
             }
             
@@ -246,14 +246,14 @@ namespace ObveTra.Business {
 			public string Header_AdditionalInfoValue2 {
                 get {
                     try {
-                       return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_AdditionalInfoValue2Column]));
+                       return ((string)(this[this.tablePO.Header_AdditionalInfoValue2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(838615), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_AdditionalInfoValue2Column] = value;
+                    this[this.tablePO.Header_AdditionalInfoValue2Column] = value;
                 }
             }
             
@@ -261,14 +261,14 @@ namespace ObveTra.Business {
 			public string Header_AdditionalInfoValue3 {
                 get {
                     try {
-                       return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_AdditionalInfoValue3Column]));
+                       return ((string)(this[this.tablePO.Header_AdditionalInfoValue3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(838767), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_AdditionalInfoValue3Column] = value;
+                    this[this.tablePO.Header_AdditionalInfoValue3Column] = value;
                 }
             }
             
@@ -276,14 +276,14 @@ namespace ObveTra.Business {
 			public string Header_AdditionalInfoValue4 {
                 get {
                     try {
-                       return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_AdditionalInfoValue4Column]));
+                       return ((string)(this[this.tablePO.Header_AdditionalInfoValue4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(838919), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_AdditionalInfoValue4Column] = value;
+                    this[this.tablePO.Header_AdditionalInfoValue4Column] = value;
                 }
             }
             
@@ -291,14 +291,14 @@ namespace ObveTra.Business {
 			public string Header_AdditionalInfoValue5 {
                 get {
                     try {
-                       return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_AdditionalInfoValue5Column]));
+                       return ((string)(this[this.tablePO.Header_AdditionalInfoValue5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(839071), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_AdditionalInfoValue5Column] = value;
+                    this[this.tablePO.Header_AdditionalInfoValue5Column] = value;
                 }
             }
             
@@ -306,14 +306,14 @@ namespace ObveTra.Business {
 			public string Header_VendorAdditionalInfoLabel1 {
                 get {
                     try {
-                       return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_VendorAdditionalInfoLabel1Column]));
+                       return ((string)(this[this.tablePO.Header_VendorAdditionalInfoLabel1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(839223), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_VendorAdditionalInfoLabel1Column] = value;
+                    this[this.tablePO.Header_VendorAdditionalInfoLabel1Column] = value;
                 }
             }
             
@@ -321,14 +321,14 @@ namespace ObveTra.Business {
 			public string Header_VendorAdditionalInfoLabel2 {
                 get {
                     try {
-                       return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_VendorAdditionalInfoLabel2Column]));
+                       return ((string)(this[this.tablePO.Header_VendorAdditionalInfoLabel2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(839387), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_VendorAdditionalInfoLabel2Column] = value;
+                    this[this.tablePO.Header_VendorAdditionalInfoLabel2Column] = value;
                 }
             }
             
@@ -336,14 +336,14 @@ namespace ObveTra.Business {
 			public string Header_VendorAdditionalInfoLabel3 {
                 get {
                     try {
-                       return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_VendorAdditionalInfoLabel3Column]));
+                       return ((string)(this[this.tablePO.Header_VendorAdditionalInfoLabel3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(839551), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_VendorAdditionalInfoLabel3Column] = value;
+                    this[this.tablePO.Header_VendorAdditionalInfoLabel3Column] = value;
                 }
             }
             
@@ -351,14 +351,14 @@ namespace ObveTra.Business {
 			public string Header_VendorAdditionalInfoLabel4 {
                 get {
                     try {
-                       return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_VendorAdditionalInfoLabel4Column]));
+                       return ((string)(this[this.tablePO.Header_VendorAdditionalInfoLabel4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(839715), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_VendorAdditionalInfoLabel4Column] = value;
+                    this[this.tablePO.Header_VendorAdditionalInfoLabel4Column] = value;
                 }
             }
             
@@ -366,14 +366,14 @@ namespace ObveTra.Business {
 			public string Header_VendorAdditionalInfoLabel5 {
                 get {
                     try {
-                       return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_VendorAdditionalInfoLabel5Column]));
+                       return ((string)(this[this.tablePO.Header_VendorAdditionalInfoLabel5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(839879), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_VendorAdditionalInfoLabel5Column] = value;
+                    this[this.tablePO.Header_VendorAdditionalInfoLabel5Column] = value;
                 }
             }
             
@@ -381,14 +381,14 @@ namespace ObveTra.Business {
 			public string Header_VendorAdditionalInfoValue1 {
                 get {
                     try {
-                       return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_VendorAdditionalInfoValue1Column]));
+                       return ((string)(this[this.tablePO.Header_VendorAdditionalInfoValue1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(840043), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_VendorAdditionalInfoValue1Column] = value;
+                    this[this.tablePO.Header_VendorAdditionalInfoValue1Column] = value;
                 }
             }
             
@@ -396,14 +396,14 @@ namespace ObveTra.Business {
 			public string Header_VendorAdditionalInfoValue2 {
                 get {
                     try {
-                       return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_VendorAdditionalInfoValue2Column]));
+                       return ((string)(this[this.tablePO.Header_VendorAdditionalInfoValue2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(840207), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_VendorAdditionalInfoValue2Column] = value;
+                    this[this.tablePO.Header_VendorAdditionalInfoValue2Column] = value;
                 }
             }
             
@@ -411,14 +411,14 @@ namespace ObveTra.Business {
 			public string Header_VendorAdditionalInfoValue3 {
                 get {
                     try {
-                       return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_VendorAdditionalInfoValue3Column]));
+                       return ((string)(this[this.tablePO.Header_VendorAdditionalInfoValue3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(840371), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_VendorAdditionalInfoValue3Column] = value;
+                    this[this.tablePO.Header_VendorAdditionalInfoValue3Column] = value;
                 }
             }
             
@@ -426,14 +426,14 @@ namespace ObveTra.Business {
 			public string Header_VendorAdditionalInfoValue4 {
                 get {
                     try {
-                       return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_VendorAdditionalInfoValue4Column]));
+                       return ((string)(this[this.tablePO.Header_VendorAdditionalInfoValue4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(840535), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_VendorAdditionalInfoValue4Column] = value;
+                    this[this.tablePO.Header_VendorAdditionalInfoValue4Column] = value;
                 }
             }
             
@@ -441,14 +441,14 @@ namespace ObveTra.Business {
 			public string Header_VendorAdditionalInfoValue5 {
                 get {
                     try {
-                       return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_VendorAdditionalInfoValue5Column]));
+                       return ((string)(this[this.tablePO.Header_VendorAdditionalInfoValue5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(840699), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_VendorAdditionalInfoValue5Column] = value;
+                    this[this.tablePO.Header_VendorAdditionalInfoValue5Column] = value;
                 }
             }
             
@@ -456,14 +456,14 @@ namespace ObveTra.Business {
 			public string Header_VendorCode {
                 get {
                     try {
-                       return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_VendorCodeColumn]));
+                       return ((string)(this[this.tablePO.Header_VendorCodeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(840863), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_VendorCodeColumn] = value;
+                    this[this.tablePO.Header_VendorCodeColumn] = value;
                 }
             }
             
@@ -471,14 +471,14 @@ namespace ObveTra.Business {
 			public string Header_PaymentMethod {
                 get {
                     try {
-                       return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_PaymentMethodColumn]));
+                       return ((string)(this[this.tablePO.Header_PaymentMethodColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(840995), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_PaymentMethodColumn] = value;
+                    this[this.tablePO.Header_PaymentMethodColumn] = value;
                 }
             }
             
@@ -486,14 +486,14 @@ namespace ObveTra.Business {
 			public string Company_ContactPerson {
                 get {
                     try {
-                       return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_ContactPersonColumn]));
+                       return ((string)(this[this.tablePO.Company_ContactPersonColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(841133), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_ContactPersonColumn] = value;
+                    this[this.tablePO.Company_ContactPersonColumn] = value;
                 }
             }
             
@@ -501,14 +501,14 @@ namespace ObveTra.Business {
 			public string Company_ShippingContactPerson {
                 get {
                     try {
-                       return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_ShippingContactPersonColumn]));
+                       return ((string)(this[this.tablePO.Company_ShippingContactPersonColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(841273), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_ShippingContactPersonColumn] = value;
+                    this[this.tablePO.Company_ShippingContactPersonColumn] = value;
                 }
             }
             
@@ -516,14 +516,14 @@ namespace ObveTra.Business {
 			public string Company_ShippingPhone {
                 get {
                     try {
-                       return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_ShippingPhoneColumn]));
+                       return ((string)(this[this.tablePO.Company_ShippingPhoneColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(841429), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_ShippingPhoneColumn] = value;
+                    this[this.tablePO.Company_ShippingPhoneColumn] = value;
                 }
             }
             
@@ -531,14 +531,14 @@ namespace ObveTra.Business {
 			public string Company_ShippingFax {
                 get {
                     try {
-                       return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_ShippingFaxColumn]));
+                       return ((string)(this[this.tablePO.Company_ShippingFaxColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(841569), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_ShippingFaxColumn] = value;
+                    this[this.tablePO.Company_ShippingFaxColumn] = value;
                 }
             }
             
@@ -546,14 +546,14 @@ namespace ObveTra.Business {
 			public string Company_ShippingEmail {
                 get {
                     try {
-                       return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_ShippingEmailColumn]));
+                       return ((string)(this[this.tablePO.Company_ShippingEmailColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(841705), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_ShippingEmailColumn] = value;
+                    this[this.tablePO.Company_ShippingEmailColumn] = value;
                 }
             }
             
@@ -561,14 +561,14 @@ namespace ObveTra.Business {
 			public string Company_ShippingAddress1 {
                 get {
                     try {
-                       return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_ShippingAddress1Column]));
+                       return ((string)(this[this.tablePO.Company_ShippingAddress1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(841845), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_ShippingAddress1Column] = value;
+                    this[this.tablePO.Company_ShippingAddress1Column] = value;
                 }
             }
             
@@ -576,14 +576,14 @@ namespace ObveTra.Business {
 			public string Company_ShippingAddress2 {
                 get {
                     try {
-                       return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_ShippingAddress2Column]));
+                       return ((string)(this[this.tablePO.Company_ShippingAddress2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(841991), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_ShippingAddress2Column] = value;
+                    this[this.tablePO.Company_ShippingAddress2Column] = value;
                 }
             }
             
@@ -591,14 +591,14 @@ namespace ObveTra.Business {
 			public string Company_ShippingAddress3 {
                 get {
                     try {
-                       return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_ShippingAddress3Column]));
+                       return ((string)(this[this.tablePO.Company_ShippingAddress3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(842137), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_ShippingAddress3Column] = value;
+                    this[this.tablePO.Company_ShippingAddress3Column] = value;
                 }
             }
             
@@ -606,14 +606,14 @@ namespace ObveTra.Business {
 			public string Company_ShippingAddress4 {
                 get {
                     try {
-                       return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_ShippingAddress4Column]));
+                       return ((string)(this[this.tablePO.Company_ShippingAddress4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(842283), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_ShippingAddress4Column] = value;
+                    this[this.tablePO.Company_ShippingAddress4Column] = value;
                 }
             }
             
@@ -621,14 +621,14 @@ namespace ObveTra.Business {
 			public string Detail_AdditionalInfoLabel1 {
                 get {
                     try {
-                       return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_AdditionalInfoLabel1Column]));
+                       return ((string)(this[this.tablePO.Detail_AdditionalInfoLabel1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(842429), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_AdditionalInfoLabel1Column] = value;
+                    this[this.tablePO.Detail_AdditionalInfoLabel1Column] = value;
                 }
             }
             
@@ -636,14 +636,14 @@ namespace ObveTra.Business {
 			public string Detail_AdditionalInfoLabel2 {
                 get {
                     try {
-                       return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_AdditionalInfoLabel2Column]));
+                       return ((string)(this[this.tablePO.Detail_AdditionalInfoLabel2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(842581), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_AdditionalInfoLabel2Column] = value;
+                    this[this.tablePO.Detail_AdditionalInfoLabel2Column] = value;
                 }
             }
             
@@ -651,14 +651,14 @@ namespace ObveTra.Business {
 			public string Detail_AdditionalInfoValue1 {
                 get {
                     try {
-                       return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_AdditionalInfoValue1Column]));
+                       return ((string)(this[this.tablePO.Detail_AdditionalInfoValue1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(842733), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_AdditionalInfoValue1Column] = value;
+                    this[this.tablePO.Detail_AdditionalInfoValue1Column] = value;
                 }
             }
             
@@ -666,14 +666,14 @@ namespace ObveTra.Business {
 			public string Detail_AdditionalInfoValue2 {
                 get {
                     try {
-                       return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_AdditionalInfoValue2Column]));
+                       return ((string)(this[this.tablePO.Detail_AdditionalInfoValue2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(842885), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_AdditionalInfoValue2Column] = value;
+                    this[this.tablePO.Detail_AdditionalInfoValue2Column] = value;
                 }
             }
             
@@ -681,14 +681,14 @@ namespace ObveTra.Business {
 			public decimal Detail_TaxAmount1 {
                 get {
                     try {
-                       return ((decimal)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_TaxAmount1Column]));
+                       return ((decimal)(this[this.tablePO.Detail_TaxAmount1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(843037), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_TaxAmount1Column] = value;
+                    this[this.tablePO.Detail_TaxAmount1Column] = value;
                 }
             }
             
@@ -696,14 +696,14 @@ namespace ObveTra.Business {
 			public decimal Detail_TaxAmount2 {
                 get {
                     try {
-                       return ((decimal)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_TaxAmount2Column]));
+                       return ((decimal)(this[this.tablePO.Detail_TaxAmount2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(843169), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_TaxAmount2Column] = value;
+                    this[this.tablePO.Detail_TaxAmount2Column] = value;
                 }
             }
             
@@ -711,14 +711,14 @@ namespace ObveTra.Business {
 			public decimal Detail_FinalAmountWithTax {
                 get {
                     try {
-                       return ((decimal)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_FinalAmountWithTaxColumn]));
+                       return ((decimal)(this[this.tablePO.Detail_FinalAmountWithTaxColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(EmbeddedStrings.StringTable.GetString(843301), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_FinalAmountWithTaxColumn] = value;
+                    this[this.tablePO.Detail_FinalAmountWithTaxColumn] = value;
                 }
             }
         }

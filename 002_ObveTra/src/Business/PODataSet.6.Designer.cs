@@ -13,14 +13,14 @@ namespace ObveTra.Business {
             public decimal Detail_TaxPercent2 {
                 get {
                     try {
-                        return ((decimal)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_TaxPercent2Column]));
+                        return ((decimal)(this[this.tablePO.Detail_TaxPercent2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'Detail_TaxPercent2\' in table \'PO\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_TaxPercent2Column] = value;
+                    this[this.tablePO.Detail_TaxPercent2Column] = value;
                 }
             }
             
@@ -28,14 +28,14 @@ namespace ObveTra.Business {
             public decimal Summary_TotalExcludeTax {
                 get {
                     try {
-                        return ((decimal)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_TotalExcludeTaxColumn]));
+                        return ((decimal)(this[this.tablePO.Summary_TotalExcludeTaxColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'Summary_TotalExcludeTax\' in table \'PO\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_TotalExcludeTaxColumn] = value;
+                    this[this.tablePO.Summary_TotalExcludeTaxColumn] = value;
                 }
             }
             
@@ -43,14 +43,14 @@ namespace ObveTra.Business {
             public string Header_VendorEmail {
                 get {
                     try {
-                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_VendorEmailColumn]));
+                        return ((string)(this[this.tablePO.Header_VendorEmailColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'Header_VendorEmail\' in table \'PO\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_VendorEmailColumn] = value;
+                    this[this.tablePO.Header_VendorEmailColumn] = value;
                 }
             }
             
@@ -58,14 +58,14 @@ namespace ObveTra.Business {
             public string Header_VendorPhone {
                 get {
                     try {
-                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_VendorPhoneColumn]));
+                        return ((string)(this[this.tablePO.Header_VendorPhoneColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'Header_VendorPhone\' in table \'PO\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_VendorPhoneColumn] = value;
+                    this[this.tablePO.Header_VendorPhoneColumn] = value;
                 }
             }
             
@@ -73,14 +73,14 @@ namespace ObveTra.Business {
             public string Header_VendorFax {
                 get {
                     try {
-                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_VendorFaxColumn]));
+                        return ((string)(this[this.tablePO.Header_VendorFaxColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'Header_VendorFax\' in table \'PO\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_VendorFaxColumn] = value;
+                    this[this.tablePO.Header_VendorFaxColumn] = value;
                 }
             }
             
@@ -88,14 +88,14 @@ namespace ObveTra.Business {
             public string Detail_TaxCode1 {
                 get {
                     try {
-                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_TaxCode1Column]));
+                        return ((string)(this[this.tablePO.Detail_TaxCode1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'Detail_TaxCode1\' in table \'PO\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_TaxCode1Column] = value;
+                    this[this.tablePO.Detail_TaxCode1Column] = value;
                 }
             }
             
@@ -103,14 +103,14 @@ namespace ObveTra.Business {
             public string Detail_TaxCode2 {
                 get {
                     try {
-                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_TaxCode2Column]));
+                        return ((string)(this[this.tablePO.Detail_TaxCode2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'Detail_TaxCode2\' in table \'PO\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_TaxCode2Column] = value;
+                    this[this.tablePO.Detail_TaxCode2Column] = value;
                 }
             }
             
@@ -118,14 +118,14 @@ namespace ObveTra.Business {
             public decimal Summary_SubTotalTax1_WithTax {
                 get {
                     try {
-                        return ((decimal)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_SubTotalTax1_WithTaxColumn]));
+                        return ((decimal)(this[this.tablePO.Summary_SubTotalTax1_WithTaxColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'Summary_SubTotalTax1_WithTax\' in table \'PO\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_SubTotalTax1_WithTaxColumn] = value;
+                    this[this.tablePO.Summary_SubTotalTax1_WithTaxColumn] = value;
                 }
             }
             
@@ -133,14 +133,14 @@ namespace ObveTra.Business {
             public decimal Summary_SubTotalTax2_WithTax {
                 get {
                     try {
-                        return ((decimal)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_SubTotalTax2_WithTaxColumn]));
+                        return ((decimal)(this[this.tablePO.Summary_SubTotalTax2_WithTaxColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'Summary_SubTotalTax2_WithTax\' in table \'PO\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_SubTotalTax2_WithTaxColumn] = value;
+                    this[this.tablePO.Summary_SubTotalTax2_WithTaxColumn] = value;
                 }
             }
             
@@ -148,14 +148,14 @@ namespace ObveTra.Business {
             public decimal Summary_SubTotalTax3_WithTax {
                 get {
                     try {
-                        return ((decimal)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_SubTotalTax3_WithTaxColumn]));
+                        return ((decimal)(this[this.tablePO.Summary_SubTotalTax3_WithTaxColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'Summary_SubTotalTax3_WithTax\' in table \'PO\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_SubTotalTax3_WithTaxColumn] = value;
+                    this[this.tablePO.Summary_SubTotalTax3_WithTaxColumn] = value;
                 }
             }
             
@@ -163,14 +163,14 @@ namespace ObveTra.Business {
             public decimal Summary_SubTotalTax4_WithTax {
                 get {
                     try {
-                        return ((decimal)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_SubTotalTax4_WithTaxColumn]));
+                        return ((decimal)(this[this.tablePO.Summary_SubTotalTax4_WithTaxColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'Summary_SubTotalTax4_WithTax\' in table \'PO\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_SubTotalTax4_WithTaxColumn] = value;
+                    this[this.tablePO.Summary_SubTotalTax4_WithTaxColumn] = value;
                 }
             }
             
@@ -178,14 +178,14 @@ namespace ObveTra.Business {
             public decimal Summary_SubTotalTax5_WithTax {
                 get {
                     try {
-                        return ((decimal)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_SubTotalTax5_WithTaxColumn]));
+                        return ((decimal)(this[this.tablePO.Summary_SubTotalTax5_WithTaxColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'Summary_SubTotalTax5_WithTax\' in table \'PO\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_SubTotalTax5_WithTaxColumn] = value;
+                    this[this.tablePO.Summary_SubTotalTax5_WithTaxColumn] = value;
                 }
             }
             
@@ -193,500 +193,500 @@ namespace ObveTra.Business {
             public string Header_VendorContactPersonEmail {
                 get {
                     try {
-                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_VendorContactPersonEmailColumn]));
+                        return ((string)(this[this.tablePO.Header_VendorContactPersonEmailColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'Header_VendorContactPersonEmail\' in table \'PO\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_VendorContactPersonEmailColumn] = value;
+                    this[this.tablePO.Header_VendorContactPersonEmailColumn] = value;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public bool IsHeader_PONoNull() {
-                return this.IsNull(this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_PONoColumn);
+                return this.IsNull(this.tablePO.Header_PONoColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public void SetHeader_PONoNull() {
-                this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_PONoColumn] = global::System.Convert.DBNull;
+                this[this.tablePO.Header_PONoColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public bool IsHeader_VendorContactPersonNull() {
-                return this.IsNull(this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_VendorContactPersonColumn);
+                return this.IsNull(this.tablePO.Header_VendorContactPersonColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public void SetHeader_VendorContactPersonNull() {
-                this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_VendorContactPersonColumn] = global::System.Convert.DBNull;
+                this[this.tablePO.Header_VendorContactPersonColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public bool IsHeader_DateNull() {
-                return this.IsNull(this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_DateColumn);
+                return this.IsNull(this.tablePO.Header_DateColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public void SetHeader_DateNull() {
-                this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_DateColumn] = global::System.Convert.DBNull;
+                this[this.tablePO.Header_DateColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public bool IsHeader_TermsNull() {
-                return this.IsNull(this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_TermsColumn);
+                return this.IsNull(this.tablePO.Header_TermsColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public void SetHeader_TermsNull() {
-                this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_TermsColumn] = global::System.Convert.DBNull;
+                this[this.tablePO.Header_TermsColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public bool IsHeader_ShippingDateNull() {
-                return this.IsNull(this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_ShippingDateColumn);
+                return this.IsNull(this.tablePO.Header_ShippingDateColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public void SetHeader_ShippingDateNull() {
-                this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_ShippingDateColumn] = global::System.Convert.DBNull;
+                this[this.tablePO.Header_ShippingDateColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public bool IsHeader_ShippingTermsNull() {
-                return this.IsNull(this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_ShippingTermsColumn);
+                return this.IsNull(this.tablePO.Header_ShippingTermsColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public void SetHeader_ShippingTermsNull() {
-                this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_ShippingTermsColumn] = global::System.Convert.DBNull;
+                this[this.tablePO.Header_ShippingTermsColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public bool IsDetail_ItemCodeNull() {
-                return this.IsNull(this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_ItemCodeColumn);
+                return this.IsNull(this.tablePO.Detail_ItemCodeColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public void SetDetail_ItemCodeNull() {
-                this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_ItemCodeColumn] = global::System.Convert.DBNull;
+                this[this.tablePO.Detail_ItemCodeColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public bool IsDetail_DescriptionNull() {
-                return this.IsNull(this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_DescriptionColumn);
+                return this.IsNull(this.tablePO.Detail_DescriptionColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public void SetDetail_DescriptionNull() {
-                this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_DescriptionColumn] = global::System.Convert.DBNull;
+                this[this.tablePO.Detail_DescriptionColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public bool IsDetail_UOMNull() {
-                return this.IsNull(this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_UOMColumn);
+                return this.IsNull(this.tablePO.Detail_UOMColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public void SetDetail_UOMNull() {
-                this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_UOMColumn] = global::System.Convert.DBNull;
+                this[this.tablePO.Detail_UOMColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public bool IsDetail_QuantityNull() {
-                return this.IsNull(this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_QuantityColumn);
+                return this.IsNull(this.tablePO.Detail_QuantityColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public void SetDetail_QuantityNull() {
-                this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_QuantityColumn] = global::System.Convert.DBNull;
+                this[this.tablePO.Detail_QuantityColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public bool IsDetail_UnitPriceNull() {
-                return this.IsNull(this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_UnitPriceColumn);
+                return this.IsNull(this.tablePO.Detail_UnitPriceColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public void SetDetail_UnitPriceNull() {
-                this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_UnitPriceColumn] = global::System.Convert.DBNull;
+                this[this.tablePO.Detail_UnitPriceColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public bool IsDetail_AmountNull() {
-                return this.IsNull(this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_AmountColumn);
+                return this.IsNull(this.tablePO.Detail_AmountColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public void SetDetail_AmountNull() {
-                this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_AmountColumn] = global::System.Convert.DBNull;
+                this[this.tablePO.Detail_AmountColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public bool IsSummary_SubTotalNull() {
-                return this.IsNull(this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_SubTotalColumn);
+                return this.IsNull(this.tablePO.Summary_SubTotalColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public void SetSummary_SubTotalNull() {
-                this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_SubTotalColumn] = global::System.Convert.DBNull;
+                this[this.tablePO.Summary_SubTotalColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public bool IsSummary_DiscountNull() {
-                return this.IsNull(this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_DiscountColumn);
+                return this.IsNull(this.tablePO.Summary_DiscountColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public void SetSummary_DiscountNull() {
-                this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_DiscountColumn] = global::System.Convert.DBNull;
+                this[this.tablePO.Summary_DiscountColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public bool IsSummary_ShippingNull() {
-                return this.IsNull(this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_ShippingColumn);
+                return this.IsNull(this.tablePO.Summary_ShippingColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public void SetSummary_ShippingNull() {
-                this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_ShippingColumn] = global::System.Convert.DBNull;
+                this[this.tablePO.Summary_ShippingColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public bool IsSummary_TotalNull() {
-                return this.IsNull(this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_TotalColumn);
+                return this.IsNull(this.tablePO.Summary_TotalColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public void SetSummary_TotalNull() {
-                this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_TotalColumn] = global::System.Convert.DBNull;
+                this[this.tablePO.Summary_TotalColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public bool IsHeader_Address1Null() {
-                return this.IsNull(this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_Address1Column);
+                return this.IsNull(this.tablePO.Header_Address1Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public void SetHeader_Address1Null() {
-                this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_Address1Column] = global::System.Convert.DBNull;
+                this[this.tablePO.Header_Address1Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public bool IsHeader_Address2Null() {
-                return this.IsNull(this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_Address2Column);
+                return this.IsNull(this.tablePO.Header_Address2Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public void SetHeader_Address2Null() {
-                this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_Address2Column] = global::System.Convert.DBNull;
+                this[this.tablePO.Header_Address2Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public bool IsHeader_Address3Null() {
-                return this.IsNull(this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_Address3Column);
+                return this.IsNull(this.tablePO.Header_Address3Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public void SetHeader_Address3Null() {
-                this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_Address3Column] = global::System.Convert.DBNull;
+                this[this.tablePO.Header_Address3Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public bool IsHeader_Address4Null() {
-                return this.IsNull(this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_Address4Column);
+                return this.IsNull(this.tablePO.Header_Address4Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public void SetHeader_Address4Null() {
-                this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_Address4Column] = global::System.Convert.DBNull;
+                this[this.tablePO.Header_Address4Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public bool IsCompany_NameNull() {
-                return this.IsNull(this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_NameColumn);
+                return this.IsNull(this.tablePO.Company_NameColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public void SetCompany_NameNull() {
-                this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_NameColumn] = global::System.Convert.DBNull;
+                this[this.tablePO.Company_NameColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public bool IsCompany_RegistrationNoNull() {
-                return this.IsNull(this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_RegistrationNoColumn);
+                return this.IsNull(this.tablePO.Company_RegistrationNoColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public void SetCompany_RegistrationNoNull() {
-                this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_RegistrationNoColumn] = global::System.Convert.DBNull;
+                this[this.tablePO.Company_RegistrationNoColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public bool IsCompany_PhoneNull() {
-                return this.IsNull(this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_PhoneColumn);
+                return this.IsNull(this.tablePO.Company_PhoneColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public void SetCompany_PhoneNull() {
-                this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_PhoneColumn] = global::System.Convert.DBNull;
+                this[this.tablePO.Company_PhoneColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public bool IsCompany_FaxNull() {
-                return this.IsNull(this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_FaxColumn);
+                return this.IsNull(this.tablePO.Company_FaxColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public void SetCompany_FaxNull() {
-                this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_FaxColumn] = global::System.Convert.DBNull;
+                this[this.tablePO.Company_FaxColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public bool IsCompany_EmailNull() {
-                return this.IsNull(this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_EmailColumn);
+                return this.IsNull(this.tablePO.Company_EmailColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public void SetCompany_EmailNull() {
-                this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_EmailColumn] = global::System.Convert.DBNull;
+                this[this.tablePO.Company_EmailColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public bool IsCompany_WebsiteNull() {
-                return this.IsNull(this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_WebsiteColumn);
+                return this.IsNull(this.tablePO.Company_WebsiteColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public void SetCompany_WebsiteNull() {
-                this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_WebsiteColumn] = global::System.Convert.DBNull;
+                this[this.tablePO.Company_WebsiteColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public bool IsCompany_Address1Null() {
-                return this.IsNull(this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_Address1Column);
+                return this.IsNull(this.tablePO.Company_Address1Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public void SetCompany_Address1Null() {
-                this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_Address1Column] = global::System.Convert.DBNull;
+                this[this.tablePO.Company_Address1Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public bool IsCompany_Address2Null() {
-                return this.IsNull(this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_Address2Column);
+                return this.IsNull(this.tablePO.Company_Address2Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public void SetCompany_Address2Null() {
-                this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_Address2Column] = global::System.Convert.DBNull;
+                this[this.tablePO.Company_Address2Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public bool IsCompany_Address3Null() {
-                return this.IsNull(this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_Address3Column);
+                return this.IsNull(this.tablePO.Company_Address3Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public void SetCompany_Address3Null() {
-                this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_Address3Column] = global::System.Convert.DBNull;
+                this[this.tablePO.Company_Address3Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public bool IsCompany_Address4Null() {
-                return this.IsNull(this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_Address4Column);
+                return this.IsNull(this.tablePO.Company_Address4Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public void SetCompany_Address4Null() {
-                this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_Address4Column] = global::System.Convert.DBNull;
+                this[this.tablePO.Company_Address4Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public bool IsHeader_VendorNameNull() {
-                return this.IsNull(this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_VendorNameColumn);
+                return this.IsNull(this.tablePO.Header_VendorNameColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public void SetHeader_VendorNameNull() {
-                this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_VendorNameColumn] = global::System.Convert.DBNull;
+                this[this.tablePO.Header_VendorNameColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public bool IsSummary_TaxName1Null() {
-                return this.IsNull(this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_TaxName1Column);
+                return this.IsNull(this.tablePO.Summary_TaxName1Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public void SetSummary_TaxName1Null() {
-                this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_TaxName1Column] = global::System.Convert.DBNull;
+                this[this.tablePO.Summary_TaxName1Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public bool IsSummary_TaxName2Null() {
-                return this.IsNull(this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_TaxName2Column);
+                return this.IsNull(this.tablePO.Summary_TaxName2Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public void SetSummary_TaxName2Null() {
-                this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_TaxName2Column] = global::System.Convert.DBNull;
+                this[this.tablePO.Summary_TaxName2Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public bool IsSummary_TaxName3Null() {
-                return this.IsNull(this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_TaxName3Column);
+                return this.IsNull(this.tablePO.Summary_TaxName3Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public void SetSummary_TaxName3Null() {
-                this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_TaxName3Column] = global::System.Convert.DBNull;
+                this[this.tablePO.Summary_TaxName3Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public bool IsSummary_TotalTax1Null() {
-                return this.IsNull(this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_TotalTax1Column);
+                return this.IsNull(this.tablePO.Summary_TotalTax1Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public void SetSummary_TotalTax1Null() {
-                this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_TotalTax1Column] = global::System.Convert.DBNull;
+                this[this.tablePO.Summary_TotalTax1Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public bool IsSummary_TotalTax2Null() {
-                return this.IsNull(this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_TotalTax2Column);
+                return this.IsNull(this.tablePO.Summary_TotalTax2Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public void SetSummary_TotalTax2Null() {
-                this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_TotalTax2Column] = global::System.Convert.DBNull;
+                this[this.tablePO.Summary_TotalTax2Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public bool IsSummary_TotalTax3Null() {
-                return this.IsNull(this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_TotalTax3Column);
+                return this.IsNull(this.tablePO.Summary_TotalTax3Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public void SetSummary_TotalTax3Null() {
-                this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_TotalTax3Column] = global::System.Convert.DBNull;
+                this[this.tablePO.Summary_TotalTax3Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public bool IsSummary_NoteNull() {
-                return this.IsNull(this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_NoteColumn);
+                return this.IsNull(this.tablePO.Summary_NoteColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public void SetSummary_NoteNull() {
-                this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_NoteColumn] = global::System.Convert.DBNull;
+                this[this.tablePO.Summary_NoteColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public bool IsHeader_VendorContactPersonPhoneNull() {
-                return this.IsNull(this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_VendorContactPersonPhoneColumn);
+                return this.IsNull(this.tablePO.Header_VendorContactPersonPhoneColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public void SetHeader_VendorContactPersonPhoneNull() {
-                this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_VendorContactPersonPhoneColumn] = global::System.Convert.DBNull;
+                this[this.tablePO.Header_VendorContactPersonPhoneColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public bool IsHeader_VendorContactPersonFaxNull() {
-                return this.IsNull(this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_VendorContactPersonFaxColumn);
+                return this.IsNull(this.tablePO.Header_VendorContactPersonFaxColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public void SetHeader_VendorContactPersonFaxNull() {
-                this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_VendorContactPersonFaxColumn] = global::System.Convert.DBNull;
+                this[this.tablePO.Header_VendorContactPersonFaxColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public bool IsHeader_CurrencyCodeNull() {
-                return this.IsNull(this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_CurrencyCodeColumn);
+                return this.IsNull(this.tablePO.Header_CurrencyCodeColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public void SetHeader_CurrencyCodeNull() {
-                this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_CurrencyCodeColumn] = global::System.Convert.DBNull;
+                this[this.tablePO.Header_CurrencyCodeColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public bool IsCompany_TaxNameNull() {
-                return this.IsNull(this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_TaxNameColumn);
+                return this.IsNull(this.tablePO.Company_TaxNameColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public void SetCompany_TaxNameNull() {
-                this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_TaxNameColumn] = global::System.Convert.DBNull;
+                this[this.tablePO.Company_TaxNameColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public bool IsCompany_TaxNoNull() {
-                return this.IsNull(this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_TaxNoColumn);
+                return this.IsNull(this.tablePO.Company_TaxNoColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public void SetCompany_TaxNoNull() {
-                this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_TaxNoColumn] = global::System.Convert.DBNull;
+                this[this.tablePO.Company_TaxNoColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public bool IsDetail_DiscountPercentNull() {
-                return this.IsNull(this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_DiscountPercentColumn);
+                return this.IsNull(this.tablePO.Detail_DiscountPercentColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public void SetDetail_DiscountPercentNull() {
-                this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_DiscountPercentColumn] = global::System.Convert.DBNull;
+                this[this.tablePO.Detail_DiscountPercentColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public bool IsDetail_DiscountAmountNull() {
-                return this.IsNull(this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_DiscountAmountColumn);
+                return this.IsNull(this.tablePO.Detail_DiscountAmountColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public void SetDetail_DiscountAmountNull() {
-                this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_DiscountAmountColumn] = global::System.Convert.DBNull;
+                this[this.tablePO.Detail_DiscountAmountColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public bool IsDetail_FinalAmountNull() {
-                return this.IsNull(this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_FinalAmountColumn);
+                return this.IsNull(this.tablePO.Detail_FinalAmountColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public void SetDetail_FinalAmountNull() {
-                this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_FinalAmountColumn] = global::System.Convert.DBNull;
+                this[this.tablePO.Detail_FinalAmountColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public bool IsHeader_VendorTaxNameNull() {
-                return this.IsNull(this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_VendorTaxNameColumn);
+                return this.IsNull(this.tablePO.Header_VendorTaxNameColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public void SetHeader_VendorTaxNameNull() {
-                this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_VendorTaxNameColumn] = global::System.Convert.DBNull;
+                this[this.tablePO.Header_VendorTaxNameColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public bool IsHeader_VendorTaxNoNull() {
-                return this.IsNull(this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_VendorTaxNoColumn);
+                return this.IsNull(this.tablePO.Header_VendorTaxNoColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public void SetHeader_VendorTaxNoNull() {
-                this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_VendorTaxNoColumn] = global::System.Convert.DBNull;
+                this[this.tablePO.Header_VendorTaxNoColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public bool IsHeader_AdditionalInfoLabel1Null() {
-                return this.IsNull(this.ce01d6deb7aaa207eb3b5a93e325fcca7.Header_AdditionalInfoLabel1Column);
+                return this.IsNull(this.tablePO.Header_AdditionalInfoLabel1Column);
             }
         }
     }

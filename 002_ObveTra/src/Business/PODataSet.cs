@@ -7,7 +7,7 @@ namespace ObveTra.Business {
             /// <summary>
             /// All the properties in this row work the same way. The getter reads the cell through
             /// the DataRow indexer, using a DataColumn taken from
-            /// ce01d6deb7aaa207eb3b5a93e325fcca7, and casts the result to the property type. The
+            /// tablePO, and casts the result to the property type. The
             /// setter writes back through the same indexer. Because of the DebuggerNonUserCode
             /// attribute, the debugger steps over these bodies when Just My Code is on, so a
             /// failure is reported at the caller's line instead of inside this class.
@@ -21,7 +21,7 @@ namespace ObveTra.Business {
                         // that may be empty through this property. If the row has been deleted,
                         // the indexer throws DeletedRowInaccessibleException; the catch below does
                         // not handle it, so it reaches the caller unchanged.
-                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_AdditionalInfoLabel1Column]));
+                        return ((string)(this[this.tablePO.Company_AdditionalInfoLabel1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         // Only a failed cast is turned into StrongTypingException. The original
@@ -37,7 +37,7 @@ namespace ObveTra.Business {
                     // and null rules. A read-only column, a deleted row, or a value that cannot be
                     // converted to the column type throws here, and nothing is stored. This setter
                     // does not check the value itself first.
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_AdditionalInfoLabel1Column] = value;
+                    this[this.tablePO.Company_AdditionalInfoLabel1Column] = value;
                 }
             }
             
@@ -45,14 +45,14 @@ namespace ObveTra.Business {
             public string Company_AdditionalInfoLabel2 {
                 get {
                     try {
-                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_AdditionalInfoLabel2Column]));
+                        return ((string)(this[this.tablePO.Company_AdditionalInfoLabel2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(843603), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_AdditionalInfoLabel2Column] = value;
+                    this[this.tablePO.Company_AdditionalInfoLabel2Column] = value;
                 }
             }
             
@@ -60,14 +60,14 @@ namespace ObveTra.Business {
             public string Company_AdditionalInfoLabel3 {
                 get {
                     try {
-                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_AdditionalInfoLabel3Column]));
+                        return ((string)(this[this.tablePO.Company_AdditionalInfoLabel3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(843757), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_AdditionalInfoLabel3Column] = value;
+                    this[this.tablePO.Company_AdditionalInfoLabel3Column] = value;
                 }
             }
             
@@ -75,14 +75,14 @@ namespace ObveTra.Business {
             public string Company_AdditionalInfoLabel4 {
                 get {
                     try {
-                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_AdditionalInfoLabel4Column]));
+                        return ((string)(this[this.tablePO.Company_AdditionalInfoLabel4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(843911), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_AdditionalInfoLabel4Column] = value;
+                    this[this.tablePO.Company_AdditionalInfoLabel4Column] = value;
                 }
             }
             
@@ -90,14 +90,14 @@ namespace ObveTra.Business {
             public string Company_AdditionalInfoLabel5 {
                 get {
                     try {
-                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_AdditionalInfoLabel5Column]));
+                        return ((string)(this[this.tablePO.Company_AdditionalInfoLabel5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(844065), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_AdditionalInfoLabel5Column] = value;
+                    this[this.tablePO.Company_AdditionalInfoLabel5Column] = value;
                 }
             }
             
@@ -105,14 +105,14 @@ namespace ObveTra.Business {
             public string Company_AdditionalInfoValue1 {
                 get {
                     try {
-                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_AdditionalInfoValue1Column]));
+                        return ((string)(this[this.tablePO.Company_AdditionalInfoValue1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(844219), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_AdditionalInfoValue1Column] = value;
+                    this[this.tablePO.Company_AdditionalInfoValue1Column] = value;
                 }
             }
             
@@ -120,14 +120,14 @@ namespace ObveTra.Business {
             public string Company_AdditionalInfoValue2 {
                 get {
                     try {
-                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_AdditionalInfoValue2Column]));
+                        return ((string)(this[this.tablePO.Company_AdditionalInfoValue2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(844373), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_AdditionalInfoValue2Column] = value;
+                    this[this.tablePO.Company_AdditionalInfoValue2Column] = value;
                 }
             }
             
@@ -135,14 +135,14 @@ namespace ObveTra.Business {
             public string Company_AdditionalInfoValue3 {
                 get {
                     try {
-                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_AdditionalInfoValue3Column]));
+                        return ((string)(this[this.tablePO.Company_AdditionalInfoValue3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(844527), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_AdditionalInfoValue3Column] = value;
+                    this[this.tablePO.Company_AdditionalInfoValue3Column] = value;
                 }
             }
             
@@ -150,14 +150,14 @@ namespace ObveTra.Business {
             public string Company_AdditionalInfoValue4 {
                 get {
                     try {
-                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_AdditionalInfoValue4Column]));
+                        return ((string)(this[this.tablePO.Company_AdditionalInfoValue4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(844681), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_AdditionalInfoValue4Column] = value;
+                    this[this.tablePO.Company_AdditionalInfoValue4Column] = value;
                 }
             }
             
@@ -165,14 +165,14 @@ namespace ObveTra.Business {
             public string Company_AdditionalInfoValue5 {
                 get {
                     try {
-                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_AdditionalInfoValue5Column]));
+                        return ((string)(this[this.tablePO.Company_AdditionalInfoValue5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(844835), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Company_AdditionalInfoValue5Column] = value;
+                    this[this.tablePO.Company_AdditionalInfoValue5Column] = value;
                 }
             }
             
@@ -185,7 +185,7 @@ namespace ObveTra.Business {
                         // InvalidCastException and goes to the catch below. So this property never
                         // returns zero for an empty cell; an empty cell always ends in
                         // StrongTypingException.
-                        return ((decimal)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_TotalQuantityColumn]));
+                        return ((decimal)(this[this.tablePO.Summary_TotalQuantityColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(844989), e);
@@ -194,7 +194,7 @@ namespace ObveTra.Business {
                 // The value type is decimal, which cannot be null, so this setter always stores a
                 // number. It can never empty the cell.
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_TotalQuantityColumn] = value;
+                    this[this.tablePO.Summary_TotalQuantityColumn] = value;
                 }
             }
             
@@ -202,14 +202,14 @@ namespace ObveTra.Business {
             public decimal Summary_SubTotalBeforeDiscount {
                 get {
                     try {
-                        return ((decimal)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_SubTotalBeforeDiscountColumn]));
+                        return ((decimal)(this[this.tablePO.Summary_SubTotalBeforeDiscountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(845129), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_SubTotalBeforeDiscountColumn] = value;
+                    this[this.tablePO.Summary_SubTotalBeforeDiscountColumn] = value;
                 }
             }
             
@@ -217,14 +217,14 @@ namespace ObveTra.Business {
             public string Detail_Category {
                 get {
                     try {
-                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_CategoryColumn]));
+                        return ((string)(this[this.tablePO.Detail_CategoryColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(845287), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_CategoryColumn] = value;
+                    this[this.tablePO.Detail_CategoryColumn] = value;
                 }
             }
             
@@ -232,14 +232,14 @@ namespace ObveTra.Business {
             public decimal Summary_TaxAmount {
                 get {
                     try {
-                        return ((decimal)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_TaxAmountColumn]));
+                        return ((decimal)(this[this.tablePO.Summary_TaxAmountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(845414), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_TaxAmountColumn] = value;
+                    this[this.tablePO.Summary_TaxAmountColumn] = value;
                 }
             }
             
@@ -247,14 +247,14 @@ namespace ObveTra.Business {
             public decimal Summary_TotalAdditionalInfoValue1 {
                 get {
                     try {
-                        return ((decimal)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_TotalAdditionalInfoValue1Column]));
+                        return ((decimal)(this[this.tablePO.Summary_TotalAdditionalInfoValue1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(845546), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_TotalAdditionalInfoValue1Column] = value;
+                    this[this.tablePO.Summary_TotalAdditionalInfoValue1Column] = value;
                 }
             }
             
@@ -262,14 +262,14 @@ namespace ObveTra.Business {
             public decimal Summary_TotalAdditionalInfoValue2 {
                 get {
                     try {
-                        return ((decimal)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_TotalAdditionalInfoValue2Column]));
+                        return ((decimal)(this[this.tablePO.Summary_TotalAdditionalInfoValue2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(845710), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_TotalAdditionalInfoValue2Column] = value;
+                    this[this.tablePO.Summary_TotalAdditionalInfoValue2Column] = value;
                 }
             }
             
@@ -277,14 +277,14 @@ namespace ObveTra.Business {
             public byte[] Detail_InventoryImage {
                 get {
                     try {
-                        return ((byte[])(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_InventoryImageColumn]));
+                        return ((byte[])(this[this.tablePO.Detail_InventoryImageColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(845874), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_InventoryImageColumn] = value;
+                    this[this.tablePO.Detail_InventoryImageColumn] = value;
                 }
             }
             
@@ -292,14 +292,14 @@ namespace ObveTra.Business {
             public string Detail_InventoryAdditionalInfoLabel1 {
                 get {
                     try {
-                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_InventoryAdditionalInfoLabel1Column]));
+                        return ((string)(this[this.tablePO.Detail_InventoryAdditionalInfoLabel1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(846014), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_InventoryAdditionalInfoLabel1Column] = value;
+                    this[this.tablePO.Detail_InventoryAdditionalInfoLabel1Column] = value;
                 }
             }
             
@@ -307,14 +307,14 @@ namespace ObveTra.Business {
             public string Detail_InventoryAdditionalInfoLabel2 {
                 get {
                     try {
-                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_InventoryAdditionalInfoLabel2Column]));
+                        return ((string)(this[this.tablePO.Detail_InventoryAdditionalInfoLabel2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(846184), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_InventoryAdditionalInfoLabel2Column] = value;
+                    this[this.tablePO.Detail_InventoryAdditionalInfoLabel2Column] = value;
                 }
             }
             
@@ -322,14 +322,14 @@ namespace ObveTra.Business {
             public string Detail_InventoryAdditionalInfoLabel3 {
                 get {
                     try {
-                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_InventoryAdditionalInfoLabel3Column]));
+                        return ((string)(this[this.tablePO.Detail_InventoryAdditionalInfoLabel3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(846354), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_InventoryAdditionalInfoLabel3Column] = value;
+                    this[this.tablePO.Detail_InventoryAdditionalInfoLabel3Column] = value;
                 }
             }
             
@@ -337,14 +337,14 @@ namespace ObveTra.Business {
             public string Detail_InventoryAdditionalInfoLabel4 {
                 get {
                     try {
-                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_InventoryAdditionalInfoLabel4Column]));
+                        return ((string)(this[this.tablePO.Detail_InventoryAdditionalInfoLabel4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(846524), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_InventoryAdditionalInfoLabel4Column] = value;
+                    this[this.tablePO.Detail_InventoryAdditionalInfoLabel4Column] = value;
                 }
             }
             
@@ -352,14 +352,14 @@ namespace ObveTra.Business {
             public string Detail_InventoryAdditionalInfoLabel5 {
                 get {
                     try {
-                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_InventoryAdditionalInfoLabel5Column]));
+                        return ((string)(this[this.tablePO.Detail_InventoryAdditionalInfoLabel5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(846694), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_InventoryAdditionalInfoLabel5Column] = value;
+                    this[this.tablePO.Detail_InventoryAdditionalInfoLabel5Column] = value;
                 }
             }
             
@@ -367,14 +367,14 @@ namespace ObveTra.Business {
             public string Detail_InventoryAdditionalInfoValue1 {
                 get {
                     try {
-                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_InventoryAdditionalInfoValue1Column]));
+                        return ((string)(this[this.tablePO.Detail_InventoryAdditionalInfoValue1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(846864), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_InventoryAdditionalInfoValue1Column] = value;
+                    this[this.tablePO.Detail_InventoryAdditionalInfoValue1Column] = value;
                 }
             }
             
@@ -382,14 +382,14 @@ namespace ObveTra.Business {
             public string Detail_InventoryAdditionalInfoValue2 {
                 get {
                     try {
-                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_InventoryAdditionalInfoValue2Column]));
+                        return ((string)(this[this.tablePO.Detail_InventoryAdditionalInfoValue2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(847034), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_InventoryAdditionalInfoValue2Column] = value;
+                    this[this.tablePO.Detail_InventoryAdditionalInfoValue2Column] = value;
                 }
             }
             
@@ -397,14 +397,14 @@ namespace ObveTra.Business {
             public string Detail_InventoryAdditionalInfoValue3 {
                 get {
                     try {
-                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_InventoryAdditionalInfoValue3Column]));
+                        return ((string)(this[this.tablePO.Detail_InventoryAdditionalInfoValue3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(847204), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_InventoryAdditionalInfoValue3Column] = value;
+                    this[this.tablePO.Detail_InventoryAdditionalInfoValue3Column] = value;
                 }
             }
             
@@ -412,14 +412,14 @@ namespace ObveTra.Business {
             public string Detail_InventoryAdditionalInfoValue4 {
                 get {
                     try {
-                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_InventoryAdditionalInfoValue4Column]));
+                        return ((string)(this[this.tablePO.Detail_InventoryAdditionalInfoValue4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(847374), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_InventoryAdditionalInfoValue4Column] = value;
+                    this[this.tablePO.Detail_InventoryAdditionalInfoValue4Column] = value;
                 }
             }
             
@@ -427,14 +427,14 @@ namespace ObveTra.Business {
             public string Detail_InventoryAdditionalInfoValue5 {
                 get {
                     try {
-                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_InventoryAdditionalInfoValue5Column]));
+                        return ((string)(this[this.tablePO.Detail_InventoryAdditionalInfoValue5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(847544), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_InventoryAdditionalInfoValue5Column] = value;
+                    this[this.tablePO.Detail_InventoryAdditionalInfoValue5Column] = value;
                 }
             }
             
@@ -442,14 +442,14 @@ namespace ObveTra.Business {
             public string Summary_TotalInWord {
                 get {
                     try {
-                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_TotalInWordColumn]));
+                        return ((string)(this[this.tablePO.Summary_TotalInWordColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(847714), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_TotalInWordColumn] = value;
+                    this[this.tablePO.Summary_TotalInWordColumn] = value;
                 }
             }
             
@@ -457,14 +457,14 @@ namespace ObveTra.Business {
             public string Summary_TaxName4 {
                 get {
                     try {
-                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_TaxName4Column]));
+                        return ((string)(this[this.tablePO.Summary_TaxName4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(847850), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_TaxName4Column] = value;
+                    this[this.tablePO.Summary_TaxName4Column] = value;
                 }
             }
             
@@ -472,14 +472,14 @@ namespace ObveTra.Business {
             public string Summary_TaxName5 {
                 get {
                     try {
-                        return ((string)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_TaxName5Column]));
+                        return ((string)(this[this.tablePO.Summary_TaxName5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(847980), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_TaxName5Column] = value;
+                    this[this.tablePO.Summary_TaxName5Column] = value;
                 }
             }
             
@@ -487,14 +487,14 @@ namespace ObveTra.Business {
             public decimal Summary_TotalTax4 {
                 get {
                     try {
-                        return ((decimal)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_TotalTax4Column]));
+                        return ((decimal)(this[this.tablePO.Summary_TotalTax4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(848110), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_TotalTax4Column] = value;
+                    this[this.tablePO.Summary_TotalTax4Column] = value;
                 }
             }
             
@@ -502,14 +502,14 @@ namespace ObveTra.Business {
             public decimal Summary_TotalTax5 {
                 get {
                     try {
-                        return ((decimal)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_TotalTax5Column]));
+                        return ((decimal)(this[this.tablePO.Summary_TotalTax5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(848242), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_TotalTax5Column] = value;
+                    this[this.tablePO.Summary_TotalTax5Column] = value;
                 }
             }
             
@@ -517,14 +517,14 @@ namespace ObveTra.Business {
             public decimal Summary_AdditionalDiscount {
                 get {
                     try {
-                        return ((decimal)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_AdditionalDiscountColumn]));
+                        return ((decimal)(this[this.tablePO.Summary_AdditionalDiscountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(848374), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_AdditionalDiscountColumn] = value;
+                    this[this.tablePO.Summary_AdditionalDiscountColumn] = value;
                 }
             }
             
@@ -532,14 +532,14 @@ namespace ObveTra.Business {
             public decimal Summary_SubTotalTax0 {
                 get {
                     try {
-                        return ((decimal)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_SubTotalTax0Column]));
+                        return ((decimal)(this[this.tablePO.Summary_SubTotalTax0Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(848524), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_SubTotalTax0Column] = value;
+                    this[this.tablePO.Summary_SubTotalTax0Column] = value;
                 }
             }
             
@@ -547,14 +547,14 @@ namespace ObveTra.Business {
             public decimal Summary_SubTotalTax0BeforeDiscount {
                 get {
                     try {
-                        return ((decimal)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_SubTotalTax0BeforeDiscountColumn]));
+                        return ((decimal)(this[this.tablePO.Summary_SubTotalTax0BeforeDiscountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(848662), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_SubTotalTax0BeforeDiscountColumn] = value;
+                    this[this.tablePO.Summary_SubTotalTax0BeforeDiscountColumn] = value;
                 }
             }
             
@@ -562,14 +562,14 @@ namespace ObveTra.Business {
             public decimal Summary_SubTotalTax1 {
                 get {
                     try {
-                        return ((decimal)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_SubTotalTax1Column]));
+                        return ((decimal)(this[this.tablePO.Summary_SubTotalTax1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(848828), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_SubTotalTax1Column] = value;
+                    this[this.tablePO.Summary_SubTotalTax1Column] = value;
                 }
             }
             
@@ -577,14 +577,14 @@ namespace ObveTra.Business {
             public decimal Summary_SubTotalTax1BeforeDiscount {
                 get {
                     try {
-                        return ((decimal)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_SubTotalTax1BeforeDiscountColumn]));
+                        return ((decimal)(this[this.tablePO.Summary_SubTotalTax1BeforeDiscountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(848966), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_SubTotalTax1BeforeDiscountColumn] = value;
+                    this[this.tablePO.Summary_SubTotalTax1BeforeDiscountColumn] = value;
                 }
             }
             
@@ -592,14 +592,14 @@ namespace ObveTra.Business {
             public decimal Summary_SubTotalTax2 {
                 get {
                     try {
-                        return ((decimal)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_SubTotalTax2Column]));
+                        return ((decimal)(this[this.tablePO.Summary_SubTotalTax2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(849132), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_SubTotalTax2Column] = value;
+                    this[this.tablePO.Summary_SubTotalTax2Column] = value;
                 }
             }
             
@@ -607,14 +607,14 @@ namespace ObveTra.Business {
             public decimal Summary_SubTotalTax2BeforeDiscount {
                 get {
                     try {
-                        return ((decimal)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_SubTotalTax2BeforeDiscountColumn]));
+                        return ((decimal)(this[this.tablePO.Summary_SubTotalTax2BeforeDiscountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(849270), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_SubTotalTax2BeforeDiscountColumn] = value;
+                    this[this.tablePO.Summary_SubTotalTax2BeforeDiscountColumn] = value;
                 }
             }
             
@@ -622,14 +622,14 @@ namespace ObveTra.Business {
             public decimal Summary_SubTotalTax3 {
                 get {
                     try {
-                        return ((decimal)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_SubTotalTax3Column]));
+                        return ((decimal)(this[this.tablePO.Summary_SubTotalTax3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(849436), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_SubTotalTax3Column] = value;
+                    this[this.tablePO.Summary_SubTotalTax3Column] = value;
                 }
             }
             
@@ -637,14 +637,14 @@ namespace ObveTra.Business {
             public decimal Summary_SubTotalTax3BeforeDiscount {
                 get {
                     try {
-                        return ((decimal)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_SubTotalTax3BeforeDiscountColumn]));
+                        return ((decimal)(this[this.tablePO.Summary_SubTotalTax3BeforeDiscountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(849574), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_SubTotalTax3BeforeDiscountColumn] = value;
+                    this[this.tablePO.Summary_SubTotalTax3BeforeDiscountColumn] = value;
                 }
             }
             
@@ -652,14 +652,14 @@ namespace ObveTra.Business {
             public decimal Summary_SubTotalTax4 {
                 get {
                     try {
-                        return ((decimal)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_SubTotalTax4Column]));
+                        return ((decimal)(this[this.tablePO.Summary_SubTotalTax4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(849740), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_SubTotalTax4Column] = value;
+                    this[this.tablePO.Summary_SubTotalTax4Column] = value;
                 }
             }
             
@@ -667,14 +667,14 @@ namespace ObveTra.Business {
             public decimal Summary_SubTotalTax4BeforeDiscount {
                 get {
                     try {
-                        return ((decimal)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_SubTotalTax4BeforeDiscountColumn]));
+                        return ((decimal)(this[this.tablePO.Summary_SubTotalTax4BeforeDiscountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(849878), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_SubTotalTax4BeforeDiscountColumn] = value;
+                    this[this.tablePO.Summary_SubTotalTax4BeforeDiscountColumn] = value;
                 }
             }
             
@@ -682,14 +682,14 @@ namespace ObveTra.Business {
             public decimal Summary_SubTotalTax5 {
                 get {
                     try {
-                        return ((decimal)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_SubTotalTax5Column]));
+                        return ((decimal)(this[this.tablePO.Summary_SubTotalTax5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(850044), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_SubTotalTax5Column] = value;
+                    this[this.tablePO.Summary_SubTotalTax5Column] = value;
                 }
             }
             
@@ -697,14 +697,14 @@ namespace ObveTra.Business {
             public decimal Summary_SubTotalTax5BeforeDiscount {
                 get {
                     try {
-                        return ((decimal)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_SubTotalTax5BeforeDiscountColumn]));
+                        return ((decimal)(this[this.tablePO.Summary_SubTotalTax5BeforeDiscountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(850182), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Summary_SubTotalTax5BeforeDiscountColumn] = value;
+                    this[this.tablePO.Summary_SubTotalTax5BeforeDiscountColumn] = value;
                 }
             }
             
@@ -712,14 +712,14 @@ namespace ObveTra.Business {
             public decimal Detail_TaxPercent1 {
                 get {
                     try {
-                        return ((decimal)(this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_TaxPercent1Column]));
+                        return ((decimal)(this[this.tablePO.Detail_TaxPercent1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(850348), e);
                     }
                 }
                 set {
-                    this[this.ce01d6deb7aaa207eb3b5a93e325fcca7.Detail_TaxPercent1Column] = value;
+                    this[this.tablePO.Detail_TaxPercent1Column] = value;
                 }
             }
         }

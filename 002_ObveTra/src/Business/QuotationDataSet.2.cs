@@ -16,7 +16,7 @@ namespace ObveTra.Business {
                 // an empty array all count as not null. It reads the default version: the proposed
                 // value while the row is inside BeginEdit, otherwise the current one. On a deleted
                 // row there is no such version, and the call throws instead of returning.
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Company_ShippingEmailColumn);
+                return this.IsNull(this.tableQuotation.Company_ShippingEmailColumn);
             }
             
             /// <summary>
@@ -30,7 +30,7 @@ namespace ObveTra.Business {
                 // NoNullAllowedException if the column forbids DBNull, and ReadOnlyException if
                 // the column is read-only. Inside BeginEdit the clear stays proposed until
                 // EndEdit, and CancelEdit restores the earlier value.
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Company_ShippingEmailColumn] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Company_ShippingEmailColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -39,7 +39,7 @@ namespace ObveTra.Business {
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_ShippingAddress1Null() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Company_ShippingAddress1Column);
+                return this.IsNull(this.tableQuotation.Company_ShippingAddress1Column);
             }
             
             /// <summary>
@@ -48,27 +48,27 @@ namespace ObveTra.Business {
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_ShippingAddress1Null() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Company_ShippingAddress1Column] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Company_ShippingAddress1Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_ShippingAddress2Null() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Company_ShippingAddress2Column);
+                return this.IsNull(this.tableQuotation.Company_ShippingAddress2Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_ShippingAddress2Null() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Company_ShippingAddress2Column] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Company_ShippingAddress2Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_ShippingAddress3Null() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Company_ShippingAddress3Column);
+                return this.IsNull(this.tableQuotation.Company_ShippingAddress3Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_ShippingAddress3Null() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Company_ShippingAddress3Column] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Company_ShippingAddress3Column] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -76,12 +76,12 @@ namespace ObveTra.Business {
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_ShippingAddress4Null() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Company_ShippingAddress4Column);
+                return this.IsNull(this.tableQuotation.Company_ShippingAddress4Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_ShippingAddress4Null() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Company_ShippingAddress4Column] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Company_ShippingAddress4Column] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -90,22 +90,22 @@ namespace ObveTra.Business {
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDetail_AdditionalInfoLabel1Null() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_AdditionalInfoLabel1Column);
+                return this.IsNull(this.tableQuotation.Detail_AdditionalInfoLabel1Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDetail_AdditionalInfoLabel1Null() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_AdditionalInfoLabel1Column] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Detail_AdditionalInfoLabel1Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDetail_AdditionalInfoLabel2Null() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_AdditionalInfoLabel2Column);
+                return this.IsNull(this.tableQuotation.Detail_AdditionalInfoLabel2Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDetail_AdditionalInfoLabel2Null() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_AdditionalInfoLabel2Column] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Detail_AdditionalInfoLabel2Column] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -114,24 +114,24 @@ namespace ObveTra.Business {
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDetail_AdditionalInfoValue1Null() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_AdditionalInfoValue1Column);
+                return this.IsNull(this.tableQuotation.Detail_AdditionalInfoValue1Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDetail_AdditionalInfoValue1Null() {
                 // Clearing a value leaves its Detail_AdditionalInfoLabel partner in place. Clear
                 // both to remove the pair completely.
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_AdditionalInfoValue1Column] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Detail_AdditionalInfoValue1Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDetail_AdditionalInfoValue2Null() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_AdditionalInfoValue2Column);
+                return this.IsNull(this.tableQuotation.Detail_AdditionalInfoValue2Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDetail_AdditionalInfoValue2Null() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_AdditionalInfoValue2Column] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Detail_AdditionalInfoValue2Column] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -140,7 +140,7 @@ namespace ObveTra.Business {
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDetail_TaxAmount1Null() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_TaxAmount1Column);
+                return this.IsNull(this.tableQuotation.Detail_TaxAmount1Column);
             }
             
             /// <summary>
@@ -149,7 +149,7 @@ namespace ObveTra.Business {
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDetail_TaxAmount1Null() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_TaxAmount1Column] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Detail_TaxAmount1Column] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -158,19 +158,19 @@ namespace ObveTra.Business {
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDetail_TaxAmount2Null() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_TaxAmount2Column);
+                return this.IsNull(this.tableQuotation.Detail_TaxAmount2Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDetail_TaxAmount2Null() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_TaxAmount2Column] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Detail_TaxAmount2Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDetail_FinalAmountWithTaxNull() {
                 // Clearing this column changes only this column. Nothing in this method recomputes
                 // the amount from the tax columns, and nothing clears those columns along with it.
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_FinalAmountWithTaxColumn);
+                return this.IsNull(this.tableQuotation.Detail_FinalAmountWithTaxColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -178,7 +178,7 @@ namespace ObveTra.Business {
                 // After this call the column holds DBNull, not 0. Code that adds or formats this
                 // amount must test IsDetail_FinalAmountWithTaxNull first, or be ready for a
                 // non-numeric value.
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_FinalAmountWithTaxColumn] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Detail_FinalAmountWithTaxColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -187,52 +187,52 @@ namespace ObveTra.Business {
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_AdditionalInfoLabel1Null() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Company_AdditionalInfoLabel1Column);
+                return this.IsNull(this.tableQuotation.Company_AdditionalInfoLabel1Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_AdditionalInfoLabel1Null() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Company_AdditionalInfoLabel1Column] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Company_AdditionalInfoLabel1Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_AdditionalInfoLabel2Null() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Company_AdditionalInfoLabel2Column);
+                return this.IsNull(this.tableQuotation.Company_AdditionalInfoLabel2Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_AdditionalInfoLabel2Null() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Company_AdditionalInfoLabel2Column] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Company_AdditionalInfoLabel2Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_AdditionalInfoLabel3Null() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Company_AdditionalInfoLabel3Column);
+                return this.IsNull(this.tableQuotation.Company_AdditionalInfoLabel3Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_AdditionalInfoLabel3Null() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Company_AdditionalInfoLabel3Column] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Company_AdditionalInfoLabel3Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_AdditionalInfoLabel4Null() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Company_AdditionalInfoLabel4Column);
+                return this.IsNull(this.tableQuotation.Company_AdditionalInfoLabel4Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_AdditionalInfoLabel4Null() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Company_AdditionalInfoLabel4Column] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Company_AdditionalInfoLabel4Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_AdditionalInfoLabel5Null() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Company_AdditionalInfoLabel5Column);
+                return this.IsNull(this.tableQuotation.Company_AdditionalInfoLabel5Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_AdditionalInfoLabel5Null() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Company_AdditionalInfoLabel5Column] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Company_AdditionalInfoLabel5Column] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -241,66 +241,66 @@ namespace ObveTra.Business {
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_AdditionalInfoValue1Null() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Company_AdditionalInfoValue1Column);
+                return this.IsNull(this.tableQuotation.Company_AdditionalInfoValue1Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_AdditionalInfoValue1Null() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Company_AdditionalInfoValue1Column] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Company_AdditionalInfoValue1Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_AdditionalInfoValue2Null() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Company_AdditionalInfoValue2Column);
+                return this.IsNull(this.tableQuotation.Company_AdditionalInfoValue2Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_AdditionalInfoValue2Null() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Company_AdditionalInfoValue2Column] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Company_AdditionalInfoValue2Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_AdditionalInfoValue3Null() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Company_AdditionalInfoValue3Column);
+                return this.IsNull(this.tableQuotation.Company_AdditionalInfoValue3Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_AdditionalInfoValue3Null() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Company_AdditionalInfoValue3Column] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Company_AdditionalInfoValue3Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_AdditionalInfoValue4Null() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Company_AdditionalInfoValue4Column);
+                return this.IsNull(this.tableQuotation.Company_AdditionalInfoValue4Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_AdditionalInfoValue4Null() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Company_AdditionalInfoValue4Column] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Company_AdditionalInfoValue4Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCompany_AdditionalInfoValue5Null() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Company_AdditionalInfoValue5Column);
+                return this.IsNull(this.tableQuotation.Company_AdditionalInfoValue5Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCompany_AdditionalInfoValue5Null() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Company_AdditionalInfoValue5Column] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Company_AdditionalInfoValue5Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSummary_TotalQuantityNull() {
                 // A cleared quantity reads as DBNull, which differs from a real total of 0. Test
                 // before doing arithmetic on it.
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_TotalQuantityColumn);
+                return this.IsNull(this.tableQuotation.Summary_TotalQuantityColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSummary_TotalQuantityNull() {
                 // Only this summary column is touched. Summary_SubTotalBeforeDiscount,
                 // Summary_TaxAmount and the other totals keep whatever they held.
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_TotalQuantityColumn] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Summary_TotalQuantityColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -309,12 +309,12 @@ namespace ObveTra.Business {
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSummary_SubTotalBeforeDiscountNull() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_SubTotalBeforeDiscountColumn);
+                return this.IsNull(this.tableQuotation.Summary_SubTotalBeforeDiscountColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSummary_SubTotalBeforeDiscountNull() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_SubTotalBeforeDiscountColumn] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Summary_SubTotalBeforeDiscountColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -323,12 +323,12 @@ namespace ObveTra.Business {
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDetail_CategoryNull() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_CategoryColumn);
+                return this.IsNull(this.tableQuotation.Detail_CategoryColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDetail_CategoryNull() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_CategoryColumn] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Detail_CategoryColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -337,12 +337,12 @@ namespace ObveTra.Business {
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSummary_TaxAmountNull() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_TaxAmountColumn);
+                return this.IsNull(this.tableQuotation.Summary_TaxAmountColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSummary_TaxAmountNull() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_TaxAmountColumn] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Summary_TaxAmountColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -351,22 +351,22 @@ namespace ObveTra.Business {
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSummary_TotalAdditionalInfoValue1Null() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_TotalAdditionalInfoValue1Column);
+                return this.IsNull(this.tableQuotation.Summary_TotalAdditionalInfoValue1Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSummary_TotalAdditionalInfoValue1Null() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_TotalAdditionalInfoValue1Column] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Summary_TotalAdditionalInfoValue1Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSummary_TotalAdditionalInfoValue2Null() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_TotalAdditionalInfoValue2Column);
+                return this.IsNull(this.tableQuotation.Summary_TotalAdditionalInfoValue2Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSummary_TotalAdditionalInfoValue2Null() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_TotalAdditionalInfoValue2Column] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Summary_TotalAdditionalInfoValue2Column] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -375,7 +375,7 @@ namespace ObveTra.Business {
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDetail_InventoryImageNull() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_InventoryImageColumn);
+                return this.IsNull(this.tableQuotation.Detail_InventoryImageColumn);
             }
             
             /// <summary>
@@ -383,7 +383,7 @@ namespace ObveTra.Business {
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDetail_InventoryImageNull() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_InventoryImageColumn] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Detail_InventoryImageColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -392,52 +392,52 @@ namespace ObveTra.Business {
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_SalesPersonAdditionalInfoLabel1Null() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Header_SalesPersonAdditionalInfoLabel1Column);
+                return this.IsNull(this.tableQuotation.Header_SalesPersonAdditionalInfoLabel1Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_SalesPersonAdditionalInfoLabel1Null() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_SalesPersonAdditionalInfoLabel1Column] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Header_SalesPersonAdditionalInfoLabel1Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_SalesPersonAdditionalInfoLabel2Null() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Header_SalesPersonAdditionalInfoLabel2Column);
+                return this.IsNull(this.tableQuotation.Header_SalesPersonAdditionalInfoLabel2Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_SalesPersonAdditionalInfoLabel2Null() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_SalesPersonAdditionalInfoLabel2Column] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Header_SalesPersonAdditionalInfoLabel2Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_SalesPersonAdditionalInfoLabel3Null() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Header_SalesPersonAdditionalInfoLabel3Column);
+                return this.IsNull(this.tableQuotation.Header_SalesPersonAdditionalInfoLabel3Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_SalesPersonAdditionalInfoLabel3Null() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_SalesPersonAdditionalInfoLabel3Column] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Header_SalesPersonAdditionalInfoLabel3Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_SalesPersonAdditionalInfoLabel4Null() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Header_SalesPersonAdditionalInfoLabel4Column);
+                return this.IsNull(this.tableQuotation.Header_SalesPersonAdditionalInfoLabel4Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_SalesPersonAdditionalInfoLabel4Null() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_SalesPersonAdditionalInfoLabel4Column] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Header_SalesPersonAdditionalInfoLabel4Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_SalesPersonAdditionalInfoLabel5Null() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Header_SalesPersonAdditionalInfoLabel5Column);
+                return this.IsNull(this.tableQuotation.Header_SalesPersonAdditionalInfoLabel5Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_SalesPersonAdditionalInfoLabel5Null() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_SalesPersonAdditionalInfoLabel5Column] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Header_SalesPersonAdditionalInfoLabel5Column] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -446,52 +446,52 @@ namespace ObveTra.Business {
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_SalesPersonAdditionalInfoValue1Null() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Header_SalesPersonAdditionalInfoValue1Column);
+                return this.IsNull(this.tableQuotation.Header_SalesPersonAdditionalInfoValue1Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_SalesPersonAdditionalInfoValue1Null() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_SalesPersonAdditionalInfoValue1Column] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Header_SalesPersonAdditionalInfoValue1Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_SalesPersonAdditionalInfoValue2Null() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Header_SalesPersonAdditionalInfoValue2Column);
+                return this.IsNull(this.tableQuotation.Header_SalesPersonAdditionalInfoValue2Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_SalesPersonAdditionalInfoValue2Null() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_SalesPersonAdditionalInfoValue2Column] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Header_SalesPersonAdditionalInfoValue2Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_SalesPersonAdditionalInfoValue3Null() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Header_SalesPersonAdditionalInfoValue3Column);
+                return this.IsNull(this.tableQuotation.Header_SalesPersonAdditionalInfoValue3Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_SalesPersonAdditionalInfoValue3Null() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_SalesPersonAdditionalInfoValue3Column] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Header_SalesPersonAdditionalInfoValue3Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_SalesPersonAdditionalInfoValue4Null() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Header_SalesPersonAdditionalInfoValue4Column);
+                return this.IsNull(this.tableQuotation.Header_SalesPersonAdditionalInfoValue4Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_SalesPersonAdditionalInfoValue4Null() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_SalesPersonAdditionalInfoValue4Column] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Header_SalesPersonAdditionalInfoValue4Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_SalesPersonAdditionalInfoValue5Null() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Header_SalesPersonAdditionalInfoValue5Column);
+                return this.IsNull(this.tableQuotation.Header_SalesPersonAdditionalInfoValue5Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_SalesPersonAdditionalInfoValue5Null() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_SalesPersonAdditionalInfoValue5Column] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Header_SalesPersonAdditionalInfoValue5Column] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -500,52 +500,52 @@ namespace ObveTra.Business {
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDetail_InventoryAdditionalInfoLabel1Null() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_InventoryAdditionalInfoLabel1Column);
+                return this.IsNull(this.tableQuotation.Detail_InventoryAdditionalInfoLabel1Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDetail_InventoryAdditionalInfoLabel1Null() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_InventoryAdditionalInfoLabel1Column] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Detail_InventoryAdditionalInfoLabel1Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDetail_InventoryAdditionalInfoLabel2Null() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_InventoryAdditionalInfoLabel2Column);
+                return this.IsNull(this.tableQuotation.Detail_InventoryAdditionalInfoLabel2Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDetail_InventoryAdditionalInfoLabel2Null() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_InventoryAdditionalInfoLabel2Column] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Detail_InventoryAdditionalInfoLabel2Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDetail_InventoryAdditionalInfoLabel3Null() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_InventoryAdditionalInfoLabel3Column);
+                return this.IsNull(this.tableQuotation.Detail_InventoryAdditionalInfoLabel3Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDetail_InventoryAdditionalInfoLabel3Null() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_InventoryAdditionalInfoLabel3Column] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Detail_InventoryAdditionalInfoLabel3Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDetail_InventoryAdditionalInfoLabel4Null() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_InventoryAdditionalInfoLabel4Column);
+                return this.IsNull(this.tableQuotation.Detail_InventoryAdditionalInfoLabel4Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDetail_InventoryAdditionalInfoLabel4Null() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_InventoryAdditionalInfoLabel4Column] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Detail_InventoryAdditionalInfoLabel4Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDetail_InventoryAdditionalInfoLabel5Null() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_InventoryAdditionalInfoLabel5Column);
+                return this.IsNull(this.tableQuotation.Detail_InventoryAdditionalInfoLabel5Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDetail_InventoryAdditionalInfoLabel5Null() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_InventoryAdditionalInfoLabel5Column] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Detail_InventoryAdditionalInfoLabel5Column] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -553,52 +553,52 @@ namespace ObveTra.Business {
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDetail_InventoryAdditionalInfoValue1Null() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_InventoryAdditionalInfoValue1Column);
+                return this.IsNull(this.tableQuotation.Detail_InventoryAdditionalInfoValue1Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDetail_InventoryAdditionalInfoValue1Null() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_InventoryAdditionalInfoValue1Column] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Detail_InventoryAdditionalInfoValue1Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDetail_InventoryAdditionalInfoValue2Null() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_InventoryAdditionalInfoValue2Column);
+                return this.IsNull(this.tableQuotation.Detail_InventoryAdditionalInfoValue2Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDetail_InventoryAdditionalInfoValue2Null() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_InventoryAdditionalInfoValue2Column] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Detail_InventoryAdditionalInfoValue2Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDetail_InventoryAdditionalInfoValue3Null() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_InventoryAdditionalInfoValue3Column);
+                return this.IsNull(this.tableQuotation.Detail_InventoryAdditionalInfoValue3Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDetail_InventoryAdditionalInfoValue3Null() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_InventoryAdditionalInfoValue3Column] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Detail_InventoryAdditionalInfoValue3Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDetail_InventoryAdditionalInfoValue4Null() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_InventoryAdditionalInfoValue4Column);
+                return this.IsNull(this.tableQuotation.Detail_InventoryAdditionalInfoValue4Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDetail_InventoryAdditionalInfoValue4Null() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_InventoryAdditionalInfoValue4Column] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Detail_InventoryAdditionalInfoValue4Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDetail_InventoryAdditionalInfoValue5Null() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_InventoryAdditionalInfoValue5Column);
+                return this.IsNull(this.tableQuotation.Detail_InventoryAdditionalInfoValue5Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDetail_InventoryAdditionalInfoValue5Null() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_InventoryAdditionalInfoValue5Column] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Detail_InventoryAdditionalInfoValue5Column] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -608,12 +608,12 @@ namespace ObveTra.Business {
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSummary_TotalInWordNull() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_TotalInWordColumn);
+                return this.IsNull(this.tableQuotation.Summary_TotalInWordColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSummary_TotalInWordNull() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_TotalInWordColumn] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Summary_TotalInWordColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -622,22 +622,22 @@ namespace ObveTra.Business {
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSummary_TaxName4Null() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_TaxName4Column);
+                return this.IsNull(this.tableQuotation.Summary_TaxName4Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSummary_TaxName4Null() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_TaxName4Column] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Summary_TaxName4Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSummary_TaxName5Null() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_TaxName5Column);
+                return this.IsNull(this.tableQuotation.Summary_TaxName5Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSummary_TaxName5Null() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_TaxName5Column] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Summary_TaxName5Column] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -646,22 +646,22 @@ namespace ObveTra.Business {
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSummary_TotalTax4Null() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_TotalTax4Column);
+                return this.IsNull(this.tableQuotation.Summary_TotalTax4Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSummary_TotalTax4Null() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_TotalTax4Column] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Summary_TotalTax4Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSummary_TotalTax5Null() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_TotalTax5Column);
+                return this.IsNull(this.tableQuotation.Summary_TotalTax5Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSummary_TotalTax5Null() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_TotalTax5Column] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Summary_TotalTax5Column] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -670,7 +670,7 @@ namespace ObveTra.Business {
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSummary_AdditionalDiscountNull() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_AdditionalDiscountColumn);
+                return this.IsNull(this.tableQuotation.Summary_AdditionalDiscountColumn);
             }
             
             /// <summary>
@@ -679,7 +679,7 @@ namespace ObveTra.Business {
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSummary_AdditionalDiscountNull() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_AdditionalDiscountColumn] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Summary_AdditionalDiscountColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -689,12 +689,12 @@ namespace ObveTra.Business {
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSummary_SubTotalTax0Null() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_SubTotalTax0Column);
+                return this.IsNull(this.tableQuotation.Summary_SubTotalTax0Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSummary_SubTotalTax0Null() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_SubTotalTax0Column] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Summary_SubTotalTax0Column] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -703,42 +703,42 @@ namespace ObveTra.Business {
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSummary_SubTotalTax0BeforeDiscountNull() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_SubTotalTax0BeforeDiscountColumn);
+                return this.IsNull(this.tableQuotation.Summary_SubTotalTax0BeforeDiscountColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSummary_SubTotalTax0BeforeDiscountNull() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_SubTotalTax0BeforeDiscountColumn] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Summary_SubTotalTax0BeforeDiscountColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSummary_SubTotalTax1Null() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_SubTotalTax1Column);
+                return this.IsNull(this.tableQuotation.Summary_SubTotalTax1Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSummary_SubTotalTax1Null() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_SubTotalTax1Column] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Summary_SubTotalTax1Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSummary_SubTotalTax1BeforeDiscountNull() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_SubTotalTax1BeforeDiscountColumn);
+                return this.IsNull(this.tableQuotation.Summary_SubTotalTax1BeforeDiscountColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSummary_SubTotalTax1BeforeDiscountNull() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_SubTotalTax1BeforeDiscountColumn] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Summary_SubTotalTax1BeforeDiscountColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSummary_SubTotalTax2Null() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_SubTotalTax2Column);
+                return this.IsNull(this.tableQuotation.Summary_SubTotalTax2Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSummary_SubTotalTax2Null() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_SubTotalTax2Column] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Summary_SubTotalTax2Column] = global::System.Convert.DBNull;
             }
         }
     }

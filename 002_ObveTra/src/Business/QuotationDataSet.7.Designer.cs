@@ -5,14 +5,14 @@ namespace ObveTra.Business {
             public string Summary_TotalInWord {
                 get {
                     try {
-                        return ((string)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_TotalInWordColumn]));
+                        return ((string)(this[this.tableQuotation.Summary_TotalInWordColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(596095), e);
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_TotalInWordColumn] = value;
+                    this[this.tableQuotation.Summary_TotalInWordColumn] = value;
                 }
             }
 
@@ -20,14 +20,14 @@ namespace ObveTra.Business {
             public string Summary_TaxName4 {
                 get {
                     try {
-                        return ((string)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_TaxName4Column]));
+                        return ((string)(this[this.tableQuotation.Summary_TaxName4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(596245), e);
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_TaxName4Column] = value;
+                    this[this.tableQuotation.Summary_TaxName4Column] = value;
                 }
             }
 
@@ -35,14 +35,14 @@ namespace ObveTra.Business {
             public string Summary_TaxName5 {
                 get {
                     try {
-                        return ((string)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_TaxName5Column]));
+                        return ((string)(this[this.tableQuotation.Summary_TaxName5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(596389), e);
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_TaxName5Column] = value;
+                    this[this.tableQuotation.Summary_TaxName5Column] = value;
                 }
             }
 
@@ -50,14 +50,14 @@ namespace ObveTra.Business {
             public decimal Summary_TotalTax4 {
                 get {
                     try {
-                        return ((decimal)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_TotalTax4Column]));
+                        return ((decimal)(this[this.tableQuotation.Summary_TotalTax4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(596533), e);
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_TotalTax4Column] = value;
+                    this[this.tableQuotation.Summary_TotalTax4Column] = value;
                 }
             }
 
@@ -65,14 +65,14 @@ namespace ObveTra.Business {
             public decimal Summary_TotalTax5 {
                 get {
                     try {
-                        return ((decimal)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_TotalTax5Column]));
+                        return ((decimal)(this[this.tableQuotation.Summary_TotalTax5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(596679), e);
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_TotalTax5Column] = value;
+                    this[this.tableQuotation.Summary_TotalTax5Column] = value;
                 }
             }
 
@@ -80,14 +80,14 @@ namespace ObveTra.Business {
             public decimal Summary_AdditionalDiscount {
                 get {
                     try {
-                        return ((decimal)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_AdditionalDiscountColumn]));
+                        return ((decimal)(this[this.tableQuotation.Summary_AdditionalDiscountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(596825), e);
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_AdditionalDiscountColumn] = value;
+                    this[this.tableQuotation.Summary_AdditionalDiscountColumn] = value;
                 }
             }
 
@@ -95,14 +95,14 @@ namespace ObveTra.Business {
             public decimal Summary_SubTotalTax0 {
                 get {
                     try {
-                        return ((decimal)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_SubTotalTax0Column]));
+                        return ((decimal)(this[this.tableQuotation.Summary_SubTotalTax0Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(596989), e);
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_SubTotalTax0Column] = value;
+                    this[this.tableQuotation.Summary_SubTotalTax0Column] = value;
                 }
             }
 
@@ -110,14 +110,14 @@ namespace ObveTra.Business {
             public decimal Summary_SubTotalTax0BeforeDiscount {
                 get {
                     try {
-                        return ((decimal)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_SubTotalTax0BeforeDiscountColumn]));
+                        return ((decimal)(this[this.tableQuotation.Summary_SubTotalTax0BeforeDiscountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(597141), e);
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_SubTotalTax0BeforeDiscountColumn] = value;
+                    this[this.tableQuotation.Summary_SubTotalTax0BeforeDiscountColumn] = value;
                 }
             }
 
@@ -125,14 +125,14 @@ namespace ObveTra.Business {
             public decimal Summary_SubTotalTax1 {
                 get {
                     try {
-                        return ((decimal)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_SubTotalTax1Column]));
+                        return ((decimal)(this[this.tableQuotation.Summary_SubTotalTax1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(597321), e);
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_SubTotalTax1Column] = value;
+                    this[this.tableQuotation.Summary_SubTotalTax1Column] = value;
                 }
             }
 
@@ -140,14 +140,14 @@ namespace ObveTra.Business {
             public decimal Summary_SubTotalTax1BeforeDiscount {
                 get {
                     try {
-                        return ((decimal)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_SubTotalTax1BeforeDiscountColumn]));
+                        return ((decimal)(this[this.tableQuotation.Summary_SubTotalTax1BeforeDiscountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(597473), e);
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_SubTotalTax1BeforeDiscountColumn] = value;
+                    this[this.tableQuotation.Summary_SubTotalTax1BeforeDiscountColumn] = value;
                 }
             }
 
@@ -155,14 +155,14 @@ namespace ObveTra.Business {
             public decimal Summary_SubTotalTax2 {
                 get {
                     try {
-                        return ((decimal)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_SubTotalTax2Column]));
+                        return ((decimal)(this[this.tableQuotation.Summary_SubTotalTax2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(597653), e);
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_SubTotalTax2Column] = value;
+                    this[this.tableQuotation.Summary_SubTotalTax2Column] = value;
                 }
             }
 
@@ -170,14 +170,14 @@ namespace ObveTra.Business {
             public decimal Summary_SubTotalTax2BeforeDiscount {
                 get {
                     try {
-                        return ((decimal)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_SubTotalTax2BeforeDiscountColumn]));
+                        return ((decimal)(this[this.tableQuotation.Summary_SubTotalTax2BeforeDiscountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(597805), e);
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_SubTotalTax2BeforeDiscountColumn] = value;
+                    this[this.tableQuotation.Summary_SubTotalTax2BeforeDiscountColumn] = value;
                 }
             }
 
@@ -185,14 +185,14 @@ namespace ObveTra.Business {
             public decimal Summary_SubTotalTax3 {
                 get {
                     try {
-                        return ((decimal)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_SubTotalTax3Column]));
+                        return ((decimal)(this[this.tableQuotation.Summary_SubTotalTax3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(597985), e);
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_SubTotalTax3Column] = value;
+                    this[this.tableQuotation.Summary_SubTotalTax3Column] = value;
                 }
             }
 
@@ -200,14 +200,14 @@ namespace ObveTra.Business {
             public decimal Summary_SubTotalTax3BeforeDiscount {
                 get {
                     try {
-                        return ((decimal)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_SubTotalTax3BeforeDiscountColumn]));
+                        return ((decimal)(this[this.tableQuotation.Summary_SubTotalTax3BeforeDiscountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(598137), e);
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_SubTotalTax3BeforeDiscountColumn] = value;
+                    this[this.tableQuotation.Summary_SubTotalTax3BeforeDiscountColumn] = value;
                 }
             }
 
@@ -215,14 +215,14 @@ namespace ObveTra.Business {
             public decimal Summary_SubTotalTax4 {
                 get {
                     try {
-                        return ((decimal)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_SubTotalTax4Column]));
+                        return ((decimal)(this[this.tableQuotation.Summary_SubTotalTax4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(598317), e);
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_SubTotalTax4Column] = value;
+                    this[this.tableQuotation.Summary_SubTotalTax4Column] = value;
                 }
             }
 
@@ -230,14 +230,14 @@ namespace ObveTra.Business {
             public decimal Summary_SubTotalTax4BeforeDiscount {
                 get {
                     try {
-                        return ((decimal)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_SubTotalTax4BeforeDiscountColumn]));
+                        return ((decimal)(this[this.tableQuotation.Summary_SubTotalTax4BeforeDiscountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(598469), e);
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_SubTotalTax4BeforeDiscountColumn] = value;
+                    this[this.tableQuotation.Summary_SubTotalTax4BeforeDiscountColumn] = value;
                 }
             }
 
@@ -245,14 +245,14 @@ namespace ObveTra.Business {
             public decimal Summary_SubTotalTax5 {
                 get {
                     try {
-                        return ((decimal)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_SubTotalTax5Column]));
+                        return ((decimal)(this[this.tableQuotation.Summary_SubTotalTax5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(598649), e);
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_SubTotalTax5Column] = value;
+                    this[this.tableQuotation.Summary_SubTotalTax5Column] = value;
                 }
             }
 
@@ -260,14 +260,14 @@ namespace ObveTra.Business {
             public decimal Summary_SubTotalTax5BeforeDiscount {
                 get {
                     try {
-                        return ((decimal)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_SubTotalTax5BeforeDiscountColumn]));
+                        return ((decimal)(this[this.tableQuotation.Summary_SubTotalTax5BeforeDiscountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(598801), e);
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_SubTotalTax5BeforeDiscountColumn] = value;
+                    this[this.tableQuotation.Summary_SubTotalTax5BeforeDiscountColumn] = value;
                 }
             }
 
@@ -275,14 +275,14 @@ namespace ObveTra.Business {
             public decimal Detail_TaxPercent1 {
                 get {
                     try {
-                        return ((decimal)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_TaxPercent1Column]));
+                        return ((decimal)(this[this.tableQuotation.Detail_TaxPercent1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(598981), e);
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_TaxPercent1Column] = value;
+                    this[this.tableQuotation.Detail_TaxPercent1Column] = value;
                 }
             }
 
@@ -290,14 +290,14 @@ namespace ObveTra.Business {
             public decimal Detail_TaxPercent2 {
                 get {
                     try {
-                        return ((decimal)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_TaxPercent2Column]));
+                        return ((decimal)(this[this.tableQuotation.Detail_TaxPercent2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(599129), e);
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_TaxPercent2Column] = value;
+                    this[this.tableQuotation.Detail_TaxPercent2Column] = value;
                 }
             }
 
@@ -305,14 +305,14 @@ namespace ObveTra.Business {
             public decimal Summary_TotalExcludeTax {
                 get {
                     try {
-                        return ((decimal)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_TotalExcludeTaxColumn]));
+                        return ((decimal)(this[this.tableQuotation.Summary_TotalExcludeTaxColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(599277), e);
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_TotalExcludeTaxColumn] = value;
+                    this[this.tableQuotation.Summary_TotalExcludeTaxColumn] = value;
                 }
             }
 
@@ -320,14 +320,14 @@ namespace ObveTra.Business {
             public string Header_CustomerEmail {
                 get {
                     try {
-                        return ((string)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_CustomerEmailColumn]));
+                        return ((string)(this[this.tableQuotation.Header_CustomerEmailColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(599435), e);
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_CustomerEmailColumn] = value;
+                    this[this.tableQuotation.Header_CustomerEmailColumn] = value;
                 }
             }
 
@@ -335,14 +335,14 @@ namespace ObveTra.Business {
             public string Header_CustomerPhone {
                 get {
                     try {
-                        return ((string)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_CustomerPhoneColumn]));
+                        return ((string)(this[this.tableQuotation.Header_CustomerPhoneColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(599587), e);
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_CustomerPhoneColumn] = value;
+                    this[this.tableQuotation.Header_CustomerPhoneColumn] = value;
                 }
             }
 
@@ -350,14 +350,14 @@ namespace ObveTra.Business {
             public string Header_CustomerFax {
                 get {
                     try {
-                        return ((string)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_CustomerFaxColumn]));
+                        return ((string)(this[this.tableQuotation.Header_CustomerFaxColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(599739), e);
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_CustomerFaxColumn] = value;
+                    this[this.tableQuotation.Header_CustomerFaxColumn] = value;
                 }
             }
 
@@ -365,14 +365,14 @@ namespace ObveTra.Business {
             public string Detail_TaxCode1 {
                 get {
                     try {
-                        return ((string)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_TaxCode1Column]));
+                        return ((string)(this[this.tableQuotation.Detail_TaxCode1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(599887), e);
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_TaxCode1Column] = value;
+                    this[this.tableQuotation.Detail_TaxCode1Column] = value;
                 }
             }
 
@@ -380,14 +380,14 @@ namespace ObveTra.Business {
             public string Detail_TaxCode2 {
                 get {
                     try {
-                        return ((string)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_TaxCode2Column]));
+                        return ((string)(this[this.tableQuotation.Detail_TaxCode2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(320428), e);
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_TaxCode2Column] = value;
+                    this[this.tableQuotation.Detail_TaxCode2Column] = value;
                 }
             }
 
@@ -395,14 +395,14 @@ namespace ObveTra.Business {
             public decimal Summary_SubTotalTax1_WithTax {
                 get {
                     try {
-                        return ((decimal)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_SubTotalTax1_WithTaxColumn]));
+                        return ((decimal)(this[this.tableQuotation.Summary_SubTotalTax1_WithTaxColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(600029), e);
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_SubTotalTax1_WithTaxColumn] = value;
+                    this[this.tableQuotation.Summary_SubTotalTax1_WithTaxColumn] = value;
                 }
             }
 
@@ -410,14 +410,14 @@ namespace ObveTra.Business {
             public decimal Summary_SubTotalTax2_WithTax {
                 get {
                     try {
-                        return ((decimal)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_SubTotalTax2_WithTaxColumn]));
+                        return ((decimal)(this[this.tableQuotation.Summary_SubTotalTax2_WithTaxColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(600197), e);
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_SubTotalTax2_WithTaxColumn] = value;
+                    this[this.tableQuotation.Summary_SubTotalTax2_WithTaxColumn] = value;
                 }
             }
 
@@ -425,14 +425,14 @@ namespace ObveTra.Business {
             public decimal Summary_SubTotalTax3_WithTax {
                 get {
                     try {
-                        return ((decimal)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_SubTotalTax3_WithTaxColumn]));
+                        return ((decimal)(this[this.tableQuotation.Summary_SubTotalTax3_WithTaxColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(600365), e);
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_SubTotalTax3_WithTaxColumn] = value;
+                    this[this.tableQuotation.Summary_SubTotalTax3_WithTaxColumn] = value;
                 }
             }
 
@@ -440,14 +440,14 @@ namespace ObveTra.Business {
             public decimal Summary_SubTotalTax4_WithTax {
                 get {
                     try {
-                        return ((decimal)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_SubTotalTax4_WithTaxColumn]));
+                        return ((decimal)(this[this.tableQuotation.Summary_SubTotalTax4_WithTaxColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(600533), e);
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_SubTotalTax4_WithTaxColumn] = value;
+                    this[this.tableQuotation.Summary_SubTotalTax4_WithTaxColumn] = value;
                 }
             }
 
@@ -455,14 +455,14 @@ namespace ObveTra.Business {
             public decimal Summary_SubTotalTax5_WithTax {
                 get {
                     try {
-                        return ((decimal)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_SubTotalTax5_WithTaxColumn]));
+                        return ((decimal)(this[this.tableQuotation.Summary_SubTotalTax5_WithTaxColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(600701), e);
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_SubTotalTax5_WithTaxColumn] = value;
+                    this[this.tableQuotation.Summary_SubTotalTax5_WithTaxColumn] = value;
                 }
             }
 
@@ -470,14 +470,14 @@ namespace ObveTra.Business {
             public string Header_BillToContactPersonEmail {
                 get {
                     try {
-                        return ((string)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_BillToContactPersonEmailColumn]));
+                        return ((string)(this[this.tableQuotation.Header_BillToContactPersonEmailColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(600869), e);
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_BillToContactPersonEmailColumn] = value;
+                    this[this.tableQuotation.Header_BillToContactPersonEmailColumn] = value;
                 }
             }
 
@@ -485,220 +485,220 @@ namespace ObveTra.Business {
             public string Header_ShipToContactPersonEmail {
                 get {
                     try {
-                        return ((string)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_ShipToContactPersonEmailColumn]));
+                        return ((string)(this[this.tableQuotation.Header_ShipToContactPersonEmailColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(601043), e);
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_ShipToContactPersonEmailColumn] = value;
+                    this[this.tableQuotation.Header_ShipToContactPersonEmailColumn] = value;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_QuoNoNull() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Header_QuoNoColumn);
+                return this.IsNull(this.tableQuotation.Header_QuoNoColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_QuoNoNull() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_QuoNoColumn] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Header_QuoNoColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_BillToContactPersonNull() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Header_BillToContactPersonColumn);
+                return this.IsNull(this.tableQuotation.Header_BillToContactPersonColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_BillToContactPersonNull() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_BillToContactPersonColumn] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Header_BillToContactPersonColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_ShipToContactPersonNull() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Header_ShipToContactPersonColumn);
+                return this.IsNull(this.tableQuotation.Header_ShipToContactPersonColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_ShipToContactPersonNull() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_ShipToContactPersonColumn] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Header_ShipToContactPersonColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_DateNull() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Header_DateColumn);
+                return this.IsNull(this.tableQuotation.Header_DateColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_DateNull() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_DateColumn] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Header_DateColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_TermsNull() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Header_TermsColumn);
+                return this.IsNull(this.tableQuotation.Header_TermsColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_TermsNull() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_TermsColumn] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Header_TermsColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_OrderNoNull() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Header_OrderNoColumn);
+                return this.IsNull(this.tableQuotation.Header_OrderNoColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_OrderNoNull() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_OrderNoColumn] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Header_OrderNoColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_SalesPersonNull() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Header_SalesPersonColumn);
+                return this.IsNull(this.tableQuotation.Header_SalesPersonColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_SalesPersonNull() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_SalesPersonColumn] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Header_SalesPersonColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_ShippingDateNull() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Header_ShippingDateColumn);
+                return this.IsNull(this.tableQuotation.Header_ShippingDateColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_ShippingDateNull() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_ShippingDateColumn] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Header_ShippingDateColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_ShippingTermsNull() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Header_ShippingTermsColumn);
+                return this.IsNull(this.tableQuotation.Header_ShippingTermsColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_ShippingTermsNull() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_ShippingTermsColumn] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Header_ShippingTermsColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDetail_ItemCodeNull() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_ItemCodeColumn);
+                return this.IsNull(this.tableQuotation.Detail_ItemCodeColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDetail_ItemCodeNull() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_ItemCodeColumn] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Detail_ItemCodeColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDetail_DescriptionNull() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_DescriptionColumn);
+                return this.IsNull(this.tableQuotation.Detail_DescriptionColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDetail_DescriptionNull() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_DescriptionColumn] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Detail_DescriptionColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDetail_UOMNull() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_UOMColumn);
+                return this.IsNull(this.tableQuotation.Detail_UOMColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDetail_UOMNull() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_UOMColumn] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Detail_UOMColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDetail_QuantityNull() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_QuantityColumn);
+                return this.IsNull(this.tableQuotation.Detail_QuantityColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDetail_QuantityNull() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_QuantityColumn] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Detail_QuantityColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDetail_UnitPriceNull() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_UnitPriceColumn);
+                return this.IsNull(this.tableQuotation.Detail_UnitPriceColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDetail_UnitPriceNull() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_UnitPriceColumn] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Detail_UnitPriceColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDetail_AmountNull() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_AmountColumn);
+                return this.IsNull(this.tableQuotation.Detail_AmountColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDetail_AmountNull() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_AmountColumn] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Detail_AmountColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSummary_SubTotalNull() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_SubTotalColumn);
+                return this.IsNull(this.tableQuotation.Summary_SubTotalColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSummary_SubTotalNull() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_SubTotalColumn] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Summary_SubTotalColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSummary_DiscountNull() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_DiscountColumn);
+                return this.IsNull(this.tableQuotation.Summary_DiscountColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSummary_DiscountNull() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_DiscountColumn] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Summary_DiscountColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSummary_ShippingNull() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_ShippingColumn);
+                return this.IsNull(this.tableQuotation.Summary_ShippingColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSummary_ShippingNull() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_ShippingColumn] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Summary_ShippingColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSummary_TotalNull() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_TotalColumn);
+                return this.IsNull(this.tableQuotation.Summary_TotalColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSummary_TotalNull() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_TotalColumn] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Summary_TotalColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_BillingAddress1Null() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Header_BillingAddress1Column);
+                return this.IsNull(this.tableQuotation.Header_BillingAddress1Column);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHeader_BillingAddress1Null() {
-                this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_BillingAddress1Column] = global::System.Convert.DBNull;
+                this[this.tableQuotation.Header_BillingAddress1Column] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsHeader_BillingAddress2Null() {
-                return this.IsNull(this.c544426fb112fb929cc9ee46a5ff3cf82.Header_BillingAddress2Column);
+                return this.IsNull(this.tableQuotation.Header_BillingAddress2Column);
             }
         }
     }

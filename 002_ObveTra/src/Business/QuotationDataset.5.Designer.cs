@@ -11,14 +11,14 @@ namespace ObveTra.Business {
             public string Summary_TaxName2 {
                 get {
                     try {
-                        return ((string)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_TaxName2Column]));
+                        return ((string)(this[this.tableQuotation.Summary_TaxName2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'Summary_TaxName2\' in table \'Quotation\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_TaxName2Column] = value;
+                    this[this.tableQuotation.Summary_TaxName2Column] = value;
                 }
             }
             
@@ -26,14 +26,14 @@ namespace ObveTra.Business {
             public string Summary_TaxName3 {
                 get {
                     try {
-                        return ((string)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_TaxName3Column]));
+                        return ((string)(this[this.tableQuotation.Summary_TaxName3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'Summary_TaxName3\' in table \'Quotation\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_TaxName3Column] = value;
+                    this[this.tableQuotation.Summary_TaxName3Column] = value;
                 }
             }
             
@@ -41,14 +41,14 @@ namespace ObveTra.Business {
             public decimal Summary_TotalTax1 {
                 get {
                     try {
-                        return ((decimal)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_TotalTax1Column]));
+                        return ((decimal)(this[this.tableQuotation.Summary_TotalTax1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'Summary_TotalTax1\' in table \'Quotation\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_TotalTax1Column] = value;
+                    this[this.tableQuotation.Summary_TotalTax1Column] = value;
                 }
             }
             
@@ -56,14 +56,14 @@ namespace ObveTra.Business {
             public decimal Summary_TotalTax2 {
                 get {
                     try {
-                        return ((decimal)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_TotalTax2Column]));
+                        return ((decimal)(this[this.tableQuotation.Summary_TotalTax2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'Summary_TotalTax2\' in table \'Quotation\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_TotalTax2Column] = value;
+                    this[this.tableQuotation.Summary_TotalTax2Column] = value;
                 }
             }
             
@@ -71,14 +71,14 @@ namespace ObveTra.Business {
             public decimal Summary_TotalTax3 {
                 get {
                     try {
-                        return ((decimal)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_TotalTax3Column]));
+                        return ((decimal)(this[this.tableQuotation.Summary_TotalTax3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'Summary_TotalTax3\' in table \'Quotation\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_TotalTax3Column] = value;
+                    this[this.tableQuotation.Summary_TotalTax3Column] = value;
                 }
             }
             
@@ -86,14 +86,14 @@ namespace ObveTra.Business {
             public string Summary_Note {
                 get {
                     try {
-                        return ((string)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_NoteColumn]));
+                        return ((string)(this[this.tableQuotation.Summary_NoteColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'Summary_Note\' in table \'Quotation\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Summary_NoteColumn] = value;
+                    this[this.tableQuotation.Summary_NoteColumn] = value;
                 }
             }
             
@@ -101,7 +101,7 @@ namespace ObveTra.Business {
             public string Header_BillToContactPersonPhone {
                 get {
                     try {
-                        return ((string)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_BillToContactPersonPhoneColumn]));
+                        return ((string)(this[this.tableQuotation.Header_BillToContactPersonPhoneColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'Header_BillToContactPersonPhone\' in table \'Quotation\' is" +
@@ -109,7 +109,7 @@ namespace ObveTra.Business {
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_BillToContactPersonPhoneColumn] = value;
+                    this[this.tableQuotation.Header_BillToContactPersonPhoneColumn] = value;
                 }
             }
             
@@ -117,7 +117,7 @@ namespace ObveTra.Business {
             public string Header_BillToContactPersonFax {
                 get {
                     try {
-                        return ((string)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_BillToContactPersonFaxColumn]));
+                        return ((string)(this[this.tableQuotation.Header_BillToContactPersonFaxColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'Header_BillToContactPersonFax\' in table \'Quotation\' is DB" +
@@ -125,7 +125,7 @@ namespace ObveTra.Business {
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_BillToContactPersonFaxColumn] = value;
+                    this[this.tableQuotation.Header_BillToContactPersonFaxColumn] = value;
                 }
             }
             
@@ -133,7 +133,7 @@ namespace ObveTra.Business {
             public string Header_ShipToContactPersonPhone {
                 get {
                     try {
-                        return ((string)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_ShipToContactPersonPhoneColumn]));
+                        return ((string)(this[this.tableQuotation.Header_ShipToContactPersonPhoneColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'Header_ShipToContactPersonPhone\' in table \'Quotation\' is" +
@@ -141,7 +141,7 @@ namespace ObveTra.Business {
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_ShipToContactPersonPhoneColumn] = value;
+                    this[this.tableQuotation.Header_ShipToContactPersonPhoneColumn] = value;
                 }
             }
             
@@ -149,7 +149,7 @@ namespace ObveTra.Business {
             public string Header_ShipToContactPersonFax {
                 get {
                     try {
-                        return ((string)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_ShipToContactPersonFaxColumn]));
+                        return ((string)(this[this.tableQuotation.Header_ShipToContactPersonFaxColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'Header_ShipToContactPersonFax\' in table \'Quotation\' is DB" +
@@ -157,7 +157,7 @@ namespace ObveTra.Business {
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_ShipToContactPersonFaxColumn] = value;
+                    this[this.tableQuotation.Header_ShipToContactPersonFaxColumn] = value;
                 }
             }
             
@@ -165,14 +165,14 @@ namespace ObveTra.Business {
             public string Header_CurrencyCode {
                 get {
                     try {
-                        return ((string)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_CurrencyCodeColumn]));
+                        return ((string)(this[this.tableQuotation.Header_CurrencyCodeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'Header_CurrencyCode\' in table \'Quotation\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_CurrencyCodeColumn] = value;
+                    this[this.tableQuotation.Header_CurrencyCodeColumn] = value;
                 }
             }
             
@@ -180,14 +180,14 @@ namespace ObveTra.Business {
             public string Company_TaxName {
                 get {
                     try {
-                        return ((string)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Company_TaxNameColumn]));
+                        return ((string)(this[this.tableQuotation.Company_TaxNameColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'Company_TaxName\' in table \'Quotation\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Company_TaxNameColumn] = value;
+                    this[this.tableQuotation.Company_TaxNameColumn] = value;
                 }
             }
             
@@ -195,14 +195,14 @@ namespace ObveTra.Business {
             public string Company_TaxNo {
                 get {
                     try {
-                        return ((string)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Company_TaxNoColumn]));
+                        return ((string)(this[this.tableQuotation.Company_TaxNoColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'Company_TaxNo\' in table \'Quotation\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Company_TaxNoColumn] = value;
+                    this[this.tableQuotation.Company_TaxNoColumn] = value;
                 }
             }
             
@@ -210,7 +210,7 @@ namespace ObveTra.Business {
             public string Header_CustomerTaxName {
                 get {
                     try {
-                        return ((string)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_CustomerTaxNameColumn]));
+                        return ((string)(this[this.tableQuotation.Header_CustomerTaxNameColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'Header_CustomerTaxName\' in table \'Quotation\' is DBNu" +
@@ -218,7 +218,7 @@ namespace ObveTra.Business {
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_CustomerTaxNameColumn] = value;
+                    this[this.tableQuotation.Header_CustomerTaxNameColumn] = value;
                 }
             }
             
@@ -226,7 +226,7 @@ namespace ObveTra.Business {
             public string Header_CustomerTaxNo {
                 get {
                     try {
-                        return ((string)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_CustomerTaxNoColumn]));
+                        return ((string)(this[this.tableQuotation.Header_CustomerTaxNoColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'Header_CustomerTaxNo\' in table \'Quotation\' is DBN" +
@@ -234,7 +234,7 @@ namespace ObveTra.Business {
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_CustomerTaxNoColumn] = value;
+                    this[this.tableQuotation.Header_CustomerTaxNoColumn] = value;
                 }
             }
             
@@ -242,7 +242,7 @@ namespace ObveTra.Business {
             public decimal Detail_DiscountPercent {
                 get {
                     try {
-                        return ((decimal)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_DiscountPercentColumn]));
+                        return ((decimal)(this[this.tableQuotation.Detail_DiscountPercentColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'Detail_DiscountPercent\' in table \'Quotation\' is DB" +
@@ -250,7 +250,7 @@ namespace ObveTra.Business {
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_DiscountPercentColumn] = value;
+                    this[this.tableQuotation.Detail_DiscountPercentColumn] = value;
                 }
             }
             
@@ -258,7 +258,7 @@ namespace ObveTra.Business {
             public decimal Detail_DiscountAmount {
                 get {
                     try {
-                        return ((decimal)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_DiscountAmountColumn]));
+                        return ((decimal)(this[this.tableQuotation.Detail_DiscountAmountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'Detail_DiscountAmount\' in table \'Quotation\' is DBN" +
@@ -266,7 +266,7 @@ namespace ObveTra.Business {
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_DiscountAmountColumn] = value;
+                    this[this.tableQuotation.Detail_DiscountAmountColumn] = value;
                 }
             }
             
@@ -274,7 +274,7 @@ namespace ObveTra.Business {
             public decimal Detail_FinalAmount {
                 get {
                     try {
-                        return ((decimal)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_FinalAmountColumn]));
+                        return ((decimal)(this[this.tableQuotation.Detail_FinalAmountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'Detail_FinalAmount\' in table \'Quotation\' is DBNull" +
@@ -282,7 +282,7 @@ namespace ObveTra.Business {
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Detail_FinalAmountColumn] = value;
+                    this[this.tableQuotation.Detail_FinalAmountColumn] = value;
                 }
             }
             
@@ -290,7 +290,7 @@ namespace ObveTra.Business {
             public string Header_AdditionalInfoLabel1 {
                 get {
                     try {
-                        return ((string)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_AdditionalInfoLabel1Column]));
+                        return ((string)(this[this.tableQuotation.Header_AdditionalInfoLabel1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'Header_AdditionalInfoLabel1\' in table \'Quotation\'" +
@@ -298,7 +298,7 @@ namespace ObveTra.Business {
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_AdditionalInfoLabel1Column] = value;
+                    this[this.tableQuotation.Header_AdditionalInfoLabel1Column] = value;
                 }
             }
             
@@ -306,7 +306,7 @@ namespace ObveTra.Business {
             public string Header_AdditionalInfoLabel2 {
                 get {
                     try {
-                        return ((string)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_AdditionalInfoLabel2Column]));
+                        return ((string)(this[this.tableQuotation.Header_AdditionalInfoLabel2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'Header_AdditionalInfoLabel2\' in table \'Quotation\'" +
@@ -314,7 +314,7 @@ namespace ObveTra.Business {
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_AdditionalInfoLabel2Column] = value;
+                    this[this.tableQuotation.Header_AdditionalInfoLabel2Column] = value;
                 }
             }
             
@@ -322,7 +322,7 @@ namespace ObveTra.Business {
             public string Header_AdditionalInfoLabel3 {
                 get {
                     try {
-                        return ((string)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_AdditionalInfoLabel3Column]));
+                        return ((string)(this[this.tableQuotation.Header_AdditionalInfoLabel3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'Header_AdditionalInfoLabel3\' in table \'Quotation\'" +
@@ -330,7 +330,7 @@ namespace ObveTra.Business {
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_AdditionalInfoLabel3Column] = value;
+                    this[this.tableQuotation.Header_AdditionalInfoLabel3Column] = value;
                 }
             }
             
@@ -338,7 +338,7 @@ namespace ObveTra.Business {
             public string Header_AdditionalInfoLabel4 {
                 get {
                     try {
-                        return ((string)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_AdditionalInfoLabel4Column]));
+                        return ((string)(this[this.tableQuotation.Header_AdditionalInfoLabel4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'Header_AdditionalInfoLabel4\' in table \'Quotation\'" +
@@ -346,7 +346,7 @@ namespace ObveTra.Business {
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_AdditionalInfoLabel4Column] = value;
+                    this[this.tableQuotation.Header_AdditionalInfoLabel4Column] = value;
                 }
             }
             
@@ -354,7 +354,7 @@ namespace ObveTra.Business {
             public string Header_AdditionalInfoLabel5 {
                 get {
                     try {
-                        return ((string)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_AdditionalInfoLabel5Column]));
+                        return ((string)(this[this.tableQuotation.Header_AdditionalInfoLabel5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'Header_AdditionalInfoLabel5\' in table \'Quotation\'" +
@@ -362,7 +362,7 @@ namespace ObveTra.Business {
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_AdditionalInfoLabel5Column] = value;
+                    this[this.tableQuotation.Header_AdditionalInfoLabel5Column] = value;
                 }
             }
             
@@ -370,7 +370,7 @@ namespace ObveTra.Business {
             public string Header_AdditionalInfoValue1 {
                 get {
                     try {
-                        return ((string)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_AdditionalInfoValue1Column]));
+                        return ((string)(this[this.tableQuotation.Header_AdditionalInfoValue1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'Header_AdditionalInfoValue1\' in table \'Quotation" +
@@ -378,7 +378,7 @@ namespace ObveTra.Business {
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_AdditionalInfoValue1Column] = value;
+                    this[this.tableQuotation.Header_AdditionalInfoValue1Column] = value;
                 }
             }
             
@@ -386,7 +386,7 @@ namespace ObveTra.Business {
             public string Header_AdditionalInfoValue2 {
                 get {
                     try {
-                        return ((string)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_AdditionalInfoValue2Column]));
+                        return ((string)(this[this.tableQuotation.Header_AdditionalInfoValue2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'Header_AdditionalInfoValue2\' in table \'Quotation" +
@@ -394,7 +394,7 @@ namespace ObveTra.Business {
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_AdditionalInfoValue2Column] = value;
+                    this[this.tableQuotation.Header_AdditionalInfoValue2Column] = value;
                 }
             }
             
@@ -402,7 +402,7 @@ namespace ObveTra.Business {
             public string Header_AdditionalInfoValue3 {
                 get {
                     try {
-                        return ((string)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_AdditionalInfoValue3Column]));
+                        return ((string)(this[this.tableQuotation.Header_AdditionalInfoValue3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'Header_AdditionalInfoValue3\' in table \'Quotation" +
@@ -410,7 +410,7 @@ namespace ObveTra.Business {
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_AdditionalInfoValue3Column] = value;
+                    this[this.tableQuotation.Header_AdditionalInfoValue3Column] = value;
                 }
             }
             
@@ -418,7 +418,7 @@ namespace ObveTra.Business {
             public string Header_AdditionalInfoValue4 {
                 get {
                     try {
-                        return ((string)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_AdditionalInfoValue4Column]));
+                        return ((string)(this[this.tableQuotation.Header_AdditionalInfoValue4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'Header_AdditionalInfoValue4\' in table \'Quotation" +
@@ -426,7 +426,7 @@ namespace ObveTra.Business {
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_AdditionalInfoValue4Column] = value;
+                    this[this.tableQuotation.Header_AdditionalInfoValue4Column] = value;
                 }
             }
             
@@ -434,7 +434,7 @@ namespace ObveTra.Business {
             public string Header_AdditionalInfoValue5 {
                 get {
                     try {
-                        return ((string)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_AdditionalInfoValue5Column]));
+                        return ((string)(this[this.tableQuotation.Header_AdditionalInfoValue5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'Header_AdditionalInfoValue5\' in table \'Quotation" +
@@ -442,7 +442,7 @@ namespace ObveTra.Business {
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_AdditionalInfoValue5Column] = value;
+                    this[this.tableQuotation.Header_AdditionalInfoValue5Column] = value;
                 }
             }
             
@@ -450,7 +450,7 @@ namespace ObveTra.Business {
             public string Header_CustomerAdditionalInfoLabel1 {
                 get {
                     try {
-                        return ((string)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_CustomerAdditionalInfoLabel1Column]));
+                        return ((string)(this[this.tableQuotation.Header_CustomerAdditionalInfoLabel1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'Header_CustomerAdditionalInfoLabel1\' in table" +
@@ -458,7 +458,7 @@ namespace ObveTra.Business {
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_CustomerAdditionalInfoLabel1Column] = value;
+                    this[this.tableQuotation.Header_CustomerAdditionalInfoLabel1Column] = value;
                 }
             }
             
@@ -466,7 +466,7 @@ namespace ObveTra.Business {
             public string Header_CustomerAdditionalInfoLabel2 {
                 get {
                     try {
-                        return ((string)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_CustomerAdditionalInfoLabel2Column]));
+                        return ((string)(this[this.tableQuotation.Header_CustomerAdditionalInfoLabel2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'Header_CustomerAdditionalInfoLabel2\' in table" +
@@ -474,7 +474,7 @@ namespace ObveTra.Business {
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_CustomerAdditionalInfoLabel2Column] = value;
+                    this[this.tableQuotation.Header_CustomerAdditionalInfoLabel2Column] = value;
                 }
             }
             
@@ -482,7 +482,7 @@ namespace ObveTra.Business {
             public string Header_CustomerAdditionalInfoLabel3 {
                 get {
                     try {
-                        return ((string)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_CustomerAdditionalInfoLabel3Column]));
+                        return ((string)(this[this.tableQuotation.Header_CustomerAdditionalInfoLabel3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'Header_CustomerAdditionalInfoLabel3\' in table" +
@@ -490,7 +490,7 @@ namespace ObveTra.Business {
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_CustomerAdditionalInfoLabel3Column] = value;
+                    this[this.tableQuotation.Header_CustomerAdditionalInfoLabel3Column] = value;
                 }
             }
             
@@ -498,7 +498,7 @@ namespace ObveTra.Business {
             public string Header_CustomerAdditionalInfoLabel4 {
                 get {
                     try {
-                        return ((string)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_CustomerAdditionalInfoLabel4Column]));
+                        return ((string)(this[this.tableQuotation.Header_CustomerAdditionalInfoLabel4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'Header_CustomerAdditionalInfoLabel4\' in table" +
@@ -506,7 +506,7 @@ namespace ObveTra.Business {
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_CustomerAdditionalInfoLabel4Column] = value;
+                    this[this.tableQuotation.Header_CustomerAdditionalInfoLabel4Column] = value;
                 }
             }
             
@@ -514,7 +514,7 @@ namespace ObveTra.Business {
             public string Header_CustomerAdditionalInfoLabel5 {
                 get {
                     try {
-                        return ((string)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_CustomerAdditionalInfoLabel5Column]));
+                        return ((string)(this[this.tableQuotation.Header_CustomerAdditionalInfoLabel5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'Header_CustomerAdditionalInfoLabel5\' in table" +
@@ -522,7 +522,7 @@ namespace ObveTra.Business {
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_CustomerAdditionalInfoLabel5Column] = value;
+                    this[this.tableQuotation.Header_CustomerAdditionalInfoLabel5Column] = value;
                 }
             }
             
@@ -530,7 +530,7 @@ namespace ObveTra.Business {
             public string Header_CustomerAdditionalInfoValue1 {
                 get {
                     try {
-                        return ((string)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_CustomerAdditionalInfoValue1Column]));
+                        return ((string)(this[this.tableQuotation.Header_CustomerAdditionalInfoValue1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'Header_CustomerAdditionalInfoValue1\' in table" +
@@ -538,7 +538,7 @@ namespace ObveTra.Business {
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_CustomerAdditionalInfoValue1Column] = value;
+                    this[this.tableQuotation.Header_CustomerAdditionalInfoValue1Column] = value;
                 }
             }
             
@@ -546,7 +546,7 @@ namespace ObveTra.Business {
             public string Header_CustomerAdditionalInfoValue2 {
                 get {
                     try {
-                        return ((string)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_CustomerAdditionalInfoValue2Column]));
+                        return ((string)(this[this.tableQuotation.Header_CustomerAdditionalInfoValue2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'Header_CustomerAdditionalInfoValue2\' in table" +
@@ -554,7 +554,7 @@ namespace ObveTra.Business {
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_CustomerAdditionalInfoValue2Column] = value;
+                    this[this.tableQuotation.Header_CustomerAdditionalInfoValue2Column] = value;
                 }
             }
             
@@ -562,7 +562,7 @@ namespace ObveTra.Business {
             public string Header_CustomerAdditionalInfoValue3 {
                 get {
                     try {
-                        return ((string)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_CustomerAdditionalInfoValue3Column]));
+                        return ((string)(this[this.tableQuotation.Header_CustomerAdditionalInfoValue3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'Header_CustomerAdditionalInfoValue3\' in table" +
@@ -570,7 +570,7 @@ namespace ObveTra.Business {
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_CustomerAdditionalInfoValue3Column] = value;
+                    this[this.tableQuotation.Header_CustomerAdditionalInfoValue3Column] = value;
                 }
             }
             
@@ -578,7 +578,7 @@ namespace ObveTra.Business {
             public string Header_CustomerAdditionalInfoValue4 {
                 get {
                     try {
-                        return ((string)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_CustomerAdditionalInfoValue4Column]));
+                        return ((string)(this[this.tableQuotation.Header_CustomerAdditionalInfoValue4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'Header_CustomerAdditionalInfoValue4\' in table" +
@@ -586,7 +586,7 @@ namespace ObveTra.Business {
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_CustomerAdditionalInfoValue4Column] = value;
+                    this[this.tableQuotation.Header_CustomerAdditionalInfoValue4Column] = value;
                 }
             }
             
@@ -594,7 +594,7 @@ namespace ObveTra.Business {
             public string Header_CustomerAdditionalInfoValue5 {
                 get {
                     try {
-                        return ((string)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_CustomerAdditionalInfoValue5Column]));
+                        return ((string)(this[this.tableQuotation.Header_CustomerAdditionalInfoValue5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'Header_CustomerAdditionalInfoValue5\' in table" +
@@ -602,7 +602,7 @@ namespace ObveTra.Business {
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_CustomerAdditionalInfoValue5Column] = value;
+                    this[this.tableQuotation.Header_CustomerAdditionalInfoValue5Column] = value;
                 }
             }
             
@@ -610,7 +610,7 @@ namespace ObveTra.Business {
             public string Header_CustomerCode {
                 get {
                     try {
-                        return ((string)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_CustomerCodeColumn]));
+                        return ((string)(this[this.tableQuotation.Header_CustomerCodeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'Header_CustomerCode\' in table \'Quotation\' is DBNull" +
@@ -618,7 +618,7 @@ namespace ObveTra.Business {
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_CustomerCodeColumn] = value;
+                    this[this.tableQuotation.Header_CustomerCodeColumn] = value;
                 }
             }
             
@@ -626,7 +626,7 @@ namespace ObveTra.Business {
             public string Header_SalesPersonCode {
                 get {
                     try {
-                        return ((string)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_SalesPersonCodeColumn]));
+                        return ((string)(this[this.tableQuotation.Header_SalesPersonCodeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'Header_SalesPersonCode\' in table \'Quotation\' is DB" +
@@ -634,7 +634,7 @@ namespace ObveTra.Business {
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_SalesPersonCodeColumn] = value;
+                    this[this.tableQuotation.Header_SalesPersonCodeColumn] = value;
                 }
             }
             
@@ -642,7 +642,7 @@ namespace ObveTra.Business {
             public string Header_PaymentMethod {
                 get {
                     try {
-                        return ((string)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_PaymentMethodColumn]));
+                        return ((string)(this[this.tableQuotation.Header_PaymentMethodColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'Header_PaymentMethod\' in table \'Quotation\' is DBN" +
@@ -650,7 +650,7 @@ namespace ObveTra.Business {
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Header_PaymentMethodColumn] = value;
+                    this[this.tableQuotation.Header_PaymentMethodColumn] = value;
                 }
             }
             
@@ -658,7 +658,7 @@ namespace ObveTra.Business {
             public string Company_ContactPerson {
                 get {
                     try {
-                        return ((string)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Company_ContactPersonColumn]));
+                        return ((string)(this[this.tableQuotation.Company_ContactPersonColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'Company_ContactPerson\' in table \'Quotation\' is" +
@@ -666,7 +666,7 @@ namespace ObveTra.Business {
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Company_ContactPersonColumn] = value;
+                    this[this.tableQuotation.Company_ContactPersonColumn] = value;
                 }
             }
             
@@ -674,7 +674,7 @@ namespace ObveTra.Business {
             public string Company_ShippingContactPerson {
                 get {
                     try {
-                        return ((string)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Company_ShippingContactPersonColumn]));
+                        return ((string)(this[this.tableQuotation.Company_ShippingContactPersonColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'Company_ShippingContactPerson\' in" +
@@ -682,7 +682,7 @@ namespace ObveTra.Business {
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Company_ShippingContactPersonColumn] = value;
+                    this[this.tableQuotation.Company_ShippingContactPersonColumn] = value;
                 }
             }
             
@@ -690,7 +690,7 @@ namespace ObveTra.Business {
             public string Company_ShippingPhone {
                 get {
                     try {
-                        return ((string)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Company_ShippingPhoneColumn]));
+                        return ((string)(this[this.tableQuotation.Company_ShippingPhoneColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'Company_ShippingPhone\' in table \'Quotation\'" +
@@ -698,7 +698,7 @@ namespace ObveTra.Business {
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Company_ShippingPhoneColumn] = value;
+                    this[this.tableQuotation.Company_ShippingPhoneColumn] = value;
                 }
             }
             
@@ -706,7 +706,7 @@ namespace ObveTra.Business {
             public string Company_ShippingFax {
                 get {
                     try {
-                        return ((string)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Company_ShippingFaxColumn]));
+                        return ((string)(this[this.tableQuotation.Company_ShippingFaxColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'Company_ShippingFax\' in table \'Quotation\' is" +
@@ -714,7 +714,7 @@ namespace ObveTra.Business {
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Company_ShippingFaxColumn] = value;
+                    this[this.tableQuotation.Company_ShippingFaxColumn] = value;
                 }
             }
             
@@ -722,7 +722,7 @@ namespace ObveTra.Business {
             public string Company_ShippingEmail {
                 get {
                     try {
-                        return ((string)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Company_ShippingEmailColumn]));
+                        return ((string)(this[this.tableQuotation.Company_ShippingEmailColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'Company_ShippingEmail\' in table \'Quotation" +
@@ -730,7 +730,7 @@ namespace ObveTra.Business {
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Company_ShippingEmailColumn] = value;
+                    this[this.tableQuotation.Company_ShippingEmailColumn] = value;
                 }
             }
             
@@ -738,7 +738,7 @@ namespace ObveTra.Business {
             public string Company_ShippingAddress1 {
                 get {
                     try {
-                        return ((string)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Company_ShippingAddress1Column]));
+                        return ((string)(this[this.tableQuotation.Company_ShippingAddress1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'Company_ShippingAddress1\' in table \'" +
@@ -746,7 +746,7 @@ namespace ObveTra.Business {
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Company_ShippingAddress1Column] = value;
+                    this[this.tableQuotation.Company_ShippingAddress1Column] = value;
                 }
             }
             
@@ -754,7 +754,7 @@ namespace ObveTra.Business {
             public string Company_ShippingAddress2 {
                 get {
                     try {
-                        return ((string)(this[this.c544426fb112fb929cc9ee46a5ff3cf82.Company_ShippingAddress2Column]));
+                        return ((string)(this[this.tableQuotation.Company_ShippingAddress2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Value for column \'Company_ShippingAddress2\' in table \'" +
@@ -762,7 +762,7 @@ namespace ObveTra.Business {
                     }
                 }
                 set {
-                    this[this.c544426fb112fb929cc9ee46a5ff3cf82.Company_ShippingAddress2Column] = value;
+                    this[this.tableQuotation.Company_ShippingAddress2Column] = value;
                 }
             }
         }

@@ -22,32 +22,32 @@ namespace ObveTra.Business {
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.ac != null)) {
-                    this.ac(this, new ReceiptRowChangeEvent(((ReceiptRow)(e.Row)), e.Action));
+                if ((this.ReceiptRowChanged_ != null)) {
+                    this.ReceiptRowChanged_(this, new ReceiptRowChangeEvent(((ReceiptRow)(e.Row)), e.Action));
                 }
             }
             
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.ab != null)) {
-                    this.ab(this, new ReceiptRowChangeEvent(((ReceiptRow)(e.Row)), e.Action));
+                if ((this.ReceiptRowChanging_ != null)) {
+                    this.ReceiptRowChanging_(this, new ReceiptRowChangeEvent(((ReceiptRow)(e.Row)), e.Action));
                 }
             }
             
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.ae != null)) {
-                    this.ae(this, new ReceiptRowChangeEvent(((ReceiptRow)(e.Row)), e.Action));
+                if ((this.ReceiptRowDeleted_ != null)) {
+                    this.ReceiptRowDeleted_(this, new ReceiptRowChangeEvent(((ReceiptRow)(e.Row)), e.Action));
                 }
             }
             
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.ad != null)) {
-                    this.ad(this, new ReceiptRowChangeEvent(((ReceiptRow)(e.Row)), e.Action));
+                if ((this.ReceiptRowDeleting_ != null)) {
+                    this.ReceiptRowDeleting_(this, new ReceiptRowChangeEvent(((ReceiptRow)(e.Row)), e.Action));
                 }
             }
             

@@ -16,14 +16,14 @@ namespace ObveTra.Business {
             public string Header_CustomerAdditionalInfoValue3 {
                 get {
                     try {
-                        return ((string)(this[this.cf122039c3b1e4f79f7ac6105f952ac07.Header_CustomerAdditionalInfoValue3Column]));
+                        return ((string)(this[this.tableReceipt.Header_CustomerAdditionalInfoValue3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Impossible de convertir %2ligne%2 en caractère", e);
                     }
                 }
                 set {
-                    this[this.cf122039c3b1e4f79f7ac6105f952ac07.Header_CustomerAdditionalInfoValue3Column] = value;
+                    this[this.tableReceipt.Header_CustomerAdditionalInfoValue3Column] = value;
                 }
             }
             
@@ -31,14 +31,14 @@ namespace ObveTra.Business {
             public string Header_CustomerAdditionalInfoValue4 {
                 get {
                     try {
-                        return ((string)(this[this.cf122039c3b1e4f79f7ac6105f952ac07.Header_CustomerAdditionalInfoValue4Column]));
+                        return ((string)(this[this.tableReceipt.Header_CustomerAdditionalInfoValue4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Impossible de convertir %2ligne%2 en caractère", e);
                     }
                 }
                 set {
-                    this[this.cf122039c3b1e4f79f7ac6105f952ac07.Header_CustomerAdditionalInfoValue4Column] = value;
+                    this[this.tableReceipt.Header_CustomerAdditionalInfoValue4Column] = value;
                 }
             }
             
@@ -46,14 +46,14 @@ namespace ObveTra.Business {
             public string Header_CustomerAdditionalInfoValue5 {
                 get {
                     try {
-                        return ((string)(this[this.cf122039c3b1e4f79f7ac6105f952ac07.Header_CustomerAdditionalInfoValue5Column]));
+                        return ((string)(this[this.tableReceipt.Header_CustomerAdditionalInfoValue5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Impossible de convertir %2ligne%2 en caractère", e);
                     }
                 }
                 set {
-                    this[this.cf122039c3b1e4f79f7ac6105f952ac07.Header_CustomerAdditionalInfoValue5Column] = value;
+                    this[this.tableReceipt.Header_CustomerAdditionalInfoValue5Column] = value;
                 }
             }
             
@@ -61,14 +61,14 @@ namespace ObveTra.Business {
             public string Header_SalesPersonAdditionalInfoLabel1 {
                 get {
                     try {
-                        return ((string)(this[this.cf122039c3b1e4f79f7ac6105f952ac07.Header_SalesPersonAdditionalInfoLabel1Column]));
+                        return ((string)(this[this.tableReceipt.Header_SalesPersonAdditionalInfoLabel1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Impossible de convertir %2ligne%2 en caractère", e);
                     }
                 }
                 set {
-                    this[this.cf122039c3b1e4f79f7ac6105f952ac07.Header_SalesPersonAdditionalInfoLabel1Column] = value;
+                    this[this.tableReceipt.Header_SalesPersonAdditionalInfoLabel1Column] = value;
                 }
             }
             
@@ -76,14 +76,14 @@ namespace ObveTra.Business {
             public string Header_SalesPersonAdditionalInfoLabel2 {
                 get {
                     try {
-                        return ((string)(this[this.cf122039c3b1e4f79f7ac6105f952ac07.Header_SalesPersonAdditionalInfoLabel2Column]));
+                        return ((string)(this[this.tableReceipt.Header_SalesPersonAdditionalInfoLabel2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Impossible de convertir %2ligne%2 en caractère", e);
                     }
                 }
                 set {
-                    this[this.cf122039c3b1e4f79f7ac6105f952ac07.Header_SalesPersonAdditionalInfoLabel2Column] = value;
+                    this[this.tableReceipt.Header_SalesPersonAdditionalInfoLabel2Column] = value;
                 }
             }
             
@@ -91,14 +91,14 @@ namespace ObveTra.Business {
             public string Header_SalesPersonAdditionalInfoLabel3 {
                 get {
                     try {
-                        return ((string)(this[this.cf122039c3b1e4f79f7ac6105f952ac07.Header_SalesPersonAdditionalInfoLabel3Column]));
+                        return ((string)(this[this.tableReceipt.Header_SalesPersonAdditionalInfoLabel3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Impossible de convertir %2ligne%2 en caractère", e);
                     }
                 }
                 set {
-                    this[this.cf122039c3b1e4f79f7ac6105f952ac07.Header_SalesPersonAdditionalInfoLabel3Column] = value;
+                    this[this.tableReceipt.Header_SalesPersonAdditionalInfoLabel3Column] = value;
                 }
             }
             
@@ -106,14 +106,14 @@ namespace ObveTra.Business {
             public string Header_SalesPersonAdditionalInfoLabel4 {
                 get {
                     try {
-                        return ((string)(this[this.cf122039c3b1e4f79f7ac6105f952ac07.Header_SalesPersonAdditionalInfoLabel4Column]));
+                        return ((string)(this[this.tableReceipt.Header_SalesPersonAdditionalInfoLabel4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Impossible de convertir %2ligne%2 en caractère", e);
                     }
                 }
                 set {
-                    this[this.cf122039c3b1e4f79f7ac6105f952ac07.Header_SalesPersonAdditionalInfoLabel4Column] = value;
+                    this[this.tableReceipt.Header_SalesPersonAdditionalInfoLabel4Column] = value;
                 }
             }
             
@@ -121,14 +121,14 @@ namespace ObveTra.Business {
             public string Header_SalesPersonAdditionalInfoLabel5 {
                 get {
                     try {
-                        return ((string)(this[this.cf122039c3b1e4f79f7ac6105f952ac07.Header_SalesPersonAdditionalInfoLabel5Column]));
+                        return ((string)(this[this.tableReceipt.Header_SalesPersonAdditionalInfoLabel5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Impossible de convertir %2ligne%2 en caractère", e);
                     }
                 }
                 set {
-                    this[this.cf122039c3b1e4f79f7ac6105f952ac07.Header_SalesPersonAdditionalInfoLabel5Column] = value;
+                    this[this.tableReceipt.Header_SalesPersonAdditionalInfoLabel5Column] = value;
                 }
             }
             
@@ -136,14 +136,14 @@ namespace ObveTra.Business {
             public string Header_SalesPersonAdditionalInfoValue1 {
                 get {
                     try {
-                        return ((string)(this[this.cf122039c3b1e4f79f7ac6105f952ac07.Header_SalesPersonAdditionalInfoValue1Column]));
+                        return ((string)(this[this.tableReceipt.Header_SalesPersonAdditionalInfoValue1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Impossible de convertir %2ligne%2 en caractère", e);
                     }
                 }
                 set {
-                    this[this.cf122039c3b1e4f79f7ac6105f952ac07.Header_SalesPersonAdditionalInfoValue1Column] = value;
+                    this[this.tableReceipt.Header_SalesPersonAdditionalInfoValue1Column] = value;
                 }
             }
             
@@ -151,14 +151,14 @@ namespace ObveTra.Business {
             public string Header_SalesPersonAdditionalInfoValue2 {
                 get {
                     try {
-                        return ((string)(this[this.cf122039c3b1e4f79f7ac6105f952ac07.Header_SalesPersonAdditionalInfoValue2Column]));
+                        return ((string)(this[this.tableReceipt.Header_SalesPersonAdditionalInfoValue2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Impossible de convertir %2ligne%2 en caractère", e);
                     }
                 }
                 set {
-                    this[this.cf122039c3b1e4f79f7ac6105f952ac07.Header_SalesPersonAdditionalInfoValue2Column] = value;
+                    this[this.tableReceipt.Header_SalesPersonAdditionalInfoValue2Column] = value;
                 }
             }
             
@@ -166,14 +166,14 @@ namespace ObveTra.Business {
             public string Header_SalesPersonAdditionalInfoValue3 {
                 get {
                     try {
-                        return ((string)(this[this.cf122039c3b1e4f79f7ac6105f952ac07.Header_SalesPersonAdditionalInfoValue3Column]));
+                        return ((string)(this[this.tableReceipt.Header_SalesPersonAdditionalInfoValue3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Impossible de convertir %2ligne%2 en caractère", e);
                     }
                 }
                 set {
-                    this[this.cf122039c3b1e4f79f7ac6105f952ac07.Header_SalesPersonAdditionalInfoValue3Column] = value;
+                    this[this.tableReceipt.Header_SalesPersonAdditionalInfoValue3Column] = value;
                 }
             }
             
@@ -181,14 +181,14 @@ namespace ObveTra.Business {
             public string Header_SalesPersonAdditionalInfoValue4 {
                 get {
                     try {
-                        return ((string)(this[this.cf122039c3b1e4f79f7ac6105f952ac07.Header_SalesPersonAdditionalInfoValue4Column]));
+                        return ((string)(this[this.tableReceipt.Header_SalesPersonAdditionalInfoValue4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Impossible de convertir %2ligne%2 en caractère", e);
                     }
                 }
                 set {
-                    this[this.cf122039c3b1e4f79f7ac6105f952ac07.Header_SalesPersonAdditionalInfoValue4Column] = value;
+                    this[this.tableReceipt.Header_SalesPersonAdditionalInfoValue4Column] = value;
                 }
             }
             
@@ -196,14 +196,14 @@ namespace ObveTra.Business {
             public string Header_SalesPersonAdditionalInfoValue5 {
                 get {
                     try {
-                        return ((string)(this[this.cf122039c3b1e4f79f7ac6105f952ac07.Header_SalesPersonAdditionalInfoValue5Column]));
+                        return ((string)(this[this.tableReceipt.Header_SalesPersonAdditionalInfoValue5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Impossible de convertir %2ligne%2 en caractère", e);
                     }
                 }
                 set {
-                    this[this.cf122039c3b1e4f79f7ac6105f952ac07.Header_SalesPersonAdditionalInfoValue5Column] = value;
+                    this[this.tableReceipt.Header_SalesPersonAdditionalInfoValue5Column] = value;
                 }
             }
             
@@ -211,14 +211,14 @@ namespace ObveTra.Business {
             public string Company_Name {
                 get {
                     try {
-                        return ((string)(this[this.cf122039c3b1e4f79f7ac6105f952ac07.Company_NameColumn]));
+                        return ((string)(this[this.tableReceipt.Company_NameColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Impossible de convertir %2ligne%2 en caractère", e);
                     }
                 }
                 set {
-                    this[this.cf122039c3b1e4f79f7ac6105f952ac07.Company_NameColumn] = value;
+                    this[this.tableReceipt.Company_NameColumn] = value;
                 }
             }
             
@@ -226,14 +226,14 @@ namespace ObveTra.Business {
             public string Company_RegistrationNo {
                 get {
                     try {
-                        return ((string)(this[this.cf122039c3b1e4f79f7ac6105f952ac07.Company_RegistrationNoColumn]));
+                        return ((string)(this[this.tableReceipt.Company_RegistrationNoColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Impossible de convertir %2ligne%2 en caractère", e);
                     }
                 }
                 set {
-                    this[this.cf122039c3b1e4f79f7ac6105f952ac07.Company_RegistrationNoColumn] = value;
+                    this[this.tableReceipt.Company_RegistrationNoColumn] = value;
                 }
             }
             
@@ -241,14 +241,14 @@ namespace ObveTra.Business {
             public string Company_Phone {
                 get {
                     try {
-                        return ((string)(this[this.cf122039c3b1e4f79f7ac6105f952ac07.Company_PhoneColumn]));
+                        return ((string)(this[this.tableReceipt.Company_PhoneColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Impossible de convertir %2ligne%2 en caractère", e);
                     }
                 }
                 set {
-                    this[this.cf122039c3b1e4f79f7ac6105f952ac07.Company_PhoneColumn] = value;
+                    this[this.tableReceipt.Company_PhoneColumn] = value;
                 }
             }
             
@@ -256,14 +256,14 @@ namespace ObveTra.Business {
             public string Company_Fax {
                 get {
                     try {
-                        return ((string)(this[this.cf122039c3b1e4f79f7ac6105f952ac07.Company_FaxColumn]));
+                        return ((string)(this[this.tableReceipt.Company_FaxColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Impossible de convertir %2ligne%2 en caractère", e);
                     }
                 }
                 set {
-                    this[this.cf122039c3b1e4f79f7ac6105f952ac07.Company_FaxColumn] = value;
+                    this[this.tableReceipt.Company_FaxColumn] = value;
                 }
             }
             
@@ -271,14 +271,14 @@ namespace ObveTra.Business {
             public string Company_Email {
                 get {
                     try {
-                        return ((string)(this[this.cf122039c3b1e4f79f7ac6105f952ac07.Company_EmailColumn]));
+                        return ((string)(this[this.tableReceipt.Company_EmailColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Impossible de convertir %2ligne%2 en caractère", e);
                     }
                 }
                 set {
-                    this[this.cf122039c3b1e4f79f7ac6105f952ac07.Company_EmailColumn] = value;
+                    this[this.tableReceipt.Company_EmailColumn] = value;
                 }
             }
             
@@ -286,14 +286,14 @@ namespace ObveTra.Business {
             public string Company_Website {
                 get {
                     try {
-                        return ((string)(this[this.cf122039c3b1e4f79f7ac6105f952ac07.Company_WebsiteColumn]));
+                        return ((string)(this[this.tableReceipt.Company_WebsiteColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Impossible de convertir %2ligne%2 en caractère", e);
                     }
                 }
                 set {
-                    this[this.cf122039c3b1e4f79f7ac6105f952ac07.Company_WebsiteColumn] = value;
+                    this[this.tableReceipt.Company_WebsiteColumn] = value;
                 }
             }
             
@@ -301,14 +301,14 @@ namespace ObveTra.Business {
             public string Company_Address1 {
                 get {
                     try {
-                        return ((string)(this[this.cf122039c3b1e4f79f7ac6105f952ac07.Company_Address1Column]));
+                        return ((string)(this[this.tableReceipt.Company_Address1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Impossible de convertir %2ligne%2 en caractère", e);
                     }
                 }
                 set {
-                    this[this.cf122039c3b1e4f79f7ac6105f952ac07.Company_Address1Column] = value;
+                    this[this.tableReceipt.Company_Address1Column] = value;
                 }
             }
             
@@ -316,14 +316,14 @@ namespace ObveTra.Business {
             public string Company_Address2 {
                 get {
                     try {
-                        return ((string)(this[this.cf122039c3b1e4f79f7ac6105f952ac07.Company_Address2Column]));
+                        return ((string)(this[this.tableReceipt.Company_Address2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Impossible de convertir %2ligne%2 en caractère", e);
                     }
                 }
                 set {
-                    this[this.cf122039c3b1e4f79f7ac6105f952ac07.Company_Address2Column] = value;
+                    this[this.tableReceipt.Company_Address2Column] = value;
                 }
             }
             
@@ -331,14 +331,14 @@ namespace ObveTra.Business {
             public string Company_Address3 {
                 get {
                     try {
-                        return ((string)(this[this.cf122039c3b1e4f79f7ac6105f952ac07.Company_Address3Column]));
+                        return ((string)(this[this.tableReceipt.Company_Address3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Impossible de convertir %2ligne%2 en caractère", e);
                     }
                 }
                 set {
-                    this[this.cf122039c3b1e4f79f7ac6105f952ac07.Company_Address3Column] = value;
+                    this[this.tableReceipt.Company_Address3Column] = value;
                 }
             }
             
@@ -346,14 +346,14 @@ namespace ObveTra.Business {
             public string Company_Address4 {
                 get {
                     try {
-                        return ((string)(this[this.cf122039c3b1e4f79f7ac6105f952ac07.Company_Address4Column]));
+                        return ((string)(this[this.tableReceipt.Company_Address4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Impossible de convertir %2ligne%2 en caractère", e);
                     }
                 }
                 set {
-                    this[this.cf122039c3b1e4f79f7ac6105f952ac07.Company_Address4Column] = value;
+                    this[this.tableReceipt.Company_Address4Column] = value;
                 }
             }
             
@@ -361,14 +361,14 @@ namespace ObveTra.Business {
             public string Company_TaxName {
                 get {
                     try {
-                        return ((string)(this[this.cf122039c3b1e4f79f7ac6105f952ac07.Company_TaxNameColumn]));
+                        return ((string)(this[this.tableReceipt.Company_TaxNameColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Impossible de convertir %2ligne%2 en caractère", e);
                     }
                 }
                 set {
-                    this[this.cf122039c3b1e4f79f7ac6105f952ac07.Company_TaxNameColumn] = value;
+                    this[this.tableReceipt.Company_TaxNameColumn] = value;
                 }
             }
             
@@ -376,14 +376,14 @@ namespace ObveTra.Business {
             public string Company_TaxNo {
                 get {
                     try {
-                        return ((string)(this[this.cf122039c3b1e4f79f7ac6105f952ac07.Company_TaxNoColumn]));
+                        return ((string)(this[this.tableReceipt.Company_TaxNoColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Impossible de convertir %2ligne%2 en caractère", e);
                     }
                 }
                 set {
-                    this[this.cf122039c3b1e4f79f7ac6105f952ac07.Company_TaxNoColumn] = value;
+                    this[this.tableReceipt.Company_TaxNoColumn] = value;
                 }
             }
             
@@ -391,14 +391,14 @@ namespace ObveTra.Business {
             public string Company_ContactPerson {
                 get {
                     try {
-                        return ((string)(this[this.cf122039c3b1e4f79f7ac6105f952ac07.Company_ContactPersonColumn]));
+                        return ((string)(this[this.tableReceipt.Company_ContactPersonColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Impossible de convertir %2ligne%2 en caractère", e);
                     }
                 }
                 set {
-                    this[this.cf122039c3b1e4f79f7ac6105f952ac07.Company_ContactPersonColumn] = value;
+                    this[this.tableReceipt.Company_ContactPersonColumn] = value;
                 }
             }
             
@@ -406,14 +406,14 @@ namespace ObveTra.Business {
             public string Company_ShippingContactPerson {
                 get {
                     try {
-                        return ((string)(this[this.cf122039c3b1e4f79f7ac6105f952ac07.Company_ShippingContactPersonColumn]));
+                        return ((string)(this[this.tableReceipt.Company_ShippingContactPersonColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Impossible de convertir %2ligne%2 en caractère", e);
                     }
                 }
                 set {
-                    this[this.cf122039c3b1e4f79f7ac6105f952ac07.Company_ShippingContactPersonColumn] = value;
+                    this[this.tableReceipt.Company_ShippingContactPersonColumn] = value;
                 }
             }
             
@@ -421,14 +421,14 @@ namespace ObveTra.Business {
             public string Company_ShippingPhone {
                 get {
                     try {
-                        return ((string)(this[this.cf122039c3b1e4f79f7ac6105f952ac07.Company_ShippingPhoneColumn]));
+                        return ((string)(this[this.tableReceipt.Company_ShippingPhoneColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Impossible de convertir %2ligne%2 en caractère", e);
                     }
                 }
                 set {
-                    this[this.cf122039c3b1e4f79f7ac6105f952ac07.Company_ShippingPhoneColumn] = value;
+                    this[this.tableReceipt.Company_ShippingPhoneColumn] = value;
                 }
             }
             
@@ -436,14 +436,14 @@ namespace ObveTra.Business {
             public string Company_ShippingFax {
                 get {
                     try {
-                        return ((string)(this[this.cf122039c3b1e4f79f7ac6105f952ac07.Company_ShippingFaxColumn]));
+                        return ((string)(this[this.tableReceipt.Company_ShippingFaxColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Impossible de convertir %2ligne%2 en caractère", e);
                     }
                 }
                 set {
-                    this[this.cf122039c3b1e4f79f7ac6105f952ac07.Company_ShippingFaxColumn] = value;
+                    this[this.tableReceipt.Company_ShippingFaxColumn] = value;
                 }
             }
             
@@ -451,14 +451,14 @@ namespace ObveTra.Business {
             public string Company_ShippingEmail {
                 get {
                     try {
-                        return ((string)(this[this.cf122039c3b1e4f79f7ac6105f952ac07.Company_ShippingEmailColumn]));
+                        return ((string)(this[this.tableReceipt.Company_ShippingEmailColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Impossible de convertir %2ligne%2 en caractère", e);
                     }
                 }
                 set {
-                    this[this.cf122039c3b1e4f79f7ac6105f952ac07.Company_ShippingEmailColumn] = value;
+                    this[this.tableReceipt.Company_ShippingEmailColumn] = value;
                 }
             }
             
@@ -466,14 +466,14 @@ namespace ObveTra.Business {
             public string Company_ShippingAddress1 {
                 get {
                     try {
-                        return ((string)(this[this.cf122039c3b1e4f79f7ac6105f952ac07.Company_ShippingAddress1Column]));
+                        return ((string)(this[this.tableReceipt.Company_ShippingAddress1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Impossible de convertir %2ligne%2 en caractère", e);
                     }
                 }
                 set {
-                    this[this.cf122039c3b1e4f79f7ac6105f952ac07.Company_ShippingAddress1Column] = value;
+                    this[this.tableReceipt.Company_ShippingAddress1Column] = value;
                 }
             }
             
@@ -481,14 +481,14 @@ namespace ObveTra.Business {
             public string Company_ShippingAddress2 {
                 get {
                     try {
-                        return ((string)(this[this.cf122039c3b1e4f79f7ac6105f952ac07.Company_ShippingAddress2Column]));
+                        return ((string)(this[this.tableReceipt.Company_ShippingAddress2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Impossible de convertir %2ligne%2 en caractère", e);
                     }
                 }
                 set {
-                    this[this.cf122039c3b1e4f79f7ac6105f952ac07.Company_ShippingAddress2Column] = value;
+                    this[this.tableReceipt.Company_ShippingAddress2Column] = value;
                 }
             }
             
@@ -496,14 +496,14 @@ namespace ObveTra.Business {
             public string Company_ShippingAddress3 {
                 get {
                     try {
-                        return ((string)(this[this.cf122039c3b1e4f79f7ac6105f952ac07.Company_ShippingAddress3Column]));
+                        return ((string)(this[this.tableReceipt.Company_ShippingAddress3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Impossible de convertir %2ligne%2 en caractère", e);
                     }
                 }
                 set {
-                    this[this.cf122039c3b1e4f79f7ac6105f952ac07.Company_ShippingAddress3Column] = value;
+                    this[this.tableReceipt.Company_ShippingAddress3Column] = value;
                 }
             }
             
@@ -511,14 +511,14 @@ namespace ObveTra.Business {
             public string Company_ShippingAddress4 {
                 get {
                     try {
-                        return ((string)(this[this.cf122039c3b1e4f79f7ac6105f952ac07.Company_ShippingAddress4Column]));
+                        return ((string)(this[this.tableReceipt.Company_ShippingAddress4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Impossible de convertir %2ligne%2 en caractère", e);
                     }
                 }
                 set {
-                    this[this.cf122039c3b1e4f79f7ac6105f952ac07.Company_ShippingAddress4Column] = value;
+                    this[this.tableReceipt.Company_ShippingAddress4Column] = value;
                 }
             }
             
@@ -526,14 +526,14 @@ namespace ObveTra.Business {
             public string Company_AdditionalInfoLabel1 {
                 get {
                     try {
-                        return ((string)(this[this.cf122039c3b1e4f79f7ac6105f952ac07.Company_AdditionalInfoLabel1Column]));
+                        return ((string)(this[this.tableReceipt.Company_AdditionalInfoLabel1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Impossible de convertir %2ligne%2 en caractère", e);
                     }
                 }
                 set {
-                    this[this.cf122039c3b1e4f79f7ac6105f952ac07.Company_AdditionalInfoLabel1Column] = value;
+                    this[this.tableReceipt.Company_AdditionalInfoLabel1Column] = value;
                 }
             }
             
@@ -541,14 +541,14 @@ namespace ObveTra.Business {
             public string Company_AdditionalInfoLabel2 {
                 get {
                     try {
-                        return ((string)(this[this.cf122039c3b1e4f79f7ac6105f952ac07.Company_AdditionalInfoLabel2Column]));
+                        return ((string)(this[this.tableReceipt.Company_AdditionalInfoLabel2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Impossible de convertir %2ligne%2 en caractère", e);
                     }
                 }
                 set {
-                    this[this.cf122039c3b1e4f79f7ac6105f952ac07.Company_AdditionalInfoLabel2Column] = value;
+                    this[this.tableReceipt.Company_AdditionalInfoLabel2Column] = value;
                 }
             }
             
@@ -556,14 +556,14 @@ namespace ObveTra.Business {
             public string Company_AdditionalInfoLabel3 {
                 get {
                     try {
-                        return ((string)(this[this.cf122039c3b1e4f79f7ac6105f952ac07.Company_AdditionalInfoLabel3Column]));
+                        return ((string)(this[this.tableReceipt.Company_AdditionalInfoLabel3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Impossible de convertir %2ligne%2 en caractère", e);
                     }
                 }
                 set {
-                    this[this.cf122039c3b1e4f79f7ac6105f952ac07.Company_AdditionalInfoLabel3Column] = value;
+                    this[this.tableReceipt.Company_AdditionalInfoLabel3Column] = value;
                 }
             }
             
@@ -571,14 +571,14 @@ namespace ObveTra.Business {
             public string Company_AdditionalInfoLabel4 {
                 get {
                     try {
-                        return ((string)(this[this.cf122039c3b1e4f79f7ac6105f952ac07.Company_AdditionalInfoLabel4Column]));
+                        return ((string)(this[this.tableReceipt.Company_AdditionalInfoLabel4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Impossible de convertir %2ligne%2 en caractère", e);
                     }
                 }
                 set {
-                    this[this.cf122039c3b1e4f79f7ac6105f952ac07.Company_AdditionalInfoLabel4Column] = value;
+                    this[this.tableReceipt.Company_AdditionalInfoLabel4Column] = value;
                 }
             }
             
@@ -586,14 +586,14 @@ namespace ObveTra.Business {
             public string Company_AdditionalInfoLabel5 {
                 get {
                     try {
-                        return ((string)(this[this.cf122039c3b1e4f79f7ac6105f952ac07.Company_AdditionalInfoLabel5Column]));
+                        return ((string)(this[this.tableReceipt.Company_AdditionalInfoLabel5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Impossible de convertir %2ligne%2 en caractère", e);
                     }
                 }
                 set {
-                    this[this.cf122039c3b1e4f79f7ac6105f952ac07.Company_AdditionalInfoLabel5Column] = value;
+                    this[this.tableReceipt.Company_AdditionalInfoLabel5Column] = value;
                 }
             }
             
@@ -601,14 +601,14 @@ namespace ObveTra.Business {
             public string Company_AdditionalInfoValue1 {
                 get {
                     try {
-                        return ((string)(this[this.cf122039c3b1e4f79f7ac6105f952ac07.Company_AdditionalInfoValue1Column]));
+                        return ((string)(this[this.tableReceipt.Company_AdditionalInfoValue1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Impossible de convertir %2ligne%2 en caractère", e);
                     }
                 }
                 set {
-                    this[this.cf122039c3b1e4f79f7ac6105f952ac07.Company_AdditionalInfoValue1Column] = value;
+                    this[this.tableReceipt.Company_AdditionalInfoValue1Column] = value;
                 }
             }
             
@@ -616,14 +616,14 @@ namespace ObveTra.Business {
             public string Company_AdditionalInfoValue2 {
                 get {
                     try {
-                        return ((string)(this[this.cf122039c3b1e4f79f7ac6105f952ac07.Company_AdditionalInfoValue2Column]));
+                        return ((string)(this[this.tableReceipt.Company_AdditionalInfoValue2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Impossible de convertir %2ligne%2 en caractère", e);
                     }
                 }
                 set {
-                    this[this.cf122039c3b1e4f79f7ac6105f952ac07.Company_AdditionalInfoValue2Column] = value;
+                    this[this.tableReceipt.Company_AdditionalInfoValue2Column] = value;
                 }
             }
             
@@ -631,14 +631,14 @@ namespace ObveTra.Business {
             public string Company_AdditionalInfoValue3 {
                 get {
                     try {
-                        return ((string)(this[this.cf122039c3b1e4f79f7ac6105f952ac07.Company_AdditionalInfoValue3Column]));
+                        return ((string)(this[this.tableReceipt.Company_AdditionalInfoValue3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Impossible de convertir %2ligne%2 en caractère", e);
                     }
                 }
                 set {
-                    this[this.cf122039c3b1e4f79f7ac6105f952ac07.Company_AdditionalInfoValue3Column] = value;
+                    this[this.tableReceipt.Company_AdditionalInfoValue3Column] = value;
                 }
             }
             
@@ -646,14 +646,14 @@ namespace ObveTra.Business {
             public string Company_AdditionalInfoValue4 {
                 get {
                     try {
-                        return ((string)(this[this.cf122039c3b1e4f79f7ac6105f952ac07.Company_AdditionalInfoValue4Column]));
+                        return ((string)(this[this.tableReceipt.Company_AdditionalInfoValue4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Impossible de convertir %2ligne%2 en caractère", e);
                     }
                 }
                 set {
-                    this[this.cf122039c3b1e4f79f7ac6105f952ac07.Company_AdditionalInfoValue4Column] = value;
+                    this[this.tableReceipt.Company_AdditionalInfoValue4Column] = value;
                 }
             }
             
@@ -661,14 +661,14 @@ namespace ObveTra.Business {
             public string Company_AdditionalInfoValue5 {
                 get {
                     try {
-                        return ((string)(this[this.cf122039c3b1e4f79f7ac6105f952ac07.Company_AdditionalInfoValue5Column]));
+                        return ((string)(this[this.tableReceipt.Company_AdditionalInfoValue5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Impossible de convertir %2ligne%2 en caractère", e);
                     }
                 }
                 set {
-                    this[this.cf122039c3b1e4f79f7ac6105f952ac07.Company_AdditionalInfoValue5Column] = value;
+                    this[this.tableReceipt.Company_AdditionalInfoValue5Column] = value;
                 }
             }
             
@@ -676,14 +676,14 @@ namespace ObveTra.Business {
             public string Header_Date {
                 get {
                     try {
-                        return ((string)(this[this.cf122039c3b1e4f79f7ac6105f952ac07.Header_DateColumn]));
+                        return ((string)(this[this.tableReceipt.Header_DateColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Impossible de convertir %2ligne%2 en caractère", e);
                     }
                 }
                 set {
-                    this[this.cf122039c3b1e4f79f7ac6105f952ac07.Header_DateColumn] = value;
+                    this[this.tableReceipt.Header_DateColumn] = value;
                 }
             }
             
@@ -691,14 +691,14 @@ namespace ObveTra.Business {
             public decimal Detail_Amount {
                 get {
                     try {
-                        return ((decimal)(this[this.cf122039c3b1e4f79f7ac6105f952ac07.Detail_AmountColumn]));
+                        return ((decimal)(this[this.tableReceipt.Detail_AmountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Impossible de convertir %2ligne%2 en caractère", e);
                     }
                 }
                 set {
-                    this[this.cf122039c3b1e4f79f7ac6105f952ac07.Detail_AmountColumn] = value;
+                    this[this.tableReceipt.Detail_AmountColumn] = value;
                 }
             }
             
@@ -706,14 +706,14 @@ namespace ObveTra.Business {
             public string Detail_PaymentType {
                 get {
                     try {
-                        return ((string)(this[this.cf122039c3b1e4f79f7ac6105f952ac07.Detail_PaymentTypeColumn]));
+                        return ((string)(this[this.tableReceipt.Detail_PaymentTypeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Impossible de convertir %2ligne%2 en caractère", e);
                     }
                 }
                 set {
-                    this[this.cf122039c3b1e4f79f7ac6105f952ac07.Detail_PaymentTypeColumn] = value;
+                    this[this.tableReceipt.Detail_PaymentTypeColumn] = value;
                 }
             }
             
@@ -721,14 +721,14 @@ namespace ObveTra.Business {
             public string Detail_Type {
                 get {
                     try {
-                        return ((string)(this[this.cf122039c3b1e4f79f7ac6105f952ac07.Detail_TypeColumn]));
+                        return ((string)(this[this.tableReceipt.Detail_TypeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Impossible de convertir %2ligne%2 en caractère", e);
                     }
                 }
                 set {
-                    this[this.cf122039c3b1e4f79f7ac6105f952ac07.Detail_TypeColumn] = value;
+                    this[this.tableReceipt.Detail_TypeColumn] = value;
                 }
             }
         }

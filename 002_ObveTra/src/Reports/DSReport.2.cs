@@ -7,7 +7,6 @@ namespace ObveTra.Reports
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class Report33Row : global::System.Data.DataRow {
 
             /// <summary>

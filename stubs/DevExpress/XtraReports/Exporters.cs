@@ -398,7 +398,7 @@ namespace DevExpress.XtraPrinting
                         FontStyle style = (t.Bold ? FontStyle.Bold : 0) | (t.Italic ? FontStyle.Italic : 0);
                         using (Font font = new Font(FontFamily.GenericSansSerif, t.Size * 100F / 72F, style, GraphicsUnit.Pixel))
                         using (SolidBrush b = new SolidBrush(t.Color))
-                        using (StringFormat sf = new StringFormat(StringFormatFlags.NoWrap))
+                        using (StringFormat sf = new StringFormat(StringFormatFlags.NoWrap | StringFormatFlags.NoClip))
                         {
                             sf.Alignment = t.Align == HorizontalAlignment.Right ? StringAlignment.Far : t.Align == HorizontalAlignment.Center ? StringAlignment.Center : StringAlignment.Near;
                             g.DrawString(t.Text, font, b, new RectangleF(t.X, t.Y, t.Width, t.Height), sf);

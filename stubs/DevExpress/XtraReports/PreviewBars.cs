@@ -22,13 +22,21 @@ namespace DevExpress.XtraPrinting.Preview
         public PrintControl PrintControl
         {
             get { return printControl; }
-            set { printControl = value; UpdateCommands(); }
+            set
+            {
+                if (printControl != null) printControl.ViewChanged -= OnViewChanged;
+                printControl = value;
+                if (printControl != null) printControl.ViewChanged += OnViewChanged;
+                UpdateCommands();
+            }
         }
 
         public PreviewBar PreviewBar { get; set; }
         public ZoomBarEditItem ZoomItem { get; set; }
         public ProgressBarEditItem ProgressItem { get; set; }
         public PrintPreviewStaticItem StatusItem { get; set; }
+
+        private void OnViewChanged(object sender, EventArgs e) => UpdateCommands();
 
         /// <summary>Runs the command of a preview item.</summary>
         internal void Run(PrintingSystemCommand command)
@@ -45,6 +53,7 @@ namespace DevExpress.XtraPrinting.Preview
             {
                 if (item is PrintPreviewBarItem pi && pi.Command != PrintingSystemCommand.None) pi.Enabled = hasDocument;
                 else if (item is PrintPreviewBarCheckItem ci && ci.Command != PrintingSystemCommand.None) ci.Enabled = hasDocument;
+                else if (item is ZoomBarEditItem zi) zi.Enabled = hasDocument;
                 else if (item is PrintPreviewStaticItem si && si.Type == "PageOfPages" && printControl != null && printControl.PrintingSystem != null)
                     si.Caption = hasDocument ? (printControl.SelectedPageIndex + 1) + " / " + printControl.PrintingSystem.Document.PageCount : "";
             }
@@ -91,6 +100,17 @@ namespace DevExpress.XtraPrinting.Preview
 
     public class ZoomBarEditItem : BarEditItem
     {
+        public ZoomBarEditItem()
+        {
+            // "150%" zooms the preview's text to one and a half times its size.
+            EditValueChanged += (s, e) =>
+            {
+                PrintControl pc = (Manager as PrintBarManager)?.PrintControl;
+                float percent;
+                if (pc != null && float.TryParse(Convert.ToString(EditValue).Replace("%", "").Trim(), out percent) && percent > 0)
+                    pc.Zoom = percent / 100F;
+            };
+        }
         public PrintingSystemCommand Command { get; set; } = PrintingSystemCommand.Zoom;
     }
 

@@ -415,6 +415,9 @@ namespace DevExpress.XtraPrinting.Control
 
         private void OnDocumentChanged(object sender, EventArgs e) => RefreshView();
 
+        /// <summary>Raised when the shown document or page changes.</summary>
+        internal event EventHandler ViewChanged;
+
         /// <summary>Rebuilds the text of all pages.</summary>
         public void RefreshView()
         {
@@ -434,6 +437,7 @@ namespace DevExpress.XtraPrinting.Control
             }
             view.Text = sb.ToString();
             SelectedPageIndex = 0;
+            ViewChanged?.Invoke(this, EventArgs.Empty);
         }
 
         public void ShowPage(int index)
@@ -443,6 +447,7 @@ namespace DevExpress.XtraPrinting.Control
             view.SelectionStart = pageStarts[SelectedPageIndex];
             view.SelectionLength = 0;
             view.ScrollToCaret();
+            ViewChanged?.Invoke(this, EventArgs.Empty);
         }
 
         /// <summary>Runs a preview command on this view and its printing system.</summary>

@@ -15,7 +15,7 @@ using DevExpress.XtraPrinting;
 namespace DevExpress.XtraReports.UI
 {
     /// <summary>Base of every report element: position, size, appearance, text, bindings, children.</summary>
-    public class XRControl : Component
+    public class XRControl : Component, ISupportInitialize
     {
         private Font font;
         private string name = "";
@@ -129,6 +129,9 @@ namespace DevExpress.XtraReports.UI
             return !e.Cancel;
         }
         internal void RaiseAfterPrint() => OnAfterPrint(EventArgs.Empty);
+
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
 
         /// <summary>Finds a control by name among this control's descendants.</summary>
         public XRControl FindControl(string name, bool ignoreCase)
@@ -268,8 +271,6 @@ namespace DevExpress.XtraReports.UI
     {
         public XRTable() { Rows = new XRTableRowCollection(this); }
         public XRTableRowCollection Rows { get; }
-        public void BeginInit() { }
-        public void EndInit() { }
     }
 
     public class XRTableRowCollection : XRTypedCollection<XRTableRow>

@@ -277,21 +277,41 @@ namespace DevExpress.XtraReports.UI
             if (row is DataRowView drv) row = drv.Row;
             if (row is DataRow dr)
             {
-                string m = member;
-                while (true)
+                if (dr.RowState == DataRowState.Deleted || dr.RowState == DataRowState.Detached) return NotFound;
+                string[] names = member.Split('.');
+                // "Table.Relation...Column": follow the relations from the named table; a member that
+                // ends in another table is read from the row's parent in that table, if any.
+                DataSet set = dr.Table.DataSet;
+                if (names.Length > 1 && set != null && set.Tables.Contains(names[0]))
                 {
-                    if (dr.Table.Columns.Contains(m))
-                        return dr.RowState == DataRowState.Deleted ? NotFound : dr[m];
-                    int dot = m.IndexOf('.');
-                    if (dot < 0) return NotFound;
-                    string head = m.Substring(0, dot);
-                    if (dr.Table.ParentRelations.Contains(head))
-                    {
-                        DataRow parent = dr.GetParentRow(dr.Table.ParentRelations[head]);
-                        return parent == null ? null : GetValue(parent, m.Substring(dot + 1));
-                    }
-                    m = m.Substring(dot + 1);
+                    DataTable t = set.Tables[names[0]];
+                    int i = 1;
+                    while (i < names.Length - 1 && set.Relations.Contains(names[i]) && set.Relations[names[i]].ParentTable == t)
+                        t = set.Relations[names[i++]].ChildTable;
+                    string tail = string.Join(".", names, i, names.Length - i);
+                    if (t == dr.Table) return dr.Table.Columns.Contains(tail) ? dr[tail] : NotFound;
+                    foreach (DataRelation rel in dr.Table.ParentRelations)
+                        if (rel.ParentTable == t)
+                        {
+                            DataRow parent = dr.GetParentRow(rel);
+                            return parent == null ? null : GetValue(parent, t.TableName + "." + tail);
+                        }
+                    return NotFound;
                 }
+                // "Table.Relation.Column": the longest tail that is a column of the row.
+                for (int i = 0; i < names.Length; i++)
+                {
+                    string name = string.Join(".", names, i, names.Length - i);
+                    if (dr.Table.Columns.Contains(name)) return dr[name];
+                }
+                // "ParentRelation.Column": a column of the parent row.
+                for (int i = 0; i < names.Length - 1; i++)
+                {
+                    if (!dr.Table.ParentRelations.Contains(names[i])) continue;
+                    DataRow parent = dr.GetParentRow(dr.Table.ParentRelations[names[i]]);
+                    return parent == null ? null : GetValue(parent, string.Join(".", names, i + 1, names.Length - i - 1));
+                }
+                return NotFound;
             }
             string[] parts = member.Split('.');
             for (int i = 0; i < parts.Length; i++)
@@ -324,6 +344,9 @@ namespace DevExpress.XtraReports.UI
         private sealed class OpenCross { public int Page; public float Top; public bool Start; }
         private readonly Dictionary<XRCrossBandControl, OpenCross> openCross = new Dictionary<XRCrossBandControl, OpenCross>();
         private readonly List<XRLabel> summaryLabels = new List<XRLabel>();
+        // Page summary values of the row being printed: a detail row that moves to a new page
+        // counts on that page.
+        private readonly List<KeyValuePair<XRLabel, object>> rowPageValues = new List<KeyValuePair<XRLabel, object>>();
 
         public ReportRenderer(XtraReport report) { this.report = report; }
 
@@ -399,13 +422,14 @@ namespace DevExpress.XtraReports.UI
                 }
                 for (int k = changed; k < levels.Count; k++)
                 {
-                    ResetSummaries(rb, SummaryRunning.Group);
+                    ResetGroupSummaries(rb, levels[k], k == levels.Count - 1);
                     GroupHeaderBand h = HeaderAt(levels[k]);
                     PrintBand(h);
                     if (h != null && h.RepeatEveryPage) repeatHeaders.Add(h);
                 }
                 AccumulateSummaries(rb);
                 PrintBand(detail);
+                rowPageValues.Clear();
                 object current = rb.GetCurrentRow();
                 foreach (DetailReportBand d in details)
                     RenderBase(d, DataAccess.GetList(d.DataSource ?? DataSourceOf(rb), d.DataMember, current));
@@ -453,6 +477,19 @@ namespace DevExpress.XtraReports.UI
                 if (l.Summary.Running == running && (rb == null || l.Report == rb)) l.Summary.Reset();
         }
 
+        /// <summary>Resets the group summaries of a group that starts: those in its header and
+        /// footer, and (for the innermost group) those in the other bands.</summary>
+        private void ResetGroupSummaries(XtraReportBase rb, int level, bool innermost)
+        {
+            foreach (XRLabel l in summaryLabels)
+            {
+                if (l.Summary.Running != SummaryRunning.Group || l.Report != rb) continue;
+                Band band = l.Band;
+                bool groupBand = band is GroupHeaderBand || band is GroupFooterBand;
+                if (groupBand ? band.Level == level : innermost) l.Summary.Reset();
+            }
+        }
+
         private void AccumulateSummaries(XtraReportBase rb)
         {
             foreach (XRLabel l in summaryLabels)
@@ -460,7 +497,9 @@ namespace DevExpress.XtraReports.UI
                 if (l.Report != rb) continue;
                 XRBinding b = l.DataBindings["Text"];
                 object v = b == null ? (object)1 : ResolveBinding(b, l);
-                l.Summary.Add(v == DataAccess.NotFound ? null : v);
+                if (v == DataAccess.NotFound) v = null;
+                l.Summary.Add(v);
+                if (l.Summary.Running == SummaryRunning.Page) rowPageValues.Add(new KeyValuePair<XRLabel, object>(l, v));
             }
         }
 
@@ -533,6 +572,7 @@ namespace DevExpress.XtraReports.UI
             float footer = pageFooter != null && pageFooter.Visible ? pageFooter.HeightF : 0;
             bodyBottom = report.PageHeight - report.Margins.Bottom - footer;
             ResetSummaries(null, SummaryRunning.Page);
+            foreach (KeyValuePair<XRLabel, object> v in rowPageValues) v.Key.Summary.Add(v.Value);
             if (pageHeader != null) y += PlaceFixed(pageHeader, y);
             foreach (GroupHeaderBand h in repeatHeaders.ToList()) y += PlaceFixed(h, y);
             foreach (OpenCross oc in openCross.Values)
@@ -819,3 +859,10 @@ namespace DevExpress.XtraReports.UI
         }
     }
 }
+
+// Namespaces the program only names in using directives (no type of theirs is used).
+namespace DevExpress.XtraReports.Parameters { internal static class NamespaceHolder { } }
+namespace DevExpress.XtraReports.Native.Parameters { internal static class NamespaceHolder { } }
+namespace DevExpress.XtraReports.UserDesigner { internal static class NamespaceHolder { } }
+namespace DevExpress.XtraPrinting.Links { internal static class NamespaceHolder { } }
+namespace DevExpress.XtraPrintingLinks { internal static class NamespaceHolder { } }

@@ -1,0 +1,477 @@
+// Fields and controls that fPODetail's pieces use and no piece declared (types taken from their uses).
+// Pieces from other versions name the one item table, grid, view, binding source and header
+// editors differently; those names are properties that return the one control or table.
+namespace ObveTra
+{
+    public partial class fPODetail
+    {
+        private DevExpress.XtraEditors.TextEdit BBOM = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit BOM = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit BTerms = new DevExpress.XtraEditors.TextEdit();
+        private string CaptionEditing;
+        private string DefaultCaptionTitle;
+        private string DefaultTaxationFormula;
+        private DevExpress.XtraEditors.TextEdit GO = new DevExpress.XtraEditors.TextEdit();
+        private bool IsLoading;
+        private string _closeText;
+        private string _confirmRemoveText;
+        private string _confirmSaveText;
+        private string _deleteConfirmText;
+        private string _discountText;
+        private string _errorCaption;
+        private ObveTra.CommonFunction Function = new ObveTra.CommonFunction();
+        private ObveTra.CommonFunction _errorLog = new ObveTra.CommonFunction();
+        private string _formTitle;
+        private string _formTitleCreate;
+        private string _infoCaption;
+        private string _invalidValueText;
+        private string _itemNotFoundText;
+        private System.Data.DataTable _itemTable = new System.Data.DataTable();
+        private string _locationText;
+        private string _noItemText;
+        private string _oldAdditionalDiscount;
+        private string _oldCode;
+        private string _oldColumnValue1;
+        private string _oldColumnValue2;
+        private string _oldColumnValue3;
+        private string _oldColumnValue4;
+        private string _oldColumnValue5;
+        private string _oldCurrencyCode;
+        private System.DateTime _oldDate;
+        private string _oldDateTime;
+        private string _oldDiscount;
+        private string _oldNote;
+        private string _oldPaymentMethod;
+        private int _oldPaymentTermsID;
+        private string _oldRemark;
+        private string _oldRichEditText;
+        private BarCodeControl _barCodeControl = new BarCodeControl();
+        private string _oldShipping;
+        private System.DateTime _oldShippingDate;
+        private string _oldShippingDateTime;
+        private string _oldShippingTerms;
+        private string _oldSubTotal;
+        private string _oldTaxAmount;
+        private string _oldTotal;
+        private string _oldTotalInWord;
+        private string _oldTotalTax1;
+        private string _oldTotalTax2;
+        private string _oldTotalTax3;
+        private string _oldTotalTax4;
+        private string _oldTotalTax5;
+        private int _oldVendorContactID;
+        private int _oldVendorID;
+        private string _printPreviewText;
+        private string _printText;
+        private string _questionCaption;
+        private string _requiredFieldText;
+        private string _saveFailedText;
+        private string _saveQuestionCaption;
+        private string _saveQuestionMessage;
+        private string _saveSuccessText;
+        private string _savedCaption;
+        private string _savedMessage;
+        private string _sendText;
+        private string _supplierCodeText;
+        private string _supplierNameText;
+        private string _supplierText;
+        private string _totalDiscountText;
+        private string _totalPriceText;
+        private string _usePriceText;
+        private ObveTra.CommonFunction _utility = new ObveTra.CommonFunction();
+        private string _warningCaption;
+        private bool bCalculate;
+        private DevExpress.XtraEditors.TextEdit bCancel = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit bCreateJac = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit bCredit = new DevExpress.XtraEditors.TextEdit();
+        private int bInclusiveSST;
+        private DevExpress.XtraEditors.TextEdit bOk = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit bPrint = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraBars.BarButtonItem bbiBonus1 = new DevExpress.XtraBars.BarButtonItem();
+        private DevExpress.XtraBars.BarButtonItem bbiBonus2 = new DevExpress.XtraBars.BarButtonItem();
+        private DevExpress.XtraBars.BarButtonItem bbiClose = new DevExpress.XtraBars.BarButtonItem();
+        private DevExpress.XtraBars.BarButtonItem bbiDiscount1 = new DevExpress.XtraBars.BarButtonItem();
+        private DevExpress.XtraBars.BarButtonItem bbiDiscount2 = new DevExpress.XtraBars.BarButtonItem();
+        private DevExpress.XtraBars.BarButtonItem bbiExport = new DevExpress.XtraBars.BarButtonItem();
+        private DevExpress.XtraBars.BarButtonItem bbiNew = new DevExpress.XtraBars.BarButtonItem();
+        private DevExpress.XtraBars.BarButtonItem bbiPrint = new DevExpress.XtraBars.BarButtonItem();
+        private DevExpress.XtraBars.BarButtonItem bbiSave = new DevExpress.XtraBars.BarButtonItem();
+        private DevExpress.XtraBars.BarButtonItem bbiSend = new DevExpress.XtraBars.BarButtonItem();
+        private DevExpress.XtraBars.BarButtonItem bbiUnit1 = new DevExpress.XtraBars.BarButtonItem();
+        private DevExpress.XtraBars.BarButtonItem bbiUnit2 = new DevExpress.XtraBars.BarButtonItem();
+        private System.Windows.Forms.BindingSource bindingSource1 { get { return m_objViewTable; } }
+        private DevExpress.XtraEditors.SimpleButton btnAdditionalInfo = new DevExpress.XtraEditors.SimpleButton();
+        private DevExpress.XtraEditors.SimpleButton btnClearSearch = new DevExpress.XtraEditors.SimpleButton();
+        private DevExpress.XtraEditors.SimpleButton btnEdit = new DevExpress.XtraEditors.SimpleButton();
+        private DevExpress.XtraEditors.SimpleButton btnNew = new DevExpress.XtraEditors.SimpleButton();
+        private DevExpress.XtraEditors.SimpleButton btnNewItem = new DevExpress.XtraEditors.SimpleButton();
+        private DevExpress.XtraEditors.SimpleButton btnNote = new DevExpress.XtraEditors.SimpleButton();
+        private DevExpress.XtraEditors.SimpleButton btnPaymentTerms = new DevExpress.XtraEditors.SimpleButton();
+        private DevExpress.XtraEditors.SimpleButton btnRefType = new DevExpress.XtraEditors.SimpleButton();
+        private DevExpress.XtraEditors.SimpleButton btnRemove = new DevExpress.XtraEditors.SimpleButton();
+        private DevExpress.XtraEditors.SimpleButton btnSalesAgent = new DevExpress.XtraEditors.SimpleButton();
+        private DevExpress.XtraEditors.SimpleButton btnSave = new DevExpress.XtraEditors.SimpleButton();
+        private DevExpress.XtraEditors.SimpleButton btnSearch = new DevExpress.XtraEditors.SimpleButton();
+        private DevExpress.XtraEditors.SimpleButton btnTaxCode = new DevExpress.XtraEditors.SimpleButton();
+        private DevExpress.XtraEditors.SimpleButton btnTaxInfo = new DevExpress.XtraEditors.SimpleButton();
+        private DevExpress.XtraEditors.SimpleButton btnVendor = new DevExpress.XtraEditors.SimpleButton();
+        private int c0c7123280c47afb2a85c143e97372d9c;
+        private DevExpress.XtraEditors.TextEdit c0e5843a8e8641e5769bf7a51acb75e1f { get { return txtAdditionalDiscount; } }
+        private DevExpress.XtraEditors.TextEdit c11727fd8de3407c65b663ee1c4b8a590 { get { return txtColumnValue5; } }
+        private bool c183cf29d09f4eedac10b4ad5eae2bd15;
+        private DevExpress.XtraEditors.TextEdit c1c9ae2b9c510af5fee412d1d86ac2b88 { get { return txtTotalTax2; } }
+        private System.Windows.Forms.BindingSource c21b812f43d53d6bef62c79a92a00c746 { get { return m_objViewTable; } }
+        private DevExpress.XtraEditors.DateEdit c28b1c868dfdf31bc9451848ed3725836 { get { return dateTimeDate; } }
+        private bool c4209130d75e979e7373a27c28c170f61;
+        private decimal c4e2bbd92286743dbba87094fc2466ff3;
+        private DevExpress.XtraEditors.TextEdit c5b4c9f4277672733afaf1ec3a96a0841 { get { return txtTotalInWord; } }
+        private DevExpress.XtraEditors.TextEdit c5d601ca8623593a29925891272d8cfa2 { get { return txtSubTotal; } }
+        private DevExpress.XtraEditors.TextEdit c6cc718fc76fb08e512e0ab0d39d4bd0c { get { return txtTotalTax4; } }
+        private int c7b076e5d166c1ff5786873b6a6a4f937;
+        private string c7d0c63f6287055e3016a34b740ddb513;
+        private DevExpress.XtraEditors.TextEdit c850303f23681f12140a1f4f68f65e2ae { get { return txtTaxAmount; } }
+        private DevExpress.XtraEditors.TextEdit c87d50d9e3050045f31bc7926686d97af { get { return txtTotalTax1; } }
+        private decimal c891a946b7335d7f1b2b6f55d3a60a314;
+        private DevExpress.XtraEditors.LookUpEdit c8a02355a4b2274961b133af823095e18 { get { return cboPaymentMethod; } }
+        private DevExpress.XtraEditors.RadioGroup c95ea89dfc1ba8043900cb2095bc84e01 { get { return rgbColumnValue3; } }
+        private DevExpress.XtraEditors.TextEdit c96c76ee7505e5c4af2a369a623076daa { get { return txtTotalTax5; } }
+        private bool c9c814cf3e302e666331f1135f49a4b97;
+        private DevExpress.XtraEditors.RadioGroup ca522371fde225272076f57d38ddca893 { get { return rgbColumnValue5; } }
+        private DevExpress.XtraEditors.TextEdit caa88ac7f8eeaed11f1d2950bf176ad00 { get { return txtTotalTax3; } }
+        private int caada19a63aac1e196885bea36652d128;
+        private decimal cb065566956685fbe78bba2bfcfac8a35;
+        private DevExpress.XtraEditors.RadioGroup cb1caebcf3561e02978e85482b7e1f4f2 { get { return rgbColumnValue4; } }
+        private DevExpress.XtraEditors.RadioGroup cb1df888dbe9a2c49a968341475f4eaf9 { get { return rgbColumnValue1; } }
+        private string cb29a0e9af4150d8482580e1eb8a1c1fd;
+        private DevExpress.XtraEditors.MemoEdit cb5eb1dc1c3fe7e2630199791874e1b3a { get { return memNote; } }
+        private DevExpress.XtraEditors.LookUpEdit cbTax = new DevExpress.XtraEditors.LookUpEdit();
+        private DevExpress.XtraEditors.LookUpEdit cbTax2 = new DevExpress.XtraEditors.LookUpEdit();
+        private int cba3d99e0c5433fbf5d849e7cfc11eb92;
+        private DevExpress.XtraEditors.TextEdit cba9339469456c07078571cab8a4be54e { get { return txtShipping; } }
+        private DevExpress.XtraEditors.LookUpEdit cbeeb728aab9422b2fa0812c8d11fc4e3 { get { return cboShippingTerms; } }
+        private decimal cbfac5425a3852e63adf7d1a743a0770b;
+        private DevExpress.XtraEditors.LookUpEdit cboColumnName1 = new DevExpress.XtraEditors.LookUpEdit();
+        private DevExpress.XtraEditors.LookUpEdit cboColumnName2 = new DevExpress.XtraEditors.LookUpEdit();
+        private DevExpress.XtraEditors.LookUpEdit cboColumnName3 = new DevExpress.XtraEditors.LookUpEdit();
+        private DevExpress.XtraEditors.LookUpEdit cboColumnName4 = new DevExpress.XtraEditors.LookUpEdit();
+        private DevExpress.XtraEditors.LookUpEdit cboColumnName5 = new DevExpress.XtraEditors.LookUpEdit();
+        private DevExpress.XtraEditors.LookUpEdit cboCurrencyRate = new DevExpress.XtraEditors.LookUpEdit();
+        private DevExpress.XtraEditors.LookUpEdit cboPOType = new DevExpress.XtraEditors.LookUpEdit();
+        private DevExpress.XtraEditors.LookUpEdit cboPaymentMethod = new DevExpress.XtraEditors.LookUpEdit();
+        private DevExpress.XtraEditors.LookUpEdit cboShippingTerms = new DevExpress.XtraEditors.LookUpEdit();
+        private DevExpress.XtraEditors.LookUpEdit cboStatus = new DevExpress.XtraEditors.LookUpEdit();
+        private DevExpress.XtraEditors.ImageComboBoxEdit cboTaxKind = new DevExpress.XtraEditors.ImageComboBoxEdit();
+        private DevExpress.XtraEditors.ImageComboBoxEdit cboTaxKind1 = new DevExpress.XtraEditors.ImageComboBoxEdit();
+        private DevExpress.XtraEditors.ImageComboBoxEdit cboTaxKind2 = new DevExpress.XtraEditors.ImageComboBoxEdit();
+        private DevExpress.XtraEditors.ImageComboBoxEdit cboTaxKind3 = new DevExpress.XtraEditors.ImageComboBoxEdit();
+        private DevExpress.XtraEditors.ImageComboBoxEdit cboTaxKind4 = new DevExpress.XtraEditors.ImageComboBoxEdit();
+        private int cc3353609ae23210534a296fcdf7f3efb;
+        private DevExpress.XtraEditors.TextEdit cc7e075f0f0876088b4a63e844fb7130a { get { return txtColumnValue3; } }
+        private decimal cc92501801f0fc4b0107d99248989c307;
+        private DevExpress.XtraGrid.Views.Grid.GridView ccad23572a7d9d8d7343897066c4e00c4 { get { return gvItem; } }
+        private DevExpress.XtraEditors.TextEdit ccec77c06dc89bd7d1488ff867db5fa17 { get { return txtDiscount; } }
+        private ObveTra.CommonFunction cd6755c31af6773d4e2bcb8671c6943f4 = new ObveTra.CommonFunction();
+        private DevExpress.XtraEditors.TextEdit cd7a9ad64042b6a44f54acaca1c1a66e2 { get { return txtColumnValue2; } }
+        private DevExpress.XtraGrid.GridControl cd95429cce4bb6c1d196d5bec78431b29 { get { return gcItem; } }
+        private DevExpress.XtraEditors.LookUpEdit cdf6755c4541376ad3e86e92e3b8a4c6d { get { return cboCurrencyRate; } }
+        private int ce8d2fdd80849b4ea2da981271e66b158;
+        private DevExpress.XtraEditors.TextEdit cec114944b5d2ffe2a25efbcd31faec04 { get { return txtTotal; } }
+        private DevExpress.XtraEditors.TextEdit ced26b9f3ef7fa31c71b5e72fc8fab80c { get { return txtColumnValue4; } }
+        private string cee61ebb4708a7a558d4c8005815caf62;
+        private string cee809be1383e5c5dcefec0892b7f485d;
+        private DevExpress.XtraEditors.DateEdit ceea32b861682577579dff5fd71cd5bc4 { get { return dateTimeShippingDate; } }
+        private DevExpress.XtraEditors.RadioGroup cf22a68c5f03aa13430d0d2012686005f { get { return rgbColumnValue2; } }
+        private System.Data.DataTable cf4b35d54014fe24019898e7145bcd42b { get { return _itemTable; } set { _itemTable = value; } }
+        private string cf99d75ab13c223f44cd66fef5ddf6426;
+        private DevExpress.XtraEditors.TextEdit cfba5af21bdb6928828b07a5db12913cd { get { return txtColumnValue1; } }
+        private DevExpress.XtraEditors.TextEdit cffe58fcc28b4be98f93222a7c5caf45c { get { return txtRemark; } }
+        private ObveTra.CommonFunction cfunc = new ObveTra.CommonFunction();
+        private DevExpress.XtraEditors.CheckEdit chkActive = new DevExpress.XtraEditors.CheckEdit();
+        private DevExpress.XtraEditors.CheckEdit chkAutoClose = new DevExpress.XtraEditors.CheckEdit();
+        private DevExpress.XtraEditors.CheckEdit chkEmail = new DevExpress.XtraEditors.CheckEdit();
+        private DevExpress.XtraEditors.CheckEdit chkPrintPreview = new DevExpress.XtraEditors.CheckEdit();
+        private DevExpress.XtraEditors.CheckEdit chkWeb = new DevExpress.XtraEditors.CheckEdit();
+        private DevExpress.XtraGrid.Columns.GridColumn colInventory = new DevExpress.XtraGrid.Columns.GridColumn();
+        private DevExpress.XtraGrid.Columns.GridColumn colTax = new DevExpress.XtraGrid.Columns.GridColumn();
+        private DevExpress.XtraGrid.Columns.GridColumn colTax2 = new DevExpress.XtraGrid.Columns.GridColumn();
+        private DevExpress.XtraGrid.Columns.GridColumn colTaxRM = new DevExpress.XtraGrid.Columns.GridColumn();
+        private DevExpress.XtraGrid.Columns.GridColumn colTaxRM2 = new DevExpress.XtraGrid.Columns.GridColumn();
+        private ObveTra.CommonFunction commFunc = new ObveTra.CommonFunction();
+        private DevExpress.XtraEditors.TextEdit commandPanel1 = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.RadioGroup con1 { get { return rgbColumnValue1; } }
+        private DevExpress.XtraEditors.RadioGroup con2 { get { return rgbColumnValue2; } }
+        private DevExpress.XtraEditors.RadioGroup con3 { get { return rgbColumnValue3; } }
+        private DevExpress.XtraEditors.RadioGroup con4 { get { return rgbColumnValue4; } }
+        private DevExpress.XtraEditors.RadioGroup con5 { get { return rgbColumnValue5; } }
+        private System.DateTime datDeliveryDate;
+        private DevExpress.XtraEditors.DateEdit datDeliveryDateControl = new DevExpress.XtraEditors.DateEdit();
+        private DevExpress.XtraEditors.DateEdit datStartDate = new DevExpress.XtraEditors.DateEdit();
+        private System.DateTime datStartDateTime;
+        private DevExpress.XtraEditors.DateEdit dateTimeDate = new DevExpress.XtraEditors.DateEdit();
+        private DevExpress.XtraEditors.DateEdit dateTimeShippingDate = new DevExpress.XtraEditors.DateEdit();
+        private decimal dcTaxFive;
+        private decimal dcTaxFour;
+        private decimal dcTaxOne;
+        private decimal dcTaxThree;
+        private decimal dcTaxTwo;
+        private decimal decGSTTaxRate;
+        private decimal decNGSTTaxRate;
+        private decimal decSSTTaxRate;
+        private decimal decTAX5TaxRate;
+        private decimal decVATTaxRate;
+        private DevExpress.XtraGrid.Columns.GridColumn dgvcAdditionalInfo1 = new DevExpress.XtraGrid.Columns.GridColumn();
+        private DevExpress.XtraGrid.Columns.GridColumn dgvcAdditionalInfo2 = new DevExpress.XtraGrid.Columns.GridColumn();
+        private DevExpress.XtraGrid.Columns.GridColumn dgvcCost = new DevExpress.XtraGrid.Columns.GridColumn();
+        private DevExpress.XtraGrid.Columns.GridColumn dgvcCostCalculated = new DevExpress.XtraGrid.Columns.GridColumn();
+        private DevExpress.XtraGrid.Columns.GridColumn dgvcDocExTax = new DevExpress.XtraGrid.Columns.GridColumn();
+        private DevExpress.XtraGrid.Columns.GridColumn dgvcDocTax = new DevExpress.XtraGrid.Columns.GridColumn();
+        private DevExpress.XtraGrid.Columns.GridColumn dgvcItemDescription = new DevExpress.XtraGrid.Columns.GridColumn();
+        private DevExpress.XtraGrid.Columns.GridColumn dgvcOtherItemCost1 = new DevExpress.XtraGrid.Columns.GridColumn();
+        private DevExpress.XtraGrid.Columns.GridColumn dgvcOtherItemCost2 = new DevExpress.XtraGrid.Columns.GridColumn();
+        private DevExpress.XtraGrid.Columns.GridColumn dgvcQty = new DevExpress.XtraGrid.Columns.GridColumn();
+        private DevExpress.XtraGrid.Columns.GridColumn dgvcTaxCost = new DevExpress.XtraGrid.Columns.GridColumn();
+        private DevExpress.XtraGrid.Columns.GridColumn dgvcTotalAmt = new DevExpress.XtraGrid.Columns.GridColumn();
+        private DevExpress.XtraGrid.Columns.GridColumn dgvcTotalTax = new DevExpress.XtraGrid.Columns.GridColumn();
+        private System.Data.DataTable dsQuotation { get { return _itemTable; } set { _itemTable = value; } }
+        private System.Data.DataTable dtbDetailData { get { return _itemTable; } set { _itemTable = value; } }
+        private System.Data.DataTable dtbl { get { return _itemTable; } set { _itemTable = value; } }
+        private DevExpress.XtraEditors.GroupControl gbItems = new DevExpress.XtraEditors.GroupControl();
+        private DevExpress.XtraEditors.GroupControl gbSCInfo = new DevExpress.XtraEditors.GroupControl();
+        private DevExpress.XtraEditors.GroupControl gbTop = new DevExpress.XtraEditors.GroupControl();
+        private DevExpress.XtraEditors.LookUpEdit grdMain = new DevExpress.XtraEditors.LookUpEdit();
+        private DevExpress.XtraGrid.GridControl gridControl1 { get { return gcItem; } }
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView3 { get { return gvItem; } }
+        private DevExpress.XtraEditors.TextEdit gropTAXINV = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.GroupControl grpDetails = new DevExpress.XtraEditors.GroupControl();
+        private DevExpress.XtraEditors.GroupControl grpMaster = new DevExpress.XtraEditors.GroupControl();
+        private DevExpress.XtraGrid.Views.Grid.GridView grvDetail { get { return gvItem; } }
+        private DevExpress.XtraGrid.Views.Grid.GridView gvPOItem { get { return gvItem; } }
+        private int iColType;
+        private int iRowIndex;
+        private int iRunningNo;
+        private int intPaymentTerms;
+        private int intVendor;
+        private int intVendorContact;
+        private bool lLoadedOldRow;
+        private System.Windows.Forms.Label label11 = new System.Windows.Forms.Label();
+        private System.Windows.Forms.Label label16 = new System.Windows.Forms.Label();
+        private System.Windows.Forms.Label label17 = new System.Windows.Forms.Label();
+        private System.Windows.Forms.Label label2 = new System.Windows.Forms.Label();
+        private System.Windows.Forms.Label label3 = new System.Windows.Forms.Label();
+        private System.Windows.Forms.Label label4 = new System.Windows.Forms.Label();
+        private DevExpress.XtraEditors.LabelControl lbTax = new DevExpress.XtraEditors.LabelControl();
+        private DevExpress.XtraEditors.LabelControl lbTax2 = new DevExpress.XtraEditors.LabelControl();
+        private DevExpress.XtraEditors.LabelControl lbTax3 = new DevExpress.XtraEditors.LabelControl();
+        private DevExpress.XtraEditors.LabelControl lbTax4 = new DevExpress.XtraEditors.LabelControl();
+        private DevExpress.XtraEditors.LabelControl lbTax5 = new DevExpress.XtraEditors.LabelControl();
+        private System.Windows.Forms.Control lblColumnValue1;
+        private System.Windows.Forms.Control lblColumnValue2;
+        private System.Windows.Forms.Control lblColumnValue3;
+        private System.Windows.Forms.Control lblColumnValue4;
+        private System.Windows.Forms.Control lblColumnValue5;
+        private System.Windows.Forms.Label lblDescriptionCol1 = new System.Windows.Forms.Label();
+        private System.Windows.Forms.Label lblDescriptionCol2 = new System.Windows.Forms.Label();
+        private System.Windows.Forms.Label lblDescriptionCol3 = new System.Windows.Forms.Label();
+        private System.Windows.Forms.Label lblDescriptionCol4 = new System.Windows.Forms.Label();
+        private System.Windows.Forms.Label lblDescriptionCol5 = new System.Windows.Forms.Label();
+        private DevExpress.XtraEditors.LabelControl lblDiscount1 = new DevExpress.XtraEditors.LabelControl();
+        private DevExpress.XtraEditors.LabelControl lblGRCode = new DevExpress.XtraEditors.LabelControl();
+        private DevExpress.XtraEditors.LabelControl lblItemCode = new DevExpress.XtraEditors.LabelControl();
+        private DevExpress.XtraEditors.LabelControl lblItemCodeSearch = new DevExpress.XtraEditors.LabelControl();
+        private DevExpress.XtraEditors.LabelControl lblItemPrice = new DevExpress.XtraEditors.LabelControl();
+        private DevExpress.XtraEditors.LabelControl lblLocationSearch = new DevExpress.XtraEditors.LabelControl();
+        private DevExpress.XtraEditors.LabelControl lblPOCode = new DevExpress.XtraEditors.LabelControl();
+        private DevExpress.XtraEditors.LabelControl lblPrice = new DevExpress.XtraEditors.LabelControl();
+        private DevExpress.XtraEditors.LabelControl lblReceiptDate = new DevExpress.XtraEditors.LabelControl();
+        private DevExpress.XtraEditors.LabelControl lblRows = new DevExpress.XtraEditors.LabelControl();
+        private DevExpress.XtraEditors.LabelControl lblSCCode = new DevExpress.XtraEditors.LabelControl();
+        private DevExpress.XtraEditors.LabelControl lblSubTotal = new DevExpress.XtraEditors.LabelControl();
+        private DevExpress.XtraEditors.LabelControl lblSupplierCode = new DevExpress.XtraEditors.LabelControl();
+        private DevExpress.XtraEditors.LabelControl lblSupplierName = new DevExpress.XtraEditors.LabelControl();
+        private DevExpress.XtraEditors.LabelControl lblTax = new DevExpress.XtraEditors.LabelControl();
+        private DevExpress.XtraEditors.LabelControl lblTaxPercent = new DevExpress.XtraEditors.LabelControl();
+        private DevExpress.XtraEditors.LabelControl lblTaxPercent1 = new DevExpress.XtraEditors.LabelControl();
+        private DevExpress.XtraEditors.LabelControl lblTaxationFormula = new DevExpress.XtraEditors.LabelControl();
+        private DevExpress.XtraEditors.LabelControl lblTotalInWord = new DevExpress.XtraEditors.LabelControl();
+        private DevExpress.XtraEditors.LabelControl lblTotalPrice = new DevExpress.XtraEditors.LabelControl();
+        private DevExpress.XtraEditors.LabelControl lblValueRight = new DevExpress.XtraEditors.LabelControl();
+        private bool m_Init;
+        private int m_TaxationFormula;
+        private int m_TaxationMethod;
+        private decimal m_TotalTaxPercent;
+        private decimal mdecTaxPercent1;
+        private decimal mdecTaxPercent2;
+        private decimal mdecTaxPercent3;
+        private decimal mdecTaxPercent4;
+        private decimal mdecTaxPercent5;
+        private DevExpress.XtraEditors.MemoEdit memNote = new DevExpress.XtraEditors.MemoEdit();
+        private DevExpress.XtraEditors.TextEdit menuExPanel1 = new DevExpress.XtraEditors.TextEdit();
+        private ObveTra.CommonFunction mobjCFunction = new ObveTra.CommonFunction();
+        private string mstrCurrencySymbol;
+        private string mstrTaxName1;
+        private string mstrTaxName2;
+        private string mstrTaxName3;
+        private string mstrTaxName4;
+        private string mstrTaxName5;
+        private DevExpress.XtraEditors.TextEdit navigator = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.PanelControl panelActivity = new DevExpress.XtraEditors.PanelControl();
+        private DevExpress.XtraEditors.PanelControl panelAttachment = new DevExpress.XtraEditors.PanelControl();
+        private DevExpress.XtraEditors.PanelControl panelInformation = new DevExpress.XtraEditors.PanelControl();
+        private DevExpress.XtraEditors.PanelControl panelNote = new DevExpress.XtraEditors.PanelControl();
+        private DevExpress.XtraEditors.PanelControl panelSummary = new DevExpress.XtraEditors.PanelControl();
+        private DevExpress.XtraEditors.PanelControl panelTransaction = new DevExpress.XtraEditors.PanelControl();
+        private DevExpress.XtraEditors.PictureEdit picIntro = new DevExpress.XtraEditors.PictureEdit();
+        private DevExpress.XtraEditors.PictureEdit picNotePO = new DevExpress.XtraEditors.PictureEdit();
+        private DevExpress.XtraEditors.PictureEdit picTerms = new DevExpress.XtraEditors.PictureEdit();
+        private DevExpress.XtraEditors.PictureEdit picVendor = new DevExpress.XtraEditors.PictureEdit();
+        private DevExpress.XtraEditors.PictureEdit picVendorContact = new DevExpress.XtraEditors.PictureEdit();
+        private DevExpress.XtraEditors.PanelControl pnDiscount = new DevExpress.XtraEditors.PanelControl();
+        private DevExpress.XtraEditors.PanelControl pnItemDetail = new DevExpress.XtraEditors.PanelControl();
+        private DevExpress.XtraEditors.PanelControl pnlColumnValues = new DevExpress.XtraEditors.PanelControl();
+        private DevExpress.XtraBars.BarButtonItem popClose = new DevExpress.XtraBars.BarButtonItem();
+        private DevExpress.XtraBars.BarButtonItem popCopy = new DevExpress.XtraBars.BarButtonItem();
+        private DevExpress.XtraBars.BarButtonItem popEdit = new DevExpress.XtraBars.BarButtonItem();
+        private DevExpress.XtraBars.BarButtonItem popPreview = new DevExpress.XtraBars.BarButtonItem();
+        private DevExpress.XtraBars.BarButtonItem popPrint = new DevExpress.XtraBars.BarButtonItem();
+        private DevExpress.XtraBars.BarButtonItem popRemove = new DevExpress.XtraBars.BarButtonItem();
+        private DevExpress.XtraEditors.Repository.RepositoryItem rdtxtItemDescription = new DevExpress.XtraEditors.Repository.RepositoryItem();
+        private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repInventory = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
+        private DevExpress.XtraEditors.RadioGroup rgbColumnValue1 = new DevExpress.XtraEditors.RadioGroup();
+        private DevExpress.XtraEditors.RadioGroup rgbColumnValue2 = new DevExpress.XtraEditors.RadioGroup();
+        private DevExpress.XtraEditors.RadioGroup rgbColumnValue3 = new DevExpress.XtraEditors.RadioGroup();
+        private DevExpress.XtraEditors.RadioGroup rgbColumnValue4 = new DevExpress.XtraEditors.RadioGroup();
+        private DevExpress.XtraEditors.RadioGroup rgbColumnValue5 = new DevExpress.XtraEditors.RadioGroup();
+        private string sCaption1;
+        private string sCaption2;
+        private string sCaption3;
+        private string sCaption4;
+        private string sCaption5;
+        private string sCaption6;
+        private string sCaption7;
+        private string sInventoryCaption;
+        private DevExpress.XtraEditors.TextEdit splitterControl2 = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit statusPanel = new DevExpress.XtraEditors.TextEdit();
+        private string strCode;
+        private string strColumnName1;
+        private string strColumnName2;
+        private string strColumnName3;
+        private string strColumnName4;
+        private string strColumnName5;
+        private string strDateTime;
+        private string strDescription;
+        private string strDetailData;
+        private string strDialogBoxCaption;
+        private string strFOB;
+        private string strMemo;
+        private string strModuleName;
+        private string strMsgChangeBeforeLeave;
+        private string strShipVia;
+        private string strShippingDateTime;
+        private string strTerms;
+        private string strUDF1;
+        private string strUDF10;
+        private string strUDF11;
+        private string strUDF12;
+        private string strUDF2;
+        private string strUDF3;
+        private string strUDF4;
+        private string strUDF5;
+        private string strUDF6;
+        private string strUDF7;
+        private string strUDF8;
+        private string strUDF9;
+        private DevExpress.XtraTab.XtraTabPage tabSummary = new DevExpress.XtraTab.XtraTabPage();
+        private string taxName1 { get { return mstrTaxName1; } }
+        private string taxName2 { get { return mstrTaxName2; } }
+        private string taxName3 { get { return mstrTaxName3; } }
+        private string taxName4 { get { return mstrTaxName4; } }
+        private string taxName5 { get { return mstrTaxName5; } }
+        private DevExpress.XtraEditors.TextEdit txtAdditionalDiscount = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtBOMAct = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtBOMStd = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtColumnValue1 = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtColumnValue2 = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtColumnValue3 = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtColumnValue4 = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtColumnValue5 = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtComment = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtCost = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtCurrency = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtCurrencyCode = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtDeposit = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtDescription = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtDiscount = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtDocExTax = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtFifthTax = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtFirstTax = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtForthTax = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtFreight = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtGroup1 = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtGroup2 = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtGroup3 = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtGroup4 = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtItemInfo1 { get { return txtColumnValue1; } }
+        private DevExpress.XtraEditors.TextEdit txtItemInfo2 { get { return txtColumnValue2; } }
+        private DevExpress.XtraEditors.TextEdit txtItemInfo3 { get { return txtColumnValue3; } }
+        private DevExpress.XtraEditors.TextEdit txtItemInfo4 { get { return txtColumnValue4; } }
+        private DevExpress.XtraEditors.TextEdit txtItemInfo5 { get { return txtColumnValue5; } }
+        private DevExpress.XtraEditors.TextEdit txtMemo = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtNotePO = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtPaymentMethod = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtProcessAct = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtProcessStd = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtRemark = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.DateEdit txtRequiredDate = new DevExpress.XtraEditors.DateEdit();
+        private DevExpress.XtraEditors.TextEdit txtSecondTax = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtShipVia = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtShipping = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.DateEdit txtShippingDate = new DevExpress.XtraEditors.DateEdit();
+        private DevExpress.XtraEditors.TextEdit txtShippingTerms = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtSubTotal = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtSubTotalGST = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtSubTotalNonTax = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtSubTotalTax1 = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtTax = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtTax2 = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtTax3 = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtTax4 = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtTax5 = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtTaxAmount = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtTerms = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtThirdTax = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtTotal = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtTotalAmount = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtTotalCost = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtTotalDocExTax = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtTotalGST = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtTotalInWord = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtTotalTax = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtTotalTax1 = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtTotalTax2 = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtTotalTax3 = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtTotalTax4 = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtTotalTax5 = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.DateEdit txtTxDate = new DevExpress.XtraEditors.DateEdit();
+        private DevExpress.XtraEditors.TextEdit txtUDF1 = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtUDF10 = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtUDF11 = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtUDF12 = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtUDF2 = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtUDF3 = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtUDF4 = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtUDF5 = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtUDF6 = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtUDF7 = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtUDF8 = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtUDF9 = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtValueLeft = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtValueRight = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraTab.XtraTabPage xtraTabPage3 = new DevExpress.XtraTab.XtraTabPage();
+        private DevExpress.XtraTab.XtraTabPage xtraTabPage4 = new DevExpress.XtraTab.XtraTabPage();
+
+        private void UpdateImageButtons(object sender, System.EventArgs e)
+        {
+            Resize();
+        }
+    }
+}
