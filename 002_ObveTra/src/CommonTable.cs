@@ -29,6 +29,12 @@ namespace ObveTra
         private bool _doNotAlertReOrder;
         private bool _status;
 
+        /// <summary>
+        /// How many recent documents each user keeps; RecentDocument's per-user trigger trims the
+        /// older ones.
+        /// </summary>
+        public const int MaxRecentDocument = 10;
+
         public UserInfo() { }
         /// <summary>
         /// Sets every field in the order of the parameters; null strings passed in are kept as

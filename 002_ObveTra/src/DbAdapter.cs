@@ -72,6 +72,18 @@ namespace ObveTra
 
 			return ds;
 		}
+		public DataSet GetDataSet(string pSQL, SqlParameter[] pParameters)
+		{
+			cmd = new SqlCommand(pSQL, conn);
+			cmd.CommandType = CommandType.Text;
+			if (pParameters != null)
+			{
+				cmd.Parameters.AddRange(pParameters);
+			}
+			DataSet ds = new DataSet();
+			new SqlDataAdapter(cmd).Fill(ds);
+			return ds;
+		}
         /// <summary>
         /// The reader depends on the open connection, so the caller must finish with it and close
         /// it before calling Dispose.

@@ -266,7 +266,7 @@ namespace ObveTra {
             // 
             this.xrLabel4.CanGrow = false;
             this.xrLabel4.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Invoice.CreatedDate")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "DeliveryNote.DateTime")});
             this.xrLabel4.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold);
             this.xrLabel4.LocationFloat = new DevExpress.Utils.PointFloat(611.8702F, 17.79F);
             this.xrLabel4.Name = "xrLabel4";
@@ -295,7 +295,7 @@ namespace ObveTra {
             // 
             this.xrLabel2.CanGrow = false;
             this.xrLabel2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Company.CompanyRegNo")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "DeliveryNote.CompanyRegistrationNo")});
             this.xrLabel2.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold);
             this.xrLabel2.LocationFloat = new DevExpress.Utils.PointFloat(611.8702F, 0F);
             this.xrLabel2.Name = "xrLabel2";
@@ -310,7 +310,7 @@ namespace ObveTra {
             // 
             this.dataHeaderShipToContactPersonFax.CanGrow = false;
             this.dataHeaderShipToContactPersonFax.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "ShipTo.FaxNo")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "DeliveryNote.ShippingContactFax")});
             this.dataHeaderShipToContactPersonFax.Font = new System.Drawing.Font("Arial", 8.25F);
             this.dataHeaderShipToContactPersonFax.LocationFloat = new DevExpress.Utils.PointFloat(592.5016F, 298.8167F);
             this.dataHeaderShipToContactPersonFax.Name = "dataHeaderShipToContactPersonFax";
@@ -339,7 +339,7 @@ namespace ObveTra {
             // 
             this.dataHeaderShipToContactPersonPhone.CanGrow = false;
             this.dataHeaderShipToContactPersonPhone.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "ShipTo.PhoneNo")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "DeliveryNote.ShippingContactPhone")});
             this.dataHeaderShipToContactPersonPhone.Font = new System.Drawing.Font("Arial", 8.25F);
             this.dataHeaderShipToContactPersonPhone.LocationFloat = new DevExpress.Utils.PointFloat(429.1617F, 298.8167F);
             this.dataHeaderShipToContactPersonPhone.Name = "dataHeaderShipToContactPersonPhone";
@@ -368,7 +368,7 @@ namespace ObveTra {
             // 
             this.dataHeaderBillToContactPersonFax.CanGrow = false;
             this.dataHeaderBillToContactPersonFax.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "BillTo.FaxNo")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "DeliveryNote.BillingContactFax")});
             this.dataHeaderBillToContactPersonFax.Font = new System.Drawing.Font("Arial", 8.25F);
             this.dataHeaderBillToContactPersonFax.LocationFloat = new DevExpress.Utils.PointFloat(225.8382F, 298.8167F);
             this.dataHeaderBillToContactPersonFax.Name = "dataHeaderBillToContactPersonFax";
@@ -411,7 +411,7 @@ namespace ObveTra {
             // 
             this.dataHeaderBillToContactPersonPhone.CanGrow = false;
             this.dataHeaderBillToContactPersonPhone.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "BillTo.PhoneNo")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "DeliveryNote.BillingContactPhone")});
             this.dataHeaderBillToContactPersonPhone.Font = new System.Drawing.Font("Arial", 8.25F);
             this.dataHeaderBillToContactPersonPhone.LocationFloat = new DevExpress.Utils.PointFloat(62.49498F, 298.8167F);
             this.dataHeaderBillToContactPersonPhone.Name = "dataHeaderBillToContactPersonPhone";
@@ -521,7 +521,7 @@ namespace ObveTra {
             // 
             this.cellSalesPerson.CanGrow = false;
             this.cellSalesPerson.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Invoice.Salesperson")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "DeliveryNote.SalesName")});
             this.cellSalesPerson.Name = "cellSalesPerson";
             this.cellSalesPerson.StylePriority.UseTextAlignment = false;
             this.cellSalesPerson.Text = "Sales Person";
@@ -625,7 +625,7 @@ namespace ObveTra {
             // 
             this.dataHeaderShipToAddress4.CanGrow = false;
             this.dataHeaderShipToAddress4.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "ShipTo.Address4")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "DeliveryNote.ShippingContactAddress4")});
             this.dataHeaderShipToAddress4.Font = new System.Drawing.Font("Arial", 8.25F);
             this.dataHeaderShipToAddress4.LocationFloat = new DevExpress.Utils.PointFloat(378.1249F, 281.0267F);
             this.dataHeaderShipToAddress4.Name = "dataHeaderShipToAddress4";
@@ -640,7 +640,7 @@ namespace ObveTra {
             // 
             this.dataHeaderShipToAddress3.CanGrow = false;
             this.dataHeaderShipToAddress3.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "ShipTo.Address3")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "DeliveryNote.ShippingContactAddress3")});
             this.dataHeaderShipToAddress3.Font = new System.Drawing.Font("Arial", 8.25F);
             this.dataHeaderShipToAddress3.LocationFloat = new DevExpress.Utils.PointFloat(378.125F, 263.2367F);
             this.dataHeaderShipToAddress3.Name = "dataHeaderShipToAddress3";
@@ -655,7 +655,7 @@ namespace ObveTra {
             // 
             this.dataHeaderShipToAddress2.CanGrow = false;
             this.dataHeaderShipToAddress2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "ShipTo.Address2")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "DeliveryNote.ShippingContactAddress2")});
             this.dataHeaderShipToAddress2.Font = new System.Drawing.Font("Arial", 8.25F);
             this.dataHeaderShipToAddress2.LocationFloat = new DevExpress.Utils.PointFloat(378.1249F, 245.4467F);
             this.dataHeaderShipToAddress2.Name = "dataHeaderShipToAddress2";
@@ -670,7 +670,7 @@ namespace ObveTra {
             // 
             this.dataHeaderShipToAddress1.CanGrow = false;
             this.dataHeaderShipToAddress1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "ShipTo.Address1")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "DeliveryNote.ShippingContactAddress1")});
             this.dataHeaderShipToAddress1.Font = new System.Drawing.Font("Arial", 8.25F);
             this.dataHeaderShipToAddress1.LocationFloat = new DevExpress.Utils.PointFloat(378.1249F, 227.6567F);
             this.dataHeaderShipToAddress1.Name = "dataHeaderShipToAddress1";
@@ -685,7 +685,7 @@ namespace ObveTra {
             // 
             this.dataHeaderBillToAddress4.CanGrow = false;
             this.dataHeaderBillToAddress4.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "BillTo.Address4")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "DeliveryNote.BillingContactAddress4")});
             this.dataHeaderBillToAddress4.Font = new System.Drawing.Font("Arial", 8.25F);
             this.dataHeaderBillToAddress4.LocationFloat = new DevExpress.Utils.PointFloat(7.947286E-06F, 281.0267F);
             this.dataHeaderBillToAddress4.Name = "dataHeaderBillToAddress4";
@@ -700,7 +700,7 @@ namespace ObveTra {
             // 
             this.dataHeaderBillToAddress3.CanGrow = false;
             this.dataHeaderBillToAddress3.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "BillTo.Address3")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "DeliveryNote.BillingContactAddress3")});
             this.dataHeaderBillToAddress3.Font = new System.Drawing.Font("Arial", 8.25F);
             this.dataHeaderBillToAddress3.LocationFloat = new DevExpress.Utils.PointFloat(0.006723404F, 263.2367F);
             this.dataHeaderBillToAddress3.Name = "dataHeaderBillToAddress3";
@@ -715,7 +715,7 @@ namespace ObveTra {
             // 
             this.dataHeaderBillToAddress2.CanGrow = false;
             this.dataHeaderBillToAddress2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "BillTo.Address2")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "DeliveryNote.BillingContactAddress2")});
             this.dataHeaderBillToAddress2.Font = new System.Drawing.Font("Arial", 8.25F);
             this.dataHeaderBillToAddress2.LocationFloat = new DevExpress.Utils.PointFloat(7.947286E-06F, 245.4467F);
             this.dataHeaderBillToAddress2.Name = "dataHeaderBillToAddress2";
@@ -730,7 +730,7 @@ namespace ObveTra {
             // 
             this.dataHeaderBillToAddress1.CanGrow = false;
             this.dataHeaderBillToAddress1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "BillTo.Address1")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "DeliveryNote.BillingContactAddress1")});
             this.dataHeaderBillToAddress1.Font = new System.Drawing.Font("Arial", 8.25F);
             this.dataHeaderBillToAddress1.LocationFloat = new DevExpress.Utils.PointFloat(7.947286E-06F, 227.6567F);
             this.dataHeaderBillToAddress1.Name = "dataHeaderBillToAddress1";
@@ -775,7 +775,7 @@ namespace ObveTra {
             // 
             this.dataHeaderShipToContactPerson.CanGrow = false;
             this.dataHeaderShipToContactPerson.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "ShipTo.ContactPerson")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "DeliveryNote.ShippingContactPerson")});
             this.dataHeaderShipToContactPerson.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold);
             this.dataHeaderShipToContactPerson.LocationFloat = new DevExpress.Utils.PointFloat(378.1249F, 192.0767F);
             this.dataHeaderShipToContactPerson.Name = "dataHeaderShipToContactPerson";
@@ -790,7 +790,7 @@ namespace ObveTra {
             // 
             this.dataHeaderBillToContactPerson.CanGrow = false;
             this.dataHeaderBillToContactPerson.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "BillTo.ContactPerson")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "DeliveryNote.BillingContactPerson")});
             this.dataHeaderBillToContactPerson.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold);
             this.dataHeaderBillToContactPerson.LocationFloat = new DevExpress.Utils.PointFloat(7.947286E-06F, 192.0767F);
             this.dataHeaderBillToContactPerson.Name = "dataHeaderBillToContactPerson";
@@ -854,7 +854,7 @@ namespace ObveTra {
             // 
             this.dataHeaderInvoiceNo.CanGrow = false;
             this.dataHeaderInvoiceNo.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Invoice.DocumentNo")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "DeliveryNote.Code")});
             this.dataHeaderInvoiceNo.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold);
             this.dataHeaderInvoiceNo.LocationFloat = new DevExpress.Utils.PointFloat(611.8702F, 106.7417F);
             this.dataHeaderInvoiceNo.Name = "dataHeaderInvoiceNo";
@@ -1145,7 +1145,7 @@ namespace ObveTra {
             this.dataSummaryNote.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.dataSummaryNote.CanShrink = true;
             this.dataSummaryNote.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Invoice.LblNoteValue")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "DeliveryNote.Note")});
             this.dataSummaryNote.Font = new System.Drawing.Font("Arial", 8.25F);
             this.dataSummaryNote.LocationFloat = new DevExpress.Utils.PointFloat(0F, 17.79003F);
             this.dataSummaryNote.Multiline = true;

@@ -6,10 +6,10 @@ namespace ObveTra {
     public partial class fTemplate : DevExpress.XtraEditors.XtraForm {
         
         /// <summary>
-        /// Does nothing. Saving happens in btnOK_Click.
+        /// The OK button saves the same way as the ribbon's save.
         /// </summary>
-        public void Save() {
-            btnOK_Click(this, EventArgs.Empty);
+        private void btnOK_Click(object sender, System.EventArgs e) {
+            Save();
         }
         
         /// <summary>
@@ -394,8 +394,9 @@ namespace ObveTra {
         /// <summary>
         /// Writes all seven defaults one after another, and each is its own update call. If a later
         /// one throws, the earlier ones stay saved, and the log entry and confirmation are skipped.
+        /// Returns true only when all seven and the log entry were written.
         /// </summary>
-        private void btnOK_Click(object sender, System.EventArgs e) {
+        public bool Save() {
             try {
                 Setting objSetting = new Setting();
                 // The combo's EditValue is turned into text and then into an integer, so each
@@ -422,10 +423,11 @@ namespace ObveTra {
                 // The confirmation appears only when every save and the log entry have succeeded.
                 // Any failure goes to the error log instead, and the user sees no message.
                 DevExpress.XtraEditors.XtraMessageBox.Show(strMessageBoxInformationSave, strMessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
-
+                return true;
             }
             catch (Exception excep){
                 objCommonFunction.ErrorLog(excep.Message, excep.StackTrace, this.GetType().Name, "btnOK_Click");
+                return false;
             }
         }
     }

@@ -252,7 +252,7 @@ namespace ObveTra {
             // 
             this.xrLabel3.CanGrow = false;
             this.xrLabel3.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Invoice.InvoiceDate")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Table.Date")});
             this.xrLabel3.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.xrLabel3.LocationFloat = new DevExpress.Utils.PointFloat(520.2085F, 17.79F);
             this.xrLabel3.Name = "xrLabel3";
@@ -311,7 +311,7 @@ namespace ObveTra {
             // 
             this.dataHeaderCurrencyCode.CanGrow = false;
             this.dataHeaderCurrencyCode.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Invoice.OtherInformation1")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Table.CurrencyCode")});
             this.dataHeaderCurrencyCode.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataHeaderCurrencyCode.LocationFloat = new DevExpress.Utils.PointFloat(611.8702F, 124.5317F);
             this.dataHeaderCurrencyCode.Name = "dataHeaderCurrencyCode";
@@ -398,7 +398,7 @@ namespace ObveTra {
             // 
             this.dataHeaderBillToContactPersonFax.CanGrow = false;
             this.dataHeaderBillToContactPersonFax.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Invoice.BillToContact.Fax1")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Table.Fax")});
             this.dataHeaderBillToContactPersonFax.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataHeaderBillToContactPersonFax.LocationFloat = new DevExpress.Utils.PointFloat(225.8381F, 302.9834F);
             this.dataHeaderBillToContactPersonFax.Name = "dataHeaderBillToContactPersonFax";
@@ -441,7 +441,7 @@ namespace ObveTra {
             // 
             this.dataHeaderBillToContactPersonPhone.CanGrow = false;
             this.dataHeaderBillToContactPersonPhone.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Invoice.BillToContact.Phone1")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Table.Phone")});
             this.dataHeaderBillToContactPersonPhone.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataHeaderBillToContactPersonPhone.LocationFloat = new DevExpress.Utils.PointFloat(62.4948F, 302.9833F);
             this.dataHeaderBillToContactPersonPhone.Name = "dataHeaderBillToContactPersonPhone";
@@ -553,7 +553,7 @@ namespace ObveTra {
             // 
             this.cellSalesPerson.CanGrow = false;
             this.cellSalesPerson.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Company.EmployeeName")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Table.SalesName")});
             this.cellSalesPerson.Name = "cellSalesPerson";
             this.cellSalesPerson.StylePriority.UseTextAlignment = false;
             this.cellSalesPerson.Text = "cellSalesPerson";

@@ -45,7 +45,7 @@ namespace ObveTra {
 			// 
 			this.cellShippingTerms.CanGrow = false;
 			this.cellShippingTerms.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "xci_invitem_1.shipping_terms")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Table.ShippingTerms")});
 			this.cellShippingTerms.Name = "cellShippingTerms";
 			this.cellShippingTerms.StylePriority.UseTextAlignment = false;
 			this.cellShippingTerms.Text = "cellShippingTerms";
@@ -67,7 +67,7 @@ namespace ObveTra {
 			// 
 			this.cellTerms.CanGrow = false;
 			this.cellTerms.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "xci_invitem_1.terms")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Table.PaymentTermsName")});
 			this.cellTerms.Name = "cellTerms";
 			this.cellTerms.StylePriority.UseTextAlignment = false;
 			this.cellTerms.Text = "cellTerms";
@@ -138,7 +138,7 @@ namespace ObveTra {
 			// 
 			this.dataHeaderBillToAddress4.CanGrow = false;
 			this.dataHeaderBillToAddress4.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "xci_header_1.billto_address_4")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Table.Addess4")});
 			this.dataHeaderBillToAddress4.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.dataHeaderBillToAddress4.LocationFloat = new DevExpress.Utils.PointFloat(0F, 285.1934F);
 			this.dataHeaderBillToAddress4.Name = "dataHeaderBillToAddress4";
@@ -153,7 +153,7 @@ namespace ObveTra {
 			// 
 			this.dataHeaderBillToAddress3.CanGrow = false;
 			this.dataHeaderBillToAddress3.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "xci_header_1.billto_address_3")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Table.Addess3")});
 			this.dataHeaderBillToAddress3.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.dataHeaderBillToAddress3.LocationFloat = new DevExpress.Utils.PointFloat(0.00667572F, 267.4034F);
 			this.dataHeaderBillToAddress3.Name = "dataHeaderBillToAddress3";
@@ -168,7 +168,7 @@ namespace ObveTra {
 			// 
 			this.dataHeaderBillToAddress2.CanGrow = false;
 			this.dataHeaderBillToAddress2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "xci_header_1.billto_address_2")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Table.Address2")});
 			this.dataHeaderBillToAddress2.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.dataHeaderBillToAddress2.LocationFloat = new DevExpress.Utils.PointFloat(0F, 249.6133F);
 			this.dataHeaderBillToAddress2.Name = "dataHeaderBillToAddress2";
@@ -183,7 +183,7 @@ namespace ObveTra {
 			// 
 			this.dataHeaderBillToAddress1.CanGrow = false;
 			this.dataHeaderBillToAddress1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "xci_header_1.billto_address_1")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Table.Address1")});
 			this.dataHeaderBillToAddress1.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.dataHeaderBillToAddress1.LocationFloat = new DevExpress.Utils.PointFloat(0F, 231.8233F);
 			this.dataHeaderBillToAddress1.Name = "dataHeaderBillToAddress1";
@@ -198,7 +198,7 @@ namespace ObveTra {
 			// 
 			this.dataHeaderCustomerName2.CanGrow = false;
 			this.dataHeaderCustomerName2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "xci_header_1.billto_customer_name")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Table.CustomerName")});
 			this.dataHeaderCustomerName2.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.dataHeaderCustomerName2.LocationFloat = new DevExpress.Utils.PointFloat(378.1249F, 214.0334F);
 			this.dataHeaderCustomerName2.Name = "dataHeaderCustomerName2";
@@ -213,7 +213,7 @@ namespace ObveTra {
 			// 
 			this.dataHeaderCustomerName1.CanGrow = false;
 			this.dataHeaderCustomerName1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "xci_header_1.billto_customer_name")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Table.CustomerName")});
 			this.dataHeaderCustomerName1.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.dataHeaderCustomerName1.LocationFloat = new DevExpress.Utils.PointFloat(0F, 214.0334F);
 			this.dataHeaderCustomerName1.Name = "dataHeaderCustomerName1";
@@ -243,7 +243,7 @@ namespace ObveTra {
 			// 
 			this.dataHeaderBillToContactPerson.CanGrow = false;
 			this.dataHeaderBillToContactPerson.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "xci_header_1.billto_contact_name")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Table.ContactName")});
 			this.dataHeaderBillToContactPerson.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.dataHeaderBillToContactPerson.LocationFloat = new DevExpress.Utils.PointFloat(0F, 196.2433F);
 			this.dataHeaderBillToContactPerson.Name = "dataHeaderBillToContactPerson";
@@ -307,7 +307,7 @@ namespace ObveTra {
 			// 
 			this.dataHeaderInvoiceNo.CanGrow = false;
 			this.dataHeaderInvoiceNo.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "xci_invoice_1.invoice_no")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Table.Code")});
 			this.dataHeaderInvoiceNo.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.dataHeaderInvoiceNo.LocationFloat = new DevExpress.Utils.PointFloat(611.8702F, 106.7417F);
 			this.dataHeaderInvoiceNo.Name = "dataHeaderInvoiceNo";

@@ -119,7 +119,7 @@ namespace ObveTra {
             // 
             this.dataSummaryAdditionalDiscount.CanGrow = false;
             this.dataSummaryAdditionalDiscount.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoiceDataset.Table.TotalAdditionalDiscount")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Table.AdditionalDiscount")});
             this.dataSummaryAdditionalDiscount.Font = new System.Drawing.Font("Courier New", 8.25F);
             this.dataSummaryAdditionalDiscount.LocationFloat = new DevExpress.Utils.PointFloat(605.2084F, 44.99995F);
             this.dataSummaryAdditionalDiscount.Name = "dataSummaryAdditionalDiscount";
@@ -149,7 +149,7 @@ namespace ObveTra {
             this.dataSummaryTotalInWord.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.dataSummaryTotalInWord.CanShrink = true;
             this.dataSummaryTotalInWord.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoiceDataset.Table.TotalTotalAmountInWord")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Table.TotalInWord")});
             this.dataSummaryTotalInWord.Font = new System.Drawing.Font("Courier New", 8.25F);
             this.dataSummaryTotalInWord.LocationFloat = new DevExpress.Utils.PointFloat(0F, 5.768013F);
             this.dataSummaryTotalInWord.Multiline = true;
@@ -165,7 +165,7 @@ namespace ObveTra {
             // 
             this.dataSummaryTaxAmount.CanGrow = false;
             this.dataSummaryTaxAmount.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoiceDataset.Table.TotalTaxAmount")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Table.TaxAmount")});
             this.dataSummaryTaxAmount.Font = new System.Drawing.Font("Courier New", 8.25F);
             this.dataSummaryTaxAmount.LocationFloat = new DevExpress.Utils.PointFloat(604.4211F, 133.9501F);
             this.dataSummaryTaxAmount.Name = "dataSummaryTaxAmount";
@@ -194,7 +194,7 @@ namespace ObveTra {
             // 
             this.dataSummaryTotalReceived.CanGrow = false;
             this.dataSummaryTotalReceived.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoiceDataset.Table.TotalPaid")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Table.TotalReceived")});
             this.dataSummaryTotalReceived.Font = new System.Drawing.Font("Courier New", 8.25F);
             this.dataSummaryTotalReceived.LocationFloat = new DevExpress.Utils.PointFloat(604.0088F, 174.8119F);
             this.dataSummaryTotalReceived.Name = "dataSummaryTotalReceived";
@@ -229,7 +229,7 @@ namespace ObveTra {
             // 
             this.dataSummaryShipping.CanGrow = false;
             this.dataSummaryShipping.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoiceDataset.Table.TotalShipping")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Table.Shipping")});
             this.dataSummaryShipping.Font = new System.Drawing.Font("Courier New", 8.25F);
             this.dataSummaryShipping.LocationFloat = new DevExpress.Utils.PointFloat(604.8334F, 116.1601F);
             this.dataSummaryShipping.Name = "dataSummaryShipping";
@@ -244,7 +244,7 @@ namespace ObveTra {
             // 
             this.dataSummarySubTotal.CanGrow = false;
             this.dataSummarySubTotal.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoiceDataset.Table.TotalSubTotal")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Table.SubTotal")});
             this.dataSummarySubTotal.Font = new System.Drawing.Font("Courier New", 8.25F);
             this.dataSummarySubTotal.LocationFloat = new DevExpress.Utils.PointFloat(605.2085F, 8.406766F);
             this.dataSummarySubTotal.Name = "dataSummarySubTotal";
@@ -259,7 +259,7 @@ namespace ObveTra {
             // 
             this.dataSummaryDiscount.CanGrow = false;
             this.dataSummaryDiscount.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoiceDataset.Table.TotalItemDiscount")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Table.DiscountDirect")});
             this.dataSummaryDiscount.Font = new System.Drawing.Font("Courier New", 8.25F);
             this.dataSummaryDiscount.LocationFloat = new DevExpress.Utils.PointFloat(605.2085F, 27.20992F);
             this.dataSummaryDiscount.Name = "dataSummaryDiscount";
@@ -274,7 +274,7 @@ namespace ObveTra {
             // 
             this.dataSummaryTotalTax1.CanGrow = false;
             this.dataSummaryTotalTax1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoiceDataset.Table.TotalTax1Amount")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Table.TaxTotal1")});
             this.dataSummaryTotalTax1.Font = new System.Drawing.Font("Courier New", 8.25F);
             this.dataSummaryTotalTax1.LocationFloat = new DevExpress.Utils.PointFloat(604.8335F, 62.78998F);
             this.dataSummaryTotalTax1.Name = "dataSummaryTotalTax1";
@@ -289,7 +289,7 @@ namespace ObveTra {
             // 
             this.dataSummaryTotalTax2.CanGrow = false;
             this.dataSummaryTotalTax2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoiceDataset.Table.TotalTax2Amount")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Table.TaxTotal2")});
             this.dataSummaryTotalTax2.Font = new System.Drawing.Font("Courier New", 8.25F);
             this.dataSummaryTotalTax2.LocationFloat = new DevExpress.Utils.PointFloat(604.8336F, 80.58001F);
             this.dataSummaryTotalTax2.Name = "dataSummaryTotalTax2";
@@ -304,7 +304,7 @@ namespace ObveTra {
             // 
             this.dataSummaryTotalTax3.CanGrow = false;
             this.dataSummaryTotalTax3.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoiceDataset.Table.TotalTax3Amount")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Table.TaxTotal3")});
             this.dataSummaryTotalTax3.Font = new System.Drawing.Font("Courier New", 8.25F);
             this.dataSummaryTotalTax3.LocationFloat = new DevExpress.Utils.PointFloat(604.8336F, 98.37004F);
             this.dataSummaryTotalTax3.Name = "dataSummaryTotalTax3";
@@ -347,7 +347,7 @@ namespace ObveTra {
             // 
             this.dataSummaryTotal.CanGrow = false;
             this.dataSummaryTotal.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoiceDataset.Table.TotalTotal")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Table.Total")});
             this.dataSummaryTotal.Font = new System.Drawing.Font("Courier New", 8.25F, System.Drawing.FontStyle.Bold);
             this.dataSummaryTotal.LocationFloat = new DevExpress.Utils.PointFloat(604.4211F, 157.0219F);
             this.dataSummaryTotal.Name = "dataSummaryTotal";
@@ -362,7 +362,7 @@ namespace ObveTra {
             // 
             this.dataSummaryAmountDue.CanGrow = false;
             this.dataSummaryAmountDue.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoiceDataset.Table.TotalAmountDue")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Table.Unpaid")});
             this.dataSummaryAmountDue.Font = new System.Drawing.Font("Courier New", 8.25F, System.Drawing.FontStyle.Bold);
             this.dataSummaryAmountDue.LocationFloat = new DevExpress.Utils.PointFloat(604.8335F, 192.6022F);
             this.dataSummaryAmountDue.Name = "dataSummaryAmountDue";

@@ -181,7 +181,7 @@ namespace ObveTra {
             this.dataSummaryTaxName3.AnchorVertical = global::DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.dataSummaryTaxName3.CanGrow = false;
             this.dataSummaryTaxName3.DataBindings.AddRange(new global::DevExpress.XtraReports.UI.XRBinding[] {
-            new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoiceDT.TaxName3")});
+            new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "Table.TaxLabel3")});
             this.dataSummaryTaxName3.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataSummaryTaxName3.LocationFloat = new DevExpress.Utils.PointFloat(448.5834F, 98.37004F);
             this.dataSummaryTaxName3.Name = "dataSummaryTaxName3";
@@ -194,7 +194,7 @@ namespace ObveTra {
             this.dataSummaryTaxName2.AnchorVertical = global::DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.dataSummaryTaxName2.CanGrow = false;
             this.dataSummaryTaxName2.DataBindings.AddRange(new global::DevExpress.XtraReports.UI.XRBinding[] {
-            new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoiceDT.TaxName2")});
+            new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "Table.TaxLabel2")});
             this.dataSummaryTaxName2.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataSummaryTaxName2.LocationFloat = new DevExpress.Utils.PointFloat(448.5835F, 80.58001F);
             this.dataSummaryTaxName2.Name = "dataSummaryTaxName2";
@@ -207,7 +207,7 @@ namespace ObveTra {
             this.dataSummaryTaxName1.AnchorVertical = global::DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.dataSummaryTaxName1.CanGrow = false;
             this.dataSummaryTaxName1.DataBindings.AddRange(new global::DevExpress.XtraReports.UI.XRBinding[] {
-            new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "InvoiceDT.TaxName1")});
+            new global::DevExpress.XtraReports.UI.XRBinding("Text", null, "Table.TaxLabel1")});
             this.dataSummaryTaxName1.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dataSummaryTaxName1.LocationFloat = new DevExpress.Utils.PointFloat(448.9586F, 62.78998F);
             this.dataSummaryTaxName1.Name = "dataSummaryTaxName1";

@@ -982,7 +982,7 @@ namespace ObveTra
                 foreach(DataRow drStatement in dt.Rows) {
 
                     /* Function Calls */
-                    int intAmount = oCommonFunction.GetInteger(drStatement["ID"].ToString());
+                    int intAmount = oCommonFunction.GetInteger(drStatement["RecordID"].ToString());
                     if (intAmount != 0) {
 
                         intCountHasAmount++;
@@ -1008,7 +1008,7 @@ namespace ObveTra
                     foreach(DataRow drStatement in dt.Rows) {
 
                         /* Function Calls */
-                        int intAmount = oCommonFunction.GetInteger(drStatement["ID"].ToString());
+                        int intAmount = oCommonFunction.GetInteger(drStatement["RecordID"].ToString());
                         if (intAmount == 0) {
 
                             /* Remove From List */

@@ -63,12 +63,12 @@ namespace ObveTra
                 c0b75e73c721954c04f9e13b9b2110963.Width = cd056bd8c1947331e31790957951117b3.Width - c0b75e73c721954c04f9e13b9b2110963.Left - 30;
                 c8354f39ffbb080a2bb4ad04910659ac4.Left = c0b75e73c721954c04f9e13b9b2110963.Left + c0b75e73c721954c04f9e13b9b2110963.Width + 2;
 
-                cb2bd161bcb4c1589f8486c7332a0311f.Width = c0b75e73c721954c04f9e13b9b2110963.Width;
-                c5a91f1260440cf601a0878da5b9fb9f0.Width = cb2bd161bcb4c1589f8486c7332a0311f.Width;
+                txtName.Width = c0b75e73c721954c04f9e13b9b2110963.Width;
+                c5a91f1260440cf601a0878da5b9fb9f0.Width = txtName.Width;
 
                 // This column takes half the field width less 40 px; with a field width of 300 it
                 // is 110 wide. The columns to its right are placed 5 px apart after it.
-                caf95c0b69f9b62feca4a108dc8c6f9c0.Width = cb2bd161bcb4c1589f8486c7332a0311f.Width / 2 - 40;
+                caf95c0b69f9b62feca4a108dc8c6f9c0.Width = txtName.Width / 2 - 40;
                 c0e69820fa56619c2c235d6f9b49ab033.Width = caf95c0b69f9b62feca4a108dc8c6f9c0.Width;
                 ceae6b566b16873e666ac410495908f28.Width = caf95c0b69f9b62feca4a108dc8c6f9c0.Width;
                 cdaed6d60c2a9fa0c8f0ba22e8855dac5.Width = caf95c0b69f9b62feca4a108dc8c6f9c0.Width;
@@ -82,7 +82,7 @@ namespace ObveTra
                 cb2aff76ba3b144dcfbcf25900fbb1654.Left = cab1f634b1675386a975d371e621835cf.Left;
                 // This last column is set after its Left so that its right edge lines up with the
                 // right edge of the full-width field above.
-                cab1f634b1675386a975d371e621835cf.Width = cb2bd161bcb4c1589f8486c7332a0311f.Left + cb2bd161bcb4c1589f8486c7332a0311f.Width - cab1f634b1675386a975d371e621835cf.Left;
+                cab1f634b1675386a975d371e621835cf.Width = txtName.Left + txtName.Width - cab1f634b1675386a975d371e621835cf.Left;
 
                 c67aa84247472736aef0c13a850cb4a7a.Width = cab1f634b1675386a975d371e621835cf.Width;
                 cf056b70666712aa30e9fc81ba54e15cb.Width = cab1f634b1675386a975d371e621835cf.Width;

@@ -30,7 +30,7 @@ namespace ObveTra
             try
             {
                 c787c0384706ac2e7a929362ac1e34cb7 = c0b75e73c721954c04f9e13b9b2110963.Text;
-                c2890b9baad4bb112e5494b8533ad1c8c = cb2bd161bcb4c1589f8486c7332a0311f.Text;
+                c2890b9baad4bb112e5494b8533ad1c8c = txtName.Text;
                 c2177c25efea5bead5249d8e90b24c6a6 = c76d742dcdbc0cbb72abd3e321789a704.Text;
                 cdbab2e601d8f49bf26bea97041dfe6ce = c229031c6ad2f90965d5979d59552ed59.Text;
                 cb0f75653f29b80bd3dab9d9590f627d2 = c5a91f1260440cf601a0878da5b9fb9f0.Text;
@@ -143,7 +143,7 @@ namespace ObveTra
             {
                 return true;
             }
-            if (c2890b9baad4bb112e5494b8533ad1c8c != cb2bd161bcb4c1589f8486c7332a0311f.Text)
+            if (c2890b9baad4bb112e5494b8533ad1c8c != txtName.Text)
             {
                 return true;
             }
@@ -305,7 +305,7 @@ namespace ObveTra
             {
                 // The prompt text is a stored message followed by the text of the second captured
                 // editor, so that editor's value is what names the record in the dialog.
-                DialogResult dlgResult = DevExpress.XtraEditors.XtraMessageBox.Show(c2653aa2a97e1f6f4e44ff4756b1cfc08 + " " + this.cb2bd161bcb4c1589f8486c7332a0311f.Text + " ",
+                DialogResult dlgResult = DevExpress.XtraEditors.XtraMessageBox.Show(c2653aa2a97e1f6f4e44ff4756b1cfc08 + " " + this.txtName.Text + " ",
                 c9fe85cdbdfea624de4113f8fb94c258e, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
 
                 switch (dlgResult)

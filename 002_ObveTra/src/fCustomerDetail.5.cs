@@ -22,7 +22,7 @@ namespace ObveTra
                 // CustomerName is stored on the form as well as shown, so other code can use it
                 // without reading the text box.
                 this.CustomerName = mInfo.CustomerName;
-                this.txtCustomerName.Text = mInfo.CustomerName;
+                this.txtName.Text = mInfo.CustomerName;
                 this.lblTaxNumber.Text = mInfo.TaxNumberLabel;
                 this.txtTaxNumber.Text = mInfo.TaxNumber;
                 this.txtPhone.Text = mInfo.Phone;

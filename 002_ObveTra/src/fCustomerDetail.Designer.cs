@@ -85,7 +85,6 @@ namespace ObveTra
             this.cb1caebcf3561e02978e85482b7e1f4f2 = new DevExpress.XtraEditors.RadioGroup();
             this.cb1df888dbe9a2c49a968341475f4eaf9 = new DevExpress.XtraEditors.RadioGroup();
             this.cb2aff76ba3b144dcfbcf25900fbb1654 = new DevExpress.XtraEditors.LabelControl();
-            this.cb2bd161bcb4c1589f8486c7332a0311f = new DevExpress.XtraEditors.LabelControl();
             this.cb78d6c4baa972743a36e880a33465636 = new DevExpress.XtraEditors.LabelControl();
             this.cbfdfe656e7a7a7c4d5110e4d39378dbb = new DevExpress.XtraEditors.LabelControl();
             this.cboColumnValue1 = new DevExpress.XtraEditors.LookUpEdit();
@@ -228,7 +227,6 @@ namespace ObveTra
             this.txtColumnValue3 = new System.Windows.Forms.Control();
             this.txtColumnValue4 = new System.Windows.Forms.Control();
             this.txtColumnValue5 = new System.Windows.Forms.Control();
-            this.txtCustomerName = new DevExpress.XtraEditors.TextEdit();
             this.txtEmail = new DevExpress.XtraEditors.TextEdit();
             this.txtFax = new DevExpress.XtraEditors.TextEdit();
             this.txtName = new DevExpress.XtraEditors.TextEdit();
@@ -309,7 +307,6 @@ namespace ObveTra
             this.Controls.Add(this.cb1caebcf3561e02978e85482b7e1f4f2);
             this.Controls.Add(this.cb1df888dbe9a2c49a968341475f4eaf9);
             this.Controls.Add(this.cb2aff76ba3b144dcfbcf25900fbb1654);
-            this.Controls.Add(this.cb2bd161bcb4c1589f8486c7332a0311f);
             this.Controls.Add(this.cb78d6c4baa972743a36e880a33465636);
             this.Controls.Add(this.cbfdfe656e7a7a7c4d5110e4d39378dbb);
             this.Controls.Add(this.cboColumnValue1);
@@ -419,7 +416,6 @@ namespace ObveTra
             this.Controls.Add(this.txtColumnValue3);
             this.Controls.Add(this.txtColumnValue4);
             this.Controls.Add(this.txtColumnValue5);
-            this.Controls.Add(this.txtCustomerName);
             this.Controls.Add(this.txtEmail);
             this.Controls.Add(this.txtFax);
             this.Controls.Add(this.txtName);
@@ -557,7 +553,6 @@ namespace ObveTra
         private DevExpress.XtraEditors.RadioGroup cb1caebcf3561e02978e85482b7e1f4f2;
         private DevExpress.XtraEditors.RadioGroup cb1df888dbe9a2c49a968341475f4eaf9;
         private DevExpress.XtraEditors.LabelControl cb2aff76ba3b144dcfbcf25900fbb1654;
-        private DevExpress.XtraEditors.LabelControl cb2bd161bcb4c1589f8486c7332a0311f;
         private DevExpress.XtraEditors.LabelControl cb78d6c4baa972743a36e880a33465636;
         private int cb8c686ba5a646c2f09312231dc63131c;
         private int cb9fe2410537712160985dfaa0ea8d1b8;
@@ -739,7 +734,6 @@ namespace ObveTra
         private System.Windows.Forms.Control txtColumnValue3;
         private System.Windows.Forms.Control txtColumnValue4;
         private System.Windows.Forms.Control txtColumnValue5;
-        private DevExpress.XtraEditors.TextEdit txtCustomerName;
         private DevExpress.XtraEditors.TextEdit txtEmail;
         private DevExpress.XtraEditors.TextEdit txtFax;
         private DevExpress.XtraEditors.TextEdit txtName;

@@ -142,10 +142,10 @@ namespace ObveTra
 					BindAttachment();
 					BindActivityLog();
 
-					this.Text = ca7c92405daa38ece9c26a47986280e4f + " - " + cb2bd161bcb4c1589f8486c7332a0311f.Text;
+					this.Text = ca7c92405daa38ece9c26a47986280e4f + " - " + txtName.Text;
 					// The recent document list gets the customer's name, so this runs after the
 					// form has been filled.
-					cd6755c31af6773d4e2bcb8671c6943f4.AddRecentDocument("Customer", CustomerID, cb2bd161bcb4c1589f8486c7332a0311f.Text, (RibbonForm) MdiParent);
+					cd6755c31af6773d4e2bcb8671c6943f4.AddRecentDocument("Customer", CustomerID, txtName.Text, (RibbonForm) MdiParent);
 				}
 				// This flag is set only after every binding has run, so changes raised while the
 				// form fills come before it.

@@ -96,17 +96,17 @@ namespace ObveTra
                     row["Value"] = rUnitPrice4;
                     dt.Rows.Add(row);
                 }
-                lkColumn.Properties.DataSource = dt;
-                lkColumn.Properties.PopulateColumns();
+                luOtherFilterField.Properties.DataSource = dt;
+                luOtherFilterField.Properties.PopulateColumns();
                 // PopulateColumns creates one column per table column in order, so index 0 is ID;
                 // hiding it leaves only the display text in the drop-down.
-                lkColumn.Properties.Columns[0].Visible = false;
-                lkColumn.Properties.DisplayMember = "Value";
-                lkColumn.Properties.ValueMember = "ID";
+                luOtherFilterField.Properties.Columns[0].Visible = false;
+                luOtherFilterField.Properties.DisplayMember = "Value";
+                luOtherFilterField.Properties.ValueMember = "ID";
                 // Setting EditValue after DataSource and ValueMember makes the empty-ID row the
                 // initial choice, which keeps EditValue non-null for the ToString calls in
                 // BindData and the save handler.
-                lkColumn.EditValue = "";
+                luOtherFilterField.EditValue = "";
 
             }
             catch (Exception ax)
@@ -122,8 +122,8 @@ namespace ObveTra
                 // The column key and both radio-group values go straight into List; int.Parse
                 // throws if either radio group has no numeric value, and the catch then logs
                 // LAS622 and leaves the grid showing the previous data.
-                DT = db.List(txtFilter.Text, lkColumn.EditValue.ToString(), int.Parse(rgStock.EditValue.ToString()), 0, int.Parse(rgPac.EditValue.ToString())).Tables[0];
-                this.grdInventory.DataSource = DT;
+                DT = db.List(txtFilter.Text, luOtherFilterField.EditValue.ToString(), int.Parse(rgFilter.EditValue.ToString()), 0, int.Parse(rgOtherFilter.EditValue.ToString())).Tables[0];
+                this.gridControl1.DataSource = DT;
                 ((RibbonForm)this.MdiParent).xtraTabbedMdiManager1_SelectedPageChanged(null, null);
             }
             catch (Exception ax) { cf.ErrorLog(ax.Message, ax.StackTrace, this.GetType().Name, "LAS622"); }
@@ -141,9 +141,9 @@ namespace ObveTra
 
                 fi.ModuleName = "Inventory";
                 fi.FilterOption1 = txtFilter.Text;
-                fi.FilterOption2 = lkColumn.EditValue.ToString();
-                fi.FilterOption3 = rgPac.EditValue.ToString();
-                fi.FilterOption4 = rgStock.EditValue.ToString();
+                fi.FilterOption2 = luOtherFilterField.EditValue.ToString();
+                fi.FilterOption3 = rgOtherFilter.EditValue.ToString();
+                fi.FilterOption4 = rgFilter.EditValue.ToString();
 
                 fo.Update(fi);
             }

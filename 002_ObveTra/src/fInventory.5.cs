@@ -39,9 +39,9 @@ namespace ObveTra
                 // This path must be built exactly as in btnDeleteLayout_Click, or delete will miss
                 // the saved file.
                 string LayoutPath = GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(546321) + A.cab97020f746e7e9ac527db7f342c3769.c18381f89944e311c09b00b90005cf6e5.ToString() + EmbeddedStrings.StringTable.GetString(115461);
-                ccad23572a7d9d8d7343897066c4e00c4.SaveLayoutToXml(LayoutPath);
+                gridView1.SaveLayoutToXml(LayoutPath);
                 // This is shown only after a save that did not throw.
-                c7d21b285cdca7eb0a56de1d4d13c4aa3.Visible = true;
+                picNewItem.Visible = true;
             }
             catch (Exception ex)
             {
@@ -55,15 +55,15 @@ namespace ObveTra
             {
                 // Leave the adjustment command as it is when there are no rows, or when the
                 // focused row has no ID value.
-                if (ccad23572a7d9d8d7343897066c4e00c4.RowCount == 0)
+                if (gridView1.RowCount == 0)
                     return;
 
-                if (ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(34543)) == null)
+                if (gridView1.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(34543)) == null)
                     return;
 
                 // Any exception here, such as a missing parent form or cell value, is swallowed,
                 // and the command keeps its previous state.
-                int useQty = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(116971)).ToString());
+                int useQty = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(gridView1.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(116971)).ToString());
                 RibbonForm rf = (RibbonForm)this.MdiParent;
 
                 // Only a value of exactly 1 enables adjustment. Any other value, including zero,
@@ -121,11 +121,11 @@ namespace ObveTra
                 if (InventoryID == "")
                 {
                     // A negative handle means no data row is focused, so nothing opens.
-                    if (ccad23572a7d9d8d7343897066c4e00c4.FocusedRowHandle < 0)
+                    if (gridView1.FocusedRowHandle < 0)
                         return;
 
                     // A value that is not an integer throws here, and the catch below logs it.
-                    int Id = int.Parse(ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(34543)).ToString());
+                    int Id = int.Parse(gridView1.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(34543)).ToString());
                     cd6755c31af6773d4e2bcb8671c6943f4.OpenFile(EmbeddedStrings.StringTable.GetString(5403), (RibbonForm)this.MdiParent, Id);
                 }
                 else

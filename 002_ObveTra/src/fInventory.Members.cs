@@ -5,7 +5,6 @@ namespace ObveTra
     {
         private string AlertMsg;
         private System.Data.DataTable DT = new System.Data.DataTable();
-        private string InventoryIDList;
         private bool ItemPriceLevel2;
         private bool ItemPriceLevel3;
         private bool ItemPriceLevel4;
@@ -16,11 +15,10 @@ namespace ObveTra
         private string allCaption;
         private string all_caption;
         private DevExpress.XtraEditors.SimpleButton btnClear = new DevExpress.XtraEditors.SimpleButton();
-        private DevExpress.XtraEditors.SimpleButton btnDummyFocus;
+        public DevExpress.XtraEditors.SimpleButton btnDummyFocus = new DevExpress.XtraEditors.SimpleButton();
         private DevExpress.XtraEditors.SimpleButton btnNew;
         private DevExpress.XtraGrid.Columns.GridColumn c15c677dd23da09e70670162548970983 = new DevExpress.XtraGrid.Columns.GridColumn();
         private DevExpress.XtraGrid.Columns.GridColumn c1670bb6751ea4940ab725ab38d0d38c0 = new DevExpress.XtraGrid.Columns.GridColumn();
-        private DevExpress.XtraEditors.TextEdit c1951c1f7ff519eed6b5d264231cc6a3b = new DevExpress.XtraEditors.TextEdit();
         private DevExpress.XtraEditors.TextEdit c1bf2381141cdee21c0ab93a6d68209d5 = new DevExpress.XtraEditors.TextEdit();
         private DevExpress.XtraGrid.Columns.GridColumn c22de2e0136ba4377d0a8946e299c3055 = new DevExpress.XtraGrid.Columns.GridColumn();
         private DevExpress.XtraGrid.Columns.GridColumn c27300c62b4332fee785b6d04da6ef027 = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -35,7 +33,6 @@ namespace ObveTra
         private string c6c9fbe47ac45f0df8bf4ec5b68183fdf;
         private DevExpress.XtraGrid.Columns.GridColumn c71466a499fbd90d7b8bf44702af4ada8 = new DevExpress.XtraGrid.Columns.GridColumn();
         private DevExpress.XtraGrid.Columns.GridColumn c7ba07d57dfed7cda36484ef3cda51d10 = new DevExpress.XtraGrid.Columns.GridColumn();
-        private DevExpress.XtraEditors.TextEdit c7d21b285cdca7eb0a56de1d4d13c4aa3 = new DevExpress.XtraEditors.TextEdit();
         private DevExpress.XtraGrid.Columns.GridColumn c7fc70f5ed1119f8f13844c593ff3553e = new DevExpress.XtraGrid.Columns.GridColumn();
         private DevExpress.XtraGrid.Columns.GridColumn c9381c2464a19aa6cfe7878ee5bce566e = new DevExpress.XtraGrid.Columns.GridColumn();
         private string c9a11ad7abee825ec7ee113ebcc486933;
@@ -51,12 +48,10 @@ namespace ObveTra
         private DevExpress.XtraGrid.Columns.GridColumn cb479df3b3b8219d41b0e2b3635245e6f = new DevExpress.XtraGrid.Columns.GridColumn();
         private DevExpress.XtraGrid.Columns.GridColumn cb6eb3282b570b8f01d7c0f5807a2e15c = new DevExpress.XtraGrid.Columns.GridColumn();
         private DevExpress.XtraGrid.Columns.GridColumn cbe0e1631eee853d7365f06f153abcf7b = new DevExpress.XtraGrid.Columns.GridColumn();
-        private DevExpress.XtraGrid.Views.Grid.GridView ccad23572a7d9d8d7343897066c4e00c4 = new DevExpress.XtraGrid.Views.Grid.GridView();
         private DevExpress.XtraGrid.Columns.GridColumn ccd2491f62d9d4e27780b86ee591d00ee = new DevExpress.XtraGrid.Columns.GridColumn();
         private DevExpress.XtraGrid.Columns.GridColumn ccf1f4452d23ee72299d50330ff26d0a4 = new DevExpress.XtraGrid.Columns.GridColumn();
         private DevExpress.XtraGrid.Columns.GridColumn cd43db5abeaa7137f358dce2ec22aa6b2 = new DevExpress.XtraGrid.Columns.GridColumn();
         private ObveTra.CommonFunction cd6755c31af6773d4e2bcb8671c6943f4 = new ObveTra.CommonFunction();
-        private DevExpress.XtraEditors.TextEdit cd95429cce4bb6c1d196d5bec78431b29 = new DevExpress.XtraEditors.TextEdit();
         private DevExpress.XtraGrid.Columns.GridColumn cdb8493214a329629ce82bf732bfa88aa = new DevExpress.XtraGrid.Columns.GridColumn();
         private DevExpress.XtraGrid.Columns.GridColumn cdbcc5ede695c75db92561a4ac490301f = new DevExpress.XtraGrid.Columns.GridColumn();
         private DevExpress.XtraGrid.Columns.GridColumn ce2e2a78a29e176ba0629e8be5c22ebf3 = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -253,7 +248,6 @@ namespace ObveTra
         private DevExpress.XtraEditors.TextEdit gUsageValue = new DevExpress.XtraEditors.TextEdit();
         private DevExpress.XtraEditors.TextEdit gValueVariance = new DevExpress.XtraEditors.TextEdit();
         private ObveTra.CommonFunction gen = new ObveTra.CommonFunction();
-        private DevExpress.XtraGrid.GridControl grdInventory = new DevExpress.XtraGrid.GridControl();
         private DevExpress.XtraGrid.GridControl grdSelectItems = new DevExpress.XtraGrid.GridControl();
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn10;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn107;
@@ -406,7 +400,6 @@ namespace ObveTra
         private string lblTransType_Text;
         private DevExpress.XtraEditors.LabelControl lblTransactionNo = new DevExpress.XtraEditors.LabelControl();
         private string lblTransactionNo_Text;
-        private DevExpress.XtraEditors.LookUpEdit lkColumn = new DevExpress.XtraEditors.LookUpEdit();
         private DevExpress.XtraEditors.LookUpEdit luOtherFilterField;
         private string measurement_unit_name;
         private string menuCaption14;
@@ -435,8 +428,6 @@ namespace ObveTra
         private DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit repositoryItemMemoEdit6;
         private DevExpress.XtraEditors.RadioGroup rgFilter;
         private DevExpress.XtraEditors.RadioGroup rgOtherFilter;
-        private DevExpress.XtraEditors.RadioGroup rgPac = new DevExpress.XtraEditors.RadioGroup();
-        private DevExpress.XtraEditors.RadioGroup rgStock = new DevExpress.XtraEditors.RadioGroup();
         private DevExpress.XtraEditors.TextEdit selBarcode = new DevExpress.XtraEditors.TextEdit();
         private DevExpress.XtraEditors.TextEdit selClosingQty = new DevExpress.XtraEditors.TextEdit();
         private DevExpress.XtraEditors.TextEdit selClosingValue = new DevExpress.XtraEditors.TextEdit();

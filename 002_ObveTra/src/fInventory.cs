@@ -10,6 +10,111 @@ namespace ObveTra
 {
     public partial class fInventory : DevExpress.XtraEditors.XtraForm
     {
+        public fInventory()
+        {
+            InitializeComponent();
+            this.Load += new EventHandler(fInventory_Load);
+            this.Resize += delegate { fInventory_ResizeBegin(); };
+            gridView1.CustomColumnDisplayText += new DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventHandler(gridView1_CustomColumnDisplayText);
+            gridView1.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(gridView1_FocusedRowChanged);
+            gridView3.RowCellStyle += new DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler(gridView3_RowCellStyle);
+            gridView3.DoubleClick += new EventHandler(gridView3_DoubleClick);
+            gridView3.Click += new EventHandler(gridView3_Click);
+            gridView3.CustomDrawColumnHeader += new DevExpress.XtraGrid.Views.Grid.ColumnHeaderCustomDrawEventHandler(gridView3_CustomDrawColumnHeader);
+            txtFilter.EditValueChanged += new EventHandler(txtFilter_EditValueChanged);
+            txtFilter.KeyDown += new KeyEventHandler(TextBox_KeyDown);
+            // The restore picture is shown once a layout is saved; clicking it drops that layout.
+            picNewItem.Click += new EventHandler(btnDeleteLayout_Click);
+        }
+
+        private void fInventory_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                btnDummyFocus.Left = -2000;
+                BindLanguage();
+                BindDropDownColumn();
+                FormatGrid();
+                BindData();
+            }
+            catch (Exception ex)
+            {
+                this.cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Load");
+            }
+        }
+
+        /// <summary>
+        /// ID of the focused item, 0 when no row is focused.
+        /// </summary>
+        public int InventoryID
+        {
+            get
+            {
+                object id = gridView1.GetFocusedRowCellValue(Inventory.INVENTORYID);
+                return id == null ? 0 : cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(id.ToString());
+            }
+        }
+
+        /// <summary>
+        /// Name of the focused item, "" when no row is focused.
+        /// </summary>
+        public string InventoryName
+        {
+            get
+            {
+                object name = gridView1.GetFocusedRowCellValue("InventoryName");
+                return name == null ? "" : name.ToString();
+            }
+        }
+
+        private string inventoryNameList = "";
+
+        /// <summary>
+        /// IDs of the selected rows, comma separated, when more than one row is selected; "" for
+        /// a single row, so callers fall back to the focused row. Rebuilds InventoryNameList as
+        /// it goes.
+        /// </summary>
+        public string InventoryIDList
+        {
+            get
+            {
+                string idList = "";
+                inventoryNameList = "";
+                int[] rows = gridView1.GetSelectedRows();
+                if (rows != null && rows.Length > 1)
+                {
+                    foreach (int row in rows)
+                    {
+                        if (row < 0) continue;
+                        idList += gridView1.GetRowCellValue(row, Inventory.INVENTORYID) + ",";
+                        inventoryNameList += gridView1.GetRowCellValue(row, "InventoryName") + ",";
+                    }
+                    if (idList != "")
+                    {
+                        idList = idList.Substring(0, idList.Length - 1);
+                        inventoryNameList = inventoryNameList.Substring(0, inventoryNameList.Length - 1);
+                    }
+                }
+                return idList;
+            }
+        }
+
+        /// <summary>
+        /// Names of the rows read by the last InventoryIDList.
+        /// </summary>
+        public string InventoryNameList
+        {
+            get { return inventoryNameList; }
+        }
+
+        /// <summary>
+        /// Rows the list shows.
+        /// </summary>
+        public int RecordCount
+        {
+            get { return gridView1.RowCount; }
+        }
+
         /// <summary>
         /// Sets the display type and format string on each grid column. Display formats change only
         /// how values are shown; the bound values, sorting and filtering still use the underlying
@@ -127,21 +232,21 @@ namespace ObveTra
             {
                 // Width is taken from the form's outer width, not ClientSize, so the grid is as
                 // wide as the whole window including its borders.
-                cd95429cce4bb6c1d196d5bec78431b29.Width = this.Width;
+                gridControl1.Width = this.Width;
                 // Height is the form's height minus the grid's own Top, so the grid reaches the
                 // form's bottom edge from wherever it starts. Because Form.Height includes the
                 // title bar and borders, the grid extends past the client area by that amount. A
                 // Top greater than the form height gives a negative value, which Windows Forms
                 // clamps rather than throws.
-                cd95429cce4bb6c1d196d5bec78431b29.Height = this.Height - cd95429cce4bb6c1d196d5bec78431b29.Top;
+                gridControl1.Height = this.Height - gridControl1.Top;
 
                 // The header panel keeps the full form width but its height and position are left
                 // unchanged.
-                c1951c1f7ff519eed6b5d264231cc6a3b.Width = this.Width;
+                pnlTop.Width = this.Width;
                 // Keeps the next button's right edge 20 pixels inside the form's outer width; with
                 // a 1000-pixel form and an 80-pixel button, Left becomes 900. The form width
                 // includes its border, so the margin shrinks by the border thickness.
-                c7d21b285cdca7eb0a56de1d4d13c4aa3.Left = this.Width - c7d21b285cdca7eb0a56de1d4d13c4aa3.Width - 20;
+                picNewItem.Left = this.Width - picNewItem.Width - 20;
             }
             catch (Exception ex) { cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "fInventory_ResizeBegin"); }
         

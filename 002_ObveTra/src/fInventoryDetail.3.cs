@@ -35,7 +35,7 @@ namespace ObveTra
 				this.c37d028416783f146923897778a55849b.Height = this.c4b6807f5d876fefde67c333b28069f83.Height - 30;
 				// Called after the new Width and Height are set so the control can lay out its
 				// contents at the new size.
-				this.c37d028416783f146923897778a55849b.PerformLayout();
+				this.c37d028416783f146923897778a55849b.Resize();
 				this.c4e06753bebd3d009cfbd65f54f6f074d.Width = this.cd056bd8c1947331e31790957951117b3.Width / 2;
 				this.c4e06753bebd3d009cfbd65f54f6f074d.Height = base.Height - this.c4e06753bebd3d009cfbd65f54f6f074d.Top - 10;
 				this.cfa6b025d339f17abb93572e75c16bcb5.Left = this.c4e06753bebd3d009cfbd65f54f6f074d.Left + this.c4e06753bebd3d009cfbd65f54f6f074d.Width + 5;

@@ -108,7 +108,7 @@ namespace ObveTra
         private DevExpress.XtraEditors.TextEdit c2fa01e0401a67c80bc3c7fa662510c70 = new DevExpress.XtraEditors.TextEdit();
         private System.Windows.Forms.Label c31da20c03b4735e6e23239f166e1c3b7 = new System.Windows.Forms.Label();
         private DevExpress.XtraGrid.Columns.GridColumn c36abe1f25fa48dc0817896a0bb6e9103 = new DevExpress.XtraGrid.Columns.GridColumn();
-        private DevExpress.XtraEditors.TextEdit c37d028416783f146923897778a55849b = new DevExpress.XtraEditors.TextEdit();
+        private ucAttachment c37d028416783f146923897778a55849b = new ucAttachment();
         private DevExpress.XtraEditors.TextEdit c3fbeb832945ff7a2b0676cc9f419d7a3 = new DevExpress.XtraEditors.TextEdit();
         private DevExpress.XtraEditors.TextEdit c401c931598077e70790f48394cb06703 = new DevExpress.XtraEditors.TextEdit();
         private DevExpress.XtraEditors.TextEdit c435f647f99579b38906ae1fd7b14cf72 = new DevExpress.XtraEditors.TextEdit();

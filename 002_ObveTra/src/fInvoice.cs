@@ -59,10 +59,12 @@ namespace ObveTra
         }
 
         private string codeList = "";
+        private string customerNameList = "";
 
         /// <summary>
         /// IDs of the selected rows, comma separated, when more than one row is selected; "" for
-        /// a single row, so callers fall back to the focused row. Rebuilds CodeList as it goes.
+        /// a single row, so callers fall back to the focused row. Rebuilds CodeList and
+        /// CustomerNameList as it goes.
         /// </summary>
         public string InvoiceIDList
         {
@@ -70,6 +72,7 @@ namespace ObveTra
             {
                 string idList = "";
                 codeList = "";
+                customerNameList = "";
                 int[] rows = gridView1.GetSelectedRows();
                 if (rows != null && rows.Length > 1)
                 {
@@ -78,11 +81,13 @@ namespace ObveTra
                         if (row < 0) continue;
                         idList += gridView1.GetRowCellValue(row, "InvoiceID") + ",";
                         codeList += gridView1.GetRowCellValue(row, "Code") + ",";
+                        customerNameList += gridView1.GetRowCellValue(row, "CustomerName") + ",";
                     }
                     if (idList != "")
                     {
                         idList = idList.Substring(0, idList.Length - 1);
                         codeList = codeList.Substring(0, codeList.Length - 1);
+                        customerNameList = customerNameList.Substring(0, customerNameList.Length - 1);
                     }
                 }
                 return idList;
@@ -95,6 +100,14 @@ namespace ObveTra
         public string CodeList
         {
             get { return codeList; }
+        }
+
+        /// <summary>
+        /// Customer names of the rows read by the last InvoiceIDList.
+        /// </summary>
+        public string CustomerNameList
+        {
+            get { return customerNameList; }
         }
 
         /// <summary>

@@ -23,9 +23,9 @@ namespace ObveTra
                 if (vPOIDList == "")
                 {
                     // A negative handle means no data row is focused, so nothing is opened.
-                    if (ccad23572a7d9d8d7343897066c4e00c4.FocusedRowHandle >= 0)
+                    if (gridView1.FocusedRowHandle >= 0)
                     {
-                        Int32 vPOID = Int32.Parse((ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue("POID")).ToString());
+                        Int32 vPOID = Int32.Parse((gridView1.GetFocusedRowCellValue("POID")).ToString());
 
                         cd6755c31af6773d4e2bcb8671c6943f4.OpenFile("PO", (RibbonForm)MdiParent, vPOID);
                     }
@@ -65,7 +65,7 @@ namespace ObveTra
                 {
                     // Unlike Edit, there is no FocusedRowHandle check here, so with no focused row
                     // the parse throws and Print returns 0.
-                    vPOID = Int32.Parse((ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue("POID")).ToString());
+                    vPOID = Int32.Parse((gridView1.GetFocusedRowCellValue("POID")).ToString());
                     POForm newForm = new POForm();
                     newForm.MdiParent = (RibbonForm)MdiParent;
                     newForm.POID = vPOID;

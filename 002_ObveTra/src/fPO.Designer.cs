@@ -1697,7 +1697,7 @@ namespace ObveTra
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn78;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn79;
         private DevExpress.XtraEditors.CheckEdit cbExpired;
-        private DevExpress.XtraEditors.SimpleButton btnDummyFocus;
+        public DevExpress.XtraEditors.SimpleButton btnDummyFocus;
         private DevExpress.XtraEditors.PictureEdit peCopy;
     }
 }

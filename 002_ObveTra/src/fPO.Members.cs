@@ -151,9 +151,8 @@ namespace ObveTra
         private DevExpress.XtraGrid.Columns.GridColumn cb5369215f29961dfbddecf849cb50d1a = new DevExpress.XtraGrid.Columns.GridColumn();
         private string cb5438a5e7868b5760e9755d091eb8aa0;
         private DevExpress.XtraEditors.CheckEdit cb5b33176d8bf7b2df1d50e027ae1a8c9 = new DevExpress.XtraEditors.CheckEdit();
-        private DevExpress.XtraEditors.CheckEdit cb7948f46c6b63af7108938e9e395de77 = new DevExpress.XtraEditors.CheckEdit();
+        private DevExpress.XtraEditors.TextEdit cb7948f46c6b63af7108938e9e395de77 = new DevExpress.XtraEditors.TextEdit();
         private DevExpress.XtraEditors.CheckEdit cc559ef933a52d1e3a521830cc0abdc99 = new DevExpress.XtraEditors.CheckEdit();
-        private DevExpress.XtraGrid.Views.Grid.GridView ccad23572a7d9d8d7343897066c4e00c4 = new DevExpress.XtraGrid.Views.Grid.GridView();
         private ObveTra.CommonFunction cd6755c31af6773d4e2bcb8671c6943f4 = new ObveTra.CommonFunction();
         private DevExpress.XtraGrid.GridControl cd95429cce4bb6c1d196d5bec78431b29 = new DevExpress.XtraGrid.GridControl();
         private string cde46594d8aa97c18ccff8c9e404ace92;

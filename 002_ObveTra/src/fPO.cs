@@ -8,6 +8,46 @@ namespace ObveTra
 {
     public partial class fPO : DevExpress.XtraEditors.XtraForm
     {
+        public fPO()
+        {
+            InitializeComponent();
+            // The list grid and its filters (fPO.Members.cs) go on the form above the designer's
+            // controls: filters in a row at the top, the grid below them.
+            cd95429cce4bb6c1d196d5bec78431b29.MainView = gridView1;
+            cd95429cce4bb6c1d196d5bec78431b29.Top = 40;
+            this.Controls.Add(cd95429cce4bb6c1d196d5bec78431b29);
+            cd95429cce4bb6c1d196d5bec78431b29.BringToFront();
+            int left = 10;
+            foreach (Control c in new Control[] { cb7948f46c6b63af7108938e9e395de77, c0c19a544454a9512ee357e40723670bb, c410cea36d35886c7f58ddf546892f411, cf4c3d8f67140c7976c49b4fc0e032026, c4dbca896ce39509ec60e37a448052fad, cc559ef933a52d1e3a521830cc0abdc99, cb5b33176d8bf7b2df1d50e027ae1a8c9, cdfc673637f6008ee76fc05084a801e7c, c8d8aff54c1070ca802d991cb44dd1b62 })
+            {
+                c.SetBounds(left, 10, 100, 20);
+                left += 110;
+                this.Controls.Add(c);
+                c.BringToFront();
+            }
+            this.Load += new EventHandler(fPO_Load);
+            this.Resize += new EventHandler(fPO_Resize);
+            gridView1.RowCellStyle += new DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler(gridView1_CustomDrawCell);
+            gridView1.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(gridView1_FocusedRowChanged);
+            gridView1.DoubleClick += new EventHandler(gridView1_DoubleClick);
+            gridView1.MouseDown += new MouseEventHandler(gridView1_MouseDown);
+            gridView1.CustomDrawColumnHeader += new DevExpress.XtraGrid.Views.Grid.ColumnHeaderCustomDrawEventHandler(gridView1_CustomDrawColumnHeader);
+            gridView1.CustomColumnDisplayText += new DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventHandler(gridView1_CustomColumnDisplayText);
+            panelClose.Click += new EventHandler(panelClose_Click);
+            cb7948f46c6b63af7108938e9e395de77.KeyDown += new KeyEventHandler(No_KeyDown);
+        }
+
+        /// <summary>
+        /// Saved filters and layout first, then the list; the type list's change handler is wired
+        /// after that, so restoring the filters doesn't save them back over themselves.
+        /// </summary>
+        private void fPO_Load(object sender, EventArgs e)
+        {
+            FormControlLoad();
+            BindData();
+            c0c19a544454a9512ee357e40723670bb.EditValueChanged += new EventHandler(selectNO_ValueChanged);
+        }
+
         /// <summary>
         /// Returns 0 when the grid has no focused row, so callers should treat 0 as "nothing
         /// chosen".
@@ -17,9 +57,9 @@ namespace ObveTra
             get
             {
                 int _ID = 0;
-                if ((ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue("POID")) != null)
+                if ((gridView1.GetFocusedRowCellValue("POID")) != null)
                 {
-                    _ID = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger((ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue("POID")).ToString());
+                    _ID = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger((gridView1.GetFocusedRowCellValue("POID")).ToString());
                 }
 
                 return _ID;
@@ -34,9 +74,9 @@ namespace ObveTra
             get
             {
                 string _strGODNo = "";
-                if ((ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue("Code")) != null)
+                if ((gridView1.GetFocusedRowCellValue("Code")) != null)
                 {
-                    _strGODNo = (ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue("Code")).ToString();
+                    _strGODNo = (gridView1.GetFocusedRowCellValue("Code")).ToString();
                 }
                 return _strGODNo;
             }
@@ -88,7 +128,7 @@ namespace ObveTra
 
         public int RecordCount
         {
-            get { return ccad23572a7d9d8d7343897066c4e00c4.RowCount; }
+            get { return gridView1.RowCount; }
         }
 
         /// <summary>
@@ -134,7 +174,7 @@ namespace ObveTra
                 {
                     // This runs after FormatGrid, so format settings stored in the saved XML can
                     // replace those set just before.
-                    ccad23572a7d9d8d7343897066c4e00c4.RestoreLayoutFromXml(_strFilePath);
+                    gridView1.RestoreLayoutFromXml(_strFilePath);
                     // This control is shown only when a saved layout was found.
                     c7d21b285cdca7eb0a56de1d4d13c4aa3.Visible = true;
                 }

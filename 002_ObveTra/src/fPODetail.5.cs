@@ -146,7 +146,7 @@ namespace ObveTra
                 grpDetails.Width = txtGroup3.Width - 5;
                 grpDetails.Height = txtGroup3.Height - 30;
                 
-                grpDetails.PerformLayout();
+                grpDetails.Resize();
 
 
                 // With no saved order (POID 0) these tabs are hidden. Nothing here shows them

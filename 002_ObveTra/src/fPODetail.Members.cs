@@ -242,7 +242,7 @@ namespace ObveTra
         private DevExpress.XtraGrid.GridControl gridControl1 { get { return gcItem; } }
         private DevExpress.XtraGrid.Views.Grid.GridView gridView3 { get { return gvItem; } }
         private DevExpress.XtraEditors.TextEdit gropTAXINV = new DevExpress.XtraEditors.TextEdit();
-        private DevExpress.XtraEditors.GroupControl grpDetails = new DevExpress.XtraEditors.GroupControl();
+        private ucAttachment grpDetails = new ucAttachment();
         private DevExpress.XtraEditors.GroupControl grpMaster = new DevExpress.XtraEditors.GroupControl();
         private DevExpress.XtraGrid.Views.Grid.GridView grvDetail { get { return gvItem; } }
         private DevExpress.XtraGrid.Views.Grid.GridView gvPOItem { get { return gvItem; } }

@@ -125,11 +125,11 @@ namespace ObveTra
 				// Each custom column is stored as the type value, the list value and the column
 				// name run together. The same concatenation is rebuilt in BeforeEditedHasChanged,
 				// so the two must stay identical or every close will report a change.
-				vColumnValue1 = lblColumnValue1.EditValue.ToString() + cboColumnValue1.EditValue.ToString() + txtColumnName1.Text;
-				vColumnValue2 = lblColumnValue2.EditValue.ToString() + cboColumnValue2.EditValue.ToString() + txtColumnName2.Text;
-				vColumnValue3 = lblColumnValue3.EditValue.ToString() + cboColumnValue3.EditValue.ToString() + txtColumnName3.Text;
-				vColumnValue4 = lblColumnValue4.EditValue.ToString() + cboColumnValue4.EditValue.ToString() + txtColumnName4.Text;
-				vColumnValue5 = lblColumnValue5.EditValue.ToString() + cboColumnValue5.EditValue.ToString() + txtColumnName5.Text;
+				vColumnValue1 = Convert.ToString(lblColumnValue1.EditValue) + cboColumnValue1.EditValue.ToString() + txtColumnName1.Text;
+				vColumnValue2 = Convert.ToString(lblColumnValue2.EditValue) + cboColumnValue2.EditValue.ToString() + txtColumnName2.Text;
+				vColumnValue3 = Convert.ToString(lblColumnValue3.EditValue) + cboColumnValue3.EditValue.ToString() + txtColumnName3.Text;
+				vColumnValue4 = Convert.ToString(lblColumnValue4.EditValue) + cboColumnValue4.EditValue.ToString() + txtColumnName4.Text;
+				vColumnValue5 = Convert.ToString(lblColumnValue5.EditValue) + cboColumnValue5.EditValue.ToString() + txtColumnName5.Text;
 				vRemark = txtRemark.Text;
 			} catch (Exception exc) {
 				gManage.ErrorLog(exc.Message, exc.StackTrace, GetType().Name, vConst.LANG_SAVE_BEFORE_EDITED);
@@ -170,19 +170,19 @@ namespace ObveTra
 			if (vPogoImage != picPogo.ImageLocation) {
 				return true;
 			}
-			if (vColumnValue1 != lblColumnValue1.EditValue.ToString() + cboColumnValue1.EditValue.ToString() + txtColumnName1.Text) {
+			if (vColumnValue1 != Convert.ToString(lblColumnValue1.EditValue) + cboColumnValue1.EditValue.ToString() + txtColumnName1.Text) {
 				return true;
 			}
-			if (vColumnValue2 != lblColumnValue2.EditValue.ToString() + cboColumnValue2.EditValue.ToString() + txtColumnName2.Text) {
+			if (vColumnValue2 != Convert.ToString(lblColumnValue2.EditValue) + cboColumnValue2.EditValue.ToString() + txtColumnName2.Text) {
 				return true;
 			}
-			if (vColumnValue3 != lblColumnValue3.EditValue.ToString() + cboColumnValue3.EditValue.ToString() + txtColumnName3.Text) {
+			if (vColumnValue3 != Convert.ToString(lblColumnValue3.EditValue) + cboColumnValue3.EditValue.ToString() + txtColumnName3.Text) {
 				return true;
 			}
-			if (vColumnValue4 != lblColumnValue4.EditValue.ToString() + cboColumnValue4.EditValue.ToString() + txtColumnName4.Text) {
+			if (vColumnValue4 != Convert.ToString(lblColumnValue4.EditValue) + cboColumnValue4.EditValue.ToString() + txtColumnName4.Text) {
 				return true;
 			}
-			if (vColumnValue5 != lblColumnValue5.EditValue.ToString() + cboColumnValue5.EditValue.ToString() + txtColumnName5.Text) {
+			if (vColumnValue5 != Convert.ToString(lblColumnValue5.EditValue) + cboColumnValue5.EditValue.ToString() + txtColumnName5.Text) {
 				return true;
 			}
 			if (vRemark != txtRemark.Text) {

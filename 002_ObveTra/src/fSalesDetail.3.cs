@@ -27,31 +27,31 @@ namespace ObveTra
                 {
                     // A read-only code box means the code is not typed by the user, so a new
                     // record gets a generated code before the value is read into info below.
-                    if (c0b75e73c721954c04f9e13b9b2110963.Properties.ReadOnly)
+                    if (txtCode.Properties.ReadOnly)
                     {
                         RefCode r = new RefCode();
-                        c0b75e73c721954c04f9e13b9b2110963.Text = r.Generate(10, false);
+                        txtCode.Text = r.Generate(10, false);
                     }
                 }
 
                 // Set before any store call, so it is "1" even when a later step throws and 0 is
                 // returned.
                 txtRefresh.Text = "1";
-                info.Code = c0b75e73c721954c04f9e13b9b2110963.Text;
-                info.SalesName = cf1a53f6a0b4ec3c4d2903fbb4e98c6d5.Text;
-                info.Phone = cbfdfe656e7a7a7c4d5110e4d39378dbb.Text;
-                info.Email = c5a91f1260440cf601a0878da5b9fb9f0.Text;
-                info.Status = (Boolean)cd27c2440d8b15f41583ea5eff1dec70e.EditValue;
+                info.Code = txtCode.Text;
+                info.SalesName = txtSalesName.Text;
+                info.Phone = txtPhone.Text;
+                info.Email = txtEmail.Text;
+                info.Status = (Boolean)cboStatus.EditValue;
                 // Starts empty so a record without a chosen signature file is stored with no
                 // extension by UpdateSignature below.
                 info.SignatureExtension = "";
 
-                info.ColumnValue1 = cd6755c31af6773d4e2bcb8671c6943f4.GetColumnValue(cfba5af21bdb6928828b07a5db12913cd, cboColumnValue1, cb1df888dbe9a2c49a968341475f4eaf9);
-                info.ColumnValue2 = cd6755c31af6773d4e2bcb8671c6943f4.GetColumnValue(cd7a9ad64042b6a44f54acaca1c1a66e2, cboColumnValue2, cf22a68c5f03aa13430d0d2012686005f);
-                info.ColumnValue3 = cd6755c31af6773d4e2bcb8671c6943f4.GetColumnValue(cc7e075f0f0876088b4a63e844fb7130a, cboColumnValue3, c95ea89dfc1ba8043900cb2095bc84e01);
-                info.ColumnValue4 = cd6755c31af6773d4e2bcb8671c6943f4.GetColumnValue(ced26b9f3ef7fa31c71b5e72fc8fab80c, cboColumnValue4, cb1caebcf3561e02978e85482b7e1f4f2);
-                info.ColumnValue5 = cd6755c31af6773d4e2bcb8671c6943f4.GetColumnValue(c11727fd8de3407c65b663ee1c4b8a590, cboColumnValue5, ca522371fde225272076f57d38ddca893);
-                info.Remark = cffe58fcc28b4be98f93222a7c5caf45c.Text;
+                info.ColumnValue1 = cd6755c31af6773d4e2bcb8671c6943f4.GetColumnValue(txtColumnName1, cboColumnValue1, lblColumnValue1);
+                info.ColumnValue2 = cd6755c31af6773d4e2bcb8671c6943f4.GetColumnValue(txtColumnName2, cboColumnValue2, lblColumnValue2);
+                info.ColumnValue3 = cd6755c31af6773d4e2bcb8671c6943f4.GetColumnValue(txtColumnName3, cboColumnValue3, lblColumnValue3);
+                info.ColumnValue4 = cd6755c31af6773d4e2bcb8671c6943f4.GetColumnValue(txtColumnName4, cboColumnValue4, lblColumnValue4);
+                info.ColumnValue5 = cd6755c31af6773d4e2bcb8671c6943f4.GetColumnValue(txtColumnName5, cboColumnValue5, lblColumnValue5);
+                info.Remark = txtRemark.Text;
 
                 if (SalesID == 0)
                 {
@@ -66,7 +66,7 @@ namespace ObveTra
 
                     actLog.ModuleName = "Sales";
                     actLog.ID = SalesID;
-                    actLog.Reference = cf1a53f6a0b4ec3c4d2903fbb4e98c6d5.Text;
+                    actLog.Reference = txtSalesName.Text;
                     actLog.ActivityID = (int)RefActivity.Insert;
                     log.Add(actLog);
                 }
@@ -79,7 +79,7 @@ namespace ObveTra
                     // current name so it follows a rename.
                     Attachment att = new Attachment();
                     AttachmentInfo attInfo = new AttachmentInfo();
-                    attInfo.Reference = cf1a53f6a0b4ec3c4d2903fbb4e98c6d5.Text;
+                    attInfo.Reference = txtSalesName.Text;
                     attInfo.ModuleName = "Sales";
                     attInfo.ID = SalesID;
                     att.UpdateReference(attInfo);
@@ -89,14 +89,14 @@ namespace ObveTra
 
                     actLog.ModuleName = "Sales";
                     actLog.ID = SalesID;
-                    actLog.Reference = cf1a53f6a0b4ec3c4d2903fbb4e98c6d5.Text;
+                    actLog.Reference = txtSalesName.Text;
                     actLog.ActivityID = (int)RefActivity.Edit;
                     log.Add(actLog);
                 }
 
                 // Casts MdiParent to a RibbonForm, so this form is expected to be an MDI child of
                 // a ribbon form.
-                cd6755c31af6773d4e2bcb8671c6943f4.AddRecentDocument("Sales", SalesID, cf1a53f6a0b4ec3c4d2903fbb4e98c6d5.Text, (RibbonForm)this.MdiParent);
+                cd6755c31af6773d4e2bcb8671c6943f4.AddRecentDocument("Sales", SalesID, txtSalesName.Text, (RibbonForm)this.MdiParent);
 
                 // Signature files go under AppPath\Signature, named by SalesID plus the chosen
                 // file's extension. For example, record 42 with a .png source is stored as
@@ -110,11 +110,11 @@ namespace ObveTra
                 // With the box checked but no path, nothing is stored and the earlier signature
                 // values are left alone. With the box unchecked, UpdateSignature runs with the
                 // empty extension set above.
-                if (c1ef0aacfd3cdda752ac3f1fdb74dc71e.Checked)
+                if (chkSignature.Checked)
                 {
                     if (c79cb389089172b8db5170530e9c5c9d2.Text.Trim() != "")
                     {
-                        if (c1ef0aacfd3cdda752ac3f1fdb74dc71e.Checked)
+                        if (chkSignature.Checked)
                         {
                             String ext = cd6755c31af6773d4e2bcb8671c6943f4.GetFileExtension(c79cb389089172b8db5170530e9c5c9d2.Text);
                             filePath = filePath + SalesID.ToString() + ext;
@@ -126,7 +126,7 @@ namespace ObveTra
                         // the record carrying the new extension and the method returns 0.
                         sales.UpdateSignature(info);
 
-                        if (c1ef0aacfd3cdda752ac3f1fdb74dc71e.Checked)
+                        if (chkSignature.Checked)
                         {
                             // The third argument lets Copy replace an existing file of the same
                             // name.
@@ -147,11 +147,11 @@ namespace ObveTra
                     System.IO.DirectoryInfo di = System.IO.Directory.CreateDirectory(filePath);
                 }
 
-                if (c3b42346d8c9ce6c7ad326ee3bcc7aa0a.Checked)
+                if (chkPogo.Checked)
                 {
                     if (c0157afcfc7f1c0b25c573b8016e8351a.Text.Trim() != "")
                     {
-                        if (c3b42346d8c9ce6c7ad326ee3bcc7aa0a.Checked)
+                        if (chkPogo.Checked)
                         {
                             String ext = cd6755c31af6773d4e2bcb8671c6943f4.GetFileExtension(c0157afcfc7f1c0b25c573b8016e8351a.Text);
                             filePath = filePath + SalesID.ToString() + ext;
@@ -163,7 +163,7 @@ namespace ObveTra
 
                         sales.UpdatePhoto(info);
 
-                        if (c3b42346d8c9ce6c7ad326ee3bcc7aa0a.Checked)
+                        if (chkPogo.Checked)
                         {
                             System.IO.File.Copy(c0157afcfc7f1c0b25c573b8016e8351a.Text, filePath, true);
                         }
@@ -224,7 +224,7 @@ namespace ObveTra
 
                     // The preview loads from the chosen path. Save copies from the path in the
                     // text box, not from this preview.
-                    c0f1e973f5da42d9147b1d062678d258f.ImageLocation = openFileDialog1.FileName;
+                    picSignature.ImageLocation = openFileDialog1.FileName;
                 }
             }
             catch (Exception ex)
@@ -238,7 +238,7 @@ namespace ObveTra
         {
             try
             {
-                if (c1ef0aacfd3cdda752ac3f1fdb74dc71e.Checked)
+                if (chkSignature.Checked)
                 {
                     c11f30698cf78945e3772013ee50a932f.Enabled = true;
                 }
@@ -248,7 +248,7 @@ namespace ObveTra
                     // Clearing the path and preview means a later Save, with the box unchecked,
                     // writes the empty signature extension.
                     c79cb389089172b8db5170530e9c5c9d2.Text = "";
-                    c0f1e973f5da42d9147b1d062678d258f.ImageLocation = "";
+                    picSignature.ImageLocation = "";
                 }
             }
             catch (Exception ex)
@@ -274,7 +274,7 @@ namespace ObveTra
 
                 c0157afcfc7f1c0b25c573b8016e8351a.Text = openFileDialog1.FileName;
 
-                c6adc1c5de0bba641b2adc020bd74784e.ImageLocation = openFileDialog1.FileName;
+                picPogo.ImageLocation = openFileDialog1.FileName;
             }
             catch (Exception ex)
             {
@@ -286,7 +286,7 @@ namespace ObveTra
         {
             try
             {
-                if (c3b42346d8c9ce6c7ad326ee3bcc7aa0a.Checked)
+                if (chkPogo.Checked)
                 {
                     cb4802805e1b5c6f424093ba93c886d47.Enabled = true;
                 }
@@ -295,7 +295,7 @@ namespace ObveTra
                     cb4802805e1b5c6f424093ba93c886d47.Enabled = false;
                     // Same as the signature: clearing here makes Save write no photo file.
                     c0157afcfc7f1c0b25c573b8016e8351a.Text = "";
-                    c6adc1c5de0bba641b2adc020bd74784e.ImageLocation = "";
+                    picPogo.ImageLocation = "";
                 }
             }
             catch (Exception ex)
@@ -311,11 +311,11 @@ namespace ObveTra
                 // Adds the attachment control to its container each time this is called, then
                 // points it at this record. Reference is the code here, while Save updates
                 // attachment references to the name.
-                c437936d2fc7ec5ea4467f0f16002233a.Controls.Add(_ucAttachment);
+                tabDocument.Controls.Add(_ucAttachment);
                 _ucAttachment.ModuleName = "Sales";
                 _ucAttachment.ModuleFullName = "Sales";
                 _ucAttachment.ID = SalesID;
-                _ucAttachment.Reference = c0b75e73c721954c04f9e13b9b2110963.Text;
+                _ucAttachment.Reference = txtCode.Text;
                 _ucAttachment.BindLanguage();
                 _ucAttachment.BindData();
             }
@@ -329,11 +329,11 @@ namespace ObveTra
         {
             try
             {
-                AdditionalInfoBind(1, c2af93961c80e20506fb4141cc02a18aa, cfba5af21bdb6928828b07a5db12913cd, cboColumnValue1, cb1df888dbe9a2c49a968341475f4eaf9);
-                AdditionalInfoBind(2, c9ff229358d5d47f846ec787f4f933bf3, cd7a9ad64042b6a44f54acaca1c1a66e2, cboColumnValue2, cf22a68c5f03aa13430d0d2012686005f);
-                AdditionalInfoBind(3, c31da20c03b4735e6e23239f166e1c3b7, cc7e075f0f0876088b4a63e844fb7130a, cboColumnValue3, c95ea89dfc1ba8043900cb2095bc84e01);
-                AdditionalInfoBind(4, caac2fff18c1e826a1757f8293a8fb460, ced26b9f3ef7fa31c71b5e72fc8fab80c, cboColumnValue4, cb1caebcf3561e02978e85482b7e1f4f2);
-                AdditionalInfoBind(5, cac947fdfb3d82b570aaf4339c907121a, c11727fd8de3407c65b663ee1c4b8a590, cboColumnValue5, ca522371fde225272076f57d38ddca893);
+                AdditionalInfoBind(1, lblColumnName1, txtColumnName1, cboColumnValue1, lblColumnValue1);
+                AdditionalInfoBind(2, lblColumnName2, txtColumnName2, cboColumnValue2, lblColumnValue2);
+                AdditionalInfoBind(3, lblColumnName3, txtColumnName3, cboColumnValue3, lblColumnValue3);
+                AdditionalInfoBind(4, lblColumnName4, txtColumnName4, cboColumnValue4, lblColumnValue4);
+                AdditionalInfoBind(5, lblColumnName5, txtColumnName5, cboColumnValue5, lblColumnValue5);
             }
             catch (Exception ex)
             {
@@ -471,7 +471,7 @@ namespace ObveTra
             {
                 // Re-adds the log control each call, then reloads it for the current SalesID. A
                 // new record therefore shows its own log only after Save has set the ID.
-                c77b9c913c62d66e7cadfbee37d2ca11a.Controls.Add(_ucActivityLog);
+                tabActivityLog.Controls.Add(_ucActivityLog);
                 _ucActivityLog.BindData("Sales", SalesID);
             }
             catch (Exception ex)

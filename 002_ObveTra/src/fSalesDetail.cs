@@ -181,21 +181,21 @@ namespace ObveTra
                     // A new code is generated only for new records; existing records keep their
                     // stored code.
                     if (SalesID == 0)
-                        cboType.Text = code.Generate((int)CodeModule.Sales, true);
+                        txtCode.Text = code.Generate((int)CodeModule.Sales, true);
 
                     //force stop, cannot edit
-                    cboType.Properties.ReadOnly = true;
+                    txtCode.Properties.ReadOnly = true;
                 }
                 else
-                    cboType.Properties.ReadOnly = false;
+                    txtCode.Properties.ReadOnly = false;
 
                 // The five custom field controls are set up before either branch below fills in
                 // record values.
-                AdditionalInfoBind(1, lblColumnName1, txtColumnValue1, cboColumnValue1, radioColumnNameBool1);
-                AdditionalInfoBind(2, lblColumnName2, txtColumnValue2, cboColumnValue2, radioColumnNameBool2);
-                AdditionalInfoBind(3, lblColumnName3, txtColumnValue3, cboColumnValue3, radioColumnNameBool3);
-                AdditionalInfoBind(4, lblColumnName4, txtColumnValue4, cboColumnValue4, radioColumnNameBool4);
-                AdditionalInfoBind(5, lblColumnName5, txtColumnValue5, cboColumnValue5, radioColumnNameBool5);
+                AdditionalInfoBind(1, lblColumnName1, txtColumnName1, cboColumnValue1, lblColumnValue1);
+                AdditionalInfoBind(2, lblColumnName2, txtColumnName2, cboColumnValue2, lblColumnValue2);
+                AdditionalInfoBind(3, lblColumnName3, txtColumnName3, cboColumnValue3, lblColumnValue3);
+                AdditionalInfoBind(4, lblColumnName4, txtColumnName4, cboColumnValue4, lblColumnValue4);
+                AdditionalInfoBind(5, lblColumnName5, txtColumnName5, cboColumnValue5, lblColumnValue5);
 
                 if (SalesID == 0)
                 {
@@ -210,18 +210,18 @@ namespace ObveTra
                     //Existing Sales                  
                     FormatGrid();
                     // LoadInfo must run before the title is built, because the title reads
-                    // txtDescription.
+                    // txtSalesName.
                     GetSales();
                     BindQuotation();
                     BindAttachment();
                     BindActivityLog();
-                    this.Text = _strFormActiveName + " - " + txtDescription.Text;
+                    this.Text = _strFormActiveName + " - " + txtSalesName.Text;
 
 
                     // The recent document list is keyed per user by appending "_Sales" to the
                     // current user ID. This casts MdiParent to RibbonForm, so it expects the form
                     // to be hosted in a ribbon MDI parent.
-                    _common.AddRecentDocument(GlobalVariable.UserID + "_Sales", SalesID, txtDescription.Text, (RibbonForm)this.MdiParent);
+                    _common.AddRecentDocument(GlobalVariable.UserID + "_Sales", SalesID, txtSalesName.Text, (RibbonForm)this.MdiParent);
                 }
             }
             catch (Exception ex)
@@ -286,33 +286,33 @@ namespace ObveTra
                 // pixels from that edge.
                 picImage.Left = tabControlDetail.Width - picImage.Width - 7;
 
-                // cboType is 30 pixels narrower than the space left in the master group, and the
+                // txtCode is 30 pixels narrower than the space left in the master group, and the
                 // logo sits 2 pixels to its right.
-                cboType.Width = grpMasterDetail.Width - cboType.Left - 30;
-                pictureLogo.Left = cboType.Left + cboType.Width + 2;
+                txtCode.Width = grpMasterDetail.Width - txtCode.Left - 30;
+                pictureLogo.Left = txtCode.Left + txtCode.Width + 2;
 
                 // The description, registration, tax and search fields all take their width from
-                // cboType, so changing cboType's layout moves them all.
-                txtDescription.Width = cboType.Width;
-                txtCompanyRegNo.Width = txtDescription.Width;
-                txtTaxNo.Width = txtDescription.Width;
+                // txtCode, so changing txtCode's layout moves them all.
+                txtSalesName.Width = txtCode.Width;
+                txtCompanyRegNo.Width = txtSalesName.Width;
+                txtTaxNo.Width = txtSalesName.Width;
                 // The search box leaves room for the search button plus a 10 pixel gap; the button
                 // is then placed 3 pixels after the box.
-                txtSearch.Width = txtDescription.Width - cmdSearchCode.Width - 10; ;
+                txtSearch.Width = txtSalesName.Width - cmdSearchCode.Width - 10; ;
                 cmdSearchCode.Left = txtSearch.Left + txtSearch.Width + 3;
 
                 // Every custom field editor, text or lookup, copies the first text field's width
                 // so the five rows line up.
-                txtColumnValue1.Width = tabProperties.Width - txtColumnValue1.Left - 20;
-                txtColumnValue2.Width = txtColumnValue1.Width;
-                txtColumnValue3.Width = txtColumnValue1.Width;
-                txtColumnValue4.Width = txtColumnValue1.Width;
-                txtColumnValue5.Width = txtColumnValue1.Width;
-                cboColumnValue1.Width = txtColumnValue1.Width;
-                cboColumnValue2.Width = txtColumnValue1.Width;
-                cboColumnValue3.Width = txtColumnValue1.Width;
-                cboColumnValue4.Width = txtColumnValue1.Width;
-                cboColumnValue5.Width = txtColumnValue1.Width;
+                txtColumnName1.Width = tabProperties.Width - txtColumnName1.Left - 20;
+                txtColumnName2.Width = txtColumnName1.Width;
+                txtColumnName3.Width = txtColumnName1.Width;
+                txtColumnName4.Width = txtColumnName1.Width;
+                txtColumnName5.Width = txtColumnName1.Width;
+                cboColumnValue1.Width = txtColumnName1.Width;
+                cboColumnValue2.Width = txtColumnName1.Width;
+                cboColumnValue3.Width = txtColumnName1.Width;
+                cboColumnValue4.Width = txtColumnName1.Width;
+                cboColumnValue5.Width = txtColumnName1.Width;
             }
             catch (Exception ex)
             {

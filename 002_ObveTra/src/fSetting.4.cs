@@ -114,7 +114,7 @@ namespace ObveTra
                     	// to be an MDI child of a RibbonForm. Otherwise the cast fails after the
                     	// save has already run.
                     	Save();
-                    	((RibbonForm)MdiParent).RefreshChildFormAfterSaveSetting(chkDoNotAskAgain.Checked);
+                    	((RibbonForm)MdiParent).RefreshChildFormAfterSaveSetting();
                         result = true;
                         // Cleared so that a Cancel chosen earlier does not keep blocking the close
                         // on a later attempt.

@@ -1422,7 +1422,11 @@ namespace DevExpress.XtraEditors
     /// <summary>Checked list box with DevExpress-style item access.</summary>
     public class CheckedListBoxControl : CheckedListBox
     {
-        public CheckedListBoxControl() { CheckOnClick = true; }
+        readonly CheckedListBoxItemCollection items;
+        public CheckedListBoxControl() { CheckOnClick = true; items = new CheckedListBoxItemCollection(this); }
+        /// <summary>The items as CheckedListBoxItems (value, description, check state); the check
+        /// state read or set through an item is the box's own.</summary>
+        public new CheckedListBoxItemCollection Items { get { return items; } }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel(null);
         public new BorderStyles BorderStyle
@@ -1430,20 +1434,56 @@ namespace DevExpress.XtraEditors
             get { return base.BorderStyle == System.Windows.Forms.BorderStyle.None ? BorderStyles.NoBorder : BorderStyles.Default; }
             set { base.BorderStyle = value == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.Fixed3D; }
         }
-        public int ItemCount { get { return Items.Count; } }
-        public void CheckAll() { for (int i = 0; i < Items.Count; i++) SetItemChecked(i, true); }
-        public void UnCheckAll() { for (int i = 0; i < Items.Count; i++) SetItemChecked(i, false); }
+        public int ItemCount { get { return base.Items.Count; } }
+        public void CheckAll() { for (int i = 0; i < base.Items.Count; i++) SetItemChecked(i, true); }
+        public void UnCheckAll() { for (int i = 0; i < base.Items.Count; i++) SetItemChecked(i, false); }
         public object GetItemValue(int index)
         {
-            if (index < 0 || index >= Items.Count) return null;
-            var item = Items[index];
+            if (index < 0 || index >= base.Items.Count) return null;
+            var item = base.Items[index];
             if (item is CheckedListBoxItem c) return c.Value;
             return string.IsNullOrEmpty(ValueMember) ? item : FilterItemOnProperty(item, ValueMember);
         }
-        public string GetItemText(int index) { return index < 0 || index >= Items.Count ? "" : GetItemText(Items[index]); }
+        public string GetItemText(int index) { return index < 0 || index >= base.Items.Count ? "" : GetItemText(base.Items[index]); }
         public event ItemCheckEventHandler ItemChecking;
-        protected override void OnItemCheck(ItemCheckEventArgs ice) { ItemChecking?.Invoke(this, ice); base.OnItemCheck(ice); }
+        protected override void OnItemCheck(ItemCheckEventArgs ice)
+        {
+            // A disabled item keeps its check state.
+            if (ice.Index >= 0 && ice.Index < base.Items.Count && base.Items[ice.Index] is CheckedListBoxItem c && !c.Enabled) ice.NewValue = ice.CurrentValue;
+            ItemChecking?.Invoke(this, ice);
+            base.OnItemCheck(ice);
+        }
+        internal CheckedListBox.ObjectCollection BaseItems { get { return base.Items; } }
         protected override void OnCreateControl() { base.OnCreateControl(); Appearance.ApplyTo(this); }
+    }
+
+    /// <summary>CheckedListBoxControl.Items: unbound items are CheckedListBoxItems held by the box;
+    /// for a bound box (DataSource) each item is made from the row's value and text.</summary>
+    public class CheckedListBoxItemCollection
+    {
+        readonly CheckedListBoxControl owner;
+        internal CheckedListBoxItemCollection(CheckedListBoxControl owner) { this.owner = owner; }
+        public int Count { get { return owner.BaseItems.Count; } }
+        public CheckedListBoxItem this[int index]
+        {
+            get
+            {
+                var o = owner.BaseItems[index];
+                var item = o as CheckedListBoxItem ?? new CheckedListBoxItem(owner.GetItemValue(index), owner.GetItemText(index));
+                item.owner = owner;
+                item.index = index;
+                return item;
+            }
+        }
+        public int Add(object value, bool isChecked)
+        {
+            return owner.BaseItems.Add(new CheckedListBoxItem(value, isChecked), isChecked);
+        }
+        public int Add(object value, string description, CheckState checkState, bool enabled)
+        {
+            var item = new CheckedListBoxItem(value, description, checkState) { Enabled = enabled };
+            return owner.BaseItems.Add(item, checkState);
+        }
     }
 
     public class ProgressBarControl : BaseEdit

@@ -238,7 +238,16 @@ namespace DevExpress.XtraEditors.Controls
         public CheckedListBoxItem(object value, string description, System.Windows.Forms.CheckState state) : this(value, description) { CheckState = state; }
         public object Value { get; set; }
         public string Description { get; set; }
-        public System.Windows.Forms.CheckState CheckState { get; set; }
+        System.Windows.Forms.CheckState checkState;
+        internal DevExpress.XtraEditors.CheckedListBoxControl owner;
+        internal int index = -1;
+        /// <summary>In a CheckedListBoxControl, the box's check state of this item.</summary>
+        public System.Windows.Forms.CheckState CheckState
+        {
+            get { return InOwner ? owner.GetItemCheckState(index) : checkState; }
+            set { checkState = value; if (InOwner) owner.SetItemCheckState(index, value); }
+        }
+        bool InOwner { get { return owner != null && index >= 0 && index < owner.ItemCount; } }
         public bool Enabled { get; set; } = true;
         public override string ToString() { return Description ?? Convert.ToString(Value); }
     }

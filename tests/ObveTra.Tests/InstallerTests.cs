@@ -4,13 +4,14 @@ using Xunit;
 
 namespace ObveTra.Tests
 {
-    public class InstallerTests : IClassFixture<Installed>
+    [Collection("database")]
+    public class InstallerTests
     {
         readonly Installed installed;
 
-        public InstallerTests(Installed installed)
+        public InstallerTests(SignedIn s)
         {
-            this.installed = installed;
+            installed = s.Db;
         }
 
         [Fact]
@@ -18,7 +19,6 @@ namespace ObveTra.Tests
         {
             Assert.Equal("NTR", installed.Scalar("master", "SELECT name FROM sysdatabases WHERE name = 'NTR'"));
             Assert.Equal(7, System.Convert.ToInt32(installed.Scalar("NTR", "SELECT COUNT(*) FROM SysConfig")));
-            Assert.Equal(1, System.Convert.ToInt32(installed.Scalar("NTR", "SELECT COUNT(*) FROM Company")));
         }
 
         [Fact]

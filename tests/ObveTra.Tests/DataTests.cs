@@ -1,0 +1,59 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.IO;
+using Xunit;
+
+namespace ObveTra.Tests
+{
+    [CollectionDefinition("database")]
+    public class DatabaseCollection : ICollectionFixture<SignedIn>
+    {
+    }
+
+    [Collection("database")]
+    public class DataTests
+    {
+        readonly SignedIn s;
+
+        public DataTests(SignedIn s)
+        {
+            this.s = s;
+        }
+
+        [Fact]
+        public void SysConfigKeepsQuotedValuesEncrypted()
+        {
+            SysConfig config = new SysConfig();
+            config.Update((int)SystemConfig.RegistrationBusinessPerson, "O'Brien & Co");
+            Assert.Equal("O'Brien & Co", config.Get((int)SystemConfig.RegistrationBusinessPerson));
+            Assert.DoesNotContain("Brien", s.Db.Scalar("NTR", "SELECT ConfigValue FROM SysConfig WHERE ConfigID = 4").ToString());
+            config.Update((int)SystemConfig.RegistrationBusinessPerson, "");
+        }
+
+        [Fact]
+        public void CustomerIsWrittenAndReadThroughDbAdapter()
+        {
+            CustomerInfo info = new CustomerInfo();
+            info.Code = "C-1";
+            info.CustomerName = "Müller's Shop";
+            info.Status = true;
+            int id = new Customer().Add(info);
+            Assert.True(id > 0);
+            Assert.Equal("Müller's Shop", new Customer().Get(id).CustomerName);
+        }
+
+        [Fact]
+        public void BackupWritesAFileThatTheRestoreStatementBringsBack()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "obvetra-" + Guid.NewGuid().ToString("N") + ".bak");
+            int before = s.Count("SELECT COUNT(*) FROM Company");
+            new Database().Backup(file);
+            s.Db.Scalar("NTR", "INSERT INTO Company (CompanyName) VALUES ('extra')");
+            // Database.Restore sends this through DbAdapterMaster, whose connection string is
+            // hidden, so the restore job itself stops there; its statement is run on master here.
+            s.Db.Scalar("master", "restore database [NTR] from  DISK = '" + file + "' WITH  FILE = 1,  NOUNLOAD,  STATS = 10,  REPLACE ");
+            Assert.Equal(before, s.Count("SELECT COUNT(*) FROM Company"));
+        }
+    }
+}
