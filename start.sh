@@ -8,7 +8,9 @@ cd "$(dirname "$0")"
 export MONO_IOMAP=all
 export NTLM_USER_FILE="$PWD/stubs/SqlServer/ntlm_user"
 export SQLSERVER_INSTANCES='127.0.0.1\SQLEXPRESS'
-dotnet build ObveTra.slnx -v q -nologo >/dev/null || exit 1
+for p in 002_ObveTra/ObveTra.csproj stubs/SqlServer/SqlServer.csproj stubs/WebServices/WebServices.csproj stubs/Installer/InstallExample.csproj; do
+  dotnet build "$p" -v q -nologo >/dev/null || exit 1
+done
 app=002_ObveTra/bin/Debug/net48
 mkdir -p run/sqldata run/web
 mono stubs/SqlServer/bin/Debug/net48/SqlServer.exe 14330 run/sqldata & sql=$!

@@ -159,7 +159,8 @@ namespace ObveTra
                 ", pOTaxAmount1, pOTaxAmount2" +
                 ", pOTaxPercent1, pOTaxPercent2" +
                 ", pOSeq, pOInventoryID AS [" + ls_itemCol + " ID]" +
-				" FROM invoice_item " +
+				", pOItemID AS ID, pOInventoryID AS InventoryID" +
+				" FROM zalriNorItem " +
 				" WHERE pOid = " + pPOID.ToString() + " ) AS p";
 			DbAdapter lo_db = new DbAdapter();
 			DataSet lo_ds = lo_db.GetDataSet(ls_sql);
@@ -173,7 +174,7 @@ namespace ObveTra
 			string ls_sql;
 			DbAdapter lo_db;
 			
-			ls_sql = "update invoice_item set" +
+			ls_sql = "update zalriNorItem set" +
 				" pOItemCode = '" + lo_comm.HandleSingleQuote(pInfo.ItemCode) + "'," +
 				" pOInventoryID = " + pInfo.InventoryID.ToString() + "," +
 				" pOItemDescription = '" + lo_comm.HandleSingleQuote(pInfo.ItemDescription) + "'," +

@@ -2,6 +2,7 @@ namespace ObveTra
 {
     public static class ProjSettings
     {
-        public static string DBTD = "DBTD";
+        // Prefix of the table names in CreditNoteItem's statements: the tables carry none.
+        public static string DBTD = "";
     }
 }

@@ -35,7 +35,6 @@ namespace ObveTra
                 SqlDataReader drData = dba.GetDataReader(newString);
                 bool have = drData.Read();
                 SettingInfo info = new SettingInfo(
-                    drData["DateFormat"].ToString(),
                     drData["DefaultPaymentMethod"].ToString(),
                     drData["DefaultShippingMethod"].ToString(),
                     drData["DefaultCurrencyCode"].ToString(),
@@ -45,17 +44,18 @@ namespace ObveTra
                     drData["DefaultNoteInvoice"].ToString(),
                     drData["DefaultNoteDeliveryNote"].ToString(),
                     drData["DefaultNoteCreditNote"].ToString(),
-                    (bool)drData["DefaultCurrentTime"],
-                    (bool)drData["ApplyMemberPrice"],
-                    drData["ExtensionI"].ToString(), cFunc.GetDecimalPercentage(drData["DefaultTax"].ToString()), (bool)drData["HasTax0"],
-                    drData["ExtensionC"].ToString(), cFunc.GetDecimalPercentage(drData["DefaultTax2"].ToString()),(bool)drData["HasTax1"],
-                    drData["ExtensionR"].ToString(), cFunc.GetDecimalPercentage(drData["TaxPercent1"].ToString()),(bool)drData["HasTax2"],
-                    drData["TaxName1"].ToString(), cFunc.GetDecimalPercentage(drData["TaxPercent2"].ToString()),(bool)drData["HasTax3"],
-                    drData["RootDirectory"].ToString(), cFunc.GetDecimalPercentage(drData["TaxPercent3"].ToString()),
-                    cFunc.GetInteger(drData["Aging30"].ToString()), cFunc.GetInteger(drData["Aging60"].ToString()), drData["DefaultCData"].ToString(), (bool)drData["HasAuthorizedSignatureI"],
-                    drData["TaxName2"].ToString(),(bool)drData["HasAuthorizedSignatureC"],
-                    drData["TaxName3"].ToString(), (bool)drData["HasAuthorizedSignatureR"],
-                    drData["TaxName4"].ToString(),
+                    drData["DefaultNotePO"].ToString(),
+                    (bool)drData["HasTax0"],
+                    (bool)drData["HasTax1"], drData["TaxName1"].ToString(), cFunc.GetDecimalPercentage(drData["TaxPercent1"].ToString()),
+                    (bool)drData["HasTax2"], drData["TaxName2"].ToString(), cFunc.GetDecimalPercentage(drData["TaxPercent2"].ToString()),
+                    (bool)drData["HasTax3"], drData["TaxName3"].ToString(), cFunc.GetDecimalPercentage(drData["TaxPercent3"].ToString()),
+                    (bool)drData["HasTax4"], drData["TaxName4"].ToString(), cFunc.GetDecimalPercentage(drData["TaxPercent4"].ToString()),
+                    (bool)drData["HasTax5"], drData["TaxName5"].ToString(), cFunc.GetDecimalPercentage(drData["TaxPercent5"].ToString()),
+                    cFunc.GetInteger(drData["DefaultTax"].ToString()), cFunc.GetInteger(drData["DefaultTax2"].ToString()),
+                    drData["DateFormat"].ToString(),
+                    (bool)drData["HasAuthorizedSignatureI"], drData["ExtensionI"].ToString(),
+                    (bool)drData["HasAuthorizedSignatureC"], drData["ExtensionC"].ToString(),
+                    (bool)drData["HasAuthorizedSignatureR"], drData["ExtensionR"].ToString(),
                     cFunc.GetInteger(drData["SelectInventoryMethod"].ToString()),
                     cFunc.GetInteger(drData["TotalInWordMethod"].ToString()),
                     cFunc.GetInteger(drData["QuotationTemplateID"].ToString()),
@@ -65,9 +65,9 @@ namespace ObveTra
                     cFunc.GetInteger(drData["StatementTemplateID"].ToString()),
                     cFunc.GetInteger(drData["POTemplateID"].ToString()),
                     cFunc.GetInteger(drData["ReceiptTemplateID"].ToString()),
-                    (bool)drData["PrintWaterMark"], cFunc.GetInteger(drData["PrintMethod"].ToString()),
-                    cFunc.GetInteger(drData["IncreaseStockAt"].ToString()), cFunc.GetInteger(drData["DecreaseStockAt"].ToString()),
-                    cFunc.GetInteger(drData["TaxName5"].ToString()), cFunc.GetInteger(drData["TaxOnTotal"].ToString()),
+                    (bool)drData["PrintWaterMark"],
+                    cFunc.GetInteger(drData["TaxationMethod"].ToString()), cFunc.GetInteger(drData["TaxationFormula"].ToString()),
+                    cFunc.GetInteger(drData["Aging30"].ToString()), cFunc.GetInteger(drData["Aging60"].ToString()), cFunc.GetInteger(drData["Aging90"].ToString()),
                     cFunc.GetInteger(drData["CurrencyDecimalPlace"].ToString()),
                     cFunc.GetInteger(drData["QuantityDecimalPlace"].ToString()),
                     cFunc.GetInteger(drData["PercentageDecimalPlace"].ToString()),
@@ -75,10 +75,14 @@ namespace ObveTra
                     cFunc.GetDecimalPercentage(drData["DefaultDiscountLevel1"].ToString()), cFunc.GetDecimalPercentage(drData["DefaultDiscountLevel2"].ToString()), 
                     cFunc.GetDecimalPercentage(drData["DefaultDiscountLevel3"].ToString()), cFunc.GetDecimalPercentage(drData["DefaultDiscountLevel4"].ToString()), 
                     cFunc.GetDecimalPercentage(drData["DefaultDiscountLevel5"].ToString()),
-                    (bool)drData["HasTax4"], drData["DefaultPOTerms"].ToString(), cFunc.GetInteger(drData["AgingBestPayDay"].ToString()),
-                    cFunc.GetInteger(drData["AptCalendarStartTime"].ToString()), cFunc.GetDecimalPercentage(drData["DefaultTax3"].ToString()),
-                    cFunc.GetInteger(drData["TaxationMethod"].ToString()), cFunc.GetInteger(drData["TaxationFormula"].ToString()),(bool)drData["IdleMode"]);
+                    (bool)drData["PayPalAdd"], drData["PayPalEmail"].ToString(),
+                    cFunc.GetInteger(drData["DefaultTaxSetting"].ToString()), cFunc.GetInteger(drData["PrintMethod"].ToString()),
+                    cFunc.GetDecimalPercentage(drData["TaxOnTotal"].ToString()),
+                    cFunc.GetInteger(drData["IncreaseStockAt"].ToString()), cFunc.GetInteger(drData["DecreaseStockAt"].ToString()),
+                    (bool)drData["DefaultCurrentTime"]);
                 info.AuthorizedSignatureURL = drData["AuthorizedSignatureURL"].ToString();
+                info.PayPalAdd = (bool)drData["PayPalAdd"];
+                info.PayPalEmail = drData["PayPalEmail"].ToString();
                 info.DoNotAskAgain = GlobalVariable.DoNotAskCreateInventory;
                 info.DoNotAlertReOrder = GlobalVariable.DoNotAlertReOrder;
 

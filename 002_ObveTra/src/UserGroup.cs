@@ -33,7 +33,7 @@ namespace ObveTra
 			sSQLQuery = sSQLQuery + "'" + cm.HandleSingleQuote(pInfo.UserGroupName) + "', ";
 			sSQLQuery = sSQLQuery + sStatus + ",";
       sSQLQuery = sSQLQuery + pCompanyID.ToString() + ",";
-      sSQLQuery = sSQLQuery + Shared._userID.ToString(); 
+      sSQLQuery = sSQLQuery + GlobalVariable.UserID.ToString(); 
       
 			sSQLQuery = sSQLQuery + ")";
 			dbAdapter = new DbAdapter();
@@ -97,7 +97,7 @@ namespace ObveTra
       sSQLQuery = sSQLQuery + "CASE WHEN USER_GROUP.RECORD_STATUS=1 THEN 'True' ELSE 'False' END AS STATUS ";
       sSQLQuery = sSQLQuery + "FROM USER_GROUP,SETUP_COMPANY ";
       sSQLQuery = sSQLQuery + " WHERE USER_GROUP.COMPANY_ID = SETUP_COMPANY.COMPANY_ID ";
-      sSQLQuery = sSQLQuery + " AND USER_GROUP.COMPANY_ID = " + Shared._companyID;
+      sSQLQuery = sSQLQuery + " AND USER_GROUP.COMPANY_ID = " + GlobalVariable.CompanyID;
 
       if (pStatus != -1)
       {
@@ -106,7 +106,7 @@ namespace ObveTra
 
       ResourceManager res=null;
       CultureInfo thisCulture=CultureInfo.CurrentCulture;
-      thisCulture = CultureInfo.CreateSpecificCulture(Shared._language);
+      thisCulture = CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
       res = new ResourceManager("ObveTra.CoreString.Strings",System.Reflection.Assembly.GetExecutingAssembly());
       string sTitle_Status = res.GetString("ColHeader_Status", thisCulture);
       string stitle_UserGroup = res.GetString("title_UserGroup", thisCulture);

@@ -134,6 +134,7 @@ namespace ObveTra
 					// The grid is formatted before the invoice, credit note and quotation lists
 					// are bound, so amounts display correctly once loaded.
 					FormatGrid();
+					BindCustomer();
 					ToogleControlByPermission();
 					BindInvoice();
 					BindCreditNote();

@@ -57,8 +57,8 @@ namespace ObveTra
                 FilterOptionInfo info = new FilterOptionInfo {
                     ModuleName = "STAT",
                     FilterOption1 = this.rdbType.EditValue.ToString(),
-                    FilterOption2 = this.dtDateFrom.DateTime.ToString("yyyyMMdd"),
-                    FilterOption3 = this.dtDateTo.DateTime.ToString("yyyyMMdd")
+                    FilterOption2 = this.dtDateFrom.DateTime.ToString("yyyy-MM-dd"),
+                    FilterOption3 = this.dtDateTo.DateTime.ToString("yyyy-MM-dd")
                 };
                 // DialogResult is set only after the save returns, so if the save throws, the
                 // error is logged and the dialog stays open.

@@ -144,8 +144,9 @@ namespace ObveTra
         }
 
         /// <summary>
-        /// Records a receipt against a PO line and books the quantity into stock, unless stock is
-        /// already booked when the PO is saved (inventory tracking at the PO).
+        /// Records a receipt against a PO line and books the quantity into stock (the item's
+        /// UnitInStock), unless stock is already booked when the PO is saved (inventory tracking at
+        /// the PO); the PO's received total follows.
         /// </summary>
         internal static void Receive(POItemInfo pItem, decimal pQuantity, DateTime pDate, string pDocumentNo, string pRemark)
         {
@@ -168,7 +169,9 @@ namespace ObveTra
                 transactionInfo.Description = pDocumentNo;
                 transactionInfo.Quantity = pQuantity;
                 new Transaction().Add(transactionInfo);
+                new Inventory().UpdateUnitInStock(pItem.InventoryID);
             }
+            new PO().UpdateTotalReceived(pItem.POID);
         }
     }
 }

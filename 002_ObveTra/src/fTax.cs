@@ -895,8 +895,8 @@ namespace ObveTra
 
 
 
-                // The tax settings are written together with the current language code.
-                objSetting.UpdateTax(OSetting, AppConfig.LanguageCode);
+                // The tax settings are written for the active company.
+                objSetting.UpdateTax(OSetting, GlobalVariable.CompanyID);
                 DialogResult result = XtraMessageBox.Show(str_Information, str_Success, MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                 // Re-caching after a successful save makes the saved values the new baseline, so

@@ -157,7 +157,7 @@ namespace ObveTra
 
                     // Storing the new ID turns the form into edit mode, so a second Save in the
                     // same dialog updates this group instead of inserting a duplicate.
-                    this.UserGroupID = oUserGroup.Add(oUserGroupInfo, GlobalVariable.UserID);
+                    this.UserGroupID = oUserGroup.Add(oUserGroupInfo, GlobalVariable.CompanyID);
 
                     ActivityLog oActivityLog = new ActivityLog();
                     ActivityLogInfo oActivityLogInfo = new ActivityLogInfo();

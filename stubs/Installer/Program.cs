@@ -22,6 +22,9 @@ namespace InstallExample
             // "name=value" without the leading '/': Mono's InstallContext keeps the '/' in the
             // parameter name, .NET's takes both forms.
             installer.Context = new InstallContext(null, new string[] { "TargetDir=" + args[0] });
+            // Mono's InstallContext lowercases the values it parses; the folder is handed on as
+            // given, as Windows Installer does.
+            installer.Context.Parameters["TargetDir"] = args[0];
             try
             {
                 installer.Install(new Hashtable());

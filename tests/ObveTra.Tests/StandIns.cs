@@ -39,6 +39,7 @@ namespace ObveTra.Tests
         {
             DBCustomAction.DeployInstaller installer = new DBCustomAction.DeployInstaller();
             installer.Context = new InstallContext(null, new string[] { "TargetDir=" + ProgramFolder });
+            installer.Context.Parameters["TargetDir"] = ProgramFolder;
             installer.Install(new Hashtable());
         }
 

@@ -50,7 +50,7 @@ namespace ObveTra
             dr.Read();
             // Only the first row is read, and its value is converted with GetInteger before being
             // returned as the new line's ID.
-            int identityID = cf.GetInteger(dr["Column1"].ToString());
+            int identityID = cf.GetInteger(dr[0].ToString());
 
             if (!dr.IsClosed) dr.Close();
             db.Dispose();
