@@ -3,7 +3,7 @@ namespace ObveTra
     public static class CommonVariable
     {
         public static string CurrentConfigFolder = "";
-        public static string DecodeFunction = "DecodeFunction";
+        public static string DecodeFunction = "";
         public static string Amount = "Amount";
         public static string DiscountAmount = "DiscountAmount";
         public static string CompanyCode = "CompanyCode";

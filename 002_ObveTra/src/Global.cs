@@ -7,7 +7,7 @@ namespace ObveTra
     {
         /// <summary>Pass phrase of the values stored in SysConfig.</summary>
         public const string EncryptionKey = "ObveTraConfig";
-        public static string PriceIncludeTax = "PriceIncludeTax";
+        public static int PriceIncludeTax;
         public static class DocumentStatus
         {
             public const int Open = 2;

@@ -408,7 +408,7 @@ namespace ObveTra
                 objSettingInfo.TaxationMethod = new CommonFunction().GetInteger(cbTaxationMethod.EditValue.ToString());
                 objSettingInfo.TaxationFormula = new CommonFunction().GetInteger(cbTaxationFormula.EditValue.ToString());
 
-                objSettingInfo.DefaultTaxSetting = new CommonFunction().GetInteger(cbDefTaxSetting.EditValue.ToString());
+                objSettingInfo.DefaultTaxSetting = new CommonFunction().GetInteger(cbDefaultTaxSetting.EditValue.ToString());
                 // The total percentage is read whether or not any tax slot is enabled.
                 objSettingInfo.TaxPercentTotal = new CommonFunction().GetDecimalPercentage(tbTaxPercentTotal.Text);
 

@@ -51,7 +51,7 @@ namespace ObveTra
 		private int RowCount1;
 		private int RowCount2;
 		private int RowCount3;
-		private CommonFunction oCommonFunction;
+		private CommonFunction oCommonFunction = new CommonFunction();
 		private int SNo;
 		
 		private void InvoiceItemQuery(int pInvoiceID)

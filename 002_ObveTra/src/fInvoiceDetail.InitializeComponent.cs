@@ -179,6 +179,9 @@ namespace ObveTra
             this.tab3 = new DevExpress.XtraTab.XtraTabPage();
             this.txtTermAndConditionTitleAndFine2 = new DevExpress.XtraEditors.MemoEdit();
             this.txtTermAndConditionTitleAndFine4 = new DevExpress.XtraEditors.MemoEdit();
+            this.txtCustomerContactQQ = new DevExpress.XtraEditors.TextEdit();
+            this.txtCustomerContactPhone = new DevExpress.XtraEditors.TextEdit();
+            this.txtTermAndConditionTitle2 = new DevExpress.XtraEditors.TextEdit();
             this.tabAttachment = new DevExpress.XtraTab.XtraTabPage();
             this.txtAttachmentRemark = new DevExpress.XtraEditors.MemoEdit();
             this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -664,6 +667,15 @@ namespace ObveTra
             this.txtTermAndConditionTitleAndFine4.Location = new System.Drawing.Point(233, 398);
             this.txtTermAndConditionTitleAndFine4.Size = new System.Drawing.Size(215, 22);
             this.Controls.Add(this.txtTermAndConditionTitleAndFine4);
+            this.txtCustomerContactQQ.Location = new System.Drawing.Point(908, 398);
+            this.txtCustomerContactQQ.Size = new System.Drawing.Size(215, 22);
+            this.Controls.Add(this.txtCustomerContactQQ);
+            this.txtCustomerContactPhone.Location = new System.Drawing.Point(908, 428);
+            this.txtCustomerContactPhone.Size = new System.Drawing.Size(215, 22);
+            this.Controls.Add(this.txtCustomerContactPhone);
+            this.txtTermAndConditionTitle2.Location = new System.Drawing.Point(8, 428);
+            this.txtTermAndConditionTitle2.Size = new System.Drawing.Size(215, 22);
+            this.Controls.Add(this.txtTermAndConditionTitle2);
             this.tab.TabPages.Add(this.tabAttachment);
             this.txtAttachmentRemark.Location = new System.Drawing.Point(458, 398);
             this.txtAttachmentRemark.Size = new System.Drawing.Size(215, 22);

@@ -47,7 +47,6 @@ namespace ObveTra
             this.btnShowMore = new DevExpress.XtraEditors.SimpleButton();
             this.cbDecreaseStockAt = new DevExpress.XtraEditors.ComboBoxEdit();
             this.cbDefaultTaxSetting = new DevExpress.XtraEditors.ComboBoxEdit();
-            this.cbDefTaxSetting = new DevExpress.XtraEditors.ComboBoxEdit();
             this.cbHasTax1 = new DevExpress.XtraEditors.CheckEdit();
             this.cbHasTax2 = new DevExpress.XtraEditors.CheckEdit();
             this.cbHasTax3 = new DevExpress.XtraEditors.CheckEdit();
@@ -327,9 +326,6 @@ namespace ObveTra
             this.cbDefaultTaxSetting.Location = new System.Drawing.Point(12, 264);
             this.cbDefaultTaxSetting.Name = "cbDefaultTaxSetting";
             this.cbDefaultTaxSetting.Size = new System.Drawing.Size(200, 22);
-            this.cbDefTaxSetting.Location = new System.Drawing.Point(222, 264);
-            this.cbDefTaxSetting.Name = "cbDefTaxSetting";
-            this.cbDefTaxSetting.Size = new System.Drawing.Size(200, 22);
             this.cbHasTax1.Location = new System.Drawing.Point(432, 264);
             this.cbHasTax1.Name = "cbHasTax1";
             this.cbHasTax1.Size = new System.Drawing.Size(200, 22);
@@ -838,7 +834,6 @@ namespace ObveTra
             this.Controls.Add(this.btnShowMore);
             this.Controls.Add(this.cbDecreaseStockAt);
             this.Controls.Add(this.cbDefaultTaxSetting);
-            this.Controls.Add(this.cbDefTaxSetting);
             this.Controls.Add(this.cbHasTax1);
             this.Controls.Add(this.cbHasTax2);
             this.Controls.Add(this.cbHasTax3);
@@ -987,7 +982,6 @@ namespace ObveTra
         private DevExpress.XtraEditors.SimpleButton btnShowMore;
         private DevExpress.XtraEditors.ComboBoxEdit cbDecreaseStockAt;
         private DevExpress.XtraEditors.ComboBoxEdit cbDefaultTaxSetting;
-        private DevExpress.XtraEditors.ComboBoxEdit cbDefTaxSetting;
         private DevExpress.XtraEditors.CheckEdit cbHasTax1;
         private DevExpress.XtraEditors.CheckEdit cbHasTax2;
         private DevExpress.XtraEditors.CheckEdit cbHasTax3;

@@ -1420,7 +1420,7 @@ namespace DevExpress.XtraEditors
     public class ImageListBoxControl : BaseListBoxControl { }
 
     /// <summary>Checked list box with DevExpress-style item access.</summary>
-    public class CheckedListBoxControl : CheckedListBox
+    public class CheckedListBoxControl : CheckedListBox, ISupportInitialize
     {
         readonly CheckedListBoxItemCollection items;
         public CheckedListBoxControl() { CheckOnClick = true; items = new CheckedListBoxItemCollection(this); }
@@ -1454,6 +1454,8 @@ namespace DevExpress.XtraEditors
             base.OnItemCheck(ice);
         }
         internal CheckedListBox.ObjectCollection BaseItems { get { return base.Items; } }
+        public void BeginInit() { }
+        public void EndInit() { }
         protected override void OnCreateControl() { base.OnCreateControl(); Appearance.ApplyTo(this); }
     }
 

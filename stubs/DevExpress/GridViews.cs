@@ -521,7 +521,13 @@ namespace DevExpress.XtraGrid.Views.Base
                         foreach (object o in cb.Items) cc.Items.Add(o);
                         dc = cc;
                     }
-                    else if (edit is RepositoryItemHyperLinkEdit) dc = new DataGridViewLinkColumn { TrackVisitedState = false };
+                    else if (edit is RepositoryItemHyperLinkEdit)
+                    {
+                        // Set on the cell template: the column's own setter needs a DataGridView under Mono.
+                        var lc = new DataGridViewLinkColumn();
+                        ((DataGridViewLinkCell)lc.CellTemplate).TrackVisitedState = false;
+                        dc = lc;
+                    }
                     else if (edit is RepositoryItemButtonEdit bte && !(edit is RepositoryItemPopupBase) && (bte.TextEditStyle != DevExpress.XtraEditors.Controls.TextEditStyles.Standard || !CanEdit(c)))
                         dc = new DataGridViewButtonColumn { FlatStyle = FlatStyle.Standard };
                     else dc = new DataGridViewTextBoxColumn();

@@ -1,0 +1,201 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using Xunit;
+
+namespace ObveTra.Tests
+{
+    /// <summary>
+    /// Contacts and master data (issue 12): customers with contacts, vendors, salespersons,
+    /// companies, lookup lists, taxes, numbering and attachments, each through the handler the
+    /// user's click runs where that handler ends without a modal box.
+    /// </summary>
+    [Collection("database")]
+    public class ContactsTests
+    {
+        readonly SignedIn s;
+
+        public ContactsTests(SignedIn s)
+        {
+            this.s = s;
+        }
+
+        static string Unique(string prefix)
+        {
+            return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
+        }
+
+        [Fact]
+        public void CustomerContactIsAddedAndTheCustomerDeleted()
+        {
+            CustomerInfo info = new CustomerInfo();
+            info.Code = Unique("CC");
+            info.CustomerName = Unique("Customer ");
+            info.Status = true;
+            int customerID = new Customer().Add(info);
+
+            using (fCustomerContactAdd add = new fCustomerContactAdd())
+            {
+                add.CustomerID = customerID;
+                add.txtName.Text = "Anna O'Neil";
+                add.txtEmail.Text = "anna@example.org";
+                SignedIn.Call(add, "cmdYes_Click", null, EventArgs.Empty);
+                Assert.Equal(DialogResult.Yes, add.DialogResult);
+                Assert.True(add.CustomerContactID > 0);
+            }
+            Assert.Equal("Anna O'Neil", new CustomerContact().List(customerID).Tables[0].Rows[0]["Name"].ToString());
+
+            // RibbonForm.DeleteCustomer asks first (a modal box); after Yes it calls this.
+            new Customer().Delete(customerID);
+            Assert.Equal(0, s.Count("SELECT COUNT(*) FROM Customer WHERE CustomerID = " + customerID));
+        }
+
+        [Fact]
+        public void VendorAndItsContactAreAddedFromTheQuickAddDialogs()
+        {
+            string name = Unique("Vendor ");
+            int vendorID;
+            using (fVendorAdd add = new fVendorAdd())
+            {
+                add.txtCode.Text = Unique("V");
+                add.txtName.Text = name;
+                SignedIn.Call(add, "cmdYes_Click", null, EventArgs.Empty);
+                vendorID = add.VendorID;
+            }
+            Assert.True(vendorID > 0);
+            Assert.Equal(name, new Vendor().Get(vendorID).VendorName);
+
+            using (fVendorContactAdd add = new fVendorContactAdd())
+            {
+                add.VendorID = vendorID;
+                add.txtName.Text = "Bob";
+                add.txtPhone.Text = "555-0100";
+                SignedIn.Call(add, "cmdYes_Click", null, EventArgs.Empty);
+                Assert.True(add.VendorContactID > 0);
+            }
+            Assert.Equal("555-0100", new VendorContact().List(vendorID).Tables[0].Rows[0]["Phone"].ToString());
+        }
+
+        [Fact]
+        public void SalespersonIsAddedFromTheQuickAddDialog()
+        {
+            string name = Unique("Agent ");
+            using (fSalesAdd add = new fSalesAdd())
+            {
+                add.txtName.Text = name;
+                SignedIn.Call(add, "cmdYes_Click", null, EventArgs.Empty);
+                Assert.True(add.SalesID > 0);
+                Assert.Equal(name, new Sales().Get(add.SalesID).SalesName);
+            }
+        }
+
+        [Fact]
+        public void CompanyDetailSaveAddsTheCompanyAndThenUpdatesIt()
+        {
+            string name = Unique("Company ");
+            using (fCompanyDetail detail = new fCompanyDetail())
+            {
+                TextBoxBase(detail, "txtCompanyName").Text = name;
+                int id = detail.Save();
+                Assert.True(id > 0);
+                Assert.Equal(name, new Company().Get(id).CompanyName);
+
+                // A second save on the same form updates the row it added.
+                TextBoxBase(detail, "txtCompanyName").Text = name + " Ltd";
+                Assert.Equal(id, detail.Save());
+                Assert.Equal(1, s.Count("SELECT COUNT(*) FROM Company WHERE CompanyName LIKE '" + name + "%'"));
+                Assert.Equal(name + " Ltd", new Company().Get(id).CompanyName);
+                // fCompany.BindData lists and finds companies through this.
+                Assert.Single(new Company().List(name, "All").Tables[0].Rows);
+            }
+        }
+
+        [Fact]
+        public void LookupEditAddsAnActiveEntryAndUpdatesItOnTheNextSave()
+        {
+            string name = Unique("Net ");
+            using (fLookupEdit edit = new fLookupEdit())
+            {
+                edit.LookupTypeID = 3;
+                TextBoxBase(edit, "txtLookupName").Text = name;
+                TextBoxBase(edit, "txtValue1").Text = "45";
+                SignedIn.Call(edit, "seSave_Click", null, EventArgs.Empty);
+                Assert.Equal(DialogResult.Yes, edit.DialogResult);
+                Assert.True(edit.LookupID > 0);
+                LookupInfo saved = new Lookup().Get(edit.LookupID);
+                Assert.True(saved.Status);
+                Assert.Equal("45", saved.Value1);
+                Assert.Equal(3, saved.LookupTypeID);
+
+                TextBoxBase(edit, "txtValue1").Text = "60";
+                SignedIn.Call(edit, "seSave_Click", null, EventArgs.Empty);
+                Assert.Equal(1, s.Count("SELECT COUNT(*) FROM tblCommonLookup WHERE LookupName = '" + name + "'"));
+                Assert.Equal("60", new Lookup().Get(edit.LookupID).Value1);
+            }
+        }
+
+        [Fact]
+        public void RefCodeSaveChangesTheNumberingAndGenerateAdvancesTheCounter()
+        {
+            const int salesperson = 10;
+            RefCodeInfo before = new RefCode().Get(salesperson);
+            try
+            {
+                using (ucRefCode uc = new ucRefCode())
+                {
+                    uc.RefCodeID = salesperson;
+                    uc.BindDropDown();
+                    uc.BindData();
+                    TextBoxBase(uc, "txtPrefix").Text = "AG-";
+                    ((DevExpress.XtraEditors.LookUpEdit)Field(uc, "cboNumberLength")).EditValue = 3;
+                    SignedIn.Call(uc, "btnSave_Click", null, EventArgs.Empty);
+                }
+                new RefCode().Reset(salesperson, 7, GlobalVariable.CompanyID);
+                Assert.Equal("AG-007", new RefCode().Generate(salesperson, false));
+                Assert.Equal("AG-008", new RefCode().Generate(salesperson, true));
+                Assert.Equal(8, new RefCode().Get(salesperson).CurrNumber);
+            }
+            finally
+            {
+                new RefCode().Update(before, GlobalVariable.CompanyID);
+                new RefCode().Reset(salesperson, before.CurrNumber, GlobalVariable.CompanyID);
+            }
+        }
+
+        [Fact]
+        public void AttachmentIsRegisteredWithItsExtension()
+        {
+            // fAttachmentAdd.btnSave_Click makes these calls, copies the file to
+            // MODULES\ATM\ATTACHMENT<id><ext> and ends in a modal "added" box.
+            AttachmentInfo info = new AttachmentInfo();
+            info.ModuleName = "VENDOR";
+            info.ModuleFullName = "Vendor";
+            info.ID = 4242;
+            info.Name = "price list.pdf";
+            info.Reference = "O'Hara Supplies";
+            info.Description = "";
+            Attachment attachment = new Attachment();
+            int id = attachment.Add(info);
+            info.AttachmentID = id;
+            info.Extension = ".pdf";
+            attachment.UpdateFilePath(info);
+
+            AttachmentInfo saved = attachment.Get(id);
+            Assert.Equal(".pdf", saved.Extension);
+            Assert.Equal("O'Hara Supplies", saved.Reference);
+
+            attachment.DeleteByID(4242, "VENDOR");
+            Assert.Equal(0, s.Count("SELECT COUNT(*) FROM tbl_Attachment WHERE AttachmentID = " + id));
+        }
+
+        static object Field(object target, string name)
+        {
+            return target.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(target);
+        }
+
+        static Control TextBoxBase(object target, string name)
+        {
+            return (Control)Field(target, name);
+        }
+    }
+}

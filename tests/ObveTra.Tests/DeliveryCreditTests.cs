@@ -1,0 +1,226 @@
+using System;
+using System.Data;
+using Xunit;
+
+namespace ObveTra.Tests
+{
+    [Collection("database")]
+    public class DeliveryCreditTests
+    {
+        readonly SignedIn s;
+
+        public DeliveryCreditTests(SignedIn s)
+        {
+            this.s = s;
+        }
+
+        static DeliveryNoteItemInfo DeliveryLine(int deliveryNoteID, string code, decimal quantity, int seq)
+        {
+            DeliveryNoteItemInfo line = new DeliveryNoteItemInfo();
+            line.DeliveryNoteID = deliveryNoteID;
+            line.ItemCode = code;
+            line.ItemDescription = "O'Neil " + code;
+            line.Unit = "pc";
+            line.Quantity = quantity;
+            line.ColumnItemValue1 = "";
+            line.ColumnItemValue2 = "";
+            line.Seq = seq;
+            return line;
+        }
+
+        // Job 13. fDeliveryNoteDetail can't be built (its InitializeComponent reads hidden
+        // strings), so the steps of its Save (fDeliveryNoteDetail.8.cs) run here on the data
+        // classes it calls, in its order: draft header, lines, totals; edit; final code; delete.
+        [Fact]
+        public void DeliveryNoteIsSavedAsDraftEditedFinalizedAndDeleted()
+        {
+            DeliveryNote note = new DeliveryNote();
+            DeliveryNoteInfo info = new DeliveryNoteInfo();
+            info.Code = "DRAFT";
+            info.Date = new DateTime(2024, 3, 5, 10, 30, 0);
+            info.ShippingDate = new DateTime(2024, 3, 6);
+            info.OrderNo = "PO-DN-1";
+            info.Note = "";
+            info.Remark = "";
+            info.IsDraft = true;
+            int id = note.Add(info);
+            Assert.True(id > 0);
+            info.DeliveryNoteID = id;
+
+            DeliveryNoteItem item = new DeliveryNoteItem();
+            int line1 = item.Add(DeliveryLine(id, "DN-A", 2, 1));
+            item.Add(DeliveryLine(id, "DN-B", 3.5m, 2));
+            Assert.True(line1 > 0);
+            note.UpdateTotalQuantity(id);
+
+            DataTable lines = item.ListByDeliveryNote(id).Tables[0];
+            Assert.Equal(new[] { "DN-A", "DN-B" }, new[] { lines.Rows[0]["ItemCode"].ToString(), lines.Rows[1]["ItemCode"].ToString() });
+            Assert.Equal(5.5m, note.Get(id).TotalQuantity);
+
+            info.OrderNo = "PO-DN-2";
+            note.Update(info);
+            Assert.Equal("PO-DN-2", note.Get(id).OrderNo);
+
+            info.Code = new RefCode().Generate(5, false);
+            note.Generate(info);
+            Assert.StartsWith("DN", note.Get(id).Code);
+
+            // The list (fDeliveryNote.BindData -> DeliveryNote.List) stops at the missing
+            // resource ObveTra.AboutFunction (DeliveryNote.cs:202).
+            Assert.Throws<System.Resources.MissingManifestResourceException>(() => note.List("", "All", false, DateTime.Today, DateTime.Today));
+
+            note.Delete(id);
+            Assert.Equal(0, s.Count("SELECT COUNT(*) FROM InventoryDeliveryNote WHERE DeliveryNoteID = " + id));
+        }
+
+        // Job 13, stock: a final note posts each stock line as a negative Transaction row.
+        [Fact]
+        public void FinalDeliveryNoteLineTakesStockOut()
+        {
+            Transaction transaction = new Transaction();
+            TransactionInfo move = new TransactionInfo();
+            move.InventoryID = 7001;
+            move.ModuleName = "DeliveryNote";
+            move.ID = 9001;
+            move.Description = "DN00001";
+            move.Quantity = -3;
+            transaction.Add(move);
+            Assert.Equal(-3, Convert.ToDecimal(s.Db.Scalar("NTR", "SELECT SUM(Quantity) FROM [Transaction] WHERE IsDelete = 0 AND ModuleName = 'DeliveryNote' AND ID = 9001")));
+            // A resave first withdraws the note's earlier movements.
+            transaction.Delete(move);
+            Assert.Equal(0, s.Count("SELECT COUNT(*) FROM [Transaction] WHERE IsDelete = 0 AND ModuleName = 'DeliveryNote' AND ID = 9001"));
+        }
+
+        // Job 14. fCreditNoteDetail.Save (fCreditNoteDetail.9.cs) needs the time lists, which
+        // are hidden strings; its data steps run here: header, lines, customer total, code, delete.
+        [Fact]
+        public void CreditNoteIsSavedWithLinesFinalizedAndDeleted()
+        {
+            CustomerInfo customer = new CustomerInfo();
+            customer.Code = "C-CN";
+            customer.CustomerName = "Credit Customer";
+            customer.Status = true;
+            int customerID = new Customer().Add(customer);
+
+            CreditNote note = new CreditNote();
+            CreditNoteInfo info = new CreditNoteInfo();
+            info.Code = "Draft";
+            info.CustomerID = customerID;
+            info.Date = new DateTime(2024, 4, 1);
+            info.DueBy = info.Date;
+            info.ShippingDate = info.Date;
+            info.Total = 12.5m;
+            info.IsDraft = true;
+            int id = note.Add(info);
+            Assert.True(id > 0);
+            info.CreditNoteID = id;
+
+            CreditNoteItem item = new CreditNoteItem();
+            CreditNoteItemInfo line = new CreditNoteItemInfo();
+            line.CreditNoteID = id;
+            line.ItemCode = "CN-A";
+            line.ItemDescription = "Return";
+            line.Unit = "pc";
+            line.Quantity = 5;
+            line.UnitPrice = 2.5m;
+            line.Amount = 12.5m;
+            line.FinalAmount = 12.5m;
+            line.Seq = 1;
+            Assert.True(item.Add(line) > 0);
+            Assert.Equal(1, item.List(id).Tables[0].Rows.Count);
+
+            CreditNoteInfo read = note.Get(id);
+            Assert.Equal(customerID, read.CustomerID);
+            Assert.Equal(12.5m, read.Total);
+            Assert.True(read.IsDraft);
+
+            info.Code = new RefCode().Generate((int)eRefType.CreditNote, false);
+            note.Generate(info);
+            Assert.StartsWith("CN", note.Get(id).Code);
+
+            item.DeleteAll(id);
+            note.Delete(id);
+            Assert.Equal(0, s.Count("SELECT COUNT(*) FROM CreditNote WHERE CreditNoteID = " + id));
+            Assert.Equal(0, s.Count("SELECT COUNT(*) FROM CreditNoteItem WHERE CreditNoteID = " + id));
+        }
+
+        // Job 14, list and find: fCreditNote's grid is filled from CreditNote.List, which joins
+        // the customer, the salesperson and the layout the note was printed with.
+        [Fact]
+        public void CreditNoteListFindsByOrderNo()
+        {
+            s.Db.Scalar("NTR", "INSERT INTO Sales (Name) VALUES ('Seller CN')");
+            CustomerInfo customer = new CustomerInfo();
+            customer.Code = "C-CNL";
+            customer.CustomerName = "Listed Customer";
+            customer.Status = true;
+
+            CreditNoteInfo info = new CreditNoteInfo();
+            info.Code = "CN-FIND";
+            info.CustomerID = new Customer().Add(customer);
+            info.SalesID = s.Count("SELECT MAX(SalesID) FROM Sales");
+            info.Date = DateTime.Today;
+            info.DueBy = DateTime.Today;
+            info.ShippingDate = DateTime.Today;
+            info.OrderNo = "CNO-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            info.CreditNoteID = new CreditNote().Add(info);
+            info.CreditNoteTemplateID = 1;
+            new CreditNote().UpdateTemplate(info);
+
+            DataTable found = new CreditNote().List(info.OrderNo, "CreditNote.OrderNo", false, DateTime.Today, DateTime.Today).Tables[0];
+            Assert.Equal(info.CreditNoteID, Convert.ToInt32(((DataRow)Assert.Single(found.Rows))["CreditNoteID"]));
+            Assert.Single(new CreditNote().List("", "All", true, DateTime.Today, DateTime.Today).Tables[0].Select("CreditNoteID = " + info.CreditNoteID));
+        }
+
+        // Job 12: an invoice made from a delivery note (fInvoiceDetail.BindDeliveryNote) takes
+        // the note's lines through DeliveryNoteInvoiceItem, priced at the customer's price level.
+        // The other way, fCreditNoteDetail.BindInvoice and fDeliveryNoteDetail.BindInvoice, stop
+        // where their forms are built (see the report).
+        [Fact]
+        public void InvoiceFromDeliveryNoteTakesItsLinesAtThePriceLevel()
+        {
+            s.Db.Scalar("NTR", "INSERT INTO tbInventory (Code, InventoryName, UnitPrice, PriceLevel2, DefaultTax) VALUES ('DNI-1', 'Bolt', 3, 2.5, 4)");
+            int inventoryID = s.Count("SELECT MAX(InventoryID) FROM tbInventory");
+            DeliveryNoteInfo info = new DeliveryNoteInfo();
+            info.Code = "DN-INV";
+            info.Date = DateTime.Today;
+            info.ShippingDate = DateTime.Today;
+            int id = new DeliveryNote().Add(info);
+            DeliveryNoteItemInfo stock = DeliveryLine(id, "DNI-1", 4, 1);
+            stock.InventoryID = inventoryID;
+            new DeliveryNoteItem().Add(stock);
+            new DeliveryNoteItem().Add(DeliveryLine(id, "FREE", 1, 2));
+
+            DataTable lines = new DeliveryNoteInvoiceItem().List(id, 2, 0, 0, 0).Tables[0];
+            Assert.Equal(2, lines.Rows.Count);
+            Assert.Equal(10m, Convert.ToDecimal(lines.Rows[0]["Amount"]));
+            Assert.Equal(4, Convert.ToInt32(lines.Rows[0]["TaxCode"]));
+            Assert.Equal(0m, Convert.ToDecimal(lines.Rows[1]["UnitPrice"]));
+        }
+
+        // Job 20: the statement dialog keeps the type and date range under "STAT" and brings
+        // them back the next time it opens.
+        [Fact]
+        public void StatementDialogRemembersTheDateRange()
+        {
+            using (fCustomerStatementDate dialog = new fCustomerStatementDate())
+            {
+                dialog.rdbType.EditValue = "Monthly";
+                dialog.dtDateFrom.DateTime = new DateTime(2024, 1, 5);
+                dialog.dtDateTo.DateTime = new DateTime(2024, 2, 29);
+                SignedIn.Call(dialog, "btn_OK_Click", null, EventArgs.Empty);
+                Assert.Equal(System.Windows.Forms.DialogResult.OK, dialog.DialogResult);
+            }
+            using (fCustomerStatementDate dialog = new fCustomerStatementDate())
+            {
+                SignedIn.Call(dialog, "fMenu_Load", null, EventArgs.Empty);
+                Assert.Equal("Monthly", dialog.rdbType.EditValue.ToString());
+                Assert.Equal(new DateTime(2024, 1, 5), dialog.dtDateFrom.DateTime);
+                Assert.Equal(new DateTime(2024, 2, 29), dialog.dtDateTo.DateTime);
+            }
+            // StatementForm_Load then reads the rows from Customer.PrintMonthly/PrintOutstanding,
+            // which stop at the culture name FixedInfo.CultureInfoString (Customer.cs:413) and
+            // then the missing resource ObveTra.ReportValue (Customer.cs:415/556).
+        }
+    }
+}

@@ -1,0 +1,215 @@
+using System;
+using System.Data;
+using System.Reflection;
+using DevExpress.XtraEditors;
+using Xunit;
+
+namespace ObveTra.Tests
+{
+    [Collection("database")]
+    public class PurchasingTests
+    {
+        readonly SignedIn s;
+
+        public PurchasingTests(SignedIn s)
+        {
+            this.s = s;
+        }
+
+        static string Unique(string prefix)
+        {
+            return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
+        }
+
+        static int NewItem(string code)
+        {
+            InventoryInfo info = new InventoryInfo();
+            info.Code = code;
+            info.InventoryName = code;
+            info.InventoryTypeID = 1;
+            info.ReOrderQuantity = 10;
+            info.Status = true;
+            return new Inventory().Add(info);
+        }
+
+        /// <summary>What fPODetail.Save writes for a one-line order, in its order.</summary>
+        static int NewPO(string code, int status, int inventoryID, decimal quantity, out int poItemID)
+        {
+            POInfo info = new POInfo();
+            info.Code = code;
+            info.Date = DateTime.Today;
+            info.ShippingDate = DateTime.Today;
+            info.Status = status;
+            int poID = new PO().Add(info);
+            POItemInfo line = new POItemInfo();
+            line.POID = poID;
+            line.ItemCode = code + "-1";
+            line.ItemDescription = line.Unit = line.ColumnItemValue1 = line.ColumnItemValue2 = "";
+            line.InventoryID = inventoryID;
+            line.Quantity = quantity;
+            line.UnitPrice = 10;
+            poItemID = new POItem().Add(line);
+            new PO().UpdateTotalQuantity(poID);
+            return poID;
+        }
+
+        // fPODetail.Save stops at the hidden draft code (StringTable 165655) or, confirmed, right
+        // after PO.Add at StringTable 5189; opening it (BindData) stops at StringTable 117406. The
+        // test makes Save's writes and BindData's reads; the PO list (PO.List) stops at the
+        // missing ObveTra.Resource captions.
+        [Fact]
+        public void PurchaseOrderIsSavedReopenedAndEdited()
+        {
+            string code = Unique("PO-");
+            int poItemID;
+            int poID = NewPO(code, (int)POStatus.Confirmed, 0, 5, out poItemID);
+
+            POInfo stored = new PO().Get(poID);
+            Assert.Equal(code, stored.Code);
+            Assert.Equal(5m, stored.TotalQuantity);
+            DataRow row = new POItem().List(poID).Tables[0].Rows[0];
+            Assert.Equal(poItemID, Convert.ToInt32(row["ID"]));
+            Assert.Equal(code + "-1", row["Code"]);
+
+            POItemInfo line = new POItem().Get(poItemID);
+            line.Quantity = 7;
+            new POItem().Update(line);
+            stored.Note = "second delivery";
+            new PO().Update(stored);
+            new PO().UpdateTotalQuantity(poID);
+            Assert.Equal(7m, new PO().Get(poID).TotalQuantity);
+            Assert.Equal("second delivery", new PO().Get(poID).Note);
+        }
+
+        // Delete: RibbonForm.DeletePO asks first, then PO.Get and PO.Delete, which keeps the row
+        // marked Void. Neither a voided nor a deleted order is on order any more.
+        [Fact]
+        public void VoidedAndDeletedOrdersLeaveTheOnOrderList()
+        {
+            int item = NewItem(Unique("I-"));
+            int line;
+            string voided = Unique("PO-"), deleted = voided + "-B";
+            int voidedID = NewPO(voided, (int)POStatus.Confirmed, item, 1, out line);
+            int deletedID = NewPO(deleted, (int)POStatus.Confirmed, item, 1, out line);
+            Assert.Equal(voided + ", " + deleted, new PO().GetOnOrder(item));
+
+            // fPODetail.VoidPO writes this, then its watermark (Properties.Resources) is missing and
+            // the error log stops at StringTable 118564.
+            new PO().UpdateStatus(voidedID, (int)POStatus.Voided);
+            new PO().Delete(deletedID);
+
+            Assert.Equal((int)POStatus.Voided, new PO().Get(voidedID).Status);
+            Assert.Equal(1, s.Count("SELECT Void FROM POs WHERE POID = " + deletedID));
+            Assert.Equal("", new PO().GetOnOrder(item));
+        }
+
+        [Fact]
+        public void ReceivingAgainstAnOrderRaisesTheStock()
+        {
+            int item = NewItem(Unique("I-"));
+            int poItemID;
+            int poID = NewPO(Unique("PO-"), (int)POStatus.Confirmed, item, 5, out poItemID);
+
+            using (fPOReceiveDetail line = new fPOReceiveDetail())
+            {
+                line.POItemID = poItemID;
+                SignedIn.Call(line, "fPOReceiveDetail_Load", line, EventArgs.Empty);
+                Field<TextEdit>(line, "txtQuantity").Text = "2";
+                SignedIn.Call(line, "btnSave_Click", line, EventArgs.Empty);
+            }
+            Assert.Equal(2m, new Inventory().Get(item).UnitInStock);
+            Assert.Equal(2m, new PO().Get(poID).TotalReceived);
+
+            // Receive all books only what is still outstanding.
+            using (fPOReceiveDetailAll all = new fPOReceiveDetailAll())
+            {
+                all.POID = poID;
+                SignedIn.Call(all, "btnReceive_Click", all, EventArgs.Empty);
+            }
+            Assert.Equal(2, s.Count("SELECT COUNT(*) FROM tbl_POReceive WHERE POItemID = " + poItemID));
+            Assert.Equal(5m, new Inventory().Get(item).UnitInStock);
+            Assert.Equal(5m, new PO().Get(poID).TotalReceived);
+        }
+
+        // fInventoryDetail.Save's writes: the item, then its vendor links rebuilt from the list.
+        [Fact]
+        public void InventoryItemIsKeptWithItsVendors()
+        {
+            string code = Unique("I-");
+            int item = NewItem(code);
+            s.Db.Scalar("NTR", "INSERT INTO tblVendor (Code, VendorName, CompanyID) VALUES ('" + code + "', 'Vendor " + code + "', 1)");
+            int vendor = s.Count("SELECT VendorID FROM tblVendor WHERE Code = '" + code + "'");
+            Assert.Equal(code, new Inventory().Get(item).Code);
+
+            InventoryVendor links = new InventoryVendor();
+            InventoryVendorInfo link = new InventoryVendorInfo();
+            link.InventoryID = item;
+            link.VendorID = vendor;
+            links.DeleteAll(item);
+            links.Add(link);
+            Assert.Equal(1, Selected(links.List(item), vendor));
+            links.DeleteAll(item);
+            Assert.Equal(0, Selected(links.List(item), vendor));
+        }
+
+        // Adjustment.Add builds its SQL from hidden strings (StringTable 223804): the test begins
+        // behind it, with the movement fAdjustment books and the one its delete takes back.
+        [Fact]
+        public void AdjustmentMovementCountsInStockUntilDeleted()
+        {
+            int item = NewItem(Unique("I-"));
+            TransactionInfo movement = new TransactionInfo();
+            movement.InventoryID = item;
+            movement.ModuleName = "Adjustment";
+            movement.ID = item;
+            movement.Quantity = 4;
+            new Transaction().Add(movement);
+            new Inventory().UpdateUnitInStock(item);
+            Assert.Equal(4m, new Inventory().Get(item).UnitInStock);
+
+            new Transaction().Delete(movement);
+            new Inventory().UpdateUnitInStock(item);
+            Assert.Equal(0m, new Inventory().Get(item).UnitInStock);
+        }
+
+        // RibbonForm.ReOrderCheck reads the items from ReportClass.Report25List, which returns the
+        // quotation list (no item or re-order columns), so the check finds no items; the test
+        // begins behind it with its on-order text and the alert's choice.
+        [Fact]
+        public void ReOrderAlertShowsWhatIsOnOrderAndReturnsTheTickedItems()
+        {
+            int first = NewItem(Unique("I-")), second = NewItem(Unique("I-"));
+            string draft = Unique("PO-");
+            int line;
+            NewPO(draft, (int)POStatus.Draft, first, 3, out line);
+            Assert.Equal(draft, new PO().GetOnOrder(first));
+
+            DataTable items = new DataTable();
+            items.Columns.Add("InventoryID", typeof(int));
+            items.Rows.Add(first);
+            items.Rows.Add(second);
+            using (fInventoryReOrderShow alert = new fInventoryReOrderShow())
+            {
+                alert.InventoryReOrderDataTable = items;
+                SignedIn.Call(alert, "fInventoryReOrderShow_Load", alert, EventArgs.Empty);
+                items.Rows[0]["Selected"] = false;
+                SignedIn.Call(alert, "btnCreatePO_Click", alert, EventArgs.Empty);
+                Assert.Equal(second.ToString(), alert.InventoryIDList);
+            }
+        }
+
+        static int Selected(DataSet vendors, int vendorID)
+        {
+            foreach (DataRow row in vendors.Tables[0].Rows)
+            {
+                if (Convert.ToInt32(row["VenderID"]) == vendorID) return Convert.ToInt32(row["Sel"]);
+            }
+            throw new InvalidOperationException("vendor not listed");
+        }
+
+        static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+    }
+}

@@ -1,0 +1,253 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using Xunit;
+
+namespace ObveTra.Tests
+{
+    /// <summary>
+    /// Sales documents (issue 9): quotations, invoices, recurring invoices and payments received.
+    /// </summary>
+    [Collection("database")]
+    public class SalesTests
+    {
+        readonly SignedIn s;
+
+        public SalesTests(SignedIn s)
+        {
+            this.s = s;
+        }
+
+        static int NewInvoice(string code, int status, decimal total)
+        {
+            InvoiceInfo info = new InvoiceInfo();
+            info.Code = code;
+            info.Date = new DateTime(2024, 3, 1, 9, 0, 0);
+            info.DueBy = new DateTime(2024, 3, 31, 9, 0, 0);
+            info.ShippingDate = new DateTime(2024, 3, 5, 9, 0, 0);
+            info.CurrencyCode = "EUR";
+            info.Status = status;
+            info.SubTotal = total;
+            info.Total = total;
+            return new Invoice().Add(info);
+        }
+
+        static int NewQuotation(string code, bool draft, decimal total)
+        {
+            QuotationInfo info = new QuotationInfo();
+            info.Code = code;
+            info.Date = info.DueBy = info.ShippingDate = new DateTime(2024, 2, 1, 9, 0, 0);
+            info.CurrencyCode = "EUR";
+            info.IsDraft = draft;
+            info.Total = total;
+            return new Quotation().Add(info);
+        }
+
+        static string Text(Form form, string control)
+        {
+            return ((Control)form.GetType().GetField(control, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form)).Text;
+        }
+
+        object Invoice(int id, string column)
+        {
+            return s.Db.Scalar("NTR", "SELECT [" + column + "] FROM [Invoice] WHERE [InvoiceID] = " + id);
+        }
+
+        // Job 9: new, save, find, edit, copy, delete. fQuotationDetail's Load stops at a hidden
+        // string (BindCustomer, fQuotationDetail.4.cs:188) and its Save reads the combos that Load
+        // and BindPriceLevel would have filled, so this goes through the data class the form's
+        // Save calls: Add (id read back with IDENT_CURRENT), List (the grid of fQuotation), Update.
+        [Fact]
+        public void QuotationIsAddedFoundUpdatedCopiedAndDeleted()
+        {
+            int id = NewQuotation("QT-S9", true, 120m);
+            Assert.Equal(id, s.Count("SELECT MAX(id) FROM quotation"));
+
+            DataTable found = new Quotation().List("QT-S9", "code", false, DateTime.Now, DateTime.Now).Tables[0];
+            Assert.Equal(id, Convert.ToInt32(found.Rows[0]["QuotationID"]));
+
+            QuotationInfo edited = new Quotation().Get(id);
+            edited.QuotationID = id;
+            edited.OrderNo = "PO-77";
+            new Quotation().Update(edited);
+            Assert.Equal("PO-77", new Quotation().Get(id).OrderNo);
+
+            // Copy (fQuotationDetail.IsCopy) reads the source and saves it as a new record.
+            int copy = new Quotation().Add(new Quotation().Get(id));
+            Assert.NotEqual(id, copy);
+            Assert.Equal("PO-77", new Quotation().Get(copy).OrderNo);
+
+            new Quotation().Delete(copy);
+            Assert.Equal(1, new Quotation().List("QT-S9", "code", false, DateTime.Now, DateTime.Now).Tables[0].Rows.Count);
+        }
+
+        // Job 10: btnFinalize_ItemClick (RibbonForm.15.cs:436) stops at its confirmation box
+        // (FinalizeConfirm); what its Yes branch runs follows.
+        [Fact]
+        public void FinalizingADraftQuotationGivesItTheNextNumber()
+        {
+            int id = NewQuotation("DRAFT", true, 50m);
+            RefCode refCode = new RefCode();
+            string next = refCode.Generate(1, true);
+            QuotationInfo info = new QuotationInfo();
+            info.QuotationID = id;
+            info.Code = refCode.Generate(1, false);
+            new Quotation().Generate(info);
+
+            Assert.Equal(next, new Quotation().Get(id).Code);
+            Assert.NotEqual(next, refCode.Generate(1, true));
+        }
+
+        // Job 11: fInvoiceDetail.Save (fInvoiceDetail.13.cs:23) stops after Invoice.Add at a hidden
+        // string (R[...] for the activity's module name); the header and the lines it writes next.
+        [Fact]
+        public void InvoiceIsSavedWithItsNewIdAndItsLinesAndStockMovements()
+        {
+            int id = NewInvoice("INV-S11", 1, 300m);
+            // @@IDENTITY on a new DbAdapter: the pooled connection is the same session.
+            Assert.Equal(id, s.Count("SELECT MAX(InvoiceID) FROM Invoice"));
+            Assert.Equal("INV-S11", new Invoice().Get(id).Code);
+
+            InvoiceItemInfo line = new InvoiceItemInfo();
+            line.InvoiceID = id;
+            line.ItemCode = "ITEM-1";
+            line.ItemDescription = line.Unit = line.ColumnItemValue1 = line.ColumnItemValue2 = "";
+            line.Quantity = 3;
+            line.UnitPrice = 100m;
+            int lineId = new InvoiceItem().Add(line);
+            TransactionInfo move = new TransactionInfo();
+            move.InventoryID = 7;
+            move.ModuleName = "Invoice";
+            move.ID = lineId;
+            move.Quantity = -3;
+            new Transaction().Add(move);
+            Assert.Equal(-3, s.Count("SELECT SUM(Quantity) FROM [Transaction] WHERE ModuleName = 'Invoice' AND ID = " + lineId));
+
+            // "Generate" turns the draft into an open invoice with its number.
+            InvoiceInfo final = new InvoiceInfo();
+            final.InvoiceID = id;
+            final.Code = new RefCode().Generate(2, false);
+            new Invoice().Generate(final);
+            Assert.Equal(2, Convert.ToInt32(Invoice(id, "Status")));
+            Assert.Equal(final.Code, Invoice(id, "Code"));
+        }
+
+        // Job 16: biVoid / biUnVoid (RibbonForm.16.cs) stop at their message boxes; ProcessDBVoid
+        // and ProcessDBUnVoid set the status and mark the stock movements.
+        [Fact]
+        public void VoidAndUnvoidSwitchStatusAndStockMovements()
+        {
+            int id = NewInvoice("INV-S16", 2, 80m);
+            TransactionInfo move = new TransactionInfo();
+            move.InventoryID = 9;
+            move.ModuleName = "Invoice";
+            move.ID = id;
+            move.Quantity = -1;
+            new Transaction().Add(move);
+            move.InventoryID = 0;
+
+            new Invoice().UpdateStatus(id, 3);
+            new Transaction().Delete(move);
+            Assert.Equal(3, Convert.ToInt32(Invoice(id, "Status")));
+            Assert.Equal(1, s.Count("SELECT IsDelete FROM [Transaction] WHERE ModuleName = 'Invoice' AND ID = " + id));
+
+            new Invoice().UpdateStatus(id, 2);
+            new Transaction().UnDelete(move);
+            Assert.Equal(2, Convert.ToInt32(Invoice(id, "Status")));
+            Assert.Equal(0, s.Count("SELECT IsDelete FROM [Transaction] WHERE ModuleName = 'Invoice' AND ID = " + id));
+        }
+
+        // Job 12: a quotation opened as a new invoice (fQuotationDetail.pic2Quotation_Click):
+        // fInvoiceDetail's Load runs BindQuotation, which fills the invoice from the quotation. Its
+        // line load (InvoiceItemQuotationQuery) stops at a column of another version ('DetInvNum').
+        [Fact]
+        public void QuotationIsTurnedIntoANewInvoice()
+        {
+            int qid = NewQuotation("QT-S12", false, 456m);
+            using (fInvoiceDetail f = new fInvoiceDetail())
+            {
+                f.IsImport = true;
+                f.ImportFromQuotationID = qid;
+                f.Show();
+                Application.DoEvents();
+                Assert.Equal(0, f.InvoiceID);
+                Assert.Equal(456m, new CommonFunction().GetDecimal(Text(f, "txtTotal")));
+            }
+        }
+
+        // Job 17: fRecurringSet.sbtOK_Click (fRecurringSet.cs:536) stops at its confirmation box;
+        // its Yes branch stores the schedule with Invoice.UpdateRecurring.
+        [Fact]
+        public void RecurringScheduleIsStoredOnTheInvoice()
+        {
+            int id = NewInvoice("INV-S17", 2, 10m);
+            InvoiceInfo info = new InvoiceInfo();
+            info.InvoiceID = id;
+            info.IsRecurring = true;
+            info.RecurringFrequency = 3;
+            info.RecurringNextDate = new DateTime(2024, 4, 1);
+            info.RecurringStopAfter = 5;
+            new Invoice().UpdateRecurring(info);
+
+            InvoiceInfo stored = new Invoice().Get(id);
+            Assert.True(stored.IsRecurring);
+            Assert.Equal(3, stored.RecurringFrequency);
+            Assert.Equal(new DateTime(2024, 4, 1), stored.RecurringNextDate.Date);
+            Assert.Equal(5, stored.RecurringStopAfter);
+        }
+
+        // Job 18: fRecurringShow's OK (moduleItem_Click) runs GenerateInvoice for each ticked queue
+        // row, advances the source and deletes the queue row.
+        [Fact]
+        public void DueRecurringInvoiceIsGeneratedFromItsSource()
+        {
+            int source = NewInvoice("INV-S18", 2, 75m);
+            RecurringInvoiceInfo queued = new RecurringInvoiceInfo();
+            queued.InvoiceID = source;
+            queued.Code = "INV-S18";
+            queued.Date = new DateTime(2024, 4, 1);
+            queued.RecurringNextDate = new DateTime(2024, 4, 1);
+            new RecurringInvoice().Add(queued);
+            int queueId = new RecurringInvoice().GetRecurringInvoiceID(source, new DateTime(2024, 4, 1));
+            Assert.True(queueId > 0);
+
+            int before = s.Count("SELECT COUNT(*) FROM Invoice");
+            using (fRecurringShow f = new fRecurringShow())
+            {
+                SignedIn.Call(f, "GenerateInvoice", new Invoice().Get(source), new DateTime(2024, 4, 1));
+            }
+            Assert.Equal(before + 1, s.Count("SELECT COUNT(*) FROM Invoice"));
+            int generated = s.Count("SELECT MAX(InvoiceID) FROM Invoice");
+            InvoiceInfo copy = new Invoice().Get(generated);
+            Assert.Equal(new DateTime(2024, 4, 1), copy.Date.Date);
+            Assert.Equal(new DateTime(2024, 5, 1), copy.DueBy.Date);
+            Assert.Equal(75m, copy.Total);
+
+            new RecurringInvoice().Delete(queueId);
+            Assert.Equal(0, s.Count("SELECT COUNT(*) FROM RecurringInvoice WHERE RecurringInvoiceID = " + queueId));
+        }
+
+        // Job 19: fReceive's constructor stops at a missing bitmap resource (Properties.Resources.Edit
+        // in fReceive.InitializeComponent) and its Save at the confirmation box; this is what Save
+        // runs after Yes. ReceiveHistoryForm's list stops at the missing MainStrings resource
+        // (Receive.List, Receive.cs:80).
+        [Fact]
+        public void PaymentIsRecordedAgainstTheInvoice()
+        {
+            int id = NewInvoice("INV-S19", 2, 100m);
+            ReceiveInfo receipt = new ReceiveInfo();
+            receipt.InvoiceID = id;
+            receipt.Code = "RC-S19";
+            receipt.Date = new DateTime(2024, 3, 10);
+            receipt.Amount = 40m;
+            receipt.ReceiveTypeID = 1;
+            new Receive().Add(receipt);
+            new Invoice().UpdateReceived(id);
+            new Invoice().UpdatePaymentStatus(id);
+
+            Assert.Equal(40, s.Count("SELECT Amount FROM tbl_Receive WHERE InvoiceID = " + id));
+            int receiveId = s.Count("SELECT ReceiveID FROM tbl_Receive WHERE InvoiceID = " + id);
+            Assert.Equal("RC-S19", new Receive().Get(receiveId).Code);
+        }
+    }
+}

@@ -1,0 +1,349 @@
+using System;
+using System.ComponentModel;
+using System.Configuration;
+using System.Data;
+using System.Data.SqlClient;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace ObveTra.Tests
+{
+    /// <summary>
+    /// Settings, templates, users and rights, activity log, e-mail, first-run wizard and online
+    /// services, behind the login. Where a job stops at a hidden string or a missing resource,
+    /// the comment says where and the test covers the part that runs.
+    /// </summary>
+    [Collection("database")]
+    public class SettingsTests
+    {
+        readonly SignedIn s;
+
+        public SettingsTests(SignedIn s)
+        {
+            this.s = s;
+        }
+
+        static Control Control(object form, string name)
+        {
+            return (Control)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+        }
+
+        static void Edit(object form, string name, object value)
+        {
+            ((DevExpress.XtraEditors.BaseEdit)Control(form, name)).EditValue = value;
+        }
+
+        /// <summary>Puts a row of the shared database back as it was (other tests read it).</summary>
+        sealed class KeptRow : IDisposable
+        {
+            readonly SignedIn s;
+            readonly string table, where;
+            readonly DataTable row = new DataTable();
+
+            public KeptRow(SignedIn s, string table, string where)
+            {
+                this.s = s;
+                this.table = table;
+                this.where = where;
+                using (SqlConnection c = s.Db.Open("NTR"))
+                    new SqlDataAdapter("SELECT * FROM " + table + " WHERE " + where, c).Fill(row);
+            }
+
+            public void Dispose()
+            {
+                using (SqlConnection c = s.Db.Open("NTR"))
+                {
+                    SqlCommand update = new SqlCommand("", c);
+                    string set = "";
+                    foreach (DataColumn column in row.Columns)
+                    {
+                        set += (set == "" ? "" : ", ") + "[" + column.ColumnName + "] = @p" + column.Ordinal;
+                        update.Parameters.AddWithValue("@p" + column.Ordinal, row.Rows[0][column]);
+                    }
+                    update.CommandText = "UPDATE " + table + " SET " + set + " WHERE " + where;
+                    update.ExecuteNonQuery();
+                }
+            }
+        }
+
+        string SettingColumn(string column)
+        {
+            return s.Db.Scalar("NTR", "SELECT " + column + " FROM Setting WHERE CompanyID = 1").ToString();
+        }
+
+        [Fact]
+        public void GeneralSettingsSaveWritesTheSettingRowThenStopsAtTheUsersPrompts()
+        {
+            using (new KeptRow(s, "Setting", "CompanyID = 1"))
+            {
+                using (fSetting f = new fSetting())
+                {
+                    Control(f, "cboPaymentMethod").Text = "Cheque";
+                    Control(f, "cboDefaultNoteInvoice").Text = "Due in 30 days";
+                    Edit(f, "txtCurrencyDecimalPlace", 3);
+                    Edit(f, "txtQuantityDecimalPlace", 1);
+                    Edit(f, "txtPercentageDecimalPlace", 2);
+                    Edit(f, "txtSelectInventoryMethod", 1);
+                    Edit(f, "txtPrintWaterMark", 1);
+                    Edit(f, "txtPrintMethod", 1);
+                    Edit(f, "txtIncreaseStockAt", 1);
+                    Edit(f, "txtDecreaseStockAt", 2);
+                    // Setting.Update writes the row, then User.UpdateDoNotAskCreateInventory
+                    // (User.cs:361) reads a hidden string: Save logs it and stops before the
+                    // custom columns.
+                    f.Save();
+                }
+                Assert.Equal("Cheque", SettingColumn("DefaultPaymentMethod"));
+                Assert.Equal("Due in 30 days", SettingColumn("DefaultNoteInvoice"));
+                Assert.Equal("3", SettingColumn("CurrencyDecimalPlace"));
+                Assert.Equal("2", SettingColumn("DecreaseStockAt"));
+            }
+        }
+
+        [Fact]
+        public void DocumentDefaultsAreReadBackAsTheLoginLoadsThem()
+        {
+            // fSettingDefault.btnSave_Click stores these through UpdateDefaultDocumentSetting and
+            // then shows a message box; the load at login reads them back through Setting.Get.
+            using (new KeptRow(s, "Setting", "CompanyID = 1"))
+            {
+                Setting setting = new Setting();
+                SettingInfo info = setting.Get();
+                info.DateFormat = "dd.MM.yyyy";
+                info.DefaultCurrencyName = "Euro";
+                info.DefaultCentName = "Cent";
+                info.WeightDecimalPlace = 3;
+                info.PrintWaterMark = true;
+                info.DefaultNoteQuotation = "Valid for 30 days, O'Neil";
+                info.DefaultNotePO = "Deliver to gate 2";
+                setting.UpdateDefaultDocumentSetting(info, GlobalVariable.CompanyID);
+
+                SettingInfo back = setting.Get();
+                Assert.Equal("dd.MM.yyyy", back.DateFormat);
+                Assert.Equal("Euro", back.DefaultCurrencyName);
+                Assert.Equal("Cent", back.DefaultCentName);
+                Assert.True(back.PrintWaterMark);
+                Assert.Equal("Valid for 30 days, O'Neil", back.DefaultNoteQuotation);
+                Assert.Equal("Deliver to gate 2", back.DefaultNotePO);
+                Assert.Equal("3", SettingColumn("WeightDecimalPlace"));
+            }
+        }
+
+        [Fact]
+        public void EachDocumentTypeKeepsItsOwnDefaultTemplate()
+        {
+            // FTemplate.Save (the template window's OK) runs these seven updates and the log entry,
+            // then shows a message box.
+            using (new KeptRow(s, "Setting", "CompanyID = 1"))
+            {
+                Setting setting = new Setting();
+                setting.UpdateDefaultQuotationTemplateID(11);
+                setting.UpdateDefaultInvoiceTemplateID(12);
+                setting.UpdateDefaultDeliveryNoteTemplateID(13);
+                setting.UpdateDefaultCreditNoteTemplateID(14);
+                setting.UpdateDefaultStatementTemplateID(15);
+                setting.UpdateDefaultPOTemplateID(16);
+                setting.UpdateDefaultReceiptTemplateID(17);
+
+                SettingInfo info = setting.Get();
+                Assert.Equal(new[] { 11, 12, 13, 14, 15, 16, 17 }, new[] { info.DefaultQuotationTemplateID, info.DefaultInvoiceTemplateID,
+                    info.DefaultDeliveryNoteTemplateID, info.DefaultCreditNoteTemplateID, info.DefaultStatementTemplateID, info.DefaultPOTemplateID, info.DefaultReceiptTemplateID });
+            }
+        }
+
+        [Fact]
+        public void EmailTemplateIsAddedOnceAndThenUpdated()
+        {
+            // fEmailTemplate.Save calls Add for each of the seven modules, then shows a message box.
+            EmailTemplate template = new EmailTemplate();
+            EmailTemplateInfo info = new EmailTemplateInfo();
+            info.ModuleName = "Func_Upload_Invoice";
+            info.To = "buyer@example.test";
+            info.Subject = "Invoice";
+            info.Content = "first";
+            template.Add(info, GlobalVariable.CompanyID);
+            info.Subject = "Invoice from O'Brien";
+            info.Content = "second";
+            template.Add(info, GlobalVariable.CompanyID);
+
+            Assert.Equal(1, s.Count("SELECT COUNT(*) FROM M021_EmailTemplate WHERE CompanyID = 1 AND ModuleName = 'Func_Upload_Invoice'"));
+            EmailTemplateInfo back = template.Get("Func_Upload_Invoice");
+            Assert.Equal("buyer@example.test", back.To);
+            Assert.Equal("Invoice from O'Brien", back.Subject);
+            Assert.Equal("second", back.Content);
+        }
+
+        [Fact]
+        public void EmailServerIsAddedByTheFirstSaveAndUpdatedByTheNext()
+        {
+            // The print windows read this row (EmailServer.Get) into fSendEmail's SMTP fields.
+            // The send itself doesn't run: fSendEmail's designer casts its CheckedListBoxControl
+            // to ISupportInitialize (fSendEmail.cs:411, not implemented by the DevExpress
+            // stand-in), then reads a hidden string for its icon (:651); btnOK_Click reads one
+            // at :171 before the message is built.
+            foreach (int port in new[] { 2525, 2526 })
+            {
+                using (fEmailServer f = new fEmailServer())
+                {
+                    SignedIn.Call(f, "fEmailServer_Load", f, EventArgs.Empty);
+                    Edit(f, "rgType", 2);
+                    Control(f, "txtSMTPServer").Text = "127.0.0.1";
+                    Control(f, "txtPort").Text = port.ToString();
+                    Control(f, "txtEmailFrom").Text = "office@example.test";
+                    Assert.True(f.Save(false));
+                }
+            }
+            Assert.Equal(1, s.Count("SELECT COUNT(*) FROM emailserver WHERE CompanyID = 1"));
+            EmailServerInfo info = new EmailServer().Get();
+            Assert.Equal(2, info.Type);
+            Assert.Equal("127.0.0.1", info.SMTPServer);
+            Assert.Equal(2526, info.Port);
+            Assert.Equal("office@example.test", info.EmailFrom);
+        }
+
+        [Fact]
+        public void UserGroupIsAddedToTheActiveCompanyAndRenamedByTheSameDialog()
+        {
+            int before = GlobalVariable.UserID;
+            GlobalVariable.UserID = 7;
+            try
+            {
+                using (fUserGroupEdit f = new fUserGroupEdit())
+                {
+                    Control(f, "txtUserGroupName").Text = "Sales team";
+                    SignedIn.Call(f, "seSave_Click", null, EventArgs.Empty);
+                    Assert.True(f.UserGroupID > 1);
+                    Control(f, "txtUserGroupName").Text = "Sales desk";
+                    SignedIn.Call(f, "seSave_Click", null, EventArgs.Empty);
+
+                    string group = " FROM USER_GROUP WHERE USER_GROUP_ID = " + f.UserGroupID;
+                    Assert.Equal("Sales desk", s.Db.Scalar("NTR", "SELECT USER_GROUP_NAME" + group));
+                    Assert.Equal(1, s.Count("SELECT COMPANY_ID" + group));
+                    Assert.Equal(7, s.Count("SELECT CREATED_BY" + group));
+                    Assert.Equal(2, s.Count("SELECT COUNT(*) FROM ActivityLog WHERE ModuleName = 'USERGROUP' AND LoginID = 7 AND DataID = " + f.UserGroupID));
+                }
+            }
+            finally
+            {
+                GlobalVariable.UserID = before;
+            }
+        }
+
+        [Fact]
+        public void GroupRightIsInsertedOnceThenChanged()
+        {
+            // fAccessibility can't open: its designer casts a CheckedListBoxControl to
+            // ISupportInitialize (fAccessibility.Designer.cs:219, not implemented by the
+            // DevExpress stand-in); its btnSave_Click then stops at the hidden right keys
+            // (fAccessibility.4.cs:19). The save's Accessibility.Update calls run here.
+            Accessibility access = new Accessibility();
+            access.Update(5, "Invoice", true);
+            Assert.True(access.Get(5, "Invoice"));
+            access.Update(5, "Invoice", false);
+            Assert.False(access.Get(5, "Invoice"));
+            Assert.Equal(1, s.Count("SELECT COUNT(*) FROM Accessibility WHERE UserGroupID = 5 AND ModuleName = 'Invoice'"));
+        }
+
+        [Fact]
+        public void UserMembershipIsFoundWhereItIsWritten()
+        {
+            // fUserEdit.btnSave_Click stops at User.Add (User.cs:32 builds its SQL from hidden
+            // strings); behind it the user's groups are kept through UserUserGroup.Update.
+            UserUserGroup membership = new UserUserGroup();
+            membership.Update(31, 4);
+            membership.Update(31, 4);
+            Assert.True(membership.Get(31, 4));
+            Assert.False(membership.Get(31, 5));
+            Assert.Equal(1, s.Count("SELECT COUNT(*) FROM txtUserUserGroup WHERE UserID = 31"));
+        }
+
+        [Fact]
+        public void ActivityIsLoggedForTheSignedInUser()
+        {
+            // Reading the log stops at a missing resource: ActivityLog.List (ActivityLog.cs:70,
+            // used by fActivityLog.BindData and ucActivityLog.BindData) reads its column captions
+            // from ObveTra.Resources, which the first commit doesn't have.
+            ActivityLog log = new ActivityLog();
+            int before = log.Count();
+            ActivityLogInfo info = new ActivityLogInfo();
+            info.ModuleName = "Setting";
+            info.ID = 4711;
+            info.Reference = "O'Neil";
+            info.ActivityID = 3;
+            log.Add(info);
+            Assert.Equal(before + 1, log.Count());
+            Assert.Equal("O'Neil", s.Db.Scalar("NTR", "SELECT Reference FROM ActivityLog WHERE DataID = 4711 AND LoginID = 1 AND ActivityID = 3"));
+        }
+
+        [Fact]
+        public void WizardFinishStoresTheCompanyDefaultsAndTaxes()
+        {
+            string currency = GlobalVariable.CurrencyName, cent = GlobalVariable.CentName;
+            int increase = GlobalVariable.IncreaseStockAt, decrease = GlobalVariable.DecreaseStockAt;
+            using (new KeptRow(s, "Company", "CompanyID = 1"))
+            using (new KeptRow(s, "Setting", "CompanyID = 1"))
+            try
+            {
+                using (fWizard f = new fWizard())
+                {
+                    SignedIn.Call(f, "LoadWizardSetup");
+                    Control(f, "tbCompanyName").Text = "Wizard Trading";
+                    Control(f, "tbDefaultCurrencyName").Text = "Franc";
+                    Control(f, "tbDateFormat").Text = "yyyy-MM-dd";
+                    ((DevExpress.XtraEditors.CheckEdit)Control(f, "cbHasTax1")).Checked = true;
+                    Control(f, "tbTaxName1").Text = "VAT";
+                    Control(f, "tbTaxPercent1").Text = "7.7";
+                    SignedIn.Call(f, "fWizard_Closing", null, new CancelEventArgs());
+                    Assert.True((bool)f.GetType().GetField("wizardCompleted", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f));
+                }
+                Assert.Equal("Wizard Trading", s.Db.Scalar("NTR", "SELECT CompanyName FROM Company WHERE CompanyID = 1"));
+                Assert.Equal("Franc", SettingColumn("DefaultCurrencyName"));
+                Assert.Equal("yyyy-MM-dd", SettingColumn("DateFormat"));
+                Assert.Equal("VAT", SettingColumn("TaxName1"));
+            }
+            finally
+            {
+                GlobalVariable.CurrencyName = currency;
+                GlobalVariable.CentName = cent;
+                GlobalVariable.IncreaseStockAt = increase;
+                GlobalVariable.DecreaseStockAt = decrease;
+            }
+        }
+
+        [Fact]
+        public void OnlineServicesAnswerFromTheStandInAndRegistrationIsRefused()
+        {
+            // The ribbon's CheckLatestPatch and CheckLatestAnnouncement call these proxies, and
+            // fUpgrade.simpleButtonUpgrade_Click calls Register and GetUserCount. fUpgrade itself
+            // doesn't open: its designer reads the image Properties.Resources.information
+            // (fUpgrade.cs:654), which the first commit doesn't have.
+            string data = Path.Combine(Path.GetTempPath(), "obvetra-ws-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(data);
+            File.WriteAllText(Path.Combine(data, "latestpatch.txt"), "ObveTra 9.9.9");
+            File.WriteAllText(Path.Combine(data, "announcement.txt"), "1|http://127.0.0.1/news|New tax tables");
+            WebServicesStandIn.SoapServer server = new WebServicesStandIn.SoapServer(0, data);
+            server.Start();
+            try
+            {
+                ApplicationSettingsBase settings = (ApplicationSettingsBase)typeof(WebRefRegister.Registration).Assembly
+                    .GetType("ObveTra.Properties.Settings").GetProperty("Default", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).GetValue(null);
+                string at = "http://127.0.0.1:" + server.Port + "/";
+                settings["RentetiaInvoice_WebRefAutoUpdate_AutoUpdate"] = at + "AutoUpdate.asmx";
+                settings["RentetiaInvoice_WebRefAnnouncement_Announcement"] = at + "Announcement.asmx";
+                settings["RentetiaInvoice_WebRefRegister_Registration"] = at + "Registration.asmx";
+
+                Assert.Equal("ObveTra 9.9.9", new WebRefAutoUpdate.AutoUpdate().GetLatestPatch("sid"));
+                Assert.Equal("1|http://127.0.0.1/news|New tax tables", new WebRefAnnouncement.Announcement().GetAnnouncement("sid"));
+                WebRefRegister.Registration registration = new WebRefRegister.Registration();
+                Assert.Equal(0, registration.Register("Buyer Ltd", "ABCDABCDABCDABCD"));
+                Assert.ThrowsAny<Exception>(() => registration.GetUserCount("Buyer Ltd", "ABCDABCDABCDABCD"));
+            }
+            finally
+            {
+                server.Stop();
+            }
+        }
+    }
+}
