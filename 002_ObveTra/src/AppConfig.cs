@@ -4,6 +4,7 @@ namespace ObveTra
     {
         public static string FormatCulture = "";
         public static int LanguageCode = 0;
-        public static string CultureId = "CultureId";
+        // The signed-in user's culture name, as login sets it.
+        public static string CultureId { get { return GlobalVariable.LanguageCode; } }
     }
 }

@@ -2,6 +2,7 @@ namespace ObveTra
 {
     public static class Authantication
     {
-        public static string Id_language = "Id_language";
+        // The signed-in user's culture name, as login sets it.
+        public static string Id_language { get { return GlobalVariable.LanguageCode; } }
     }
 }

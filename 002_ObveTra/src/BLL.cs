@@ -4,7 +4,8 @@ namespace ObveTra
     {
         public static class DataValue
         {
-            public static string SYSTEM_OTHER_KEY = "SYSTEM_OTHER_KEY";
+            // EditValue of the first entry PopulateComboBox adds ("add new"/none), whose value is 0.
+            public static string SYSTEM_OTHER_KEY = "0";
         }
     }
 }

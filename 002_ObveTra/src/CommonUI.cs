@@ -2,8 +2,10 @@ namespace ObveTra
 {
     public static class CommonUI
     {
-        public static string Option = "Option";
+        // Spliced into "WHERE 1 = " as the always-true condition the search terms follow.
+        public static string Option = "1";
         public static string MaxLookupRow = "MaxLookupRow";
-        public static string TablePrefix = "TablePrefix";
+        // Prefix of the table names in Attachment's statements: the tables carry none.
+        public static string TablePrefix = "";
     }
 }

@@ -6,7 +6,8 @@ namespace ObveTra
         public static string DecodeFunction = "";
         public static string Amount = "Amount";
         public static string DiscountAmount = "DiscountAmount";
-        public static string CompanyCode = "CompanyCode";
+        // filteroption rows are kept per company: the signed-in company.
+        public static int CompanyCode { get { return GlobalVariable.CompanyID; } }
         public static string strPath = "";
         public static string gdBranchID = "gdBranchID";
     }

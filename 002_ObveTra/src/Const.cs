@@ -3,6 +3,7 @@ namespace ObveTra
     public static class Const
     {
         public static string GridLayoutFolder = "";
-        public static string GridLayoutFileType = "GridLayoutFileType";
+        // Grid layouts are saved and restored as XML.
+        public static string GridLayoutFileType = ".xml";
     }
 }

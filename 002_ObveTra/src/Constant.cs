@@ -3,8 +3,9 @@ namespace ObveTra
     public static class Constant
     {
         public static string ItemNoField = "ItemNoField";
-        public static string Point = "Point";
-        public static string Extension = "Extension";
+        public static string Point = Global.Const.FormatConstant.Dot;
+        // Grid layouts are restored from XML.
+        public static string Extension = ".xml";
         public static string ErrorLoad = "ErrorLoad";
         public const int MyCompanyID = 1;
         public static string DefaultCompany = "DefaultCompany";

@@ -15,9 +15,10 @@ namespace ObveTra
         public static string ADDITIONALTYPE_SALESPAGE = "ADDITIONALTYPE_SALESPAGE";
         public static string ADDITIONALTYPE_INVENTORY = "ADDITIONALTYPE_INVENTORY";
         public static string ADDITIONALTYPE_COMPANY = "ADDITIONALTYPE_COMPANY";
-        public static string _STRINGEMPTY = "_STRINGEMPTY";
+        public static string _STRINGEMPTY = "";
         public static bool IS_AUTO_DATE_TIME = false;
-        public static string INVOICE_FOLD = "INVOICE_FOLD";
-        public static string PDF_EXTENSION = "PDF_EXTENSION";
+        // The invoice module code CommonFunction.OpenFile opens an invoice by.
+        public static string INVOICE_FOLD = "INV";
+        public static string PDF_EXTENSION = ".pdf";
     }
 }

@@ -290,10 +290,10 @@ namespace ObveTra
                             "   OR CreditNote.TotalInWord LIKE '%" + cm.HandleSingleQuote(pSearchText) + "%') ";
                         break;
 
-                    // "Customer" matches on the joined Customer.Name rather than on a CreditNote
-                    // column.
+                    // "Customer" matches on the joined Customer.CustomerName rather than on a
+                    // CreditNote column.
                     case "Customer":
-                        strSQL = strSQL + " AND Customer.Name LIKE '%" + cm.HandleSingleQuote(pSearchText) + "%' ";
+                        strSQL = strSQL + " AND Customer.CustomerName LIKE '%" + cm.HandleSingleQuote(pSearchText) + "%' ";
                         break;
 
                     // Any other value is used as a column name in the SQL. It must consist only of
@@ -316,16 +316,17 @@ namespace ObveTra
 
 
             // The inner query numbers the rows and the outer query orders by that number, so the
-            // grid's order follows CreditNoteID. The INNER JOINs leave out any credit note without
-            // a matching Customer, CreditNoteTemplate or Sales row.
-            string sqlText = "SELECT * FROM (SELECT CreditNote.CreditNoteID, CreditNote.Code, Customer.Name AS Customer, " +
+            // grid's order follows CreditNoteID. The INNER JOIN leaves out any credit note without
+            // a matching Customer row; a note with no salesperson (SalesID 0) or no stored layout
+            // (template 0, or a built-in layout) is listed with those columns empty.
+            string sqlText = "SELECT * FROM (SELECT CreditNote.CreditNoteID, CreditNote.Code, Customer.CustomerName AS Customer, " +
                 "CreditNote.Date, CreditNoteTemplate.Name AS CreditNoteTemplate, " +
                 "CreditNote.IsDraft, CreditNote.Total, Sales.Name AS Sales, CreditNote.Remark, " +
                 "ROW_NUMBER() OVER(ORDER BY CreditNoteID ASC) AS RowNumber FROM " +
                  "CreditNote " +
                 "INNER JOIN Customer ON Customer.CustomerID = CreditNote.CustomerID " +
-                "INNER JOIN CreditNoteTemplate ON CreditNoteTemplate.CreditNoteTemplateID = CreditNote.CreditNoteTemplateID " +
-                "INNER JOIN Sales ON Sales.SalesID = CreditNote.SalesID " + strSQL + ") AS CreditNote ORDER BY RowNumber";
+                "LEFT JOIN CreditNoteTemplate ON CreditNoteTemplate.CreditNoteTemplateID = CreditNote.CreditNoteTemplateID " +
+                "LEFT JOIN Sales ON Sales.SalesID = CreditNote.SalesID " + strSQL + ") AS CreditNote ORDER BY RowNumber";
             DbAdapter dbAdapter = new DbAdapter();
             DataSet myDataSet = dbAdapter.GetDataSet(sqlText);
             dbAdapter.Dispose();
@@ -1109,8 +1110,8 @@ namespace ObveTra
         }
 
         /// <summary>
-        /// Only changes which template the credit note uses. List inner-joins on this ID, so a
-        /// value with no CreditNoteTemplate row hides the note from List.
+        /// Only changes which template the credit note uses. List shows the matching
+        /// CreditNoteTemplate name, empty when there is no such row.
         /// </summary>
         public void UpdateTemplate(CreditNoteInfo pInfo)
         {

@@ -2,6 +2,7 @@ namespace ObveTra
 {
     public static class CurrencyFormat
     {
-        public static string UserName = "UserName";
+        // The signed-in user, whose grid layout file this names.
+        public static string UserName { get { return GlobalVariable.Username; } }
     }
 }

@@ -2,6 +2,7 @@ namespace ObveTra
 {
     public static class DOCTABLE
     {
-        public static string COMPANY = "COMPANY";
+        // The company module code CommonFunction.OpenFile opens a company by.
+        public static string COMPANY = "COM";
     }
 }

@@ -35,10 +35,11 @@ namespace ObveTra
 			// the items exist. TemplateID and CompanyID come from Invariable, so
 			// pInfo.DeliveryNoteTemplateID is ignored here. Text values pass through
 			// HandleSingleQuote because they are embedded between single quotes in the statement.
-			// Numbers go through FormatNumber so the decimal separator suits SQL.
-			string vSQL = "INSERT INTO InventoryDeliveryNote (Code, CustomerID, BillingCustomerContactID, ShippingCustomerContactID, DateTime, ShippingDateTime, ShippingTerms, ShippingMethod, OrderNo, TotalGrossWeight, TotalNetWeight, Note, SalesID, ColumnValue1, ColumnValue2, ColumnValue3, ColumnValue4, ColumnValue5, TemplateID, CompanyID, IsDraft, Remark) VALUES ('" 
+			// Numbers go through FormatNumber so the decimal separator suits SQL. CustomerName is
+			// taken from the Customer row of CustomerID, for List's customer column and search.
+			string vSQL = "INSERT INTO InventoryDeliveryNote (Code, CustomerID, CustomerName, BillingCustomerContactID, ShippingCustomerContactID, DateTime, ShippingDateTime, ShippingTerms, ShippingMethod, OrderNo, TotalGrossWeight, TotalNetWeight, Note, SalesID, ColumnValue1, ColumnValue2, ColumnValue3, ColumnValue4, ColumnValue5, TemplateID, CompanyID, IsDraft, Remark) VALUES ('" 
 				+ vCommonFunction.HandleSingleQuote(pInfo.Code) + "'," 
-				+ pInfo.CustomerID + ","
+				+ pInfo.CustomerID + ",(SELECT CustomerName FROM Customer WHERE CustomerID=@CustomerID),"
 				+ pInfo.BillingCustomerContactID + "," 
 				+ pInfo.ShippingCustomerContactID + ",'" 
 				+ vDateTime + "','" 
@@ -63,7 +64,7 @@ namespace ObveTra
 			// The insert must run before the identity query, because the identity is read straight
 			// after it.
 			DbAdapter vDbAdapter = new DbAdapter();
-			vDbAdapter.ExecuteNonQuery(vSQL);
+			vDbAdapter.ExecuteNonQuery(vSQL, new SqlParameter[] { new SqlParameter("@CustomerID", pInfo.CustomerID) });
 			
 			// The identity is read in a separate statement and on a new DbAdapter. The value
 			// returned is whatever @@IDENTITY reports on that connection.
@@ -855,7 +856,7 @@ namespace ObveTra
 			CommonFunction vCommonFunction = new CommonFunction();
 			string vSQL = "UPDATE InventoryDeliveryNote SET Code='" 
 				+ vCommonFunction.HandleSingleQuote(pInfo.Code) + "', CustomerID=" 
-				+ pInfo.CustomerID + ", BillingCustomerContactID=" 
+				+ pInfo.CustomerID + ", CustomerName=(SELECT CustomerName FROM Customer WHERE CustomerID=@CustomerID), BillingCustomerContactID=" 
 				+ pInfo.BillingCustomerContactID + ", ShippingCustomerContactID=" 
 				+ pInfo.ShippingCustomerContactID + ", [DateTime]='" 
 				+ vCommonFunction.FormatDateTime(pInfo.Date) + "', ShippingDateTime='" 
@@ -876,7 +877,7 @@ namespace ObveTra
 				+ " WHERE DeliveryNoteID=" + pInfo.DeliveryNoteID.ToString();
 			
 			DbAdapter vDbAdapter = new DbAdapter();
-			vDbAdapter.ExecuteNonQuery(vSQL);
+			vDbAdapter.ExecuteNonQuery(vSQL, new SqlParameter[] { new SqlParameter("@CustomerID", pInfo.CustomerID) });
 			vDbAdapter.Dispose();
 		}
 		

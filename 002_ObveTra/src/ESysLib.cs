@@ -5,7 +5,8 @@ namespace ObveTra
         public static class SysConst
         {
             public static int EnglishPrint = 0;
-            public static string CURRENCYPrefix = "CURRENCYPrefix";
+            // Currency name written before the amount in words.
+            public static string CURRENCYPrefix { get { return GlobalVariable.CurrencyName; } }
         }
     }
 }

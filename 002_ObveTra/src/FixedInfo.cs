@@ -5,7 +5,8 @@ namespace ObveTra
         public static string PublicDate = "PublicDate";
         public static int ActiveStatus = 0;
         public const string AllColumn = "AllColumn";
-        public static string CultureInfoString = "CultureInfoString";
+        // The signed-in user's culture name, as login sets it.
+        public static string CultureInfoString { get { return GlobalVariable.LanguageCode; } }
         public static string CustomerAdditional = "CustomerAdditional";
         public static string CustContactAdditional = "CustContactAdditional";
         public static string CustomerContactAdditional = "CustomerContactAdditional";

@@ -102,7 +102,7 @@ namespace ObveTra
                     public static string FormatReplaceContent = "";
                     public static string FormatGetPageSize = "";
                     public static string FolderPathInvoice = "";
-                    public static string PDFExtension = "PDFExtension";
+                    public static string PDFExtension = ".pdf";
                     public static string InvoiceType = "InvoiceType";
                     public static string FormatSendFax = "";
                     public static string FormatExport = "";

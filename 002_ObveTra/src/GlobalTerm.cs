@@ -2,8 +2,9 @@ namespace ObveTra
 {
     public static class GlobalTerm
     {
-        public static string TermCustomer = "TermCustomer";
-        public static string TermCustomerDetail = "TermCustomerDetail";
-        public static string TermSales = "TermSales";
+        // Names of the MDI child forms these are matched against.
+        public static string TermCustomer = ChildWindow.Customer;
+        public static string TermCustomerDetail = ChildWindow.CustomerDetail;
+        public static string TermSales = ChildWindow.Sales;
     }
 }

@@ -2,11 +2,12 @@ namespace ObveTra
 {
     public static class GlobalVariableUtility
     {
-        public static string CreditNoteFormName = "CreditNoteFormName";
-        public static string CustomerDetailModuleName = "CustomerDetailModuleName";
-        public static string CustomerModuleName = "CustomerModuleName";
+        // Names of the MDI child forms these are matched against.
+        public static string CreditNoteFormName = ChildWindow.CreditNote;
+        public static string CustomerDetailModuleName = ChildWindow.CustomerDetail;
+        public static string CustomerModuleName = ChildWindow.Customer;
         public static string CreditNoteModuleName = "CreditNoteModuleName";
-        public static string SalesModuleName = "SalesModuleName";
+        public static string SalesModuleName = ChildWindow.Sales;
         public static string CreditNoteModuleFullName = "CreditNoteModuleFullName";
     }
 }

@@ -1580,19 +1580,18 @@ namespace ObveTra
         }
 
         /// <summary>
-        /// Reads TotalReceived and writes the same value back to the same row.
+        /// Stores the sum of the invoice's receipts (tbl_Receive, written by Receive) as its
+        /// TotalReceived; no receipts give 0.
         /// </summary>
         public void UpdateReceived(Int32 pInvoiceID)
         {
             CommonFunction cf = new CommonFunction();
 
-            String strSQL = "SELECT [Invoice].[Total] as [Total], [Invoice].[TotalReceived] as [TotalReceived] FROM [Invoice] [Invoice] WHERE [Invoice].[InvoiceID] = " + pInvoiceID;
+            String strSQL = "SELECT SUM([Amount]) as [TotalReceived] FROM [tbl_Receive] WHERE [InvoiceID] = @InvoiceID";
 
             DbAdapter dba = new DbAdapter();
-            SqlDataReader dr = dba.GetDataReader(strSQL);
-            dr.Read();
-            Decimal total = cf.GetDecimal(dr["TotalReceived"].ToString());
-            if (!dr.IsClosed) dr.Close();
+            DataTable dt = dba.GetDataSet(strSQL, new SqlParameter[] { new SqlParameter("@InvoiceID", pInvoiceID) }).Tables[0];
+            Decimal total = cf.GetDecimal(dt.Rows[0]["TotalReceived"].ToString());
             dba.Dispose();
             
             strSQL = "UPDATE [Invoice] SET [TotalReceived] = " + cf.FormatNumber(total) +" WHERE [InvoiceID] = " + pInvoiceID;

@@ -83,36 +83,14 @@ namespace ObveTra
 			string sSQLQuery;
 			DbAdapter dbAdapter;
 			DataSet dSet;
-      string sItemColumn1 = QuoteIdentifier(Shared._itemHeaderColume1.Replace("'", ""));
-      string sItemColumn2 = QuoteIdentifier(Shared._itemHeaderColume2.Replace("'", ""));
-      string sTaxColumn1 = QuoteIdentifier(Shared._taxHeaderColume1.Replace("'", ""));
-      string sTaxColumn2 = QuoteIdentifier(Shared._taxHeaderColume2.Replace("'", ""));
-
-      sSQLQuery = "SELECT INVOICE_ITEM.INVOICE_ITEM_ID,";
-      sSQLQuery = sSQLQuery + "INVOICE_ITEM.ITEM_CODE AS " + sItemColumn1 + ",";
-      sSQLQuery = sSQLQuery + "INVOICE_ITEM.ITEM_DESCRIPTION AS " + sItemColumn2 + ",";
-      sSQLQuery = sSQLQuery + "INVOICE_ITEM.UNIT AS " + sTaxColumn1 + ",";
-      sSQLQuery = sSQLQuery + "INVOICE_ITEM.UNIT_PRICE AS " + sTaxColumn2 + ",";
-      sSQLQuery = sSQLQuery + "INVOICE_ITEM.QUANTITY AS DESCRIPTION,";
-      sSQLQuery = sSQLQuery + "INVOICE_ITEM.AMOUNT AS REMARK,";
-      sSQLQuery = sSQLQuery + "INVOICE_ITEM.TAX_CODE AS PROD_CODE,";
-      sSQLQuery = sSQLQuery + "INVOICE_ITEM.TAX_CODE2 AS LOC_CODE,";
-      sSQLQuery = sSQLQuery + "INVOICE_ITEM.TAX_AMOUNT AS UOM,";
-      sSQLQuery = sSQLQuery + "INVOICE_ITEM.TAX_AMOUNT2 AS PACK,";
-      sSQLQuery = sSQLQuery + "INVOICE_ITEM.TAX_PERCENT AS QTY,";
-      sSQLQuery = sSQLQuery + "INVOICE_ITEM.TAX_PERCENT2 AS DISC,";
-      sSQLQuery = sSQLQuery + "INVOICE_ITEM.DISCOUNT_PERCENT AS PRICE,";
-      sSQLQuery = sSQLQuery + "INVOICE_ITEM.DISCOUNT_AMOUNT AS COST, ";
-      sSQLQuery = sSQLQuery + "INVOICE_ITEM.FINAL_AMOUNT,";
-      sSQLQuery = sSQLQuery + "INVOICE_ITEM.COST AS OTHER_COST,";
-      sSQLQuery = sSQLQuery + "INVOICE_ITEM.PROFIT ";
-      sSQLQuery = sSQLQuery + "FROM (INVOICE WITH (NOLOCK) INNER JOIN INVOICE_ITEM WITH (NOLOCK) ON INVOICE.INVOICE_ID = INVOICE_ITEM.INVOICE_ID)";
-      sSQLQuery = sSQLQuery + "INNER JOIN INVENTORY WITH (NOLOCK) ON INVENTORY.INVENTORY_ID = INVOICE_ITEM.INVENTORY_ID ";
-      sSQLQuery = sSQLQuery + "WHERE INVOICE_ITEM.INVOICE_ID = " + pInvoiceID.ToString();
-      sSQLQuery = sSQLQuery + " ORDER BY INVOICE.INVOICE_NO,INVENTORY.DISPLAY_ORDER ";
+      // The lines InvoiceItem.Add writes, under the names the callers read (the invoice and
+      // recurring forms, the void paths); SNo numbers the rows like Seq.
+      sSQLQuery = "SELECT INVOICE_ITEM_ID AS InvoiceItemID, INVOICE_ITEM_ID AS ID, INVOICE_ID AS InvoiceID, SEQ AS SNo, ITEM_CODE AS ItemCode, INVENTORY_ID AS InventoryID, ITEM_DESCRIPTION AS ItemDescription, UNIT AS Unit, UNIT_PRICE AS UnitPrice, QUANTITY AS Quantity, AMOUNT AS Amount, DISCOUNT_PERCENT AS DiscountPercent, DISCOUNT_AMOUNT AS DiscountAmount, FINAL_AMOUNT AS FinalAmount, COST AS Cost, PROFIT AS Profit, ";
+      sSQLQuery = sSQLQuery + "COLUMN_ITEM_VALUE1 AS ColumnItemValue1, COLUMN_ITEM_VALUE2 AS ColumnItemValue2, TAX_CODE AS TaxCode, TAX_CODE2 AS TaxCode2, TAX_AMOUNT AS TaxAmount1, TAX_AMOUNT2 AS TaxAmount2, TAX_PERCENT AS TaxPercent1, TAX_PERCENT2 AS TaxPercent2, SEQ AS Seq ";
+      sSQLQuery = sSQLQuery + "FROM INVOICE_ITEM WHERE INVOICE_ID = @InvoiceID ORDER BY SEQ, INVOICE_ITEM_ID";
 
 			dbAdapter = new DbAdapter();
-			dSet = dbAdapter.GetDataSet(sSQLQuery);
+			dSet = dbAdapter.GetDataSet(sSQLQuery, new SqlParameter[] { new SqlParameter("@InvoiceID", pInvoiceID) });
 			dbAdapter.Dispose();
 			return dSet;
 		}

@@ -2,6 +2,7 @@ namespace ObveTra
 {
     public static class InvoiceStaticField
     {
-        public static string sCulture = "sCulture";
+        // The signed-in user's culture name, as login sets it.
+        public static string sCulture { get { return GlobalVariable.LanguageCode; } }
     }
 }

@@ -9,12 +9,14 @@ namespace ObveTra
         public static string errFormatObject = "";
         public static string cUserConfirmSave = "cUserConfirmSave";
         public static string cSalesVoucher = "cSalesVoucher";
-        public static string cInvoice = "cInvoice";
-        public static string cReceive = "cReceive";
-        public static string cCustomerDetail = "cCustomerDetail";
-        public static string cCustomer = "cCustomer";
-        public static string cSales = "cSales";
-        public static string cAdd = "cAdd";
-        public static string cLookup = "cLookup";
+        // Names of the MDI child forms these are matched against.
+        public static string cInvoice = ChildWindow.Invoice;
+        public static string cReceive = "fReceive";
+        public static string cCustomerDetail = ChildWindow.CustomerDetail;
+        public static string cCustomer = ChildWindow.Customer;
+        public static string cSales = ChildWindow.Sales;
+        // EditValue of the first entry PopulateComboBox adds ("add new"/none), whose value is 0.
+        public static string cAdd = "0";
+        public static string cLookup = "fLookup";
     }
 }

@@ -2,6 +2,6 @@ namespace ObveTra
 {
     public static class Language_str
     {
-        public static string Thai = "Thai";
+        public static string Thai = "th-TH";
     }
 }

@@ -3,7 +3,8 @@ namespace ObveTra
     public static class LoginInfo
     {
         public static string ImagePath = "";
-        public static string UserTable = "UserTable";
-        public static string AdminGroupID = "AdminGroupID";
+        // The user groups (UserGroupID, Name) and the Administrator group the schema seeds as 1.
+        public static string UserTable = "UserGroup";
+        public static int AdminGroupID = 1;
     }
 }

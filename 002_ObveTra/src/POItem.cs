@@ -151,15 +151,15 @@ namespace ObveTra
 			string ls_sql = "SELECT * FROM" +
 				" (SELECT pOItemID, pOItemCode AS [" + ls_itemCol + "]" +
 				", pOItemDescription AS [" + ls_descCol + "]" +
-				", pOColumnItemValue1 AS [" + ls_itemCol + " 1]" +
+				", pOColumnItemValue1 AS ColumnItemValue1" +
 				", pOItemUnit AS [" + ls_unitCol + "]" +
-				", pOColumnItemValue2 AS [" + ls_itemCol + " 2]" +
-				", pOUnitPrice, pOQuantity, pOAmount, pODiscountPercent, pODiscountAmount, pOFinalAmount" +
-                ", pOTaxCode, pOTaxCode2" +
-                ", pOTaxAmount1, pOTaxAmount2" +
-                ", pOTaxPercent1, pOTaxPercent2" +
-                ", pOSeq, pOInventoryID AS [" + ls_itemCol + " ID]" +
-				", pOItemID AS ID, pOInventoryID AS InventoryID" +
+				", pOColumnItemValue2 AS ColumnItemValue2" +
+				", pOUnitPrice AS UnitPrice, pOQuantity AS Quantity, pOAmount AS Amount, pODiscountPercent AS DiscountPercent, pODiscountAmount AS DiscountAmount, pOFinalAmount AS FinalAmount" +
+                ", pOTaxCode AS TaxCode, pOTaxCode2 AS TaxCode2" +
+                ", pOTaxAmount1 AS TaxAmount, pOTaxAmount2 AS TaxAmount2" +
+                ", pOTaxPercent1 AS TaxPercentage, pOTaxPercent2 AS TaxPercentage2" +
+                ", pOSeq AS Seq, pOInventoryID AS [" + ls_itemCol + " ID]" +
+				", pOItemID AS ID, pOInventoryID AS InventoryID, 'False' AS Status" +
 				" FROM zalriNorItem " +
 				" WHERE pOid = " + pPOID.ToString() + " ) AS p";
 			DbAdapter lo_db = new DbAdapter();

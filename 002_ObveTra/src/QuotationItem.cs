@@ -69,9 +69,12 @@ Insert Into QuotationItem
             string aColDiscountAmount = CommonVariable.DiscountAmount.Replace("'","");
             string Sql = "";
 
+            // fQuotationDetail.Save reads the lines as Quantity, FinalAmount, INVAccountSchemeItemID;
+            // an invoice made from the quotation (fInvoiceDetail) as InvoiceItemID, InvoiceID, SNo.
             Sql = @"
 Select 'False' As Status, a.QuotationItemID, A.ItemCode, A.ItemDescription, A.Unit,
-       A.InventoryID, b.ItemName, a.QtyOrder,
+       A.InventoryID, b.ItemName, a.QtyOrder As Quantity, a.FinalAmount, 0 As INVAccountSchemeItemID,
+       0 As InvoiceItemID, 0 As InvoiceID, a.Seq As SNo,
        " + aColDecode + @"(a.UnitPrice) As UnitPrice, " + aColDecode + @"(a.Amount) As Amount,
        " + aColAmount + @" As TempAmount,
 	   a.DiscountPercent, " + aColDecode + @"(a.DiscountAmount) As DiscountAmount,

@@ -3,8 +3,10 @@ namespace ObveTra
     public static class TSVariable
     {
         public static string tMainSettingPath = "";
-        public static string nUserID = "nUserID";
-        public static string tCulture = "tCulture";
+        // The signed-in user.
+        public static int nUserID { get { return GlobalVariable.UserID; } }
+        // The signed-in user's culture name, as login sets it.
+        public static string tCulture { get { return GlobalVariable.LanguageCode; } }
         public static string tLanguageColon = "tLanguageColon";
     }
 }

@@ -60,11 +60,11 @@ namespace ObveTra
                 // own coordinates.
                 c191d497e85354980075c55623b690644.Left = c4b6807f5d876fefde67c333b28069f83.Width - c191d497e85354980075c55623b690644.Width - 7;
 
-                c0b75e73c721954c04f9e13b9b2110963.Width = cd056bd8c1947331e31790957951117b3.Width - c0b75e73c721954c04f9e13b9b2110963.Left - 30;
-                c8354f39ffbb080a2bb4ad04910659ac4.Left = c0b75e73c721954c04f9e13b9b2110963.Left + c0b75e73c721954c04f9e13b9b2110963.Width + 2;
+                txtCode.Width = cd056bd8c1947331e31790957951117b3.Width - txtCode.Left - 30;
+                c8354f39ffbb080a2bb4ad04910659ac4.Left = txtCode.Left + txtCode.Width + 2;
 
-                txtName.Width = c0b75e73c721954c04f9e13b9b2110963.Width;
-                c5a91f1260440cf601a0878da5b9fb9f0.Width = txtName.Width;
+                txtName.Width = txtCode.Width;
+                txtEmail.Width = txtName.Width;
 
                 // This column takes half the field width less 40 px; with a field width of 300 it
                 // is 110 wide. The columns to its right are placed 5 px apart after it.
@@ -87,7 +87,7 @@ namespace ObveTra
                 c67aa84247472736aef0c13a850cb4a7a.Width = cab1f634b1675386a975d371e621835cf.Width;
                 cf056b70666712aa30e9fc81ba54e15cb.Width = cab1f634b1675386a975d371e621835cf.Width;
                 cb2aff76ba3b144dcfbcf25900fbb1654.Width = cab1f634b1675386a975d371e621835cf.Width;
-                cbfdfe656e7a7a7c4d5110e4d39378dbb.Width = caf95c0b69f9b62feca4a108dc8c6f9c0.Width;
+                txtPhone.Width = caf95c0b69f9b62feca4a108dc8c6f9c0.Width;
                 c9bde72318043fc49c97bb803ae878ab7.Width = cab1f634b1675386a975d371e621835cf.Width;
                 c9bde72318043fc49c97bb803ae878ab7.Left = cab1f634b1675386a975d371e621835cf.Left;
 

@@ -29,12 +29,12 @@ namespace ObveTra
             // previous values; the error is only logged.
             try
             {
-                c787c0384706ac2e7a929362ac1e34cb7 = c0b75e73c721954c04f9e13b9b2110963.Text;
+                c787c0384706ac2e7a929362ac1e34cb7 = txtCode.Text;
                 c2890b9baad4bb112e5494b8533ad1c8c = txtName.Text;
                 c2177c25efea5bead5249d8e90b24c6a6 = c76d742dcdbc0cbb72abd3e321789a704.Text;
                 cdbab2e601d8f49bf26bea97041dfe6ce = c229031c6ad2f90965d5979d59552ed59.Text;
-                cb0f75653f29b80bd3dab9d9590f627d2 = c5a91f1260440cf601a0878da5b9fb9f0.Text;
-                c6fa040b0295beb64092daedf673ecdd9 = cbfdfe656e7a7a7c4d5110e4d39378dbb.Text;
+                cb0f75653f29b80bd3dab9d9590f627d2 = txtEmail.Text;
+                c6fa040b0295beb64092daedf673ecdd9 = txtPhone.Text;
                 c791552e43db79de5c8b8a9239f68b6bc = c9bde72318043fc49c97bb803ae878ab7.Text;
                 c9645909677eb5fd13f3f7d6c3c1c3a15 = caf95c0b69f9b62feca4a108dc8c6f9c0.Text;
                 c0932706742b62dd835543d59371b9cfa = c0e69820fa56619c2c235d6f9b49ab033.Text;
@@ -46,7 +46,7 @@ namespace ObveTra
                 ce810c4682f3d8bea2bfd44acefe6523d = cb2aff76ba3b144dcfbcf25900fbb1654.Text;
                 // This cast throws if the editor holds null or a non-bool value, which lands in
                 // the catch below.
-                cc7317123c92da73e8876584a4ac76e2e = (bool)(cd27c2440d8b15f41583ea5eff1dec70e.EditValue) ;
+                cc7317123c92da73e8876584a4ac76e2e = (bool)(cboStatus.EditValue) ;
                 // Dropdown values are stored as integers through GetInteger, and the check below
                 // converts them the same way so the comparison is like for like.
                 cecda176e15947980ffe8ba7695cb18f1 = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboPaymentTerms.EditValue.ToString());
@@ -139,7 +139,7 @@ namespace ObveTra
             // The text fields are compared in the same order and with the same editors as
             // GetFieldValue reads them; a field added there must also be added here, or edits to
             // it go unnoticed.
-            if (c787c0384706ac2e7a929362ac1e34cb7 != c0b75e73c721954c04f9e13b9b2110963.Text)
+            if (c787c0384706ac2e7a929362ac1e34cb7 != txtCode.Text)
             {
                 return true;
             }
@@ -155,11 +155,11 @@ namespace ObveTra
             {
                 return true;
             }
-            if (cb0f75653f29b80bd3dab9d9590f627d2 != c5a91f1260440cf601a0878da5b9fb9f0.Text)
+            if (cb0f75653f29b80bd3dab9d9590f627d2 != txtEmail.Text)
             {
                 return true;
             }
-            if (c6fa040b0295beb64092daedf673ecdd9 != cbfdfe656e7a7a7c4d5110e4d39378dbb.Text)
+            if (c6fa040b0295beb64092daedf673ecdd9 != txtPhone.Text)
             {
                 return true;
             }
@@ -204,7 +204,7 @@ namespace ObveTra
 
             // Unlike GetFieldValue, this method has no try/catch, so a null EditValue here raises
             // to the caller of CheckFormHasChanged.
-            if (cc7317123c92da73e8876584a4ac76e2e != (bool)(cd27c2440d8b15f41583ea5eff1dec70e.EditValue))
+            if (cc7317123c92da73e8876584a4ac76e2e != (bool)(cboStatus.EditValue))
             {
                 return true;
             }

@@ -39,7 +39,6 @@ namespace ObveTra
             this.btNextSection = new DevExpress.XtraEditors.SimpleButton();
             this.btPhoto = new DevExpress.XtraEditors.SimpleButton();
             this.btPreviousSection = new DevExpress.XtraEditors.SimpleButton();
-            this.c0b75e73c721954c04f9e13b9b2110963 = new DevExpress.XtraEditors.TextEdit();
             this.c0d72de95d24891c84fca441bd7b0c069 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.c0e69820fa56619c2c235d6f9b49ab033 = new DevExpress.XtraEditors.LabelControl();
             this.c0f1e973f5da42d9147b1d062678d258f = new System.Windows.Forms.PictureBox();
@@ -60,7 +59,6 @@ namespace ObveTra
             this.c40d07f275f0bf3b1612a8c84bdee0473 = new DevExpress.XtraTab.XtraTabPage();
             this.c437936d2fc7ec5ea4467f0f16002233a = new DevExpress.XtraTab.XtraTabPage();
             this.c4b6807f5d876fefde67c333b28069f83 = new DevExpress.XtraEditors.LabelControl();
-            this.c5a91f1260440cf601a0878da5b9fb9f0 = new DevExpress.XtraEditors.LabelControl();
             this.c5f1751e57f7b999a01304c7d70ddecba = new DevExpress.XtraEditors.LabelControl();
             this.c64bbf4b0ddb81b3b800ba81531613dca = new DevExpress.XtraGrid.Columns.GridColumn();
             this.c67aa84247472736aef0c13a850cb4a7a = new DevExpress.XtraEditors.LabelControl();
@@ -86,7 +84,6 @@ namespace ObveTra
             this.cb1df888dbe9a2c49a968341475f4eaf9 = new DevExpress.XtraEditors.RadioGroup();
             this.cb2aff76ba3b144dcfbcf25900fbb1654 = new DevExpress.XtraEditors.LabelControl();
             this.cb78d6c4baa972743a36e880a33465636 = new DevExpress.XtraEditors.LabelControl();
-            this.cbfdfe656e7a7a7c4d5110e4d39378dbb = new DevExpress.XtraEditors.LabelControl();
             this.cboColumnValue1 = new DevExpress.XtraEditors.LookUpEdit();
             this.cboColumnValue2 = new DevExpress.XtraEditors.LookUpEdit();
             this.cboColumnValue3 = new DevExpress.XtraEditors.LookUpEdit();
@@ -108,7 +105,6 @@ namespace ObveTra
             this.cc7e075f0f0876088b4a63e844fb7130a = new DevExpress.XtraEditors.TextEdit();
             this.ccf75cc827200fe929fc2b8009808eb12 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.cd056bd8c1947331e31790957951117b3 = new DevExpress.XtraEditors.LabelControl();
-            this.cd27c2440d8b15f41583ea5eff1dec70e = new DevExpress.XtraEditors.TextEdit();
             this.cd2d33fb674cc89d419878005810e7f9c = new DevExpress.XtraEditors.LabelControl();
             this.cd4afd050480b8ba349297f25956b8912 = new DevExpress.XtraEditors.LabelControl();
             this.cd66d09e08c00eac857c041e74493f57f = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -270,7 +266,6 @@ namespace ObveTra
             this.Controls.Add(this.btNextSection);
             this.Controls.Add(this.btPhoto);
             this.Controls.Add(this.btPreviousSection);
-            this.Controls.Add(this.c0b75e73c721954c04f9e13b9b2110963);
             this.Controls.Add(this.c0e69820fa56619c2c235d6f9b49ab033);
             this.Controls.Add(this.c0f1e973f5da42d9147b1d062678d258f);
             this.Controls.Add(this.c11727fd8de3407c65b663ee1c4b8a590);
@@ -284,7 +279,6 @@ namespace ObveTra
             this.Controls.Add(this.c3b42346d8c9ce6c7ad326ee3bcc7aa0a);
             this.Controls.Add(this.c40600c5aef675a71f8eda58bd6187189);
             this.Controls.Add(this.c4b6807f5d876fefde67c333b28069f83);
-            this.Controls.Add(this.c5a91f1260440cf601a0878da5b9fb9f0);
             this.Controls.Add(this.c5f1751e57f7b999a01304c7d70ddecba);
             this.Controls.Add(this.c67aa84247472736aef0c13a850cb4a7a);
             this.Controls.Add(this.c6f276c5f587942fb9127df566223ca24);
@@ -308,7 +302,6 @@ namespace ObveTra
             this.Controls.Add(this.cb1df888dbe9a2c49a968341475f4eaf9);
             this.Controls.Add(this.cb2aff76ba3b144dcfbcf25900fbb1654);
             this.Controls.Add(this.cb78d6c4baa972743a36e880a33465636);
-            this.Controls.Add(this.cbfdfe656e7a7a7c4d5110e4d39378dbb);
             this.Controls.Add(this.cboColumnValue1);
             this.Controls.Add(this.cboColumnValue2);
             this.Controls.Add(this.cboColumnValue3);
@@ -329,7 +322,6 @@ namespace ObveTra
             this.Controls.Add(this.cbPhoto);
             this.Controls.Add(this.cc7e075f0f0876088b4a63e844fb7130a);
             this.Controls.Add(this.cd056bd8c1947331e31790957951117b3);
-            this.Controls.Add(this.cd27c2440d8b15f41583ea5eff1dec70e);
             this.Controls.Add(this.cd2d33fb674cc89d419878005810e7f9c);
             this.Controls.Add(this.cd4afd050480b8ba349297f25956b8912);
             this.Controls.Add(this.cd7a9ad64042b6a44f54acaca1c1a66e2);
@@ -449,6 +441,11 @@ namespace ObveTra
             this.gvDetail.RowDeleting += this.gvDetail_RowDeleting;
             this.btPhoto.Click += this.btPhoto_Click;
             this.cbPhoto.CheckedChanged += this.cbPhoto_CheckedChanged;
+            // Save and the change check read the status as a bool: a new customer starts active.
+            this.cboStatus.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
+            new DevExpress.XtraEditors.Controls.RadioGroupItem(true, "Active"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem(false, "Inactive")});
+            this.cboStatus.EditValue = true;
             this.ClientSize = new System.Drawing.Size(800, 600);
             this.Name = "fCustomerDetail";
         }
@@ -472,7 +469,6 @@ namespace ObveTra
         private string c0932706742b62dd835543d59371b9cfa;
         private int c09ab45c79971234b7000857b3ae20b02;
         private int c0a5846c86127ad0bd85ddc6d7640d8e3;
-        private DevExpress.XtraEditors.TextEdit c0b75e73c721954c04f9e13b9b2110963;
         private DevExpress.XtraGrid.Columns.GridColumn c0d72de95d24891c84fca441bd7b0c069;
         private DevExpress.XtraEditors.LabelControl c0e69820fa56619c2c235d6f9b49ab033;
         private System.Windows.Forms.PictureBox c0f1e973f5da42d9147b1d062678d258f;
@@ -502,7 +498,6 @@ namespace ObveTra
         private string c482bfc64d4e1d065dd34defff359f68e;
         private DevExpress.XtraEditors.LabelControl c4b6807f5d876fefde67c333b28069f83;
         private string c57a8df0bdbe03c079db2685535448f7f;
-        private DevExpress.XtraEditors.LabelControl c5a91f1260440cf601a0878da5b9fb9f0;
         private string c5c6226de18d645b1824845d514b8662e;
         private DevExpress.XtraEditors.LabelControl c5f1751e57f7b999a01304c7d70ddecba;
         private DevExpress.XtraGrid.Columns.GridColumn c64bbf4b0ddb81b3b800ba81531613dca;
@@ -556,7 +551,6 @@ namespace ObveTra
         private DevExpress.XtraEditors.LabelControl cb78d6c4baa972743a36e880a33465636;
         private int cb8c686ba5a646c2f09312231dc63131c;
         private int cb9fe2410537712160985dfaa0ea8d1b8;
-        private DevExpress.XtraEditors.LabelControl cbfdfe656e7a7a7c4d5110e4d39378dbb;
         private DevExpress.XtraEditors.LookUpEdit cboColumnValue1;
         private DevExpress.XtraEditors.LookUpEdit cboColumnValue2;
         private DevExpress.XtraEditors.LookUpEdit cboColumnValue3;
@@ -583,7 +577,6 @@ namespace ObveTra
         private DevExpress.XtraEditors.LabelControl cd056bd8c1947331e31790957951117b3;
         private string cd11a254df1fda5ac3e593079aa77a273;
         private string cd153b0b99b78006cd2df67a14eee7f79;
-        private DevExpress.XtraEditors.TextEdit cd27c2440d8b15f41583ea5eff1dec70e;
         private DevExpress.XtraEditors.LabelControl cd2d33fb674cc89d419878005810e7f9c;
         private DevExpress.XtraEditors.LabelControl cd4afd050480b8ba349297f25956b8912;
         private string cd57cbde0cecc6f5d48ee270cd04e1334;

@@ -86,18 +86,18 @@ namespace ObveTra
 				{
 					if (CustomerID == 0)
 					{
-						c0b75e73c721954c04f9e13b9b2110963.Text = refCode.Generate(8, true);
+						txtCode.Text = refCode.Generate(8, true);
 					}
 					// The code field is locked whenever reference code 8 is active, for new and
 					// existing customers alike; only new customers get a generated code, existing
 					// ones keep their stored value.
-					c0b75e73c721954c04f9e13b9b2110963.Properties.ReadOnly = true;
+					txtCode.Properties.ReadOnly = true;
 				}
 				else
 				{
 					// With reference code 8 inactive the code is typed by hand, so nothing here
 					// fills it in for a new customer.
-					c0b75e73c721954c04f9e13b9b2110963.Properties.ReadOnly = false;
+					txtCode.Properties.ReadOnly = false;
 				}
 
 

@@ -120,9 +120,9 @@ namespace ObveTra
 
                 DeliveryNote objList = new DeliveryNote();
                 // This replaces the form-level dtbl, which ExportToExcel later reads for the "all"
-                // export. The search text, the group ID ("" for all), the duplicates flag and both
-                // dates are passed exactly as entered.
-                dtbl = objList.List(txCode.Text, lkCustomer.EditValue.ToString(), chkDate.Checked, dtFrom.DateTime, dtTo.DateTime).Tables[0];
+                // export. The search text is looked up in all of List's columns ("All"; the group
+                // choice names no column), then the date-filter flag and both dates as entered.
+                dtbl = objList.List(txCode.Text, "All", chkDate.Checked, dtFrom.DateTime, dtTo.DateTime).Tables[0];
                 gridControl1.DataSource = dtbl;
 
                 #region "Update Tab Header Record Count"

@@ -222,20 +222,20 @@ namespace ObveTra
         {
             try
             {
-                // Lines with an empty DetInvNum are treated as new lines. Each gets DetInvNum 0,
+                // Lines with an empty InvoiceItemID are treated as new lines. Each gets InvoiceItemID 0,
                 // the next sequence number and the next code. The sequence counter is advanced
                 // once per line, so sequences stay unique.
                 if (c183cf29d09f4eedac10b4ad5eae2bd15)
                 {
                     foreach (DataRow row in cf4b35d54014fe24019898e7145bcd42b.Rows)
                     {
-                        if (row["DetInvNum"].ToString() == "")
+                        if (row["InvoiceItemID"].ToString() == "")
                         {
-                            row["DetInvNum"] = 0;
-                            row["Sequence"] = c7b076e5d166c1ff5786873b6a6a4f937;
+                            row["InvoiceItemID"] = 0;
+                            row["SNo"] = c7b076e5d166c1ff5786873b6a6a4f937;
                             // The line is already in the table, so each call sees codes given
                             // earlier in this loop.
-                            row["DetInvCode"] = GetNextRowId();
+                            row["Seq"] = GetNextRowId();
                             c7b076e5d166c1ff5786873b6a6a4f937++;
                         }
                     }
@@ -271,20 +271,20 @@ namespace ObveTra
         }
 
         /// <summary>
-        /// Removes the row that has the focused row's DetInvNum and Sequence, then reloads. If no
+        /// Removes the row that has the focused row's InvoiceItemID and SNo, then reloads. If no
         /// row is focused, nothing happens.
         /// </summary>
         private void ColumnView1_InitNewRow(object sender, EventArgs e)
         {
             try
             {
-                if (grvInvoice.GetFocusedRowCellValue("DetInvNum") == null) 
+                if (grvInvoice.GetFocusedRowCellValue("InvoiceItemID") == null) 
                 {
                     return;
                 }
 
-                int index = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(grvInvoice.GetFocusedRowCellValue("DetInvNum").ToString());
-                int seqIndex = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(grvInvoice.GetFocusedRowCellValue("Sequence").ToString());
+                int index = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(grvInvoice.GetFocusedRowCellValue("InvoiceItemID").ToString());
+                int seqIndex = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(grvInvoice.GetFocusedRowCellValue("SNo").ToString());
 
                 DataRow rowDeleted = null;
 
@@ -294,10 +294,10 @@ namespace ObveTra
 
                 foreach (DataRow row in cf4b35d54014fe24019898e7145bcd42b.Rows)
                 {
-                    // A row must match on both fields. New rows all share DetInvNum 0, so Sequence
+                    // A row must match on both fields. New rows all share InvoiceItemID 0, so SNo
                     // tells them apart. If several rows match, the last one found is removed.
-                    if (cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(row["DetInvNum"].ToString()) == index)
-                        if (cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(row["Sequence"].ToString()) == seqIndex)
+                    if (cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(row["InvoiceItemID"].ToString()) == index)
+                        if (cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(row["SNo"].ToString()) == seqIndex)
                         {
                             rowDeleted = row;
                         }
@@ -328,12 +328,12 @@ namespace ObveTra
                 // The flag is off only while the row is built and added.
                 c183cf29d09f4eedac10b4ad5eae2bd15 = false;
                 DataRow row = cf4b35d54014fe24019898e7145bcd42b.NewRow();
-                row["DetInvNum"] = 0;
-                row["Qty"] = 0;
-                row["Sequence"] = c7b076e5d166c1ff5786873b6a6a4f937;
+                row["InvoiceItemID"] = 0;
+                row["Quantity"] = 0;
+                row["SNo"] = c7b076e5d166c1ff5786873b6a6a4f937;
                 // The code is taken before Rows.Add, so the new row is not counted yet. Each added
                 // row therefore gets a higher code than every existing one.
-                row["DetInvCode"] = GetNextRowId();
+                row["Seq"] = GetNextRowId();
                 c7b076e5d166c1ff5786873b6a6a4f937++;
 
                 cf4b35d54014fe24019898e7145bcd42b.Rows.Add(row);
@@ -346,7 +346,7 @@ namespace ObveTra
         }
 
         /// <summary>
-        /// Returns the highest DetInvCode in the table plus one. Codes 1, 2 and 5 give 6, and an
+        /// Returns the highest Seq in the table plus one. Codes 1, 2 and 5 give 6, and an
         /// empty table gives 1. If an error occurs it returns 0, which can collide with other
         /// codes.
         /// </summary>
@@ -360,9 +360,9 @@ namespace ObveTra
                 if (dv.Count != 0)
                 {
                     // Sorting sets the sort on the table's DefaultView itself, so every user of
-                    // that view sees rows ordered by DetInvCode afterwards.
-                    dv.Sort = "DetInvCode";
-                    nextRowId = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(dv[dv.Count - 1]["DetInvCode"].ToString());
+                    // that view sees rows ordered by Seq afterwards.
+                    dv.Sort = "Seq";
+                    nextRowId = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(dv[dv.Count - 1]["Seq"].ToString());
                 }
 
                 return nextRowId + 1;

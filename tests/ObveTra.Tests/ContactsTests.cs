@@ -50,6 +50,28 @@ namespace ObveTra.Tests
             Assert.Equal(0, s.Count("SELECT COUNT(*) FROM Customer WHERE CustomerID = " + customerID));
         }
 
+        // fCustomerDetail for a new customer: InitializeForm numbers it (RefCode 8) in the code box
+        // Save reads, it starts active, and the close check watches the email and status editors
+        // BindCustomer and Save use. Save itself stops at the payment terms combo, left empty
+        // because BindPaymentTerms stops at the missing ObveTra.CurLang resource.
+        [Fact]
+        public void NewCustomerFormNumbersTheCodeAndNoticesEditedEmailAndStatus()
+        {
+            using (fCustomerDetail detail = new fCustomerDetail())
+            {
+                SignedIn.Call(detail, "fCustomerDetail_Load", detail, EventArgs.Empty);
+                DevExpress.XtraEditors.TextEdit code = (DevExpress.XtraEditors.TextEdit)Field(detail, "txtCode");
+                Assert.True(code.Properties.ReadOnly);
+                Assert.Equal(new RefCode().Generate(8, false), code.Text);
+
+                TextBoxBase(detail, "txtEmail").Text = "orders@example.org";
+                Assert.True((bool)SignedIn.Call(detail, "CheckFieldHasChange"));
+                TextBoxBase(detail, "txtEmail").Text = "";
+                ((DevExpress.XtraEditors.RadioGroup)Field(detail, "cboStatus")).EditValue = false;
+                Assert.True((bool)SignedIn.Call(detail, "CheckFieldHasChange"));
+            }
+        }
+
         [Fact]
         public void VendorAndItsContactAreAddedFromTheQuickAddDialogs()
         {

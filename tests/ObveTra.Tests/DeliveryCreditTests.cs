@@ -28,14 +28,26 @@ namespace ObveTra.Tests
             return line;
         }
 
+        static int NewCustomer(string code, string name)
+        {
+            CustomerInfo customer = new CustomerInfo();
+            customer.Code = code;
+            customer.CustomerName = name;
+            customer.Status = true;
+            return new Customer().Add(customer);
+        }
+
         // Job 13. fDeliveryNoteDetail can't be built (its InitializeComponent reads hidden
         // strings), so the steps of its Save (fDeliveryNoteDetail.8.cs) run here on the data
         // classes it calls, in its order: draft header, lines, totals; edit; final code; delete.
+        // The note keeps its customer's name (List's customer column and search, and Get, which
+        // fDeliveryNoteDetail shows for a customer that is no longer active).
         [Fact]
         public void DeliveryNoteIsSavedAsDraftEditedFinalizedAndDeleted()
         {
             DeliveryNote note = new DeliveryNote();
             DeliveryNoteInfo info = new DeliveryNoteInfo();
+            info.CustomerID = NewCustomer("C-DN1", "O'Hara Ltd");
             info.Code = "DRAFT";
             info.Date = new DateTime(2024, 3, 5, 10, 30, 0);
             info.ShippingDate = new DateTime(2024, 3, 6);
@@ -56,17 +68,20 @@ namespace ObveTra.Tests
             DataTable lines = item.ListByDeliveryNote(id).Tables[0];
             Assert.Equal(new[] { "DN-A", "DN-B" }, new[] { lines.Rows[0]["ItemCode"].ToString(), lines.Rows[1]["ItemCode"].ToString() });
             Assert.Equal(5.5m, note.Get(id).TotalQuantity);
+            Assert.Equal("O'Hara Ltd", note.Get(id).CustomerName);
 
             info.OrderNo = "PO-DN-2";
+            info.CustomerID = NewCustomer("C-DN2", "Second Customer");
             note.Update(info);
             Assert.Equal("PO-DN-2", note.Get(id).OrderNo);
+            Assert.Equal("Second Customer", note.Get(id).CustomerName);
 
             info.Code = new RefCode().Generate(5, false);
             note.Generate(info);
             Assert.StartsWith("DN", note.Get(id).Code);
 
             // The list (fDeliveryNote.BindData -> DeliveryNote.List) stops at the missing
-            // resource ObveTra.AboutFunction (DeliveryNote.cs:202).
+            // resource ObveTra.AboutFunction (DeliveryNote.cs:204), before its SQL.
             Assert.Throws<System.Resources.MissingManifestResourceException>(() => note.List("", "All", false, DateTime.Today, DateTime.Today));
 
             note.Delete(id);
@@ -96,11 +111,7 @@ namespace ObveTra.Tests
         [Fact]
         public void CreditNoteIsSavedWithLinesFinalizedAndDeleted()
         {
-            CustomerInfo customer = new CustomerInfo();
-            customer.Code = "C-CN";
-            customer.CustomerName = "Credit Customer";
-            customer.Status = true;
-            int customerID = new Customer().Add(customer);
+            int customerID = NewCustomer("C-CN", "Credit Customer");
 
             CreditNote note = new CreditNote();
             CreditNoteInfo info = new CreditNoteInfo();
@@ -134,6 +145,16 @@ namespace ObveTra.Tests
             Assert.Equal(12.5m, read.Total);
             Assert.True(read.IsDraft);
 
+            // Save ends with the customer's credit-note total, which counts final notes only.
+            Customer customers = new Customer();
+            customers.UpdateTotalCreditNote(customerID);
+            Assert.Equal(0m, Convert.ToDecimal(s.Db.Scalar("NTR", "SELECT TotalCreditNote FROM Customer WHERE CustomerID = " + customerID)));
+            info.IsDraft = false;
+            int finalID = note.Add(info);
+            customers.UpdateTotalCreditNote(customerID);
+            Assert.Equal(1m, Convert.ToDecimal(s.Db.Scalar("NTR", "SELECT TotalCreditNote FROM Customer WHERE CustomerID = " + customerID)));
+            note.Delete(finalID);
+
             info.Code = new RefCode().Generate((int)eRefType.CreditNote, false);
             note.Generate(info);
             Assert.StartsWith("CN", note.Get(id).Code);
@@ -145,31 +166,26 @@ namespace ObveTra.Tests
         }
 
         // Job 14, list and find: fCreditNote's grid is filled from CreditNote.List, which joins
-        // the customer, the salesperson and the layout the note was printed with.
+        // the customer's name, the salesperson and the layout the note was printed with. A note
+        // saved with no salesperson and never printed (SalesID 0, template 0) is listed too.
         [Fact]
-        public void CreditNoteListFindsByOrderNo()
+        public void CreditNoteListFindsByOrderNoAndCustomer()
         {
-            s.Db.Scalar("NTR", "INSERT INTO Sales (Name) VALUES ('Seller CN')");
-            CustomerInfo customer = new CustomerInfo();
-            customer.Code = "C-CNL";
-            customer.CustomerName = "Listed Customer";
-            customer.Status = true;
-
+            string name = "Listed " + Guid.NewGuid().ToString("N").Substring(0, 8);
             CreditNoteInfo info = new CreditNoteInfo();
             info.Code = "CN-FIND";
-            info.CustomerID = new Customer().Add(customer);
-            info.SalesID = s.Count("SELECT MAX(SalesID) FROM Sales");
+            info.CustomerID = NewCustomer("C-CNL", name);
             info.Date = DateTime.Today;
             info.DueBy = DateTime.Today;
             info.ShippingDate = DateTime.Today;
             info.OrderNo = "CNO-" + Guid.NewGuid().ToString("N").Substring(0, 8);
             info.CreditNoteID = new CreditNote().Add(info);
-            info.CreditNoteTemplateID = 1;
-            new CreditNote().UpdateTemplate(info);
 
             DataTable found = new CreditNote().List(info.OrderNo, "CreditNote.OrderNo", false, DateTime.Today, DateTime.Today).Tables[0];
             Assert.Equal(info.CreditNoteID, Convert.ToInt32(((DataRow)Assert.Single(found.Rows))["CreditNoteID"]));
             Assert.Single(new CreditNote().List("", "All", true, DateTime.Today, DateTime.Today).Tables[0].Select("CreditNoteID = " + info.CreditNoteID));
+            DataRow byCustomer = (DataRow)Assert.Single(new CreditNote().List(name, "Customer", false, DateTime.Today, DateTime.Today).Tables[0].Rows);
+            Assert.Equal(name, byCustomer["Customer"].ToString());
         }
 
         // Job 12: an invoice made from a delivery note (fInvoiceDetail.BindDeliveryNote) takes

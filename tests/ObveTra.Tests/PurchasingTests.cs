@@ -28,6 +28,7 @@ namespace ObveTra.Tests
             info.InventoryName = code;
             info.InventoryTypeID = 1;
             info.ReOrderQuantity = 10;
+            info.Cost = 12.5m;
             info.Status = true;
             return new Inventory().Add(info);
         }
@@ -70,6 +71,10 @@ namespace ObveTra.Tests
             DataRow row = new POItem().List(poID).Tables[0].Rows[0];
             Assert.Equal(poItemID, Convert.ToInt32(row["ID"]));
             Assert.Equal(code + "-1", row["Code"]);
+            // fPODetail.BindPOItem loads this table and fPODetail.Save reads every line by these names.
+            foreach (string name in new[] { "ID", "Description", "Unit", "UnitPrice", "Quantity", "Amount", "DiscountAmount", "DiscountPercent", "FinalAmount", "ColumnItemValue1", "ColumnItemValue2", "TaxCode", "TaxCode2", "TaxAmount", "TaxAmount2", "TaxPercentage", "TaxPercentage2", "Seq", "Status" })
+                Assert.True(row.Table.Columns.Contains(name), name);
+            Assert.Equal(5m, Convert.ToDecimal(row["Quantity"]));
 
             POItemInfo line = new POItem().Get(poItemID);
             line.Quantity = 7;
@@ -195,6 +200,19 @@ namespace ObveTra.Tests
                 items.Rows[0]["Selected"] = false;
                 SignedIn.Call(alert, "btnCreatePO_Click", alert, EventArgs.Empty);
                 Assert.Equal(second.ToString(), alert.InventoryIDList);
+            }
+
+            // The new order's fPODetail_Load stops at StringTable 29415 (BindVendor) before it
+            // hands the list to BindInventoryList: each ticked item becomes a line at its cost,
+            // under the names fPODetail.Save reads.
+            using (fPODetail order = new fPODetail())
+            {
+                order.InventoryIDList = second.ToString();
+                SignedIn.Call(order, "BindInventoryList");
+                DataRow row = Field<DataTable>(order, "_itemTable").Rows[0];
+                Assert.Equal(second, Convert.ToInt32(row["InventoryID"]));
+                Assert.Equal(1m, Convert.ToDecimal(row["Quantity"]));
+                Assert.Equal(12.5m, Convert.ToDecimal(row["UnitPrice"]));
             }
         }
 

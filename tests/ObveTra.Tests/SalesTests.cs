@@ -43,9 +43,38 @@ namespace ObveTra.Tests
             return new Quotation().Add(info);
         }
 
+        static int NewLine(int invoiceId, string itemCode, decimal quantity, int seq)
+        {
+            InvoiceItemInfo line = new InvoiceItemInfo();
+            line.InvoiceID = invoiceId;
+            line.ItemCode = itemCode;
+            line.ItemDescription = line.Unit = line.ColumnItemValue1 = line.ColumnItemValue2 = "";
+            line.Quantity = quantity;
+            line.UnitPrice = 10m;
+            line.Seq = seq;
+            return new InvoiceItem().Add(line);
+        }
+
+        static void NewQuotationLine(int quotationId, string itemCode, decimal quantity, decimal finalAmount)
+        {
+            QuotationItemInfo line = new QuotationItemInfo();
+            line.QuotationID = quotationId;
+            line.ItemCode = itemCode;
+            line.Unit = "";
+            line.Quantity = quantity;
+            line.FinalAmount = finalAmount;
+            line.Seq = 1;
+            new QuotationItem().Add(line);
+        }
+
         static string Text(Form form, string control)
         {
             return ((Control)form.GetType().GetField(control, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form)).Text;
+        }
+
+        static DataTable Lines(fInvoiceDetail form)
+        {
+            return (DataTable)typeof(fInvoiceDetail).GetField("dt1", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
         }
 
         object Invoice(int id, string column)
@@ -79,6 +108,13 @@ namespace ObveTra.Tests
 
             new Quotation().Delete(copy);
             Assert.Equal(1, new Quotation().List("QT-S9", "code", false, DateTime.Now, DateTime.Now).Tables[0].Rows.Count);
+
+            // Save writes the lines back from the rows QuotationItem.List gave the grid.
+            NewQuotationLine(id, "Q9-ITEM", 4m, 36m);
+            DataRow row = new QuotationItem().List(id).Tables[0].Rows[0];
+            Assert.Equal(4m, Convert.ToDecimal(row["Quantity"]));
+            Assert.Equal(36m, Convert.ToDecimal(row["FinalAmount"]));
+            Assert.Equal(0, new CommonFunction().GetInteger(row["INVAccountSchemeItemID"].ToString()));
         }
 
         // Job 10: btnFinalize_ItemClick (RibbonForm.15.cs:436) stops at its confirmation box
@@ -100,6 +136,8 @@ namespace ObveTra.Tests
 
         // Job 11: fInvoiceDetail.Save (fInvoiceDetail.13.cs:23) stops after Invoice.Add at a hidden
         // string (R[...] for the activity's module name); the header and the lines it writes next.
+        // Opening the saved invoice again (BindData, InvoiceItemQuery) brings its lines back into
+        // the grid's table with a blank line for a new entry.
         [Fact]
         public void InvoiceIsSavedWithItsNewIdAndItsLinesAndStockMovements()
         {
@@ -108,13 +146,7 @@ namespace ObveTra.Tests
             Assert.Equal(id, s.Count("SELECT MAX(InvoiceID) FROM Invoice"));
             Assert.Equal("INV-S11", new Invoice().Get(id).Code);
 
-            InvoiceItemInfo line = new InvoiceItemInfo();
-            line.InvoiceID = id;
-            line.ItemCode = "ITEM-1";
-            line.ItemDescription = line.Unit = line.ColumnItemValue1 = line.ColumnItemValue2 = "";
-            line.Quantity = 3;
-            line.UnitPrice = 100m;
-            int lineId = new InvoiceItem().Add(line);
+            int lineId = NewLine(id, "ITEM-1", 3, 1);
             TransactionInfo move = new TransactionInfo();
             move.InventoryID = 7;
             move.ModuleName = "Invoice";
@@ -130,40 +162,57 @@ namespace ObveTra.Tests
             new Invoice().Generate(final);
             Assert.Equal(2, Convert.ToInt32(Invoice(id, "Status")));
             Assert.Equal(final.Code, Invoice(id, "Code"));
+
+            using (fInvoiceDetail f = new fInvoiceDetail())
+            {
+                f.InvoiceID = id;
+                f.Show();
+                Application.DoEvents();
+                DataTable lines = Lines(f);
+                Assert.Equal(2, lines.Rows.Count);
+                Assert.Equal(lineId, Convert.ToInt32(lines.Rows[0]["InvoiceItemID"]));
+                Assert.Equal(3m, Convert.ToDecimal(lines.Rows[0]["Quantity"]));
+                Assert.Equal(0, Convert.ToInt32(lines.Rows[1]["InvoiceItemID"]));
+            }
         }
 
         // Job 16: biVoid / biUnVoid (RibbonForm.16.cs) stop at their message boxes; ProcessDBVoid
-        // and ProcessDBUnVoid set the status and mark the stock movements.
+        // and ProcessDBUnVoid set the status and mark the stock movements of the invoice's lines,
+        // found through InvoiceItem.List (read as InvoiceItemID in RibbonForm.16, ID in .17).
         [Fact]
         public void VoidAndUnvoidSwitchStatusAndStockMovements()
         {
             int id = NewInvoice("INV-S16", 2, 80m);
+            int lineId = NewLine(id, "ITEM-16", 1, 1);
             TransactionInfo move = new TransactionInfo();
             move.InventoryID = 9;
             move.ModuleName = "Invoice";
-            move.ID = id;
+            move.ID = lineId;
             move.Quantity = -1;
             new Transaction().Add(move);
-            move.InventoryID = 0;
+            DataRow line = new InvoiceItem().List(id).Tables[0].Rows[0];
 
             new Invoice().UpdateStatus(id, 3);
+            move.ID = Convert.ToInt32(line["InvoiceItemID"]);
             new Transaction().Delete(move);
             Assert.Equal(3, Convert.ToInt32(Invoice(id, "Status")));
-            Assert.Equal(1, s.Count("SELECT IsDelete FROM [Transaction] WHERE ModuleName = 'Invoice' AND ID = " + id));
+            Assert.Equal(1, s.Count("SELECT IsDelete FROM [Transaction] WHERE ModuleName = 'Invoice' AND ID = " + lineId));
 
             new Invoice().UpdateStatus(id, 2);
+            move.ID = Convert.ToInt32(line["ID"]);
             new Transaction().UnDelete(move);
             Assert.Equal(2, Convert.ToInt32(Invoice(id, "Status")));
-            Assert.Equal(0, s.Count("SELECT IsDelete FROM [Transaction] WHERE ModuleName = 'Invoice' AND ID = " + id));
+            Assert.Equal(0, s.Count("SELECT IsDelete FROM [Transaction] WHERE ModuleName = 'Invoice' AND ID = " + lineId));
         }
 
         // Job 12: a quotation opened as a new invoice (fQuotationDetail.pic2Quotation_Click):
-        // fInvoiceDetail's Load runs BindQuotation, which fills the invoice from the quotation. Its
-        // line load (InvoiceItemQuotationQuery) stops at a column of another version ('DetInvNum').
+        // fInvoiceDetail's Load runs BindQuotation, which fills the invoice from the quotation and
+        // its lines as new invoice lines (InvoiceItemID 0, quantity 0), plus a blank line.
         [Fact]
         public void QuotationIsTurnedIntoANewInvoice()
         {
             int qid = NewQuotation("QT-S12", false, 456m);
+            NewQuotationLine(qid, "Q12-ITEM", 2m, 456m);
             using (fInvoiceDetail f = new fInvoiceDetail())
             {
                 f.IsImport = true;
@@ -172,6 +221,11 @@ namespace ObveTra.Tests
                 Application.DoEvents();
                 Assert.Equal(0, f.InvoiceID);
                 Assert.Equal(456m, new CommonFunction().GetDecimal(Text(f, "txtTotal")));
+                DataTable lines = Lines(f);
+                Assert.Equal(2, lines.Rows.Count);
+                Assert.Equal("Q12-ITEM", lines.Rows[0]["ItemCode"]);
+                Assert.Equal(0, Convert.ToInt32(lines.Rows[0]["InvoiceItemID"]));
+                Assert.Equal(456m, Convert.ToDecimal(lines.Rows[0]["FinalAmount"]));
             }
         }
 
@@ -197,11 +251,12 @@ namespace ObveTra.Tests
         }
 
         // Job 18: fRecurringShow's OK (moduleItem_Click) runs GenerateInvoice for each ticked queue
-        // row, advances the source and deletes the queue row.
+        // row (the header and the source's lines), advances the source and deletes the queue row.
         [Fact]
         public void DueRecurringInvoiceIsGeneratedFromItsSource()
         {
             int source = NewInvoice("INV-S18", 2, 75m);
+            NewLine(source, "ITEM-18", 2, 1);
             RecurringInvoiceInfo queued = new RecurringInvoiceInfo();
             queued.InvoiceID = source;
             queued.Code = "INV-S18";
@@ -222,6 +277,8 @@ namespace ObveTra.Tests
             Assert.Equal(new DateTime(2024, 4, 1), copy.Date.Date);
             Assert.Equal(new DateTime(2024, 5, 1), copy.DueBy.Date);
             Assert.Equal(75m, copy.Total);
+            Assert.Equal("ITEM-18", s.Db.Scalar("NTR", "SELECT ITEM_CODE FROM INVOICE_ITEM WHERE INVOICE_ID = " + generated));
+            Assert.Equal(2, s.Count("SELECT QUANTITY FROM INVOICE_ITEM WHERE INVOICE_ID = " + generated));
 
             new RecurringInvoice().Delete(queueId);
             Assert.Equal(0, s.Count("SELECT COUNT(*) FROM RecurringInvoice WHERE RecurringInvoiceID = " + queueId));
@@ -229,7 +286,8 @@ namespace ObveTra.Tests
 
         // Job 19: fReceive's constructor stops at a missing bitmap resource (Properties.Resources.Edit
         // in fReceive.InitializeComponent) and its Save at the confirmation box; this is what Save
-        // runs after Yes. ReceiveHistoryForm's list stops at the missing MainStrings resource
+        // runs after Yes: the receipt, the invoice's received total and its status (partly paid,
+        // then paid). ReceiveHistoryForm's list stops at the missing MainStrings resource
         // (Receive.List, Receive.cs:80).
         [Fact]
         public void PaymentIsRecordedAgainstTheInvoice()
@@ -248,6 +306,14 @@ namespace ObveTra.Tests
             Assert.Equal(40, s.Count("SELECT Amount FROM tbl_Receive WHERE InvoiceID = " + id));
             int receiveId = s.Count("SELECT ReceiveID FROM tbl_Receive WHERE InvoiceID = " + id);
             Assert.Equal("RC-S19", new Receive().Get(receiveId).Code);
+            Assert.Equal(40m, Convert.ToDecimal(Invoice(id, "TotalReceived")));
+            Assert.Equal(Global.DocumentStatus.PartialPaid, Convert.ToInt32(Invoice(id, "Status")));
+
+            receipt.Amount = 60m;
+            new Receive().Add(receipt);
+            new Invoice().UpdateReceived(id);
+            new Invoice().UpdatePaymentStatus(id);
+            Assert.Equal(Global.DocumentStatus.Paid, Convert.ToInt32(Invoice(id, "Status")));
         }
     }
 }
