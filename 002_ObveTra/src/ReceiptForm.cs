@@ -782,7 +782,7 @@ namespace ObveTra
 			// 
 			// saveFileDialog1
 			// 
-			this.saveFileDialog1.Filter = "c:.*";
+			this.saveFileDialog1.Filter = "c:.*|*.*";
 			// 
 			// printPreviewBarItem13
 			// 

@@ -269,6 +269,14 @@ namespace ObveTra
             barButtonItem114.ItemClick += brptreport32_ItemClick;
             barButtonItem115.ItemClick += brptreport25_ItemClick;
             barButtonItem116.ItemClick += brptreport26_ItemClick;
+            brptreport6.ItemClick += brptreport6_ItemClick;
+            brptreport20.ItemClick += brptreport20_ItemClick;
+            brptreport21.ItemClick += brptreport21_ItemClick;
+            brptorders.ItemClick += brptorders_ItemClick;
+            brptreport27.ItemClick += brptreport27_ItemClick;
+            brptreport28.ItemClick += brptreport28_ItemClick;
+            brptquotelist.ItemClick += brptquotelist_ItemClick;
+            brptreport34.ItemClick += brptreport34_ItemClick;
 
             control2.Click += control2_Click;
             control3.Click += control3_Click;

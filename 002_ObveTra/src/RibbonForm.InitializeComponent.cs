@@ -15,6 +15,8 @@ namespace ObveTra
     public partial class RibbonForm : DevExpress.XtraBars.Ribbon.RibbonForm
     {
         private DevExpress.XtraBars.BarButtonItem biSave, biDefineCustomField, biDefaultDocumentSetting, biAdditionalInfo, biRefCode, biStock, biTaxCode, biTaxationMethod, biDefaultTax, biTaxOnTotal, biPaymentTerms, biTemplate, biPaymentType, biUOM, biUserGroup, biUser, biMyProfile, biSetting, asmdataBarButtonItem_new, asmdataBarButtonItem_search, asmdataBarButtonItem_newDistributor, asmdataBarButtonItem_receive1, fQuotation_NoDefault, fInvoice_NoDefault, fDeliveryNote_NoDefault, fCreditNote_NoDefault, fPO_NoDefault, btnPrintInvoiceDefault, barButtonItem_default, barButtonItem_setting, barButtonItem_preview_report, barbtnprintpreview, barbtnpagesetup, beteditorButton_exportLog, btnExpand, btnCollapse, btnExpandall, btnRefresh, btnNewInventoryAdjustment;
+        /// <summary>Report items whose handlers (RibbonForm.3.Designer.cs) open Report6, 20, 21, 22, 27, 28, 29 and 34.</summary>
+        private DevExpress.XtraBars.BarButtonItem brptreport6, brptreport20, brptreport21, brptorders, brptreport27, brptreport28, brptquotelist, brptreport34;
         private DevExpress.XtraBars.BarSubItem pop_printInvoice, barSubItem1, barSubItem2, barSubItem3, barSubItem4, barSubItem5, barSubItem6, barSubItem7, barSubItem8, barSubItem9, barSubItem10, barSubItem11;
         private DevExpress.XtraBars.BarEditItem barEditItem_company, beteditoritemReport;
         private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repositoryItemCompany;
@@ -371,6 +373,14 @@ namespace ObveTra
             this.barButtonItem114 = new DevExpress.XtraBars.BarButtonItem();
             this.barButtonItem115 = new DevExpress.XtraBars.BarButtonItem();
             this.barButtonItem116 = new DevExpress.XtraBars.BarButtonItem();
+            this.brptreport6 = new DevExpress.XtraBars.BarButtonItem();
+            this.brptreport20 = new DevExpress.XtraBars.BarButtonItem();
+            this.brptreport21 = new DevExpress.XtraBars.BarButtonItem();
+            this.brptorders = new DevExpress.XtraBars.BarButtonItem();
+            this.brptreport27 = new DevExpress.XtraBars.BarButtonItem();
+            this.brptreport28 = new DevExpress.XtraBars.BarButtonItem();
+            this.brptquotelist = new DevExpress.XtraBars.BarButtonItem();
+            this.brptreport34 = new DevExpress.XtraBars.BarButtonItem();
             this.biGenerateInvoice = new DevExpress.XtraBars.BarButtonItem();
             this.biGenerateQuotation = new DevExpress.XtraBars.BarButtonItem();
             this.biGenerateDeliveryNote = new DevExpress.XtraBars.BarButtonItem();
@@ -448,6 +458,7 @@ namespace ObveTra
             this.popupMenu1 = new DevExpress.XtraBars.PopupMenu(this.components);
             this.popupMenu2 = new DevExpress.XtraBars.PopupMenu(this.components);
             this.popupMenu3 = new DevExpress.XtraBars.PopupMenu(this.components);
+            this.popupMenu4 = new DevExpress.XtraBars.PopupMenu(this.components);
             this.popupMenuInvoiceTemplate = new DevExpress.XtraBars.PopupMenu(this.components);
             this.popupMenuPOTemplate = new DevExpress.XtraBars.PopupMenu(this.components);
             this.popupMenuStatementTemplate = new DevExpress.XtraBars.PopupMenu(this.components);
@@ -704,6 +715,14 @@ namespace ObveTra
             this.ribbonControl1.Items.Add(this.barButtonItem114);
             this.ribbonControl1.Items.Add(this.barButtonItem115);
             this.ribbonControl1.Items.Add(this.barButtonItem116);
+            this.ribbonControl1.Items.Add(this.brptreport6);
+            this.ribbonControl1.Items.Add(this.brptreport20);
+            this.ribbonControl1.Items.Add(this.brptreport21);
+            this.ribbonControl1.Items.Add(this.brptorders);
+            this.ribbonControl1.Items.Add(this.brptreport27);
+            this.ribbonControl1.Items.Add(this.brptreport28);
+            this.ribbonControl1.Items.Add(this.brptquotelist);
+            this.ribbonControl1.Items.Add(this.brptreport34);
             this.ribbonControl1.Items.Add(this.biGenerateInvoice);
             this.ribbonControl1.Items.Add(this.biGenerateQuotation);
             this.ribbonControl1.Items.Add(this.biGenerateDeliveryNote);
@@ -987,6 +1006,25 @@ namespace ObveTra
             this.popupMenu3.ItemLinks.Add(this.barButtonItem114);
             this.popupMenu3.ItemLinks.Add(this.barButtonItem115);
             this.popupMenu3.ItemLinks.Add(this.barButtonItem116);
+            this.barButtonItem61.ButtonStyle = DevExpress.XtraBars.BarButtonStyle.DropDown;
+            this.barButtonItem61.DropDownControl = this.popupMenu4;
+            this.brptreport6.Name = "brptreport6";
+            this.popupMenu4.ItemLinks.Add(this.brptreport6);
+            this.brptreport20.Name = "brptreport20";
+            this.popupMenu4.ItemLinks.Add(this.brptreport20);
+            this.brptreport21.Name = "brptreport21";
+            this.popupMenu4.ItemLinks.Add(this.brptreport21);
+            this.brptorders.Name = "brptorders";
+            this.popupMenu4.ItemLinks.Add(this.brptorders);
+            this.brptreport27.Name = "brptreport27";
+            this.popupMenu4.ItemLinks.Add(this.brptreport27);
+            this.brptreport28.Name = "brptreport28";
+            this.popupMenu4.ItemLinks.Add(this.brptreport28);
+            this.brptquotelist.Name = "brptquotelist";
+            this.popupMenu4.ItemLinks.Add(this.brptquotelist);
+            this.brptreport34.Name = "brptreport34";
+            this.popupMenu4.ItemLinks.Add(this.brptreport34);
+            this.popupMenu4.Ribbon = this.ribbonControl1;
             this.popupMenu1.Ribbon = this.ribbonControl1;
             this.popupMenu2.Ribbon = this.ribbonControl1;
             this.popupMenu3.Ribbon = this.ribbonControl1;
