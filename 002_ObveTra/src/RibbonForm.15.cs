@@ -172,7 +172,7 @@ namespace ObveTra
                     case "fInventory":
                         {
                             fImportFromExcel frm = new fImportFromExcel();
-                            frm.Module = "Inventory";
+                            frm.Module = "Stock Item";
                             var diagresult = frm.ShowDialog();
                             fInventory.BindData();
                         }
@@ -196,7 +196,7 @@ namespace ObveTra
                     case "fSales":
                         {
                             fImportFromExcel frm = new fImportFromExcel();
-                            frm.Module = "Sales";
+                            frm.Module = "Sales Agents";
                             var diagresult = frm.ShowDialog();
                             fSales.BindData();
                         }
