@@ -113,15 +113,15 @@ namespace ObveTra
             InitializeComponent();
             // All four total fields share one handler, total_BeforePrint; a change to that handler
             // affects every one of them, and a field left off this list does not get it.
-            xrLabel38.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.total_BeforePrint);
+            cf2464e6adf353b415bba1175f66a2291.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.total_BeforePrint);
           
             // Each cell is wired once in the constructor; adding the same handler again would run
             // it twice for every print of that cell.
-            xrTableCell24.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.total_BeforePrint);
+            c84bf480cf22391e573976159f721c50f.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.total_BeforePrint);
 
-            xrTableCell25.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.total_BeforePrint);
+            c848b3c8252d269981e91c0b24d2bbb48.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.total_BeforePrint);
 
-            xrTableCell29.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.total_BeforePrint);
+            cec36aeb5dd45b8822e23e0b69875fc0a.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.total_BeforePrint);
 
         }
 
