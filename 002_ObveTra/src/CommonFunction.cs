@@ -22,6 +22,23 @@ namespace ObveTra
     /// </summary>
     public class CommonFunction
     {
+        /// <summary>
+        /// Plain layout of a written designer: grids docked at the bottom at gridHeight, the other
+        /// direct child controls in columns no taller than columnHeight.
+        /// </summary>
+        public static void LayOutInColumns(System.Windows.Forms.ScrollableControl parent, int gridHeight, int columnHeight)
+        {
+            int x = 8, y = 8, w = 0;
+            foreach (System.Windows.Forms.Control c in parent.Controls)
+            {
+                if (c is DevExpress.XtraGrid.GridControl) { c.Height = gridHeight; c.Dock = System.Windows.Forms.DockStyle.Bottom; continue; }
+                if (y + c.Height > columnHeight) { x += w + 8; y = 8; w = 0; }
+                c.Location = new System.Drawing.Point(x, y);
+                y += c.Height + 4; w = System.Math.Max(w, c.Width);
+            }
+            parent.AutoScroll = true;
+        }
+
         /// <summary>Additional-info and activity-log module name of the inventory.</summary>
         public const string ModuleInventory = "Product";
 

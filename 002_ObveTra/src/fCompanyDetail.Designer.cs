@@ -307,15 +307,8 @@ namespace ObveTra
             this.Controls.Add(this.memRemark);
             this.ClientSize = new System.Drawing.Size(800, 600);
             this.Name = "fCompanyDetail";
-            // Plain layout: the controls in columns down the form.
-            int x = 8, y = 8, w = 0;
-            foreach (System.Windows.Forms.Control c in this.Controls)
-            {
-                if (y + c.Height > 592) { x += w + 8; y = 8; w = 0; }
-                c.Location = new System.Drawing.Point(x, y);
-                y += c.Height + 4; w = System.Math.Max(w, c.Width);
-            }
-            this.AutoScroll = true;
+            // Plain layout: the controls in columns down the form (it has no grid).
+            CommonFunction.LayOutInColumns(this, 0, 592);
         }
 
         #endregion

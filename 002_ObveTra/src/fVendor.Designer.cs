@@ -237,15 +237,7 @@ namespace ObveTra
             this.ClientSize = new System.Drawing.Size(800, 600);
             this.Name = "fVendor";
             // Plain layout: the grids docked at the bottom, the other controls in columns above them.
-            int x = 8, y = 8, w = 0;
-            foreach (System.Windows.Forms.Control c in this.Controls)
-            {
-                if (c is DevExpress.XtraGrid.GridControl) { c.Height = 90; c.Dock = System.Windows.Forms.DockStyle.Bottom; continue; }
-                if (y + c.Height > 232) { x += w + 8; y = 8; w = 0; }
-                c.Location = new System.Drawing.Point(x, y);
-                y += c.Height + 4; w = System.Math.Max(w, c.Width);
-            }
-            this.AutoScroll = true;
+            CommonFunction.LayOutInColumns(this, 90, 232);
         }
 
         #endregion
