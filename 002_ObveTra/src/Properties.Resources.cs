@@ -1,5 +1,6 @@
 using System.Drawing;
 using System.Globalization;
+using System.IO;
 using System.Resources;
 
 namespace ObveTra.Properties
@@ -25,7 +26,7 @@ namespace ObveTra.Properties
 
         private static Bitmap GetBitmap(string name)
         {
-            return (Bitmap)ResourceManager.GetObject(name, Culture);
+            return new Bitmap(new MemoryStream((byte[])ResourceManager.GetObject(name, Culture)));
         }
 
         internal static string Code { get { return ResourceManager.GetString("Code", Culture); } }
