@@ -321,6 +321,7 @@ namespace ObveTra
             this.fInvoiceDetailSource = new ObveTra.ucAttachment();
             this.grdInfoLine = new ObveTra.ucAttachment();
             this.gridControlDropdownInventory = new System.Windows.Forms.BindingSource();
+            this.grpCustomer = new System.Windows.Forms.GroupBox();
             this.grpPayment = new DevExpress.XtraEditors.GroupControl();
             this.isColumnValueMandatory1 = new System.Windows.Forms.Control();
             this.isColumnValueMandatory2 = new System.Windows.Forms.Control();
@@ -1211,6 +1212,7 @@ namespace ObveTra
             this.Controls.Add(this.rbtnNewHaveTaxForSale);
             this.rtxtTaxList.Location = new System.Drawing.Point(233, 1516);
             this.rtxtTaxList.Size = new System.Drawing.Size(215, 22);
+            this.rtxtTaxList.SuperTip = new DevExpress.Utils.SuperToolTip();
             this.Controls.Add(this.rtxtTaxList);
             this.tab.TabPages.Add(this.tabActivities);
             this.tab.TabPages.Add(this.tabColumnValue);
@@ -1343,6 +1345,9 @@ namespace ObveTra
             this.wVoidStamp3.Location = new System.Drawing.Point(458, 1776);
             this.wVoidStamp3.Size = new System.Drawing.Size(215, 22);
             this.Controls.Add(this.wVoidStamp3);
+            this.grpCustomer.Location = new System.Drawing.Point(683, 1776);
+            this.grpCustomer.Size = new System.Drawing.Size(215, 22);
+            this.Controls.Add(this.grpCustomer);
             this.Activated += new System.EventHandler(this.fInvoiceDetail_Activated);
             this.AutoScroll = true;
             this.ClientSize = new System.Drawing.Size(920, 680);

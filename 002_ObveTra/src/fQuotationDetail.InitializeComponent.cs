@@ -1164,6 +1164,7 @@ namespace ObveTra
             this.Controls.Add(this.lkpCusCode2);
             this.lkpQT_FastAdd.Location = new System.Drawing.Point(683, 1386);
             this.lkpQT_FastAdd.Size = new System.Drawing.Size(215, 22);
+            this.lkpQT_FastAdd.SuperTip = new DevExpress.Utils.SuperToolTip();
             this.Controls.Add(this.lkpQT_FastAdd);
             this.lookUpEdit1.Location = new System.Drawing.Point(8, 1412);
             this.lookUpEdit1.Size = new System.Drawing.Size(215, 22);
