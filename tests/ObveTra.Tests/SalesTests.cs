@@ -1,5 +1,7 @@
 using System;
 using System.Data;
+using System.Data.SqlClient;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -65,6 +67,34 @@ namespace ObveTra.Tests
             line.FinalAmount = finalAmount;
             line.Seq = 1;
             new QuotationItem().Add(line);
+        }
+
+        // A customer with a billing/shipping contact, as the invoice list and print join them.
+        int NewInvoiceWithCustomer(string code, string customerName)
+        {
+            CustomerInfo customer = new CustomerInfo();
+            customer.Code = "C-" + code;
+            customer.CustomerName = customerName;
+            customer.Status = true;
+            int customerId = new Customer().Add(customer);
+            s.Db.Scalar("NTR", "INSERT INTO CustomerContact (CustomerID, Name) VALUES (" + customerId + ", 'Ann Contact')");
+            int contactId = s.Count("SELECT MAX(CustomerContactID) FROM CustomerContact");
+            InvoiceInfo info = new InvoiceInfo();
+            info.Code = code;
+            info.CustomerID = customerId;
+            info.BillingCustomerContactID = info.ShippingCustomerContactID = contactId;
+            info.Date = new DateTime(2024, 3, 1, 9, 0, 0);
+            info.DueBy = new DateTime(2024, 3, 31, 9, 0, 0);
+            info.ShippingDate = new DateTime(2024, 3, 5, 9, 0, 0);
+            info.CurrencyCode = "EUR";
+            info.Status = 2;
+            info.SubTotal = info.Total = 100m;
+            return new Invoice().Add(info);
+        }
+
+        static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(form);
         }
 
         static string Text(Form form, string control)
@@ -284,11 +314,10 @@ namespace ObveTra.Tests
             Assert.Equal(0, s.Count("SELECT COUNT(*) FROM RecurringInvoice WHERE RecurringInvoiceID = " + queueId));
         }
 
-        // Job 19: fReceive's constructor stops at a missing bitmap resource (Properties.Resources.Edit
-        // in fReceive.InitializeComponent) and its Save at the confirmation box; this is what Save
-        // runs after Yes: the receipt, the invoice's received total and its status (partly paid,
-        // then paid). ReceiveHistoryForm's list stops at the missing MainStrings resource
-        // (Receive.List, Receive.cs:80).
+        // Job 19: fReceive's Save stops at its confirmation box (msgQuestionSave, fReceive.cs:549);
+        // this is what Save runs after Yes: the receipt, the invoice's received total and its
+        // status (partly paid, then paid). The window and its history list: see
+        // ReceiptsWindowOpensFromThePaymentItemAndListsTheReceipts.
         [Fact]
         public void PaymentIsRecordedAgainstTheInvoice()
         {
@@ -314,6 +343,131 @@ namespace ObveTra.Tests
             new Invoice().UpdateReceived(id);
             new Invoice().UpdatePaymentStatus(id);
             Assert.Equal(Global.DocumentStatus.Paid, Convert.ToInt32(Invoice(id, "Status")));
+        }
+
+
+        // Job 19, the receipts window: the payment item (biPayment, RibbonForm.14.cs delete_Click)
+        // on an open invoice opens fReceive for it; its history grid lists the receipts entered
+        // (Receive.List, status "Paid" from MainStrings), and its History button opens
+        // ReceiveHistoryForm with the same list.
+        [Fact]
+        public void ReceiptsWindowOpensFromThePaymentItemAndListsTheReceipts()
+        {
+            A.CurrentUser.UserType = 1;
+            new SysConfig().Update(2, "");
+            int id = NewInvoice("INV-R19", 2, 100m);
+            ReceiveInfo receipt = new ReceiveInfo();
+            receipt.InvoiceID = id;
+            receipt.Code = "RC-R19";
+            receipt.Date = new DateTime(2024, 3, 10);
+            receipt.Amount = 40m;
+            receipt.ReceiveTypeID = 1;
+            new Receive().Add(receipt);
+            using (RibbonForm main = new RibbonForm())
+            {
+                main.Show();
+                Application.DoEvents();
+                fInvoiceDetail invoice = new fInvoiceDetail();
+                invoice.InvoiceID = id;
+                invoice.MdiParent = main;
+                invoice.Show();
+                Application.DoEvents();
+                main.biPayment.PerformClick();
+                Application.DoEvents();
+
+                fReceive receive = main.MdiChildren.OfType<fReceive>().Single();
+                Assert.Equal("Receive :  INV-R19", receive.Text);
+                DataRow row = ((DataTable)Field<DevExpress.XtraGrid.GridControl>(receive, "gridHistory").DataSource).Rows.Cast<DataRow>().Single();
+                Assert.Equal("RC-R19", row["Number"]);
+                Assert.Equal(40m, Convert.ToDecimal(row["Amount"]));
+                Assert.Equal("Paid", row["Status"]);
+
+                Field<DevExpress.XtraEditors.SimpleButton>(receive, "btnHistory").PerformClick();
+                Application.DoEvents();
+                ReceiveHistoryForm history = main.MdiChildren.OfType<ReceiveHistoryForm>().Single();
+                DataTable listed = (DataTable)Field<DevExpress.XtraGrid.GridControl>(history, "grdHistory").DataSource;
+                Assert.Equal("RC-R19", listed.Rows.Cast<DataRow>().Single()["Number"]);
+            }
+        }
+
+        // Receive.Print (ReceiptForm_Load, ReceiptForm.cs:873; btnPrintReceipt) reads its suffixes
+        // from RegStrings and then stops at its own SQL: it pastes the additional-column labels
+        // (valvivanAdditional, none stored for the customer/product/invoice/supplier sets) as
+        // tbl_Invoice column names, so the statement holds "tbl_Invoice. AS ProductAdditional1".
+        [Fact]
+        public void ReceiptPrintGoesPastItsLabelsToTheAdditionalColumns()
+        {
+            int id = NewInvoice("INV-RP", 2, 100m);
+            ReceiveInfo receipt = new ReceiveInfo();
+            receipt.InvoiceID = id;
+            receipt.Code = "RC-RP";
+            receipt.Date = new DateTime(2024, 3, 10);
+            receipt.Amount = 10m;
+            receipt.ReceiveTypeID = 1;
+            new Receive().Add(receipt);
+            int receiveId = s.Count("SELECT MAX(ReceiveID) FROM tbl_Receive");
+            SqlException stop = Assert.Throws<SqlException>(() => new Receive().Print(receiveId, id));
+            Assert.Contains("'AS'", stop.Message);
+        }
+
+        // Invoice.Print (InvoiceForm_Load, InvoiceForm.cs:63; biPrintInvoice) takes its customer
+        // and contact aliases from "invoice" and returns the invoice with both.
+        [Fact]
+        public void InvoicePrintGivesTheInvoiceWithItsCustomerAndContact()
+        {
+            int id = NewInvoiceWithCustomer("INV-IP", "Print Customer");
+            DataRow row = new Invoice().Print(id).Tables[0].Rows.Cast<DataRow>().Single();
+            Assert.Equal("INV-IP", row["Code"]);
+            Assert.Equal("Ann Contact", row["ContactName"]);
+            Assert.Equal(row["CustomerCode"], row["CustomerColumnCustomerCode1"]);
+        }
+
+        // The invoice list (barButtonItem15, fInvoice): Invoice.List gives the invoices under the
+        // "Global" headers, but fInvoice_Load stops at hidden strings first: the module lookup
+        // (BindDropDownColumn, fInvoice.2.cs:114-121) stays empty, so BindData's search fails and
+        // its catch reads hidden string 7339 (fInvoice.2.cs:152), which leaves the Load.
+        [Fact]
+        public void InvoiceListGivesTheInvoicesButItsWindowStopsAtItsModuleLookup()
+        {
+            NewInvoiceWithCustomer("INV-IL", "List Customer");
+            DataTable listed = new Invoice().List("INV-IL", "Code", false, DateTime.Now, DateTime.Now, true, true, false, true, true).Tables[0];
+            DataRow row = listed.Rows.Cast<DataRow>().Single();
+            Assert.Equal("INV-IL", row["ID"]);
+            Assert.Equal("Ann Contact", row["ContactName"]);
+            Assert.Equal(100m, Convert.ToDecimal(row["Unpaid"]));
+
+            using (fInvoice list = new fInvoice())
+            {
+                Assert.Throws<TypeInitializationException>(() => SignedIn.Call(list, "fInvoice_Load", list, EventArgs.Empty));
+            }
+        }
+
+        // The quotation find window (barButtonItem41, import a quotation into an invoice) opens
+        // with its captions and lists the quotations entered.
+        [Fact]
+        public void QuotationFindWindowListsTheQuotations()
+        {
+            NewQuotation("QT-FIND", false, 70m);
+            using (fQuotationFind find = new fQuotationFind())
+            {
+                find.Show();
+                Application.DoEvents();
+                Assert.Equal("Find Quotation", find.Text);
+                DataTable listed = (DataTable)Field<BindingSource>(find, "bsData").DataSource;
+                Assert.Contains(listed.Rows.Cast<DataRow>(), r => r.Table.Columns.Cast<DataColumn>().Any(c => Convert.ToString(r[c]) == "QT-FIND"));
+            }
+        }
+
+        // QuotationForm (print of a quotation, fQuotation.4.cs:305) reads Quotation.Print before its
+        // captions (ObveTra.Resource, QuotationForm.cs:376): Print stops at its SQL, which sums
+        // QuotationItem.totalcoli0 (Quotation.ColumnTotalItemValue, Quotation.cs:486), a column
+        // the schema doesn't have.
+        [Fact]
+        public void QuotationPrintStopsAtTheItemColumnTotals()
+        {
+            int id = NewQuotation("QT-PRINT", false, 20m);
+            SqlException stop = Assert.Throws<SqlException>(() => new Quotation().Print(id));
+            Assert.Contains("totalcoli0", stop.Message);
         }
     }
 }
