@@ -3,7 +3,8 @@ namespace ObveTra
     public static class FixedInfo
     {
         public static string PublicDate = "PublicDate";
-        public static int ActiveStatus = 0;
+        // Customer.Status as Customer.Add writes an active customer (1).
+        public static int ActiveStatus = 1;
         public const string AllColumn = "AllColumn";
         // The signed-in user's culture name, as login sets it.
         public static string CultureInfoString { get { return GlobalVariable.LanguageCode; } }

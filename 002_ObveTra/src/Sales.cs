@@ -26,6 +26,7 @@ namespace ObveTra
 			+"	LastEditDateTime,"
 			+"	LastEditUserID,"
 			+"	Status,"
+			+"	CompanyID,"
 			+"	Remark"
 			+" ) VALUES ('"
 			+c.HandleSingleQuote(pInfo.Code) +"', '"
@@ -39,7 +40,8 @@ namespace ObveTra
 			+c.HandleSingleQuote(pInfo.ColumnValue5) +"', getdate(), "
 			+GlobalVariable.UserID.ToString () +", getdate(), "
 			+GlobalVariable.CompanyID.ToString () +", '"
-			+ (  pInfo.Status ? "1" : "0" )  +"', '"
+			+ (  pInfo.Status ? "1" : "0" )  +"', "
+			+GlobalVariable.CompanyID.ToString () +", '"
 			+c.HandleSingleQuote(pInfo.Remark) +"'"
 			+")";
 

@@ -37,6 +37,22 @@ namespace ObveTra {
             this.colExport9 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.edtRecordCount = new DevExpress.XtraEditors.TextEdit();
             this.Controls.Add(this.edtRecordCount);
+            this.edtRecordCount.EditValue = "-1";
+            this.panTop = new System.Windows.Forms.Panel();
+            this.txtSearch = new DevExpress.XtraEditors.TextEdit();
+            this.btnFilter = new DevExpress.XtraEditors.SimpleButton();
+            this.cboLocation = new DevExpress.XtraEditors.LookUpEdit();
+            this.rgChk = new DevExpress.XtraEditors.RadioGroup();
+            this.picTextLayout = new DevExpress.XtraEditors.PictureEdit();
+            this.panTop.Controls.AddRange(new System.Windows.Forms.Control[] { this.txtSearch, this.btnFilter, this.cboLocation, this.rgChk, this.picTextLayout });
+            this.Controls.Add(this.panTop);
+            this.gridControl1 = new DevExpress.XtraGrid.GridControl();
+            this.grdCustomer = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridControl1.MainView = this.grdCustomer;
+            this.gridControl1.Location = new System.Drawing.Point(0, 38);
+            this.gridControl1.Size = new System.Drawing.Size(1009, 577);
+            this.Controls.Add(this.gridControl1);
+            this.grdItemMax = new DevExpress.XtraGrid.GridControl();
             this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gridColumn20 = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -1394,6 +1410,10 @@ namespace ObveTra {
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "fCustomer";
             this.Text = "Customers / Suppliers";
+            // Plain layout of the search bar the list's code uses, above its grid.
+            this.panTop.Controls.Add(this.lookUpFilter);
+            this.panTop.Size = new System.Drawing.Size(1024, 38);
+            CommonFunction.LayOutInColumns(this.panTop, 0, 34);
             ((System.ComponentModel.ISupportInitialize)(this.txtFind.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.luFilter.Properties)).EndInit();
             this.panel1.ResumeLayout(false);
