@@ -53,7 +53,8 @@ namespace ObveTra.Tests
         // fCustomerDetail for a new customer: InitializeForm numbers it (RefCode 8) in the code box
         // Save reads, it starts active, and the close check watches the email and status editors
         // BindCustomer and Save use. Save itself stops at the payment terms combo, left empty
-        // because BindPaymentTerms stops at the missing ObveTra.CurLang resource.
+        // because BindPaymentTerms binds it by columns "Code" and "ID", which Lookup.List (now
+        // past ObveTra.CurLang) doesn't return.
         [Fact]
         public void NewCustomerFormNumbersTheCodeAndNoticesEditedEmailAndStatus()
         {
@@ -208,6 +209,87 @@ namespace ObveTra.Tests
 
             attachment.DeleteByID(4242, "VENDOR");
             Assert.Equal(0, s.Count("SELECT COUNT(*) FROM tbl_Attachment WHERE AttachmentID = " + id));
+        }
+
+        // Opens a list from its ribbon item behind the login (as MainWindowTests clicks them) and
+        // gives back the table its grid shows, with the exceptions that escaped the window's
+        // painting (Mono would otherwise end the program on them).
+        static System.Data.DataTable OpenList(string item, string childName, string grid, System.Collections.Generic.List<Exception> escaped)
+        {
+            A.CurrentUser.UserType = 1;
+            new SysConfig().Update(2, "");
+            System.Threading.ThreadExceptionEventHandler handler = (o, e) => escaped.Add(e.Exception);
+            Application.ThreadException += handler;
+            try
+            {
+                using (RibbonForm main = new RibbonForm())
+                {
+                    main.Show();
+                    Application.DoEvents();
+                    ((DevExpress.XtraBars.BarItem)typeof(RibbonForm).GetField(item, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(main)).PerformClick();
+                    Application.DoEvents();
+                    Form child = Array.Find(main.MdiChildren, c => c.Name == childName);
+                    Assert.NotNull(child);
+                    return (System.Data.DataTable)((DevExpress.XtraGrid.GridControl)Field(child, grid)).DataSource;
+                }
+            }
+            finally
+            {
+                Application.ThreadException -= handler;
+            }
+        }
+
+        static bool Shows(System.Data.DataTable table, string text)
+        {
+            foreach (System.Data.DataRow row in table.Rows)
+            {
+                if (Array.IndexOf(row.ItemArray, text) >= 0) return true;
+            }
+            return false;
+        }
+
+        [Fact]
+        public void CustomerListOpensFromItsRibbonItemWithTheEnteredCustomer()
+        {
+            CustomerInfo info = new CustomerInfo();
+            info.Code = Unique("CL");
+            info.CustomerName = Unique("Listed Customer ");
+            info.Status = true;
+            new Customer().Add(info);
+
+            System.Collections.Generic.List<Exception> escaped = new System.Collections.Generic.List<Exception>();
+            System.Data.DataTable shown = OpenList("barButtonItem54", "fCustomer", "gridControl1", escaped);
+            Assert.True(Shows(shown, info.CustomerName));
+            Assert.Equal("Yes", shown.Select("Code = '" + info.Code + "'")[0]["Active"]);
+            // Painting the grid's headers stops at hidden string 112192
+            // (fCustomer_1.cs grdCustomer_CustomDrawColumnHeader).
+            Assert.Contains(escaped, e => e is TypeInitializationException && e.StackTrace.Contains("grdCustomer_CustomDrawColumnHeader"));
+        }
+
+        [Fact]
+        public void SalespersonListOpensFromItsRibbonItemWithTheEnteredSalesperson()
+        {
+            string name = Unique("Listed Agent ");
+            using (fSalesAdd add = new fSalesAdd())
+            {
+                add.txtName.Text = name;
+                SignedIn.Call(add, "cmdYes_Click", null, EventArgs.Empty);
+            }
+            System.Data.DataTable shown = OpenList("barButtonItem56", "fSales", "gcMain", new System.Collections.Generic.List<Exception>());
+            Assert.True(Shows(shown, name));
+        }
+
+        [Fact]
+        public void CompanyListOpensFromItsRibbonItemWithTheEnteredCompany()
+        {
+            string name = Unique("Listed Company ");
+            using (fCompanyDetail detail = new fCompanyDetail())
+            {
+                TextBoxBase(detail, "txtCompanyName").Text = name;
+                detail.Save();
+            }
+            System.Data.DataTable shown = OpenList("barButtonItem68", "fCompany", "grdGridView", new System.Collections.Generic.List<Exception>());
+            Assert.True(Shows(shown, name));
         }
 
         static object Field(object target, string name)
