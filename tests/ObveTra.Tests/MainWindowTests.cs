@@ -95,5 +95,104 @@ namespace ObveTra.Tests
                 Assert.Contains(rows.Rows.Cast<DataRow>(), r => r["DocNo"].ToString() == docNo);
             }
         }
+
+        [Fact]
+        public void TemplateMenusOfTheRibbonAreNamedAndNumbered()
+        {
+            // RibbonForm_Load builds the print menus (RibbonForm.17/18/19); custom templates are
+            // added behind the built-in ones when their layout file exists.
+            using (RibbonForm main = new RibbonForm())
+            {
+                main.Show();
+                Application.DoEvents();
+                Func<string, string[]> captions = menu => Field<PopupMenu>(main, menu).ItemLinks.Cast<BarItemLink>().Select(l => l.Item.Caption).ToArray();
+                Assert.Equal("Receipt with Delivery Note - 1", captions("dbPopupSelectOutput")[0]);
+                Assert.Equal("A5 Receipt with Delivery Note - 7", captions("dbPopupSelectOutput")[13]);
+                Assert.Equal("Sales Invoice 1", captions("c44c71992de6e31d37285554503d2beab")[7]);
+                Assert.Equal("PO Layout 1", captions("popupMenuPOTemplate")[7]);
+                Assert.Equal("Form Layout 7", captions("popupMenuStatementTemplate")[6]);
+                Assert.Equal("Statement Layout 7", captions("popupMenuStatementTemplate")[13]);
+            }
+        }
+
+        [Fact]
+        public void UserGroupListShowsTheGroupsOfTheActiveCompany()
+        {
+            s.Db.Scalar("NTR", "INSERT INTO USER_GROUP (USER_GROUP_NAME, RECORD_STATUS, COMPANY_ID, CREATED_BY) VALUES ('Warehouse', 1, 1, 1)");
+            using (RibbonForm main = new RibbonForm())
+            {
+                main.Show();
+                Application.DoEvents();
+                Form list = Click(main, "biUserGroup", "fUserGroup");
+                DataTable rows = (DataTable)Modal.Field<DevExpress.XtraGrid.GridControl>(list, "gridControl1").DataSource;
+                Assert.Contains(rows.Rows.Cast<DataRow>(), r => r["USERGROUPNAME"].ToString() == "Administrator" && (int)r["UserGroupID"] == 1);
+                Assert.Contains(rows.Rows.Cast<DataRow>(), r => r["USERGROUPNAME"].ToString() == "Warehouse");
+            }
+        }
+
+        [Fact]
+        public void UserListOpensLabelledAndStopsAtTheHiddenUserQuery()
+        {
+            using (RibbonForm main = new RibbonForm())
+            {
+                main.Show();
+                Application.DoEvents();
+                Form list = Click(main, "biUser", "fUser");
+                Assert.Equal("Users", list.Text);
+                Assert.Equal("Login ID", Modal.Field<DevExpress.XtraGrid.Columns.GridColumn>(list, "colLoginID").Caption);
+                // BindData: User.List builds its query from hidden strings (User.cs:191), so the
+                // grid gets no rows and no user can be picked for the editor.
+                Assert.Null(Modal.Field<DevExpress.XtraGrid.GridControl>(list, "gridControl1").DataSource);
+            }
+        }
+
+        [Fact]
+        public void UserEditorOpensInAddModeAndItsSaveStopsAtTheHiddenActiveCount()
+        {
+            using (fUserEdit edit = new fUserEdit())
+            {
+                edit.Show();
+                Application.DoEvents();
+                Assert.Equal("Add User", edit.Text);
+                Modal.Field<Control>(edit, "txtLoginID").Text = "clerk";
+                Modal.Field<Control>(edit, "txtPassword").Text = "pw";
+                Modal.Field<Control>(edit, "txtConfirmPassword").Text = "pw";
+                // btnSave_Click: an active user is first counted by User.GetActiveCount, whose SQL
+                // is hidden (User.cs:162); the editor stays open and nothing is written.
+                int users = s.Count("SELECT COUNT(*) FROM txtUserUserGroup");
+                SignedIn.Call(edit, "btnSave_Click", null, EventArgs.Empty);
+                Assert.Equal(DialogResult.None, edit.DialogResult);
+                Assert.Equal(users, s.Count("SELECT COUNT(*) FROM txtUserUserGroup"));
+            }
+        }
+
+        [Fact]
+        public void MyProfileOpensLabelledAndStopsAtTheHiddenUserRead()
+        {
+            using (RibbonForm main = new RibbonForm())
+            {
+                main.Show();
+                Application.DoEvents();
+                string loginLabel = null, loginID = null;
+                // biMyProfile shows fMyProfile as a dialog. Its user read, User.Get, is hidden
+                // (User.cs:117), so the fields stay empty.
+                Modal.Close(() => Field<BarItem>(main, "biMyProfile").PerformClick(), f =>
+                {
+                    loginLabel = Modal.Field<Label>(f, "labelLoginID").Text;
+                    loginID = Modal.Field<Control>(f, "textEditLoginID").Text;
+                });
+                Assert.Equal("Login ID :", loginLabel);
+                Assert.Equal("", loginID);
+            }
+        }
+
+        [Fact]
+        public void AboutStopsInItsDesignerAtAHiddenString()
+        {
+            // barButtonItem2 shows About; its InitializeComponent reads lbSerialKey's font name
+            // from hidden string 1002 (About.Designer.cs:53), before SetFormCulture reads the
+            // About texts.
+            Assert.ThrowsAny<TypeInitializationException>(() => new About());
+        }
     }
 }
