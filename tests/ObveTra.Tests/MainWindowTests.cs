@@ -127,6 +127,15 @@ namespace ObveTra.Tests
                 DataTable rows = (DataTable)Modal.Field<DevExpress.XtraGrid.GridControl>(list, "gridControl1").DataSource;
                 Assert.Contains(rows.Rows.Cast<DataRow>(), r => r["USERGROUPNAME"].ToString() == "Administrator" && (int)r["UserGroupID"] == 1);
                 Assert.Contains(rows.Rows.Cast<DataRow>(), r => r["USERGROUPNAME"].ToString() == "Warehouse");
+                // A double-click opens the focused group in fUserGroupEdit, labelled and loaded.
+                string title = null, name = null;
+                Modal.Close(() => SignedIn.Call(list, "Edit"), f =>
+                {
+                    title = f.Text;
+                    name = Modal.Field<Control>(f, "txtUserGroupName").Text;
+                });
+                Assert.Equal("User Group", title);
+                Assert.Equal("Administrator", name);
             }
         }
 
@@ -175,7 +184,7 @@ namespace ObveTra.Tests
                 Application.DoEvents();
                 string loginLabel = null, loginID = null;
                 // biMyProfile shows fMyProfile as a dialog. Its user read, User.Get, is hidden
-                // (User.cs:117), so the fields stay empty.
+                // (User.cs:115), so the fields stay empty.
                 Modal.Close(() => Field<BarItem>(main, "biMyProfile").PerformClick(), f =>
                 {
                     loginLabel = Modal.Field<Label>(f, "labelLoginID").Text;
