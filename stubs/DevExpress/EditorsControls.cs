@@ -162,7 +162,10 @@ namespace DevExpress.XtraEditors.Controls
         public RadioGroupItem(object value, string description) : this() { Value = value; Description = description; }
         public RadioGroupItem(object value, string description, bool enabled) : this(value, description) { Enabled = enabled; }
         public object Value { get; set; }
-        public string Description { get; set; }
+        string description;
+        internal RadioGroupItemCollection Owner;
+        /// <summary>The shown text; a change redraws the owning radio group.</summary>
+        public string Description { get { return description; } set { description = value; if (Owner != null) Owner.OnItemChanged(); } }
         public bool Enabled { get; set; }
         public object Tag { get; set; }
         public override string ToString() { return Description; }
@@ -183,7 +186,8 @@ namespace DevExpress.XtraEditors.Controls
             for (int i = 0; i < List.Count; i++) if (this[i].Value != null && Convert.ToString(this[i].Value, System.Globalization.CultureInfo.InvariantCulture) == s) return i;
             return -1;
         }
-        protected override void OnInsertComplete(int index, object value) { Changed?.Invoke(this, EventArgs.Empty); }
+        internal void OnItemChanged() { Changed?.Invoke(this, EventArgs.Empty); }
+        protected override void OnInsertComplete(int index, object value) { ((RadioGroupItem)value).Owner = this; Changed?.Invoke(this, EventArgs.Empty); }
         protected override void OnRemoveComplete(int index, object value) { Changed?.Invoke(this, EventArgs.Empty); }
         protected override void OnClearComplete() { Changed?.Invoke(this, EventArgs.Empty); }
     }

@@ -77,7 +77,7 @@ namespace DevExpress.Utils
         public Color BackColor { get { return backColor; } set { backColor = value; Options.UseBackColor = true; } }
         public Color BackColor2 { get { return backColor2; } set { backColor2 = value; } }
         public Color BorderColor { get { return borderColor; } set { borderColor = value; Options.UseBorderColor = true; } }
-        public Font Font { get { return font; } set { font = value; Options.UseFont = value != null; } }
+        public Font Font { get { return font ?? System.Windows.Forms.Control.DefaultFont; } set { font = value; Options.UseFont = value != null; } }
         public Image Image { get; set; }
         public System.Drawing.Drawing2D.LinearGradientMode GradientMode { get; set; }
 
