@@ -241,7 +241,8 @@ namespace ObveTra {
             // 
             // rgOtherFilter
             // 
-            this.rgOtherFilter.EditValue = "0";
+            // Status values as Inventory.List reads them: -1 any, 1 active, 0 inactive.
+            this.rgOtherFilter.EditValue = "-1";
             this.rgOtherFilter.Location = new System.Drawing.Point(679, 9);
             this.rgOtherFilter.Name = "rgOtherFilter";
             this.rgOtherFilter.Properties.Appearance.BackColor = System.Drawing.Color.Transparent;
@@ -250,9 +251,9 @@ namespace ObveTra {
             this.rgOtherFilter.Properties.Appearance.Options.UseForeColor = true;
             this.rgOtherFilter.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
             this.rgOtherFilter.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
-                        new DevExpress.XtraEditors.Controls.RadioGroupItem("0", "All"),
+                        new DevExpress.XtraEditors.Controls.RadioGroupItem("-1", "All"),
                         new DevExpress.XtraEditors.Controls.RadioGroupItem("1", "Active"),
-                        new DevExpress.XtraEditors.Controls.RadioGroupItem("3", "Inactive")});
+                        new DevExpress.XtraEditors.Controls.RadioGroupItem("0", "Inactive")});
             this.rgOtherFilter.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.rgOtherFilter.Size = new System.Drawing.Size(216, 20);
             this.rgOtherFilter.TabIndex = 3;

@@ -343,6 +343,7 @@ namespace ObveTra
                 + "UnitInStock AS OnHand, UnitInStock AS OnHold, UnitInStock AS Available, UnitInStock, "
 				+ "GrossWeight, NetWeight, "
 				+ "ReOrderQuantity AS ReOrderLevel, SupplierNumber, OpeningQuantity, "
+                + "ColumnValue1, ColumnValue2, ColumnValue3, ColumnValue4, ColumnValue5, ColumnIndex, "
                 + "InventoryType "
 				+ " FROM tbInventory "
 				+ " LEFT JOIN tbCategory ON tbInventory.CategoryID = tbCategory.CategoryID "

@@ -3,7 +3,8 @@ namespace ObveTra
 {
     public partial class fPO
     {
-        private string FRMNAME;
+        // The module name the filters are saved under (fPO.3.cs: info.ModuleName = this.Name).
+        private string FRMNAME = "fPO";
         private string c02a019c9d0c09cbab2901e91dcf6cb81;
         private DevExpress.XtraEditors.LookUpEdit c0c19a544454a9512ee357e40723670bb = new DevExpress.XtraEditors.LookUpEdit();
         private System.String c0d957c0017485544c9165638e6ef81e5;

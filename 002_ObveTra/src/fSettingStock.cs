@@ -178,7 +178,7 @@ namespace ObveTra
                 // Persist first, then copy the stock modes into GlobalVariables. If UpdateStock
                 // throws, the shared options keep their old values and stay consistent with what
                 // is stored.
-                setting.UpdateStock(settinginfo, GlobalVariables.UserShortName);
+                setting.UpdateStock(settinginfo, GlobalVariable.CompanyID);
                 GlobalVariables.IncreaseStockAt = settinginfo.IncreaseStockAt;
                 GlobalVariables.DecreaseStockAt = settinginfo.DecreaseStockAt;
 

@@ -1,7 +1,11 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
 using Xunit;
 
 namespace ObveTra.Tests
@@ -113,7 +117,20 @@ namespace ObveTra.Tests
         {
             int item = NewItem(Unique("I-"));
             int poItemID;
-            int poID = NewPO(Unique("PO-"), (int)POStatus.Confirmed, item, 5, out poItemID);
+            string code = Unique("PO-");
+            int poID = NewPO(code, (int)POStatus.Confirmed, item, 5, out poItemID);
+
+            // The receive window (RibbonForm.AddAdjustment): captions from Properties.Resources,
+            // the order's lines still owed. Its row styling stops at the grid appearance's Font
+            // (null in the DevExpress stand-in), which only leaves selected rows unbolded.
+            using (fPOReceive receive = new fPOReceive())
+            {
+                receive.POID = poID;
+                receive.Show();
+                Application.DoEvents();
+                Assert.Equal("Receive: " + code, receive.Text);
+                Assert.Equal(1, ((DataTable)Field<GridControl>(receive, "gridControl1").DataSource).Rows.Count);
+            }
 
             using (fPOReceiveDetail line = new fPOReceiveDetail())
             {
@@ -216,6 +233,119 @@ namespace ObveTra.Tests
             }
         }
 
+        /// <summary>The main window behind the login, as MainWindowTests opens it, and a click on one item.</summary>
+        static Form OpenFromRibbon(RibbonForm main, string item, string childName)
+        {
+            A.CurrentUser.UserType = 1;
+            new SysConfig().Update(2, "");
+            main.Show();
+            Application.DoEvents();
+            Field<BarItem>(main, item).PerformClick();
+            Application.DoEvents();
+            return main.MdiChildren.FirstOrDefault(c => c.Name == childName);
+        }
+
+        // The list window's ribbon item: fPO takes its captions from LanleVan.Language, then
+        // BindLanguage stops at its unnamed resource set (fPO.2.cs:136, base name ""). Its list,
+        // PO.List, reads the status captions from ObveTra.Resource (another set than this job's)
+        // and shows the orders once that set ships.
+        [Fact]
+        public void PurchaseOrderListOpensFromItsRibbonItem()
+        {
+            using (RibbonForm main = new RibbonForm())
+            {
+                Form list = OpenFromRibbon(main, "barButtonItem18", "fPO");
+                Assert.NotNull(list);
+                Assert.Equal("Purchase Orders", list.Text);
+            }
+        }
+
+        // fInventory: BindLanguage stops at its unset resource names (AlertMsg, hidden); the list
+        // (Inventory.List, columns named from ZalriNor.Captions) shows the items entered.
+        [Fact]
+        public void InventoryListOpensFromItsRibbonItemAndShowsTheItems()
+        {
+            string code = Unique("I-");
+            NewItem(code);
+            using (RibbonForm main = new RibbonForm())
+            {
+                Form list = OpenFromRibbon(main, "barButtonItem19", "fInventory");
+                Assert.NotNull(list);
+                DataTable rows = (DataTable)Field<GridControl>(list, "gridControl1").DataSource;
+                DataRow row = rows.Rows.Cast<DataRow>().Single(r => r["Code"].ToString() == code);
+                Assert.Equal(code, row["InventoryName"]);
+            }
+        }
+
+        // PO.Print reads its net-amount format from ObveTra.ResourcePurchase and selects the print
+        // data with the vendor fields and their formats.
+        [Fact]
+        public void PurchaseOrderPrintDataIsSelected()
+        {
+            int line;
+            int poID = NewPO(Unique("PO-"), (int)POStatus.Confirmed, 0, 1, out line);
+            DataTable print = new PO().Print(poID).Tables[0];
+            Assert.NotEmpty(print.Rows);
+            Assert.True(print.Columns.Contains("VendorFormat1"));
+        }
+
+        // The PO find dialog (barButtonItem40): its captions come from ObveTra.POFindStrings and
+        // ObveTra.SearchResourceString; its list is PO.List, which reads ObveTra.Resource.
+        [Fact]
+        public void PurchaseOrderFindDialogOpens()
+        {
+            using (fPOFind find = new fPOFind())
+            {
+                find.Show();
+                Application.DoEvents();
+                Assert.Equal("Find Purchase Order", find.Text);
+            }
+        }
+
+        // The inventory find dialog: captions from ObveTra.FormResource and
+        // ValvivanInvoicingStandard1.CommonResource; its vendor list (Vendor.List) stops at
+        // ObveTra.Resource, and the item search needs that vendor list.
+        [Fact]
+        public void InventoryFindDialogOpens()
+        {
+            using (fInventoryFind find = new fInventoryFind())
+            {
+                find.Show();
+                Application.DoEvents();
+                Assert.Equal("Find Inventory", find.Text);
+            }
+        }
+
+        // Stock settings: captions from Form1, STOCK and CommonMessage; Save writes the stock
+        // modes and confirms with a message box, closed here as the user would.
+        [Fact]
+        public void StockSettingsAreSaved()
+        {
+            using (fSettingStock settings = new fSettingStock())
+            {
+                settings.Show();
+                Application.DoEvents();
+                Assert.Equal("Stock", settings.Text);
+                Field<RadioGroup>(settings, "cmoIncreaseStockAt").EditValue = 2;
+                Timer answer = new Timer();
+                answer.Interval = 300;
+                answer.Tick += delegate
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) box.Close();
+                };
+                answer.Start();
+                try
+                {
+                    SignedIn.Call(settings, "btnSave_Click", settings, EventArgs.Empty);
+                }
+                finally
+                {
+                    answer.Stop();
+                }
+                Assert.Equal(2, new Setting().Get().IncreaseStockAt);
+            }
+        }
+
         static int Selected(DataSet vendors, int vendorID)
         {
             foreach (DataRow row in vendors.Tables[0].Rows)
@@ -227,7 +357,7 @@ namespace ObveTra.Tests
 
         static T Field<T>(object form, string name)
         {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
         }
     }
 }
