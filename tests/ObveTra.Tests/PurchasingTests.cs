@@ -247,16 +247,20 @@ namespace ObveTra.Tests
 
         // The list window's ribbon item: fPO takes its captions from LanleVan.Language, then
         // BindLanguage stops at its unnamed resource set (fPO.2.cs:136, base name ""). Its list,
-        // PO.List, reads the status captions from ObveTra.Resource (another set than this job's)
-        // and shows the orders once that set ships.
+        // PO.List with the status captions of ObveTra.Resource, shows the orders entered.
         [Fact]
         public void PurchaseOrderListOpensFromItsRibbonItem()
         {
+            string code = Unique("PO-");
+            int poItemID;
+            NewPO(code, 1, NewItem(Unique("I-")), 3, out poItemID);
             using (RibbonForm main = new RibbonForm())
             {
                 Form list = OpenFromRibbon(main, "barButtonItem18", "fPO");
                 Assert.NotNull(list);
                 Assert.Equal("Purchase Orders", list.Text);
+                DataTable rows = (DataTable)Field<GridControl>(list, "cd95429cce4bb6c1d196d5bec78431b29").DataSource;
+                Assert.Contains(rows.Rows.Cast<DataRow>(), r => r["POCode"].ToString() == code);
             }
         }
 
