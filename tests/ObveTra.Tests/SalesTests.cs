@@ -458,6 +458,22 @@ namespace ObveTra.Tests
             }
         }
 
+        // The invoice find window (barButtonItem37, copy an invoice) opens with its captions
+        // (ObveTra.Language.Salres, ObveTra.Language.MainLanguage) and lists the invoices entered.
+        [Fact]
+        public void InvoiceFindWindowListsTheInvoices()
+        {
+            NewInvoiceWithCustomer("INV-FIND", "Find Customer");
+            using (fInvoiceFind find = new fInvoiceFind())
+            {
+                find.Show();
+                Application.DoEvents();
+                Assert.Equal("Find Invoice", find.Text);
+                DataTable listed = (DataTable)Field<BindingSource>(find, "bsDB").DataSource;
+                Assert.Contains(listed.Rows.Cast<DataRow>(), r => Convert.ToString(r["ID"]) == "INV-FIND");
+            }
+        }
+
         // QuotationForm (print of a quotation, fQuotation.4.cs:305) reads Quotation.Print before its
         // captions (ObveTra.Resource, QuotationForm.cs:376): Print stops at its SQL, which sums
         // QuotationItem.totalcoli0 (Quotation.ColumnTotalItemValue, Quotation.cs:486), a column
