@@ -2,7 +2,8 @@ namespace ObveTra
 {
     public static class CP
     {
-        public static int COMPANY = 0;
+        // The active company, as login sets it.
+        public static int COMPANY { get { return GlobalVariable.CompanyID; } }
         public static string FORMLanguagePackPath = "";
         public static string LANGUAGE = "LANGUAGE";
         public static int TIMER = 0;

@@ -136,7 +136,7 @@ namespace ObveTra
             // gvDataRowCount
             // 
             this.gvDataRowCount.Caption = "Row No.";
-            this.gvDataRowCount.FieldName = "QueryRowID";
+            this.gvDataRowCount.FieldName = "CreditNoteID";
             this.gvDataRowCount.Name = "gvDataRowCount";
             this.gvDataRowCount.Width = 24;
             // 
@@ -157,7 +157,7 @@ namespace ObveTra
             this.gvCreditNoteID.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.gvCreditNoteID.Caption = "#";
             this.gvCreditNoteID.ColumnEdit = this.gvHyperLinkEdit;
-            this.gvCreditNoteID.FieldName = "QueryRowID";
+            this.gvCreditNoteID.FieldName = "CreditNoteID";
             this.gvCreditNoteID.Name = "HyperLink";
             this.gvCreditNoteID.ShowButtonMode = DevExpress.XtraGrid.Views.Base.ShowButtonModeEnum.ShowAlways;
             this.gvCreditNoteID.Visible = true;

@@ -117,7 +117,7 @@ namespace ObveTra
                 txtDateTo.Properties.EditMask = GlobalVariable.DateFormat;
                 txtDateTo.DateTime = FiscalDateTo;
 
-                // Value holds the fixed key passed to the query ("All", "NotCanceled",
+                // Value holds the fixed key passed to the query ("All", "Customer",
                 // "Canceled"). Param holds the localized text the user sees.
                 DataTable dtCancellationFlag = new DataTable();
                 DataColumn ColValue = dtCancellationFlag.Columns.Add("Value", typeof(System.String));
@@ -127,7 +127,7 @@ namespace ObveTra
                 dr["Param"] = sCreditNoteID;
                 dtCancellationFlag.Rows.Add(dr);
                 dr = dtCancellationFlag.NewRow();
-                dr["Value"] = "NotCanceled";
+                dr["Value"] = "Customer";
                 dr["Param"] = sDescription;
                 dtCancellationFlag.Rows.Add(dr);
                 dr = dtCancellationFlag.NewRow();
@@ -375,9 +375,9 @@ namespace ObveTra
             int SelectedCreditNoteID;
             try
             {
-                // QueryRowID of the focused row is the identifier handed back. If it is missing or
+                // CreditNoteID of the focused row is the identifier handed back. If it is missing or
                 // not an integer, the error is logged and the dialog stays open.
-                SelectedCreditNoteID = int.Parse(gvGridView1.GetFocusedRowCellValue("QueryRowID").ToString());
+                SelectedCreditNoteID = int.Parse(gvGridView1.GetFocusedRowCellValue("CreditNoteID").ToString());
                 // The caller reads this hidden public text box after the dialog closes. It stays
                 // at its designer value of "0" when no row was chosen.
                 txtCreditNoteID.Text = SelectedCreditNoteID.ToString();

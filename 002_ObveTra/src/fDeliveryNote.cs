@@ -374,7 +374,7 @@ namespace ObveTra
 		{
 			get
 			{
-				return gvwList.RowCount;
+				return gridView1.RowCount;
 			}
 		}
 

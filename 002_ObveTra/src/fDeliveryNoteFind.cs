@@ -175,7 +175,7 @@ namespace ObveTra
             // colId
             // 
             this.colId.Caption = "ID";
-            this.colId.FieldName = "delivery_no";
+            this.colId.FieldName = "ID";
             this.colId.Name = "colId";
             this.colId.Width = 24;
             // 
@@ -196,7 +196,7 @@ namespace ObveTra
             this.colManage.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.colManage.Caption = " ";
             this.colManage.ColumnEdit = this.hyperLinkEdit1;
-            this.colManage.FieldName = "delivery_no";
+            this.colManage.FieldName = "ID";
             this.colManage.Name = "number";
             this.colManage.ShowButtonMode = DevExpress.XtraGrid.Views.Base.ShowButtonModeEnum.ShowAlways;
             this.colManage.Visible = true;
@@ -215,7 +215,7 @@ namespace ObveTra
             this.colDeliveryNo.AppearanceCell.ForeColor = System.Drawing.Color.FromArgb(50, 50, 50);
             this.colDeliveryNo.AppearanceCell.Options.UseForeColor = true;
             this.colDeliveryNo.Caption = "DeliveryNo";
-            this.colDeliveryNo.FieldName = "DeliveryNo";
+            this.colDeliveryNo.FieldName = "Code";
             this.colDeliveryNo.Name = "colDeliveryNo";
             this.colDeliveryNo.OptionsColumn.AllowEdit = false;
             this.colDeliveryNo.OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.CheckedList;
@@ -226,7 +226,7 @@ namespace ObveTra
             // colCustomerName
             // 
             this.colCustomerName.Caption = "Customer Name";
-            this.colCustomerName.FieldName = "customer_name";
+            this.colCustomerName.FieldName = "CustomerName";
             this.colCustomerName.Name = "colCustomerName";
             this.colCustomerName.OptionsColumn.AllowEdit = false;
             this.colCustomerName.OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.CheckedList;
@@ -237,7 +237,7 @@ namespace ObveTra
             // colDeliveryDate
             // 
             this.colDeliveryDate.Caption = "nisDeliveryDate";
-            this.colDeliveryDate.FieldName = "nisDeliveryDate";
+            this.colDeliveryDate.FieldName = "DateTime";
             this.colDeliveryDate.Name = "colDeliveryDate";
             this.colDeliveryDate.OptionsColumn.AllowEdit = false;
             this.colDeliveryDate.Visible = true;
@@ -467,17 +467,17 @@ namespace ObveTra
 
 
                 DataRow row2 = dtSearch.NewRow();
-                row2["value"] = "all";
+                row2["value"] = "All";
                 row2["display"] = allText;
                 dtSearch.Rows.Add(row2);
 
                 DataRow row6 = dtSearch.NewRow();
-                row6["value"] = "delivery_no";
+                row6["value"] = "Code";
                 row6["display"] = deliveryText;
                 dtSearch.Rows.Add(row6);
 
                 DataRow row0 = dtSearch.NewRow();
-                row0["value"] = "customer_name";
+                row0["value"] = "Customer";
                 row0["display"] = customerText;
                 dtSearch.Rows.Add(row0);
 
@@ -487,7 +487,7 @@ namespace ObveTra
                 cmbSearch.Properties.DisplayMember = "display";
                 cmbSearch.Properties.ValueMember = "value";
 
-                oCommon.SetComboBoxValue(cmbSearch, "all");
+                oCommon.SetComboBoxValue(cmbSearch, "All");
 
             }
             catch (Exception ex)
@@ -702,7 +702,7 @@ namespace ObveTra
             try
             {
 
-                int key = int.Parse ((gridView1.GetFocusedRowCellValue("delivery_no")).ToString());
+                int key = int.Parse ((gridView1.GetFocusedRowCellValue("ID")).ToString());
                 txtDeliveryNoteID.Text = key.ToString();
                 this.Close();
             }

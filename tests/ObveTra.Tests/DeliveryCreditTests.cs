@@ -1,5 +1,12 @@
 using System;
 using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
 
 namespace ObveTra.Tests
@@ -80,12 +87,80 @@ namespace ObveTra.Tests
             note.Generate(info);
             Assert.StartsWith("DN", note.Get(id).Code);
 
-            // The list (fDeliveryNote.BindData -> DeliveryNote.List) stops at the missing
-            // resource ObveTra.AboutFunction (DeliveryNote.cs:204), before its SQL.
-            Assert.Throws<System.Resources.MissingManifestResourceException>(() => note.List("", "All", false, DateTime.Today, DateTime.Today));
+            // The list (fDeliveryNote.BindData -> DeliveryNote.List) lists it under its customer.
+            DataRow listed = Assert.Single(note.List("", "All", false, DateTime.Today, DateTime.Today).Tables[0].Select("ID = " + id));
+            Assert.Equal("Second Customer", listed["CustomerName"].ToString());
 
             note.Delete(id);
             Assert.Equal(0, s.Count("SELECT COUNT(*) FROM InventoryDeliveryNote WHERE DeliveryNoteID = " + id));
+        }
+
+        static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+        }
+
+        static int NewDeliveryNote(string code, int customerID)
+        {
+            DeliveryNoteInfo info = new DeliveryNoteInfo();
+            info.Code = code;
+            info.CustomerID = customerID;
+            info.Date = DateTime.Today;
+            info.ShippingDate = DateTime.Today;
+            info.OrderNo = "";
+            info.Note = "";
+            info.Remark = "";
+            return new DeliveryNote().Add(info);
+        }
+
+        // Job 13, list window: the ribbon item opens fDeliveryNote, whose BindData lists the
+        // notes entered. Its other load step (fTransactionPayment_Load) stops at
+        // fDeliveryNote.cs:706, gcPayment, a control of another version that no designer
+        // creates, before BindLanguage (which reads ObveTra.Language and then sets that
+        // version's columns, txtBarcode ...).
+        [Fact]
+        public void DeliveryNoteListWindowShowsTheNotesEntered()
+        {
+            A.CurrentUser.UserType = 1;
+            new SysConfig().Update(2, "");
+            string code = "DN-W" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            NewDeliveryNote(code, NewCustomer("C-DNW", "Window Customer"));
+            using (RibbonForm main = new RibbonForm())
+            {
+                main.Show();
+                Application.DoEvents();
+                Field<BarItem>(main, "barButtonItem16").PerformClick();   // barButtonItemDeliveryNote_ItemClick
+                Application.DoEvents();
+                fDeliveryNote list = main.MdiChildren.OfType<fDeliveryNote>().Single();
+                DataTable rows = (DataTable)Field<GridControl>(list, "gridControl1").DataSource;
+                DataRow row = Assert.Single(rows.Select("Code = '" + code + "'"));
+                Assert.Equal("Window Customer", row["CustomerName"].ToString());
+                Assert.Equal(rows.Rows.Count, list.RecordCount);
+            }
+        }
+
+        // Job 13, find: fDeliveryNoteFind (opened as a dialog by the ribbon's copy and
+        // invoice-from-delivery-note items) lists the month's notes, searches by customer and
+        // hands the picked note's ID back in txtDeliveryNoteID.
+        [Fact]
+        public void DeliveryNoteFindSearchesByCustomerAndHandsBackThePickedNote()
+        {
+            string name = "Found " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            int id = NewDeliveryNote("DN-F", NewCustomer("C-DNF", name));
+            using (fDeliveryNoteFind find = new fDeliveryNoteFind())
+            {
+                find.Show();
+                Application.DoEvents();
+                Field<TextEdit>(find, "txtName").Text = name;
+                Field<LookUpEdit>(find, "cmbSearch").EditValue = "Customer";
+                SignedIn.Call(find, "btnSearch_Click", null, EventArgs.Empty);
+                GridView view = Field<GridView>(find, "gridView1");
+                Assert.Equal(1, view.RowCount);
+                Assert.Equal(name, view.GetRowCellValue(0, "CustomerName").ToString());
+                view.FocusedRowHandle = 0;
+                SignedIn.Call(find, "hyperLinkEdit1_Click", null, EventArgs.Empty);
+                Assert.Equal(id.ToString(), find.txtDeliveryNoteID.Text);
+            }
         }
 
         // Job 13, stock: a final note posts each stock line as a negative Transaction row.
@@ -186,6 +261,39 @@ namespace ObveTra.Tests
             Assert.Single(new CreditNote().List("", "All", true, DateTime.Today, DateTime.Today).Tables[0].Select("CreditNoteID = " + info.CreditNoteID));
             DataRow byCustomer = (DataRow)Assert.Single(new CreditNote().List(name, "Customer", false, DateTime.Today, DateTime.Today).Tables[0].Rows);
             Assert.Equal(name, byCustomer["Customer"].ToString());
+
+            // fCreditNoteFind (the ribbon's credit-note copy) lists the same rows and hands the
+            // picked note's ID back in txtCreditNoteID.
+            using (fCreditNoteFind find = new fCreditNoteFind())
+            {
+                find.Show();
+                Application.DoEvents();
+                Field<TextEdit>(find, "txtKeyWord").Text = name;
+                Field<LookUpEdit>(find, "cbCancellationFlag").EditValue = "Customer";
+                SignedIn.Call(find, "btnList_Click", null, EventArgs.Empty);
+                GridView view = Field<GridView>(find, "gvGridView1");
+                Assert.Equal(1, view.RowCount);
+                view.FocusedRowHandle = 0;
+                SignedIn.Call(find, "gvHyperLinkEdit_Click", null, EventArgs.Empty);
+                Assert.Equal(info.CreditNoteID.ToString(), find.txtCreditNoteID.Text);
+            }
+        }
+
+        // Job 14, list window: the ribbon item builds fCreditNote, whose InitializeComponent
+        // names its controls from the hidden table (fCreditNote.2.cs:201, hidden string 28627):
+        // the expected stop, before its BindLanguage reads ObveTra.iCreditNote.
+        [Fact]
+        public void CreditNoteListWindowStopsAtItsHiddenControlNames()
+        {
+            A.CurrentUser.UserType = 1;
+            new SysConfig().Update(2, "");
+            using (RibbonForm main = new RibbonForm())
+            {
+                main.Show();
+                Application.DoEvents();
+                Exception stop = Assert.Throws<TypeInitializationException>(() => Field<BarItem>(main, "barButtonItem17").PerformClick());
+                Assert.Equal("EmbeddedStrings.StringTable", ((TypeInitializationException)stop).TypeName);
+            }
         }
 
         // Job 12: an invoice made from a delivery note (fInvoiceDetail.BindDeliveryNote) takes
@@ -234,9 +342,7 @@ namespace ObveTra.Tests
                 Assert.Equal(new DateTime(2024, 1, 5), dialog.dtDateFrom.DateTime);
                 Assert.Equal(new DateTime(2024, 2, 29), dialog.dtDateTo.DateTime);
             }
-            // StatementForm_Load then reads the rows from Customer.PrintMonthly/PrintOutstanding,
-            // which stop at the culture name FixedInfo.CultureInfoString (Customer.cs:413) and
-            // then the missing resource ObveTra.ReportValue (Customer.cs:415/556).
+            // StatementForm then reads its rows from Customer.PrintMonthly (PrintTests).
         }
     }
 }

@@ -1,23 +1,93 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Linq;
 using Xunit;
 
 namespace ObveTra.Tests
 {
     /// <summary>
-    /// Printing a document (jobs 21, 22). Each form's own data call stops first at a language
-    /// resource that isn't here: Invoice.Print ("invoice"), CreditNote.Print ("ObveTra.Resource"),
-    /// PO.Print ("ObveTra.ResourcePurchase"), DeliveryNote.Print ("ObveTra.AboutEnumeration"),
-    /// Receive.Print ("RegStrings"); Quotation.Print reads QuotationItem.colils0. So the built-in
+    /// Printing a document (jobs 21, 22). Invoice.Print ("invoice"), PO.Print
+    /// ("ObveTra.ResourcePurchase") and Receive.Print ("RegStrings") stop first at a language
+    /// resource that isn't here; Quotation.Print reads QuotationItem.colils0. So the built-in
     /// layout is given the table Invoice.Print selects (first table, "Table"), as InvoiceForm_Load
-    /// hands it over.
+    /// hands it over. DeliveryNote.Print and the statement's Customer.PrintMonthly go past their
+    /// resources (below); CreditNote.Print reads "ObveTra.Resource" (Quantity, UnitPrice).
     /// </summary>
     [Collection("database")]
     public class PrintTests
     {
         public PrintTests(SignedIn s)
         {
+        }
+
+        static int NewCustomer(string code, string name)
+        {
+            CustomerInfo customer = new CustomerInfo();
+            customer.Code = code;
+            customer.CustomerName = name;
+            customer.Status = true;
+            return new Customer().Add(customer);
+        }
+
+        // What the program logs (ErrorLog.txt beside it) while the action runs.
+        static string Logged(Action action)
+        {
+            string log = Path.Combine(System.Windows.Forms.Application.StartupPath, "ErrorLog.txt");
+            long start = File.Exists(log) ? new FileInfo(log).Length : 0;
+            action();
+            if (!File.Exists(log)) return "";
+            using (FileStream stream = new FileStream(log, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+            {
+                stream.Seek(start, SeekOrigin.Begin);
+                return new StreamReader(stream).ReadToEnd();
+            }
+        }
+
+        // Job 22, delivery note: DeliveryNoteForm_Load takes DeliveryNote.Print's table, whose
+        // custom-field values read the yes/no texts of ObveTra.AboutEnumeration. Print joins the
+        // partner tables BusinessPartner and BusinessPartnerContact, which the program's
+        // customer and note saves don't write, so a note entered in the program prints no row
+        // and the preview opens on an empty layout without a fault.
+        [Fact]
+        public void DeliveryNotePrintGivesTheLayoutColumns()
+        {
+            DeliveryNoteInfo info = new DeliveryNoteInfo();
+            info.Code = "DN-PRN";
+            info.CustomerID = NewCustomer("C-DNP", "Printed Customer");
+            info.Date = DateTime.Today;
+            info.ShippingDate = DateTime.Today;
+            int id = new DeliveryNote().Add(info);
+            DataTable printed = new DeliveryNote().Print(id).Tables[0];
+            Assert.Contains("CustomerName", printed.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
+            Assert.Contains("ColumnValueInventoryDeliveryNote5", printed.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
+            Assert.Equal(0, printed.Rows.Count);
+            using (DeliveryNoteForm preview = new DeliveryNoteForm())
+            {
+                preview.DeliveryNoteID = id;
+                Assert.DoesNotContain("DeliveryNoteForm", Logged(() => { preview.Show(); System.Windows.Forms.Application.DoEvents(); }));
+            }
+        }
+
+        // Job 20, statement: StatementForm_Load reads the customer's rows from
+        // Customer.PrintMonthly (past ObveTra.ReportValue), then stops at
+        // StatementForm.cs:1157, sorting them by TxnDate, a column of another version's
+        // statement rows that PrintMonthly doesn't give.
+        [Fact]
+        public void StatementTakesTheMonthlyRowsAndStopsAtTheirSortColumn()
+        {
+            int customerID = NewCustomer("C-ST", "Statement Customer");
+            DataTable rows = new Customer().PrintMonthly(customerID, DateTime.Today.AddMonths(-1), DateTime.Today).Tables[0];
+            Assert.Equal("Statement Customer", rows.Rows[0]["CustomerName"].ToString());
+            using (StatementForm statement = new StatementForm())
+            {
+                statement.CustomerID = customerID;
+                statement.DateFrom = DateTime.Today.AddMonths(-1);
+                statement.DateTo = DateTime.Today;
+                statement.Type = "Detail";
+                statement.Option = "Click";
+                Assert.Contains("Cannot find column TxnDate", Logged(() => { statement.Show(); System.Windows.Forms.Application.DoEvents(); }));
+            }
         }
 
         [Fact]
