@@ -290,7 +290,7 @@ namespace ObveTra{
             this.treceptNo1.AppearanceCell.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(50)))), ((int)(((byte)(50)))));
             this.treceptNo1.AppearanceCell.Options.UseForeColor = true;
             this.treceptNo1.Caption = "treceptNo";
-            this.treceptNo1.FieldName = "treceptNo";
+            this.treceptNo1.FieldName = "Code";
             this.treceptNo1.Name = "treceptNo1";
             this.treceptNo1.OptionsColumn.AllowEdit = false;
             this.treceptNo1.OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.CheckedList;
@@ -307,7 +307,7 @@ namespace ObveTra{
             this.treceptDate1.VisibleIndex = 1;
 
             this.treceptTime1.Caption = "เวลา";
-            this.treceptTime1.FieldName = "treceptTime";
+            this.treceptTime1.FieldName = "DateTime";
             this.treceptTime1.Name = "treceptTime1";
             this.treceptTime1.OptionsColumn.AllowEdit = false;
             this.treceptTime1.OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.CheckedList;
@@ -324,7 +324,7 @@ namespace ObveTra{
             this.branchCode1.Width = 107;
 
             this.branchNote1.Caption = "ชื่อลูกค้า";
-            this.branchNote1.FieldName = "branchNote";
+            this.branchNote1.FieldName = "CustomerName";
             this.branchNote1.Name = "branchNote1";
             this.branchNote1.OptionsColumn.AllowEdit = false;
             this.branchNote1.OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.CheckedList;
@@ -395,7 +395,7 @@ namespace ObveTra{
             this.totalWait.Width = 73;
 
             this.serialLotPo.Caption = "เลขที่ P/O";
-            this.serialLotPo.FieldName = "po";
+            this.serialLotPo.FieldName = "OrderNo";
             this.serialLotPo.Name = "serialLotPo";
             this.serialLotPo.OptionsColumn.AllowEdit = false;
             this.serialLotPo.Visible = true;

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
 
@@ -133,8 +134,10 @@ namespace ObveTra.Tests
                 Application.DoEvents();
                 fDeliveryNote list = main.MdiChildren.OfType<fDeliveryNote>().Single();
                 DataTable rows = (DataTable)Field<GridControl>(list, "gridControl1").DataSource;
-                DataRow row = Assert.Single(rows.Select("Code = '" + code + "'"));
-                Assert.Equal("Window Customer", row["CustomerName"].ToString());
+                GridView view = Field<GridView>(list, "gridView1");
+                GridColumn codeColumn = Field<GridColumn>(list, "treceptNo1");
+                int handle = Enumerable.Range(0, view.RowCount).Single(h => view.GetRowCellDisplayText(h, codeColumn) == code);
+                Assert.Equal("Window Customer", view.GetRowCellDisplayText(handle, Field<GridColumn>(list, "branchNote1")));
                 Assert.Equal(rows.Rows.Count, list.RecordCount);
             }
         }
