@@ -638,7 +638,7 @@ namespace ObveTra
 			Customer customer = new Customer();
 			CustomerInfo customerInfo = customer.Get(pCustomerID);
 			Company company = new Company();
-			CompanyInfo companyInfo = company.Get(GlobalVariable.CompanyID);
+			CompanyInfo companyInfo = company.Get(FixedInfo.ActiveStatus);
 
 			sqlCommand = "SELECT 0 AS 'RecordID', '"
 				+ c.HandleSingleQuote(customerInfo.Code) + "' AS 'Code', '"
