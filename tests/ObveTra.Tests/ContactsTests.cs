@@ -289,7 +289,8 @@ namespace ObveTra.Tests
                 detail.Save();
             }
             System.Data.DataTable shown = OpenList("barButtonItem68", "fCompany", "grdGridView", new System.Collections.Generic.List<Exception>());
-            Assert.True(Shows(shown, name));
+            // The grid's columns read the list by the DOCFIELD names.
+            Assert.Equal(1, shown.Select("[" + DOCFIELD.COMPANYNAME1 + "] = '" + name + "'").Length);
         }
 
         static object Field(object target, string name)
