@@ -183,14 +183,14 @@ namespace ObveTra
             processSql = "select tbd.custom_report_id as [" + l_category_id + "]," 
                        + "tbd.report_name as [" + l_product_id + "],"
                        + "tbd.type as [" + l_simlar + "], "
-                       + "tbd.audit_user_id as [" + l_new_msg + "], " 
+                       + "tbd.audit_user as [" + l_new_msg + "], " 
                        + "tbd.audit_date " 
                        + "from tb_custom_report tbd\r\n" 
                        + "left outer join " 
                        + "(select tba.custom_report_id, tba.report_name, tba.type " 
-                       + "from tb_custom_report tba inner join tb_session tbb on tba.audit_user_id = tbb.session_user_id " 
+                       + "from tb_custom_report tba inner join tb_session tbb on tba.audit_user = tbb.session_user_id " 
                        + "where tbb.session_user_id = " + GlobalVal.cModule.iCurrentUser.ToString()
-                       + ") tbc on tbd.custom_report_id = tbc.custom_report_id order by tbd.audit_user_id, tbd.custom_report_id";
+                       + ") tbc on tbd.custom_report_id = tbc.custom_report_id order by tbd.audit_user, tbd.custom_report_id";
 
             dba = new DbAdapter();
             dsReturn = dba.GetDataSet(processSql);
