@@ -4,6 +4,7 @@ using System.Configuration;
 using System.Data;
 using System.Data.SqlClient;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -259,12 +260,16 @@ namespace ObveTra.Tests
             Assert.Equal(1, s.Count("SELECT COUNT(*) FROM txtUserUserGroup WHERE UserID = 31"));
         }
 
-        [Fact]
-        public void ActivityIsLoggedForTheSignedInUser()
+        static Form Click(RibbonForm main, string item, string childName)
         {
-            // Reading the log stops at a missing resource: ActivityLog.List (ActivityLog.cs:70,
-            // used by fActivityLog.BindData and ucActivityLog.BindData) reads its column captions
-            // from ObveTra.Resources, which the first commit doesn't have.
+            ((DevExpress.XtraBars.BarItem)typeof(RibbonForm).GetField(item, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main)).PerformClick();
+            Application.DoEvents();
+            return main.MdiChildren.FirstOrDefault(c => c.Name == childName);
+        }
+
+        [Fact]
+        public void ActivityLogWindowShowsTheSignedInUsersEntries()
+        {
             ActivityLog log = new ActivityLog();
             int before = log.Count();
             ActivityLogInfo info = new ActivityLogInfo();
@@ -274,7 +279,17 @@ namespace ObveTra.Tests
             info.ActivityID = 3;
             log.Add(info);
             Assert.Equal(before + 1, log.Count());
-            Assert.Equal("O'Neil", s.Db.Scalar("NTR", "SELECT Reference FROM ActivityLog WHERE DataID = 4711 AND LoginID = 1 AND ActivityID = 3"));
+
+            A.CurrentUser.UserType = 1;       // as MainWindowTests: the administrator, past the
+            new SysConfig().Update(2, "");    // first-run wizard
+            using (RibbonForm main = new RibbonForm())
+            {
+                main.Show();
+                Application.DoEvents();
+                Form f = Click(main, "barButtonItem91", "fActivityLog");
+                DataTable rows = (DataTable)((DevExpress.XtraGrid.GridControl)Control(f, "grdListing")).DataSource;
+                Assert.Contains(rows.Rows.Cast<DataRow>(), r => r["Reference"].ToString() == "O'Neil" && r["LogModule"].ToString() == "Setting");
+            }
         }
 
         [Fact]
