@@ -293,6 +293,39 @@ namespace ObveTra.Tests
         }
 
         [Fact]
+        public void AgingTemplateSaveStoresTheThresholdsAndConfirms()
+        {
+            // The template window's "change aging" button opens fTemplateAging as a dialog; its
+            // Save ends with a confirmation box, closed here once it shows.
+            string caption = null;
+            Timer closer = new Timer { Interval = 200 };
+            closer.Tick += (o, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
+                {
+                    caption = box.Text;
+                    box.Close();
+                }
+            };
+            using (new KeptRow(s, "Setting", "CompanyID = 1"))
+            using (fTemplateAging f = new fTemplateAging())
+            {
+                f.Show();
+                Application.DoEvents();
+                Control(f, "txtAging30").Text = "14";
+                Control(f, "txtAging60").Text = "45";
+                Control(f, "txtAging90").Text = "120";
+                closer.Start();
+                SignedIn.Call(f, "btnSave_Click", null, EventArgs.Empty);
+                closer.Stop();
+                Assert.Equal("Success", caption);
+                Assert.Equal(DialogResult.OK, f.DialogResult);
+                SettingInfo info = new Setting().Get();
+                Assert.Equal(new[] { 14, 45, 120 }, new[] { info.Aging30, info.Aging60, info.Aging90 });
+            }
+        }
+
+        [Fact]
         public void WizardFinishStoresTheCompanyDefaultsAndTaxes()
         {
             string currency = GlobalVariable.CurrencyName, cent = GlobalVariable.CentName;
