@@ -4,6 +4,7 @@ using System.Configuration;
 using System.Data;
 using System.Data.SqlClient;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -259,12 +260,16 @@ namespace ObveTra.Tests
             Assert.Equal(1, s.Count("SELECT COUNT(*) FROM txtUserUserGroup WHERE UserID = 31"));
         }
 
-        [Fact]
-        public void ActivityIsLoggedForTheSignedInUser()
+        static Form Click(RibbonForm main, string item, string childName)
         {
-            // Reading the log stops at a missing resource: ActivityLog.List (ActivityLog.cs:70,
-            // used by fActivityLog.BindData and ucActivityLog.BindData) reads its column captions
-            // from ObveTra.Resources, which the first commit doesn't have.
+            ((DevExpress.XtraBars.BarItem)typeof(RibbonForm).GetField(item, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main)).PerformClick();
+            Application.DoEvents();
+            return main.MdiChildren.FirstOrDefault(c => c.Name == childName);
+        }
+
+        [Fact]
+        public void ActivityLogWindowShowsTheSignedInUsersEntries()
+        {
             ActivityLog log = new ActivityLog();
             int before = log.Count();
             ActivityLogInfo info = new ActivityLogInfo();
@@ -274,7 +279,50 @@ namespace ObveTra.Tests
             info.ActivityID = 3;
             log.Add(info);
             Assert.Equal(before + 1, log.Count());
-            Assert.Equal("O'Neil", s.Db.Scalar("NTR", "SELECT Reference FROM ActivityLog WHERE DataID = 4711 AND LoginID = 1 AND ActivityID = 3"));
+
+            A.CurrentUser.UserType = 1;       // as MainWindowTests: the administrator, past the
+            new SysConfig().Update(2, "");    // first-run wizard
+            using (RibbonForm main = new RibbonForm())
+            {
+                main.Show();
+                Application.DoEvents();
+                Form f = Click(main, "barButtonItem91", "fActivityLog");
+                DataTable rows = (DataTable)((DevExpress.XtraGrid.GridControl)Control(f, "grdListing")).DataSource;
+                Assert.Contains(rows.Rows.Cast<DataRow>(), r => r["Reference"].ToString() == "O'Neil" && r["LogModule"].ToString() == "Setting");
+            }
+        }
+
+        [Fact]
+        public void AgingTemplateSaveStoresTheThresholdsAndConfirms()
+        {
+            // The template window's "change aging" button opens fTemplateAging as a dialog; its
+            // Save ends with a confirmation box, closed here once it shows.
+            string caption = null;
+            Timer closer = new Timer { Interval = 200 };
+            closer.Tick += (o, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
+                {
+                    caption = box.Text;
+                    box.Close();
+                }
+            };
+            using (new KeptRow(s, "Setting", "CompanyID = 1"))
+            using (fTemplateAging f = new fTemplateAging())
+            {
+                f.Show();
+                Application.DoEvents();
+                Control(f, "txtAging30").Text = "14";
+                Control(f, "txtAging60").Text = "45";
+                Control(f, "txtAging90").Text = "120";
+                closer.Start();
+                SignedIn.Call(f, "btnSave_Click", null, EventArgs.Empty);
+                closer.Stop();
+                Assert.Equal("Success", caption);
+                Assert.Equal(DialogResult.OK, f.DialogResult);
+                SettingInfo info = new Setting().Get();
+                Assert.Equal(new[] { 14, 45, 120 }, new[] { info.Aging30, info.Aging60, info.Aging90 });
+            }
         }
 
         [Fact]
