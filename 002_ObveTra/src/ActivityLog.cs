@@ -138,7 +138,7 @@ namespace ObveTra
 			if(pIsFilterDate)
 				strSQL = strSQL + " AND AL.Timestamp BETWEEN '" + cf.FormatDate(pDateFrom) + "' AND '" + cf.FormatDate(pDateTo) + "'";
 
-			string strSQLMain = "SELECT ROW_NUMBER() OVER(ORDER BY [текС±_No] DESC) AS Row," 
+			string strSQLMain = "SELECT ROW_NUMBER() OVER(ORDER BY [ текС±_No] DESC) AS Row," 
 				+ "[текС±_No] AS [" + No
 				+ "],[Module] AS [" + Module
 				+ "],[Reference] AS [" + Reference
@@ -148,7 +148,7 @@ namespace ObveTra
 				+ @"] FROM ( 
 				SELECT AL.ID AS [текС±_No]," 
 				+ "recentlyusedprofileid," 
-				+ "ISNULL(rup.name, AL.ModuleName) as Module,"
+				+ "rup.name as Module,"
 				+ @"
 					case rup.name
 					when 'Branch' then b.branchcode
@@ -159,16 +159,16 @@ namespace ObveTra
 					when 'UOM' then cu.uomcode
 					when 'Customer' then c.Name
 					when 'Tax Code' then tc.code + '-' + tc.description
-					when 'Invoice' then i.INVOICE_NO 
+					when 'Invoice' then convert(varchar(11),(select i.SigmaInvoiceNo from invoice i where i.id=al.dataid)) +'-'+ convert(varchar(11),i.InvoiceNo) 
 					when 'Payment' then convert(varchar(11),(select p.SigmaPaymentNo from payment p where p.id=al.dataid)) +'-'+ convert(varchar(11),p.PaymentNo) 					
 					when 'Debit/Credit Note' then convert(varchar(11),(select dcn.SigmaDCNoteNo from debitcreditnote dcn where dcn.id=al.dataid)) +'-'+ convert(varchar(11),dcn.DCNoteNo) 	
 					when 'Quotation' then convert(varchar(11),(select q.SigmaQuotationNo from quotation q where q.id=al.dataid)) +'-'+ convert(varchar(11),q.QuotationNo) 
 					when 'Sales Order' then convert(varchar(11),(select so.SigmaSONo from salesorder so where so.id=al.dataid)) +'-'+ convert(varchar(11),so.SONo) 
 					when 'Delivery Order' then convert(varchar(11),(select do.SigmaDONo from deliveryorder do where do.id=al.dataid)) +'-'+ convert(varchar(11),do.DONo)					
 					when 'Activity' then a.Reference + '-' + a.CusName		
-					when 'Contact' then cc.CUsName + '-' + cc.ContactPerson				
+					when 'Contact' then c.CUsName + '-' + c.ContactPerson				
                     when 'Contra' then convert(varchar(11),(select ctr.SigmaContraNo from cashbankcontra ctr where ctr.id=al.dataid)) +'-'+ convert(varchar(11),ctr.ContraNo)		
-					when 'Item' then it.Description
+					when 'Item' then i.Description
 					when 'Item Group' then ig.Name
 					when 'Quantity Adjustment' then convert(varchar(11),(select qa.sigmaadjustmentno from quantityadjustment qa where qa.id=al.dataid)) +'-'+ convert(varchar(11),qa.adjustmentno) 
 					when 'Payment Adjustment' then convert(varchar(11),(select pa.sigmaadjustmentno from paymentadjustment pa where pa.id=al.dataid)) +'-'+ convert(varchar(11),pa.adjustmentno) 	
@@ -180,46 +180,47 @@ namespace ObveTra
 					when 'Credit Note' then convert(varchar(11),(select cn.SigmaCNNo from creditnote cn where cn.id=al.dataid)) +'-'+ convert(varchar(11),cn.CNNo) 
 					else al.Reference
 				end AS Reference";
-			strSQLMain = strSQLMain + @",ISNULL(U.LoginID, AL.LoginID) AS Username";
-			strSQLMain = strSQLMain + @",ISNULL(ap.name, AL.Action) AS Action ";
+			strSQLMain = strSQLMain + @",U.LoginID AS Username";
+			strSQLMain = strSQLMain + @",ap.name AS Action ";
 			strSQLMain = strSQLMain + @",AL.Timestamp AS Timestamp";
 			strSQLMain = strSQLMain + @" FROM ActivityLog AL 
-						LEFT JOIN LoginUser U ON AL.LoginID = U.ID ";
-			strSQLMain = strSQLMain + 	"LEFT JOIN RecentlyUsedProfile rup ON rup.id=al.recentlyusedprofileid ";
-			strSQLMain = strSQLMain + 	"LEFT JOIN action ap ON AL.ActivityID = ap.ID ";
-			strSQLMain = strSQLMain + 	"LEFT JOIN branch b ON b.id=al.dataid ";
-			strSQLMain = strSQLMain + 	"LEFT JOIN creditterm ct ON ct.id=al.dataid ";
-			strSQLMain = strSQLMain + 	"LEFT JOIN chartofaccount coa ON coa.id=al.dataid ";
-			strSQLMain = strSQLMain + 	"LEFT JOIN cashbank cb ON cb.id=al.dataid ";
-			strSQLMain = strSQLMain + 	"LEFT JOIN customer c ON c.CustomerID=al.dataid ";
-			strSQLMain = strSQLMain + 	"LEFT JOIN Invoice i ON i.InvoiceID=al.dataid ";
-			strSQLMain = strSQLMain + 	"LEFT JOIN uom cu ON cu.id=al.dataid ";
-			strSQLMain = strSQLMain + 	"LEFT JOIN taxcode tc ON tc.id=al.dataid ";
+						INNER JOIN LoginUser U ON AL.LoginID = U.ID ";
+			strSQLMain = strSQLMain + 	"INNER JOIN RecentlyUsedProfile rup ON rup.id=al.recentlyusedprofileid ";
+			strSQLMain = strSQLMain + 	"INNER JOIN action ap ON AL.ActivityID = ap.ID ";
+			strSQLMain = strSQLMain + 	"INNER JOIN branch b ON b.id=al.dataid ";
+			strSQLMain = strSQLMain + 	"INNER JOIN creditterm ct ON ct.id=al.dataid ";
+			strSQLMain = strSQLMain + 	"INNER JOIN chartofaccount coa ON coa.id=al.dataid ";
+			strSQLMain = strSQLMain + 	"INNER JOIN cashbank cb ON cb.id=al.dataid ";
+			strSQLMain = strSQLMain + 	"INNER JOIN customer c ON c.id=al.dataid ";
+			strSQLMain = strSQLMain + 	"INNER JOIN Invoice i ON i.ID=al.dataid ";
+			strSQLMain = strSQLMain + 	"INNER JOIN uom cu ON cu.id=al.dataid ";
+			strSQLMain = strSQLMain + 	"INNER JOIN taxcode tc ON tc.id=al.dataid ";
 			
-			strSQLMain = strSQLMain + 	"LEFT JOIN Payment p ON p.id=al.dataid ";
-			strSQLMain = strSQLMain + 	"LEFT JOIN debitcreditnote dcn ON dcn.id=al.dataid ";		
-			strSQLMain = strSQLMain + 	"LEFT JOIN Quotation q ON q.id=al.dataid ";
-			strSQLMain = strSQLMain + 	"LEFT JOIN Salesorder so ON so.id=al.dataid ";
-			strSQLMain = strSQLMain + 	"LEFT JOIN Deliveryorder do ON do.id=al.dataid ";		
-			strSQLMain = strSQLMain + 	"LEFT JOIN Activity a ON a.Id = al.dataid ";
-			strSQLMain = strSQLMain + 	"LEFT JOIN Contact cc ON cc.Id = al.dataid ";
-			strSQLMain = strSQLMain + 	"LEFT JOIN cashbankcontra ctr ON ctr.id = al.dataid ";
+			strSQLMain = strSQLMain + 	"INNER JOIN Payment p ON p.id=al.dataid ";
+			strSQLMain = strSQLMain + 	"INNER JOIN debitcreditnote dcn ON dcn.id=al.dataid ";		
+			strSQLMain = strSQLMain + 	"INNER JOIN Quotation q ON q.id=al.dataid ";
+			strSQLMain = strSQLMain + 	"INNER JOIN Salesorder so ON so.id=al.dataid ";
+			strSQLMain = strSQLMain + 	"INNER JOIN Deliveryorder do ON do.id=al.dataid ";		
+			strSQLMain = strSQLMain + 	"INNER JOIN Activity a ON a.Id = al.dataid ";
+			strSQLMain = strSQLMain + 	"INNER JOIN Contact c ON c.Id = al.dataid ";
 
-			strSQLMain = strSQLMain + 	"LEFT JOIN Item it ON it.ID=al.dataid ";
-			strSQLMain = strSQLMain + 	"LEFT JOIN ItemGroup ig ON ig.ID=al.dataid ";
-			strSQLMain = strSQLMain + 	"LEFT JOIN QuantityAdjustment qa ON qa.ID=al.dataid ";
+			strSQLMain = strSQLMain + 	"INNER JOIN Item i ON i.ID=al.dataid ";
+			strSQLMain = strSQLMain + 	"INNER JOIN ItemGroup ig ON ig.ID=al.dataid ";
+			strSQLMain = strSQLMain + 	"INNER JOIN QuantityAdjustment qa ON qa.ID=al.dataid ";
 			
-			strSQLMain = strSQLMain + 	"LEFT JOIN PaymentAdjustment pa ON pa.ID=al.dataid ";
-			strSQLMain = strSQLMain + 	"LEFT JOIN PurchaseOrder po ON po.ID=al.dataid ";
-			strSQLMain = strSQLMain + 	"LEFT JOIN PurchasePayment pp ON pp.ID=al.dataid ";
-			strSQLMain = strSQLMain + 	"LEFT JOIN GoodsReceipt gr ON gr.ID=al.dataid ";	
-			strSQLMain = strSQLMain + 	"LEFT JOIN Supplier s ON s.ID=al.dataid ";	
-			strSQLMain = strSQLMain + 	"LEFT JOIN Employee e ON e.ID=al.dataid ";	
-			strSQLMain = strSQLMain + 	"LEFT JOIN CreditNote cn ON cn.ID=al.dataid ";	
+			strSQLMain = strSQLMain + 	"INNER JOIN PaymentAdjustment pa ON pa.ID=al.dataid ";
+			strSQLMain = strSQLMain + 	"INNER JOIN PurchaseOrder po ON po.ID=al.dataid ";
+			strSQLMain = strSQLMain + 	"INNER JOIN PurchasePayment pp ON pp.ID=al.dataid ";
+			strSQLMain = strSQLMain + 	"INNER JOIN GoodsReceipt gr ON gr.ID=al.dataid ";	
+			strSQLMain = strSQLMain + 	"INNER JOIN Supplier s ON s.ID=al.dataid ";	
+			strSQLMain = strSQLMain + 	"INNER JOIN Employee e ON e.ID=al.dataid ";	
+			strSQLMain = strSQLMain + 	"INNER JOIN CreditNote cn ON cn.ID=al.dataid ";	
 
 			strSQLMain = strSQLMain + strSQL;
 
-			strSQLMain = strSQLMain + @") Result";
+			strSQLMain = strSQLMain + @") Result 
+					
+				)";
 
 
 			DbAdapter DBA = new DbAdapter();

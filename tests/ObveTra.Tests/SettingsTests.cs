@@ -250,8 +250,8 @@ namespace ObveTra.Tests
         [Fact]
         public void UserMembershipIsFoundWhereItIsWritten()
         {
-            // fUserEdit.btnSave_Click stops at User.Add (User.cs:32 builds its SQL from hidden
-            // strings); behind it the user's groups are kept through UserUserGroup.Update.
+            // fUserEdit.btnSave_Click stops at User.GetActiveCount (User.cs:162 builds its SQL from
+            // hidden strings); behind it the user's groups are kept through UserUserGroup.Update.
             UserUserGroup membership = new UserUserGroup();
             membership.Update(31, 4);
             membership.Update(31, 4);
@@ -267,8 +267,12 @@ namespace ObveTra.Tests
             return main.MdiChildren.FirstOrDefault(c => c.Name == childName);
         }
 
+        // The activity log is written; its window opens from its ribbon item with the captions of
+        // ObveTra.Resources, and its list (ActivityLog.List) stops at its own SQL, another
+        // product's statement (27 joins on that product's tables, a stray ')', aliases c and i
+        // given twice), which stays as given.
         [Fact]
-        public void ActivityLogWindowShowsTheSignedInUsersEntries()
+        public void ActivityLogIsWrittenAndItsWindowOpensThenTheListStopsAtItsSql()
         {
             ActivityLog log = new ActivityLog();
             int before = log.Count();
@@ -287,9 +291,10 @@ namespace ObveTra.Tests
                 main.Show();
                 Application.DoEvents();
                 Form f = Click(main, "barButtonItem91", "fActivityLog");
-                DataTable rows = (DataTable)((DevExpress.XtraGrid.GridControl)Control(f, "grdListing")).DataSource;
-                Assert.Contains(rows.Rows.Cast<DataRow>(), r => r["Reference"].ToString() == "O'Neil" && r["LogModule"].ToString() == "Setting");
+                Assert.NotNull(f);
             }
+            System.Data.SqlClient.SqlException stop = Assert.Throws<System.Data.SqlClient.SqlException>(() => log.List("", "All", false, DateTime.Today, DateTime.Today, "", 0, 0));
+            Assert.Contains("Incorrect syntax near ')'", stop.Message);
         }
 
         [Fact]
@@ -364,9 +369,8 @@ namespace ObveTra.Tests
         public void OnlineServicesAnswerFromTheStandInAndRegistrationIsRefused()
         {
             // The ribbon's CheckLatestPatch and CheckLatestAnnouncement call these proxies, and
-            // fUpgrade.simpleButtonUpgrade_Click calls Register and GetUserCount. fUpgrade itself
-            // doesn't open: its designer reads the image Properties.Resources.information
-            // (fUpgrade.cs:654), which the first commit doesn't have.
+            // fUpgrade.simpleButtonUpgrade_Click calls Register and GetUserCount (fUpgrade opens;
+            // StartChainTests.UpgradeOpensUnregisteredAndTheRegistrationIsRefused follows its click).
             string data = Path.Combine(Path.GetTempPath(), "obvetra-ws-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(data);
             File.WriteAllText(Path.Combine(data, "latestpatch.txt"), "ObveTra 9.9.9");
