@@ -582,13 +582,16 @@ namespace ObveTra
             return result;
         }
 
-        /// <summary>Keeps only the custom reports whose TemplatePath file exists.</summary>
+        /// <summary>
+        /// Keeps only the custom reports whose layout file exists: the file named by the report's
+        /// ID, where ReportOption saves it (GetReportPath2) and ReportManage.Edit opens it.
+        /// </summary>
         public DataTable DataTableCheckFileExistReport(DataTable pTable)
         {
             DataTable result = pTable.Clone();
             foreach (DataRow row in pTable.Rows)
             {
-                if (File.Exists(row["TemplatePath"].ToString()))
+                if (File.Exists(TemplateFile(GetInteger(row["CustomReportID"].ToString()))))
                     result.ImportRow(row);
             }
             return result;

@@ -267,6 +267,36 @@ namespace ObveTra.Tests
             return main.MdiChildren.FirstOrDefault(c => c.Name == childName);
         }
 
+        // A custom report is saved the way ReportOption.btnSave_Click saves it (the row, then the
+        // designer's layout file under the report's ID); the report manager (barButtonItem21)
+        // lists it with the user who saved it (CustomReport.ListAll).
+        [Fact]
+        public void ReportManagerListsTheReportTheUserSaved()
+        {
+            CustomReportInfo info = new CustomReportInfo();
+            info.ReportName = "Monthly sales";
+            info.Type = "INVOICE";
+            int id = new CustomReport().Add(info);
+            string reportPath = GlobalVariable.ReportPath;
+            GlobalVariable.ReportPath = Path.Combine(s.Db.ProgramFolder, "Template");
+            Directory.CreateDirectory(GlobalVariable.ReportPath);
+            File.WriteAllText(new CommonFunction().GetReportPath2(id.ToString(), ".repx", "Path.PathDesktop"), "");
+
+            A.CurrentUser.UserType = 1;
+            new SysConfig().Update(2, "");
+            using (RibbonForm main = new RibbonForm())
+            {
+                main.Show();
+                Application.DoEvents();
+                Form f = Click(main, "barButtonItem21", "ReportManage");
+                DataTable rows = (DataTable)((BindingSource)f.GetType().GetField("bindingSource1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)).DataSource;
+                DataRow row = rows.Select("CustomReportID = " + id).Single();
+                Assert.Equal("Monthly sales", row["ReportName"]);
+                Assert.Equal(GlobalVariable.UserID, Convert.ToInt32(row["New"]));
+            }
+            GlobalVariable.ReportPath = reportPath;
+        }
+
         // The activity log is written; its window opens from its ribbon item with the captions of
         // ObveTra.Resources, and its list (ActivityLog.List) stops at its own SQL, another
         // product's statement (27 joins on that product's tables, a stray ')', aliases c and i
