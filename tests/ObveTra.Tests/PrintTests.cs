@@ -7,12 +7,11 @@ using Xunit;
 namespace ObveTra.Tests
 {
     /// <summary>
-    /// Printing a document (jobs 21, 22). Invoice.Print ("invoice"), PO.Print
-    /// ("ObveTra.ResourcePurchase") and Receive.Print ("RegStrings") stop first at a language
-    /// resource that isn't here; Quotation.Print reads QuotationItem.colils0. So the built-in
-    /// layout is given the table Invoice.Print selects (first table, "Table"), as InvoiceForm_Load
-    /// hands it over. DeliveryNote.Print and the statement's Customer.PrintMonthly go past their
-    /// resources (below); CreditNote.Print reads "ObveTra.Resource" (Quantity, UnitPrice).
+    /// Printing a document (jobs 21, 22). The built-in layout is given the table Invoice.Print
+    /// selects (first table, "Table"), as InvoiceForm_Load hands it over. DeliveryNote.Print,
+    /// CreditNote.Print and the statement's Customer.PrintMonthly go past their resources
+    /// (below); Invoice.Print, PO.Print and Receive.Print are followed in SalesTests and
+    /// PurchasingTests.
     /// </summary>
     [Collection("database")]
     public class PrintTests
@@ -67,6 +66,23 @@ namespace ObveTra.Tests
                 preview.DeliveryNoteID = id;
                 Assert.DoesNotContain("DeliveryNoteForm", Logged(() => { preview.Show(); System.Windows.Forms.Application.DoEvents(); }));
             }
+        }
+
+        // Credit-note print: CreditNote.Print reads its line captions from ObveTra.Resource and
+        // gives the layout's columns. It reads the lines from CreditNoteDetail, which the
+        // credit-note save doesn't write (it writes CreditNoteItem), so a note entered in the
+        // program prints no row.
+        [Fact]
+        public void CreditNotePrintGivesTheLayoutColumns()
+        {
+            CreditNoteInfo info = new CreditNoteInfo();
+            info.Code = "CN-PRN";
+            info.CustomerID = NewCustomer("C-CNP", "Credited Customer");
+            info.Date = info.DueBy = info.ShippingDate = DateTime.Today;
+            int id = new CreditNote().Add(info);
+            DataTable printed = new CreditNote().Print(id).Tables[0];
+            Assert.Contains("CustomerName", printed.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
+            Assert.Equal(0, printed.Rows.Count);
         }
 
         // Job 20, statement: StatementForm_Load reads the customer's rows from
