@@ -429,7 +429,7 @@ namespace ObveTra {
             // colProdName
             // 
             this.colProdName.Caption = "Item Name";
-            this.colProdName.FieldName = "Item Name";
+            this.colProdName.FieldName = "InventoryName";
             this.colProdName.Name = "colProdName";
             this.colProdName.OptionsColumn.AllowEdit = false;
             this.colProdName.OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.CheckedList;
@@ -534,7 +534,7 @@ namespace ObveTra {
             this.colQty.AppearanceHeader.Options.UseTextOptions = true;
             this.colQty.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.colQty.Caption = "Qty";
-            this.colQty.FieldName = "Last Qty";
+            this.colQty.FieldName = "OnHand";
             this.colQty.Name = "colQty";
             this.colQty.OptionsColumn.AllowEdit = false;
             this.colQty.Visible = true;

@@ -278,6 +278,10 @@ namespace ObveTra.Tests
                 DataTable rows = (DataTable)Field<GridControl>(list, "gridControl1").DataSource;
                 DataRow row = rows.Rows.Cast<DataRow>().Single(r => r["Code"].ToString() == code);
                 Assert.Equal(code, row["InventoryName"]);
+                // The grid's name column shows it.
+                DevExpress.XtraGrid.Views.Grid.GridView view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gridView1");
+                DevExpress.XtraGrid.Columns.GridColumn name = Field<DevExpress.XtraGrid.Columns.GridColumn>(list, "colProdName");
+                Assert.Contains(Enumerable.Range(0, view.RowCount), h => Convert.ToString(view.GetRowCellValue(h, name)) == code);
             }
         }
 
