@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Windows.Forms;
 using Xunit;
+using static ObveTra.Tests.SignedIn;
 
 namespace ObveTra.Tests
 {
@@ -61,14 +62,14 @@ namespace ObveTra.Tests
             using (fCustomerDetail detail = new fCustomerDetail())
             {
                 SignedIn.Call(detail, "fCustomerDetail_Load", detail, EventArgs.Empty);
-                DevExpress.XtraEditors.TextEdit code = (DevExpress.XtraEditors.TextEdit)Field(detail, "txtCode");
+                DevExpress.XtraEditors.TextEdit code = Field<DevExpress.XtraEditors.TextEdit>(detail, "txtCode");
                 Assert.True(code.Properties.ReadOnly);
                 Assert.Equal(new RefCode().Generate(8, false), code.Text);
 
                 TextBoxBase(detail, "txtEmail").Text = "orders@example.org";
                 Assert.True((bool)SignedIn.Call(detail, "CheckFieldHasChange"));
                 TextBoxBase(detail, "txtEmail").Text = "";
-                ((DevExpress.XtraEditors.RadioGroup)Field(detail, "cboStatus")).EditValue = false;
+                Field<DevExpress.XtraEditors.RadioGroup>(detail, "cboStatus").EditValue = false;
                 Assert.True((bool)SignedIn.Call(detail, "CheckFieldHasChange"));
             }
         }
@@ -170,7 +171,7 @@ namespace ObveTra.Tests
                     uc.BindDropDown();
                     uc.BindData();
                     TextBoxBase(uc, "txtPrefix").Text = "AG-";
-                    ((DevExpress.XtraEditors.LookUpEdit)Field(uc, "cboNumberLength")).EditValue = 3;
+                    Field<DevExpress.XtraEditors.LookUpEdit>(uc, "cboNumberLength").EditValue = 3;
                     SignedIn.Call(uc, "btnSave_Click", null, EventArgs.Empty);
                 }
                 new RefCode().Reset(salesperson, 7, GlobalVariable.CompanyID);
@@ -216,8 +217,7 @@ namespace ObveTra.Tests
         // painting (Mono would otherwise end the program on them).
         static System.Data.DataTable OpenList(string item, string childName, string grid, System.Collections.Generic.List<Exception> escaped)
         {
-            A.CurrentUser.UserType = 1;
-            new SysConfig().Update(2, "");
+            AsAdministratorPastTheWizard();
             System.Threading.ThreadExceptionEventHandler handler = (o, e) => escaped.Add(e.Exception);
             Application.ThreadException += handler;
             try
@@ -226,11 +226,9 @@ namespace ObveTra.Tests
                 {
                     main.Show();
                     Application.DoEvents();
-                    ((DevExpress.XtraBars.BarItem)typeof(RibbonForm).GetField(item, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(main)).PerformClick();
-                    Application.DoEvents();
-                    Form child = Array.Find(main.MdiChildren, c => c.Name == childName);
+                    Form child = Click(main, item, childName);
                     Assert.NotNull(child);
-                    return (System.Data.DataTable)((DevExpress.XtraGrid.GridControl)Field(child, grid)).DataSource;
+                    return (System.Data.DataTable)Field<DevExpress.XtraGrid.GridControl>(child, grid).DataSource;
                 }
             }
             finally
@@ -293,14 +291,9 @@ namespace ObveTra.Tests
             Assert.Equal(1, shown.Select("[" + DOCFIELD.COMPANYNAME1 + "] = '" + name + "'").Length);
         }
 
-        static object Field(object target, string name)
-        {
-            return target.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(target);
-        }
-
         static Control TextBoxBase(object target, string name)
         {
-            return (Control)Field(target, name);
+            return Field<Control>(target, name);
         }
     }
 }

@@ -9,6 +9,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
+using static ObveTra.Tests.SignedIn;
 
 namespace ObveTra.Tests
 {
@@ -96,11 +97,6 @@ namespace ObveTra.Tests
             Assert.Equal(0, s.Count("SELECT COUNT(*) FROM InventoryDeliveryNote WHERE DeliveryNoteID = " + id));
         }
 
-        static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
-        }
-
         static int NewDeliveryNote(string code, int customerID)
         {
             DeliveryNoteInfo info = new DeliveryNoteInfo();
@@ -122,8 +118,7 @@ namespace ObveTra.Tests
         [Fact]
         public void DeliveryNoteListWindowShowsTheNotesEntered()
         {
-            A.CurrentUser.UserType = 1;
-            new SysConfig().Update(2, "");
+            AsAdministratorPastTheWizard();
             string code = "DN-W" + Guid.NewGuid().ToString("N").Substring(0, 6);
             NewDeliveryNote(code, NewCustomer("C-DNW", "Window Customer"));
             using (RibbonForm main = new RibbonForm())
@@ -288,8 +283,7 @@ namespace ObveTra.Tests
         [Fact]
         public void CreditNoteListWindowStopsAtItsHiddenControlNames()
         {
-            A.CurrentUser.UserType = 1;
-            new SysConfig().Update(2, "");
+            AsAdministratorPastTheWizard();
             using (RibbonForm main = new RibbonForm())
             {
                 main.Show();

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using Xunit;
+using static ObveTra.Tests.SignedIn;
 
 namespace ObveTra.Tests
 {
@@ -21,23 +22,7 @@ namespace ObveTra.Tests
         public MainWindowTests(SignedIn s)
         {
             this.s = s;
-            // User 1 is the administrator (user type 1: ApplyMenuRights shows every page); for
-            // other users ApplyMenuRights stops at its menu-id table (hidden string 296208).
-            A.CurrentUser.UserType = 1;
-            // The first-run wizard (SysConfig key 2 = "R") has run: it opens as a modal dialog.
-            new SysConfig().Update(2, "");
-        }
-
-        static T Field<T>(RibbonForm main, string name)
-        {
-            return (T)typeof(RibbonForm).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main);
-        }
-
-        static Form Click(RibbonForm main, string item, string childName)
-        {
-            Field<BarItem>(main, item).PerformClick();
-            Application.DoEvents();
-            return main.MdiChildren.FirstOrDefault(c => c.Name == childName);
+            AsAdministratorPastTheWizard();
         }
 
         [Fact]
@@ -124,7 +109,7 @@ namespace ObveTra.Tests
                 main.Show();
                 Application.DoEvents();
                 Form list = Click(main, "biUserGroup", "fUserGroup");
-                DataTable rows = (DataTable)Modal.Field<DevExpress.XtraGrid.GridControl>(list, "gridControl1").DataSource;
+                DataTable rows = (DataTable)Field<DevExpress.XtraGrid.GridControl>(list, "gridControl1").DataSource;
                 Assert.Contains(rows.Rows.Cast<DataRow>(), r => r["USERGROUPNAME"].ToString() == "Administrator" && (int)r["UserGroupID"] == 1);
                 Assert.Contains(rows.Rows.Cast<DataRow>(), r => r["USERGROUPNAME"].ToString() == "Warehouse");
                 // A double-click opens the focused group in fUserGroupEdit, labelled and loaded.
@@ -132,7 +117,7 @@ namespace ObveTra.Tests
                 Modal.Close(() => SignedIn.Call(list, "Edit"), f =>
                 {
                     title = f.Text;
-                    name = Modal.Field<Control>(f, "txtUserGroupName").Text;
+                    name = Field<Control>(f, "txtUserGroupName").Text;
                 });
                 Assert.Equal("User Group", title);
                 Assert.Equal("Administrator", name);
@@ -148,10 +133,10 @@ namespace ObveTra.Tests
                 Application.DoEvents();
                 Form list = Click(main, "biUser", "fUser");
                 Assert.Equal("Users", list.Text);
-                Assert.Equal("Login ID", Modal.Field<DevExpress.XtraGrid.Columns.GridColumn>(list, "colLoginID").Caption);
+                Assert.Equal("Login ID", Field<DevExpress.XtraGrid.Columns.GridColumn>(list, "colLoginID").Caption);
                 // BindData: User.List builds its query from hidden strings (User.cs:191), so the
                 // grid gets no rows and no user can be picked for the editor.
-                Assert.Null(Modal.Field<DevExpress.XtraGrid.GridControl>(list, "gridControl1").DataSource);
+                Assert.Null(Field<DevExpress.XtraGrid.GridControl>(list, "gridControl1").DataSource);
             }
         }
 
@@ -163,9 +148,9 @@ namespace ObveTra.Tests
                 edit.Show();
                 Application.DoEvents();
                 Assert.Equal("Add User", edit.Text);
-                Modal.Field<Control>(edit, "txtLoginID").Text = "clerk";
-                Modal.Field<Control>(edit, "txtPassword").Text = "pw";
-                Modal.Field<Control>(edit, "txtConfirmPassword").Text = "pw";
+                Field<Control>(edit, "txtLoginID").Text = "clerk";
+                Field<Control>(edit, "txtPassword").Text = "pw";
+                Field<Control>(edit, "txtConfirmPassword").Text = "pw";
                 // btnSave_Click: an active user is first counted by User.GetActiveCount, whose SQL
                 // is hidden (User.cs:162); the editor stays open and nothing is written.
                 int users = s.Count("SELECT COUNT(*) FROM txtUserUserGroup");
@@ -187,8 +172,8 @@ namespace ObveTra.Tests
                 // (User.cs:115), so the fields stay empty.
                 Modal.Close(() => Field<BarItem>(main, "biMyProfile").PerformClick(), f =>
                 {
-                    loginLabel = Modal.Field<Label>(f, "labelLoginID").Text;
-                    loginID = Modal.Field<Control>(f, "textEditLoginID").Text;
+                    loginLabel = Field<Label>(f, "labelLoginID").Text;
+                    loginID = Field<Control>(f, "textEditLoginID").Text;
                 });
                 Assert.Equal("Login ID :", loginLabel);
                 Assert.Equal("", loginID);

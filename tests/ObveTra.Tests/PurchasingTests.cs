@@ -7,6 +7,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using Xunit;
+using static ObveTra.Tests.SignedIn;
 
 namespace ObveTra.Tests
 {
@@ -236,13 +237,10 @@ namespace ObveTra.Tests
         /// <summary>The main window behind the login, as MainWindowTests opens it, and a click on one item.</summary>
         static Form OpenFromRibbon(RibbonForm main, string item, string childName)
         {
-            A.CurrentUser.UserType = 1;
-            new SysConfig().Update(2, "");
+            AsAdministratorPastTheWizard();
             main.Show();
             Application.DoEvents();
-            Field<BarItem>(main, item).PerformClick();
-            Application.DoEvents();
-            return main.MdiChildren.FirstOrDefault(c => c.Name == childName);
+            return Click(main, item, childName);
         }
 
         // The list window's ribbon item: fPO takes its captions from LanleVan.Language, then
@@ -361,11 +359,6 @@ namespace ObveTra.Tests
                 if (Convert.ToInt32(row["VenderID"]) == vendorID) return Convert.ToInt32(row["Sel"]);
             }
             throw new InvalidOperationException("vendor not listed");
-        }
-
-        static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
         }
     }
 }

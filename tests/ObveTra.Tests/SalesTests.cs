@@ -4,6 +4,7 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
+using static ObveTra.Tests.SignedIn;
 
 namespace ObveTra.Tests
 {
@@ -92,14 +93,9 @@ namespace ObveTra.Tests
             return new Invoice().Add(info);
         }
 
-        static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(form);
-        }
-
         static string Text(Form form, string control)
         {
-            return ((Control)form.GetType().GetField(control, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form)).Text;
+            return Field<Control>(form, control).Text;
         }
 
         static DataTable Lines(fInvoiceDetail form)
@@ -353,8 +349,7 @@ namespace ObveTra.Tests
         [Fact]
         public void ReceiptsWindowOpensFromThePaymentItemAndListsTheReceipts()
         {
-            A.CurrentUser.UserType = 1;
-            new SysConfig().Update(2, "");
+            AsAdministratorPastTheWizard();
             int id = NewInvoice("INV-R19", 2, 100m);
             ReceiveInfo receipt = new ReceiveInfo();
             receipt.InvoiceID = id;

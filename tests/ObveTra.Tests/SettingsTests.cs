@@ -8,6 +8,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static ObveTra.Tests.SignedIn;
 
 namespace ObveTra.Tests
 {
@@ -28,7 +29,7 @@ namespace ObveTra.Tests
 
         static Control Control(object form, string name)
         {
-            return (Control)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+            return Field<Control>(form, name);
         }
 
         static void Edit(object form, string name, object value)
@@ -260,13 +261,6 @@ namespace ObveTra.Tests
             Assert.Equal(1, s.Count("SELECT COUNT(*) FROM txtUserUserGroup WHERE UserID = 31"));
         }
 
-        static Form Click(RibbonForm main, string item, string childName)
-        {
-            ((DevExpress.XtraBars.BarItem)typeof(RibbonForm).GetField(item, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main)).PerformClick();
-            Application.DoEvents();
-            return main.MdiChildren.FirstOrDefault(c => c.Name == childName);
-        }
-
         // A custom report is saved the way ReportOption.btnSave_Click saves it (the row, then the
         // designer's layout file under the report's ID); the report manager (barButtonItem21)
         // lists it with the user who saved it (CustomReport.ListAll).
@@ -282,14 +276,13 @@ namespace ObveTra.Tests
             Directory.CreateDirectory(GlobalVariable.ReportPath);
             File.WriteAllText(new CommonFunction().GetReportPath2(id.ToString(), ".repx", "Path.PathDesktop"), "");
 
-            A.CurrentUser.UserType = 1;
-            new SysConfig().Update(2, "");
+            AsAdministratorPastTheWizard();
             using (RibbonForm main = new RibbonForm())
             {
                 main.Show();
                 Application.DoEvents();
                 Form f = Click(main, "barButtonItem21", "ReportManage");
-                DataTable rows = (DataTable)((BindingSource)f.GetType().GetField("bindingSource1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)).DataSource;
+                DataTable rows = (DataTable)Field<BindingSource>(f, "bindingSource1").DataSource;
                 DataRow row = rows.Select("CustomReportID = " + id).Single();
                 Assert.Equal("Monthly sales", row["ReportName"]);
                 Assert.Equal(GlobalVariable.UserID, Convert.ToInt32(row["New"]));
@@ -314,8 +307,7 @@ namespace ObveTra.Tests
             log.Add(info);
             Assert.Equal(before + 1, log.Count());
 
-            A.CurrentUser.UserType = 1;       // as MainWindowTests: the administrator, past the
-            new SysConfig().Update(2, "");    // first-run wizard
+            AsAdministratorPastTheWizard();
             using (RibbonForm main = new RibbonForm())
             {
                 main.Show();

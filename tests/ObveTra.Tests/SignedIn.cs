@@ -1,5 +1,8 @@
 using System;
+using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
 
 namespace ObveTra.Tests
 {
@@ -36,6 +39,31 @@ namespace ObveTra.Tests
             {
                 throw ex.InnerException;
             }
+        }
+
+        public static T Field<T>(object target, string name)
+        {
+            return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
+        }
+
+        /// <summary>
+        /// What the main window needs behind the login: user 1 is the administrator (user type 1:
+        /// ApplyMenuRights shows every page; for other users it stops at its menu-id table, hidden
+        /// string 296208), and the first-run wizard (SysConfig key 2 = "R") has run, since it
+        /// opens as a modal dialog.
+        /// </summary>
+        public static void AsAdministratorPastTheWizard()
+        {
+            A.CurrentUser.UserType = 1;
+            new SysConfig().Update(2, "");
+        }
+
+        /// <summary>Clicks a ribbon item of the main window; the MDI child named childName, or null.</summary>
+        public static Form Click(RibbonForm main, string item, string childName)
+        {
+            Field<BarItem>(main, item).PerformClick();
+            Application.DoEvents();
+            return main.MdiChildren.FirstOrDefault(c => c.Name == childName);
         }
 
         public void Dispose()

@@ -6,6 +6,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static ObveTra.Tests.SignedIn;
 
 namespace ObveTra.Tests
 {
@@ -43,11 +44,6 @@ namespace ObveTra.Tests
             }
             return seen;
         }
-
-        public static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
-        }
     }
 
     [Collection("database")]
@@ -70,10 +66,10 @@ namespace ObveTra.Tests
                 // leads to the login is never started.
                 splash.Show();
                 Application.DoEvents();
-                Assert.False(Modal.Field<Timer>(splash, "tmrWaitNStart").Enabled);
+                Assert.False(Field<Timer>(splash, "tmrWaitNStart").Enabled);
                 // Behind that stop, its language step labels the splash.
                 SignedIn.Call(splash, "LoadLanguage");
-                Assert.Equal("Licensed to:", Modal.Field<Label>(splash, "lblLicTo").Text);
+                Assert.Equal("Licensed to:", Field<Label>(splash, "lblLicTo").Text);
                 Assert.Equal("ObveTra", splash.Text);
             }
         }
@@ -108,7 +104,7 @@ namespace ObveTra.Tests
             using (StartUpSecurity login = new StartUpSecurity())
             {
                 SignedIn.Call(login, "ChangeLanguageByDropdownEvent");
-                Assert.Equal("Login", Modal.Field<Control>(login, "btnLogin").Text);
+                Assert.Equal("Login", Field<Control>(login, "btnLogin").Text);
                 Assert.True((bool)SignedIn.Call(login, "CheckDBConnectionAvailable"));
                 // btnLogin_Click passes the connection check, then User.Login builds its SQL from
                 // hidden strings (User.cs:244): the dialog stays open and nobody is signed in.
@@ -133,7 +129,7 @@ namespace ObveTra.Tests
             {
                 expired.Show();
                 Application.DoEvents();
-                Assert.Equal("Your trial period has ended.", Modal.Field<Label>(expired, "_lblExpiredDate").Text);
+                Assert.Equal("Your trial period has ended.", Field<Label>(expired, "_lblExpiredDate").Text);
                 // Yes makes StartUp.ExpiredMsg open fUpgrade.
                 SignedIn.Call(expired, "_linkExtend_LinkClicked", null, null);
                 Assert.Equal(DialogResult.Yes, expired.DialogResult);
@@ -161,11 +157,11 @@ namespace ObveTra.Tests
                     upgrade.Show();
                     Application.DoEvents();
                     Assert.Equal("Upgrade", upgrade.Text);
-                    Assert.False(Modal.Field<Control>(upgrade, "linkLabelActivate").Visible);
+                    Assert.False(Field<Control>(upgrade, "linkLabelActivate").Visible);
 
-                    Modal.Field<Control>(upgrade, "textEditLicensedTo").Text = "Buyer Ltd";
+                    Field<Control>(upgrade, "textEditLicensedTo").Text = "Buyer Ltd";
                     foreach (string box in new[] { "textEditReg1", "textEditReg2", "textEditReg3", "textEditReg4" })
-                        Modal.Field<Control>(upgrade, box).Text = "ABCD";
+                        Field<Control>(upgrade, box).Text = "ABCD";
                     // Register answers 0 and GetUserCount refuses: the refusal is shown and
                     // nothing is stored.
                     List<string> shown = Modal.Close(() => SignedIn.Call(upgrade, "simpleButtonUpgrade_Click", null, EventArgs.Empty));
