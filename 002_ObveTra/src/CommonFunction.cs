@@ -573,13 +573,7 @@ namespace ObveTra
         /// </summary>
         public DataTable DataTableCheckFileExist(DataTable pTable)
         {
-            DataTable result = pTable.Clone();
-            foreach (DataRow row in pTable.Rows)
-            {
-                if (File.Exists(TemplateFile(GetInteger(row["CustomTemplateID"].ToString()))))
-                    result.ImportRow(row);
-            }
-            return result;
+            return RowsWithLayoutFile(pTable, "CustomTemplateID");
         }
 
         /// <summary>
@@ -588,10 +582,15 @@ namespace ObveTra
         /// </summary>
         public DataTable DataTableCheckFileExistReport(DataTable pTable)
         {
+            return RowsWithLayoutFile(pTable, "CustomReportID");
+        }
+
+        private DataTable RowsWithLayoutFile(DataTable pTable, string pIDColumn)
+        {
             DataTable result = pTable.Clone();
             foreach (DataRow row in pTable.Rows)
             {
-                if (File.Exists(TemplateFile(GetInteger(row["CustomReportID"].ToString()))))
+                if (File.Exists(TemplateFile(GetInteger(row[pIDColumn].ToString()))))
                     result.ImportRow(row);
             }
             return result;
