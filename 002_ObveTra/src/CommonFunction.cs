@@ -429,7 +429,7 @@ namespace ObveTra
         public void SetComboBoxValue(LookUpEdit pComboBox, string pValue)
         {
             DataRow row = FindLookUpRow(pComboBox, pValue);
-            pComboBox.EditValue = row == null ? null : row[pComboBox.Properties.ValueMember];
+            pComboBox.EditValue = row == null ? pValue : row[pComboBox.Properties.ValueMember];
         }
 
         /// <summary>

@@ -159,7 +159,7 @@ namespace SqlServerStandIn
                 if (char.IsLetter(c) || c == '_' || c == '#')
                 {
                     int j = i;
-                    while (j < n && (char.IsLetterOrDigit(s[j]) || s[j] == '_' || s[j] == '#' || s[j] == '$' || s[j] == '@')) j++;
+                    while (j < n && (char.IsLetterOrDigit(s[j]) || IsMark(s[j]) || s[j] == '_' || s[j] == '#' || s[j] == '$' || s[j] == '@')) j++;
                     list.Add(new Node(TK.Word, s.Substring(i, j - i)));
                     i = j;
                     continue;
@@ -180,6 +180,13 @@ namespace SqlServerStandIn
                 i++;
             }
             return list;
+        }
+
+        // Letters of scripts such as Thai carry combining marks, which SQL Server takes inside identifiers.
+        static bool IsMark(char c)
+        {
+            UnicodeCategory u = char.GetUnicodeCategory(c);
+            return u == UnicodeCategory.NonSpacingMark || u == UnicodeCategory.SpacingCombiningMark;
         }
     }
 
