@@ -615,55 +615,54 @@ namespace ObveTra
         private int GetTemplateID(string pSQL, int pID)
         {
             DbAdapter db = new DbAdapter();
-            SqlDataReader reader = db.GetDataReader(pSQL + pID.ToString());
-            int templateID = 0;
-            if (reader.Read())
-                templateID = GetInteger(reader[0].ToString());
-            reader.Close();
+            DataTable table = db.GetDataSet(pSQL, new SqlParameter[] { new SqlParameter("@ID", pID) }).Tables[0];
             db.Dispose();
+            int templateID = 0;
+            if (table.Rows.Count > 0)
+                templateID = GetInteger(table.Rows[0][0].ToString());
             return CheckTemplateFileExists(templateID);
         }
 
         /// <summary>The invoice's stored template, checked as CheckTemplateFileExists does.</summary>
         public int GetInvoiceTemplateID(int pInvoiceID)
         {
-            return GetTemplateID("SELECT InvoiceTemplateID FROM Invoice WHERE InvoiceID = ", pInvoiceID);
+            return GetTemplateID("SELECT InvoiceTemplateID FROM Invoice WHERE InvoiceID = @ID", pInvoiceID);
         }
 
         /// <summary>The receipt template stored on the invoice.</summary>
         public int GetReceiptTemplateID(int pInvoiceID)
         {
-            return GetTemplateID("SELECT ReceiptTemplateID FROM Invoice WHERE InvoiceID = ", pInvoiceID);
+            return GetTemplateID("SELECT ReceiptTemplateID FROM Invoice WHERE InvoiceID = @ID", pInvoiceID);
         }
 
         /// <summary>The credit note's stored template.</summary>
         public int GetCreditNoteTemplateID(int pCreditNoteID)
         {
-            return GetTemplateID("SELECT CreditNoteTemplateID FROM CreditNote WHERE CreditNoteID = ", pCreditNoteID);
+            return GetTemplateID("SELECT CreditNoteTemplateID FROM CreditNote WHERE CreditNoteID = @ID", pCreditNoteID);
         }
 
         /// <summary>The quotation's stored template.</summary>
         public int GetQuotationTemplateID(int pQuotationID)
         {
-            return GetTemplateID("SELECT quotationtemplateid FROM quotation WHERE id = ", pQuotationID);
+            return GetTemplateID("SELECT quotationtemplateid FROM quotation WHERE id = @ID", pQuotationID);
         }
 
         /// <summary>The delivery note's stored template (DeliveryNote.UpdateTemplate writes it).</summary>
         public int GetDeliveryNoteTemplateID(int pDeliveryNoteID)
         {
-            return GetTemplateID("SELECT TemplateID FROM InventoryDeliveryNote WHERE DeliveryNoteID = ", pDeliveryNoteID);
+            return GetTemplateID("SELECT TemplateID FROM InventoryDeliveryNote WHERE DeliveryNoteID = @ID", pDeliveryNoteID);
         }
 
         /// <summary>The purchase order's stored template.</summary>
         public int GetPOTemplateID(int pPOID)
         {
-            return GetTemplateID("SELECT POTemplateID FROM POs WHERE POID = ", pPOID);
+            return GetTemplateID("SELECT POTemplateID FROM POs WHERE POID = @ID", pPOID);
         }
 
         /// <summary>The customer's statement template.</summary>
         public int GetStatementTemplateID(int pCustomerID)
         {
-            return GetTemplateID("SELECT StatementTemplateID FROM Customer WHERE CustomerID = ", pCustomerID);
+            return GetTemplateID("SELECT StatementTemplateID FROM Customer WHERE CustomerID = @ID", pCustomerID);
         }
 
         /// <summary>
