@@ -116,12 +116,12 @@ namespace ObveTra
 			string TaxCode = rmNo.GetString("tax_code", ci);	
 			
 			
-			string strSQL = @" WHERE AL.LoginID=" + GlobalVariable.UserID.ToString();
+			string strSQL = @" WHERE AL.ActiveUserID=" + GlobalVariable.UserID.ToString();
 
 			if(pSearchText.Trim()!="")
 			{
 				if(pColumnName!=null && pColumnName=="Details")
-					strSQL = strSQL + " AND (AL.Reference LIKE '%" + cf.HandleSingleQuote(pSearchText) + "%' OR c.Name LIKE '%" + cf.HandleSingleQuote(pSearchText) + "%' )";
+					strSQL = strSQL + " AND (ac.reference LIKE '%" + cf.HandleSingleQuote(pSearchText) + "%' OR c.Name LIKE '%" + cf.HandleSingleQuote(pSearchText) + "%' )";
 				else
 					strSQL = strSQL + " AND " + QuoteColumnName(pColumnName) + " LIKE '%" + cf.HandleSingleQuote(pSearchText) + "%'";
 			}

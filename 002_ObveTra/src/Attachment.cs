@@ -35,8 +35,8 @@ namespace ObveTra
                       "'" + cFunction.HandleSingleQuote(pInfo.Reference) + "'," + 
                       "'" + cFunction.HandleSingleQuote(pInfo.Name) + "'," + 
                       "'" + cFunction.HandleSingleQuote(pInfo.Description) + "'," + 
-                      "'" + cFunction.HandleSingleQuote(pInfo.Extension) + "'," +
-                       "0," +
+                       CommonUI.Option + "," +
+                       CommonUI.UserID + "," +
                       "GETDATE())";
             dbAdapter = new DbAdapter();
             dbAdapter.ExecuteNonQuery(strSQL);

@@ -2,10 +2,12 @@ namespace ObveTra
 {
     public static class CommonUI
     {
-        // Spliced into "WHERE 1 = " as the always-true condition the search terms follow.
+        // Spliced into "WHERE 1 = " as the always-true condition the search terms follow, and
+        // into Attachment.Add as the first Ext, which UpdateFilePath then sets to the file's.
         public static string Option = "1";
         public static string MaxLookupRow = "MaxLookupRow";
         // Prefix of the table names in Attachment's statements: the tables carry none.
         public static string TablePrefix = "";
+        public static int UserID { get { return GlobalVariable.UserID; } }
     }
 }

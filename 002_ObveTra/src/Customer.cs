@@ -1080,7 +1080,7 @@ namespace ObveTra
 
 			decimal totalCreditNote = 0;
 
-			string sqlCommand = "SELECT (SELECT ISNULL(count(vwCreditNote.CreditNoteID),0) FROM vwCreditNote WHERE vwCreditNote.CustomerID = Customer.CustomerID AND vwCreditNote.Status >= 1) AS 'Total' FROM Customer WHERE Customer.CustomerID = " + pCustomerID.ToString() + ";";
+			string sqlCommand = "SELECT (SELECT ISNULL(count(PackCredit.CreditNoteID),0) FROM PackCredit WHERE PackCredit.CustomerID = Customer.CustomerID AND PackCredit.Status >= 1) AS 'Total' FROM Customer WHERE Customer.CustomerID = " + pCustomerID.ToString() + ";";
 			
 			DbAdapter da = new DbAdapter();
 			System.Data.SqlClient.SqlDataReader dr = da.GetDataReader(sqlCommand);

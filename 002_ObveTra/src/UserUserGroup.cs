@@ -53,7 +53,7 @@ bool lReturnValue = false;
 string strSql;
 DbAdapter DB;
 SqlDataReader datacon;
-strSql = "Select * From txtUserUserGroup Where UserID = " + pUserID.ToString() + " And  UserGroupID = " + pUserGroupID + "";
+strSql = "Select * From tblUserUserGroup Where UserID = " + pUserID.ToString() + " And  UserGroupID = " + pUserGroupID + "";
 DB = new DbAdapter();
 datacon = DB.GetDataReader(strSql);
 while(datacon.Read())
@@ -80,7 +80,7 @@ int strId = 0;
 string strSql;
 DbAdapter DB;
 SqlDataReader datacon;
-strSql = "Select * From txtUserUserGroup Where UserID = " + pUserID.ToString() + " And  UserGroupID = " + pUserGroupID.ToString();
+strSql = "Select * From tblUserUserGroup Where UserID = " + pUserID.ToString() + " And  UserGroupID = " + pUserGroupID.ToString();
 DB = new DbAdapter();
 datacon = DB.GetDataReader(strSql);
 // With several matching rows, the ID of the last one read is kept.

@@ -237,7 +237,7 @@ namespace ObveTra
                              + "LEFT JOIN tblTax c ON c.TaxID = a.DefaultTax "
                              + "LEFT JOIN tblPaymentTerms d ON d.PaymentTermsID = a.PaymentTermsID "
                              + lvSQL
-                             + " GROUP BY a.VendorID, a.Code, a.VendorName, a.TaxNumberLabel, a.TaxNumber, "
+                             + "GROUP BY a.VendorID, a.Code, a.VendorName, a.TaxNumberLabel, a.TaxNumber, "
                              + "a.Phone, a.Fax, a.Email, a.Address1, a.Address2, a.Address3, a.Address4, a.Photo, a.Remark, d.Status, "
                              + "a.Status, a.CreatedDate, a.ModifiedDate, a.ColumnValue1, a.ColumnValue2, a.ColumnValue3, a.ColumnValue4, a.ColumnValue5 ";
 
