@@ -88,7 +88,7 @@ namespace ObveTra
 		
 		/// <summary>
 		/// Removes the note row and then its entry in the recent-documents list, keyed by the table
-		/// name "InventoryDeliveryNote". Item rows in DeliveryNoteItem are not touched
+		/// name "InventoryDeliveryNote". Item rows in InventoryDeliveryNoteItem are not touched
 		/// here.
 		/// </summary>
 		public void Delete(int pDeliveryNoteID)
@@ -416,8 +416,8 @@ namespace ObveTra
 				+ "BusinessPartner.Address3 AS CustomerAddress3, "
 				+ "BusinessPartner.Address4 AS CustomerAddress4, "
 				+ "BusinessPartner.TaxNumber AS CustomerTaxNumber, "
-				+ "Sales.Name AS SalesName, "
-				+ "Company.Name AS CompanyName, "
+				+ "Sales.SalesName AS SalesName, "
+				+ "Company.CompanyName AS CompanyName, "
 				+ "Company.RegistrationNo AS CompanyRegistrationNo, "
 				+ "Company.TaxNumberLabel AS CompanyTaxNumberLabel, "
 				+ "Company.TaxNumber AS CompanyTaxNumber, "
@@ -924,7 +924,7 @@ namespace ObveTra
 			CommonFunction vCommonFunction = new CommonFunction();
 			// With GROUP BY, a note that has no items returns no row rather than a NULL sum. The
 			// total then stays at zero.
-			string vSQL = "SELECT SUM(Quantity) AS TotalQuantity FROM DeliveryNoteItem WHERE DeliveryNoteID=" + pDeliveryNoteID + " GROUP BY DeliveryNoteID";
+			string vSQL = "SELECT SUM(Quantity) AS TotalQuantity FROM InventoryDeliveryNoteItem WHERE DeliveryNoteID=" + pDeliveryNoteID + " GROUP BY DeliveryNoteID";
 			
 			DbAdapter vDbAdapter = new DbAdapter();
 			SqlDataReader vSqlDataReader = vDbAdapter.GetDataReader(vSQL);

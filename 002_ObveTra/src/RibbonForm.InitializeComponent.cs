@@ -851,6 +851,13 @@ namespace ObveTra
             this.barButtonItem51.Name = "barButtonItem51";
             this.barButtonItem52.Name = "barButtonItem52";
             this.barButtonItem53.Name = "barButtonItem53";
+            // The export items of the inventory group hand their Tag to the active list's
+            // ExportToExcel: the plain Export the list's first kind, then one item for each kind.
+            this.barButtonItem49.Tag = "grid";
+            this.barButtonItem50.Tag = "grid";
+            this.barButtonItem51.Tag = "DFG";
+            this.barButtonItem52.Tag = "norecord";
+            this.barButtonItem53.Tag = "norecordwithvalue";
             this.barButtonItem54.Name = "barButtonItem54";
             this.barButtonItem55.Name = "barButtonItem55";
             this.barButtonItem56.Name = "barButtonItem56";

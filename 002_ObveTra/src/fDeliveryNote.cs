@@ -57,8 +57,6 @@ namespace ObveTra
 
 		private bool ifChange;
 
-		private DataTable dtTREEUSERGROUP;
-
 		private bool ifIgnoreRowChanged;
 
 		private IContainer components;
@@ -328,7 +326,7 @@ namespace ObveTra
 			{
 				string result = "";
 				seCodeList = "";
-				foreach (DataRow row in dtTREEUSERGROUP.Rows)
+				foreach (DataRow row in dtbl.Rows)
 				{
 					// The unboxing cast throws if the Select cell is DBNull, so every row in the
 					// table must carry a bool there.

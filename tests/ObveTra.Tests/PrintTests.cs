@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
+using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
 
 namespace ObveTra.Tests
@@ -43,28 +44,61 @@ namespace ObveTra.Tests
             }
         }
 
-        // Job 22, delivery note: DeliveryNoteForm_Load takes DeliveryNote.Print's table, whose
-        // custom-field values read the yes/no texts of ObveTra.AboutEnumeration. Print joins the
-        // partner tables BusinessPartner and BusinessPartnerContact, which the program's
-        // customer and note saves don't write, so a note entered in the program prints no row
-        // and the preview opens on an empty layout without a fault.
-        [Fact]
-        public void DeliveryNotePrintGivesTheLayoutColumns()
+        static int NewContact(int customerID, string name)
         {
+            CustomerContactInfo contact = new CustomerContactInfo();
+            contact.CustomerID = customerID;
+            contact.Name = name;
+            return new CustomerContact().Add(contact);
+        }
+
+        // Job 21, delivery note from its list (biPrintDeliveryNote, fDeliveryNote active):
+        // fDeliveryNote.Print opens DeliveryNoteForm for the focused note, whose load binds
+        // DeliveryNote.Print's table (customer, contacts, salesperson, company, a row per line)
+        // to the layout and previews it (print method 1).
+        [Fact]
+        public void DeliveryNotePrintsFromItsListWithItsLines()
+        {
+            SignedIn.AsAdministratorPastTheWizard();
             DeliveryNoteInfo info = new DeliveryNoteInfo();
-            info.Code = "DN-PRN";
+            info.Code = "DN-PRN" + Guid.NewGuid().ToString("N").Substring(0, 6);
             info.CustomerID = NewCustomer("C-DNP", "Printed Customer");
-            info.Date = DateTime.Today;
-            info.ShippingDate = DateTime.Today;
-            int id = new DeliveryNote().Add(info);
-            DataTable printed = new DeliveryNote().Print(id).Tables[0];
-            Assert.Contains("CustomerName", printed.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
-            Assert.Contains("ColumnValueInventoryDeliveryNote5", printed.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
-            Assert.Equal(0, printed.Rows.Count);
-            using (DeliveryNoteForm preview = new DeliveryNoteForm())
+            info.BillingCustomerContactID = NewContact(info.CustomerID, "Billing Bea");
+            info.ShippingCustomerContactID = NewContact(info.CustomerID, "Shipping Sam");
+            using (fSalesAdd add = new fSalesAdd())
             {
-                preview.DeliveryNoteID = id;
-                Assert.DoesNotContain("DeliveryNoteForm", Logged(() => { preview.Show(); System.Windows.Forms.Application.DoEvents(); }));
+                add.txtName.Text = "Seller Sue";
+                SignedIn.Call(add, "cmdYes_Click", null, EventArgs.Empty);
+                info.SalesID = add.SalesID;
+            }
+            info.Date = info.ShippingDate = DateTime.Today;
+            int id = new DeliveryNote().Add(info);
+            foreach (int seq in new[] { 1, 2 })
+            {
+                DeliveryNoteItemInfo line = new DeliveryNoteItemInfo();
+                line.DeliveryNoteID = id;
+                line.ItemCode = line.ItemDescription = line.Unit = line.ColumnItemValue2 = "";
+                line.ColumnItemValue1 = "Lot " + seq;
+                line.Quantity = seq;
+                line.Seq = seq;
+                new DeliveryNoteItem().Add(line);
+            }
+
+            GlobalVariable.PrintMode = 1;
+            using (RibbonForm main = new RibbonForm())
+            {
+                main.Show();
+                System.Windows.Forms.Application.DoEvents();
+                fDeliveryNote list = (fDeliveryNote)SignedIn.Click(main, "barButtonItem16", "fDeliveryNote");
+                GridView view = SignedIn.Field<GridView>(list, "gridView1");
+                view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(h => Convert.ToInt32(view.GetRowCellValue(h, "ID")) == id);
+                DeliveryNoteForm preview = (DeliveryNoteForm)SignedIn.Click(main, "biPrintDeliveryNote", "DeliveryNoteForm");
+                Assert.Equal(id, preview.DeliveryNoteID);
+                DataTable printed = (DataTable)SignedIn.Field<DevExpress.XtraReports.UI.XtraReport>(preview, "report1").DataSource;
+                Assert.Equal(new[] { "Lot 1", "Lot 2" }, printed.Rows.Cast<DataRow>().Select(r => r["ColumnValueInventoryDeliveryNoteItem1"].ToString()));
+                DataRow row = printed.Rows[0];
+                Assert.Equal(new object[] { "Printed Customer", "Billing Bea", "Shipping Sam", "Seller Sue" },
+                    new[] { row["CustomerName"], row["BillingContactName"], row["ShippingContactName"], row["SalesName"] });
             }
         }
 
