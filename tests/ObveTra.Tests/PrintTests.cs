@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
@@ -9,10 +10,10 @@ namespace ObveTra.Tests
 {
     /// <summary>
     /// Printing a document (jobs 21, 22). The built-in layout is given the table Invoice.Print
-    /// selects (first table, "Table"), as InvoiceForm_Load hands it over. DeliveryNote.Print,
-    /// CreditNote.Print and the statement's Customer.PrintMonthly go past their resources
-    /// (below); Invoice.Print, PO.Print and Receive.Print are followed in SalesTests and
-    /// PurchasingTests.
+    /// selects (first table, "Table"), as InvoiceForm_Load hands it over. The delivery note and
+    /// the purchase order print from their lists; CreditNote.Print and the statement's
+    /// Customer.PrintMonthly go past their resources (below); Invoice.Print and Receive.Print
+    /// are followed in SalesTests.
     /// </summary>
     [Collection("database")]
     public class PrintTests
@@ -99,6 +100,49 @@ namespace ObveTra.Tests
                 DataRow row = printed.Rows[0];
                 Assert.Equal(new object[] { "Printed Customer", "Billing Bea", "Shipping Sam", "Seller Sue" },
                     new[] { row["CustomerName"], row["BillingContactName"], row["ShippingContactName"], row["SalesName"] });
+            }
+        }
+
+        // Purchase order from its list (barButtonItem29, fPO active): fPO.Print opens POForm for
+        // the focused order, whose load reads PO.Print's lines with their ItemCode and ItemName,
+        // then stops at the layout, POReport1's designer naming its bands from the hidden table
+        // (POReport1.Designer.cs:140). Edit (biEdit) opens the same order in fPODetail, whose
+        // load stops at its hidden strings.
+        [Fact]
+        public void PurchaseOrderPrintsFromItsListAsFarAsTheLayoutAndEditOpensIt()
+        {
+            SignedIn.AsAdministratorPastTheWizard();
+            int line;
+            int id = PurchasingTests.NewPO("PO-PRN" + Guid.NewGuid().ToString("N").Substring(0, 6), (int)POStatus.Confirmed, 0, 1, out line);
+            POItemInfo second = new POItem().Get(line);
+            second.ItemCode = "PO-LINE-2";
+            new POItem().Add(second);
+            List<Exception> escaped = new List<Exception>();
+            System.Threading.ThreadExceptionEventHandler handler = (o, e) => escaped.Add(e.Exception);
+            System.Windows.Forms.Application.ThreadException += handler;
+            try
+            {
+                using (RibbonForm main = new RibbonForm())
+                {
+                    main.Show();
+                    System.Windows.Forms.Application.DoEvents();
+                    fPO list = (fPO)SignedIn.Click(main, "barButtonItem18", "fPO");
+                    GridView view = SignedIn.Field<GridView>(list, "gridView1");
+                    view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(h => Convert.ToInt32(view.GetRowCellValue(h, "POID")) == id);
+                    POForm preview = null;
+                    string log = Logged(() => preview = (POForm)SignedIn.Click(main, "barButtonItem29", "POForm"));
+                    Assert.Equal(id, preview.POID);
+                    Assert.Contains("POReport1.InitializeComponent", log);
+                    Assert.Contains("EmbeddedStrings.StringTable", log);
+
+                    list.Activate();
+                    fPODetail detail = (fPODetail)SignedIn.Click(main, "biEdit", "fPODetail");
+                    Assert.Equal(id, detail.POID);
+                }
+            }
+            finally
+            {
+                System.Windows.Forms.Application.ThreadException -= handler;
             }
         }
 

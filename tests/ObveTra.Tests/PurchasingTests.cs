@@ -39,7 +39,7 @@ namespace ObveTra.Tests
         }
 
         /// <summary>What fPODetail.Save writes for a one-line order, in its order.</summary>
-        static int NewPO(string code, int status, int inventoryID, decimal quantity, out int poItemID)
+        internal static int NewPO(string code, int status, int inventoryID, decimal quantity, out int poItemID)
         {
             POInfo info = new POInfo();
             info.Code = code;
@@ -283,16 +283,42 @@ namespace ObveTra.Tests
             }
         }
 
-        // PO.Print reads its net-amount format from ObveTra.ResourcePurchase and selects the print
-        // data with the vendor fields and their formats.
+        // Export (barButtonItem49, tag "grid") with the inventory list active: fInventory's
+        // ExportToExcel asks for the file in a SaveFileDialog (answered here as the user would,
+        // with a path typed into its name box and Save) and writes the list's grid there.
         [Fact]
-        public void PurchaseOrderPrintDataIsSelected()
+        public void InventoryListIsExportedFromItsRibbonItem()
         {
-            int line;
-            int poID = NewPO(Unique("PO-"), (int)POStatus.Confirmed, 0, 1, out line);
-            DataTable print = new PO().Print(poID).Tables[0];
-            Assert.NotEmpty(print.Rows);
-            Assert.True(print.Columns.Contains("VendorFormat1"));
+            string code = Unique("I-");
+            NewItem(code);
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Unique("inventory-") + ".xls");
+            Timer answer = new Timer();
+            answer.Interval = 200;
+            int tries = 0;
+            answer.Tick += delegate
+            {
+                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+                if (box == null) return;
+                // A dialog still open after the first answer is closed, so nothing waits on it.
+                if (tries++ > 0) { box.Close(); return; }
+                box.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+                box.Controls.OfType<Button>().First(b => b.Text.Contains("Save")).PerformClick();
+            };
+            using (RibbonForm main = new RibbonForm())
+            {
+                OpenFromRibbon(main, "barButtonItem19", "fInventory");
+                answer.Start();
+                try
+                {
+                    Click(main, "barButtonItem49", "fInventory");
+                }
+                finally
+                {
+                    answer.Stop();
+                }
+            }
+            Assert.Contains(code, System.IO.File.ReadAllText(file));
+            System.IO.File.Delete(file);
         }
 
         // The PO find dialog (barButtonItem40): its captions come from ObveTra.POFindStrings and
