@@ -174,7 +174,7 @@ namespace ObveTra.Tests
 
             int lineId = NewLine(id, "ITEM-1", 3, 1);
             TransactionInfo move = new TransactionInfo();
-            move.InventoryID = 7;
+            move.InventoryID = 7007;
             move.ModuleName = "Invoice";
             move.ID = lineId;
             move.Quantity = -3;
@@ -211,7 +211,7 @@ namespace ObveTra.Tests
             int id = NewInvoice("INV-S16", 2, 80m);
             int lineId = NewLine(id, "ITEM-16", 1, 1);
             TransactionInfo move = new TransactionInfo();
-            move.InventoryID = 9;
+            move.InventoryID = 7009;
             move.ModuleName = "Invoice";
             move.ID = lineId;
             move.Quantity = -1;
