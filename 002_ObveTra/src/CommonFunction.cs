@@ -492,8 +492,8 @@ namespace ObveTra
         public DataTable GenerateTimeDataTable()
         {
             DataTable table = new DataTable();
-            table.Columns.Add(EmbeddedStrings.StringTable.GetString(1624));
-            table.Columns.Add(EmbeddedStrings.StringTable.GetString(1635));
+            table.Columns.Add("Value");
+            table.Columns.Add("Time");
             for (DateTime time = DateTime.Today; time < DateTime.Today.AddDays(1); time = time.AddMinutes(30))
             {
                 string text = time.ToString("hh:mm tt");

@@ -314,7 +314,7 @@ namespace ObveTra
                 + "[Invoice].[Date], "
                 + "[Invoice].[CustomerID], "
                 + "[Customer].[CustomerCode], "
-                + "[Customer].[Name] as [CustomerName], "
+                + "[Customer].[CustomerName] as [CustomerName], "
                 + "[CustomerContact].[CustomerContactID], "
                 + "[CustomerContact].[Name] as [ContactName], "
                 + "[Invoice].[DueBy], "
@@ -400,7 +400,7 @@ namespace ObveTra
 							[Invoice].[Date], 
 							[Invoice].[CustomerID], 
 							[Invoice].[CustomerCode], 
-							[Customer].[Name] as [CustomerName], 
+							[Customer].[CustomerName] as [CustomerName], 
 							[CustomerContact].[CustomerContactID], 
 							[CustomerContact].[Name] as [ContactName], 
 							[Invoice].[DueBy], 
@@ -440,7 +440,7 @@ namespace ObveTra
                     // OR group, so a single hit in any of them is enough. The same text is matched
                     // against every field.
                     case "All":
-                        strSQL = strSQL + " AND ([Invoice].[Code] LIKE '%" + cf.HandleSingleQuote(pSearchText) + "%' OR [Invoice].[OrderNo] LIKE '%" + cf.HandleSingleQuote(pSearchText) + "%' OR [Invoice].[CustomerCode] LIKE '%" + cf.HandleSingleQuote(pSearchText) + "%' OR [Invoice].[Remark] LIKE '%" + cf.HandleSingleQuote(pSearchText) + "%' OR [Invoice].[Note] LIKE '%" + cf.HandleSingleQuote(pSearchText) + "%' OR [Customer].[Name] LIKE '%" + cf.HandleSingleQuote(pSearchText) + "%' OR [CustomerContact].[Name] LIKE '%" + cf.HandleSingleQuote(pSearchText) + "%' OR [Invoice].[ColumnValue1] LIKE '%" + cf.HandleSingleQuote(pSearchText) + "%' OR [Invoice].[ColumnValue2] LIKE '%" + cf.HandleSingleQuote(pSearchText) + "%' OR [Invoice].[ColumnValue3] LIKE '%" + cf.HandleSingleQuote(pSearchText) + "%' OR [Invoice].[ColumnValue4] LIKE '%" + cf.HandleSingleQuote(pSearchText) + "%' OR [Invoice].[ColumnValue5] LIKE '%" + cf.HandleSingleQuote(pSearchText) + "%')";
+                        strSQL = strSQL + " AND ([Invoice].[Code] LIKE '%" + cf.HandleSingleQuote(pSearchText) + "%' OR [Invoice].[OrderNo] LIKE '%" + cf.HandleSingleQuote(pSearchText) + "%' OR [Invoice].[CustomerCode] LIKE '%" + cf.HandleSingleQuote(pSearchText) + "%' OR [Invoice].[Remark] LIKE '%" + cf.HandleSingleQuote(pSearchText) + "%' OR [Invoice].[Note] LIKE '%" + cf.HandleSingleQuote(pSearchText) + "%' OR [Customer].[CustomerName] LIKE '%" + cf.HandleSingleQuote(pSearchText) + "%' OR [CustomerContact].[Name] LIKE '%" + cf.HandleSingleQuote(pSearchText) + "%' OR [Invoice].[ColumnValue1] LIKE '%" + cf.HandleSingleQuote(pSearchText) + "%' OR [Invoice].[ColumnValue2] LIKE '%" + cf.HandleSingleQuote(pSearchText) + "%' OR [Invoice].[ColumnValue3] LIKE '%" + cf.HandleSingleQuote(pSearchText) + "%' OR [Invoice].[ColumnValue4] LIKE '%" + cf.HandleSingleQuote(pSearchText) + "%' OR [Invoice].[ColumnValue5] LIKE '%" + cf.HandleSingleQuote(pSearchText) + "%')";
                         break;
                     default:
                         // Any other value is taken as an Invoice column name. A closing bracket is
@@ -732,7 +732,7 @@ namespace ObveTra
         public DataSet ListRecurring()
         {
             CommonFunction cf = new CommonFunction();
-            String strSQL = "SELECT [Invoice].[InvoiceID], [Invoice].[Code], [Invoice].[Date], [Invoice].[CustomerID], [Customer].[Name] as [CustomerName], [Invoice].[DueBy], [Invoice].[CurrencyCode], [Invoice].[Total], [Invoice].[RecurringFrequency], [Invoice].[RecurringYear], [Invoice].[RecurringNextDate], [Invoice].[RecurringCount], [Invoice].[RecurringStopAfter] FROM [Invoice] [Invoice] INNER JOIN [Customer] As [Customer] ON [Invoice].[CustomerID] = [Customer].[CustomerID] WHERE [Invoice].[CompanyID] = " + GlobalVariable.CompanyID.ToString() + " AND [Invoice].[IsRecurring] = 1";
+            String strSQL = "SELECT [Invoice].[InvoiceID], [Invoice].[Code], [Invoice].[Date], [Invoice].[CustomerID], [Customer].[CustomerName] as [CustomerName], [Invoice].[DueBy], [Invoice].[CurrencyCode], [Invoice].[Total], [Invoice].[RecurringFrequency], [Invoice].[RecurringYear], [Invoice].[RecurringNextDate], [Invoice].[RecurringCount], [Invoice].[RecurringStopAfter] FROM [Invoice] [Invoice] INNER JOIN [Customer] As [Customer] ON [Invoice].[CustomerID] = [Customer].[CustomerID] WHERE [Invoice].[CompanyID] = " + GlobalVariable.CompanyID.ToString() + " AND [Invoice].[IsRecurring] = 1";
 
             DbAdapter dba = new DbAdapter();
             DataSet objDS = dba.GetDataSet(strSQL);
@@ -873,7 +873,7 @@ namespace ObveTra
                     + "[Invoice].[Date], "
                     + "[Invoice].[CustomerID], "
                     + "[Customer].[CustomerCode], "
-                    + "[Customer].[Name] as [CustomerName],[Customer].[CustomColumnValue5],[Customer].[Phone1] as [Phone],[Customer].[Fax1] as [Fax],[Customer].[Address1] as [Address],[Customer].[WebSite] as [Website],[Customer].[ContactPerson1] as [ContactPerson],[Customer].[Email1] as [Email], [Customer].[TaxNumber1] as [TaxNumber], [Customer].[Code] as [CustomerCodeKey],"
+                    + "[Customer].[CustomerName] as [CustomerName],[Customer].[CustomColumnValue5],[Customer].[Phone1] as [Phone],[Customer].[Fax1] as [Fax],[Customer].[Address1] as [Address],[Customer].[WebSite] as [Website],[Customer].[ContactPerson1] as [ContactPerson],[Customer].[Email1] as [Email], [Customer].[TaxNumber1] as [TaxNumber], [Customer].[Code] as [CustomerCodeKey],"
                     + "[CustomerContact].[CustomerContactID], "
                     + "[CustomerContact].[Name] as [ContactName], "
                     + "[Invoice].[DueBy], "

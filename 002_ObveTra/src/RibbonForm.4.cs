@@ -63,12 +63,12 @@ namespace ObveTra
                         // row for that date instead of adding a duplicate.
                         ID = RPO.GetRecurringInvoiceID(int.Parse(row["InvoiceID"].ToString()), (DateTime)row["Date"]);
                         RPOInfo.InvoiceID = int.Parse(row["InvoiceID"].ToString());
-                        RPOInfo.Code = row["InvoiceCode"].ToString();
+                        RPOInfo.Code = row["Code"].ToString();
                         RPOInfo.CurrencyCode = row["CurrencyCode"].ToString();
                         RPOInfo.Total = decimal.Parse(row["Total"].ToString());
                         RPOInfo.CustomerName = row["CustomerName"].ToString();
                         RPOInfo.Date = (DateTime)row["Date"];
-                        RPOInfo.IsRecurring = (bool)row["IsRecurring"];
+                        RPOInfo.IsRecurring = true;
                         RPOInfo.RecurringFrequency = int.Parse(row["RecurringFrequency"].ToString());
                         RPOInfo.RecurringYear = int.Parse(row["RecurringYear"].ToString());
                         RPOInfo.RecurringNextDate = (DateTime)row["RecurringNextDate"];
@@ -92,25 +92,25 @@ namespace ObveTra
                         {
                             switch (RecurringFrequency)
                             {
-                                case "D":
+                                case "0":
                                     dtNextDate = dtNextDate.AddDays(1);
                                     break;
-                                case "W":
+                                case "1":
                                     dtNextDate = dtNextDate.AddDays(7);
                                     break;
-                                case "M1":
+                                case "2":
                                     dtNextDate = dtNextDate.AddMonths(1);
                                     break;
-                                case "M2":
+                                case "3":
                                     dtNextDate = dtNextDate.AddMonths(2);
                                     break;
-                                case "Q":
+                                case "4":
                                     dtNextDate = dtNextDate.AddMonths(3);
                                     break;
-                                case "S":
+                                case "5":
                                     dtNextDate = dtNextDate.AddMonths(6);
                                     break;
-                                case "Y":
+                                case "6":
                                     // The yearly step uses the row's RecurringYear as the number
                                     // of years, so a value of 2 gives every second year.
                                     dtNextDate = dtNextDate.AddYears(RecurringYear);
@@ -125,12 +125,12 @@ namespace ObveTra
                                 // its own row and a rerun updates it.
                                 ID = RPO.GetRecurringInvoiceID(int.Parse(row["InvoiceID"].ToString()), dtNextDate);
                                 RPOInfo.InvoiceID = int.Parse(row["InvoiceID"].ToString());
-                                RPOInfo.Code = row["InvoiceCode"].ToString();
+                                RPOInfo.Code = row["Code"].ToString();
                                 RPOInfo.CurrencyCode = row["CurrencyCode"].ToString();
                                 RPOInfo.Total = decimal.Parse(row["Total"].ToString());
                                 RPOInfo.CustomerName = row["CustomerName"].ToString();
                                 RPOInfo.Date = dtNextDate;
-                                RPOInfo.IsRecurring = (bool)row["IsRecurring"];
+                                RPOInfo.IsRecurring = true;
                                 RPOInfo.RecurringFrequency = int.Parse(row["RecurringFrequency"].ToString());
                                 RPOInfo.RecurringYear = int.Parse(row["RecurringYear"].ToString());
                                 // Copies keep the source row's RecurringNextDate; only Date takes

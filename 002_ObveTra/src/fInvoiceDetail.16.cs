@@ -115,11 +115,12 @@ namespace ObveTra
         }
 
         /// <summary>
-        /// A form starts with its lines open for editing.
+        /// A form starts with its lines open for editing and its time pickers filled.
         /// </summary>
         private void InitControlState()
         {
             grvInvoice.OptionsBehavior.Editable = true;
+            initCboDateTime();
         }
 
         /// <summary>

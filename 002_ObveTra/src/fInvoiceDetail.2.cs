@@ -47,8 +47,10 @@ namespace ObveTra {
                             this.BindDeliveryNote(ImportFromDeliveryNoteID);
                         else
                             this.BindPO(ImportFromPOID);
-                    } else
+                    } else {
                         this.cboCustomer_EditValueChanged(-1, EventArgs.Empty);
+                        this.InvoiceItemQuery(0);
+                    }
                 }
                 //Validate Document
                 SetDocumentReadOnly();

@@ -68,7 +68,7 @@ namespace ObveTra
                 if (settInfo.HasTax1)
                 {
                     cc92501801f0fc4b0107d99248989c307 = settInfo.TaxPercent1;
-                    c5a120e4ba3525e2fd7fba1b1127ef754 = settInfo.TaxName1;
+                    txtTax1Name = settInfo.TaxName1;
                     this.cf82b37f6f649ae62560138e85bf7a536.Text = settInfo.TaxName1 + " :";
                     Valid = true;
                     DataRow dr = dt.NewRow();
@@ -85,7 +85,7 @@ namespace ObveTra
                 if (settInfo.HasTax2)
                 {
                     c4e2bbd92286743dbba87094fc2466ff3 = settInfo.TaxPercent2;
-                    cb217dad47d4dd5ad39ccf5f34364c604 = settInfo.TaxName2;
+                    txtTax2Name = settInfo.TaxName2;
                     this.c6980bc3c6775ebda1a6ad8d211fff314.Text = settInfo.TaxName2 + " :";
                     Valid = true;
                     DataRow drtax2 = dt.NewRow();
@@ -102,7 +102,7 @@ namespace ObveTra
                 if (settInfo.HasTax3)
                 {
                     c891a946b7335d7f1b2b6f55d3a60a314 = settInfo.TaxPercent3;
-                    cd0046d34026075b90108e706a0e18d5b = settInfo.TaxName3;
+                    txtTax3Name = settInfo.TaxName3;
                     this.c81f043ec6e41a52d4ade4629fd0cabd9.Text = settInfo.TaxName3 + " :";
                     Valid = true;
                     DataRow drtax3 = dt.NewRow();
@@ -119,7 +119,7 @@ namespace ObveTra
                 if (settInfo.HasTax4)
                 {
                     cb065566956685fbe78bba2bfcfac8a35 = settInfo.TaxPercent4;
-                    c7726d4d4af74f41bd7a206e2c53c6164 = settInfo.TaxName4;
+                    txtTax4Name = settInfo.TaxName4;
                     this.c1f014157068d9d4b357f347a4dc74f40.Text = settInfo.TaxName4 + " :";
                     Valid = true;
                     DataRow drtax4 = dt.NewRow();
@@ -135,7 +135,7 @@ namespace ObveTra
                 if (settInfo.HasTax5)
                 {
                     cbfac5425a3852e63adf7d1a743a0770b = settInfo.TaxPercent5;
-                    cfcb17295b1715a66cc468ad157cd9530 = settInfo.TaxName5;
+                    txtTax5Name = settInfo.TaxName5;
                     this.c487c62f866cea54fb8c677e4bf785be8.Text = settInfo.TaxName5 + " :";
                     Valid = true;
                     DataRow dr = dt.NewRow();

@@ -174,8 +174,8 @@ namespace ObveTra
                 // Lists only active customers. The list includes the "All" entry added by
                 // PopulateComboBox.
                 myDS = objCustomer.List("", FilterStatus.Active, 1);
-                cFunction.PopulateComboBox(cboCustomer, myDS, "ListKey",
-                    "Description", true, Until.AddType.All);
+                cFunction.PopulateComboBox(cboCustomer, myDS, "RecordID",
+                    "Customer Name", true, Until.AddType.All);
             }
             catch (Exception ex)
             {
@@ -195,10 +195,10 @@ namespace ObveTra
                 CustomerContact objContact = new CustomerContact();
                 System.Data.DataSet myDS = new System.Data.DataSet();
                 myDS = objContact.List(cFunction.GetInteger(cboCustomer.EditValue.ToString()));
-                cFunction.PopulateComboBox(cboBillingCustomerContact, myDS, null,
-                    "Contact", true, Until.AddType.All);
-                cFunction.PopulateComboBox(cboShippingCustomerContact, myDS, null,
-                    "Contact", true, Until.AddType.All);
+                cFunction.PopulateComboBox(cboBillingCustomerContact, myDS, "CustomerContactID",
+                    "Name", true, Until.AddType.All);
+                cFunction.PopulateComboBox(cboShippingCustomerContact, myDS, "CustomerContactID",
+                    "Name", true, Until.AddType.All);
             }
             catch (Exception ex)
             {
@@ -232,8 +232,8 @@ namespace ObveTra
                 // Loads lookup list 3 for the payment terms. No extra entry is added, so only real
                 // terms can be chosen.
                 myDS = objLooup.List(3, 1);
-                cFunction.PopulateComboBox(cboPaymentTerms, myDS, "ListKey",
-                    "Description", true, Until.AddType.None);
+                cFunction.PopulateComboBox(cboPaymentTerms, myDS, "รหัสอความ",
+                    "Name", true, Until.AddType.None);
             }
             catch (Exception ex)
             {

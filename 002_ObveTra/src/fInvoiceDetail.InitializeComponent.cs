@@ -39,7 +39,6 @@ namespace ObveTra
         private DevExpress.XtraGrid.Columns.GridColumn cebac09ab74c1cc620d3512f762367fa4, cf6305d531b12dc6f5a9a03211ef9fc82, cfa5d6385cb2c7130400edbf6a9733f41, draftTimeStamp;
         private DevExpress.XtraTab.XtraTabPage tabActivities, tabColumnValue, tabInfo, tabInfo1, tabInfo2, tabInfo3, tabInfoLine, tabPreviousNext;
         private ObveTra.ucAttachment fInvoiceDetailSource;
-        private System.Data.DataTable gdvItem;
         private System.Windows.Forms.Control dtpColumnValue1, dtpColumnValue2, dtpColumnValue3, dtpColumnValue4, dtpColumnValue5, isColumnValueMandatory1, isColumnValueMandatory2, isColumnValueMandatory3, isColumnValueMandatory4, isColumnValueMandatory5, lblColumnValue1, lblColumnValue2;
         private System.Windows.Forms.Control lblColumnValue3, lblColumnValue4, lblColumnValue5, txtlblColumnValue1, txtlblColumnValue2, txtlblColumnValue3, txtlblColumnValue4, txtlblColumnValue5;
         private System.Windows.Forms.Label c2af93961c80e20506fb4141cc02a18aa, c31da20c03b4735e6e23239f166e1c3b7, c9ff229358d5d47f846ec787f4f933bf3, caac2fff18c1e826a1757f8293a8fb460, cac947fdfb3d82b570aaf4339c907121a;
@@ -50,12 +49,12 @@ namespace ObveTra
         private object ce8d19aa1786adcf57f96b86351c97f86;
         private string Caption, TermErrorChoice, TermErrorChoiceCaption, _Amount, _AmountString, _AmountSummary, _Attention, _Confirm, _ConfirmDelete, _Delete, _Error, _Found;
         private string _Help, _Information, _Invoice, _InvoiceDetailByInsertedTime, _InvoiceNo, _Item, _NoCustomer, _NoItem, _Order, _Percent, _Price, _Quantity;
-        private string _Question, _SaveSuccessful, _Seller, _Source, _Staff, _Update, _UpdateSuccessful, _Warning, c1b61153e1774d020c5f64737f6231377, c27028ff99197177bf84a572b2681796b, c482bfc64d4e1d065dd34defff359f68e, c5a120e4ba3525e2fd7fba1b1127ef754;
-        private string c73fd3665a13d0643d362b25a5c2c6211, c76ece0c9999e621198cf1b84175bb469, c7726d4d4af74f41bd7a206e2c53c6164, c7d0c63f6287055e3016a34b740ddb513, c838a864835236e343484d37fe48cf00d, c9f5c1bdfe82bf023e06499abd889d3f0, ca7c92405daa38ece9c26a47986280e4f, cabeece2dfb52439ea1d177c30ab898e5, cb217dad47d4dd5ad39ccf5f34364c604, cb29a0e9af4150d8482580e1eb8a1c1fd, ccdf344bfdda7ad81d44074545bb2d8f6, cd0046d34026075b90108e706a0e18d5b;
-        private string cd11a254df1fda5ac3e593079aa77a273, cee809be1383e5c5dcefec0892b7f485d, cf99d75ab13c223f44cd66fef5ddf6426, cfcb17295b1715a66cc468ad157cd9530, msgConfirmCaption, msgConfirmSave, msgNotEnoughStock, msgSaved, msgSavedCaption, oldCode, oldColumnName1, oldColumnName2;
+        private string _Question, _SaveSuccessful, _Seller, _Source, _Staff, _Update, _UpdateSuccessful, _Warning, c1b61153e1774d020c5f64737f6231377, c27028ff99197177bf84a572b2681796b, c482bfc64d4e1d065dd34defff359f68e;
+        private string c73fd3665a13d0643d362b25a5c2c6211, c76ece0c9999e621198cf1b84175bb469, c7d0c63f6287055e3016a34b740ddb513, c838a864835236e343484d37fe48cf00d, c9f5c1bdfe82bf023e06499abd889d3f0, ca7c92405daa38ece9c26a47986280e4f, cabeece2dfb52439ea1d177c30ab898e5, cb29a0e9af4150d8482580e1eb8a1c1fd, ccdf344bfdda7ad81d44074545bb2d8f6;
+        private string cd11a254df1fda5ac3e593079aa77a273, cee809be1383e5c5dcefec0892b7f485d, cf99d75ab13c223f44cd66fef5ddf6426, msgConfirmCaption, msgConfirmSave, msgNotEnoughStock, msgSaved, msgSavedCaption, oldCode, oldColumnName1, oldColumnName2;
         private string oldColumnName3, oldColumnName4, oldColumnName5, oldDate2, oldDescription, oldDiscountAmount, oldDiscountRates, oldDueDate2, oldGroup1Note, oldGroup1Title, oldGroup2Note, oldGroup2Title;
         private string oldGroup3Note, oldGroup3Title, oldGroup4Note, oldGroup4Title, oldGroup5Note, oldGroup5Title, oldInvoiceDetails, oldPONo, oldPriceLevelID, oldRefCode, oldShippingDate2, oldShippingVia;
-        private string oldTaxRates, oldTotalAmountBeforeDiscount, txtTax1Name, txtTax2Name, txtTax3Name, txtTax4Name, txtTax5Name;
+        private string oldTaxRates, oldTotalAmountBeforeDiscount, txtTax1Name = "", txtTax2Name = "", txtTax3Name = "", txtTax4Name = "", txtTax5Name = "";
 
         private DevExpress.XtraEditors.RadioGroup rbtnEditCashReceive, rbtnEditHaveTaxForSale, rbtnHaveTaxForSale, rbtnNewCashReceive, rbtnNewHaveTaxForSale;
         private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit ca40e7f196d03ea83c05aea0262a43a86;
@@ -65,9 +64,10 @@ namespace ObveTra
         // R holds the form's keyed strings; that table is not here, so a lookup stops the step
         // that reads it (hidden strings).
         private System.Collections.Generic.Dictionary<string, string> R = new System.Collections.Generic.Dictionary<string, string>();
-        // The pieces name the invoice lines table of the grid dt1, cDataTablePOItem and
-        // cf4b35d54014fe24019898e7145bcd42b: one table under three names.
+        // The pieces name the invoice lines table of the grid dt1, cDataTablePOItem, gdvItem and
+        // cf4b35d54014fe24019898e7145bcd42b: one table under four names.
         private System.Data.DataTable cDataTablePOItem { get { return dt1; } set { dt1 = value; } }
+        private System.Data.DataTable gdvItem { get { return dt1; } set { dt1 = value; } }
         private System.Data.DataTable cf4b35d54014fe24019898e7145bcd42b { get { return dt1; } set { dt1 = value; } }
 
         private void InitializeComponent()

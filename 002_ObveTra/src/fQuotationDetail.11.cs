@@ -80,6 +80,7 @@ namespace ObveTra
         {
             fInvoiceDetail frm = new fInvoiceDetail();
             frm.MdiParent = this.MdiParent;
+            frm.IsNew = true;
             frm.IsImport = true;
             frm.ImportFromQuotationID = QuotationID;
             frm.Show();

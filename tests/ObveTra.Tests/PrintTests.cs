@@ -9,9 +9,9 @@ namespace ObveTra.Tests
     /// <summary>
     /// Printing a document (jobs 21, 22). The built-in layout is given the table Invoice.Print
     /// selects (first table, "Table"), as InvoiceForm_Load hands it over. DeliveryNote.Print,
-    /// CreditNote.Print and the statement's Customer.PrintMonthly go past their resources
-    /// (below); Invoice.Print, PO.Print and Receive.Print are followed in SalesTests and
-    /// PurchasingTests.
+    /// CreditNote.Print, the statement's Customer.PrintMonthly and the invoice's print go past
+    /// their resources (below); PO.Print and Receive.Print are followed in PurchasingTests and
+    /// SalesTests.
     /// </summary>
     [Collection("database")]
     public class PrintTests
@@ -104,6 +104,32 @@ namespace ObveTra.Tests
                 statement.Option = "Click";
                 Assert.Contains("Cannot find column TxnDate", Logged(() => { statement.Show(); System.Windows.Forms.Application.DoEvents(); }));
             }
+        }
+
+        // Job 21, invoice print from the invoice window: the first built-in layout of the print
+        // item's template list (biPrintInvoice's popup, INVOICE_ACQUIRED) opens InvoiceForm on an
+        // invoice with a customer and a contact. Invoice.Print gives its row with the customer's
+        // name; the preview then stops at the product-photo loop (InvoiceForm.cs:72), which reads
+        // CompanyID and Photo, columns of another version's print rows that the invoice's row
+        // doesn't have.
+        [Fact]
+        public void InvoicePrintFromTheInvoiceWindowStopsAtTheProductPhotos()
+        {
+            int id = SalesTests.NewInvoiceWithCustomer("INV-PRN", "Printed Invoice Customer");
+            Assert.Equal("Printed Invoice Customer", new Invoice().Print(id).Tables[0].Rows[0]["CustomerName"]);
+            SalesTests.OnMainWindow(main =>
+            {
+                fInvoiceDetail invoice = new fInvoiceDetail();
+                invoice.InvoiceID = id;
+                invoice.MdiParent = main;
+                invoice.Show();
+                System.Windows.Forms.Application.DoEvents();
+                DevExpress.XtraBars.BarItem layout = SignedIn.Field<DevExpress.XtraBars.PopupMenu>(main, "popupMenuInvoiceTemplate").ItemLinks.Cast<DevExpress.XtraBars.BarItemLink>().Single(l => l.Item.Name == "-1").Item;
+                Assert.Equal("Invoice 1", layout.Caption);
+                string log = Logged(() => { layout.PerformClick(); System.Windows.Forms.Application.DoEvents(); });
+                Assert.Equal(id, main.MdiChildren.OfType<InvoiceForm>().Single().InvoiceID);
+                Assert.Contains("Column 'CompanyID' does not belong to table", log);
+            });
         }
 
         [Fact]

@@ -3,6 +3,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
 using Xunit;
 using static ObveTra.Tests.SignedIn;
 
@@ -71,19 +72,27 @@ namespace ObveTra.Tests
         }
 
         // A customer with a billing/shipping contact, as the invoice list and print join them.
-        int NewInvoiceWithCustomer(string code, string customerName)
+        internal static int NewCustomerWithContact(string code, string customerName, out int contactId)
         {
             CustomerInfo customer = new CustomerInfo();
-            customer.Code = "C-" + code;
+            customer.Code = code;
             customer.CustomerName = customerName;
             customer.Status = true;
-            int customerId = new Customer().Add(customer);
-            s.Db.Scalar("NTR", "INSERT INTO CustomerContact (CustomerID, Name) VALUES (" + customerId + ", 'Ann Contact')");
-            int contactId = s.Count("SELECT MAX(CustomerContactID) FROM CustomerContact");
+            CustomerContactInfo contact = new CustomerContactInfo();
+            contact.CustomerID = new Customer().Add(customer);
+            contact.Name = "Ann Contact";
+            contact.Email = contact.Phone = contact.Fax = "";
+            contactId = new CustomerContact().Add(contact);
+            return contact.CustomerID;
+        }
+
+        internal static int NewInvoiceWithCustomer(string code, string customerName)
+        {
+            int contact;
             InvoiceInfo info = new InvoiceInfo();
             info.Code = code;
-            info.CustomerID = customerId;
-            info.BillingCustomerContactID = info.ShippingCustomerContactID = contactId;
+            info.CustomerID = NewCustomerWithContact("C-" + code, customerName, out contact);
+            info.BillingCustomerContactID = info.ShippingCustomerContactID = contact;
             info.Date = new DateTime(2024, 3, 1, 9, 0, 0);
             info.DueBy = new DateTime(2024, 3, 31, 9, 0, 0);
             info.ShippingDate = new DateTime(2024, 3, 5, 9, 0, 0);
@@ -93,9 +102,59 @@ namespace ObveTra.Tests
             return new Invoice().Add(info);
         }
 
-        static string Text(Form form, string control)
+        // The main window behind the login; the hidden-string stops its windows reach on the
+        // way are taken as ContactsTests.OpenList does.
+        internal static void OnMainWindow(Action<RibbonForm> job)
         {
-            return Field<Control>(form, control).Text;
+            AsAdministratorPastTheWizard();
+            System.Threading.ThreadExceptionEventHandler handler = (o, e) => { };
+            Application.ThreadException += handler;
+            try
+            {
+                using (RibbonForm main = new RibbonForm())
+                {
+                    main.Show();
+                    Application.DoEvents();
+                    job(main);
+                }
+            }
+            finally
+            {
+                Application.ThreadException -= handler;
+            }
+        }
+
+        // Runs the action while a timer answers each modal dialog it opens.
+        static void Answering(Action<Form> answer, Action action)
+        {
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) answer(box);
+            };
+            timer.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Dispose();
+            }
+        }
+
+        // Picks an entry of a combo as the user does; it shows the entry's name from its list.
+        static void Pick(Form form, string combo, int id, string shown)
+        {
+            LookUpEdit box = Field<LookUpEdit>(form, combo);
+            box.EditValue = id;
+            Assert.Equal(shown, box.Text);
+        }
+
+        // The ribbon's Save on the active document, "Final" in the draft/final choice (fSaveOption).
+        static void SaveFinal(RibbonForm main)
+        {
+            Answering(box => box.DialogResult = box is fSaveOption ? DialogResult.Yes : DialogResult.OK, () => Click(main, "biSave", null));
         }
 
         static DataTable Lines(fInvoiceDetail form)
@@ -160,46 +219,34 @@ namespace ObveTra.Tests
             Assert.NotEqual(next, refCode.Generate(1, true));
         }
 
-        // Job 11: fInvoiceDetail.Save (fInvoiceDetail.13.cs:23) stops after Invoice.Add at a hidden
-        // string (R[...] for the activity's module name); the header and the lines it writes next.
-        // Opening the saved invoice again (BindData, InvoiceItemQuery) brings its lines back into
-        // the grid's table with a blank line for a new entry.
+        // Job 11, from the ribbon: a new invoice (barButtonItem9) with a customer and its billing
+        // contact picked and a line entered, saved with the ribbon's Save (biSave), "Final" in its
+        // draft/final choice. Save writes the header under the next invoice number, then stops at
+        // the activity entry's module name (R["m4939..."], fInvoiceDetail.13.cs:179, a GUID-like
+        // key), before the lines.
         [Fact]
-        public void InvoiceIsSavedWithItsNewIdAndItsLinesAndStockMovements()
+        public void NewInvoiceIsSavedFromItsRibbonItemUpToItsActivityEntry()
         {
-            int id = NewInvoice("INV-S11", 1, 300m);
-            // @@IDENTITY on a new DbAdapter: the pooled connection is the same session.
-            Assert.Equal(id, s.Count("SELECT MAX(InvoiceID) FROM Invoice"));
-            Assert.Equal("INV-S11", new Invoice().Get(id).Code);
-
-            int lineId = NewLine(id, "ITEM-1", 3, 1);
-            TransactionInfo move = new TransactionInfo();
-            move.InventoryID = 7;
-            move.ModuleName = "Invoice";
-            move.ID = lineId;
-            move.Quantity = -3;
-            new Transaction().Add(move);
-            Assert.Equal(-3, s.Count("SELECT SUM(Quantity) FROM [Transaction] WHERE ModuleName = 'Invoice' AND ID = " + lineId));
-
-            // "Generate" turns the draft into an open invoice with its number.
-            InvoiceInfo final = new InvoiceInfo();
-            final.InvoiceID = id;
-            final.Code = new RefCode().Generate(2, false);
-            new Invoice().Generate(final);
-            Assert.Equal(2, Convert.ToInt32(Invoice(id, "Status")));
-            Assert.Equal(final.Code, Invoice(id, "Code"));
-
-            using (fInvoiceDetail f = new fInvoiceDetail())
+            int contact;
+            int customer = NewCustomerWithContact("C-S11", "Saved Customer", out contact);
+            int terms = s.Count("SELECT LookupID FROM tblCommonLookup WHERE LookupName = 'Net 30 days'");
+            s.Db.Scalar("NTR", "UPDATE Customer SET PaymentTermsID = " + terms + " WHERE CustomerID = " + customer);
+            string code = new RefCode().Generate(2, true);
+            OnMainWindow(main =>
             {
-                f.InvoiceID = id;
-                f.Show();
-                Application.DoEvents();
-                DataTable lines = Lines(f);
-                Assert.Equal(2, lines.Rows.Count);
-                Assert.Equal(lineId, Convert.ToInt32(lines.Rows[0]["InvoiceItemID"]));
-                Assert.Equal(3m, Convert.ToDecimal(lines.Rows[0]["Quantity"]));
-                Assert.Equal(0, Convert.ToInt32(lines.Rows[1]["InvoiceItemID"]));
-            }
+                fInvoiceDetail invoice = (fInvoiceDetail)Click(main, "barButtonItem9", "fInvoiceDetail");
+                Pick(invoice, "cboCustomer", customer, "Saved Customer");
+                Assert.Equal("Net 30 days", Field<LookUpEdit>(invoice, "cboPaymentTerms").Text);
+                Pick(invoice, "cboBillingCustomerContact", contact, "Ann Contact");
+                Lines(invoice).Rows[0]["ItemCode"] = "ITEM-11";
+                SaveFinal(main);
+            });
+            int id = s.Count("SELECT InvoiceID FROM Invoice WHERE Code = '" + code + "'");
+            Assert.Equal(customer, Convert.ToInt32(Invoice(id, "CustomerID")));
+            Assert.Equal(contact, Convert.ToInt32(Invoice(id, "BillingCustomerContactID")));
+            Assert.Equal(terms, Convert.ToInt32(Invoice(id, "PaymentTermsID")));
+            Assert.Equal(2, Convert.ToInt32(Invoice(id, "Status")));
+            Assert.Equal(0, s.Count("SELECT COUNT(*) FROM INVOICE_ITEM WHERE INVOICE_ID = " + id));
         }
 
         // Job 16: biVoid / biUnVoid (RibbonForm.16.cs) stop at their message boxes; ProcessDBVoid
@@ -231,28 +278,46 @@ namespace ObveTra.Tests
             Assert.Equal(0, s.Count("SELECT IsDelete FROM [Transaction] WHERE ModuleName = 'Invoice' AND ID = " + lineId));
         }
 
-        // Job 12: a quotation opened as a new invoice (fQuotationDetail.pic2Quotation_Click):
-        // fInvoiceDetail's Load runs BindQuotation, which fills the invoice from the quotation and
-        // its lines as new invoice lines (InvoiceItemID 0, quantity 0), plus a blank line.
+        // Job 12, both entries: the ribbon's import (barButtonItem41, its find dialog answered with
+        // the quotation) and the quotation window's "to invoice" (pic2Quotation) open a new invoice
+        // holding the quotation's customer and lines (new lines, quantity 0) and a blank line; its
+        // Save ("Final") goes as far as a new invoice's (see above).
         [Fact]
-        public void QuotationIsTurnedIntoANewInvoice()
+        public void QuotationIsTurnedIntoANewInvoiceFromBothEntries()
         {
-            int qid = NewQuotation("QT-S12", false, 456m);
+            int contact;
+            QuotationInfo quotation = new QuotationInfo();
+            quotation.Code = "QT-S12";
+            quotation.CustomerID = NewCustomerWithContact("C-S12", "Quoted Customer", out contact);
+            quotation.Date = quotation.DueBy = quotation.ShippingDate = new DateTime(2024, 2, 1, 9, 0, 0);
+            quotation.CurrencyCode = "EUR";
+            quotation.Total = 456m;
+            int qid = new Quotation().Add(quotation);
             NewQuotationLine(qid, "Q12-ITEM", 2m, 456m);
-            using (fInvoiceDetail f = new fInvoiceDetail())
+            string code = new RefCode().Generate(2, true);
+            OnMainWindow(main =>
             {
-                f.IsImport = true;
-                f.ImportFromQuotationID = qid;
-                f.Show();
+                Answering(box => { ((fQuotationFind)box).txtQuotationID.Text = qid.ToString(); box.Close(); }, () => Click(main, "barButtonItem41", null));
+                fQuotationDetail quoted = new fQuotationDetail();
+                quoted.QuotationID = qid;
+                quoted.MdiParent = main;
+                quoted.Show();
                 Application.DoEvents();
-                Assert.Equal(0, f.InvoiceID);
-                Assert.Equal(456m, new CommonFunction().GetDecimal(Text(f, "txtTotal")));
-                DataTable lines = Lines(f);
-                Assert.Equal(2, lines.Rows.Count);
-                Assert.Equal("Q12-ITEM", lines.Rows[0]["ItemCode"]);
-                Assert.Equal(0, Convert.ToInt32(lines.Rows[0]["InvoiceItemID"]));
-                Assert.Equal(456m, Convert.ToDecimal(lines.Rows[0]["FinalAmount"]));
-            }
+                SignedIn.Call(quoted, "pic2Quotation_Click", quoted, EventArgs.Empty);
+                Application.DoEvents();
+                foreach (fInvoiceDetail invoice in main.MdiChildren.OfType<fInvoiceDetail>())
+                {
+                    Assert.True(invoice.IsNew);
+                    Assert.Equal(quotation.CustomerID, Convert.ToInt32(Field<LookUpEdit>(invoice, "cboCustomer").EditValue));
+                    DataTable lines = Lines(invoice);
+                    Assert.Equal(2, lines.Rows.Count);
+                    Assert.Equal("Q12-ITEM", lines.Rows[0]["ItemCode"]);
+                    Assert.Equal(456m, Convert.ToDecimal(lines.Rows[0]["FinalAmount"]));
+                }
+                Assert.Equal(2, main.MdiChildren.OfType<fInvoiceDetail>().Count());
+                SaveFinal(main);
+            });
+            Assert.Equal(quotation.CustomerID, s.Count("SELECT CustomerID FROM Invoice WHERE Code = '" + code + "'"));
         }
 
         // Job 17: fRecurringSet.sbtOK_Click (fRecurringSet.cs:536) stops at its confirmation box;
@@ -276,38 +341,48 @@ namespace ObveTra.Tests
             Assert.Equal(5, stored.RecurringStopAfter);
         }
 
-        // Job 18: fRecurringShow's OK (moduleItem_Click) runs GenerateInvoice for each ticked queue
-        // row (the header and the source's lines), advances the source and deletes the queue row.
+        // Job 18, the recurring run (barButtonItem25, RecurringCheck; the start runs it too): each
+        // recurring invoice lands in the RecurringInvoice queue under its customer's name, for its
+        // date and for each next date up to today. fRecurringShow, which would make the invoices,
+        // stays behind GlobalVariable.IsFormDisplay (false; its grid reads another version's
+        // columns, InvoiceRecurringID, COL_State, RepeatEvery).
         [Fact]
-        public void DueRecurringInvoiceIsGeneratedFromItsSource()
+        public void RecurringRunQueuesTheDueInvoicesOfTwoSources()
         {
-            int source = NewInvoice("INV-S18", 2, 75m);
-            NewLine(source, "ITEM-18", 2, 1);
-            RecurringInvoiceInfo queued = new RecurringInvoiceInfo();
-            queued.InvoiceID = source;
-            queued.Code = "INV-S18";
-            queued.Date = new DateTime(2024, 4, 1);
-            queued.RecurringNextDate = new DateTime(2024, 4, 1);
-            new RecurringInvoice().Add(queued);
-            int queueId = new RecurringInvoice().GetRecurringInvoiceID(source, new DateTime(2024, 4, 1));
-            Assert.True(queueId > 0);
-
-            int before = s.Count("SELECT COUNT(*) FROM Invoice");
-            using (fRecurringShow f = new fRecurringShow())
+            DateTime weeklyNext = DateTime.Today.AddDays(-10), monthlyNext = DateTime.Today.AddMonths(-1).AddDays(-1);
+            OnMainWindow(main =>
             {
-                SignedIn.Call(f, "GenerateInvoice", new Invoice().Get(source), new DateTime(2024, 4, 1));
-            }
-            Assert.Equal(before + 1, s.Count("SELECT COUNT(*) FROM Invoice"));
-            int generated = s.Count("SELECT MAX(InvoiceID) FROM Invoice");
-            InvoiceInfo copy = new Invoice().Get(generated);
-            Assert.Equal(new DateTime(2024, 4, 1), copy.Date.Date);
-            Assert.Equal(new DateTime(2024, 5, 1), copy.DueBy.Date);
-            Assert.Equal(75m, copy.Total);
-            Assert.Equal("ITEM-18", s.Db.Scalar("NTR", "SELECT ITEM_CODE FROM INVOICE_ITEM WHERE INVOICE_ID = " + generated));
-            Assert.Equal(2, s.Count("SELECT QUANTITY FROM INVOICE_ITEM WHERE INVOICE_ID = " + generated));
+                int weekly = NewRecurringInvoice("INV-RW", "Weekly Customer", 1, weeklyNext);
+                int monthly = NewRecurringInvoice("INV-RM", "Monthly Customer", 2, monthlyNext);
+                Click(main, "barButtonItem25", null);
+                Assert.Equal(new[] { new DateTime(2024, 3, 1), weeklyNext.AddDays(7) }, Queued(weekly, "Weekly Customer"));
+                Assert.Equal(new[] { new DateTime(2024, 3, 1), monthlyNext.AddMonths(1) }, Queued(monthly, "Monthly Customer"));
+            });
+        }
 
-            new RecurringInvoice().Delete(queueId);
-            Assert.Equal(0, s.Count("SELECT COUNT(*) FROM RecurringInvoice WHERE RecurringInvoiceID = " + queueId));
+        int NewRecurringInvoice(string code, string customerName, int frequency, DateTime next)
+        {
+            int contact;
+            InvoiceInfo info = new InvoiceInfo();
+            info.Code = code;
+            info.CustomerID = NewCustomerWithContact("C-" + code, customerName, out contact);
+            info.Date = info.DueBy = info.ShippingDate = new DateTime(2024, 3, 1);
+            info.CurrencyCode = "EUR";
+            info.Status = 2;
+            info.InvoiceID = new Invoice().Add(info);
+            info.IsRecurring = true;
+            info.RecurringFrequency = frequency;
+            info.RecurringNextDate = next;
+            new Invoice().UpdateRecurring(info);
+            return info.InvoiceID;
+        }
+
+        DateTime[] Queued(int invoiceId, string customerName)
+        {
+            DataTable queue = new RecurringInvoice().List().Tables[0];
+            DataRow[] rows = queue.Select("InvoiceID = " + invoiceId, "Date");
+            Assert.All(rows, r => Assert.Equal(customerName, r["Customer"]));
+            return rows.Select(r => (DateTime)r["Date"]).ToArray();
         }
 
         // Job 19: fReceive's Save stops at its confirmation box (msgQuestionSave, fReceive.cs:549);
@@ -403,18 +478,6 @@ namespace ObveTra.Tests
             int receiveId = s.Count("SELECT MAX(ReceiveID) FROM tbl_Receive");
             SqlException stop = Assert.Throws<SqlException>(() => new Receive().Print(receiveId, id));
             Assert.Contains("'AS'", stop.Message);
-        }
-
-        // Invoice.Print (InvoiceForm_Load, InvoiceForm.cs:63; biPrintInvoice) takes its customer
-        // and contact aliases from "invoice" and returns the invoice with both.
-        [Fact]
-        public void InvoicePrintGivesTheInvoiceWithItsCustomerAndContact()
-        {
-            int id = NewInvoiceWithCustomer("INV-IP", "Print Customer");
-            DataRow row = new Invoice().Print(id).Tables[0].Rows.Cast<DataRow>().Single();
-            Assert.Equal("INV-IP", row["Code"]);
-            Assert.Equal("Ann Contact", row["ContactName"]);
-            Assert.Equal(row["CustomerCode"], row["CustomerColumnCustomerCode1"]);
         }
 
         // The invoice list (barButtonItem15, fInvoice): Invoice.List gives the invoices under the
