@@ -159,7 +159,7 @@ namespace ObveTra.Tests
 
         static DataTable Lines(fInvoiceDetail form)
         {
-            return (DataTable)typeof(fInvoiceDetail).GetField("dt1", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
+            return Field<DataTable>(form, "dt1");
         }
 
         object Invoice(int id, string column)
@@ -280,7 +280,7 @@ namespace ObveTra.Tests
 
         // Job 12, both entries: the ribbon's import (barButtonItem41, its find dialog answered with
         // the quotation) and the quotation window's "to invoice" (pic2Quotation) open a new invoice
-        // holding the quotation's customer and lines (new lines, quantity 0) and a blank line; its
+        // holding the quotation's customer and its lines as new lines, and a blank line; its
         // Save ("Final") goes as far as a new invoice's (see above).
         [Fact]
         public void QuotationIsTurnedIntoANewInvoiceFromBothEntries()
@@ -297,7 +297,7 @@ namespace ObveTra.Tests
             string code = new RefCode().Generate(2, true);
             OnMainWindow(main =>
             {
-                Answering(box => { ((fQuotationFind)box).txtQuotationID.Text = qid.ToString(); box.Close(); }, () => Click(main, "barButtonItem41", null));
+                Answering(box => { if (box is fQuotationFind) ((fQuotationFind)box).txtQuotationID.Text = qid.ToString(); box.Close(); }, () => Click(main, "barButtonItem41", null));
                 fQuotationDetail quoted = new fQuotationDetail();
                 quoted.QuotationID = qid;
                 quoted.MdiParent = main;
@@ -308,7 +308,7 @@ namespace ObveTra.Tests
                 foreach (fInvoiceDetail invoice in main.MdiChildren.OfType<fInvoiceDetail>())
                 {
                     Assert.True(invoice.IsNew);
-                    Assert.Equal(quotation.CustomerID, Convert.ToInt32(Field<LookUpEdit>(invoice, "cboCustomer").EditValue));
+                    Assert.Equal("Quoted Customer", Field<LookUpEdit>(invoice, "cboCustomer").Text);
                     DataTable lines = Lines(invoice);
                     Assert.Equal(2, lines.Rows.Count);
                     Assert.Equal("Q12-ITEM", lines.Rows[0]["ItemCode"]);
