@@ -10,17 +10,10 @@ namespace ObveTra.Tests
 {
     /// <summary>
     /// Printing a document (jobs 21, 22). The built-in layout is given the table Invoice.Print
-<<<<<<< HEAD
     /// selects (first table, "Table"), as InvoiceForm_Load hands it over. The delivery note and
-    /// the purchase order print from their lists; CreditNote.Print and the statement's
-    /// Customer.PrintMonthly go past their resources (below); Invoice.Print and Receive.Print
-    /// are followed in SalesTests.
-=======
-    /// selects (first table, "Table"), as InvoiceForm_Load hands it over. DeliveryNote.Print,
-    /// CreditNote.Print, the statement's Customer.PrintMonthly and the invoice's print go past
-    /// their resources (below); PO.Print and Receive.Print are followed in PurchasingTests and
-    /// SalesTests.
->>>>>>> i21
+    /// the purchase order print from their lists; CreditNote.Print, the statement's
+    /// Customer.PrintMonthly and the invoice's print go past their resources (below);
+    /// Receive.Print is followed in SalesTests.
     /// </summary>
     [Collection("database")]
     public class PrintTests
