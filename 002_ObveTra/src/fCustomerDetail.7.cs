@@ -14,7 +14,7 @@ namespace ObveTra
         #region Binding Custom Field
 
         /// <summary>
-        /// Configures one custom-field slot from the "CustomerProfile" attribute settings. At most
+        /// Configures one custom-field slot from the "Customer" attribute settings. At most
         /// one of the three editors is shown, and it is the one tagged "Y". The others get an empty
         /// Tag, so Tag tells which editor holds the value.
         /// </summary>
@@ -23,7 +23,7 @@ namespace ObveTra
             try
             {
                 Additional oAdditional = new Additional();                
-                AdditionalInfo oAdditionalInfo = oAdditional.Get("CustomerProfile", AttributeID);
+                AdditionalInfo oAdditionalInfo = oAdditional.Get("Customer", AttributeID);
                 if (oAdditionalInfo.ColumnSelected == true)
                 {
                     lblCustomField.Text = oAdditionalInfo.ColumnLabel;
@@ -131,7 +131,7 @@ namespace ObveTra
             try
             {
                 fAdditionalInfo oOption = new fAdditionalInfo();
-                oOption.Module = "CustomerProfile";
+                oOption.Module = "Customer";
                 DialogResult dr = oOption.ShowDialog();
 
                 if (dr == System.Windows.Forms.DialogResult.Yes)

@@ -38,7 +38,7 @@ namespace ObveTra
         /// </summary>
         string strLABELYN = "", strLABELNY = "";
         /// <summary>
-        /// These are the display names for the "Y", "N" and "T" type codes, in that order. They are
+        /// These are the display names for the type codes 1, 2 and 3, in that order. They are
         /// read in SetNumberFormatInfo and used by BindTypeDropDownColumn.
         /// </summary>
         string strType1 = "", strType2 = "",strType3="";
@@ -293,8 +293,8 @@ namespace ObveTra
         }
        
         /// <summary>
-        /// This fills one type combo with the fixed yes/no/text choices, hides the code column and
-        /// selects "Y". Any exception is logged and leaves the combo only partly set up.
+        /// This fills one type combo with the fixed text, yes/no and list choices, hides the code
+        /// column and selects 1 (text). Any exception is logged and leaves the combo only partly set up.
         /// </summary>
         public void BindTypeDropDownColumn(DevExpress.XtraEditors.LookUpEdit pDropdown)
         {
@@ -305,19 +305,20 @@ namespace ObveTra
                 DataColumn dc0 = dt.Columns.Add("type_id");
                 DataColumn dc1 = dt.Columns.Add("type_name");
                 DataRow dr = dt.NewRow();
-                // The stored codes are "Y", "N" and "T" and they never change. Only the display
-                // text comes from resources, so saved settings do not depend on the UI language.
-                dr["type_id"] = "Y";
+                // The stored codes are 1 (text box), 2 (yes/no) and 3 (list), the types the
+                // custom-field readers test, and they never change. Only the display text comes
+                // from resources, so saved settings do not depend on the UI language.
+                dr["type_id"] = "1";
                 // strType1 to strType3 are filled in SetNumberFormatInfo. This method must run
                 // after it, or the rows take the field initial values instead of resource text.
                 dr["type_name"] = strType1;
                 dt.Rows.Add(dr);                
                 dr = dt.NewRow();
-                dr["type_id"] = "N";
+                dr["type_id"] = "2";
                 dr["type_name"] = strType2;
                 dt.Rows.Add(dr);
                 dr = dt.NewRow();
-                dr["type_id"] = "T";
+                dr["type_id"] = "3";
                 dr["type_name"] = strType3;
                 dt.Rows.Add(dr);
                 // The combo shows "type_name" and returns "type_id" as its EditValue.
@@ -336,7 +337,7 @@ namespace ObveTra
                 pDropdown.Properties.BestFitMode = DevExpress.XtraEditors.Controls.BestFitMode.BestFitResizePopup;
                 pDropdown.Properties.SearchMode = DevExpress.XtraEditors.Controls.SearchMode.AutoComplete;
                 // Index 1 is "type_name", so typing searches the localized text and not the
-                // one-letter code.
+                // code.
                 pDropdown.Properties.AutoSearchColumnIndex = 1;
                 // This hides the code column, so the popup shows only the localized names. It
                 // assumes index 0 is "type_id", which is true only when the columns were added
@@ -344,8 +345,8 @@ namespace ObveTra
                 pDropdown.Properties.Columns[0].Visible = false;
                 // Setting EditValue here raises EditValueChanged, because the constructor attaches
                 // the handlers before Load runs. Each section's type handler therefore fires once
-                // per combo during load, with "Y" as the value.
-                pDropdown.EditValue = "Y";
+                // per combo during load, with "1" as the value.
+                pDropdown.EditValue = "1";
             }
             catch (Exception ex)
             {

@@ -67,11 +67,11 @@ namespace ObveTra
                 updateConfigText("Purc", 6, chkOptionPO6, txtColumnNamePO6);
                 updateConfigText("Purc", 7, chkOptionPO7, txtColumnNamePO7);
 
-                updateConfigCustom("Cust", 1, chkOptionCUS1, txtColumnNameCUS1, cboColumnTypeCUS1, txtColumnValueCUS1);
-                updateConfigCustom("Cust", 2, chkOptionCUS2, txtColumnNameCUS2, cboColumnTypeCUS2, txtColumnValueCUS2);
-                updateConfigCustom("Cust", 3, chkOptionCUS3, txtColumnNameCUS3, cboColumnTypeCUS3, txtColumnValueCUS3);
-                updateConfigCustom("Cust", 4, chkOptionCUS4, txtColumnNameCUS4, cboColumnTypeCUS4, txtColumnValueCUS4);
-                updateConfigCustom("Cust", 5, chkOptionCUS5, txtColumnNameCUS5, cboColumnTypeCUS5, txtColumnValueCUS5);
+                updateConfigCustom("Customer", 1, chkOptionCUS1, txtColumnNameCUS1, cboColumnTypeCUS1, txtColumnValueCUS1);
+                updateConfigCustom("Customer", 2, chkOptionCUS2, txtColumnNameCUS2, cboColumnTypeCUS2, txtColumnValueCUS2);
+                updateConfigCustom("Customer", 3, chkOptionCUS3, txtColumnNameCUS3, cboColumnTypeCUS3, txtColumnValueCUS3);
+                updateConfigCustom("Customer", 4, chkOptionCUS4, txtColumnNameCUS4, cboColumnTypeCUS4, txtColumnValueCUS4);
+                updateConfigCustom("Customer", 5, chkOptionCUS5, txtColumnNameCUS5, cboColumnTypeCUS5, txtColumnValueCUS5);
 
                 updateConfigCustom("Vend", 1, chkOptionVEN1, txtColumnNameVEN1, cboColumnTypeVEN1, txtColumnValueVEN1);
                 updateConfigCustom("Vend", 2, chkOptionVEN2, txtColumnNameVEN2, cboColumnTypeVEN2, txtColumnValueVEN2);

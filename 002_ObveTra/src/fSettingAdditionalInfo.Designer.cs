@@ -59,11 +59,11 @@ namespace ObveTra
                 LoadAdditional(Constants.ADDITIONALTYPE_POREPLACEMENT, 7, txtDateColumnNamePO2, txtDateColumnLabelPO2);
 
                 //Add Customer column
-                LoadAdditional(Constants.ADDITIONALTYPE_CUSTOMER, 1, chkOptionCUS1, txtOptionCUS1, cboColumnTypeCUS1, txtColumnNameCUS1);
-                LoadAdditional(Constants.ADDITIONALTYPE_CUSTOMER, 2, chkOptionCUS2, txtOptionCUS2, cboColumnTypeCUS2, txtColumnNameCUS2);
-                LoadAdditional(Constants.ADDITIONALTYPE_CUSTOMER, 3, chkOptionCUS3, txtOptionCUS3, cboColumnTypeCUS3, txtColumnNameCUS3);
-                LoadAdditional(Constants.ADDITIONALTYPE_CUSTOMER, 4, chkOptionCUS4, txtOptionCUS4, cboColumnTypeCUS4, txtColumnNameCUS4);
-                LoadAdditional(Constants.ADDITIONALTYPE_CUSTOMER, 5, chkOptionCUS5, txtOptionCUS5, cboColumnTypeCUS5, txtColumnNameCUS5);
+                LoadAdditional(Constants.ADDITIONALTYPE_CUSTOMER, 1, chkOptionCUS1, txtColumnNameCUS1, cboColumnTypeCUS1, txtColumnValueCUS1);
+                LoadAdditional(Constants.ADDITIONALTYPE_CUSTOMER, 2, chkOptionCUS2, txtColumnNameCUS2, cboColumnTypeCUS2, txtColumnValueCUS2);
+                LoadAdditional(Constants.ADDITIONALTYPE_CUSTOMER, 3, chkOptionCUS3, txtColumnNameCUS3, cboColumnTypeCUS3, txtColumnValueCUS3);
+                LoadAdditional(Constants.ADDITIONALTYPE_CUSTOMER, 4, chkOptionCUS4, txtColumnNameCUS4, cboColumnTypeCUS4, txtColumnValueCUS4);
+                LoadAdditional(Constants.ADDITIONALTYPE_CUSTOMER, 5, chkOptionCUS5, txtColumnNameCUS5, cboColumnTypeCUS5, txtColumnValueCUS5);
 
                 //Add Vendor column
                 LoadAdditional(Constants.ADDITIONALTYPE_VENDOR, 1, chkOptionVEN1, txtOptionVEN1, cboColumnTypeVEN1, txtColumnNameVEN1);
