@@ -350,9 +350,9 @@ namespace ObveTra
             {
                 Lookup Code = new Lookup();
                 // The two arguments select which lookup list fills the payment-terms dropdown; the
-                // combo binds Code as the display text and ID as the value.
+                // combo takes the list's ID column (its alias) as the value and Name as the text.
                 System.Data.DataSet dsLookupcode = Code.List(3, 1);
-                cd6755c31af6773d4e2bcb8671c6943f4.PopulateComboBox(cboPaymentTerms, dsLookupcode, "Code", "ID", true, Constants.PaymentTerms);
+                cd6755c31af6773d4e2bcb8671c6943f4.PopulateComboBox(cboPaymentTerms, dsLookupcode, "รหัสอความ", "Name", true, Constants.PaymentTerms);
             }
             catch (Exception ex)
             {

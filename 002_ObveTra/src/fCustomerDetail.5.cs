@@ -87,9 +87,12 @@ namespace ObveTra
             try
             {
                 CustomerContact obj2 = new CustomerContact();
-                // Only the first table of the returned data set is used; the list is kept in
-                // mContactList as well as bound to the grid.
-                this.mContactList = obj2.List(pCustomerID).Tables[0];
+                // The data set is kept in ds, which Save reads; its first table is kept in
+                // mContactList and bound to the grid, with the _ContactEdit column the grid's
+                // edit marks write (0 for stored contacts).
+                this.ds = obj2.List(pCustomerID);
+                this.mContactList = this.ds.Tables[0];
+                this.mContactList.Columns.Add(new DataColumn("_ContactEdit", typeof(int)) { DefaultValue = 0 });
                 this.grdContact.DataSource = this.mContactList;
             }
             catch (Exception exception)

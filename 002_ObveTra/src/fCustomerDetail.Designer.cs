@@ -239,14 +239,14 @@ namespace ObveTra
             this.xtraTabPageDetail = new DevExpress.XtraTab.XtraTabPage();
             this.xtraTabPagePrinting = new DevExpress.XtraTab.XtraTabPage();
             this.xtraTabPageStockKey = new DevExpress.XtraTab.XtraTabPage();
-            this.grdContact.MainView = this.grvCreditNote;
-            this.grdContact.ViewCollection.Add(this.grvCreditNote);
-            this.grdCreditNote.MainView = this.grvInvoice;
-            this.grdCreditNote.ViewCollection.Add(this.grvInvoice);
-            this.grdInvoice.MainView = this.grvQuotation;
-            this.grdInvoice.ViewCollection.Add(this.grvQuotation);
-            this.grdQuotation.MainView = this.gvDetail;
-            this.grdQuotation.ViewCollection.Add(this.gvDetail);
+            this.grdContact.MainView = this.gvDetail;
+            this.grdContact.ViewCollection.Add(this.gvDetail);
+            this.grdCreditNote.MainView = this.grvCreditNote;
+            this.grdCreditNote.ViewCollection.Add(this.grvCreditNote);
+            this.grdInvoice.MainView = this.grvInvoice;
+            this.grdInvoice.ViewCollection.Add(this.grvInvoice);
+            this.grdQuotation.MainView = this.grvQuotation;
+            this.grdQuotation.ViewCollection.Add(this.grvQuotation);
             this.tbCustomerActivity.TabPages.Add(this.c3fd172fa4aea5ac9514ce0bd68ecb54c);
             this.tbCustomerActivity.TabPages.Add(this.c40d07f275f0bf3b1612a8c84bdee0473);
             this.tbCustomerActivity.TabPages.Add(this.c437936d2fc7ec5ea4467f0f16002233a);
@@ -446,6 +446,15 @@ namespace ObveTra
             new DevExpress.XtraEditors.Controls.RadioGroupItem(true, "Active"),
             new DevExpress.XtraEditors.Controls.RadioGroupItem(false, "Inactive")});
             this.cboStatus.EditValue = true;
+            // A yes/no custom field (type 2) is one of these groups; GetFieldValue and the change
+            // check read each group's value as text, so each starts on its first item.
+            foreach (DevExpress.XtraEditors.RadioGroup customField in new[] { this.cb1df888dbe9a2c49a968341475f4eaf9, this.cf22a68c5f03aa13430d0d2012686005f, this.c95ea89dfc1ba8043900cb2095bc84e01, this.cb1caebcf3561e02978e85482b7e1f4f2, this.ca522371fde225272076f57d38ddca893 })
+            {
+                customField.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
+                new DevExpress.XtraEditors.Controls.RadioGroupItem("Yes", "Yes"),
+                new DevExpress.XtraEditors.Controls.RadioGroupItem("No", "No")});
+                customField.EditValue = "Yes";
+            }
             this.ClientSize = new System.Drawing.Size(800, 600);
             this.Name = "fCustomerDetail";
             // Plain layout: the grids docked at the bottom, the other controls in columns above them.
@@ -461,7 +470,7 @@ namespace ObveTra
         private DevExpress.XtraGrid.Columns.GridColumn bandGridOrder;
         private DevExpress.XtraGrid.Columns.GridColumn bandGridQuotation;
         private DevExpress.XtraEditors.LabelControl bbBack;
-        private bool bNewRow;
+        private bool bNewRow = true;
         public DevExpress.XtraEditors.SimpleButton btnDummyFocus;
         private DevExpress.XtraEditors.SimpleButton btNextSection;
         private DevExpress.XtraEditors.SimpleButton btPhoto;

@@ -30,7 +30,7 @@ namespace ObveTra.Tests
         }
 
         // What the program logs (ErrorLog.txt beside it) while the action runs.
-        static string Logged(Action action)
+        internal static string Logged(Action action)
         {
             string log = Path.Combine(System.Windows.Forms.Application.StartupPath, "ErrorLog.txt");
             long start = File.Exists(log) ? new FileInfo(log).Length : 0;

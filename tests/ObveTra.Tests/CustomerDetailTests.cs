@@ -1,0 +1,155 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+using static ObveTra.Tests.SignedIn;
+
+namespace ObveTra.Tests
+{
+    /// <summary>
+    /// The customer detail (issue 23): a new customer from the customer list's New, saved from
+    /// the ribbon's Save, and the custom fields the settings define for customers.
+    /// </summary>
+    [Collection("database")]
+    public class CustomerDetailTests
+    {
+        readonly SignedIn s;
+
+        public CustomerDetailTests(SignedIn s)
+        {
+            this.s = s;
+        }
+
+        // Runs a job in the main window behind the login, closing each message box it opens (the
+        // saves' confirmations). The customer list's painting and focused-row handler stop at
+        // hidden strings (112192, fCustomer_1.cs); they escape and are taken as
+        // ContactsTests.OpenList takes them.
+        static void InMainWindow(Action<RibbonForm> job)
+        {
+            AsAdministratorPastTheWizard();
+            List<Exception> escaped = new List<Exception>();
+            System.Threading.ThreadExceptionEventHandler handler = (o, e) => escaped.Add(e.Exception);
+            Timer answer = new Timer { Interval = 200 };
+            answer.Tick += (o, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
+                    box.Close();
+            };
+            Application.ThreadException += handler;
+            answer.Start();
+            try
+            {
+                using (RibbonForm main = new RibbonForm())
+                {
+                    main.Show();
+                    Application.DoEvents();
+                    job(main);
+                }
+            }
+            finally
+            {
+                answer.Stop();
+                Application.ThreadException -= handler;
+            }
+            Assert.All(escaped, e => Assert.True(e is TypeInitializationException && e.StackTrace.Contains("fCustomer.grdCustomer_")));
+        }
+
+        // barButtonItem54 → New → fCustomerDetail, biSave: the payment terms list the lookups
+        // entered and the customer saves with the one picked and its two contacts. Save then
+        // reopens the customer, and BindCustomer stops at the logo's hidden string
+        // (fCustomerDetail.5.cs:62, again in its catch at :80) after filling the fields.
+        [Fact]
+        public void NewCustomerSavesWithContactsAndPaymentTermThenReopensUntilBindCustomer()
+        {
+            LookupInfo term = new LookupInfo();
+            term.LookupName = "Net " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            term.LookupTypeID = 3;
+            term.Value1 = "30";
+            term.Value2 = "";
+            term.Status = true;
+            int termID = new Lookup().Add(term, GlobalVariable.CompanyID);
+            string name = "Detail Customer " + Guid.NewGuid().ToString("N").Substring(0, 8);
+
+            InMainWindow(main =>
+            {
+                Assert.NotNull(Click(main, "barButtonItem54", "fCustomer"));
+                Form detail = Click(main, "barButtonItem4", "fCustomerDetail");
+                LookUpEdit terms = Field<LookUpEdit>(detail, "cboPaymentTerms");
+                Assert.Contains(((DataTable)terms.Properties.DataSource).Rows.Cast<DataRow>(), r => r["Name"].ToString() == term.LookupName);
+                terms.EditValue = termID;
+                Field<TextEdit>(detail, "txtName").Text = name;
+                GridView contacts = (GridView)Field<GridControl>(detail, "grdContact").MainView;
+                foreach (string contact in new[] { "Anna", "Bob" })
+                {
+                    contacts.AddNewRow();
+                    contacts.SetFocusedRowCellValue("Name", contact);
+                    contacts.UpdateCurrentRow();
+                }
+
+                string logged = PrintTests.Logged(() => Click(main, "biSave", null));
+                int id = Convert.ToInt32(s.Db.Scalar("NTR", "SELECT CustomerID FROM Customer WHERE CustomerName = '" + name + "'"));
+                Assert.Equal(termID, Convert.ToInt32(s.Db.Scalar("NTR", "SELECT PaymentTermsID FROM Customer WHERE CustomerID = " + id)));
+                Assert.Equal(new[] { "Anna", "Bob" }, new CustomerContact().List(id).Tables[0].Rows.Cast<DataRow>().Select(r => r["Name"].ToString()));
+
+                fCustomerDetail reopened = main.MdiChildren.OfType<fCustomerDetail>().Single();
+                Assert.Equal(id, reopened.CustomerID);
+                Assert.Equal(name, Field<TextEdit>(reopened, "txtName").Text);
+                Assert.Equal(termID, Convert.ToInt32(Field<LookUpEdit>(reopened, "cboPaymentTerms").EditValue));
+                Assert.Matches(@"EmbeddedStrings\.StringTable' threw an exception\.\s+at ObveTra\.fCustomerDetail\.BindCustomer \(\)", logged);
+            });
+        }
+
+        // biAdditionalInfo → fSettingAdditionalInfo, Save: a text field and a list field defined
+        // for customers show on a new customer's detail (New on the customer list), and the
+        // settings opened again show them.
+        [Fact]
+        public void CustomFieldsDefinedForCustomersShowOnANewCustomerAndInTheSettings()
+        {
+            try
+            {
+                InMainWindow(main =>
+                {
+                    Form settings = Click(main, "biAdditionalInfo", "fSettingAdditionalInfo");
+                    Field<CheckEdit>(settings, "chkOptionCUS1").Checked = true;
+                    Field<TextEdit>(settings, "txtColumnNameCUS1").Text = "Region";
+                    Field<LookUpEdit>(settings, "cboColumnTypeCUS1").EditValue = "1";
+                    Field<CheckEdit>(settings, "chkOptionCUS2").Checked = true;
+                    Field<TextEdit>(settings, "txtColumnNameCUS2").Text = "Tier";
+                    Field<LookUpEdit>(settings, "cboColumnTypeCUS2").EditValue = "3";
+                    Field<TextEdit>(settings, "txtColumnValueCUS2").Text = "Gold|Silver";
+                    Field<SimpleButton>(settings, "btnSave").PerformClick();
+                    settings.Close();
+
+                    Click(main, "barButtonItem54", "fCustomer");
+                    Form detail = Click(main, "barButtonItem4", "fCustomerDetail");
+                    Assert.Equal("Region", Field<LabelControl>(detail, "c2af93961c80e20506fb4141cc02a18aa").Text);
+                    Assert.True(Field<TextEdit>(detail, "cfba5af21bdb6928828b07a5db12913cd").Visible);
+                    Assert.False(Field<LookUpEdit>(detail, "cboColumnValue1").Visible);
+                    Assert.Equal("Tier", Field<LabelControl>(detail, "c9ff229358d5d47f846ec787f4f933bf3").Text);
+                    LookUpEdit tier = Field<LookUpEdit>(detail, "cboColumnValue2");
+                    Assert.True(tier.Visible);
+                    Assert.Equal(new[] { "Gold", "Silver" }, ((DataTable)tier.Properties.DataSource).Rows.Cast<DataRow>().Select(r => r["Description"].ToString()));
+                    Assert.False(Field<TextEdit>(detail, "cd7a9ad64042b6a44f54acaca1c1a66e2").Visible);
+
+                    settings = Click(main, "biAdditionalInfo", "fSettingAdditionalInfo");
+                    Assert.True(Field<CheckEdit>(settings, "chkOptionCUS1").Checked);
+                    Assert.Equal("Region", Field<TextEdit>(settings, "txtColumnNameCUS1").Text);
+                    Assert.Equal("1", Field<LookUpEdit>(settings, "cboColumnTypeCUS1").EditValue);
+                    Assert.Equal("Tier", Field<TextEdit>(settings, "txtColumnNameCUS2").Text);
+                    Assert.Equal("3", Field<LookUpEdit>(settings, "cboColumnTypeCUS2").EditValue);
+                    Assert.Equal("Gold|Silver", Field<TextEdit>(settings, "txtColumnValueCUS2").Text);
+                });
+            }
+            finally
+            {
+                // The table starts empty; the save writes every module's slots.
+                s.Db.Scalar("NTR", "DELETE FROM valvivanAdditional");
+            }
+        }
+    }
+}
