@@ -53,9 +53,7 @@ namespace ObveTra.Tests
 
         // fCustomerDetail for a new customer: InitializeForm numbers it (RefCode 8) in the code box
         // Save reads, it starts active, and the close check watches the email and status editors
-        // BindCustomer and Save use. Save itself stops at the payment terms combo, left empty
-        // because BindPaymentTerms binds it by columns "Code" and "ID", which Lookup.List (now
-        // past ObveTra.CurLang) doesn't return.
+        // BindCustomer and Save use (Save itself: CustomerDetailTests).
         [Fact]
         public void NewCustomerFormNumbersTheCodeAndNoticesEditedEmailAndStatus()
         {
