@@ -44,10 +44,13 @@ namespace ObveTra
 			oDB.ExecuteNonQuery(strSQL);
 			oDB.Dispose();
 			
-			// Called on every Add, so it tries to create a trigger of the same name each time;
-			// whether a repeated CREATE TRIGGER fails here depends on how DbAdapter handles the
-			// error.
-			OracleCreateTrigger();
+			// The user's trigger is created by the first Add only: a second CREATE TRIGGER of the
+			// same name fails.
+			oDB = new DbAdapter();
+			bool hasTrigger = oDB.GetDataSet("SELECT name FROM sysobjects WHERE name = @name", new SqlParameter[] { new SqlParameter("@name", "RecentDocument" + GlobalVariable.UserID) }).Tables[0].Rows.Count > 0;
+			oDB.Dispose();
+			if (!hasTrigger)
+				OracleCreateTrigger();
 
 		}
 

@@ -60,9 +60,10 @@ namespace ObveTra.Tests
         }
 
         // barButtonItem54 → New → fCustomerDetail, biSave: the payment terms list the lookups
-        // entered and the customer saves with the one picked and its two contacts. Save then
-        // reopens the customer, and BindCustomer stops at the logo's hidden string
-        // (fCustomerDetail.5.cs:62, again in its catch at :80) after filling the fields.
+        // entered and the customer saves with the one picked and its two contacts (past the
+        // recent-document entry, whose trigger exists already). Save then reopens the customer,
+        // and BindCustomer stops at the logo's hidden string (fCustomerDetail.5.cs:62, again in
+        // its catch at :80) after filling the fields.
         [Fact]
         public void NewCustomerSavesWithContactsAndPaymentTermThenReopensUntilBindCustomer()
         {
@@ -74,6 +75,8 @@ namespace ObveTra.Tests
             term.Status = true;
             int termID = new Lookup().Add(term, GlobalVariable.CompanyID);
             string name = "Detail Customer " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            // A document opened before has made the user's recent-document trigger.
+            new RecentDocument().Add(new RecentDocumentInfo("Customer", 0, "", DateTime.Now, GlobalVariable.UserID));
 
             InMainWindow(main =>
             {
