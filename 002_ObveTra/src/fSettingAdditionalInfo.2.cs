@@ -294,7 +294,8 @@ namespace ObveTra
        
         /// <summary>
         /// This fills one type combo with the fixed text, yes/no and list choices, hides the code
-        /// column and selects 1 (text). Any exception is logged and leaves the combo only partly set up.
+        /// column and selects 1 (text). Any exception is logged and leaves the combo only partly
+        /// set up.
         /// </summary>
         public void BindTypeDropDownColumn(DevExpress.XtraEditors.LookUpEdit pDropdown)
         {
