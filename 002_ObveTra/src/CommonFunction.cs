@@ -424,7 +424,7 @@ namespace ObveTra
 
         /// <summary>
         /// Selects the entry whose value reads as pValue; the edit value keeps the type of the
-        /// list's value column. A value the list lacks clears the selection.
+        /// list's value column. A value the list lacks is kept as given, as a LookUpEdit keeps it.
         /// </summary>
         public void SetComboBoxValue(LookUpEdit pComboBox, string pValue)
         {

@@ -44,13 +44,8 @@ namespace ObveTra
 			oDB.ExecuteNonQuery(strSQL);
 			oDB.Dispose();
 			
-			// The user's trigger is created by the first Add only: a second CREATE TRIGGER of the
-			// same name fails.
-			oDB = new DbAdapter();
-			bool hasTrigger = oDB.GetDataSet("SELECT name FROM sysobjects WHERE name = @name", new SqlParameter[] { new SqlParameter("@name", "RecentDocument" + GlobalVariable.UserID) }).Tables[0].Rows.Count > 0;
-			oDB.Dispose();
-			if (!hasTrigger)
-				OracleCreateTrigger();
+			// Called on every Add; CREATE OR ALTER replaces the trigger the user's first Add created.
+			OracleCreateTrigger();
 
 		}
 
@@ -84,7 +79,7 @@ namespace ObveTra
 			// on DELETE, which Add always issues first, and trims this user's rows older than the
 			// newest MaxRecentDocument dates. For example, with MaxRecentDocument 10 and 12 rows,
 			// the two oldest go.
-			strSQL = "CREATE TRIGGER RecentDocument" + GlobalVariable.UserID + " ON RecentDocument " +
+			strSQL = "CREATE OR ALTER TRIGGER RecentDocument" + GlobalVariable.UserID + " ON RecentDocument " +
 					 "FOR DELETE AS DELETE RecentDocument WHERE [Date] < " +
 					 "(SELECT MIN([Date]) FROM (SELECT TOP " + UserInfo.MaxRecentDocument + "[Date] " +
 					 "FROM RecentDocument WHERE AddedBy = " + GlobalVariable.UserID + " ORDER BY [Date] DESC) AS TEMP)" +

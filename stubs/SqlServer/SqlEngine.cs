@@ -986,7 +986,7 @@ namespace SqlServerStandIn
 
         private void RunDdl(List<Node> s, Scope scope)
         {
-            bool alter = s[0].Is("ALTER");
+            bool alter = s[0].Is("ALTER") || (s.Count > 2 && s[1].Is("OR") && s[2].Is("ALTER"));
             int i = 1;
             bool unique = false;
             while (i < s.Count && (s[i].Is("UNIQUE") || s[i].Is("CLUSTERED") || s[i].Is("NONCLUSTERED") || s[i].Is("OR")))

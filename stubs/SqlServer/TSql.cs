@@ -221,8 +221,9 @@ namespace SqlServerStandIn
                     cur = new List<Node>();
                 }
                 cur.Add(t);
-                if (cur.Count >= 2 && (cur[0].Is("CREATE") || cur[0].Is("ALTER")) &&
-                    (cur[1].Is("PROCEDURE") || cur[1].Is("PROC") || cur[1].Is("FUNCTION") || cur[1].Is("TRIGGER")))
+                int kind = cur.Count >= 4 && cur[1].Is("OR") ? 3 : 1; // CREATE OR ALTER
+                if (cur.Count > kind && (cur[0].Is("CREATE") || cur[0].Is("ALTER")) &&
+                    (cur[kind].Is("PROCEDURE") || cur[kind].Is("PROC") || cur[kind].Is("FUNCTION") || cur[kind].Is("TRIGGER")))
                     body = true;
                 if (t.Is("BEGIN") && cur.Count == 1 && !(i + 1 < nodes.Count && (nodes[i + 1].Is("TRAN") || nodes[i + 1].Is("TRANSACTION"))))
                 {
@@ -281,7 +282,7 @@ namespace SqlServerStandIn
                 case "DROP":
                 case "ALTER":
                     if (first.Is("GRANT") || first.Is("DENY") || first.Is("REVOKE")) return false;
-                    return true;
+                    return !prev.Is("OR"); // CREATE OR ALTER
                 case "GO":
                     return true;
                 default:
