@@ -8,7 +8,7 @@ namespace ObveTra
         public const string Invoice = "fInvoice";
         public const string InvoiceDetail = "fInvoiceDetail";
         public const string InvoiceTemplate = "fInvoiceTemplate";
-        public const string Receipt = "fReceipt";
+        public const string Receipt = "fReceive";
         public const string DeliveryNote = "fDeliveryNote";
         public const string DeliveryNoteDetail = "fDeliveryNoteDetail";
         public const string DeliveryNoteTemplate = "fDeliveryNoteTemplate";

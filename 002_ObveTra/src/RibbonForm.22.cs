@@ -202,6 +202,7 @@ namespace ObveTra
                             break;
                         case ChildWindow.Receipt:
                             ribbonControl1.SelectedPage = ribbonPageSale;
+                            biSave.Enabled = true;
                             asmdataBarButtonItem_new.Enabled = true;
                             // Unlike the other lists, the receipt list enables edit, delete and
                             // copy without checking that it has any rows.

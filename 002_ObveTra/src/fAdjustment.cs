@@ -165,9 +165,9 @@ namespace ObveTra
             {
                 Lookup lookup = new Lookup();
                 DataSet ds = lookup.List(1, 1);
-                // Reasons are bound with LookupID as value and Name as text. Save reads the value
-                // for the ID and the text for the transaction description.
-                cCommon.PopulateComboBox(cboAdjustmentReason, ds, "LookupID", "Name", true, ComboBoxValue.None);
+                // Reasons are bound with the lookup ID as value and Name as text. Save reads the
+                // value for the ID and the text for the transaction description.
+                cCommon.PopulateComboBox(cboAdjustmentReason, ds, "รหัสอความ", "Name", true, ComboBoxValue.None);
             }
             catch (Exception ex)
             {

@@ -216,7 +216,7 @@ namespace ObveTra
             try
             {
                 DataSet result = new Lookup().List(3, 1);
-                this.commonFunction.PopulateComboBox(this.cboPaymentTerms, result, "LookupID", "Description", true, ComboOptions.PaymentTermsOption);
+                this.commonFunction.PopulateComboBox(this.cboPaymentTerms, result, "รหัสอความ", "Description", true, ComboOptions.PaymentTermsOption);
             }
             catch (Exception exception1)
             {

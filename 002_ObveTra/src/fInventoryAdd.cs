@@ -574,7 +574,7 @@ namespace ObveTra
                 DataSet ds = _Lookup.List((int)Lookup.LookupType.InventoryCategory, 1);
                 // The true argument together with the add-new text supplies the entry that the
                 // EditValueChanged handler treats as "add new".
-                _fUnit.PopulateComboBox(cboCategory, ds, "LookupId", "LookupName", true, GlobalVariables.AddNewCategoryText);
+                _fUnit.PopulateComboBox(cboCategory, ds, "รหัสอความ", "Name", true, GlobalVariables.AddNewCategoryText);
             }
             catch (Exception ex)
             {
@@ -592,7 +592,7 @@ namespace ObveTra
                 Lookup _Lookup = new Lookup();
                 DataSet ds = _Lookup.List((int)Lookup.LookupType.UnitOfMeasure, 1);
 
-                _fUnit.PopulateComboBox(cboUOM, ds, "LookupId", "LookupName", true, GlobalVariables.AddNewUOMText);
+                _fUnit.PopulateComboBox(cboUOM, ds, "รหัสอความ", "Name", true, GlobalVariables.AddNewUOMText);
             }
             catch (Exception ex)
             {

@@ -370,7 +370,7 @@ namespace ObveTra
                 Lookup lk = new Lookup();
                 DataSet myData = lk.List((int)LookupType.PaymentType, 1);
 
-                cf.PopulateComboBox(cboReceiveType, myData, "ColCaption", "ColValue", true, UserPermission.ts_EnabledType);
+                cf.PopulateComboBox(cboReceiveType, myData, "รหัสอความ", "Name", true, UserPermission.ts_EnabledType);
             }
             catch (Exception ex)
             {
