@@ -216,6 +216,11 @@ namespace ObveTra
             this.grd.ViewCollection.Add(this.gvData2);
             this.grd2.MainView = this.gvData3;
             this.grd2.ViewCollection.Add(this.gvData3);
+            this.riDropDownList2.EditValue = "-1";
+            this.riDropDownList2.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
+            new DevExpress.XtraEditors.Controls.RadioGroupItem("-1", "All"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem("1", "Active"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem("0", "Inactive")});
             this.Controls.Add(this.cbNetAmount);
             this.Controls.Add(this.cboSearch);
             this.Controls.Add(this.cbVAT);

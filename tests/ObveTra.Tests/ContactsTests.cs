@@ -278,6 +278,23 @@ namespace ObveTra.Tests
         }
 
         [Fact]
+        public void VendorListOpensFromItsRibbonItemWithTheEnteredVendor()
+        {
+            string name = Unique("Listed Vendor ");
+            using (fVendorAdd add = new fVendorAdd())
+            {
+                add.txtCode.Text = Unique("VL");
+                add.txtName.Text = name;
+                SignedIn.Call(add, "cmdYes_Click", null, EventArgs.Empty);
+            }
+            System.Collections.Generic.List<Exception> escaped = new System.Collections.Generic.List<Exception>();
+            System.Data.DataTable shown = OpenList("barButtonItem55", "fVendor", "gridControl1", escaped);
+            Assert.True(Shows(shown, name));
+            // Painting the grid's headers stops at hidden string 112192 (fVendor.3.cs gvData_CustomDrawColumnHeader).
+            Assert.Contains(escaped, e => e is TypeInitializationException && e.StackTrace.Contains("gvData_CustomDrawColumnHeader"));
+        }
+
+        [Fact]
         public void CompanyListOpensFromItsRibbonItemWithTheEnteredCompany()
         {
             string name = Unique("Listed Company ");
