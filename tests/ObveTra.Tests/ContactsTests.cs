@@ -294,6 +294,35 @@ namespace ObveTra.Tests
             Assert.Contains(escaped, e => e is TypeInitializationException && e.StackTrace.Contains("gvData_CustomDrawColumnHeader"));
         }
 
+        // New (barButtonItem4) on the vendor list opens fVendorDetail; the ribbon's Save runs its
+        // Save, which stops at hidden string 931 (fVendorDetail.5.cs:41) before the vendor is written.
+        [Fact]
+        public void NewVendorOpensFromTheVendorListAndItsSaveStopsAtAHiddenString()
+        {
+            AsAdministratorPastTheWizard();
+            int vendors = s.Count("SELECT COUNT(*) FROM tblVendor");
+            System.Threading.ThreadExceptionEventHandler handler = (o, e) => { };
+            Application.ThreadException += handler;
+            try
+            {
+                using (RibbonForm main = new RibbonForm())
+                {
+                    main.Show();
+                    Application.DoEvents();
+                    Assert.NotNull(Click(main, "barButtonItem55", "fVendor"));
+                    Assert.NotNull(Click(main, "barButtonItem4", "fVendorDetail"));
+                    string log = Logged(() => Field<DevExpress.XtraBars.BarItem>(main, "biSave").PerformClick());
+                    Assert.Contains("fVendorDetail\tSave", log);
+                    Assert.Contains("EmbeddedStrings.StringTable", log);
+                }
+            }
+            finally
+            {
+                Application.ThreadException -= handler;
+            }
+            Assert.Equal(vendors, s.Count("SELECT COUNT(*) FROM tblVendor"));
+        }
+
         [Fact]
         public void CompanyListOpensFromItsRibbonItemWithTheEnteredCompany()
         {

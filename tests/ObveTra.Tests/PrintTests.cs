@@ -3,6 +3,7 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using Xunit;
+using static ObveTra.Tests.SignedIn;
 
 namespace ObveTra.Tests
 {
@@ -27,20 +28,6 @@ namespace ObveTra.Tests
             customer.CustomerName = name;
             customer.Status = true;
             return new Customer().Add(customer);
-        }
-
-        // What the program logs (ErrorLog.txt beside it) while the action runs.
-        static string Logged(Action action)
-        {
-            string log = Path.Combine(System.Windows.Forms.Application.StartupPath, "ErrorLog.txt");
-            long start = File.Exists(log) ? new FileInfo(log).Length : 0;
-            action();
-            if (!File.Exists(log)) return "";
-            using (FileStream stream = new FileStream(log, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
-            {
-                stream.Seek(start, SeekOrigin.Begin);
-                return new StreamReader(stream).ReadToEnd();
-            }
         }
 
         // Job 22, delivery note: DeliveryNoteForm_Load takes DeliveryNote.Print's table, whose

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -64,6 +65,20 @@ namespace ObveTra.Tests
             Field<BarItem>(main, item).PerformClick();
             Application.DoEvents();
             return main.MdiChildren.FirstOrDefault(c => c.Name == childName);
+        }
+
+        /// <summary>What the program logs (ErrorLog.txt beside it) while the action runs.</summary>
+        public static string Logged(Action action)
+        {
+            string log = Path.Combine(System.Windows.Forms.Application.StartupPath, "ErrorLog.txt");
+            long start = File.Exists(log) ? new FileInfo(log).Length : 0;
+            action();
+            if (!File.Exists(log)) return "";
+            using (FileStream stream = new FileStream(log, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+            {
+                stream.Seek(start, SeekOrigin.Begin);
+                return new StreamReader(stream).ReadToEnd();
+            }
         }
 
         public void Dispose()
