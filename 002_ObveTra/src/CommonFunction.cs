@@ -802,7 +802,7 @@ namespace ObveTra
                 case "ITM": { fInventoryDetail f = new fInventoryDetail(); f.InventoryID = pID; detail = f; break; }
                 case "CUS": { fCustomerDetail f = new fCustomerDetail(); f.CustomerID = pID; detail = f; break; }
                 case "VEN": { fVendorDetail f = new fVendorDetail(); f.VendorID = pID; detail = f; break; }
-                case "SAL": { fSalesDetail f = new fSalesDetail(); f.SalesID = pID; detail = f; break; }
+                case "SAL": case "Sales": { fSalesDetail f = new fSalesDetail(); f.SalesID = pID; detail = f; break; }
                 case "COM": { fCompanyDetail f = new fCompanyDetail(); f.CompanyID = pID; detail = f; break; }
             }
             if (detail == null)

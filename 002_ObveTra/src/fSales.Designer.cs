@@ -122,9 +122,9 @@ namespace ObveTra
             get
             {
                 int intID = 0;
-                if (gvMain.GetFocusedRowCellValue("id") != null)
+                if (gvMain.GetFocusedRowCellValue("SalesID") != null)
                 {
-                    intID = cm.GetInteger(gvMain.GetFocusedRowCellValue("id").ToString());
+                    intID = cm.GetInteger(gvMain.GetFocusedRowCellValue("SalesID").ToString());
                 }
                 return intID;
             }
@@ -135,9 +135,9 @@ namespace ObveTra
             get
             {
                 string strSalesName = "";
-                if (gvMain.GetFocusedRowCellValue("sales_name") != null)
+                if (gvMain.GetFocusedRowCellValue("SalesName") != null)
                 {
-                    strSalesName = gvMain.GetFocusedRowCellValue("sales_name").ToString();
+                    strSalesName = gvMain.GetFocusedRowCellValue("SalesName").ToString();
                 }
                 return strSalesName;
             }
@@ -156,8 +156,8 @@ namespace ObveTra
                     blSelect = (bool)dr["select"];
                     if (blSelect == true)
                     {
-                        strID = strID + dr["id"].ToString()+",";
-                        strSalesName = strSalesName + dr["sales_name"].ToString()+",";
+                        strID = strID + dr["SalesID"].ToString()+",";
+                        strSalesName = strSalesName + dr["SalesName"].ToString()+",";
                     }
                 }
 
@@ -485,6 +485,7 @@ namespace ObveTra
                 Sales p = new Sales();
 
                 dt = p.List(txtSearch.Text, luMerchant.EditValue.ToString(), int.Parse(rgEnable.EditValue.ToString())).Tables[0];
+                dt.Columns.Add(new System.Data.DataColumn("select", typeof(bool)) { DefaultValue = false });
                 gcMain.DataSource = dt;
 
                 ((RibbonForm)this.MdiParent).xtraTabbedMdiManager1_SelectedPageChanged(null, null);
@@ -791,7 +792,7 @@ namespace ObveTra
                 {
                     if ((gvMain).FocusedRowHandle >= 0)
                     {
-                        int ID = int.Parse(gvMain.GetFocusedRowCellValue("id").ToString());
+                        int ID = int.Parse(gvMain.GetFocusedRowCellValue("SalesID").ToString());
 
                         cm.OpenFile(_strModuleName, (RibbonForm)this.MdiParent, ID);
                     }
@@ -1055,7 +1056,7 @@ namespace ObveTra
             // colId
             // 
             this.colId.Caption = "ID";
-            this.colId.FieldName = "id";
+            this.colId.FieldName = "SalesID";
             this.colId.Name = "colId";
             this.colId.OptionsColumn.AllowShowHide = false;
             this.colId.Width = 24;
@@ -1084,7 +1085,7 @@ namespace ObveTra
             // colNoticeNo
             // 
             this.colNoticeNo.Caption = "NoticeNo";
-            this.colNoticeNo.FieldName = "NoticeNo";
+            this.colNoticeNo.FieldName = "Code";
             this.colNoticeNo.Name = "colNoticeNo";
             this.colNoticeNo.OptionsColumn.AllowEdit = false;
             this.colNoticeNo.OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.CheckedList;
@@ -1095,7 +1096,7 @@ namespace ObveTra
             // colName
             // 
             this.colName.Caption = "Sales Name";
-            this.colName.FieldName = "sales_name";
+            this.colName.FieldName = "SalesName";
             this.colName.Name = "colName";
             this.colName.OptionsColumn.AllowEdit = false;
             this.colName.OptionsFilter.FilterPopupMode = DevExpress.XtraGrid.Columns.FilterPopupMode.CheckedList;
@@ -1141,35 +1142,35 @@ namespace ObveTra
             // colCustom1
             // 
             this.colCustom1.Caption = "sales_custom1";
-            this.colCustom1.FieldName = "sales_custom1";
+            this.colCustom1.FieldName = "columnValue1";
             this.colCustom1.Name = "colCustom1";
             this.colCustom1.OptionsColumn.AllowEdit = false;
             // 
             // colCustom2
             // 
             this.colCustom2.Caption = "sales_custom2";
-            this.colCustom2.FieldName = "sales_custom2";
+            this.colCustom2.FieldName = "columnValue2";
             this.colCustom2.Name = "colCustom2";
             this.colCustom2.OptionsColumn.AllowEdit = false;
             // 
             // colCustom3
             // 
             this.colCustom3.Caption = "sales_custom3";
-            this.colCustom3.FieldName = "sales_custom3";
+            this.colCustom3.FieldName = "columnValue3";
             this.colCustom3.Name = "colCustom3";
             this.colCustom3.OptionsColumn.AllowEdit = false;
             // 
             // colCustom4
             // 
             this.colCustom4.Caption = "sales_custom4";
-            this.colCustom4.FieldName = "sales_custom4";
+            this.colCustom4.FieldName = "columnValue4";
             this.colCustom4.Name = "colCustom4";
             this.colCustom4.OptionsColumn.AllowEdit = false;
             // 
             // colCustom5
             // 
             this.colCustom5.Caption = "sales_custom5";
-            this.colCustom5.FieldName = "sales_custom5";
+            this.colCustom5.FieldName = "columnValue5";
             this.colCustom5.Name = "colCustom5";
             this.colCustom5.OptionsColumn.AllowEdit = false;
             // 

@@ -264,17 +264,35 @@ namespace ObveTra.Tests
             Assert.Contains(escaped, e => e is TypeInitializationException && e.StackTrace.Contains("grdCustomer_CustomDrawColumnHeader"));
         }
 
+        // The list's name and code columns show the salesperson entered; the ribbon's Edit opens
+        // the focused one (CommonFunction.OpenFile "Sales").
         [Fact]
-        public void SalespersonListOpensFromItsRibbonItemWithTheEnteredSalesperson()
+        public void SalespersonListShowsTheEnteredSalespersonAndEditOpensIt()
         {
-            string name = Unique("Listed Agent ");
+            string name = Unique("Listed Agent "), code = Unique("AG");
+            int id;
             using (fSalesAdd add = new fSalesAdd())
             {
+                add.txtCode.Text = code;
                 add.txtName.Text = name;
                 SignedIn.Call(add, "cmdYes_Click", null, EventArgs.Empty);
+                id = add.SalesID;
             }
-            System.Data.DataTable shown = OpenList("barButtonItem56", "fSales", "gcMain", new System.Collections.Generic.List<Exception>());
-            Assert.True(Shows(shown, name));
+            AsAdministratorPastTheWizard();
+            using (RibbonForm main = new RibbonForm())
+            {
+                main.Show();
+                Application.DoEvents();
+                Form list = Click(main, "barButtonItem56", "fSales");
+                DevExpress.XtraGrid.Views.Grid.GridView view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gvMain");
+                int row = view.LocateByValue(0, Field<DevExpress.XtraGrid.Columns.GridColumn>(list, "colName"), name);
+                Assert.True(row >= 0);
+                Assert.Equal(code, view.GetRowCellValue(row, Field<DevExpress.XtraGrid.Columns.GridColumn>(list, "colNoticeNo")));
+                view.FocusedRowHandle = row;
+                Field<DevExpress.XtraBars.BarItem>(main, "biEdit").PerformClick();
+                Application.DoEvents();
+                Assert.Contains(main.MdiChildren, c => c is fSalesDetail && ((fSalesDetail)c).SalesID == id);
+            }
         }
 
         [Fact]
