@@ -48,7 +48,7 @@ namespace ObveTra
         public const string Backup_Database = "fBackup_Database";
         public const string Activity_Log = "fActivity_Log";
         public const string User_Management = "fUser_Management";
-        public const string Look_Up = "fLook_Up";
+        public const string Look_Up = "fLookup";
         public const string User_Setting = "fUser_Setting";
         public const string CreditNote = "fCreditNote";
         public const string CreditNoteDetail = "fCreditNoteDetail";

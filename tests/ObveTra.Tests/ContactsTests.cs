@@ -158,6 +158,33 @@ namespace ObveTra.Tests
             }
         }
 
+        // The payment-terms list (barButtonItem72) enables the ribbon's Edit and Delete; Edit opens
+        // the focused entry in fLookupEdit.
+        [Fact]
+        public void LookupListEnablesEditWhichOpensTheFocusedEntry()
+        {
+            string name = Unique("Terms ");
+            using (fLookupEdit edit = new fLookupEdit())
+            {
+                edit.LookupTypeID = 3;
+                TextBoxBase(edit, "txtLookupName").Text = name;
+                SignedIn.Call(edit, "seSave_Click", null, EventArgs.Empty);
+            }
+            AsAdministratorPastTheWizard();
+            using (RibbonForm main = new RibbonForm())
+            {
+                main.Show();
+                Application.DoEvents();
+                Form list = Click(main, "barButtonItem72", "fLookup");
+                DevExpress.XtraGrid.Views.Grid.GridView view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gridView1");
+                view.FocusedRowHandle = view.LocateByValue(0, Field<DevExpress.XtraGrid.Columns.GridColumn>(list, "colLookupName"), name);
+                Assert.True(Field<DevExpress.XtraBars.BarItem>(main, "biDelete").Enabled);
+                string opened = null;
+                Modal.Close(() => Field<DevExpress.XtraBars.BarItem>(main, "biEdit").PerformClick(), f => opened = TextBoxBase(f, "txtLookupName").Text);
+                Assert.Equal(name, opened);
+            }
+        }
+
         [Fact]
         public void RefCodeSaveChangesTheNumberingAndGenerateAdvancesTheCounter()
         {
