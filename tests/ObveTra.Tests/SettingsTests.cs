@@ -155,46 +155,56 @@ namespace ObveTra.Tests
             }
         }
 
+        // The e-mail template window (barButtonItem82) saves from the ribbon's Save: Add for each of
+        // the seven modules, then a confirmation box; the second save updates the rows.
         [Fact]
-        public void EmailTemplateIsAddedOnceAndThenUpdated()
+        public void EmailTemplateSavesFromTheRibbonOnceAndThenUpdates()
         {
-            // fEmailTemplate.Save calls Add for each of the seven modules, then shows a message box.
-            EmailTemplate template = new EmailTemplate();
-            EmailTemplateInfo info = new EmailTemplateInfo();
-            info.ModuleName = "Func_Upload_Invoice";
-            info.To = "buyer@example.test";
-            info.Subject = "Invoice";
-            info.Content = "first";
-            template.Add(info, GlobalVariable.CompanyID);
-            info.Subject = "Invoice from O'Brien";
-            info.Content = "second";
-            template.Add(info, GlobalVariable.CompanyID);
-
+            AsAdministratorPastTheWizard();
+            System.Collections.Generic.List<string> boxes = Modal.Close(() =>
+            {
+                using (RibbonForm main = new RibbonForm())
+                {
+                    main.Show();
+                    Application.DoEvents();
+                    Form f = Click(main, "barButtonItem82", "fEmailTemplate");
+                    foreach (string subject in new[] { "Invoice", "Invoice from O'Brien" })
+                    {
+                        Control(f, "InvoiceText").Text = "buyer@example.test";
+                        Control(f, "InvoiceSubject").Text = subject;
+                        Field<DevExpress.XtraBars.BarItem>(main, "biSave").PerformClick();
+                    }
+                }
+            });
+            Assert.Equal(2, boxes.Count);
             Assert.Equal(1, s.Count("SELECT COUNT(*) FROM M021_EmailTemplate WHERE CompanyID = 1 AND ModuleName = 'Func_Upload_Invoice'"));
-            EmailTemplateInfo back = template.Get("Func_Upload_Invoice");
+            EmailTemplateInfo back = new EmailTemplate().Get("Func_Upload_Invoice");
             Assert.Equal("buyer@example.test", back.To);
             Assert.Equal("Invoice from O'Brien", back.Subject);
-            Assert.Equal("second", back.Content);
         }
 
+        // The e-mail server window (barButtonItem83) saves from the ribbon's Save: the first save
+        // adds the row, the next updates it. The print windows read this row (EmailServer.Get)
+        // into fSendEmail's SMTP fields. The send itself doesn't run: fSendEmail's designer casts
+        // its CheckedListBoxControl to ISupportInitialize (fSendEmail.cs:411, not implemented by
+        // the DevExpress stand-in), then reads a hidden string for its icon (:651); btnOK_Click
+        // reads one at :171 before the message is built.
         [Fact]
-        public void EmailServerIsAddedByTheFirstSaveAndUpdatedByTheNext()
+        public void EmailServerSavesFromTheRibbonAddingTheRowThenUpdatingIt()
         {
-            // The print windows read this row (EmailServer.Get) into fSendEmail's SMTP fields.
-            // The send itself doesn't run: fSendEmail's designer casts its CheckedListBoxControl
-            // to ISupportInitialize (fSendEmail.cs:411, not implemented by the DevExpress
-            // stand-in), then reads a hidden string for its icon (:651); btnOK_Click reads one
-            // at :171 before the message is built.
-            foreach (int port in new[] { 2525, 2526 })
+            AsAdministratorPastTheWizard();
+            using (RibbonForm main = new RibbonForm())
             {
-                using (fEmailServer f = new fEmailServer())
+                main.Show();
+                Application.DoEvents();
+                Form f = Click(main, "barButtonItem83", "fEmailServer");
+                foreach (int port in new[] { 2525, 2526 })
                 {
-                    SignedIn.Call(f, "fEmailServer_Load", f, EventArgs.Empty);
                     Edit(f, "rgType", 2);
                     Control(f, "txtSMTPServer").Text = "127.0.0.1";
                     Control(f, "txtPort").Text = port.ToString();
                     Control(f, "txtEmailFrom").Text = "office@example.test";
-                    Assert.True(f.Save(false));
+                    Field<DevExpress.XtraBars.BarItem>(main, "biSave").PerformClick();
                 }
             }
             Assert.Equal(1, s.Count("SELECT COUNT(*) FROM emailserver WHERE CompanyID = 1"));
