@@ -665,7 +665,7 @@ namespace ObveTra {
             this.Controls.Add(this.lbl_template_disclaimer);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
-            this.Name = "LanleVan";
+            this.Name = "fTemplate";
             this.Text = "LanleVan";
             ((System.ComponentModel.ISupportInitialize)(this.cboQuotationTemplate.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cboInvoiceTemplate.Properties)).EndInit();

@@ -38,8 +38,8 @@ namespace ObveTra
 		public bool NeedRefresh = false;
 		CommonFunction Common = new CommonFunction();
         /// <summary>
-        /// Expected values are "QUOTATION", "INVOICE", "DELIVERYNOTE", "CREDITNOTE", "STATEMENT",
-        /// "PO" and "RECEIPT". With any other value the heading keeps its generic text and saving
+        /// Expected values are "QUOTATION", "INVOICE", "DELIVERYNOTE", "CREDITNOTE", "STATEMENTOFACCOUNT",
+        /// "PO" and "RECEIPTNOTE". With any other value the heading keeps its generic text and saving
         /// leaves xReport null, so the save fails and is only logged.
         /// </summary>
         public string OptionType = "";
@@ -76,7 +76,7 @@ namespace ObveTra
 				// and bind it to the lookup.
 				DataTable dt = new DataTable();
 
-                if (OptionType == "STATEMENT")
+                if (OptionType == "STATEMENTOFACCOUNT")
 				Common.PopulateComboBoxTemplateStatement(this.cboTemplate, dt, false);
                 else
 				Common.PopulateComboBoxTemplate(this.cboTemplate, dt, false);
@@ -97,13 +97,13 @@ namespace ObveTra
 					case "CREDITNOTE" :
 						this.label2.Text = CreditNoteCaption;
 						break;
-					case "STATEMENT" :
+					case "STATEMENTOFACCOUNT" :
 						this.label2.Text = StatementCaption;
 						break;
 					case "PO" :
 						this.label2.Text = POCaption;
 						break;
-					case "RECEIPT" :
+					case "RECEIPTNOTE" :
 						this.label2.Text = ReceiptCaption;
 						break;
 				}
@@ -179,6 +179,9 @@ namespace ObveTra
 				int ID = cus.Add(cusInfo);
 
 				XtraReport xReport = null;
+				// The option list gives the built-in layouts as -1 to -14, -n and -(n + 7) on the same
+				// class (as the print windows read them); the keys below pair 2k - 1 and 2k on class k.
+				string layoutKey = "PortraitA4_" + (2 * ((-Common.GetInteger(this.cboTemplate.EditValue.ToString()) - 1) % 7 + 1));
 
 				switch(OptionType)
 				{
@@ -188,7 +191,7 @@ namespace ObveTra
 						// which has its own class. For example, PortraitA4_5 and PortraitA4_6 both
 						// give Report3. A key outside 0 to 14 leaves xReport null, and the
 						// DataSource assignment then throws.
-						switch (this.cboTemplate.EditValue.ToString())
+						switch (layoutKey)
 						{
 							case "PortraitA4_0" :
 								xReport = new QuotationReport0();
@@ -230,7 +233,7 @@ namespace ObveTra
 
 					case "INVOICE" :
 
-						switch (this.cboTemplate.EditValue.ToString())
+						switch (layoutKey)
 						{
 							case "PortraitA4_0" :
 								xReport = new InvoiceReport0();
@@ -270,7 +273,7 @@ namespace ObveTra
 
 					case "DELIVERYNOTE" :
 
-						switch (this.cboTemplate.EditValue.ToString())
+						switch (layoutKey)
 						{
 							case "PortraitA4_0" :
 								xReport = new DeliveryNoteReport0();
@@ -310,7 +313,7 @@ namespace ObveTra
 
 					case "CREDITNOTE" :
 
-						switch (this.cboTemplate.EditValue.ToString())
+						switch (layoutKey)
 						{
 							case "PortraitA4_0" :
 								xReport = new CreditNoteReport0();
@@ -348,9 +351,9 @@ namespace ObveTra
 						xReport.DataSource = new CreditNoteDataSet();
 						break;
 
-					case "STATEMENT" :
+					case "STATEMENTOFACCOUNT" :
 
-						switch (this.cboTemplate.EditValue.ToString())
+						switch (layoutKey)
 						{
 							case "PortraitA4_0" :
 								xReport = new StatementReport0();
@@ -390,7 +393,7 @@ namespace ObveTra
 
 					case "PO" :
 
-						switch (this.cboTemplate.EditValue.ToString())
+						switch (layoutKey)
 						{
 							case "PortraitA4_0" :
 								xReport = new POReport0();
@@ -428,9 +431,9 @@ namespace ObveTra
 						xReport.DataSource = new PODataSet();
 						break;
 
-					case "RECEIPT" :
+					case "RECEIPTNOTE" :
 
-						switch (this.cboTemplate.EditValue.ToString())
+						switch (layoutKey)
 						{
 							case "PortraitA4_0" :
 								xReport = new ReceiptReport0();

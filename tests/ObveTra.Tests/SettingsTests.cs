@@ -133,26 +133,86 @@ namespace ObveTra.Tests
             }
         }
 
+        // The template window (biTemplate) saves each document type's default layout from the
+        // ribbon's Save (FTemplate.Save: seven updates, the log entry, a confirmation box).
         [Fact]
-        public void EachDocumentTypeKeepsItsOwnDefaultTemplate()
+        public void TemplateWindowSavesEachDocumentTypesDefaultLayoutFromTheRibbon()
         {
-            // FTemplate.Save (the template window's OK) runs these seven updates and the log entry,
-            // then shows a message box.
+            AsAdministratorPastTheWizard();
             using (new KeptRow(s, "Setting", "CompanyID = 1"))
             {
-                Setting setting = new Setting();
-                setting.UpdateDefaultQuotationTemplateID(11);
-                setting.UpdateDefaultInvoiceTemplateID(12);
-                setting.UpdateDefaultDeliveryNoteTemplateID(13);
-                setting.UpdateDefaultCreditNoteTemplateID(14);
-                setting.UpdateDefaultStatementTemplateID(15);
-                setting.UpdateDefaultPOTemplateID(16);
-                setting.UpdateDefaultReceiptTemplateID(17);
-
-                SettingInfo info = setting.Get();
-                Assert.Equal(new[] { 11, 12, 13, 14, 15, 16, 17 }, new[] { info.DefaultQuotationTemplateID, info.DefaultInvoiceTemplateID,
+                System.Collections.Generic.List<string> boxes = Modal.Close(() =>
+                {
+                    using (RibbonForm main = new RibbonForm())
+                    {
+                        main.Show();
+                        Application.DoEvents();
+                        Form f = Click(main, "biTemplate", "fTemplate");
+                        string[] combos = { "cboQuotationTemplate", "cboInvoiceTemplate", "cboDeliveryNoteTemplate", "cboCreditNoteTemplate", "cboStatementTemplate", "cboPOTemplate", "cboReceiptTemplate" };
+                        for (int i = 0; i < combos.Length; i++)
+                            Edit(f, combos[i], -1 - i);
+                        Field<DevExpress.XtraBars.BarItem>(main, "biSave").PerformClick();
+                    }
+                });
+                Assert.Single(boxes);
+                SettingInfo info = new Setting().Get();
+                Assert.Equal(new[] { -1, -2, -3, -4, -5, -6, -7 }, new[] { info.DefaultQuotationTemplateID, info.DefaultInvoiceTemplateID,
                     info.DefaultDeliveryNoteTemplateID, info.DefaultCreditNoteTemplateID, info.DefaultStatementTemplateID, info.DefaultPOTemplateID, info.DefaultReceiptTemplateID });
             }
+        }
+
+        // A new invoice layout made from built-in layout 8 (InvoiceReport1, as the invoice print
+        // reads -8) in the template window: fTemplateOption adds the template, opens the layout in
+        // the designer, and records it once the designer has saved its file. No control of the
+        // window's designer (another version's) raises btnNewInvoice_Click; the test calls it.
+        [Fact]
+        public void NewInvoiceLayoutMadeFromABuiltInOneIsSaved()
+        {
+            string name = "Invoice " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            string reportPath = GlobalVariable.ReportPath;
+            GlobalVariable.ReportPath = Path.Combine(s.Db.ProgramFolder, "Template");
+            Directory.CreateDirectory(GlobalVariable.ReportPath);
+            AsAdministratorPastTheWizard();
+            System.Collections.Generic.List<Form> answered = new System.Collections.Generic.List<Form>();
+            Timer answer = new Timer { Interval = 200 };
+            answer.Tick += (o, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(x => x.Modal && !answered.Contains(x)).ToList())
+                {
+                    answered.Add(box);
+                    if (box is fTemplateOption)
+                    {
+                        Edit(box, "cboTemplate", -8);
+                        Control(box, "txtName").Text = name;
+                        // Its Save opens the designer as a dialog: clicked after this tick returns;
+                        // a Save that stops before closing the dialog is answered by closing it.
+                        box.BeginInvoke((Action)(() => { ((Button)Control(box, "btnSave")).PerformClick(); box.Close(); }));
+                    }
+                    else if (box is CustomDesignForm)
+                        ((Button)Control(box, "btnSave")).PerformClick();
+                    else
+                        box.Close();
+                }
+            };
+            try
+            {
+                using (RibbonForm main = new RibbonForm())
+                {
+                    main.Show();
+                    Application.DoEvents();
+                    Form f = Click(main, "biTemplate", "fTemplate");
+                    answer.Start();
+                    SignedIn.Call(f, "btnNewInvoice_Click", null, EventArgs.Empty);
+                }
+            }
+            finally
+            {
+                answer.Stop();
+                GlobalVariable.ReportPath = reportPath;
+            }
+            Assert.Equal(2, answered.Count);
+            DataRow row = new CustomTemplate().List("INVOICE").Tables[0].Select("FileName = '" + name + "'").Single();
+            Assert.True(File.Exists(Path.Combine(s.Db.ProgramFolder, "Template", row["CustomTemplateID"] + ".repx")));
         }
 
         // The e-mail template window (barButtonItem82) saves from the ribbon's Save: Add for each of
