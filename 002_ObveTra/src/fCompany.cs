@@ -470,6 +470,7 @@ namespace ObveTra
                 // Reloads the whole list from the current search text and chosen field; ticks from
                 // the previous list are lost.
                 tSource = oCompany.List(txtCompany.Text, lkupStatus.EditValue.ToString()).Tables[0];
+                tSource.Columns.Add(new DataColumn(DOCFIELD.CHECK, typeof(bool)) { DefaultValue = false });
 
                 grdGridView.DataSource = tSource;
 

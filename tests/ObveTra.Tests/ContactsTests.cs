@@ -368,18 +368,31 @@ namespace ObveTra.Tests
             Assert.Equal(vendors, s.Count("SELECT COUNT(*) FROM tblVendor"));
         }
 
+        // The company list (barButtonItem68) shows the company entered, by the DOCFIELD names;
+        // the ribbon's Edit opens the focused one.
         [Fact]
-        public void CompanyListOpensFromItsRibbonItemWithTheEnteredCompany()
+        public void CompanyListShowsTheEnteredCompanyAndEditOpensIt()
         {
             string name = Unique("Listed Company ");
+            int id;
             using (fCompanyDetail detail = new fCompanyDetail())
             {
                 TextBoxBase(detail, "txtCompanyName").Text = name;
-                detail.Save();
+                id = detail.Save();
             }
-            System.Data.DataTable shown = OpenList("barButtonItem68", "fCompany", "grdGridView", new System.Collections.Generic.List<Exception>());
-            // The grid's columns read the list by the DOCFIELD names.
-            Assert.Equal(1, shown.Select("[" + DOCFIELD.COMPANYNAME1 + "] = '" + name + "'").Length);
+            AsAdministratorPastTheWizard();
+            using (RibbonForm main = new RibbonForm())
+            {
+                main.Show();
+                Application.DoEvents();
+                Form list = Click(main, "barButtonItem68", "fCompany");
+                DevExpress.XtraGrid.Views.Grid.GridView view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gvGridView");
+                view.FocusedRowHandle = view.LocateByValue(DOCFIELD.COMPANYNAME1, name);
+                Assert.True(view.FocusedRowHandle >= 0);
+                Field<DevExpress.XtraBars.BarItem>(main, "biEdit").PerformClick();
+                Application.DoEvents();
+                Assert.Contains(main.MdiChildren, c => c is fCompanyDetail && ((fCompanyDetail)c).CompanyID == id);
+            }
         }
 
         static Control TextBoxBase(object target, string name)
