@@ -156,6 +156,33 @@ namespace ObveTra.Tests
             }
         }
 
+        // The payment-terms list (barButtonItem72) enables the ribbon's Edit and Delete; Edit opens
+        // the focused entry in fLookupEdit.
+        [Fact]
+        public void LookupListEnablesEditWhichOpensTheFocusedEntry()
+        {
+            string name = Unique("Terms ");
+            using (fLookupEdit edit = new fLookupEdit())
+            {
+                edit.LookupTypeID = 3;
+                TextBoxBase(edit, "txtLookupName").Text = name;
+                SignedIn.Call(edit, "seSave_Click", null, EventArgs.Empty);
+            }
+            AsAdministratorPastTheWizard();
+            using (RibbonForm main = new RibbonForm())
+            {
+                main.Show();
+                Application.DoEvents();
+                Form list = Click(main, "barButtonItem72", "fLookup");
+                DevExpress.XtraGrid.Views.Grid.GridView view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gridView1");
+                view.FocusedRowHandle = view.LocateByValue(0, Field<DevExpress.XtraGrid.Columns.GridColumn>(list, "colLookupName"), name);
+                Assert.True(Field<DevExpress.XtraBars.BarItem>(main, "biDelete").Enabled);
+                string opened = null;
+                Modal.Close(() => Field<DevExpress.XtraBars.BarItem>(main, "biEdit").PerformClick(), f => opened = TextBoxBase(f, "txtLookupName").Text);
+                Assert.Equal(name, opened);
+            }
+        }
+
         [Fact]
         public void RefCodeSaveChangesTheNumberingAndGenerateAdvancesTheCounter()
         {
@@ -262,31 +289,108 @@ namespace ObveTra.Tests
             Assert.Contains(escaped, e => e is TypeInitializationException && e.StackTrace.Contains("grdCustomer_CustomDrawColumnHeader"));
         }
 
+        // The list's name and code columns show the salesperson entered; the ribbon's Edit opens
+        // the focused one (CommonFunction.OpenFile "Sales").
         [Fact]
-        public void SalespersonListOpensFromItsRibbonItemWithTheEnteredSalesperson()
+        public void SalespersonListShowsTheEnteredSalespersonAndEditOpensIt()
         {
-            string name = Unique("Listed Agent ");
+            string name = Unique("Listed Agent "), code = Unique("AG");
+            int id;
             using (fSalesAdd add = new fSalesAdd())
             {
+                add.txtCode.Text = code;
                 add.txtName.Text = name;
                 SignedIn.Call(add, "cmdYes_Click", null, EventArgs.Empty);
+                id = add.SalesID;
             }
-            System.Data.DataTable shown = OpenList("barButtonItem56", "fSales", "gcMain", new System.Collections.Generic.List<Exception>());
-            Assert.True(Shows(shown, name));
+            AsAdministratorPastTheWizard();
+            using (RibbonForm main = new RibbonForm())
+            {
+                main.Show();
+                Application.DoEvents();
+                Form list = Click(main, "barButtonItem56", "fSales");
+                DevExpress.XtraGrid.Views.Grid.GridView view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gvMain");
+                int row = view.LocateByValue(0, Field<DevExpress.XtraGrid.Columns.GridColumn>(list, "colName"), name);
+                Assert.True(row >= 0);
+                Assert.Equal(code, view.GetRowCellValue(row, Field<DevExpress.XtraGrid.Columns.GridColumn>(list, "colNoticeNo")));
+                view.FocusedRowHandle = row;
+                Field<DevExpress.XtraBars.BarItem>(main, "biEdit").PerformClick();
+                Application.DoEvents();
+                Assert.Contains(main.MdiChildren, c => c is fSalesDetail && ((fSalesDetail)c).SalesID == id);
+            }
         }
 
         [Fact]
-        public void CompanyListOpensFromItsRibbonItemWithTheEnteredCompany()
+        public void VendorListOpensFromItsRibbonItemWithTheEnteredVendor()
+        {
+            string name = Unique("Listed Vendor ");
+            using (fVendorAdd add = new fVendorAdd())
+            {
+                add.txtCode.Text = Unique("VL");
+                add.txtName.Text = name;
+                SignedIn.Call(add, "cmdYes_Click", null, EventArgs.Empty);
+            }
+            System.Collections.Generic.List<Exception> escaped = new System.Collections.Generic.List<Exception>();
+            System.Data.DataTable shown = OpenList("barButtonItem55", "fVendor", "gridControl1", escaped);
+            Assert.True(Shows(shown, name));
+            // Painting the grid's headers stops at hidden string 112192 (fVendor.3.cs gvData_CustomDrawColumnHeader).
+            Assert.Contains(escaped, e => e is TypeInitializationException && e.StackTrace.Contains("gvData_CustomDrawColumnHeader"));
+        }
+
+        // New (barButtonItem4) on the vendor list opens fVendorDetail; the ribbon's Save runs its
+        // Save, which stops at hidden string 931 (fVendorDetail.5.cs:41) before the vendor is written.
+        [Fact]
+        public void NewVendorOpensFromTheVendorListAndItsSaveStopsAtAHiddenString()
+        {
+            AsAdministratorPastTheWizard();
+            int vendors = s.Count("SELECT COUNT(*) FROM tblVendor");
+            System.Threading.ThreadExceptionEventHandler handler = (o, e) => { };
+            Application.ThreadException += handler;
+            try
+            {
+                using (RibbonForm main = new RibbonForm())
+                {
+                    main.Show();
+                    Application.DoEvents();
+                    Assert.NotNull(Click(main, "barButtonItem55", "fVendor"));
+                    Assert.NotNull(Click(main, "barButtonItem4", "fVendorDetail"));
+                    string log = Logged(() => Field<DevExpress.XtraBars.BarItem>(main, "biSave").PerformClick());
+                    Assert.Contains("fVendorDetail\tSave", log);
+                    Assert.Contains("EmbeddedStrings.StringTable", log);
+                }
+            }
+            finally
+            {
+                Application.ThreadException -= handler;
+            }
+            Assert.Equal(vendors, s.Count("SELECT COUNT(*) FROM tblVendor"));
+        }
+
+        // The company list (barButtonItem68) shows the company entered, by the DOCFIELD names;
+        // the ribbon's Edit opens the focused one.
+        [Fact]
+        public void CompanyListShowsTheEnteredCompanyAndEditOpensIt()
         {
             string name = Unique("Listed Company ");
+            int id;
             using (fCompanyDetail detail = new fCompanyDetail())
             {
                 TextBoxBase(detail, "txtCompanyName").Text = name;
-                detail.Save();
+                id = detail.Save();
             }
-            System.Data.DataTable shown = OpenList("barButtonItem68", "fCompany", "grdGridView", new System.Collections.Generic.List<Exception>());
-            // The grid's columns read the list by the DOCFIELD names.
-            Assert.Equal(1, shown.Select("[" + DOCFIELD.COMPANYNAME1 + "] = '" + name + "'").Length);
+            AsAdministratorPastTheWizard();
+            using (RibbonForm main = new RibbonForm())
+            {
+                main.Show();
+                Application.DoEvents();
+                Form list = Click(main, "barButtonItem68", "fCompany");
+                DevExpress.XtraGrid.Views.Grid.GridView view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gvGridView");
+                view.FocusedRowHandle = view.LocateByValue(DOCFIELD.COMPANYNAME1, name);
+                Assert.True(view.FocusedRowHandle >= 0);
+                Field<DevExpress.XtraBars.BarItem>(main, "biEdit").PerformClick();
+                Application.DoEvents();
+                Assert.Contains(main.MdiChildren, c => c is fCompanyDetail && ((fCompanyDetail)c).CompanyID == id);
+            }
         }
 
         static Control TextBoxBase(object target, string name)

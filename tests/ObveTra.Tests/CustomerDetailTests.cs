@@ -94,7 +94,7 @@ namespace ObveTra.Tests
                     contacts.UpdateCurrentRow();
                 }
 
-                string logged = PrintTests.Logged(() => Click(main, "biSave", null));
+                string logged = Logged(() => Click(main, "biSave", null));
                 int id = Convert.ToInt32(s.Db.Scalar("NTR", "SELECT CustomerID FROM Customer WHERE CustomerName = '" + name + "'"));
                 Assert.Equal(termID, Convert.ToInt32(s.Db.Scalar("NTR", "SELECT PaymentTermsID FROM Customer WHERE CustomerID = " + id)));
                 Assert.Equal(new[] { "Anna", "Bob" }, new CustomerContact().List(id).Tables[0].Rows.Cast<DataRow>().Select(r => r["Name"].ToString()));

@@ -133,68 +133,138 @@ namespace ObveTra.Tests
             }
         }
 
+        // The template window (biTemplate) saves each document type's default layout from the
+        // ribbon's Save (FTemplate.Save: seven updates, the log entry, a confirmation box).
         [Fact]
-        public void EachDocumentTypeKeepsItsOwnDefaultTemplate()
+        public void TemplateWindowSavesEachDocumentTypesDefaultLayoutFromTheRibbon()
         {
-            // FTemplate.Save (the template window's OK) runs these seven updates and the log entry,
-            // then shows a message box.
+            AsAdministratorPastTheWizard();
             using (new KeptRow(s, "Setting", "CompanyID = 1"))
             {
-                Setting setting = new Setting();
-                setting.UpdateDefaultQuotationTemplateID(11);
-                setting.UpdateDefaultInvoiceTemplateID(12);
-                setting.UpdateDefaultDeliveryNoteTemplateID(13);
-                setting.UpdateDefaultCreditNoteTemplateID(14);
-                setting.UpdateDefaultStatementTemplateID(15);
-                setting.UpdateDefaultPOTemplateID(16);
-                setting.UpdateDefaultReceiptTemplateID(17);
-
-                SettingInfo info = setting.Get();
-                Assert.Equal(new[] { 11, 12, 13, 14, 15, 16, 17 }, new[] { info.DefaultQuotationTemplateID, info.DefaultInvoiceTemplateID,
+                System.Collections.Generic.List<string> boxes = Modal.Close(() =>
+                {
+                    using (RibbonForm main = new RibbonForm())
+                    {
+                        main.Show();
+                        Application.DoEvents();
+                        Form f = Click(main, "biTemplate", "fTemplate");
+                        string[] combos = { "cboQuotationTemplate", "cboInvoiceTemplate", "cboDeliveryNoteTemplate", "cboCreditNoteTemplate", "cboStatementTemplate", "cboPOTemplate", "cboReceiptTemplate" };
+                        for (int i = 0; i < combos.Length; i++)
+                            Edit(f, combos[i], -1 - i);
+                        Field<DevExpress.XtraBars.BarItem>(main, "biSave").PerformClick();
+                    }
+                });
+                Assert.Single(boxes);
+                SettingInfo info = new Setting().Get();
+                Assert.Equal(new[] { -1, -2, -3, -4, -5, -6, -7 }, new[] { info.DefaultQuotationTemplateID, info.DefaultInvoiceTemplateID,
                     info.DefaultDeliveryNoteTemplateID, info.DefaultCreditNoteTemplateID, info.DefaultStatementTemplateID, info.DefaultPOTemplateID, info.DefaultReceiptTemplateID });
             }
         }
 
+        // A new invoice layout made from built-in layout 8 (InvoiceReport1, as the invoice print
+        // reads -8) in the template window: fTemplateOption adds the template, opens the layout in
+        // the designer, and records it once the designer has saved its file. No control of the
+        // window's designer (another version's) raises btnNewInvoice_Click; the test calls it.
         [Fact]
-        public void EmailTemplateIsAddedOnceAndThenUpdated()
+        public void NewInvoiceLayoutMadeFromABuiltInOneIsSaved()
         {
-            // fEmailTemplate.Save calls Add for each of the seven modules, then shows a message box.
-            EmailTemplate template = new EmailTemplate();
-            EmailTemplateInfo info = new EmailTemplateInfo();
-            info.ModuleName = "Func_Upload_Invoice";
-            info.To = "buyer@example.test";
-            info.Subject = "Invoice";
-            info.Content = "first";
-            template.Add(info, GlobalVariable.CompanyID);
-            info.Subject = "Invoice from O'Brien";
-            info.Content = "second";
-            template.Add(info, GlobalVariable.CompanyID);
-
-            Assert.Equal(1, s.Count("SELECT COUNT(*) FROM M021_EmailTemplate WHERE CompanyID = 1 AND ModuleName = 'Func_Upload_Invoice'"));
-            EmailTemplateInfo back = template.Get("Func_Upload_Invoice");
-            Assert.Equal("buyer@example.test", back.To);
-            Assert.Equal("Invoice from O'Brien", back.Subject);
-            Assert.Equal("second", back.Content);
+            string name = "Invoice " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            string reportPath = GlobalVariable.ReportPath;
+            GlobalVariable.ReportPath = Path.Combine(s.Db.ProgramFolder, "Template");
+            Directory.CreateDirectory(GlobalVariable.ReportPath);
+            AsAdministratorPastTheWizard();
+            System.Collections.Generic.List<Form> answered = new System.Collections.Generic.List<Form>();
+            Timer answer = new Timer { Interval = 200 };
+            answer.Tick += (o, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(x => x.Modal && !answered.Contains(x)).ToList())
+                {
+                    answered.Add(box);
+                    if (box is fTemplateOption)
+                    {
+                        Edit(box, "cboTemplate", -8);
+                        Control(box, "txtName").Text = name;
+                        // Its Save opens the designer as a dialog: clicked after this tick returns;
+                        // a Save that stops before closing the dialog is answered by closing it.
+                        box.BeginInvoke((Action)(() => { ((Button)Control(box, "btnSave")).PerformClick(); box.Close(); }));
+                    }
+                    else if (box is CustomDesignForm)
+                        ((Button)Control(box, "btnSave")).PerformClick();
+                    else
+                        box.Close();
+                }
+            };
+            try
+            {
+                using (RibbonForm main = new RibbonForm())
+                {
+                    main.Show();
+                    Application.DoEvents();
+                    Form f = Click(main, "biTemplate", "fTemplate");
+                    answer.Start();
+                    SignedIn.Call(f, "btnNewInvoice_Click", null, EventArgs.Empty);
+                }
+            }
+            finally
+            {
+                answer.Stop();
+                GlobalVariable.ReportPath = reportPath;
+            }
+            Assert.Equal(2, answered.Count);
+            DataRow row = new CustomTemplate().List("INVOICE").Tables[0].Select("FileName = '" + name + "'").Single();
+            Assert.True(File.Exists(Path.Combine(s.Db.ProgramFolder, "Template", row["CustomTemplateID"] + ".repx")));
         }
 
+        // The e-mail template window (barButtonItem82) saves from the ribbon's Save: Add for each of
+        // the seven modules, then a confirmation box; the second save updates the rows.
         [Fact]
-        public void EmailServerIsAddedByTheFirstSaveAndUpdatedByTheNext()
+        public void EmailTemplateSavesFromTheRibbonOnceAndThenUpdates()
         {
-            // The print windows read this row (EmailServer.Get) into fSendEmail's SMTP fields.
-            // The send itself doesn't run: fSendEmail's designer casts its CheckedListBoxControl
-            // to ISupportInitialize (fSendEmail.cs:411, not implemented by the DevExpress
-            // stand-in), then reads a hidden string for its icon (:651); btnOK_Click reads one
-            // at :171 before the message is built.
-            foreach (int port in new[] { 2525, 2526 })
+            AsAdministratorPastTheWizard();
+            System.Collections.Generic.List<string> boxes = Modal.Close(() =>
             {
-                using (fEmailServer f = new fEmailServer())
+                using (RibbonForm main = new RibbonForm())
                 {
-                    SignedIn.Call(f, "fEmailServer_Load", f, EventArgs.Empty);
+                    main.Show();
+                    Application.DoEvents();
+                    Form f = Click(main, "barButtonItem82", "fEmailTemplate");
+                    foreach (string subject in new[] { "Invoice", "Invoice from O'Brien" })
+                    {
+                        Control(f, "InvoiceText").Text = "buyer@example.test";
+                        Control(f, "InvoiceSubject").Text = subject;
+                        Field<DevExpress.XtraBars.BarItem>(main, "biSave").PerformClick();
+                    }
+                }
+            });
+            Assert.Equal(2, boxes.Count);
+            Assert.Equal(1, s.Count("SELECT COUNT(*) FROM M021_EmailTemplate WHERE CompanyID = 1 AND ModuleName = 'Func_Upload_Invoice'"));
+            EmailTemplateInfo back = new EmailTemplate().Get("Func_Upload_Invoice");
+            Assert.Equal("buyer@example.test", back.To);
+            Assert.Equal("Invoice from O'Brien", back.Subject);
+        }
+
+        // The e-mail server window (barButtonItem83) saves from the ribbon's Save: the first save
+        // adds the row, the next updates it. The print windows read this row (EmailServer.Get)
+        // into fSendEmail's SMTP fields. The send itself doesn't run: fSendEmail's designer casts
+        // its CheckedListBoxControl to ISupportInitialize (fSendEmail.cs:411, not implemented by
+        // the DevExpress stand-in), then reads a hidden string for its icon (:651); btnOK_Click
+        // reads one at :171 before the message is built.
+        [Fact]
+        public void EmailServerSavesFromTheRibbonAddingTheRowThenUpdatingIt()
+        {
+            AsAdministratorPastTheWizard();
+            using (RibbonForm main = new RibbonForm())
+            {
+                main.Show();
+                Application.DoEvents();
+                Form f = Click(main, "barButtonItem83", "fEmailServer");
+                foreach (int port in new[] { 2525, 2526 })
+                {
                     Edit(f, "rgType", 2);
                     Control(f, "txtSMTPServer").Text = "127.0.0.1";
                     Control(f, "txtPort").Text = port.ToString();
                     Control(f, "txtEmailFrom").Text = "office@example.test";
-                    Assert.True(f.Save(false));
+                    Field<DevExpress.XtraBars.BarItem>(main, "biSave").PerformClick();
                 }
             }
             Assert.Equal(1, s.Count("SELECT COUNT(*) FROM emailserver WHERE CompanyID = 1"));
