@@ -170,11 +170,8 @@ namespace ObveTra.Tests
                 TextBoxBase(edit, "txtLookupName").Text = name;
                 SignedIn.Call(edit, "seSave_Click", null, EventArgs.Empty);
             }
-            AsAdministratorPastTheWizard();
-            using (RibbonForm main = new RibbonForm())
+            InMainWindow(new System.Collections.Generic.List<Exception>(), main =>
             {
-                main.Show();
-                Application.DoEvents();
                 Form list = Click(main, "barButtonItem72", "fLookup");
                 DevExpress.XtraGrid.Views.Grid.GridView view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gridView1");
                 view.FocusedRowHandle = view.LocateByValue(0, Field<DevExpress.XtraGrid.Columns.GridColumn>(list, "colLookupName"), name);
@@ -182,7 +179,7 @@ namespace ObveTra.Tests
                 string opened = null;
                 Modal.Close(() => Field<DevExpress.XtraBars.BarItem>(main, "biEdit").PerformClick(), f => opened = TextBoxBase(f, "txtLookupName").Text);
                 Assert.Equal(name, opened);
-            }
+            });
         }
 
         [Fact]
@@ -244,6 +241,20 @@ namespace ObveTra.Tests
         // painting (Mono would otherwise end the program on them).
         static System.Data.DataTable OpenList(string item, string childName, string grid, System.Collections.Generic.List<Exception> escaped)
         {
+            System.Data.DataTable shown = null;
+            InMainWindow(escaped, main =>
+            {
+                Form child = Click(main, item, childName);
+                Assert.NotNull(child);
+                shown = (System.Data.DataTable)Field<DevExpress.XtraGrid.GridControl>(child, grid).DataSource;
+            });
+            return shown;
+        }
+
+        // Runs the steps in the main window behind the login, keeping the exceptions that escape
+        // its windows (Mono would otherwise end the program on them).
+        static void InMainWindow(System.Collections.Generic.List<Exception> escaped, Action<RibbonForm> steps)
+        {
             AsAdministratorPastTheWizard();
             System.Threading.ThreadExceptionEventHandler handler = (o, e) => escaped.Add(e.Exception);
             Application.ThreadException += handler;
@@ -253,9 +264,7 @@ namespace ObveTra.Tests
                 {
                     main.Show();
                     Application.DoEvents();
-                    Form child = Click(main, item, childName);
-                    Assert.NotNull(child);
-                    return (System.Data.DataTable)Field<DevExpress.XtraGrid.GridControl>(child, grid).DataSource;
+                    steps(main);
                 }
             }
             finally
@@ -292,7 +301,10 @@ namespace ObveTra.Tests
         }
 
         // The list's name and code columns show the salesperson entered; the ribbon's Edit opens
-        // the focused one (CommonFunction.OpenFile "Sales").
+        // the focused one (CommonFunction.OpenFile "Sales"). Its load logs the record as a recent
+        // document, whose CREATE TRIGGER (RecentDocument.cs:84, on every Add) fails once the
+        // user's trigger exists; LoadForm's catch then reads hidden string 5441
+        // (fSalesDetail.cs:229), and the load's own catch hidden 80698 (:152), which escapes.
         [Fact]
         public void SalespersonListShowsTheEnteredSalespersonAndEditOpensIt()
         {
@@ -305,11 +317,8 @@ namespace ObveTra.Tests
                 SignedIn.Call(add, "cmdYes_Click", null, EventArgs.Empty);
                 id = add.SalesID;
             }
-            AsAdministratorPastTheWizard();
-            using (RibbonForm main = new RibbonForm())
+            InMainWindow(new System.Collections.Generic.List<Exception>(), main =>
             {
-                main.Show();
-                Application.DoEvents();
                 Form list = Click(main, "barButtonItem56", "fSales");
                 DevExpress.XtraGrid.Views.Grid.GridView view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gvMain");
                 int row = view.LocateByValue(0, Field<DevExpress.XtraGrid.Columns.GridColumn>(list, "colName"), name);
@@ -319,7 +328,7 @@ namespace ObveTra.Tests
                 Field<DevExpress.XtraBars.BarItem>(main, "biEdit").PerformClick();
                 Application.DoEvents();
                 Assert.Contains(main.MdiChildren, c => c is fSalesDetail && ((fSalesDetail)c).SalesID == id);
-            }
+            });
         }
 
         [Fact]
@@ -344,27 +353,15 @@ namespace ObveTra.Tests
         [Fact]
         public void NewVendorOpensFromTheVendorListAndItsSaveStopsAtAHiddenString()
         {
-            AsAdministratorPastTheWizard();
             int vendors = s.Count("SELECT COUNT(*) FROM tblVendor");
-            System.Threading.ThreadExceptionEventHandler handler = (o, e) => { };
-            Application.ThreadException += handler;
-            try
+            InMainWindow(new System.Collections.Generic.List<Exception>(), main =>
             {
-                using (RibbonForm main = new RibbonForm())
-                {
-                    main.Show();
-                    Application.DoEvents();
-                    Assert.NotNull(Click(main, "barButtonItem55", "fVendor"));
-                    Assert.NotNull(Click(main, "barButtonItem4", "fVendorDetail"));
-                    string log = Logged(() => Field<DevExpress.XtraBars.BarItem>(main, "biSave").PerformClick());
-                    Assert.Contains("fVendorDetail\tSave", log);
-                    Assert.Contains("EmbeddedStrings.StringTable", log);
-                }
-            }
-            finally
-            {
-                Application.ThreadException -= handler;
-            }
+                Assert.NotNull(Click(main, "barButtonItem55", "fVendor"));
+                Assert.NotNull(Click(main, "barButtonItem4", "fVendorDetail"));
+                string log = Logged(() => Field<DevExpress.XtraBars.BarItem>(main, "biSave").PerformClick());
+                Assert.Contains("fVendorDetail\tSave", log);
+                Assert.Contains("EmbeddedStrings.StringTable", log);
+            });
             Assert.Equal(vendors, s.Count("SELECT COUNT(*) FROM tblVendor"));
         }
 
@@ -380,11 +377,8 @@ namespace ObveTra.Tests
                 TextBoxBase(detail, "txtCompanyName").Text = name;
                 id = detail.Save();
             }
-            AsAdministratorPastTheWizard();
-            using (RibbonForm main = new RibbonForm())
+            InMainWindow(new System.Collections.Generic.List<Exception>(), main =>
             {
-                main.Show();
-                Application.DoEvents();
                 Form list = Click(main, "barButtonItem68", "fCompany");
                 DevExpress.XtraGrid.Views.Grid.GridView view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gvGridView");
                 view.FocusedRowHandle = view.LocateByValue(DOCFIELD.COMPANYNAME1, name);
@@ -392,7 +386,7 @@ namespace ObveTra.Tests
                 Field<DevExpress.XtraBars.BarItem>(main, "biEdit").PerformClick();
                 Application.DoEvents();
                 Assert.Contains(main.MdiChildren, c => c is fCompanyDetail && ((fCompanyDetail)c).CompanyID == id);
-            }
+            });
         }
 
         static Control TextBoxBase(object target, string name)

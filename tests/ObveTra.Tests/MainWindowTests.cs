@@ -50,7 +50,6 @@ namespace ObveTra.Tests
                 main.Show();
                 Application.DoEvents();
                 Assert.NotNull(Click(main, "barButtonItem21", "ReportManage"));   // btnOpenReport_ItemClick
-                Assert.NotNull(Click(main, "barButtonItem55", "fVendor"));        // btnNewVendor_ItemClick
                 Assert.NotNull(Click(main, "barButtonItem91", "fActivityLog"));    // job 53
                 // The report items that had no ribbon item before (RibbonForm.3.Designer.cs).
                 Assert.NotNull(Click(main, "brptreport27", "Report27"));
