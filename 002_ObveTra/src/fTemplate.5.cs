@@ -37,6 +37,13 @@ namespace ObveTra
             this.optStatement.CheckedChanged += new EventHandler(rbTemplate_CheckedChanged);
             this.optPO.CheckedChanged += new EventHandler(rbTemplate_CheckedChanged);
             this.trackBar.EditValueChanged += new EventHandler(trackBarControl1_ValueChanged);
+            // Each type's copy button beside its layout list makes a new layout from a built-in one.
+            this.btnCopyQuotationTemplate.Click += new EventHandler(btnNewQuotation_Click);
+            this.btnCopyInvoiceTemplate.Click += new EventHandler(btnNewInvoice_Click);
+            this.btnCopyDeliveryNoteTemplate.Click += new EventHandler(btnNewDeliveryNote_Click);
+            this.btnCopyCreditNoteTemplate.Click += new EventHandler(btnNewCreditNote_Click);
+            this.btnCopyStatementTemplate.Click += new EventHandler(btnNewStatement_Click);
+            this.btnCopyPOTemplate.Click += new EventHandler(btnNewPO_Click);
         }
 
         private void fTemplate_Load(object sender, EventArgs e)

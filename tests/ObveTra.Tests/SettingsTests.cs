@@ -163,8 +163,8 @@ namespace ObveTra.Tests
 
         // A new invoice layout made from built-in layout 8 (InvoiceReport1, as the invoice print
         // reads -8) in the template window: fTemplateOption adds the template, opens the layout in
-        // the designer, and records it once the designer has saved its file. No control of the
-        // window's designer (another version's) raises btnNewInvoice_Click; the test calls it.
+        // the designer, and records it once the designer has saved its file. The invoice's copy
+        // button beside its layout list raises btnNewInvoice_Click.
         [Fact]
         public void NewInvoiceLayoutMadeFromABuiltInOneIsSaved()
         {
@@ -202,7 +202,7 @@ namespace ObveTra.Tests
                     Application.DoEvents();
                     Form f = Click(main, "biTemplate", "fTemplate");
                     answer.Start();
-                    SignedIn.Call(f, "btnNewInvoice_Click", null, EventArgs.Empty);
+                    SignedIn.Call(Control(f, "btnCopyInvoiceTemplate"), "OnClick", EventArgs.Empty);
                 }
             }
             finally
