@@ -36,7 +36,9 @@ namespace ObveTra
         public const string Customize_BackupandRestore = "fCustomize_BackupandRestore";
         public const string Customize_SyncDB = "fCustomize_SyncDB";
         public const string Customize_SetDefaultCurrency = "fCustomize_SetDefaultCurrency";
-        public const string Customize_SetDefault_Template = "fCustomize_SetDefault_Template";
+        public const string Customize_SetDefault_Template = "fTemplate";
+        public const string Customize_EmailTemplate = "fEmailTemplate";
+        public const string Customize_EmailServer = "fEmailServer";
         public const string Customize_Location = "fCustomize_Location";
         public const string Customize_QuickBookExport = "fCustomize_QuickBookExport";
         public const string Customize_MLM = "fCustomize_MLM";

@@ -484,6 +484,8 @@ namespace ObveTra
                         case ChildWindow.Customize_SyncDB:
                         case ChildWindow.Customize_SetDefaultCurrency:
                         case ChildWindow.Customize_SetDefault_Template:
+                        case ChildWindow.Customize_EmailTemplate:
+                        case ChildWindow.Customize_EmailServer:
                         case ChildWindow.Customize_Location:
                         case ChildWindow.Customize_QuickBookExport:
                         case ChildWindow.Customize_MLM:

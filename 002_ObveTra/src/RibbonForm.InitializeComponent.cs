@@ -1402,16 +1402,13 @@ namespace ObveTra
             new User().UpdateSkinName(e.Item.Caption);
         }
 
-        /// <summary>Disables the record commands before the selected window enables its own; the
-        /// windows whose Save has no case of its own there (templates, e-mail template, e-mail server) keep Save.</summary>
+        /// <summary>Disables the record commands before the selected window enables its own.</summary>
         private void EditorButtonSet()
         {
             foreach (BarItem item in new BarItem[] { biSave, biEdit, biDelete, biCopy, biPayment, biReceive, biAdjustment, biExport,
                 biGenerateInvoice, biGenerateQuotation, biGenerateDeliveryNote, biGenerateCreditNote, biGeneratePO, biPrintQuotation,
                 biPrintInvoice, biPrintDeliveryNote, biVoid, biUnVoid, biRecurring, barButtonItem57 })
                 item.Enabled = false;
-            biSave.Enabled = xtraTabbedMdiManager1.SelectedPage != null
-                && Array.IndexOf(new string[] { "fTemplate", "fEmailTemplate", "fEmailServer" }, xtraTabbedMdiManager1.SelectedPage.MdiChild.Name) >= 0;
         }
 
         /// <summary>Shows or hides every ribbon page and sub-menu that ApplyMenuRights grants one by one.</summary>
