@@ -249,28 +249,6 @@ namespace ObveTra.Tests
             return shown;
         }
 
-        // Runs the steps in the main window behind the login, keeping the exceptions that escape
-        // its windows (Mono would otherwise end the program on them).
-        static void InMainWindow(System.Collections.Generic.List<Exception> escaped, Action<RibbonForm> steps)
-        {
-            AsAdministratorPastTheWizard();
-            System.Threading.ThreadExceptionEventHandler handler = (o, e) => escaped.Add(e.Exception);
-            Application.ThreadException += handler;
-            try
-            {
-                using (RibbonForm main = new RibbonForm())
-                {
-                    main.Show();
-                    Application.DoEvents();
-                    steps(main);
-                }
-            }
-            finally
-            {
-                Application.ThreadException -= handler;
-            }
-        }
-
         static bool Shows(System.Data.DataTable table, string text)
         {
             foreach (System.Data.DataRow row in table.Rows)

@@ -31,30 +31,21 @@ namespace ObveTra.Tests
         // ContactsTests.OpenList takes them.
         static void InMainWindow(Action<RibbonForm> job)
         {
-            AsAdministratorPastTheWizard();
             List<Exception> escaped = new List<Exception>();
-            System.Threading.ThreadExceptionEventHandler handler = (o, e) => escaped.Add(e.Exception);
             Timer answer = new Timer { Interval = 200 };
             answer.Tick += (o, e) =>
             {
                 foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
                     box.Close();
             };
-            Application.ThreadException += handler;
             answer.Start();
             try
             {
-                using (RibbonForm main = new RibbonForm())
-                {
-                    main.Show();
-                    Application.DoEvents();
-                    job(main);
-                }
+                SignedIn.InMainWindow(escaped, job);
             }
             finally
             {
                 answer.Stop();
-                Application.ThreadException -= handler;
             }
             Assert.All(escaped, e => Assert.True(e is TypeInitializationException && e.StackTrace.Contains("fCustomer.grdCustomer_")));
         }

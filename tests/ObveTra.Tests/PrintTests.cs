@@ -104,33 +104,21 @@ namespace ObveTra.Tests
             POItemInfo second = new POItem().Get(line);
             second.ItemCode = "PO-LINE-2";
             new POItem().Add(second);
-            List<Exception> escaped = new List<Exception>();
-            System.Threading.ThreadExceptionEventHandler handler = (o, e) => escaped.Add(e.Exception);
-            System.Windows.Forms.Application.ThreadException += handler;
-            try
+            InMainWindow(new List<Exception>(), main =>
             {
-                using (RibbonForm main = new RibbonForm())
-                {
-                    main.Show();
-                    System.Windows.Forms.Application.DoEvents();
-                    fPO list = (fPO)SignedIn.Click(main, "barButtonItem18", "fPO");
-                    GridView view = SignedIn.Field<GridView>(list, "gridView1");
-                    view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(h => Convert.ToInt32(view.GetRowCellValue(h, "POID")) == id);
-                    POForm preview = null;
-                    string log = Logged(() => preview = (POForm)SignedIn.Click(main, "barButtonItem29", "POForm"));
-                    Assert.Equal(id, preview.POID);
-                    Assert.Contains("POReport1.InitializeComponent", log);
-                    Assert.Contains("EmbeddedStrings.StringTable", log);
+                fPO list = (fPO)SignedIn.Click(main, "barButtonItem18", "fPO");
+                GridView view = SignedIn.Field<GridView>(list, "gridView1");
+                view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(h => Convert.ToInt32(view.GetRowCellValue(h, "POID")) == id);
+                POForm preview = null;
+                string log = Logged(() => preview = (POForm)SignedIn.Click(main, "barButtonItem29", "POForm"));
+                Assert.Equal(id, preview.POID);
+                Assert.Contains("POReport1.InitializeComponent", log);
+                Assert.Contains("EmbeddedStrings.StringTable", log);
 
-                    list.Activate();
-                    fPODetail detail = (fPODetail)SignedIn.Click(main, "biEdit", "fPODetail");
-                    Assert.Equal(id, detail.POID);
-                }
-            }
-            finally
-            {
-                System.Windows.Forms.Application.ThreadException -= handler;
-            }
+                list.Activate();
+                fPODetail detail = (fPODetail)SignedIn.Click(main, "biEdit", "fPODetail");
+                Assert.Equal(id, detail.POID);
+            });
         }
 
         // Credit-note print: CreditNote.Print reads its line captions from ObveTra.Resource and
@@ -182,7 +170,7 @@ namespace ObveTra.Tests
         {
             int id = SalesTests.NewInvoiceWithCustomer("INV-PRN", "Printed Invoice Customer");
             Assert.Equal("Printed Invoice Customer", new Invoice().Print(id).Tables[0].Rows[0]["CustomerName"]);
-            SalesTests.OnMainWindow(main =>
+            InMainWindow(new List<Exception>(), main =>
             {
                 fInvoiceDetail invoice = new fInvoiceDetail();
                 invoice.InvoiceID = id;

@@ -81,6 +81,28 @@ namespace ObveTra.Tests
             }
         }
 
+        // Runs the steps in the main window behind the login, keeping the exceptions that escape
+        // its windows (Mono would otherwise end the program on them).
+        public static void InMainWindow(System.Collections.Generic.List<Exception> escaped, Action<RibbonForm> steps)
+        {
+            AsAdministratorPastTheWizard();
+            System.Threading.ThreadExceptionEventHandler handler = (o, e) => escaped.Add(e.Exception);
+            Application.ThreadException += handler;
+            try
+            {
+                using (RibbonForm main = new RibbonForm())
+                {
+                    main.Show();
+                    Application.DoEvents();
+                    steps(main);
+                }
+            }
+            finally
+            {
+                Application.ThreadException -= handler;
+            }
+        }
+
         public void Dispose()
         {
             Db.Dispose();
