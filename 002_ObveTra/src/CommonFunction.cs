@@ -795,7 +795,7 @@ namespace ObveTra
             {
                 case "QUO": { fQuotationDetail f = new fQuotationDetail(); f.QuotationID = pID; detail = f; break; }
                 case "INV": { fInvoiceDetail f = new fInvoiceDetail(); f.InvoiceID = pID; detail = f; break; }
-                case "DO": { fDeliveryNoteDetail f = new fDeliveryNoteDetail(); f.DeliveryNoteID = pID; detail = f; break; }
+                case "DO": case "RepDevDeliveryNote": { fDeliveryNoteDetail f = new fDeliveryNoteDetail(); f.DeliveryNoteID = pID; detail = f; break; }
                 case "CRN": { fCreditNoteDetail f = new fCreditNoteDetail(); f.CreditNoteID = pID; detail = f; break; }
                 case "PO": { fPODetail f = new fPODetail(); f.POID = pID; detail = f; break; }
                 case "ITM": { fInventoryDetail f = new fInventoryDetail(); f.InventoryID = pID; detail = f; break; }

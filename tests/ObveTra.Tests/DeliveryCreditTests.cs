@@ -114,27 +114,31 @@ namespace ObveTra.Tests
         // notes entered. Its other load step (fTransactionPayment_Load) stops at
         // fDeliveryNote.cs:706, gcPayment, a control of another version that no designer
         // creates, before BindLanguage (which reads ObveTra.Language and then sets that
-        // version's columns, txtBarcode ...).
+        // version's columns, txtBarcode ...). The ribbon's Edit (biEdit) opens the focused note
+        // (CommonFunction.OpenFile "RepDevDeliveryNote") in fDeliveryNoteDetail, whose
+        // InitializeComponent reads hidden string 1002 (fDeliveryNoteDetail.2.cs:204): the
+        // expected stop, which Edit's catch logs.
         [Fact]
         public void DeliveryNoteListWindowShowsTheNotesEntered()
         {
-            AsAdministratorPastTheWizard();
             string code = "DN-W" + Guid.NewGuid().ToString("N").Substring(0, 6);
-            NewDeliveryNote(code, NewCustomer("C-DNW", "Window Customer"));
-            using (RibbonForm main = new RibbonForm())
+            int id = NewDeliveryNote(code, NewCustomer("C-DNW", "Window Customer"));
+            InMainWindow(new System.Collections.Generic.List<Exception>(), main =>
             {
-                main.Show();
-                Application.DoEvents();
-                Field<BarItem>(main, "barButtonItem16").PerformClick();   // barButtonItemDeliveryNote_ItemClick
-                Application.DoEvents();
-                fDeliveryNote list = main.MdiChildren.OfType<fDeliveryNote>().Single();
+                fDeliveryNote list = (fDeliveryNote)Click(main, "barButtonItem16", "fDeliveryNote");   // barButtonItemDeliveryNote_ItemClick
                 DataTable rows = (DataTable)Field<GridControl>(list, "gridControl1").DataSource;
                 GridView view = Field<GridView>(list, "gridView1");
                 GridColumn codeColumn = Field<GridColumn>(list, "treceptNo1");
                 int handle = Enumerable.Range(0, view.RowCount).Single(h => view.GetRowCellDisplayText(h, codeColumn) == code);
                 Assert.Equal("Window Customer", view.GetRowCellDisplayText(handle, Field<GridColumn>(list, "branchNote1")));
                 Assert.Equal(rows.Rows.Count, list.RecordCount);
-            }
+
+                view.FocusedRowHandle = handle;
+                Assert.Equal(id, Convert.ToInt32(view.GetFocusedRowCellValue("ID")));   // what Edit opens
+                string log = Logged(() => Click(main, "biEdit", null));
+                Assert.Contains("fDeliveryNote\tRepDeliveryForm_Call", log);
+                Assert.Matches(@"(?s)EmbeddedStrings\.StringTable' threw an exception\.\s+at ObveTra\.fDeliveryNoteDetail\.InitializeComponent \(\).+?fDeliveryNoteDetail\.\.ctor \(\).+?at ObveTra\.CommonFunction\.OpenFile .+?at ObveTra\.fDeliveryNote\.Edit \(\)", log);
+            });
         }
 
         // Job 13, find: fDeliveryNoteFind (opened as a dialog by the ribbon's copy and
