@@ -167,7 +167,7 @@ namespace ObveTra
             try
             {
                 DataSet result = new Customer().List("", "all", 1);
-                this.commonFunction.PopulateComboBox(this.cboCustomer, result, "CustomerID", "CustomerName", true, ComboOptions.CustomerOption);
+                this.commonFunction.PopulateComboBox(this.cboCustomer, result, "RecordID", "Customer Name", true, ComboOptions.CustomerOption);
             }
             catch (Exception exception1)
             {

@@ -238,6 +238,45 @@ namespace ObveTra.Tests
             Assert.Equal(0, s.Count("SELECT COUNT(*) FROM CreditNoteItem WHERE CreditNoteID = " + id));
         }
 
+        // Job 14, from the ribbon: a new credit note (barButtonItem11) takes a customer, which
+        // fills its contacts and price level. The ribbon's Save (biSave), "Final" in its
+        // draft/final choice, goes past the code, price level, customer and contacts and stops
+        // at the date's time (fCreditNoteDetail.9.cs:66): the time lists stay empty, their
+        // display and value members being hidden strings (fCreditNoteDetail.Designer.cs:205-206).
+        [Fact]
+        public void NewCreditNoteTakesACustomerAndItsSaveStopsAtTheTimeLists()
+        {
+            int contact;
+            int customer = SalesTests.NewCustomerWithContact("C-CNR", "Credited Customer", out contact);
+            s.Db.Scalar("NTR", "UPDATE Customer SET PriceLevel = 2 WHERE CustomerID = " + customer);
+            System.Collections.Generic.List<Exception> escaped = new System.Collections.Generic.List<Exception>();
+            System.Collections.Generic.List<string> asked = new System.Collections.Generic.List<string>();
+            string saved = "";
+            InMainWindow(escaped, main =>
+            {
+                fCreditNoteDetail note = (fCreditNoteDetail)Click(main, "barButtonItem11", "fCreditNoteDetail");
+                LookUpEdit customers = Field<LookUpEdit>(note, "cboCustomer");
+                customers.EditValue = customer;
+                Assert.Equal("Credited Customer", customers.Text);
+                LookUpEdit billing = Field<LookUpEdit>(note, "cboBillingCustomerContact");
+                billing.EditValue = contact;
+                Assert.Equal("Ann Contact", billing.Text);
+                Assert.Equal("2", Field<LookUpEdit>(note, "cboPriceLevel").EditValue);
+                Assert.Null(Field<LookUpEdit>(note, "cboDateTime").Properties.DataSource);
+                Modal.Close(() => saved = Logged(() => Click(main, "biSave", null)), f =>
+                {
+                    asked.Add(f.GetType().Name);
+                    f.DialogResult = DialogResult.Yes;
+                });
+                Assert.StartsWith("CN", Field<TextEdit>(note, "txtCode").Text);
+            });
+            Assert.Equal(new[] { "fSaveOption" }, asked);
+            Assert.Contains("fCreditNoteDetail\tSave", saved);
+            Assert.Contains("Object reference not set", saved);
+            Assert.Equal(0, s.Count("SELECT COUNT(*) FROM CreditNote WHERE CustomerID = " + customer));
+            Assert.Empty(escaped);
+        }
+
         // Job 14, list and find: fCreditNote's grid is filled from CreditNote.List, which joins
         // the customer's name, the salesperson and the layout the note was printed with. A note
         // saved with no salesperson and never printed (SalesID 0, template 0) is listed too.
