@@ -5,7 +5,7 @@ namespace ObveTra
         // Spliced into "WHERE 1 = " as the always-true condition the search terms follow, and
         // into Attachment.Add as the first Ext, which UpdateFilePath then sets to the file's.
         public static string Option = "1";
-        public static string MaxLookupRow = "MaxLookupRow";
+        public static string MaxLookupRow = "1000";
         // Prefix of the table names in Attachment's statements: the tables carry none.
         public static string TablePrefix = "";
         public static int UserID { get { return GlobalVariable.UserID; } }

@@ -516,6 +516,11 @@ namespace ObveTra
                 // Replaces dtbl, so all "IsView" ticks are lost after every search or edit. The
                 // header checkbox state in checkGrid is not reset.
                 dtbl = att.List(txtTitle.Text, dtFrom.EditValue.ToString(), 0).Tables[0];
+                // AttachmentIDList (Edit, Delete) and the "Selected" export read each row's
+                // IsView tick.
+                DataColumn isView = new DataColumn("IsView", typeof(bool));
+                isView.DefaultValue = false;
+                dtbl.Columns.Add(isView);
                 gridControl3.DataSource = dtbl;
                 ((RibbonForm)this.MdiParent).xtraTabbedMdiManager1_SelectedPageChanged(null, null);
             }

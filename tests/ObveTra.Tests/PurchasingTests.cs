@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Reflection;
@@ -260,6 +261,66 @@ namespace ObveTra.Tests
                 DataTable rows = (DataTable)Field<GridControl>(list, "cd95429cce4bb6c1d196d5bec78431b29").DataSource;
                 Assert.Contains(rows.Rows.Cast<DataRow>(), r => r["POCode"].ToString() == code);
             }
+        }
+
+        /// <summary>What fAttachmentAdd's save writes for a file picked for a record.</summary>
+        static int NewAttachment(string module, int id, string name, string extension)
+        {
+            AttachmentInfo info = new AttachmentInfo();
+            info.ModuleName = module;
+            info.ModuleFullName = module;
+            info.ID = id;
+            info.Name = name;
+            info.Reference = info.Description = "";
+            Attachment attachment = new Attachment();
+            info.AttachmentID = attachment.Add(info);
+            info.Extension = extension;
+            attachment.UpdateFilePath(info);
+            return info.AttachmentID;
+        }
+
+        // PO list → Edit opens the order in fPODetail, whose load stops at BindVendor's hidden
+        // string (fPODetail.6.cs:28) before the order's data; the tab switch enables the
+        // attachments item (barButtonItem57) all the same, for an order that isn't new. It opens
+        // fAttachment listing the attachments entered (Attachment.List, TOP
+        // CommonUI.MaxLookupRow); Edit on one opens it in fAttachmentAdd.
+        [Fact]
+        public void AttachmentsOpenFromAnEditedOrderAndEditOpensOne()
+        {
+            int poItemID;
+            int poID = NewPO(Unique("PO-"), (int)POStatus.Confirmed, 0, 1, out poItemID);
+            string first = Unique("delivery terms "), second = Unique("drawing ");
+            int firstID = NewAttachment("PO", poID, first, ".pdf");
+            NewAttachment("ITM", NewItem(Unique("I-")), second, ".dwg");
+            List<Exception> escaped = new List<Exception>();
+            InMainWindow(escaped, main =>
+            {
+                Form list = Click(main, "barButtonItem18", "fPO");
+                DevExpress.XtraGrid.Views.Grid.GridView orders = Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gridView1");
+                orders.FocusedRowHandle = Enumerable.Range(0, orders.RowCount).First(h => Convert.ToInt32(orders.GetRowCellValue(h, "POID")) == poID);
+                string log = Logged(() => Assert.NotNull(Click(main, "biEdit", "fPODetail")));
+                Assert.Contains("fPODetail.BindVendor", log);
+                Assert.Contains("EmbeddedStrings.StringTable", log);
+                Assert.True(Field<BarItem>(main, "barButtonItem57").Enabled);
+
+                Form window = Click(main, "barButtonItem57", "fAttachment");
+                DataTable rows = (DataTable)Field<GridControl>(window, "gridControl3").DataSource;
+                Assert.Equal(".pdf", rows.Select("FileName = '" + first + "'").Single()["Extension"]);
+                Assert.Equal(".dwg", rows.Select("FileName = '" + second + "'").Single()["Extension"]);
+
+                DevExpress.XtraGrid.Views.Grid.GridView shown = Field<DevExpress.XtraGrid.Views.Grid.GridView>(window, "gridView3");
+                shown.FocusedRowHandle = Enumerable.Range(0, shown.RowCount).First(h => Convert.ToInt32(shown.GetRowCellValue(h, "AttachmentID")) == firstID);
+                fAttachmentAdd opened = null;
+                string name = null;
+                Modal.Close(() => Click(main, "biEdit", null), f =>
+                {
+                    opened = f as fAttachmentAdd;
+                    if (opened != null) name = Field<TextEdit>(opened, "txtName").Text;
+                });
+                Assert.NotNull(opened);
+                Assert.Equal(firstID, opened.AttachmentID);
+                Assert.Equal(first, name);
+            });
         }
 
         // fInventory: BindLanguage stops at its unset resource names (AlertMsg, hidden); the list
