@@ -518,9 +518,7 @@ namespace ObveTra
                 dtbl = att.List(txtTitle.Text, dtFrom.EditValue.ToString(), 0).Tables[0];
                 // AttachmentIDList (Edit, Delete) and the "Selected" export read each row's
                 // IsView tick.
-                DataColumn isView = new DataColumn("IsView", typeof(bool));
-                isView.DefaultValue = false;
-                dtbl.Columns.Add(isView);
+                dtbl.Columns.Add(new DataColumn("IsView", typeof(bool)) { DefaultValue = false });
                 gridControl3.DataSource = dtbl;
                 ((RibbonForm)this.MdiParent).xtraTabbedMdiManager1_SelectedPageChanged(null, null);
             }

@@ -124,9 +124,7 @@ namespace ObveTra
                 // choice names no column), then the date-filter flag and both dates as entered.
                 dtbl = objList.List(txCode.Text, "All", chkDate.Checked, dtFrom.DateTime, dtTo.DateTime).Tables[0];
                 // DeliveryNoteIDList and the "all" export read each row's Select tick.
-                DataColumn select = new DataColumn("Select", typeof(bool));
-                select.DefaultValue = false;
-                dtbl.Columns.Add(select);
+                dtbl.Columns.Add(new DataColumn("Select", typeof(bool)) { DefaultValue = false });
                 gridControl1.DataSource = dtbl;
 
                 #region "Update Tab Header Record Count"

@@ -77,9 +77,7 @@ namespace ObveTra
                 // EditValue is null, ToString throws, and the catch below logs it.
                 cf4b35d54014fe24019898e7145bcd42b = PO.List(cb7948f46c6b63af7108938e9e395de77.Text, c0c19a544454a9512ee357e40723670bb.EditValue.ToString(), c410cea36d35886c7f58ddf546892f411.Checked, cf4c3d8f67140c7976c49b4fc0e032026.DateTime, c4dbca896ce39509ec60e37a448052fad.DateTime, cc559ef933a52d1e3a521830cc0abdc99.Checked, cb5b33176d8bf7b2df1d50e027ae1a8c9.Checked, cdfc673637f6008ee76fc05084a801e7c.Checked, c8d8aff54c1070ca802d991cb44dd1b62.Checked).Tables[0];
                 // POIDList (Edit, Delete, Copy, Print) reads each row's Selected tick.
-                DataColumn selected = new DataColumn("Selected", typeof(bool));
-                selected.DefaultValue = false;
-                cf4b35d54014fe24019898e7145bcd42b.Columns.Add(selected);
+                cf4b35d54014fe24019898e7145bcd42b.Columns.Add(new DataColumn("Selected", typeof(bool)) { DefaultValue = false });
                 cd95429cce4bb6c1d196d5bec78431b29.DataSource = cf4b35d54014fe24019898e7145bcd42b;
                 //当改变数据表的时候
                 ((RibbonForm)base.MdiParent).xtraTabbedMdiManager1_SelectedPageChanged(null, null);
