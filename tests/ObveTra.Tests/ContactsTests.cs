@@ -168,7 +168,7 @@ namespace ObveTra.Tests
                 TextBoxBase(edit, "txtLookupName").Text = name;
                 SignedIn.Call(edit, "seSave_Click", null, EventArgs.Empty);
             }
-            InMainWindow(new System.Collections.Generic.List<Exception>(), main =>
+            InMainWindow(main =>
             {
                 Form list = Click(main, "barButtonItem72", "fLookup");
                 DevExpress.XtraGrid.Views.Grid.GridView view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gridView1");
@@ -293,7 +293,7 @@ namespace ObveTra.Tests
                 SignedIn.Call(add, "cmdYes_Click", null, EventArgs.Empty);
                 id = add.SalesID;
             }
-            InMainWindow(new System.Collections.Generic.List<Exception>(), main =>
+            InMainWindow(main =>
             {
                 Form list = Click(main, "barButtonItem56", "fSales");
                 DevExpress.XtraGrid.Views.Grid.GridView view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gvMain");
@@ -353,7 +353,7 @@ namespace ObveTra.Tests
                 TextBoxBase(detail, "txtCompanyName").Text = name;
                 id = detail.Save();
             }
-            InMainWindow(new System.Collections.Generic.List<Exception>(), main =>
+            InMainWindow(main =>
             {
                 Form list = Click(main, "barButtonItem68", "fCompany");
                 DevExpress.XtraGrid.Views.Grid.GridView view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gvGridView");

@@ -123,7 +123,7 @@ namespace ObveTra.Tests
         {
             string code = "DN-W" + Guid.NewGuid().ToString("N").Substring(0, 6);
             int id = NewDeliveryNote(code, NewCustomer("C-DNW", "Window Customer"));
-            InMainWindow(new System.Collections.Generic.List<Exception>(), main =>
+            InMainWindow(main =>
             {
                 fDeliveryNote list = (fDeliveryNote)Click(main, "barButtonItem16", "fDeliveryNote");   // barButtonItemDeliveryNote_ItemClick
                 DataTable rows = (DataTable)Field<GridControl>(list, "gridControl1").DataSource;
@@ -326,14 +326,11 @@ namespace ObveTra.Tests
         [Fact]
         public void CreditNoteListWindowStopsAtItsHiddenControlNames()
         {
-            AsAdministratorPastTheWizard();
-            using (RibbonForm main = new RibbonForm())
+            InMainWindow(main =>
             {
-                main.Show();
-                Application.DoEvents();
                 Exception stop = Assert.Throws<TypeInitializationException>(() => Field<BarItem>(main, "barButtonItem17").PerformClick());
                 Assert.Equal("EmbeddedStrings.StringTable", ((TypeInitializationException)stop).TypeName);
-            }
+            });
         }
 
         // Job 12: an invoice made from a delivery note (fInvoiceDetail.BindDeliveryNote) takes

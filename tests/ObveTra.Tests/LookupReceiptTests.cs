@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
@@ -88,17 +87,14 @@ namespace ObveTra.Tests
         {
             string name = Unique("Box ");
             new Lookup().Add(new LookupInfo(0, name, 5, "", "", true), GlobalVariable.CompanyID);
-            AsAdministratorPastTheWizard();
-            using (RibbonForm main = new RibbonForm())
+            InMainWindow(main =>
             {
-                main.Show();
-                Application.DoEvents();
                 Form list = Click(main, "biUOM", "fLookup");
                 Assert.NotNull(list);
                 DevExpress.XtraGrid.Views.Grid.GridView view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gridView1");
                 DevExpress.XtraGrid.Columns.GridColumn column = Field<DevExpress.XtraGrid.Columns.GridColumn>(list, "colLookupName");
                 Assert.Contains(Enumerable.Range(0, view.RowCount), h => Convert.ToString(view.GetRowCellValue(h, column)) == name);
-            }
+            });
         }
 
         // The payment window (fReceive) from the payment item (biPayment) on an open invoice:
@@ -116,10 +112,8 @@ namespace ObveTra.Tests
             info.Status = 2;
             info.SubTotal = info.Total = 100m;
             int id = new Invoice().Add(info);
-            using (RibbonForm main = new RibbonForm())
+            InMainWindow(main =>
             {
-                main.Show();
-                Application.DoEvents();
                 fInvoiceDetail invoice = new fInvoiceDetail();
                 invoice.InvoiceID = id;
                 invoice.MdiParent = main;
@@ -143,7 +137,7 @@ namespace ObveTra.Tests
                 Application.DoEvents();
                 ReceiveHistoryForm listed = main.MdiChildren.OfType<ReceiveHistoryForm>().Single();
                 Assert.Equal(2, ((DataTable)Field<GridControl>(listed, "grdHistory").DataSource).Rows.Count);
-            }
+            });
         }
 
         static void Pay(RibbonForm main, fReceive receive, string type, string amount)
@@ -167,14 +161,9 @@ namespace ObveTra.Tests
             item.InventoryTypeID = 1;
             item.Status = true;
             new Inventory().Add(item);
-            AsAdministratorPastTheWizard();
-            string log = Path.Combine(Application.StartupPath, "ErrorLog.txt");
-            long start = File.Exists(log) ? new FileInfo(log).Length : 0;
             string reason = null;
-            using (RibbonForm main = new RibbonForm())
+            string logged = Logged(() => InMainWindow(main =>
             {
-                main.Show();
-                Application.DoEvents();
                 Form list = Click(main, "barButtonItem19", "fInventory");
                 DevExpress.XtraGrid.Views.Grid.GridView view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gridView1");
                 view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(h => Convert.ToString(view.GetRowCellValue(h, "Code")) == code);
@@ -188,14 +177,8 @@ namespace ObveTra.Tests
                     Field<DevExpress.XtraEditors.SimpleButton>(adjustment, "btnSave").PerformClick();
                     adjustment.Close();
                 });
-            }
+            }));
             Assert.Equal("Damaged", reason);
-            string logged;
-            using (FileStream stream = new FileStream(log, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
-            {
-                stream.Seek(start, SeekOrigin.Begin);
-                logged = new StreamReader(stream).ReadToEnd();
-            }
             Assert.Contains("fAdjustment\tbtnSave_Click", logged);
             Assert.Contains("Adjustment.Add", logged);
         }

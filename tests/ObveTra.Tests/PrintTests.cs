@@ -73,10 +73,8 @@ namespace ObveTra.Tests
             }
 
             GlobalVariable.PrintMode = 1;
-            using (RibbonForm main = new RibbonForm())
+            InMainWindow(main =>
             {
-                main.Show();
-                System.Windows.Forms.Application.DoEvents();
                 fDeliveryNote list = (fDeliveryNote)SignedIn.Click(main, "barButtonItem16", "fDeliveryNote");
                 GridView view = SignedIn.Field<GridView>(list, "gridView1");
                 view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).Single(h => Convert.ToInt32(view.GetRowCellValue(h, "ID")) == id);
@@ -87,7 +85,7 @@ namespace ObveTra.Tests
                 DataRow row = printed.Rows[0];
                 Assert.Equal(new object[] { "Printed Customer", "Billing Bea", "Shipping Sam", "Seller Sue" },
                     new[] { row["CustomerName"], row["BillingContactName"], row["ShippingContactName"], row["SalesName"] });
-            }
+            });
         }
 
         // Purchase order from its list (barButtonItem29, fPO active): fPO.Print opens POForm for
@@ -104,7 +102,7 @@ namespace ObveTra.Tests
             POItemInfo second = new POItem().Get(line);
             second.ItemCode = "PO-LINE-2";
             new POItem().Add(second);
-            InMainWindow(new List<Exception>(), main =>
+            InMainWindow(main =>
             {
                 fPO list = (fPO)SignedIn.Click(main, "barButtonItem18", "fPO");
                 GridView view = SignedIn.Field<GridView>(list, "gridView1");
@@ -170,7 +168,7 @@ namespace ObveTra.Tests
         {
             int id = SalesTests.NewInvoiceWithCustomer("INV-PRN", "Printed Invoice Customer");
             Assert.Equal("Printed Invoice Customer", new Invoice().Print(id).Tables[0].Rows[0]["CustomerName"]);
-            InMainWindow(new List<Exception>(), main =>
+            InMainWindow(main =>
             {
                 fInvoiceDetail invoice = new fInvoiceDetail();
                 invoice.InvoiceID = id;

@@ -235,15 +235,6 @@ namespace ObveTra.Tests
             }
         }
 
-        /// <summary>The main window behind the login, as MainWindowTests opens it, and a click on one item.</summary>
-        static Form OpenFromRibbon(RibbonForm main, string item, string childName)
-        {
-            AsAdministratorPastTheWizard();
-            main.Show();
-            Application.DoEvents();
-            return Click(main, item, childName);
-        }
-
         // The list window's ribbon item: fPO takes its captions from LanleVan.Language, then
         // BindLanguage stops at its unnamed resource set (fPO.2.cs:136, base name ""). Its list,
         // PO.List with the status captions of ObveTra.Resource, shows the orders entered.
@@ -253,14 +244,14 @@ namespace ObveTra.Tests
             string code = Unique("PO-");
             int poItemID;
             NewPO(code, 1, NewItem(Unique("I-")), 3, out poItemID);
-            using (RibbonForm main = new RibbonForm())
+            InMainWindow(main =>
             {
-                Form list = OpenFromRibbon(main, "barButtonItem18", "fPO");
+                Form list = Click(main, "barButtonItem18", "fPO");
                 Assert.NotNull(list);
                 Assert.Equal("Purchase Orders", list.Text);
                 DataTable rows = (DataTable)Field<GridControl>(list, "cd95429cce4bb6c1d196d5bec78431b29").DataSource;
                 Assert.Contains(rows.Rows.Cast<DataRow>(), r => r["POCode"].ToString() == code);
-            }
+            });
         }
 
         /// <summary>What fAttachmentAdd's save writes for a file picked for a record.</summary>
@@ -330,9 +321,9 @@ namespace ObveTra.Tests
         {
             string code = Unique("I-");
             NewItem(code);
-            using (RibbonForm main = new RibbonForm())
+            InMainWindow(main =>
             {
-                Form list = OpenFromRibbon(main, "barButtonItem19", "fInventory");
+                Form list = Click(main, "barButtonItem19", "fInventory");
                 Assert.NotNull(list);
                 DataTable rows = (DataTable)Field<GridControl>(list, "gridControl1").DataSource;
                 DataRow row = rows.Rows.Cast<DataRow>().Single(r => r["Code"].ToString() == code);
@@ -341,7 +332,7 @@ namespace ObveTra.Tests
                 DevExpress.XtraGrid.Views.Grid.GridView view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gridView1");
                 DevExpress.XtraGrid.Columns.GridColumn name = Field<DevExpress.XtraGrid.Columns.GridColumn>(list, "colProdName");
                 Assert.Contains(Enumerable.Range(0, view.RowCount), h => Convert.ToString(view.GetRowCellValue(h, name)) == code);
-            }
+            });
         }
 
         // Export (barButtonItem49, tag "grid") with the inventory list active: fInventory's
@@ -365,9 +356,9 @@ namespace ObveTra.Tests
                 box.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
                 box.Controls.OfType<Button>().First(b => b.Text.Contains("Save")).PerformClick();
             };
-            using (RibbonForm main = new RibbonForm())
+            InMainWindow(main =>
             {
-                OpenFromRibbon(main, "barButtonItem19", "fInventory");
+                Click(main, "barButtonItem19", "fInventory");
                 answer.Start();
                 try
                 {
@@ -377,7 +368,7 @@ namespace ObveTra.Tests
                 {
                     answer.Stop();
                 }
-            }
+            });
             Assert.Contains(code, System.IO.File.ReadAllText(file));
             System.IO.File.Delete(file);
         }

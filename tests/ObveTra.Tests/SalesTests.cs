@@ -210,7 +210,7 @@ namespace ObveTra.Tests
             int terms = s.Count("SELECT LookupID FROM tblCommonLookup WHERE LookupName = 'Net 30 days'");
             s.Db.Scalar("NTR", "UPDATE Customer SET PaymentTermsID = " + terms + " WHERE CustomerID = " + customer);
             string code = new RefCode().Generate(2, true);
-            InMainWindow(new System.Collections.Generic.List<Exception>(), main =>
+            InMainWindow(main =>
             {
                 fInvoiceDetail invoice = (fInvoiceDetail)Click(main, "barButtonItem9", "fInvoiceDetail");
                 Pick(invoice, "cboCustomer", customer, "Saved Customer");
@@ -273,7 +273,7 @@ namespace ObveTra.Tests
             int qid = new Quotation().Add(quotation);
             NewQuotationLine(qid, "Q12-ITEM", 2m, 456m);
             string code = new RefCode().Generate(2, true);
-            InMainWindow(new System.Collections.Generic.List<Exception>(), main =>
+            InMainWindow(main =>
             {
                 Answering(box => { if (box is fQuotationFind) ((fQuotationFind)box).txtQuotationID.Text = qid.ToString(); box.Close(); }, () => Click(main, "barButtonItem41", null));
                 fQuotationDetail quoted = new fQuotationDetail();
@@ -328,7 +328,7 @@ namespace ObveTra.Tests
         public void RecurringRunQueuesTheDueInvoicesOfTwoSources()
         {
             DateTime weeklyNext = DateTime.Today.AddDays(-10), monthlyNext = DateTime.Today.AddMonths(-1).AddDays(-1);
-            InMainWindow(new System.Collections.Generic.List<Exception>(), main =>
+            InMainWindow(main =>
             {
                 int weekly = NewRecurringInvoice("INV-RW", "Weekly Customer", 1, weeklyNext);
                 int monthly = NewRecurringInvoice("INV-RM", "Monthly Customer", 2, monthlyNext);

@@ -138,21 +138,18 @@ namespace ObveTra.Tests
         [Fact]
         public void TemplateWindowSavesEachDocumentTypesDefaultLayoutFromTheRibbon()
         {
-            AsAdministratorPastTheWizard();
             using (new KeptRow(s, "Setting", "CompanyID = 1"))
             {
                 System.Collections.Generic.List<string> boxes = Modal.Close(() =>
                 {
-                    using (RibbonForm main = new RibbonForm())
+                    InMainWindow(main =>
                     {
-                        main.Show();
-                        Application.DoEvents();
                         Form f = Click(main, "biTemplate", "fTemplate");
                         string[] combos = { "cboQuotationTemplate", "cboInvoiceTemplate", "cboDeliveryNoteTemplate", "cboCreditNoteTemplate", "cboStatementTemplate", "cboPOTemplate", "cboReceiptTemplate" };
                         for (int i = 0; i < combos.Length; i++)
                             Edit(f, combos[i], -1 - i);
                         Field<DevExpress.XtraBars.BarItem>(main, "biSave").PerformClick();
-                    }
+                    });
                 });
                 Assert.Single(boxes);
                 SettingInfo info = new Setting().Get();
@@ -172,7 +169,6 @@ namespace ObveTra.Tests
             string reportPath = GlobalVariable.ReportPath;
             GlobalVariable.ReportPath = Path.Combine(s.Db.ProgramFolder, "Template");
             Directory.CreateDirectory(GlobalVariable.ReportPath);
-            AsAdministratorPastTheWizard();
             System.Collections.Generic.List<Form> answered = new System.Collections.Generic.List<Form>();
             Timer answer = new Timer { Interval = 200 };
             answer.Tick += (o, e) =>
@@ -196,14 +192,12 @@ namespace ObveTra.Tests
             };
             try
             {
-                using (RibbonForm main = new RibbonForm())
+                InMainWindow(main =>
                 {
-                    main.Show();
-                    Application.DoEvents();
                     Form f = Click(main, "biTemplate", "fTemplate");
                     answer.Start();
                     SignedIn.Call(Control(f, "btnCopyInvoiceTemplate"), "OnClick", EventArgs.Empty);
-                }
+                });
             }
             finally
             {
@@ -220,13 +214,10 @@ namespace ObveTra.Tests
         [Fact]
         public void EmailTemplateSavesFromTheRibbonOnceAndThenUpdates()
         {
-            AsAdministratorPastTheWizard();
             System.Collections.Generic.List<string> boxes = Modal.Close(() =>
             {
-                using (RibbonForm main = new RibbonForm())
+                InMainWindow(main =>
                 {
-                    main.Show();
-                    Application.DoEvents();
                     Form f = Click(main, "barButtonItem82", "fEmailTemplate");
                     foreach (string subject in new[] { "Invoice", "Invoice from O'Brien" })
                     {
@@ -234,7 +225,7 @@ namespace ObveTra.Tests
                         Control(f, "InvoiceSubject").Text = subject;
                         Field<DevExpress.XtraBars.BarItem>(main, "biSave").PerformClick();
                     }
-                }
+                });
             });
             Assert.Equal(2, boxes.Count);
             Assert.Equal(1, s.Count("SELECT COUNT(*) FROM M021_EmailTemplate WHERE CompanyID = 1 AND ModuleName = 'Func_Upload_Invoice'"));
@@ -252,11 +243,8 @@ namespace ObveTra.Tests
         [Fact]
         public void EmailServerSavesFromTheRibbonAddingTheRowThenUpdatingIt()
         {
-            AsAdministratorPastTheWizard();
-            using (RibbonForm main = new RibbonForm())
+            InMainWindow(main =>
             {
-                main.Show();
-                Application.DoEvents();
                 Form f = Click(main, "barButtonItem83", "fEmailServer");
                 foreach (int port in new[] { 2525, 2526 })
                 {
@@ -266,7 +254,7 @@ namespace ObveTra.Tests
                     Control(f, "txtEmailFrom").Text = "office@example.test";
                     Field<DevExpress.XtraBars.BarItem>(main, "biSave").PerformClick();
                 }
-            }
+            });
             Assert.Equal(1, s.Count("SELECT COUNT(*) FROM emailserver WHERE CompanyID = 1"));
             EmailServerInfo info = new EmailServer().Get();
             Assert.Equal(2, info.Type);
@@ -346,17 +334,14 @@ namespace ObveTra.Tests
             Directory.CreateDirectory(GlobalVariable.ReportPath);
             File.WriteAllText(new CommonFunction().GetReportPath2(id.ToString(), ".repx", "Path.PathDesktop"), "");
 
-            AsAdministratorPastTheWizard();
-            using (RibbonForm main = new RibbonForm())
+            InMainWindow(main =>
             {
-                main.Show();
-                Application.DoEvents();
                 Form f = Click(main, "barButtonItem21", "ReportManage");
                 DataTable rows = (DataTable)Field<BindingSource>(f, "bindingSource1").DataSource;
                 DataRow row = rows.Select("CustomReportID = " + id).Single();
                 Assert.Equal("Monthly sales", row["ReportName"]);
                 Assert.Equal(GlobalVariable.UserID, Convert.ToInt32(row["New"]));
-            }
+            });
             GlobalVariable.ReportPath = reportPath;
         }
 
@@ -377,14 +362,11 @@ namespace ObveTra.Tests
             log.Add(info);
             Assert.Equal(before + 1, log.Count());
 
-            AsAdministratorPastTheWizard();
-            using (RibbonForm main = new RibbonForm())
+            InMainWindow(main =>
             {
-                main.Show();
-                Application.DoEvents();
                 Form f = Click(main, "barButtonItem91", "fActivityLog");
                 Assert.NotNull(f);
-            }
+            });
             System.Data.SqlClient.SqlException stop = Assert.Throws<System.Data.SqlClient.SqlException>(() => log.List("", "All", false, DateTime.Today, DateTime.Today, "", 0, 0));
             Assert.Contains("Incorrect syntax near ')'", stop.Message);
         }

@@ -103,6 +103,14 @@ namespace ObveTra.Tests
             }
         }
 
+        // The same, for a job from whose windows no exception may escape.
+        public static void InMainWindow(Action<RibbonForm> steps)
+        {
+            System.Collections.Generic.List<Exception> escaped = new System.Collections.Generic.List<Exception>();
+            InMainWindow(escaped, steps);
+            Xunit.Assert.Empty(escaped);
+        }
+
         public void Dispose()
         {
             Db.Dispose();
