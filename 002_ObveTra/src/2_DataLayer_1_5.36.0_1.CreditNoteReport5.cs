@@ -451,7 +451,7 @@ namespace ObveTra
             // xrTableCell26
             // 
             this.xrTableCell26.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "ineInvoice.ShipToAddress1")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "ineInvoice.TermsCode")});
             this.xrTableCell26.Name = "xrTableCell26";
             this.xrTableCell26.StylePriority.UseTextAlignment = false;
             this.xrTableCell26.Text = "xrTableCell26";
