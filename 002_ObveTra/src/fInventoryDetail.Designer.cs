@@ -671,7 +671,7 @@ namespace ObveTra
 			this.btnColumn05Quantity.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
 			this.btnColumn05Quantity.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
             new DevExpress.XtraEditors.Controls.RadioGroupItem("Qty:", "Hours"),
-            new DevExpress.XtraEditors.Controls.RadioGroupItem("Qty:", "Minutes")});
+            new DevExpress.XtraEditors.Controls.RadioGroupItem("Minutes", "Minutes")});
 			this.btnColumn05Quantity.RightToLeft = System.Windows.Forms.RightToLeft.No;
 			this.btnColumn05Quantity.Size = new System.Drawing.Size(146, 20);
 			this.btnColumn05Quantity.TabIndex = 5;
@@ -703,7 +703,7 @@ namespace ObveTra
 			this.btnColumn04Quantity.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
 			this.btnColumn04Quantity.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
             new DevExpress.XtraEditors.Controls.RadioGroupItem("Qty:", "Hours"),
-            new DevExpress.XtraEditors.Controls.RadioGroupItem("Qty:", "Minutes")});
+            new DevExpress.XtraEditors.Controls.RadioGroupItem("Minutes", "Minutes")});
 			this.btnColumn04Quantity.RightToLeft = System.Windows.Forms.RightToLeft.No;
 			this.btnColumn04Quantity.Size = new System.Drawing.Size(146, 20);
 			this.btnColumn04Quantity.TabIndex = 4;
@@ -735,7 +735,7 @@ namespace ObveTra
 			this.btnColumn03Quantity.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
 			this.btnColumn03Quantity.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
             new DevExpress.XtraEditors.Controls.RadioGroupItem("Qty:", "Hours"),
-            new DevExpress.XtraEditors.Controls.RadioGroupItem("Qty:", "Minutes")});
+            new DevExpress.XtraEditors.Controls.RadioGroupItem("Minutes", "Minutes")});
 			this.btnColumn03Quantity.RightToLeft = System.Windows.Forms.RightToLeft.No;
 			this.btnColumn03Quantity.Size = new System.Drawing.Size(146, 20);
 			this.btnColumn03Quantity.TabIndex = 3;
@@ -767,7 +767,7 @@ namespace ObveTra
 			this.btnColumn02Quantity.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
 			this.btnColumn02Quantity.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
             new DevExpress.XtraEditors.Controls.RadioGroupItem("Qty:", "Hours"),
-            new DevExpress.XtraEditors.Controls.RadioGroupItem("Qty:", "Minutes")});
+            new DevExpress.XtraEditors.Controls.RadioGroupItem("Minutes", "Minutes")});
 			this.btnColumn02Quantity.RightToLeft = System.Windows.Forms.RightToLeft.No;
 			this.btnColumn02Quantity.Size = new System.Drawing.Size(146, 20);
 			this.btnColumn02Quantity.TabIndex = 2;
@@ -799,7 +799,7 @@ namespace ObveTra
 			this.btnColumn01Quantity.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
 			this.btnColumn01Quantity.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
             new DevExpress.XtraEditors.Controls.RadioGroupItem("Qty:", "Hours"),
-            new DevExpress.XtraEditors.Controls.RadioGroupItem("Qty:", "Minutes")});
+            new DevExpress.XtraEditors.Controls.RadioGroupItem("Minutes", "Minutes")});
 			this.btnColumn01Quantity.RightToLeft = System.Windows.Forms.RightToLeft.No;
 			this.btnColumn01Quantity.Size = new System.Drawing.Size(146, 20);
 			this.btnColumn01Quantity.TabIndex = 1;

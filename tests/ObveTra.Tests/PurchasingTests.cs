@@ -338,6 +338,23 @@ namespace ObveTra.Tests
         // Export (barButtonItem49, tag "grid") with the inventory list active: fInventory's
         // ExportToExcel asks for the file in a SaveFileDialog (answered here as the user would,
         // with a path typed into its name box and Save) and writes the list's grid there.
+        // Each recipe column's unit is a radio group: Minutes, once picked, stays picked. The
+        // window's load stops at a hidden string, which escapes it.
+        [Fact]
+        public void NewItemWindowKeepsMinutesPickedAsAColumnsUnit()
+        {
+            List<Exception> escaped = new List<Exception>();
+            InMainWindow(escaped, main =>
+            {
+                Form detail = Click(main, "barButtonItem13", "fInventoryDetail");
+                Assert.NotNull(detail);
+                RadioGroup unit = Field<RadioGroup>(detail, "btnColumn01Quantity");
+                unit.SelectedIndex = 1;
+                Assert.Equal(1, unit.SelectedIndex);
+            });
+            Assert.All(escaped, e => Assert.Contains("EmbeddedStrings.StringTable", e.ToString()));
+        }
+
         [Fact]
         public void InventoryListIsExportedFromItsRibbonItem()
         {
