@@ -276,7 +276,7 @@ namespace ObveTra
             //
             this.dataCompanyAddress4.CanGrow = false;
             this.dataCompanyAddress4.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                new DevExpress.XtraReports.UI.XRBinding("Text", null, "CompanyAddress")});
+                new DevExpress.XtraReports.UI.XRBinding("Text", null, "CompanyAddress4")});
             this.dataCompanyAddress4.Font = new System.Drawing.Font("Arial", 8.25F);
             this.dataCompanyAddress4.LocationFloat = new DevExpress.Utils.PointFloat(141.6867F, 99.37F);
             this.dataCompanyAddress4.Name = "dataCompanyAddress4";
@@ -291,7 +291,7 @@ namespace ObveTra
             //
             this.dataCompanyAddress3.CanGrow = false;
             this.dataCompanyAddress3.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                new DevExpress.XtraReports.UI.XRBinding("Text", null, "CompanyAddress")});
+                new DevExpress.XtraReports.UI.XRBinding("Text", null, "CompanyAddress3")});
             this.dataCompanyAddress3.Font = new System.Drawing.Font("Arial", 8.25F);
             this.dataCompanyAddress3.LocationFloat = new DevExpress.Utils.PointFloat(141.6867F, 81.58003F);
             this.dataCompanyAddress3.Name = "dataCompanyAddress3";
@@ -306,7 +306,7 @@ namespace ObveTra
             //
             this.dataCompanyAddress2.CanGrow = false;
             this.dataCompanyAddress2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                new DevExpress.XtraReports.UI.XRBinding("Text", null, "CompanyAddress")});
+                new DevExpress.XtraReports.UI.XRBinding("Text", null, "CompanyAddress2")});
             this.dataCompanyAddress2.Font = new System.Drawing.Font("Arial", 8.25F);
             this.dataCompanyAddress2.LocationFloat = new DevExpress.Utils.PointFloat(141.6867F, 63.79F);
             this.dataCompanyAddress2.Name = "dataCompanyAddress2";
@@ -321,7 +321,7 @@ namespace ObveTra
             //
             this.dataCompanyAddress1.CanGrow = false;
             this.dataCompanyAddress1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                new DevExpress.XtraReports.UI.XRBinding("Text", null, "CompanyAddress")});
+                new DevExpress.XtraReports.UI.XRBinding("Text", null, "CompanyAddress1")});
             this.dataCompanyAddress1.Font = new System.Drawing.Font("Arial", 8.25F);
             this.dataCompanyAddress1.LocationFloat = new DevExpress.Utils.PointFloat(141.6816F, 46F);
             this.dataCompanyAddress1.Name = "dataCompanyAddress1";
