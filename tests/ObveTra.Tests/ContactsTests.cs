@@ -7,7 +7,7 @@ using static ObveTra.Tests.SignedIn;
 namespace ObveTra.Tests
 {
     /// <summary>
-    /// Contacts and master data (issue 12): customers with contacts, vendors, salespersons,
+    /// Contacts and master data: customers with contacts, vendors, salespersons,
     /// companies, lookup lists, taxes, numbering and attachments, each through the handler the
     /// user's click runs where that handler ends without a modal box.
     /// </summary>

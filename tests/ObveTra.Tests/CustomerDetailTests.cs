@@ -12,7 +12,7 @@ using static ObveTra.Tests.SignedIn;
 namespace ObveTra.Tests
 {
     /// <summary>
-    /// The customer detail (issue 23): a new customer from the customer list's New, saved from
+    /// The customer detail: a new customer from the customer list's New, saved from
     /// the ribbon's Save, and the custom fields the settings define for customers.
     /// </summary>
     [Collection("database")]

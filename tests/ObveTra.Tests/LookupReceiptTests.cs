@@ -10,7 +10,7 @@ using static ObveTra.Tests.SignedIn;
 namespace ObveTra.Tests
 {
     /// <summary>
-    /// Lookup lists (issue 20): the lookup window, the payment types of the payment window and the
+    /// Lookup lists: the lookup window, the payment types of the payment window and the
     /// adjustment reasons, each bound by the columns Lookup.List gives (its ID alias and Name).
     /// </summary>
     [Collection("database")]

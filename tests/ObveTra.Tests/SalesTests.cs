@@ -10,7 +10,7 @@ using static ObveTra.Tests.SignedIn;
 namespace ObveTra.Tests
 {
     /// <summary>
-    /// Sales documents (issue 9): quotations, invoices, recurring invoices and payments received.
+    /// Sales documents: quotations, invoices, recurring invoices and payments received.
     /// </summary>
     [Collection("database")]
     public class SalesTests
