@@ -11,7 +11,7 @@ using System.Data;
 using DevExpress.XtraBars;
 
 using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.Wizards;
+using DevExpress.XtraCharts.Wizard;
 
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;

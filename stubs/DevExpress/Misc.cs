@@ -282,7 +282,6 @@ namespace DevExpress.XtraCharts
 }
 namespace DevExpress.XtraCharts.Designer { internal static class NamespaceHolder { } }
 namespace DevExpress.XtraCharts.Wizard { internal static class NamespaceHolder { } }
-namespace DevExpress.XtraCharts.Wizards { internal static class NamespaceHolder { } }
 
 namespace DevExpress.XtraRichEdit
 {
