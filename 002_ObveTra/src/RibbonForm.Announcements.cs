@@ -36,7 +36,7 @@ namespace ObveTra
                         this.timer1.Enabled = true;
                         // Stores the patch string so timerSupportDate_Tick can pass it to
                         // fAutoUpdate later. The timer enabled above is what eventually shows it.
-                        this.c9370e27a34c5be5453e386bb3b607912 = LatestPatchAssemblyInformation;
+                        this.strLatestPatch = LatestPatchAssemblyInformation;
                     }
                 }
             }
@@ -86,7 +86,7 @@ namespace ObveTra
                 { 
                     //没有支持计划, 强制并且自动更新
                     fAutoUpdate frmAutoUpdate = new fAutoUpdate();
-                    frmAutoUpdate.LatestPatch = c9370e27a34c5be5453e386bb3b607912; //更新最新补丁数据
+                    frmAutoUpdate.LatestPatch = strLatestPatch; //更新最新补丁数据
                     frmAutoUpdate.ShowDialog();
                     //判断是否点击继续更新
                     if (frmAutoUpdate.DialogResult == DialogResult.OK)
@@ -230,16 +230,16 @@ namespace ObveTra
                     bool bHaveUrl = strAnnouncement[0] == EmbeddedStrings.StringTable.GetString(931) ? true : false;
                     string TmpAnnouncementUrl = strAnnouncement[1];
 
-                    cdeda8bdaf3e98d5a5807a9b3666f04a7 = strAnnouncement[2];
-                    cdf86f1ec58990324ed0e00056bb2eb7d = strAnnouncement[3];
-                    c5b9dc379838263d81b12ad66aab06820 = strAnnouncement[4];
-                    c4800bcae743e9b99ac8eca1fa3762a11 = strAnnouncement[5];
-                    c346611c6291a8c9a4de6a49ecb2738b9 = strAnnouncement[6];
-                    c94a0f4b0cd92a866bd1cfd70a5a1b509 = strAnnouncement[7];
-                    c5f7482bd9f9289b9c800b547638ca11e = strAnnouncement[8];
-                    c5321a7d2673d6c11d6793e67e2b4d4c5 = strAnnouncement[9];
-                    c07356fb85a23b2869dd960b801cbe2c4 = strAnnouncement[10];
-                    c1ddc5058b73340a1cd069d6df5e1eb7b = strAnnouncement[11];
+                    announcementText2 = strAnnouncement[2];
+                    announcementText3 = strAnnouncement[3];
+                    announcementText4 = strAnnouncement[4];
+                    announcementText5 = strAnnouncement[5];
+                    announcementText6 = strAnnouncement[6];
+                    announcementText7 = strAnnouncement[7];
+                    announcementText8 = strAnnouncement[8];
+                    announcementText9 = strAnnouncement[9];
+                    announcementText10 = strAnnouncement[10];
+                    announcementText11 = strAnnouncement[11];
 
                     //如果有URL ,增加Click事件
                     if (bHaveUrl)
@@ -279,43 +279,43 @@ namespace ObveTra
                 //互动公告信息
                 if (AnnouncementFirstCategory == EmbeddedStrings.StringTable.GetString(1685))
                 {
-                    this.label8.Text = cdf86f1ec58990324ed0e00056bb2eb7d;
+                    this.label8.Text = announcementText3;
                 }
                 else if (AnnouncementFirstCategory == EmbeddedStrings.StringTable.GetString(1823))
                 {
-                    this.label8.Text = c1ddc5058b73340a1cd069d6df5e1eb7b;
+                    this.label8.Text = announcementText11;
                 }
                 else if (AnnouncementFirstCategory == EmbeddedStrings.StringTable.GetString(1705))
                 {
-                    this.label8.Text = c5b9dc379838263d81b12ad66aab06820;
+                    this.label8.Text = announcementText4;
                 }
                 else if (AnnouncementFirstCategory == EmbeddedStrings.StringTable.GetString(1675))
                 {
-                    this.label8.Text = c4800bcae743e9b99ac8eca1fa3762a11;
+                    this.label8.Text = announcementText5;
                 }
                 else if (AnnouncementFirstCategory == EmbeddedStrings.StringTable.GetString(1733))
                 {
-                    this.label8.Text = c346611c6291a8c9a4de6a49ecb2738b9;
+                    this.label8.Text = announcementText6;
                 }
                 else if (AnnouncementFirstCategory == EmbeddedStrings.StringTable.GetString(1807))
                 {
-                    this.label8.Text = c94a0f4b0cd92a866bd1cfd70a5a1b509;
+                    this.label8.Text = announcementText7;
                 }
                 else if (AnnouncementFirstCategory == EmbeddedStrings.StringTable.GetString(1783))
                 {
-                    this.label8.Text = c5f7482bd9f9289b9c800b547638ca11e;
+                    this.label8.Text = announcementText8;
                 }
                 else if (AnnouncementFirstCategory == EmbeddedStrings.StringTable.GetString(1755))
                 {
-                    this.label8.Text = c5321a7d2673d6c11d6793e67e2b4d4c5;
+                    this.label8.Text = announcementText9;
                 }
                 else if (AnnouncementFirstCategory == EmbeddedStrings.StringTable.GetString(1659))
                 {
-                    this.label8.Text = c07356fb85a23b2869dd960b801cbe2c4;
+                    this.label8.Text = announcementText10;
                 }
                 else
                 {
-                    this.label8.Text = cdeda8bdaf3e98d5a5807a9b3666f04a7;
+                    this.label8.Text = announcementText2;
                 }
             }
             catch (Exception ex)

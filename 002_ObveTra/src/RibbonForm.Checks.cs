@@ -166,7 +166,7 @@ namespace ObveTra
                     // when the user asked from the menu.
                     if (IsCallFromMenu)
                     {
-                        System.Windows.Forms.DialogResult result = XtraMessageBox.Show(c2b9ac6d3aee65bc1d76650bb5f9340f7, cebce4acdd6c883f1ae80b414fff0ca5b, MessageBoxButtons.OK, MessageBoxIcon.Information);                        
+                        System.Windows.Forms.DialogResult result = XtraMessageBox.Show(strNoRecurringMessage, strRecurringTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);                        
                     }
                 }
                 else
@@ -276,17 +276,17 @@ namespace ObveTra
                     switch (GlobalVariable.CompanyType)
                     {
                         case 0:
-                            this.Text = c55316dffe17957804c408534f4e76f6f + "" + GlobalVariable.CompanyName + "" + c23764203a622f1b55956f01e0f3ce50b + "";
+                            this.Text = strTitlePrefix + "" + GlobalVariable.CompanyName + "" + strTitleSuffix + "";
                             break;
                         default:
-                            this.Text = c55316dffe17957804c408534f4e76f6f + "" + GlobalVariable.CompanyName + "" + GlobalVariable.CompanyType.ToString() + "" + cc26d6bdc1e9cf48c3d6d633512e474dd + "";
+                            this.Text = strTitlePrefix + "" + GlobalVariable.CompanyName + "" + GlobalVariable.CompanyType.ToString() + "" + strTitleTypeSuffix + "";
                             break;
                     }                    
                 }
                 else
                 {
                     
-                    this.Text = c55316dffe17957804c408534f4e76f6f + "" + GlobalVariable.CompanyName;                    
+                    this.Text = strTitlePrefix + "" + GlobalVariable.CompanyName;                    
                 }
 
             }

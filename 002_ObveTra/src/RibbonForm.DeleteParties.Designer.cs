@@ -11,7 +11,7 @@ namespace ObveTra
         {
             try
             {
-                DialogResult dialogResult = XtraMessageBox.Show(cef0d4cbb7d5ad3891ba7789cf1529015 + " \"" + reference + "\"", c9fe85cdbdfea624de4113f8fb94c258e, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                DialogResult dialogResult = XtraMessageBox.Show(msgDeleteConfirm + " \"" + reference + "\"", msgQuestionCaption, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (dialogResult == DialogResult.Yes)
                 {
                     PO po = new PO();
@@ -95,7 +95,7 @@ namespace ObveTra
 
                     LoadRecentDocumentPopup();
 
-                    DialogResult dlg = XtraMessageBox.Show(c009fb97b1f1bc2cb9692c48c95972770, c0f7fa83f8a855947fcff733603904242, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    DialogResult dlg = XtraMessageBox.Show(msgDeleteDone, msgInformationCaption, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     
                 }
             }
@@ -109,7 +109,7 @@ namespace ObveTra
         {
             try
             {
-                DialogResult dialogResult = XtraMessageBox.Show(cef0d4cbb7d5ad3891ba7789cf1529015 + " \"" + referenceList + "\"", c9fe85cdbdfea624de4113f8fb94c258e, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                DialogResult dialogResult = XtraMessageBox.Show(msgDeleteConfirm + " \"" + referenceList + "\"", msgQuestionCaption, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (dialogResult == DialogResult.Yes)
                 {
                     string id = idList;
@@ -208,7 +208,7 @@ namespace ObveTra
 
                     LoadRecentDocumentPopup();
                     
-                    DialogResult dlg = XtraMessageBox.Show(c009fb97b1f1bc2cb9692c48c95972770, c0f7fa83f8a855947fcff733603904242, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    DialogResult dlg = XtraMessageBox.Show(msgDeleteDone, msgInformationCaption, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }
             catch (Exception ex)
@@ -221,7 +221,7 @@ namespace ObveTra
         {
             try
             {
-                DialogResult dialogResult = XtraMessageBox.Show(cef0d4cbb7d5ad3891ba7789cf1529015 + " \"" + reference + "\"", c9fe85cdbdfea624de4113f8fb94c258e, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                DialogResult dialogResult = XtraMessageBox.Show(msgDeleteConfirm + " \"" + reference + "\"", msgQuestionCaption, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (dialogResult == DialogResult.Yes)
                 {
                     Customer customer = new Customer();
@@ -311,7 +311,7 @@ namespace ObveTra
 
                     LoadRecentDocumentPopup();
 
-                    DialogResult dlg = XtraMessageBox.Show(c009fb97b1f1bc2cb9692c48c95972770, c0f7fa83f8a855947fcff733603904242, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    DialogResult dlg = XtraMessageBox.Show(msgDeleteDone, msgInformationCaption, MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                 }
             }
@@ -325,7 +325,7 @@ namespace ObveTra
         {
             try
             {
-                DialogResult dialogResult = XtraMessageBox.Show(cef0d4cbb7d5ad3891ba7789cf1529015 + " \"" + referenceList + "\"", c9fe85cdbdfea624de4113f8fb94c258e, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                DialogResult dialogResult = XtraMessageBox.Show(msgDeleteConfirm + " \"" + referenceList + "\"", msgQuestionCaption, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (dialogResult == DialogResult.Yes)
                 {
                     string id = idList;
@@ -432,7 +432,7 @@ namespace ObveTra
 
                     LoadRecentDocumentPopup();
                     
-                    DialogResult dlg = XtraMessageBox.Show(c009fb97b1f1bc2cb9692c48c95972770, c0f7fa83f8a855947fcff733603904242, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    DialogResult dlg = XtraMessageBox.Show(msgDeleteDone, msgInformationCaption, MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                 }
             }
@@ -446,7 +446,7 @@ namespace ObveTra
         {
             try
             {
-                DialogResult dialogResult = XtraMessageBox.Show(cef0d4cbb7d5ad3891ba7789cf1529015 + " \"" + reference + "\"", c9fe85cdbdfea624de4113f8fb94c258e, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                DialogResult dialogResult = XtraMessageBox.Show(msgDeleteConfirm + " \"" + reference + "\"", msgQuestionCaption, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (dialogResult == DialogResult.Yes)
                 {
                     Vendor iVendor = new Vendor();
@@ -505,7 +505,7 @@ namespace ObveTra
 
                     LoadRecentDocumentPopup();
                     
-                    DialogResult dlg = XtraMessageBox.Show(c009fb97b1f1bc2cb9692c48c95972770, c0f7fa83f8a855947fcff733603904242, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    DialogResult dlg = XtraMessageBox.Show(msgDeleteDone, msgInformationCaption, MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                 }
             }

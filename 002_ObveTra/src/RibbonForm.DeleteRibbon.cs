@@ -26,7 +26,7 @@ namespace ObveTra
 
                 // Cancelling with No leaves everything untouched. The prompt lists the names
                 // exactly as passed in snames.
-                DialogResult Result = XtraMessageBox.Show(cef0d4cbb7d5ad3891ba7789cf1529015 + ": " + snames + System.Environment.NewLine + " Are you sure to delete this transaction.", c9fe85cdbdfea624de4113f8fb94c258e, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                DialogResult Result = XtraMessageBox.Show(msgDeleteConfirm + ": " + snames + System.Environment.NewLine + " Are you sure to delete this transaction.", msgQuestionCaption, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 
                 if (Result == DialogResult.Yes)
                 {
@@ -133,7 +133,7 @@ namespace ObveTra
 
                     // The result is not used, and the message acts only as a notice. It appears
                     // only when every step above finished without an exception.
-                    DialogResult Results = XtraMessageBox.Show(c009fb97b1f1bc2cb9692c48c95972770, c0f7fa83f8a855947fcff733603904242, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    DialogResult Results = XtraMessageBox.Show(msgDeleteDone, msgInformationCaption, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }
             catch (Exception ex)
@@ -155,7 +155,7 @@ namespace ObveTra
             try
             {
 
-                DialogResult Result = XtraMessageBox.Show(cef0d4cbb7d5ad3891ba7789cf1529015 + ": " + snames + System.Environment.NewLine + " Are you sure to delete this transaction.", c9fe85cdbdfea624de4113f8fb94c258e, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                DialogResult Result = XtraMessageBox.Show(msgDeleteConfirm + ": " + snames + System.Environment.NewLine + " Are you sure to delete this transaction.", msgQuestionCaption, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 
                 if (Result == DialogResult.Yes)
                 {
@@ -255,7 +255,7 @@ namespace ObveTra
 
                     LoadRecentDocumentPopup();
 
-                    DialogResult Results = XtraMessageBox.Show(c009fb97b1f1bc2cb9692c48c95972770, c0f7fa83f8a855947fcff733603904242, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    DialogResult Results = XtraMessageBox.Show(msgDeleteDone, msgInformationCaption, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }
             catch (Exception ex)
@@ -274,7 +274,7 @@ namespace ObveTra
             try
             {
 
-                DialogResult Result = XtraMessageBox.Show(cef0d4cbb7d5ad3891ba7789cf1529015 + ": " + snames + System.Environment.NewLine + " Are you sure to delete this transaction.", c9fe85cdbdfea624de4113f8fb94c258e, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                DialogResult Result = XtraMessageBox.Show(msgDeleteConfirm + ": " + snames + System.Environment.NewLine + " Are you sure to delete this transaction.", msgQuestionCaption, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 
                 if (Result == DialogResult.Yes)
                 {
@@ -382,7 +382,7 @@ namespace ObveTra
 
                     LoadRecentDocumentPopup();
 
-                    DialogResult Results = XtraMessageBox.Show(c009fb97b1f1bc2cb9692c48c95972770, c0f7fa83f8a855947fcff733603904242, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    DialogResult Results = XtraMessageBox.Show(msgDeleteDone, msgInformationCaption, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }
             catch (Exception ex)
@@ -401,7 +401,7 @@ namespace ObveTra
             try
             {
 
-                DialogResult Result = XtraMessageBox.Show(cef0d4cbb7d5ad3891ba7789cf1529015 + ": " + snames + System.Environment.NewLine + " Are you sure to delete this transaction.", c9fe85cdbdfea624de4113f8fb94c258e, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                DialogResult Result = XtraMessageBox.Show(msgDeleteConfirm + ": " + snames + System.Environment.NewLine + " Are you sure to delete this transaction.", msgQuestionCaption, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 
                 if (Result == DialogResult.Yes)
                 {
@@ -468,7 +468,7 @@ namespace ObveTra
 
                     LoadRecentDocumentPopup();
 
-                    DialogResult Results = XtraMessageBox.Show(c009fb97b1f1bc2cb9692c48c95972770, c0f7fa83f8a855947fcff733603904242, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    DialogResult Results = XtraMessageBox.Show(msgDeleteDone, msgInformationCaption, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }
             catch (Exception ex)
@@ -487,7 +487,7 @@ namespace ObveTra
         {
             try
             {
-                DialogResult Result = XtraMessageBox.Show(cef0d4cbb7d5ad3891ba7789cf1529015 + ": " + snames + System.Environment.NewLine + " Are you sure to delete this transaction.", c9fe85cdbdfea624de4113f8fb94c258e, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                DialogResult Result = XtraMessageBox.Show(msgDeleteConfirm + ": " + snames + System.Environment.NewLine + " Are you sure to delete this transaction.", msgQuestionCaption, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 
                 if (Result == DialogResult.Yes)
                 {
@@ -565,7 +565,7 @@ namespace ObveTra
 
                     LoadRecentDocumentPopup();
 
-                    DialogResult Results = XtraMessageBox.Show(c009fb97b1f1bc2cb9692c48c95972770, c0f7fa83f8a855947fcff733603904242, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    DialogResult Results = XtraMessageBox.Show(msgDeleteDone, msgInformationCaption, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }
             catch (Exception ex)
@@ -583,7 +583,7 @@ namespace ObveTra
             try
             {
 
-                DialogResult Result = XtraMessageBox.Show(cef0d4cbb7d5ad3891ba7789cf1529015 + ": " + snames + System.Environment.NewLine + " Are you sure to delete this transaction.", c9fe85cdbdfea624de4113f8fb94c258e, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                DialogResult Result = XtraMessageBox.Show(msgDeleteConfirm + ": " + snames + System.Environment.NewLine + " Are you sure to delete this transaction.", msgQuestionCaption, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 
                 if (Result == DialogResult.Yes)
                 {
@@ -730,7 +730,7 @@ namespace ObveTra
 
                     // This confirms the deletion only after every open window that showed the
                     // attachment has been rebound.
-                    DialogResult Results = XtraMessageBox.Show(c009fb97b1f1bc2cb9692c48c95972770, c0f7fa83f8a855947fcff733603904242, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    DialogResult Results = XtraMessageBox.Show(msgDeleteDone, msgInformationCaption, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }
             catch (Exception ex)

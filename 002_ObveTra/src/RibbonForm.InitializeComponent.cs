@@ -32,11 +32,11 @@ namespace ObveTra
         private bool blDesigning = true;
         private bool blNowSelecting;
         /// <summary>Latest patch data kept by CheckLatestPatch for the support-date timer.</summary>
-        private string c9370e27a34c5be5453e386bb3b607912;
+        private string strLatestPatch;
         /// <summary>Set when the user chose to update, so closing knows an update was started.</summary>
         private bool c03e85a5f34243e3b4a8c213367aa91f3;
         /// <summary>Fields of the announcement read from the web service (RibbonForm.24.cs).</summary>
-        private string cdeda8bdaf3e98d5a5807a9b3666f04a7, cdf86f1ec58990324ed0e00056bb2eb7d, c5b9dc379838263d81b12ad66aab06820, c4800bcae743e9b99ac8eca1fa3762a11, c346611c6291a8c9a4de6a49ecb2738b9, c94a0f4b0cd92a866bd1cfd70a5a1b509, c5f7482bd9f9289b9c800b547638ca11e, c5321a7d2673d6c11d6793e67e2b4d4c5, c07356fb85a23b2869dd960b801cbe2c4, c1ddc5058b73340a1cd069d6df5e1eb7b;
+        private string announcementText2, announcementText3, announcementText4, announcementText5, announcementText6, announcementText7, announcementText8, announcementText9, announcementText10, announcementText11;
         /// <summary>Set after the re-order window opened a new PO (RibbonForm.4.cs).</summary>
         private bool c9c814cf3e302e666331f1135f49a4b97;
         /// <summary>Name of the ReportManage window (its designer sets Name to the class name).</summary>
@@ -59,10 +59,10 @@ namespace ObveTra
         }
 
         // Message texts of the pieces; their values come from the string resource, which isn't here.
-        private string cef0d4cbb7d5ad3891ba7789cf1529015, c9fe85cdbdfea624de4113f8fb94c258e, c0f7fa83f8a855947fcff733603904242, c009fb97b1f1bc2cb9692c48c95972770,
-            c55316dffe17957804c408534f4e76f6f, c23764203a622f1b55956f01e0f3ce50b, cc26d6bdc1e9cf48c3d6d633512e474dd, c2b9ac6d3aee65bc1d76650bb5f9340f7, cebce4acdd6c883f1ae80b414fff0ca5b,
-            c8f4cb57c33877d00347916cb915728aa, c7ebabcec51553ffb498881da6a559fd5, c6eeb1a0dc333c4de22f5c9228bedde98, cf83c15366b802dc71bf45643f1d6c939, c069f0a553bd1dc157f3dad2d1bb5bbe1,
-            cca0d53c586fde3594bfc19b75bf27fd5, str_Question, str_Information, str_Delete, str_DeleteOK, str_CantDelete, TITLE, DELETE, DELETE_PROMPT, DELETE_SUCCESSFUL, title,
+        private string msgDeleteConfirm, msgQuestionCaption, msgInformationCaption, msgDeleteDone,
+            strTitlePrefix, strTitleSuffix, strTitleTypeSuffix, strNoRecurringMessage, strRecurringTitle,
+            strConvertConfirm, strConvertTitle, strNoReceiptSelected, strNoReceiptTitle, strConvertDone,
+            strConvertDoneTitle, str_Question, str_Information, str_Delete, str_DeleteOK, str_CantDelete, TITLE, DELETE, DELETE_PROMPT, DELETE_SUCCESSFUL, title,
             msgVoidMessageBox, msgConfirmUnVoid, strUnVoidMessage, strConfirmation, strMessage, strRemindsTitle, strSelectReceiveFirst, questionHeaderMsg, informationHeaderMsg,
             questionDeleteMsg, deleteCompletedMsg, informationAdminDeleteMsg, informationConstantDeleteMsg, FinalizeConfirm, DefaultCaption, NoSelectedRow, SaveSuccessfully,
             Successful, Warning;
@@ -134,7 +134,7 @@ namespace ObveTra
         private System.Windows.Forms.Panel pnProgressControl;
         private System.Windows.Forms.Label lblText;
         /// <summary>Delivery note template popup (RibbonForm.18.cs).</summary>
-        private DevExpress.XtraBars.PopupMenu c44c71992de6e31d37285554503d2beab;
+        private DevExpress.XtraBars.PopupMenu popupMenuDeliveryNoteTemplate;
         /// <summary>Quotation and credit note template popups.</summary>
         private DevExpress.XtraBars.PopupMenu popupMenuQuotationTemplate, popupMenuCreditNoteTemplate;
 
@@ -464,7 +464,7 @@ namespace ObveTra
             this.popupMenuStatementTemplate = new DevExpress.XtraBars.PopupMenu(this.components);
             this.dbPopupSelectOutput = new DevExpress.XtraBars.PopupMenu(this.components);
             this.popupMenu20 = new DevExpress.XtraBars.PopupMenu(this.components);
-            this.c44c71992de6e31d37285554503d2beab = new DevExpress.XtraBars.PopupMenu(this.components);
+            this.popupMenuDeliveryNoteTemplate = new DevExpress.XtraBars.PopupMenu(this.components);
             this.popupMenuQuotationTemplate = new DevExpress.XtraBars.PopupMenu(this.components);
             this.popupMenuCreditNoteTemplate = new DevExpress.XtraBars.PopupMenu(this.components);
             this.pnProgressControl = new System.Windows.Forms.Panel();
@@ -1048,11 +1048,11 @@ namespace ObveTra
             this.barButtonItem28.DropDownControl = this.popupMenuStatementTemplate;
             this.barButtonItem26.ButtonStyle = DevExpress.XtraBars.BarButtonStyle.DropDown;
             this.barButtonItem26.DropDownControl = this.dbPopupSelectOutput;
-            this.c44c71992de6e31d37285554503d2beab.Ribbon = this.ribbonControl1;
+            this.popupMenuDeliveryNoteTemplate.Ribbon = this.ribbonControl1;
             this.popupMenuQuotationTemplate.Ribbon = this.ribbonControl1;
             this.popupMenuCreditNoteTemplate.Ribbon = this.ribbonControl1;
             this.biPrintDeliveryNote.ButtonStyle = DevExpress.XtraBars.BarButtonStyle.DropDown;
-            this.biPrintDeliveryNote.DropDownControl = this.c44c71992de6e31d37285554503d2beab;
+            this.biPrintDeliveryNote.DropDownControl = this.popupMenuDeliveryNoteTemplate;
             this.biPrintQuotation.ButtonStyle = DevExpress.XtraBars.BarButtonStyle.DropDown;
             this.biPrintQuotation.DropDownControl = this.popupMenuQuotationTemplate;
             this.barButtonItem27.ButtonStyle = DevExpress.XtraBars.BarButtonStyle.DropDown;

@@ -102,7 +102,7 @@ namespace ObveTra
                 // saved.
                 if (iReceiveID == -1)
                 {
-                    XtraMessageBox.Show(this.c6eeb1a0dc333c4de22f5c9228bedde98, this.cf83c15366b802dc71bf45643f1d6c939, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    XtraMessageBox.Show(this.strNoReceiptSelected, this.strNoReceiptTitle, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     return;
                 }
 
@@ -246,7 +246,7 @@ namespace ObveTra
         {
             try
             {
-                DialogResult _DialogResult1 = XtraMessageBox.Show(this.c8f4cb57c33877d00347916cb915728aa, this.c7ebabcec51553ffb498881da6a559fd5,
+                DialogResult _DialogResult1 = XtraMessageBox.Show(this.strConvertConfirm, this.strConvertTitle,
                            MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 
                 if (_DialogResult1 == DialogResult.Yes)
@@ -394,7 +394,7 @@ namespace ObveTra
 
                     }
 
-                    XtraMessageBox.Show(this.c069f0a553bd1dc157f3dad2d1bb5bbe1, this.cca0d53c586fde3594bfc19b75bf27fd5,
+                    XtraMessageBox.Show(this.strConvertDone, this.strConvertDoneTitle,
                            MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
             }
@@ -526,7 +526,7 @@ namespace ObveTra
             {
                 // The old links are cleared first so that calling this again rebuilds the popup
                 // instead of adding every entry twice.
-                c44c71992de6e31d37285554503d2beab.ClearLinks();
+                popupMenuDeliveryNoteTemplate.ClearLinks();
 
                 System.Globalization.CultureInfo cultureInfo = System.Globalization.CultureInfo.CurrentCulture;
                 // The captions come from the configured default language region rather than the
@@ -550,7 +550,7 @@ namespace ObveTra
                     // the positive custom template IDs added below.
                     _BarButtonItem.Name = (-i).ToString();
                     _BarButtonItem.ItemClick += new ItemClickEventHandler(barButtonItemDeliveryNoteTemplate_ItemClick);
-                    DevExpress.XtraBars.BarItemLink _BarItemLink = c44c71992de6e31d37285554503d2beab.AddItem(_BarButtonItem);
+                    DevExpress.XtraBars.BarItemLink _BarItemLink = popupMenuDeliveryNoteTemplate.AddItem(_BarButtonItem);
 
                     counter++;
                 }
@@ -563,7 +563,7 @@ namespace ObveTra
                     _BarButtonItem.Caption = txtTemplateSalesInvoice + " " + (Math.Abs(i)).ToString();
                     _BarButtonItem.Name = i.ToString();
                     _BarButtonItem.ItemClick += new ItemClickEventHandler(barButtonItemDeliveryNoteTemplate_ItemClick);
-                    DevExpress.XtraBars.BarItemLink _BarItemLink = c44c71992de6e31d37285554503d2beab.AddItem(_BarButtonItem);
+                    DevExpress.XtraBars.BarItemLink _BarItemLink = popupMenuDeliveryNoteTemplate.AddItem(_BarButtonItem);
                 }
 
 
@@ -578,7 +578,7 @@ namespace ObveTra
                     _BarButtonItem.Caption = dr["template_name"].ToString();
                     _BarButtonItem.Name = dr["custom_template_id"].ToString();
                     _BarButtonItem.ItemClick += new ItemClickEventHandler(barButtonItemDeliveryNoteTemplate_ItemClick);
-                    DevExpress.XtraBars.BarItemLink _BarItemLink = c44c71992de6e31d37285554503d2beab.AddItem(_BarButtonItem);
+                    DevExpress.XtraBars.BarItemLink _BarItemLink = popupMenuDeliveryNoteTemplate.AddItem(_BarButtonItem);
                 }
 
             }
@@ -598,7 +598,7 @@ namespace ObveTra
             {
                 int iDefaultTemplateID = cd6755c31af6773d4e2bcb8671c6943f4.GetDeliveryNoteTemplateID(pDeliveryNoteID);
 
-                foreach (DevExpress.XtraBars.BarItemLink _BarItemLink in c44c71992de6e31d37285554503d2beab.ItemLinks)
+                foreach (DevExpress.XtraBars.BarItemLink _BarItemLink in popupMenuDeliveryNoteTemplate.ItemLinks)
                 {
                     if (_BarItemLink.Item.Name == iDefaultTemplateID.ToString())
                     {

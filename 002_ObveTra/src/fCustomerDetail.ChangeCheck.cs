@@ -306,7 +306,7 @@ namespace ObveTra
                 // The prompt text is a stored message followed by the text of the second captured
                 // editor, so that editor's value is what names the record in the dialog.
                 DialogResult dlgResult = DevExpress.XtraEditors.XtraMessageBox.Show(c2653aa2a97e1f6f4e44ff4756b1cfc08 + " " + this.txtName.Text + " ",
-                c9fe85cdbdfea624de4113f8fb94c258e, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+                msgQuestionCaption, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
 
                 switch (dlgResult)
                 {

@@ -533,7 +533,7 @@ namespace ObveTra
         private string c9645909677eb5fd13f3f7d6c3c1c3a15;
         private DevExpress.XtraEditors.LabelControl c9bde72318043fc49c97bb803ae878ab7;
         private bool c9c0d2e917149cee9d0255c412eea82be;
-        private string c9fe85cdbdfea624de4113f8fb94c258e;
+        private string msgQuestionCaption;
         private DevExpress.XtraEditors.LabelControl c9ff229358d5d47f846ec787f4f933bf3;
         private string ca4df00cf57a0beb83c96182dec863060;
         private DevExpress.XtraEditors.RadioGroup ca522371fde225272076f57d38ddca893;

@@ -132,7 +132,7 @@ namespace ObveTra
                 DialogResult dr =
                     XtraMessageBox.Show(
                         c2653aa2a97e1f6f4e44ff4756b1cfc08 + "[Delivery Note detail form] " + txtCode.Text + " has changed. Do you want to save it?",
-                        c9fe85cdbdfea624de4113f8fb94c258e, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+                        msgQuestionCaption, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
                 int i;
 
                 //Nếu nhấn nút Yes

@@ -36,7 +36,7 @@ namespace ObveTra
                             InventoryInfo inventoryInfo = inventory.Get(inventoryID);
                             if (inventoryInfo.InventoryTypeID == 1 && inventoryInfo.UnitInStock < quantity)
                             {
-                                DialogResult dialogResult = XtraMessageBox.Show(inventoryInfo.InventoryName + "'s Stock is not enough." + ca7cfc1fda7cebc1fa4aec26bd1b304fc, c9fe85cdbdfea624de4113f8fb94c258e, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                                DialogResult dialogResult = XtraMessageBox.Show(inventoryInfo.InventoryName + "'s Stock is not enough." + ca7cfc1fda7cebc1fa4aec26bd1b304fc, msgQuestionCaption, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                                 if (dialogResult == DialogResult.No)
                                     return 0;
                             }
@@ -57,7 +57,7 @@ namespace ObveTra
                     }
                     else
                     {
-                        confirmResult = XtraMessageBox.Show(caf19d6526b5ee0b7b097b6cee9f2b29f, c9fe85cdbdfea624de4113f8fb94c258e, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                        confirmResult = XtraMessageBox.Show(caf19d6526b5ee0b7b097b6cee9f2b29f, msgQuestionCaption, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                     }
 
                 }

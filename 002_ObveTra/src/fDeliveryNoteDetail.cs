@@ -320,7 +320,7 @@ namespace ObveTra
         private DevExpress.XtraEditors.RadioGroup c95ea89dfc1ba8043900cb2095bc84e01;
         private int c987408fb8a9b7d2b473bc5f6824ecb68;
         private DevExpress.XtraGrid.Columns.GridColumn c9df5388a805db2b73857f31152f648bc;
-        private string c9fe85cdbdfea624de4113f8fb94c258e = "";
+        private string msgQuestionCaption = "";
         private System.Windows.Forms.Label c9ff229358d5d47f846ec787f4f933bf3;
         private DevExpress.XtraEditors.RadioGroup ca522371fde225272076f57d38ddca893;
         private string ca7cfc1fda7cebc1fa4aec26bd1b304fc = "";

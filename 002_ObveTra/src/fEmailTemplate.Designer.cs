@@ -21,7 +21,7 @@ namespace ObveTra
         {
             try
             {
-                c6582b1e26dfc8bfdbb5956394d412de9.Text =
+                TemplateHelpsPage3.Text =
                     A.cab97020f746e7e9ac527db7f342c3769.cf00be3d965026d8f92ee1a7b99f112a1;
 
                 c3b0c5b1aebaf12225d40581595a8d870.Text =
@@ -48,7 +48,7 @@ namespace ObveTra
         {
             try
             {
-                c098e390f71ceb6eff92bbe8fdbe10f91.Text =
+                TemplateHelpsPage4.Text =
                     A.cab97020f746e7e9ac527db7f342c3769.c49b1f7e56b646a0460c3840198eb4f6c;
 
                 c6e17e7e60babe9c6216e09a440c227e8.Text =
@@ -75,7 +75,7 @@ namespace ObveTra
         {
             try
             {
-                c0704489f0e5d97751202d922f6582181.Text =
+                TemplateHelpsPage5.Text =
                     A.cab97020f746e7e9ac527db7f342c3769.c62518edd81183265b8dc897ab3e85d98;
 
                 c07af758a7e89a2dc0c7d06cb97734b31.Text =
@@ -101,7 +101,7 @@ namespace ObveTra
         {
             try
             {
-                cd54fcc0ea929faff181fdc609cd0912e.Text =
+                TemplateHelpsPage6.Text =
                     A.cab97020f746e7e9ac527db7f342c3769.c36ea109ee8b0025a0fdc48beece4607f;
 
                 c06000f1e2a435d346e128db53e36e463.Text =
@@ -127,41 +127,41 @@ namespace ObveTra
         private void TemplateTabs_SelectedPageChanged(object sender,
                                     DevExpress.XtraTab.TabPageChangedEventArgs e)
         {
-            switch (cff7cee5802b8b3e9ef636515cb0ee947.SelectedTabPageIndex)
+            switch (TemplateTabs.SelectedTabPageIndex)
             {
                 case 0:
                     {
-                        c914b7b64c4e042e13dba672c4f2ac8c9 = c468d48321d639da891271efe09101712;
+                        CurrentTemplateHelps = TemplateHelpsPage0;
                         break;
                     }
                 case 1:
                     {
-                        c914b7b64c4e042e13dba672c4f2ac8c9 = c080e48c44e018ab657a1e6610c804aa2;
+                        CurrentTemplateHelps = TemplateHelpsPage1;
                         break;
                     }
                 case 2:
                     {
-                        c914b7b64c4e042e13dba672c4f2ac8c9 = c1e54e8ee3939fbc1d30cb9ace239da88;
+                        CurrentTemplateHelps = TemplateHelpsPage2;
                         break;
                     }
                 case 3:
                     {
-                        c914b7b64c4e042e13dba672c4f2ac8c9 = c6582b1e26dfc8bfdbb5956394d412de9;
+                        CurrentTemplateHelps = TemplateHelpsPage3;
                         break;
                     }
                 case 4:
                     {
-                        c914b7b64c4e042e13dba672c4f2ac8c9 = c098e390f71ceb6eff92bbe8fdbe10f91;
+                        CurrentTemplateHelps = TemplateHelpsPage4;
                         break;
                     }
                 case 5:
                     {
-                        c914b7b64c4e042e13dba672c4f2ac8c9 = c0704489f0e5d97751202d922f6582181;
+                        CurrentTemplateHelps = TemplateHelpsPage5;
                         break;
                     }
                 case 6:
                     {
-                        c914b7b64c4e042e13dba672c4f2ac8c9 = cd54fcc0ea929faff181fdc609cd0912e;
+                        CurrentTemplateHelps = TemplateHelpsPage6;
                         break;
                     }
                 default:

@@ -22,8 +22,8 @@ namespace ObveTra
         private string iTemplateType = "";
         private string strMessageBoxInformationSave = "";
         private string strMessageBoxTitle = "";
-        private string c6eaecc1668fe9f169bb44d1eb79a1807 = "";
-        private string c3275453a3f473a1c0a1db21ad0ebf97a = "";
+        private string strMessageBoxFileNotFound = "";
+        private string strMessageBoxErrorTitle = "";
         private DevExpress.XtraEditors.SimpleButton btEditDesign = new DevExpress.XtraEditors.SimpleButton();
 
         public fTemplate()

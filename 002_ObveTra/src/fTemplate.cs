@@ -29,7 +29,7 @@ namespace ObveTra
                 // nothing is updated or logged.
                 if (!File.Exists(file))
                 {
-                    DialogResult Result = DevExpress.XtraEditors.XtraMessageBox.Show(this.c6eaecc1668fe9f169bb44d1eb79a1807, this.c3275453a3f473a1c0a1db21ad0ebf97a, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    DialogResult Result = DevExpress.XtraEditors.XtraMessageBox.Show(this.strMessageBoxFileNotFound, this.strMessageBoxErrorTitle, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     return;
                 }
                 CustomDesignForm CustomDesignForm = new CustomDesignForm();

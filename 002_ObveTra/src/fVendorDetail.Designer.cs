@@ -1912,7 +1912,7 @@ namespace ObveTra
         private DevExpress.XtraEditors.DateEdit c95ea89dfc1ba8043900cb2095bc84e01;
         private DevExpress.XtraEditors.LabelControl c979762f1f6e2d9ee6c29a20c5aaa90db;
         private DevExpress.XtraEditors.LabelControl c9bde72318043fc49c97bb803ae878ab7;
-        private string c9fe85cdbdfea624de4113f8fb94c258e;
+        private string msgQuestionCaption;
         private DevExpress.XtraEditors.LabelControl c9ff229358d5d47f846ec787f4f933bf3;
         private DevExpress.XtraEditors.DateEdit ca522371fde225272076f57d38ddca893;
         private DevExpress.XtraEditors.LabelControl caac2fff18c1e826a1757f8293a8fb460;
@@ -1938,7 +1938,7 @@ namespace ObveTra
         private string cd7f52a6f3a224ce96b6efa90599761da;
         private DevExpress.XtraEditors.LabelControl ceb2084351ba818f12a2461e93316e8a3;
         private DevExpress.XtraEditors.LabelControl ced26b9f3ef7fa31c71b5e72fc8fab80c;
-        private string cef0d4cbb7d5ad3891ba7789cf1529015;
+        private string msgDeleteConfirm;
         private DevExpress.XtraEditors.DateEdit cf22a68c5f03aa13430d0d2012686005f;
         private System.Data.DataTable cf4b35d54014fe24019898e7145bcd42b;
         private DevExpress.XtraEditors.LabelControl cfb20fd0987098eae6dba0323e253d90d;

@@ -305,7 +305,7 @@ using DevExpress.XtraEditors;
                 int rowid = int.Parse(((object)c52eb5bb2f3b12407eeb3b6652638bf43.GetFocusedRowCellValue("RowID")).ToString());
 
                 DialogResult drDelete;
-                drDelete = DevExpress.XtraEditors.XtraMessageBox.Show(cef0d4cbb7d5ad3891ba7789cf1529015 + " : " + name + "?", this.c9fe85cdbdfea624de4113f8fb94c258e, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                drDelete = DevExpress.XtraEditors.XtraMessageBox.Show(msgDeleteConfirm + " : " + name + "?", this.msgQuestionCaption, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (drDelete == DialogResult.Yes)
                 {
                     DataRow rowdelete = null;

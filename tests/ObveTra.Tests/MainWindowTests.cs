@@ -92,7 +92,7 @@ namespace ObveTra.Tests
                 Func<string, string[]> captions = menu => Field<PopupMenu>(main, menu).ItemLinks.Cast<BarItemLink>().Select(l => l.Item.Caption).ToArray();
                 Assert.Equal("Receipt with Delivery Note - 1", captions("dbPopupSelectOutput")[0]);
                 Assert.Equal("A5 Receipt with Delivery Note - 7", captions("dbPopupSelectOutput")[13]);
-                Assert.Equal("Sales Invoice 1", captions("c44c71992de6e31d37285554503d2beab")[7]);
+                Assert.Equal("Sales Invoice 1", captions("popupMenuDeliveryNoteTemplate")[7]);
                 Assert.Equal("PO Layout 1", captions("popupMenuPOTemplate")[7]);
                 Assert.Equal("Form Layout 7", captions("popupMenuStatementTemplate")[6]);
                 Assert.Equal("Statement Layout 7", captions("popupMenuStatementTemplate")[13]);
