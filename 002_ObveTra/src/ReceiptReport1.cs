@@ -13,7 +13,7 @@ namespace ObveTra
         {
             DevExpress.XtraReports.UI.XRLabel label = (DevExpress.XtraReports.UI.XRLabel)sender;
             // The cast assumes this handler is only attached to XRLabel controls.
-            decimal rate = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(label.Text);
+            decimal rate = myCommonFunction.GetDecimal(label.Text);
             label.Text = rate.ToString(GlobalVariable.AmountFormat);
         }
         private void xrLabel12_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
@@ -21,7 +21,7 @@ namespace ObveTra
             DevExpress.XtraReports.UI.XRLabel label = (DevExpress.XtraReports.UI.XRLabel)sender;
             // Quantity labels use the quantity parser and quantity format, kept separate from
             // amounts.
-            decimal rate = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimalQuantity(label.Text);
+            decimal rate = myCommonFunction.GetDecimalQuantity(label.Text);
             label.Text = rate.ToString(GlobalVariable.QtyFormat);
         }
     }

@@ -94,6 +94,6 @@ namespace ObveTra
         /// <summary>
         /// Used by the amount and quantity format handlers.
         /// </summary>
-        private CommonFunction cd6755c31af6773d4e2bcb8671c6943f4 = new CommonFunction();
+        private CommonFunction myCommonFunction = new CommonFunction();
     }
 }

@@ -15,7 +15,7 @@ namespace ObveTra
         {
             // The cast throws unless this handler is attached only to XRLabel controls.
             XRLabel label = (XRLabel)sender;
-            decimal value = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(label.Text);
+            decimal value = myCommonFunction.GetDecimal(label.Text);
             label.Text = value.ToString(GlobalVariable.AmountFormat);
         }
 
@@ -23,7 +23,7 @@ namespace ObveTra
         {
             XRLabel label = (XRLabel)sender;
             // Quantities are read separately from amounts, so each keeps its own format.
-            decimal value = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimalQuantity(label.Text);
+            decimal value = myCommonFunction.GetDecimalQuantity(label.Text);
             label.Text = value.ToString(GlobalVariable.QtyFormat);
         }
         #endregion

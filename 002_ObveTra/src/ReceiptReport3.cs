@@ -14,7 +14,7 @@ namespace ObveTra
         {
             XRLabel rtxt = (XRLabel)sender;
 
-            decimal gPrice = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(rtxt.Text);
+            decimal gPrice = myCommonFunction.GetDecimal(rtxt.Text);
             rtxt.Text = gPrice.ToString(GlobalVariable.AmountFormat);
         }
         private void xrLabel3_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
@@ -22,7 +22,7 @@ namespace ObveTra
             XRLabel rtxt = (XRLabel)sender;
 
             // Quantity uses a separate parser and QtyNo format.
-            decimal gPrice = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimalQuantity(rtxt.Text);
+            decimal gPrice = myCommonFunction.GetDecimalQuantity(rtxt.Text);
             rtxt.Text = gPrice.ToString(GlobalVariable.QtyFormat);
         }
     }

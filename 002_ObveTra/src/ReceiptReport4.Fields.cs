@@ -5,6 +5,6 @@ namespace ObveTra
         /// <summary>
         /// Used by the print-time format handlers.
         /// </summary>
-        private CommonFunction cd6755c31af6773d4e2bcb8671c6943f4 = new CommonFunction();
+        private CommonFunction myCommonFunction = new CommonFunction();
     }
 }

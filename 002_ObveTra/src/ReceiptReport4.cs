@@ -12,7 +12,7 @@ namespace ObveTra
 		private void xrLabel21_PrintOnPage(object sender, System.Drawing.Printing.PrintEventArgs e)
 		{
 			XRLabel xrLabel1 = (XRLabel) sender;
-			decimal dclAmount = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(xrLabel1.Text);
+			decimal dclAmount = myCommonFunction.GetDecimal(xrLabel1.Text);
 			// "C" uses the current culture's currency symbol and decimals.
 			xrLabel1.Text = dclAmount.ToString("C");
 		}
@@ -20,7 +20,7 @@ namespace ObveTra
 		private void xrLabel12_PrintOnPage(object sender, System.Drawing.Printing.PrintEventArgs e)
 		{
 			XRLabel xrLabel1 = (XRLabel) sender;
-			decimal dclQty = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimalQuantity(xrLabel1.Text);
+			decimal dclQty = myCommonFunction.GetDecimalQuantity(xrLabel1.Text);
 			// "N2" adds group separators and rounds to two decimals.
 			xrLabel1.Text = dclQty.ToString("N2");
 		}

@@ -13,13 +13,13 @@ namespace ObveTra {
         /// </summary>
         private void c3547979f63c92364f142c23633bbd9f3(object sender, System.Drawing.Printing.PrintEventArgs e) {
             DevExpress.XtraReports.UI.XRLabel label = ((DevExpress.XtraReports.UI.XRLabel)(sender));
-            decimal value = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(label.Text);
+            decimal value = myCommonFunction.GetDecimal(label.Text);
             label.Text = value.ToString(GlobalVariable.AmountFormat);
         }
         private void cef33919abae6dca65eda423857390829(object sender, System.Drawing.Printing.PrintEventArgs e) {
             DevExpress.XtraReports.UI.XRLabel label = ((DevExpress.XtraReports.UI.XRLabel)(sender));
             // Quantities use their own parse and format, kept apart from money amounts.
-            decimal value = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimalQuantity(label.Text);
+            decimal value = myCommonFunction.GetDecimalQuantity(label.Text);
             label.Text = value.ToString(GlobalVariable.QtyFormat);
         }
     }

@@ -9,7 +9,7 @@ namespace ObveTra
             // The cast assumes this handler is attached only to XRLabel controls; attaching it to
             // another control type throws InvalidCastException at print time.
             XRLabel label = (XRLabel)sender;
-            decimal dAmount = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(label.Text);
+            decimal dAmount = myCommonFunction.GetDecimal(label.Text);
             label.Text = dAmount.ToString(GlobalVariable.AmountFormat);
         }
 
@@ -18,7 +18,7 @@ namespace ObveTra
             XRLabel label = (XRLabel)sender;
             // Quantity text goes through GetDecimalQuantity, not GetDecimal, then prints in the
             // numeric format rather than currency.
-            decimal dAmount = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimalQuantity(label.Text);
+            decimal dAmount = myCommonFunction.GetDecimalQuantity(label.Text);
             label.Text = dAmount.ToString(GlobalVariable.AmountFormat);
         }
     }

@@ -177,7 +177,7 @@ namespace ObveTra {
                 // handler. Assignments made before the failure stay in effect, which can leave
                 // more than one button marked or none at all. The literal method name is passed so
                 // the log entry names this handler.
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "accordionControl1_SelectedItemChanged_1");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "accordionControl1_SelectedItemChanged_1");
             }
         }
     }

@@ -65,7 +65,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                this.cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(309567));
+                this.myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(309567));
             }
         }
 
@@ -115,7 +115,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                this.cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(309783));
+                this.myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(309783));
             }
         }
 
@@ -132,7 +132,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                this.cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(309822));
+                this.myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(309822));
             }
         }
 
@@ -151,7 +151,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                this.cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(309863));
+                this.myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(309863));
             }
 
         }
@@ -167,7 +167,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                this.cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(309902));
+                this.myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(309902));
             }
             
         }
@@ -190,7 +190,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                this.cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(309941));
+                this.myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(309941));
             }
         }
 
@@ -320,7 +320,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                this.cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(309998));
+                this.myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(309998));
             }
         }
 
@@ -342,7 +342,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                this.cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(310031));
+                this.myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(310031));
             }
         }
 
@@ -359,7 +359,7 @@ namespace ObveTra
             }
             catch (Exception ex) 
             {
-                this.cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(310076));
+                this.myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(310076));
             }
 
         }

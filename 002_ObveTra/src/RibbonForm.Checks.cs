@@ -201,7 +201,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "RecurringCheck");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "RecurringCheck");
             }
         }
 
@@ -246,7 +246,7 @@ namespace ObveTra
                         f.InventoryIDList = fdlg.InventoryIDList;
                         f.Show();
 
-                        c9c814cf3e302e666331f1135f49a4b97 = false;
+                        isBinding = false;
                         // Calls the tab-change handler directly so the main window updates for the
                         // newly shown order form, just as if its tab had been selected.
                         xtraTabbedMdiManager1_SelectedPageChanged(null, null);
@@ -255,7 +255,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "ReOrderCheck");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "ReOrderCheck");
             }
         }
         /// <summary>
@@ -292,7 +292,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "SetCompanyName");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "SetCompanyName");
             }
         }
 
@@ -328,7 +328,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnCreate_Click");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnCreate_Click");
             }
         }
     }

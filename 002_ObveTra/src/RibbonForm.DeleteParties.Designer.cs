@@ -29,9 +29,9 @@ namespace ObveTra
                         foreach (DataRow dr in dtbItem.Rows)
                         {
 
-                            iTransactionInfo.ID = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(dr["ID"].ToString());
+                            iTransactionInfo.ID = myCommonFunction.GetInteger(dr["ID"].ToString());
                             iTransactionInfo.ModuleName = ObveTra.Module.PO;
-                            iTransactionInfo.InventoryID = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(dr["InventoryID"].ToString());
+                            iTransactionInfo.InventoryID = myCommonFunction.GetInteger(dr["InventoryID"].ToString());
 
                             transaction.Delete(iTransactionInfo);
 
@@ -101,7 +101,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, ObveTra.Error.DeletePO);
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, ObveTra.Error.DeletePO);
             }
         }
 
@@ -121,7 +121,7 @@ namespace ObveTra
                     int i = 0;
                     foreach (string s in ids)
                     {
-                        int iD = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(s);
+                        int iD = myCommonFunction.GetInteger(s);
 
                         PO iPO = new PO();
                         iPO.Delete(iD);
@@ -136,9 +136,9 @@ namespace ObveTra
                             foreach (DataRow dr in dtbItem.Rows)
                             {
 
-                                iTransactionInfo.ID = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(dr["ID"].ToString());
+                                iTransactionInfo.ID = myCommonFunction.GetInteger(dr["ID"].ToString());
                                 iTransactionInfo.ModuleName = ObveTra.Module.PO;
-                                iTransactionInfo.InventoryID = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(dr["InventoryID"].ToString());
+                                iTransactionInfo.InventoryID = myCommonFunction.GetInteger(dr["InventoryID"].ToString());
 
                                 transaction.Delete(iTransactionInfo);
 
@@ -213,7 +213,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, ObveTra.Error.DeleteMultiplePO);
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, ObveTra.Error.DeleteMultiplePO);
             }
         }
 
@@ -277,9 +277,9 @@ namespace ObveTra
                             wCBillingustomerContactID = d.cboBillingCustomerContact.EditValue.ToString();
                             wCShippingCustomerContactID = d.cboShippingCustomerContact.EditValue.ToString();
                             d.BindCustomer();
-                            cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValueHandleInactive(d.cboCustomer, wCustomerID, wCustomerName);
-                            cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(d.cboBillingCustomerContact, wCBillingustomerContactID);
-                            cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(d.cboShippingCustomerContact, wCShippingCustomerContactID);
+                            myCommonFunction.SetComboBoxValueHandleInactive(d.cboCustomer, wCustomerID, wCustomerName);
+                            myCommonFunction.SetComboBoxValue(d.cboBillingCustomerContact, wCBillingustomerContactID);
+                            myCommonFunction.SetComboBoxValue(d.cboShippingCustomerContact, wCShippingCustomerContactID);
                         }
 
                         if (form.Name == FormName.fInvoiceDetail)
@@ -290,9 +290,9 @@ namespace ObveTra
                             wCShippingCustomerContactID = d.cboShippingCustomerContact.EditValue.ToString();
                             wCBillingustomerContactID = d.cboBillingCustomerContact.EditValue.ToString();
                             d.BindCustomer();
-                            cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValueHandleInactive(d.cboCustomer, wCustomerID, wCustomerName);
-                            cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(d.cboBillingCustomerContact, wCBillingustomerContactID);
-                            cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(d.cboShippingCustomerContact, wCShippingCustomerContactID);
+                            myCommonFunction.SetComboBoxValueHandleInactive(d.cboCustomer, wCustomerID, wCustomerName);
+                            myCommonFunction.SetComboBoxValue(d.cboBillingCustomerContact, wCBillingustomerContactID);
+                            myCommonFunction.SetComboBoxValue(d.cboShippingCustomerContact, wCShippingCustomerContactID);
                         }
                         if (form.Name == FormName.fCreditNoteDetail)
                         {
@@ -302,9 +302,9 @@ namespace ObveTra
                             wCBillingustomerContactID = d.cboBillingCustomerContact.EditValue.ToString();
                             wCShippingCustomerContactID = d.cboShippingCustomerContact.EditValue.ToString();
                             d.BindCustomer();
-                            cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValueHandleInactive(d.cboCustomer, wCustomerID, wCustomerName);
-                            cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(d.cboBillingCustomerContact, wCBillingustomerContactID);
-                            cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(d.cboShippingCustomerContact, wCShippingCustomerContactID);
+                            myCommonFunction.SetComboBoxValueHandleInactive(d.cboCustomer, wCustomerID, wCustomerName);
+                            myCommonFunction.SetComboBoxValue(d.cboBillingCustomerContact, wCBillingustomerContactID);
+                            myCommonFunction.SetComboBoxValue(d.cboShippingCustomerContact, wCShippingCustomerContactID);
                         }
 
                     }
@@ -317,7 +317,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, ObveTra.Error.DeleteCustomer);
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, ObveTra.Error.DeleteCustomer);
             }
         }
 
@@ -337,7 +337,7 @@ namespace ObveTra
                     int i = 0;
                     foreach (string s in ids)
                     {
-                        int iD = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(s);
+                        int iD = myCommonFunction.GetInteger(s);
 
                         Customer customer = new Customer();
                         customer.Delete(iD);
@@ -398,9 +398,9 @@ namespace ObveTra
                             wCBillingustomerContactID = d.cboBillingCustomerContact.EditValue.ToString();
                             wCShippingCustomerContactID = d.cboShippingCustomerContact.EditValue.ToString();
                             d.BindCustomer();
-                            cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValueHandleInactive(d.cboCustomer, wCustomerID, wCustomerName);
-                            cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(d.cboBillingCustomerContact, wCBillingustomerContactID);
-                            cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(d.cboShippingCustomerContact, wCShippingCustomerContactID);
+                            myCommonFunction.SetComboBoxValueHandleInactive(d.cboCustomer, wCustomerID, wCustomerName);
+                            myCommonFunction.SetComboBoxValue(d.cboBillingCustomerContact, wCBillingustomerContactID);
+                            myCommonFunction.SetComboBoxValue(d.cboShippingCustomerContact, wCShippingCustomerContactID);
                         }
 
                         if (form.Name == FormName.fInvoiceDetail)
@@ -411,9 +411,9 @@ namespace ObveTra
                             wCShippingCustomerContactID = d.cboShippingCustomerContact.EditValue.ToString();
                             wCBillingustomerContactID = d.cboBillingCustomerContact.EditValue.ToString();
                             d.BindCustomer();
-                            cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValueHandleInactive(d.cboCustomer, wCustomerID, wCustomerName);
-                            cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(d.cboBillingCustomerContact, wCBillingustomerContactID);
-                            cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(d.cboShippingCustomerContact, wCShippingCustomerContactID);
+                            myCommonFunction.SetComboBoxValueHandleInactive(d.cboCustomer, wCustomerID, wCustomerName);
+                            myCommonFunction.SetComboBoxValue(d.cboBillingCustomerContact, wCBillingustomerContactID);
+                            myCommonFunction.SetComboBoxValue(d.cboShippingCustomerContact, wCShippingCustomerContactID);
                         }
                         if (form.Name == FormName.fCreditNoteDetail)
                         {
@@ -423,9 +423,9 @@ namespace ObveTra
                             wCBillingustomerContactID = d.cboBillingCustomerContact.EditValue.ToString();
                             wCShippingCustomerContactID = d.cboShippingCustomerContact.EditValue.ToString();
                             d.BindCustomer();
-                            cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValueHandleInactive(d.cboCustomer, wCustomerID, wCustomerName);
-                            cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(d.cboBillingCustomerContact, wCBillingustomerContactID);
-                            cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(d.cboShippingCustomerContact, wCShippingCustomerContactID);
+                            myCommonFunction.SetComboBoxValueHandleInactive(d.cboCustomer, wCustomerID, wCustomerName);
+                            myCommonFunction.SetComboBoxValue(d.cboBillingCustomerContact, wCBillingustomerContactID);
+                            myCommonFunction.SetComboBoxValue(d.cboShippingCustomerContact, wCShippingCustomerContactID);
                         }
 
                     }
@@ -438,7 +438,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, ObveTra.Error.DeleteMultipleCustomer);
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, ObveTra.Error.DeleteMultipleCustomer);
             }
         }
 
@@ -498,7 +498,7 @@ namespace ObveTra
                             wVendorID = d.cboVendor.EditValue.ToString();
                             wVendorName = d.cboVendor.Text;
                             d.BindVendor();
-                            cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValueHandleInactive(d.cboVendor, wVendorID, wVendorName);
+                            myCommonFunction.SetComboBoxValueHandleInactive(d.cboVendor, wVendorID, wVendorName);
                         }
 
                     }
@@ -511,7 +511,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, ObveTra.Error.DeleteVendor);
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, ObveTra.Error.DeleteVendor);
             }
         }
 

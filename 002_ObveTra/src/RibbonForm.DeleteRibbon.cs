@@ -43,7 +43,7 @@ namespace ObveTra
 
                     foreach (string _x in psChkList)
                     {
-                        int liIndex = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(_x);
+                        int liIndex = myCommonFunction.GetInteger(_x);
                         Vendor ovd = new Vendor();
                         ovd.Delete(liIndex);
 
@@ -123,7 +123,7 @@ namespace ObveTra
                             lsvendorname = Frm.cboVendor.Text;
 
                             Frm.BindVendor();
-                            cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValueHandleInactive(Frm.cboVendor, lsvendor, lsvendorname);
+                            myCommonFunction.SetComboBoxValueHandleInactive(Frm.cboVendor, lsvendor, lsvendorname);
                         }
                     }
 
@@ -141,7 +141,7 @@ namespace ObveTra
                 // There is no rollback. Records deleted before an exception stay deleted, and the
                 // later windows are not refreshed. The success message is not shown either, and
                 // the error is only written to the log.
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Ribbon");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Ribbon");
             }
         }
 
@@ -229,7 +229,7 @@ namespace ObveTra
                             lssale = Frm.cboSales.EditValue.ToString();
                             lssalename = Frm.cboSales.Text;
                             Frm.BindSales();
-                            cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValueHandleInactive(Frm.cboSales, lssale, lssalename);
+                            myCommonFunction.SetComboBoxValueHandleInactive(Frm.cboSales, lssale, lssalename);
                         }
 
                         if (MdiOppForm.Name == "fInvoiceDetail")
@@ -239,7 +239,7 @@ namespace ObveTra
                             lssale = Frm.cboSales.EditValue.ToString();
                             lssalename = Frm.cboSales.Text;
                             Frm.BindSales();
-                            cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValueHandleInactive(Frm.cboSales, lssale, lssalename);
+                            myCommonFunction.SetComboBoxValueHandleInactive(Frm.cboSales, lssale, lssalename);
                         }
 
                         if (MdiOppForm.Name == "fCreditNoteDetail")
@@ -249,7 +249,7 @@ namespace ObveTra
                             lssale = Frm.cboSales.EditValue.ToString();
                             lssalename = Frm.cboSales.Text;
                             Frm.BindSales();
-                            cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValueHandleInactive(Frm.cboSales, lssale, lssalename);
+                            myCommonFunction.SetComboBoxValueHandleInactive(Frm.cboSales, lssale, lssalename);
                         }
                     }
 
@@ -260,7 +260,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Ribbon");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Ribbon");
             }
         }
 
@@ -289,7 +289,7 @@ namespace ObveTra
 
                     foreach (string _x in psChkList)
                     {
-                        int liIndex = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(_x);
+                        int liIndex = myCommonFunction.GetInteger(_x);
                         Sales OSl = new Sales();
                         OSl.Delete(liIndex);
 
@@ -354,7 +354,7 @@ namespace ObveTra
                             lssalename = Frm.cboSales.Text;
 
                             Frm.BindSales();
-                            cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValueHandleInactive(Frm.cboSales, lssale, lssalename);
+                            myCommonFunction.SetComboBoxValueHandleInactive(Frm.cboSales, lssale, lssalename);
                         }
 
                         if (MdiOppForm.Name == "fInvoiceDetail")
@@ -365,7 +365,7 @@ namespace ObveTra
                             lssalename = Frm.cboSales.Text;
 
                             Frm.BindSales();
-                            cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValueHandleInactive(Frm.cboSales, lssale, lssalename);
+                            myCommonFunction.SetComboBoxValueHandleInactive(Frm.cboSales, lssale, lssalename);
                         }
 
                         if (MdiOppForm.Name == "fCreditNoteDetail")
@@ -376,7 +376,7 @@ namespace ObveTra
                             lssalename = Frm.cboSales.Text;
 
                             Frm.BindSales();
-                            cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValueHandleInactive(Frm.cboSales, lssale, lssalename);
+                            myCommonFunction.SetComboBoxValueHandleInactive(Frm.cboSales, lssale, lssalename);
                         }
                     }
 
@@ -387,7 +387,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Ribbon");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Ribbon");
             }
         }
 
@@ -473,7 +473,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Ribbon");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Ribbon");
             }
         }
 
@@ -502,7 +502,7 @@ namespace ObveTra
 
                     foreach (string _x in psChkList)
                     {
-                        int liIndex = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(_x);
+                        int liIndex = myCommonFunction.GetInteger(_x);
                         Inventory OSl = new Inventory();
                         OSl.Delete(liIndex);
 
@@ -570,7 +570,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Ribbon");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Ribbon");
             }
         }
 
@@ -735,7 +735,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Ribbon");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Ribbon");
             }
         }
     }

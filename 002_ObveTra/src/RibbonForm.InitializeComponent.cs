@@ -38,12 +38,12 @@ namespace ObveTra
         /// <summary>Fields of the announcement read from the web service (RibbonForm.24.cs).</summary>
         private string announcementText2, announcementText3, announcementText4, announcementText5, announcementText6, announcementText7, announcementText8, announcementText9, announcementText10, announcementText11;
         /// <summary>Set after the re-order window opened a new PO (RibbonForm.4.cs).</summary>
-        private bool c9c814cf3e302e666331f1135f49a4b97;
+        private bool isBinding;
         /// <summary>Name of the ReportManage window (its designer sets Name to the class name).</summary>
         private const string RM0 = "ReportManage";
 
         // The pieces name the main window's CommonFunction under these names (cfc in RibbonForm.2.cs).
-        private CommonFunction cd6755c31af6773d4e2bcb8671c6943f4 = new CommonFunction();
+        private CommonFunction myCommonFunction = new CommonFunction();
         private CommonFunction cf = new CommonFunction();
         private CommonFunction objCommonFunction = new CommonFunction();
         private CommonFunction fCommon = new CommonFunction();

@@ -96,7 +96,7 @@ namespace ObveTra
                 fReceive.btnDummyFocus.Focus();
                 int iReceiveID = fReceive.SelectedReceiveID;
                 // The clicked item's Name holds the template ID.
-                int getNewTemplate = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(e.Item.Name);
+                int getNewTemplate = myCommonFunction.GetInteger(e.Item.Name);
 
                 // -1 means no receipt is selected; the user is told so and nothing is printed or
                 // saved.
@@ -128,7 +128,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, fcSystem.LOG_MENU_RECEIVE_TEMPLATE_SELECT);
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, fcSystem.LOG_MENU_RECEIVE_TEMPLATE_SELECT);
             }
         }        
         #endregion
@@ -194,7 +194,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, fcSystem.LOG_MENU_CREDIT_NOTE_NEW);
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, fcSystem.LOG_MENU_CREDIT_NOTE_NEW);
             }
         }
 
@@ -209,7 +209,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, fcSystem.LOG_MENU_CREDIT_NOTE_COPY);
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, fcSystem.LOG_MENU_CREDIT_NOTE_COPY);
             }
         }
 
@@ -225,7 +225,7 @@ namespace ObveTra
                 {
                     fCreditNoteDetail fCreditNoteDetail = new fCreditNoteDetail();
                     fCreditNoteDetail.IsCopy = true;
-                    fCreditNoteDetail.CopyFromCreditNoteID = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(fCreditNoteFind.txtCreditNoteID.Text);
+                    fCreditNoteDetail.CopyFromCreditNoteID = myCommonFunction.GetInteger(fCreditNoteFind.txtCreditNoteID.Text);
                     fCreditNoteDetail.MdiParent = this;
                     fCreditNoteDetail.IsNew = true;
                     fCreditNoteDetail.Show();
@@ -233,7 +233,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, fcSystem.LOG_MENU_COPY_CREDIT_NOTE);
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, fcSystem.LOG_MENU_COPY_CREDIT_NOTE);
             }
         }
         #endregion
@@ -327,7 +327,7 @@ namespace ObveTra
 
                             foreach (DataRow dr in dt.Rows)
                             {
-                                int iInventoryID = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(dr["InventoryID"].ToString());
+                                int iInventoryID = myCommonFunction.GetInteger(dr["InventoryID"].ToString());
                                 _InventoryInfo = _Inventory.Get(iInventoryID);
 
                                 // Only items whose inventory type is STOCKS get a transaction;
@@ -344,11 +344,11 @@ namespace ObveTra
                                     // The transaction is keyed to the delivery note detail row
                                     // rather than the note itself, so each line of the note gets
                                     // its own entry.
-                                    _TransactionInfo.ID = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(dr["DeliveryNoteItemID"].ToString());
+                                    _TransactionInfo.ID = myCommonFunction.GetInteger(dr["DeliveryNoteItemID"].ToString());
                                     _TransactionInfo.Description = strRefNo;
                                     // The quantity is negated so the transaction takes stock away:
                                     // a detail row with quantity 5 is added as -5.
-                                    _TransactionInfo.Quantity = 0 - cd6755c31af6773d4e2bcb8671c6943f4.GetDecimalQuantity(dr["Quantity"].ToString());
+                                    _TransactionInfo.Quantity = 0 - myCommonFunction.GetDecimalQuantity(dr["Quantity"].ToString());
 
                                     _Transaction.Add(_TransactionInfo);
                                 }
@@ -400,7 +400,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, fcSystem.LOG_MENU_RECEIVE_TEMPLATE_UPGRADE);
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, fcSystem.LOG_MENU_RECEIVE_TEMPLATE_UPGRADE);
             }
         }
 
@@ -417,7 +417,7 @@ namespace ObveTra
             }
             catch(Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, fcSystem.LOG_MENU_DELIVERY_NOTE_NEW);
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, fcSystem.LOG_MENU_DELIVERY_NOTE_NEW);
             }
         }
 
@@ -432,7 +432,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, fcSystem.LOG_MENU_DELIVERY_NOTE_COPY);
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, fcSystem.LOG_MENU_DELIVERY_NOTE_COPY);
             }
         }
 
@@ -449,7 +449,7 @@ namespace ObveTra
                 {
                     fDeliveryNoteDetail fDeliveryNoteDetail = new fDeliveryNoteDetail();
                     fDeliveryNoteDetail.IsCopy = true;
-                    fDeliveryNoteDetail.CopyFromDeliveryNoteID = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(fDeliveryNoteFind.txtDeliveryNoteID.Text);
+                    fDeliveryNoteDetail.CopyFromDeliveryNoteID = myCommonFunction.GetInteger(fDeliveryNoteFind.txtDeliveryNoteID.Text);
 
                     fDeliveryNoteDetail.MdiParent = this;
                     fDeliveryNoteDetail.IsNew = true;
@@ -458,7 +458,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, fcSystem.LOG_MENU_COPY_DELIVERY_NOTE);
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, fcSystem.LOG_MENU_COPY_DELIVERY_NOTE);
             }
         }
 
@@ -468,7 +468,7 @@ namespace ObveTra
             {
                 // Only one delivery note list is opened; if one is already open, no second one is
                 // created.
-                if (!cd6755c31af6773d4e2bcb8671c6943f4.CheckChildFormOpenned(this, fcSystem.DELIVERY_NOTE_NAME))
+                if (!myCommonFunction.CheckChildFormOpenned(this, fcSystem.DELIVERY_NOTE_NAME))
                 {
                     fDeliveryNote fDeliveryNote = new fDeliveryNote();
                     fDeliveryNote.MdiParent = this;
@@ -477,7 +477,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, fcSystem.LOG_MENU_DELIVERY_NOTE);
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, fcSystem.LOG_MENU_DELIVERY_NOTE);
             }
         }
 
@@ -509,7 +509,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, fcSystem.LOG_MENU_DELIVERY_NOTE_PREVIEW);
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, fcSystem.LOG_MENU_DELIVERY_NOTE_PREVIEW);
             }
         }
         #endregion
@@ -570,7 +570,7 @@ namespace ObveTra
                 CustomTemplate _CustomTemplate = new CustomTemplate();
                 // Only active custom templates whose file is found are offered, as filtered by
                 // DataTableCheckFileExist.
-                DataTable _DataTable = cd6755c31af6773d4e2bcb8671c6943f4.DataTableCheckFileExist(_CustomTemplate.List(fcSystem.CUSTOM_DELIVERY_NOTE_TEMPLATE_ALL_ACTIVE).Tables[0]);
+                DataTable _DataTable = myCommonFunction.DataTableCheckFileExist(_CustomTemplate.List(fcSystem.CUSTOM_DELIVERY_NOTE_TEMPLATE_ALL_ACTIVE).Tables[0]);
 
                 foreach (DataRow dr in _DataTable.Rows)
                 {
@@ -584,7 +584,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, fcSystem.LOG_MENU_DELIVERY_NOTE_TEMPLATE);
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, fcSystem.LOG_MENU_DELIVERY_NOTE_TEMPLATE);
             }
         }
 
@@ -596,7 +596,7 @@ namespace ObveTra
         {
             try
             {
-                int iDefaultTemplateID = cd6755c31af6773d4e2bcb8671c6943f4.GetDeliveryNoteTemplateID(pDeliveryNoteID);
+                int iDefaultTemplateID = myCommonFunction.GetDeliveryNoteTemplateID(pDeliveryNoteID);
 
                 foreach (DevExpress.XtraBars.BarItemLink _BarItemLink in popupMenuDeliveryNoteTemplate.ItemLinks)
                 {
@@ -612,7 +612,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, fcSystem.LOG_MENU_DELIVERY_NOTE_TEMPLATE_SELECT);
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, fcSystem.LOG_MENU_DELIVERY_NOTE_TEMPLATE_SELECT);
             }
         }
         /// <summary>
@@ -624,7 +624,7 @@ namespace ObveTra
         {
             try
             {
-                int getNewTemplate = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(e.Item.Name);
+                int getNewTemplate = myCommonFunction.GetInteger(e.Item.Name);
                 int iDeliveryNoteID = 0;
 
                 switch (xtraTabbedMdiManager1.SelectedPage.MdiChild.Name)
@@ -665,7 +665,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, fcSystem.LOG_MENU_DELIVERY_NOTE_TEMPLATE_SELECT_TEMPLATE);
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, fcSystem.LOG_MENU_DELIVERY_NOTE_TEMPLATE_SELECT_TEMPLATE);
             }
         }
         #endregion

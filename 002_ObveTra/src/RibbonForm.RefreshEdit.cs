@@ -41,7 +41,7 @@ namespace ObveTra
                         frmDetail.BindSales();
                         // The display text is passed as well as the value, because the saved entry
                         // may no longer be in the rebound list and the combo still has to show it.
-                        cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValueHandleInactive(frmDetail.cboSales, ValueMember, DisplayMember);
+                        myCommonFunction.SetComboBoxValueHandleInactive(frmDetail.cboSales, ValueMember, DisplayMember);
                     }
 
                     if (frm.Name == "fInvoiceDetail")
@@ -50,7 +50,7 @@ namespace ObveTra
                         ValueMember = frmDetail.cboSales.EditValue.ToString();
                         DisplayMember = frmDetail.cboSales.Text;
                         frmDetail.BindSales();
-                        cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValueHandleInactive(frmDetail.cboSales, ValueMember, DisplayMember);
+                        myCommonFunction.SetComboBoxValueHandleInactive(frmDetail.cboSales, ValueMember, DisplayMember);
                     }
 
                     if (frm.Name == "fCreditNoteDetail")
@@ -59,7 +59,7 @@ namespace ObveTra
                         ValueMember = frmDetail.cboSales.EditValue.ToString();
                         DisplayMember = frmDetail.cboSales.Text;
                         frmDetail.BindSales();
-                        cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValueHandleInactive(frmDetail.cboSales, ValueMember, DisplayMember);
+                        myCommonFunction.SetComboBoxValueHandleInactive(frmDetail.cboSales, ValueMember, DisplayMember);
                     }
 
                     if (frm.Name == "fSales")
@@ -71,7 +71,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "RefreshChildFormAfterSaveSales");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "RefreshChildFormAfterSaveSales");
             }
         }
 
@@ -94,7 +94,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "RefreshChildFormAfterSaveInventory");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "RefreshChildFormAfterSaveInventory");
             }
         }
 
@@ -113,7 +113,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "RefreshChildFormAfterSaveCompany");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "RefreshChildFormAfterSaveCompany");
             }
         }
 
@@ -239,7 +239,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "RefreshChildFormAfterSaveSetting");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "RefreshChildFormAfterSaveSetting");
             }
         }
 
@@ -291,7 +291,7 @@ namespace ObveTra
                                     // no display text is carried over.
                                     ValueMember = frmDetail.cboCategory.EditValue.ToString();
                                     frmDetail.BindCategory();
-                                    cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(frmDetail.cboCategory, ValueMember);
+                                    myCommonFunction.SetComboBoxValue(frmDetail.cboCategory, ValueMember);
                                 }
                                 break;
                             }
@@ -315,7 +315,7 @@ namespace ObveTra
                                         fQuotationDetail frmDetail1 = (fQuotationDetail)frm;
                                         ValueMember = frmDetail1.cboPaymentTerms.EditValue.ToString();
                                         frmDetail1.BindPaymentTerms();
-                                        cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(frmDetail1.cboPaymentTerms, ValueMember);
+                                        myCommonFunction.SetComboBoxValue(frmDetail1.cboPaymentTerms, ValueMember);
                                         break;
                                     case "fInvoice":
                                         fInvoice frmDetail2 = (fInvoice)frm;
@@ -325,7 +325,7 @@ namespace ObveTra
                                         fInvoiceDetail frmDetail3 = (fInvoiceDetail)frm;
                                         ValueMember = frmDetail3.cboPaymentTerms.EditValue.ToString();
                                         frmDetail3.BindPaymentTerms();
-                                        cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(frmDetail3.cboPaymentTerms, ValueMember);
+                                        myCommonFunction.SetComboBoxValue(frmDetail3.cboPaymentTerms, ValueMember);
                                         break;
                                     case "fCreditNote":
                                         fCreditNote frmDetail4 = (fCreditNote)frm;
@@ -335,7 +335,7 @@ namespace ObveTra
                                         fCreditNoteDetail frmDetail5 = (fCreditNoteDetail)frm;
                                         ValueMember = frmDetail5.cboPaymentTerms.EditValue.ToString();
                                         frmDetail5.BindPaymentTerms();
-                                        cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(frmDetail5.cboPaymentTerms, ValueMember);
+                                        myCommonFunction.SetComboBoxValue(frmDetail5.cboPaymentTerms, ValueMember);
                                         break;
                                     case "fPO":
                                         fPO frmDetail6 = (fPO)frm;
@@ -345,13 +345,13 @@ namespace ObveTra
                                         fPODetail frmDetail7 = (fPODetail)frm;
                                         ValueMember = frmDetail7.cboPaymentTerms.EditValue.ToString();
                                         frmDetail7.BindPaymentTerms();
-                                        cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(frmDetail7.cboPaymentTerms, ValueMember);
+                                        myCommonFunction.SetComboBoxValue(frmDetail7.cboPaymentTerms, ValueMember);
                                         break;
                                     case "fCustomerDetail":
                                         fCustomerDetail frmDetail8 = (fCustomerDetail)frm;
                                         ValueMember = frmDetail8.cboPaymentTerms.EditValue.ToString();
                                         frmDetail8.BindPaymentTerms();
-                                        cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(frmDetail8.cboPaymentTerms, ValueMember);
+                                        myCommonFunction.SetComboBoxValue(frmDetail8.cboPaymentTerms, ValueMember);
                                         break;
                                 }
                                 break;
@@ -367,7 +367,7 @@ namespace ObveTra
                                     fReceive frmDetail = (fReceive)frm;
                                     ValueMember = frmDetail.cboReceiveType.EditValue.ToString();
                                     frmDetail.BindPaymentType();
-                                    cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(frmDetail.cboReceiveType, ValueMember);
+                                    myCommonFunction.SetComboBoxValue(frmDetail.cboReceiveType, ValueMember);
                                 }
                                 break;
                             }
@@ -377,7 +377,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "RefreshChildFormAfterSaveLookup");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "RefreshChildFormAfterSaveLookup");
             }
         }
 
@@ -436,7 +436,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "RefreshChildFormAfterSaveUserGroup");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "RefreshChildFormAfterSaveUserGroup");
             }
         }
 
@@ -455,7 +455,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "RefreshChildFormAfterSaveUser");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "RefreshChildFormAfterSaveUser");
             }
         }
 
@@ -543,7 +543,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "barButtonItem4_ItemClick");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "barButtonItem4_ItemClick");
             }
         }
     }

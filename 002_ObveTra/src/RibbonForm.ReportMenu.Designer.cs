@@ -19,7 +19,7 @@ namespace ObveTra
             catch (Exception ex)
             {
                 #region Core Function. Do not change
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,pk131549b4901bde3b081b5abea09490c5);
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,pk131549b4901bde3b081b5abea09490c5);
                 #endregion
             }
         }
@@ -35,7 +35,7 @@ namespace ObveTra
             catch (Exception ex)
             {
                 #region Core Function. Do not change
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,pk131549b4901bde3b081b5abea09490c5);
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,pk131549b4901bde3b081b5abea09490c5);
                 #endregion
             }
         }
@@ -54,7 +54,7 @@ namespace ObveTra
             catch (Exception ex)
             {
                 #region Core Function. Do not change
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,pk131549b4901bde3b081b5abea09490c5);
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,pk131549b4901bde3b081b5abea09490c5);
                 #endregion
             }
         }
@@ -70,7 +70,7 @@ namespace ObveTra
             catch (Exception ex)
             {
                 #region Core Function. Do not change
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,pk131549b4901bde3b081b5abea09490c5);
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,pk131549b4901bde3b081b5abea09490c5);
                 #endregion
             }
         }
@@ -86,7 +86,7 @@ namespace ObveTra
             catch (Exception ex)
             {
                 #region Core Function. Do not change
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,pk131549b4901bde3b081b5abea09490c5);
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,pk131549b4901bde3b081b5abea09490c5);
                 #endregion
             }
         }
@@ -102,7 +102,7 @@ namespace ObveTra
             catch (Exception ex)
             {
                 #region Core Function. Do not change
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,pk131549b4901bde3b081b5abea09490c5);
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,pk131549b4901bde3b081b5abea09490c5);
                 #endregion
             }
         }
@@ -118,7 +118,7 @@ namespace ObveTra
             catch (Exception ex)
             {
                 #region Core Function. Do not change
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,pk131549b4901bde3b081b5abea09490c5);
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,pk131549b4901bde3b081b5abea09490c5);
                 #endregion
             }
         }
@@ -134,7 +134,7 @@ namespace ObveTra
             catch (Exception ex)
             {
                 #region Core Function. Do not change
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,pk131549b4901bde3b081b5abea09490c5);
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,pk131549b4901bde3b081b5abea09490c5);
                 #endregion
             }
         }
@@ -150,7 +150,7 @@ namespace ObveTra
             catch (Exception ex)
             {
                 #region Core Function. Do not change
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,pk131549b4901bde3b081b5abea09490c5);
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,pk131549b4901bde3b081b5abea09490c5);
                 #endregion
             }
         }
@@ -167,7 +167,7 @@ namespace ObveTra
             catch (Exception ex)
             {
                 #region Core Function. Do not change
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,pk131549b4901bde3b081b5abea09490c5);
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,pk131549b4901bde3b081b5abea09490c5);
                 #endregion
             }
         }
@@ -183,7 +183,7 @@ namespace ObveTra
             catch (Exception ex)
             {
                 #region Core Function. Do not change
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,pk131549b4901bde3b081b5abea09490c5);
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,pk131549b4901bde3b081b5abea09490c5);
                 #endregion
             }
         }
@@ -199,7 +199,7 @@ namespace ObveTra
             catch (Exception ex)
             {
                 #region Core Function. Do not change
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,pk131549b4901bde3b081b5abea09490c5);
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,pk131549b4901bde3b081b5abea09490c5);
                 #endregion
             }
         }
@@ -215,7 +215,7 @@ namespace ObveTra
             catch (Exception ex)
             {
                 #region Core Function. Do not change
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,pk131549b4901bde3b081b5abea09490c5);
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,pk131549b4901bde3b081b5abea09490c5);
                 #endregion
             }
         }
@@ -233,7 +233,7 @@ namespace ObveTra
             catch (Exception ex)
             {
                 #region Core Function. Do not change
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,pk131549b4901bde3b081b5abea09490c5);
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,pk131549b4901bde3b081b5abea09490c5);
                 #endregion
             }
         }
@@ -249,7 +249,7 @@ namespace ObveTra
             catch (Exception ex)
             {
                 #region Core Function. Do not change
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,pk131549b4901bde3b081b5abea09490c5);
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,pk131549b4901bde3b081b5abea09490c5);
                 #endregion
             }
         }
@@ -265,7 +265,7 @@ namespace ObveTra
             catch (Exception ex)
             {
                 #region Core Function. Do not change
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,pk131549b4901bde3b081b5abea09490c5);
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,pk131549b4901bde3b081b5abea09490c5);
                 #endregion
             }
         }
@@ -281,7 +281,7 @@ namespace ObveTra
             catch (Exception ex)
             {
                 #region Core Function. Do not change
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,pk131549b4901bde3b081b5abea09490c5);
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,pk131549b4901bde3b081b5abea09490c5);
                 #endregion
             }
         }
@@ -297,7 +297,7 @@ namespace ObveTra
             catch (Exception ex)
             {
                 #region Core Function. Do not change
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,pk131549b4901bde3b081b5abea09490c5);
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,pk131549b4901bde3b081b5abea09490c5);
                 #endregion
             }
         }
@@ -313,7 +313,7 @@ namespace ObveTra
             catch (Exception ex)
             {
                 #region Core Function. Do not change
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,pk131549b4901bde3b081b5abea09490c5);
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,pk131549b4901bde3b081b5abea09490c5);
                 #endregion
             }
         }
@@ -330,7 +330,7 @@ namespace ObveTra
             catch (Exception ex)
             {
                 #region Core Function. Do not change
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,pk131549b4901bde3b081b5abea09490c5);
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,pk131549b4901bde3b081b5abea09490c5);
                 #endregion
             }
         }
@@ -346,7 +346,7 @@ namespace ObveTra
             catch (Exception ex)
             {
                 #region Core Function. Do not change
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,pk131549b4901bde3b081b5abea09490c5);
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,pk131549b4901bde3b081b5abea09490c5);
                 #endregion
             }
         }
@@ -362,7 +362,7 @@ namespace ObveTra
             catch (Exception ex)
             {
                 #region Core Function. Do not change
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,pk131549b4901bde3b081b5abea09490c5);
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,pk131549b4901bde3b081b5abea09490c5);
                 #endregion
             }
         }
@@ -378,7 +378,7 @@ namespace ObveTra
             catch (Exception ex)
             {
                 #region Core Function. Do not change
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,pk131549b4901bde3b081b5abea09490c5);
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,pk131549b4901bde3b081b5abea09490c5);
                 #endregion
             }
         }
@@ -394,7 +394,7 @@ namespace ObveTra
             catch (Exception ex)
             {
                 #region Core Function. Do not change
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,pk131549b4901bde3b081b5abea09490c5);
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,pk131549b4901bde3b081b5abea09490c5);
                 #endregion
             }
         }
@@ -410,7 +410,7 @@ namespace ObveTra
             catch (Exception ex)
             {
                 #region Core Function. Do not change
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,pk131549b4901bde3b081b5abea09490c5);
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,pk131549b4901bde3b081b5abea09490c5);
                 #endregion
             }
         }
@@ -426,7 +426,7 @@ namespace ObveTra
             catch (Exception ex)
             {
                 #region Core Function. Do not change
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,pk131549b4901bde3b081b5abea09490c5);
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,pk131549b4901bde3b081b5abea09490c5);
                 #endregion
             }
         }
@@ -442,7 +442,7 @@ namespace ObveTra
             catch (Exception ex)
             {
                 #region Core Function. Do not change
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,pk131549b4901bde3b081b5abea09490c5);
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,pk131549b4901bde3b081b5abea09490c5);
                 #endregion
             }
         }
@@ -458,7 +458,7 @@ namespace ObveTra
             catch (Exception ex)
             {
                 #region Core Function. Do not change
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,pk131549b4901bde3b081b5abea09490c5);
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,pk131549b4901bde3b081b5abea09490c5);
                 #endregion
             }
         }
@@ -474,7 +474,7 @@ namespace ObveTra
             catch (Exception ex)
             {
                 #region Core Function. Do not change
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,pk131549b4901bde3b081b5abea09490c5);
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,pk131549b4901bde3b081b5abea09490c5);
                 #endregion
             }
         }
@@ -491,7 +491,7 @@ namespace ObveTra
             catch (Exception ex)
             {
                 #region Core Function. Do not change
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,pk131549b4901bde3b081b5abea09490c5);
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,pk131549b4901bde3b081b5abea09490c5);
                 #endregion
             }
         }
@@ -508,7 +508,7 @@ namespace ObveTra
             catch (Exception ex)
             {
                 #region Core Function. Do not change
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,pk131549b4901bde3b081b5abea09490c5);
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,pk131549b4901bde3b081b5abea09490c5);
                 #endregion
             }
         }
@@ -556,7 +556,7 @@ namespace ObveTra
             catch (Exception ex)
             {
                 #region Core Function. Do not change
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,pk131549b4901bde3b081b5abea09490c5);
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,pk131549b4901bde3b081b5abea09490c5);
                 #endregion
             }
         }
@@ -565,7 +565,7 @@ namespace ObveTra
         {
             try
             {
-                if (cd6755c31af6773d4e2bcb8671c6943f4.CheckChildFormOpenned(this, RM0))
+                if (myCommonFunction.CheckChildFormOpenned(this, RM0))
                     return;
 
                 ReportManage Child = new ReportManage();
@@ -575,7 +575,7 @@ namespace ObveTra
             catch (Exception ex)
             {
                 #region Core Function. Do not change
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, pk131549b4901bde3b081b5abea09490c5);
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, pk131549b4901bde3b081b5abea09490c5);
                 #endregion
             }
         }
@@ -592,7 +592,7 @@ namespace ObveTra
             catch (Exception ex)
             {
                 #region Core Function. Do not change
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, pk131549b4901bde3b081b5abea09490c5);
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, pk131549b4901bde3b081b5abea09490c5);
                 #endregion
             }
         }
@@ -616,7 +616,7 @@ namespace ObveTra
         {
             try
             {
-                if (!cd6755c31af6773d4e2bcb8671c6943f4.CheckChildFormOpenned(this, "AttachmentV2"))
+                if (!myCommonFunction.CheckChildFormOpenned(this, "AttachmentV2"))
                 {
                     fAttachment Child = new fAttachment();
                     Child.MdiParent = this;
@@ -625,7 +625,7 @@ namespace ObveTra
             }
             catch(Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "8e3cf5ba8f7749e173624b26e8e95599");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "8e3cf5ba8f7749e173624b26e8e95599");
             }
         }
 

@@ -1661,7 +1661,7 @@ namespace ObveTra
         private DevExpress.XtraEditors.CheckEdit mWTRReport;
         private DevExpress.XtraTab.XtraTabPage xtraTabPage1;
 
-        private CommonFunction cd6755c31af6773d4e2bcb8671c6943f4 = new CommonFunction();
+        private CommonFunction myCommonFunction = new CommonFunction();
         private CommonFunction errorHandler = new CommonFunction();
         private string RmDevLayout;
         private string RmLastLayout;

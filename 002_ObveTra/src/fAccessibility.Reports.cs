@@ -50,7 +50,7 @@ namespace ObveTra
             {
                 // Any failure is only written to the error log, so the dialog stays open with
                 // whatever was bound so far.
-                this.cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "loadReports");
+                this.myCommonFunction.ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "loadReports");
             }
         }
         #endregion

@@ -13,7 +13,7 @@ namespace ObveTra
 				// Returns 0 when no row is focused or the focused ID cell is null, so callers
 				// should treat 0 as no selection.
 				if (gvCreditNotes.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(163777)) != null) {
-					creditNoteID = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger((gvCreditNotes.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(163777))).ToString());
+					creditNoteID = myCommonFunction.GetInteger((gvCreditNotes.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(163777))).ToString());
 				}
 				return creditNoteID;
 			}
@@ -38,7 +38,7 @@ namespace ObveTra
 				string idList = "";
 				// The code list is reset here so ticked rows from an earlier read do not carry
 				// over.
-				c2c4b927b4cf507eab65be9c0c2423c1a = "";
+				codeList = "";
 				// The scan walks the bound table's rows in table order, not the grid's sorted or
 				// filtered view, so hidden rows that are ticked are still returned.
 				IEnumerator enumerator = dtList.Rows.GetEnumerator();
@@ -52,7 +52,7 @@ namespace ObveTra
 						flag = (bool)(dataRow[EmbeddedStrings.StringTable.GetString(116386)]);
 						if (flag) {
 							idList = idList + dataRow[EmbeddedStrings.StringTable.GetString(163777)].ToString() + EmbeddedStrings.StringTable.GetString(38163);
-							c2c4b927b4cf507eab65be9c0c2423c1a = c2c4b927b4cf507eab65be9c0c2423c1a + dataRow[EmbeddedStrings.StringTable.GetString(24920)].ToString() + EmbeddedStrings.StringTable.GetString(38163);
+							codeList = codeList + dataRow[EmbeddedStrings.StringTable.GetString(24920)].ToString() + EmbeddedStrings.StringTable.GetString(38163);
 						}
 					}
 				} finally {
@@ -68,14 +68,14 @@ namespace ObveTra
 					// check on the ID list alone is enough because both lists gain an entry
 					// together.
 					idList = idList.Substring(0, idList.Length - 1);
-					c2c4b927b4cf507eab65be9c0c2423c1a = c2c4b927b4cf507eab65be9c0c2423c1a.Substring(0, c2c4b927b4cf507eab65be9c0c2423c1a.Length - 1);
+					codeList = codeList.Substring(0, codeList.Length - 1);
 				}
 				return idList;
 			}
 		}
 		public string CodeList {
 			get {
-				return c2c4b927b4cf507eab65be9c0c2423c1a;
+				return codeList;
 			}
 		}
 		/// <summary>
@@ -94,7 +94,7 @@ namespace ObveTra
 				InitializeForm();
 				BindData();
 			} catch (Exception exception) {
-				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(exception.Message, exception.StackTrace, GetType().Name, EmbeddedStrings.StringTable.GetString(163879));
+				myCommonFunction.ErrorLog(exception.Message, exception.StackTrace, GetType().Name, EmbeddedStrings.StringTable.GetString(163879));
 			}
 		}
 		private void fCreditNote_Resize(object sender, EventArgs e) {
@@ -142,7 +142,7 @@ namespace ObveTra
 				if (filterOptionInfo.HasRecord == true) {
 					rbtnSearchType.Text = filterOptionInfo.FilterOption1;
 					if (filterOptionInfo.FilterOption2 != "") {
-						cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(lueSearchBy, filterOptionInfo.FilterOption2);
+						myCommonFunction.SetComboBoxValue(lueSearchBy, filterOptionInfo.FilterOption2);
 					}
 					if (filterOptionInfo.FilterOption3 != "") {
 						chkSearchStringLike.Checked = (filterOptionInfo.FilterOption3 == EmbeddedStrings.StringTable.GetString(931) ? true : false);
@@ -157,7 +157,7 @@ namespace ObveTra
 						// order, so "2" parts or fewer would throw and be logged by the catch
 						// below, leaving later options unapplied.
 						array = text2.Split(array3);
-						dteFrom.DateTime = new DateTime(cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(array[0]), cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(array[1]), cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(array[2]));
+						dteFrom.DateTime = new DateTime(myCommonFunction.GetInteger(array[0]), myCommonFunction.GetInteger(array[1]), myCommonFunction.GetInteger(array[2]));
 					}
 					if (filterOptionInfo.FilterOption5 != "") {
 						string text3;
@@ -166,11 +166,11 @@ namespace ObveTra
 						array4 = new char[1];
 						array4[0] = '-';
 						array2 = text3.Split(array4);
-						dteTo.DateTime = new DateTime(cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(array2[0]), cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(array2[1]), cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(array2[2]));
+						dteTo.DateTime = new DateTime(myCommonFunction.GetInteger(array2[0]), myCommonFunction.GetInteger(array2[1]), myCommonFunction.GetInteger(array2[2]));
 					}
 				}
 			} catch (Exception exception) {
-				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(exception.Message, exception.StackTrace, GetType().Name, EmbeddedStrings.StringTable.GetString(5441));
+				myCommonFunction.ErrorLog(exception.Message, exception.StackTrace, GetType().Name, EmbeddedStrings.StringTable.GetString(5441));
 			}
 		}
 		public void FormatGrid() {
@@ -200,7 +200,7 @@ namespace ObveTra
 				c62e7fc8293951085607b80ea2f342f5c.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
 				c62e7fc8293951085607b80ea2f342f5c.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 			} catch (Exception exception) {
-				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(exception.Message, exception.StackTrace, GetType().Name, EmbeddedStrings.StringTable.GetString(80733));
+				myCommonFunction.ErrorLog(exception.Message, exception.StackTrace, GetType().Name, EmbeddedStrings.StringTable.GetString(80733));
 			}
 		}
 		private void ResizeControls() {
@@ -212,7 +212,7 @@ namespace ObveTra
 				// Keeps this control 20 pixels in from the right edge as the window width changes.
 				picRestoreLayout.Left = Width - picRestoreLayout.Width - 20;
 			} catch (Exception exception) {
-				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(exception.Message, exception.StackTrace, GetType().Name, EmbeddedStrings.StringTable.GetString(15228));
+				myCommonFunction.ErrorLog(exception.Message, exception.StackTrace, GetType().Name, EmbeddedStrings.StringTable.GetString(15228));
 			}
 		}
 	}

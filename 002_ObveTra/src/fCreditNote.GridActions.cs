@@ -57,7 +57,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "gridView1_RowCellStyle");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "gridView1_RowCellStyle");
             } 
         }
 
@@ -71,7 +71,7 @@ namespace ObveTra
                     // failure here is swallowed so focus changes never raise.
                     if (gvCreditNotes.GetFocusedRowCellValue("CreditNoteID") != null)
                     {
-                        int zCreditNoteID = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(gvCreditNotes.GetFocusedRowCellValue("CreditNoteID").ToString());
+                        int zCreditNoteID = myCommonFunction.GetInteger(gvCreditNotes.GetFocusedRowCellValue("CreditNoteID").ToString());
                         RibbonForm fr = (RibbonForm)this.MdiParent;
 
                         //select default credit Note template
@@ -127,7 +127,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "label2_Click");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "label2_Click");
             }
         }
         private void gridView1_CustomDrawColumnHeader(object sender, ColumnHeaderCustomDrawEventArgs e)
@@ -142,7 +142,7 @@ namespace ObveTra
                 e.Info.InnerElements.Clear();
                 e.Painter.DrawObject(e.Info);
 
-                cd6755c31af6773d4e2bcb8671c6943f4.DrawCheckBox(e.Graphics, e.Bounds, c1e37256251066ca1b93c5b765b359bce);
+                myCommonFunction.DrawCheckBox(e.Graphics, e.Bounds, c1e37256251066ca1b93c5b765b359bce);
 
                 // Marking the event handled stops the grid from painting the default header over
                 // the checkbox.
@@ -186,7 +186,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "pbSave_Click");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "pbSave_Click");
             }
         }
         private void pbDefault_Click(object sender, EventArgs e)
@@ -214,7 +214,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "pbDefault_Click");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "pbDefault_Click");
             }
 
 
@@ -232,7 +232,7 @@ namespace ObveTra
                     if (gvCreditNotes.FocusedRowHandle >= 0)
                     {
                         int CreditNoteID = int.Parse(gvCreditNotes.GetFocusedRowCellValue("CreditNoteID").ToString());
-                        cd6755c31af6773d4e2bcb8671c6943f4.OpenFile("CreditNoteForm", (RibbonForm)this.MdiParent, CreditNoteID);
+                        myCommonFunction.OpenFile("CreditNoteForm", (RibbonForm)this.MdiParent, CreditNoteID);
                     }
                 }
                 else
@@ -243,15 +243,15 @@ namespace ObveTra
 
                     foreach (string CreditNoteID in CreditNoteIDL)
                     {
-                        int mCreditNoteID = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(CreditNoteID);
-                        cd6755c31af6773d4e2bcb8671c6943f4.OpenFile("CreditNoteForm", (RibbonForm)this.MdiParent, mCreditNoteID);
+                        int mCreditNoteID = myCommonFunction.GetInteger(CreditNoteID);
+                        myCommonFunction.OpenFile("CreditNoteForm", (RibbonForm)this.MdiParent, mCreditNoteID);
                     }
 
                 }
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Edit");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Edit");
 
             }
         }
@@ -299,7 +299,7 @@ namespace ObveTra
 
                     foreach (string CreditNoteID in CreditNoteIDL)
                     {
-                        pCreditNoteID = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(CreditNoteID);
+                        pCreditNoteID = myCommonFunction.GetInteger(CreditNoteID);
                         CreditNoteForm fNext = new CreditNoteForm();
 
                         fNext.MdiParent = (RibbonForm)this.MdiParent;
@@ -325,7 +325,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Print");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Print");
                 return 0;
             }
         }

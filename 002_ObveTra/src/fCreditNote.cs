@@ -243,7 +243,7 @@ namespace ObveTra
         private DevExpress.XtraGrid.Columns.GridColumn c22de2e0136ba4377d0a8946e299c3055;
         private DevExpress.XtraGrid.Columns.GridColumn c27218dffbdaa9b90c9234aba0673916b;
         private string c28ecd63edce00a99d49b7895800921f9 = "";
-        private string c2c4b927b4cf507eab65be9c0c2423c1a = "";
+        private string codeList = "";
         private DevExpress.XtraGrid.Columns.GridColumn c36abe1f25fa48dc0817896a0bb6e9103;
         private DevExpress.XtraGrid.Columns.GridColumn c4e7ffb5d689c55cb6d0fc9cd5c0d79b3;
         private DevExpress.XtraGrid.Columns.GridColumn c62e7fc8293951085607b80ea2f342f5c;
@@ -252,7 +252,7 @@ namespace ObveTra
         private DevExpress.XtraGrid.Columns.GridColumn c99ed3a64879f237693d52c3c24664d0a;
         private string c9a11ad7abee825ec7ee113ebcc486933 = "";
         private DevExpress.XtraGrid.Columns.GridColumn cc2ccacc963c02d15c7324b39496fcc05;
-        private CommonFunction cd6755c31af6773d4e2bcb8671c6943f4 = new CommonFunction();
+        private CommonFunction myCommonFunction = new CommonFunction();
         private DevExpress.XtraGrid.Columns.GridColumn ce2e2a78a29e176ba0629e8be5c22ebf3;
         private DevExpress.XtraGrid.Columns.GridColumn cf715a82d19ccf87747cda240a5969922;
         private DevExpress.XtraEditors.CheckEdit chkDate;

@@ -43,7 +43,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnAddNote_Click");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnAddNote_Click");
             }
         }
         public void BindActivityLog()
@@ -57,7 +57,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindActivityLog");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindActivityLog");
             }
         }
 

@@ -73,7 +73,7 @@ namespace ObveTra
                 {
                     cdf6755c4541376ad3e86e92e3b8a4c6d.Text = objSetting.DefaultCurrencyCode;
                     c8a02355a4b2274961b133af823095e18.Text = objSetting.DefaultPaymentMethod;
-                    cb5eb1dc1c3fe7e2630199791874e1b3a.Text = objSetting.DefaultNoteCreditNote;
+                    memoNote.Text = objSetting.DefaultNoteCreditNote;
                 }
                 #endregion DefaultStatus
                 // When the inventory method is 1, this column becomes a plain item-number field
@@ -91,7 +91,7 @@ namespace ObveTra
                 }
                 #region Tax Value
 
-                ce8d2fdd80849b4ea2da981271e66b158 = objSetting.DefaultTaxSetting;
+                defaultTaxSetting = objSetting.DefaultTaxSetting;
                 c0c7123280c47afb2a85c143e97372d9c = objSetting.TaxationFormula;
                 // The label shows the total tax percent with the tax percent format. It is built
                 // from the stored prefix plus two message keywords.
@@ -110,7 +110,7 @@ namespace ObveTra
                 if (File.Exists(layoutFile))
                 {
                     //Set default design column position.
-                    ccad23572a7d9d8d7343897066c4e00c4.RestoreLayoutFromXml(layoutFile);
+                    gvDetail.RestoreLayoutFromXml(layoutFile);
                 }
                 
                 InitTax();
@@ -127,8 +127,8 @@ namespace ObveTra
                 // straight away.
                 c28b1c868dfdf31bc9451848ed3725836.DateTime = objDate;
 
-                ceea32b861682577579dff5fd71cd5bc4.Properties.EditMask = GlobalVariable.DateFormat;
-                ceea32b861682577579dff5fd71cd5bc4.DateTime = objDate;
+                edtShippingDate.Properties.EditMask = GlobalVariable.DateFormat;
+                edtShippingDate.DateTime = objDate;
 
                 #endregion Date
 
@@ -140,8 +140,8 @@ namespace ObveTra
                 var objTotalCell = new decimal(0);
                 c5d601ca8623593a29925891272d8cfa2.Text = objTotalCell.ToString(GlobalVariable.AmountFormat);
                 ccec77c06dc89bd7d1488ff867db5fa17.Text = objTotalCell.ToString(GlobalVariable.AmountFormat);
-                c0e5843a8e8641e5769bf7a51acb75e1f.Text = objTotalCell.ToString(GlobalVariable.AmountFormat);
-                cba9339469456c07078571cab8a4be54e.Text = objTotalCell.ToString(GlobalVariable.AmountFormat);
+                txtDownPayment.Text = objTotalCell.ToString(GlobalVariable.AmountFormat);
+                txtShippingCost.Text = objTotalCell.ToString(GlobalVariable.AmountFormat);
                 c850303f23681f12140a1f4f68f65e2ae.Text = objTotalCell.ToString(GlobalVariable.AmountFormat);
                 cec114944b5d2ffe2a25efbcd31faec04.Text = objTotalCell.ToString(GlobalVariable.AmountFormat);
                 c87d50d9e3050045f31bc7926686d97af.Text = objTotalCell.ToString(GlobalVariable.AmountFormat);
@@ -156,11 +156,11 @@ namespace ObveTra
 
                 // Each call pairs an additional field number (1 to 5) with its controls. Keep the
                 // number matching its controls when reordering.
-                BindAdditionalInfo(1, c2af93961c80e20506fb4141cc02a18aa, cfba5af21bdb6928828b07a5db12913cd, cboColumnValue1, cb1df888dbe9a2c49a968341475f4eaf9);
-                BindAdditionalInfo(2, c9ff229358d5d47f846ec787f4f933bf3, cd7a9ad64042b6a44f54acaca1c1a66e2, cboColumnValue2, cf22a68c5f03aa13430d0d2012686005f);
-                BindAdditionalInfo(3, c31da20c03b4735e6e23239f166e1c3b7, cc7e075f0f0876088b4a63e844fb7130a, cboColumnValue3, c95ea89dfc1ba8043900cb2095bc84e01);
-                BindAdditionalInfo(4, caac2fff18c1e826a1757f8293a8fb460, ced26b9f3ef7fa31c71b5e72fc8fab80c, cboColumnValue4, cb1caebcf3561e02978e85482b7e1f4f2);
-                BindAdditionalInfo(5, cac947fdfb3d82b570aaf4339c907121a, c11727fd8de3407c65b663ee1c4b8a590, cboColumnValue5, ca522371fde225272076f57d38ddca893);
+                BindAdditionalInfo(1, c2af93961c80e20506fb4141cc02a18aa, cfba5af21bdb6928828b07a5db12913cd, cboColumnValue1, rgCustomField1);
+                BindAdditionalInfo(2, c9ff229358d5d47f846ec787f4f933bf3, txtCustomField2, cboColumnValue2, rgCustomField2);
+                BindAdditionalInfo(3, c31da20c03b4735e6e23239f166e1c3b7, txtCustomField3, cboColumnValue3, rgCustomField3);
+                BindAdditionalInfo(4, caac2fff18c1e826a1757f8293a8fb460, txtCustomField4, cboColumnValue4, rgCustomField4);
+                BindAdditionalInfo(5, cac947fdfb3d82b570aaf4339c907121a, txtCustomField5, cboColumnValue5, rgCustomField5);
 
                 // Numbers 6 and 7 are the additional item info fields. Each takes only one
                 // control, unlike 1 to 5.
@@ -171,7 +171,7 @@ namespace ObveTra
             }
             catch (Exception objException)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(objException.Message, objException.StackTrace, this.GetType().Name, Constant.ErrorLoad);
+                myCommonFunction.ErrorLog(objException.Message, objException.StackTrace, this.GetType().Name, Constant.ErrorLoad);
             }
         }
 
@@ -218,7 +218,7 @@ namespace ObveTra
             {
                 // Errors are logged under the form's type name with the load error code, and setup
                 // carries on.
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(objExpetion.Message, objExpetion.StackTrace, this.GetType().Name, Constant.ErrorLoad);
+                myCommonFunction.ErrorLog(objExpetion.Message, objExpetion.StackTrace, this.GetType().Name, Constant.ErrorLoad);
             }
         }
 
@@ -252,7 +252,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindPriceLevel");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindPriceLevel");
             }
         }
 
@@ -280,7 +280,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindDropdownInventory");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindDropdownInventory");
             }
         }
     }

@@ -19,11 +19,11 @@ namespace ObveTra
             try
             {
                 CreditNoteItem oSalesOrderItem = new CreditNoteItem();
-                cf4b35d54014fe24019898e7145bcd42b = oSalesOrderItem.List(pSalesOrderID).Tables[0];
+                dtData = oSalesOrderItem.List(pSalesOrderID).Tables[0];
 
                 if(IsCopy)
                 {
-                    foreach (DataRow dr in cf4b35d54014fe24019898e7145bcd42b.Rows)
+                    foreach (DataRow dr in dtData.Rows)
                     {
                         // ID 0 and Status 0 make each loaded row count as a new line rather than
                         // an edit of the source row, so saving the copy does not touch the
@@ -33,9 +33,9 @@ namespace ObveTra
                         // continue after any rows already numbered; the counter is advanced per
                         // row, so three copied rows starting at 5 get 5, 6 and 7 and leave the
                         // counter at 8.
-                        dr["Sort"] = c7b076e5d166c1ff5786873b6a6a4f937;
+                        dr["Sort"] = rowCounter;
                         dr["Status"] = 0;
-                        c7b076e5d166c1ff5786873b6a6a4f937 = c7b076e5d166c1ff5786873b6a6a4f937 + 1;
+                        rowCounter = rowCounter + 1;
                     }
                 }
                 
@@ -44,19 +44,19 @@ namespace ObveTra
                 AddGridviewData();
                 // If the table held only the row just added, the source had no lines, so a second
                 // blank row is added to keep one spare blank line below the one being edited.
-                if (cf4b35d54014fe24019898e7145bcd42b.Rows.Count == 1) //mean we alway have one extra blank line
+                if (dtData.Rows.Count == 1) //mean we alway have one extra blank line
                     AddGridviewData();
 
-                c21b812f43d53d6bef62c79a92a00c746.DataSource = cf4b35d54014fe24019898e7145bcd42b;
-                cd95429cce4bb6c1d196d5bec78431b29.DataSource = c21b812f43d53d6bef62c79a92a00c746;
+                bsItems.DataSource = dtData;
+                gridData.DataSource = bsItems;
 
                 // The flag is set only after the grid is bound; an exception in any step above
                 // skips it and the error is only logged.
-                c183cf29d09f4eedac10b4ad5eae2bd15 = true;
+                isFormReady = true;
             }
             catch (Exception Ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "BindOrderItem");
+                myCommonFunction.ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "BindOrderItem");
             }
         }
 
@@ -76,18 +76,18 @@ namespace ObveTra
                 InvoiceInfo oInvoiceInfo = oInvoice.Get(pInvoiceID);
 
                 cdf6755c4541376ad3e86e92e3b8a4c6d.Text = oInvoiceInfo.CurrencyCode;
-                cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboPriceLevel, oInvoiceInfo.PriceLevel.ToString());
-                cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboCustomer, oInvoiceInfo.CustomerID.ToString());
-                cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboBillingCustomerContact, oInvoiceInfo.BillingCustomerContactID.ToString());
-                cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboShippingCustomerContact, oInvoiceInfo.ShippingCustomerContactID.ToString());
-                cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboPaymentTerms, oInvoiceInfo.PaymentTermsID.ToString());
+                myCommonFunction.SetComboBoxValue(cboPriceLevel, oInvoiceInfo.PriceLevel.ToString());
+                myCommonFunction.SetComboBoxValue(cboCustomer, oInvoiceInfo.CustomerID.ToString());
+                myCommonFunction.SetComboBoxValue(cboBillingCustomerContact, oInvoiceInfo.BillingCustomerContactID.ToString());
+                myCommonFunction.SetComboBoxValue(cboShippingCustomerContact, oInvoiceInfo.ShippingCustomerContactID.ToString());
+                myCommonFunction.SetComboBoxValue(cboPaymentTerms, oInvoiceInfo.PaymentTermsID.ToString());
                 c8a02355a4b2274961b133af823095e18.Text = oInvoiceInfo.PaymentMethod;
-                ceea32b861682577579dff5fd71cd5bc4.DateTime = oInvoiceInfo.ShippingDate;
-                cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboShippingDateTime, oInvoiceInfo.ShippingDate.ToString("HH:mm"));
-                cbeeb728aab9422b2fa0812c8d11fc4e3.Text = oInvoiceInfo.ShippingTerms;
-                cbea693a729d04fa78f800592a3ba60ba.Text = oInvoiceInfo.OrderNo;
+                edtShippingDate.DateTime = oInvoiceInfo.ShippingDate;
+                myCommonFunction.SetComboBoxValue(cboShippingDateTime, oInvoiceInfo.ShippingDate.ToString("HH:mm"));
+                edtShippingTerms.Text = oInvoiceInfo.ShippingTerms;
+                edtOrderNo.Text = oInvoiceInfo.OrderNo;
 
-                cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboSales, oInvoiceInfo.SalesID.ToString());
+                myCommonFunction.SetComboBoxValue(cboSales, oInvoiceInfo.SalesID.ToString());
 
                 c5d601ca8623593a29925891272d8cfa2.Text = oInvoiceInfo.SubTotal.ToString("#,##0.00");
                 ccec77c06dc89bd7d1488ff867db5fa17.Text = oInvoiceInfo.Discount.ToString("#,##0.00");
@@ -96,8 +96,8 @@ namespace ObveTra
                 caa88ac7f8eeaed11f1d2950bf176ad00.Text = oInvoiceInfo.TotalTax3.ToString("#,##0.00");
                 c6cc718fc76fb08e512e0ab0d39d4bd0c.Text = oInvoiceInfo.TotalTax4.ToString("#,##0.00");
                 c96c76ee7505e5c4af2a369a623076daa.Text = oInvoiceInfo.TotalTax5.ToString("#,##0.00");
-                c0e5843a8e8641e5769bf7a51acb75e1f.Text = oInvoiceInfo.AdditionalDiscount.ToString("#,##0.00");
-                cba9339469456c07078571cab8a4be54e.Text = oInvoiceInfo.Shipping.ToString("#,##0.00");
+                txtDownPayment.Text = oInvoiceInfo.AdditionalDiscount.ToString("#,##0.00");
+                txtShippingCost.Text = oInvoiceInfo.Shipping.ToString("#,##0.00");
                 c850303f23681f12140a1f4f68f65e2ae.Text = oInvoiceInfo.TaxAmount.ToString("#,##0.00");
                 cec114944b5d2ffe2a25efbcd31faec04.Text = oInvoiceInfo.Total.ToString("#,##0.00");
 
@@ -116,7 +116,7 @@ namespace ObveTra
                 {
                     if (oAdditionalInfoOriginal.ColumnType == oSettingInfo.ColumnType)
                     {
-                        cd6755c31af6773d4e2bcb8671c6943f4.BindColumnValue(oInvoiceInfo.ColumnValue1, cfba5af21bdb6928828b07a5db12913cd, cboColumnValue1, cb1df888dbe9a2c49a968341475f4eaf9);
+                        myCommonFunction.BindColumnValue(oInvoiceInfo.ColumnValue1, cfba5af21bdb6928828b07a5db12913cd, cboColumnValue1, rgCustomField1);
 
                     }
                 }
@@ -129,7 +129,7 @@ namespace ObveTra
                 {
                     if (oAdditionalInfoOriginal.ColumnType == oSettingInfo.ColumnType)
                     {
-                        cd6755c31af6773d4e2bcb8671c6943f4.BindColumnValue(oInvoiceInfo.ColumnValue2, cd7a9ad64042b6a44f54acaca1c1a66e2, cboColumnValue2, cf22a68c5f03aa13430d0d2012686005f);
+                        myCommonFunction.BindColumnValue(oInvoiceInfo.ColumnValue2, txtCustomField2, cboColumnValue2, rgCustomField2);
                     }
                 }
 
@@ -141,7 +141,7 @@ namespace ObveTra
                 {
                     if (oAdditionalInfoOriginal.ColumnType == oSettingInfo.ColumnType)
                     {
-                        cd6755c31af6773d4e2bcb8671c6943f4.BindColumnValue(oInvoiceInfo.ColumnValue3, cc7e075f0f0876088b4a63e844fb7130a, cboColumnValue3, c95ea89dfc1ba8043900cb2095bc84e01);
+                        myCommonFunction.BindColumnValue(oInvoiceInfo.ColumnValue3, txtCustomField3, cboColumnValue3, rgCustomField3);
                     }
                 }
 
@@ -153,7 +153,7 @@ namespace ObveTra
                 {
                     if (oAdditionalInfoOriginal.ColumnType == oSettingInfo.ColumnType)
                     {
-                        cd6755c31af6773d4e2bcb8671c6943f4.BindColumnValue(oInvoiceInfo.ColumnValue4, ced26b9f3ef7fa31c71b5e72fc8fab80c, cboColumnValue4, cb1caebcf3561e02978e85482b7e1f4f2);
+                        myCommonFunction.BindColumnValue(oInvoiceInfo.ColumnValue4, txtCustomField4, cboColumnValue4, rgCustomField4);
                     }
                 }
 
@@ -165,7 +165,7 @@ namespace ObveTra
                 {
                     if (oAdditionalInfoOriginal.ColumnType == oSettingInfo.ColumnType)
                     {
-                        cd6755c31af6773d4e2bcb8671c6943f4.BindColumnValue(oInvoiceInfo.ColumnValue5, c11727fd8de3407c65b663ee1c4b8a590, cboColumnValue5, ca522371fde225272076f57d38ddca893);
+                        myCommonFunction.BindColumnValue(oInvoiceInfo.ColumnValue5, txtCustomField5, cboColumnValue5, rgCustomField5);
                     }
                 }
 
@@ -175,11 +175,11 @@ namespace ObveTra
                 BindInvoiceItem(pInvoiceID);
                 // The amount in words is taken as stored on the invoice rather than rebuilt from
                 // the totals above.
-                c5b4c9f4277672733afaf1ec3a96a0841.Text = oInvoiceInfo.TotalInWord;
+                lblTotalInWords.Text = oInvoiceInfo.TotalInWord;
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindInvoice");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindInvoice");
             }
         }
 
@@ -192,30 +192,30 @@ namespace ObveTra
             try
             {
                 InvoiceItem oSalesOrderItem = new InvoiceItem();
-                cf4b35d54014fe24019898e7145bcd42b = oSalesOrderItem.List(pInvoiceID).Tables[0];
+                dtData = oSalesOrderItem.List(pInvoiceID).Tables[0];
 
                 // Unlike the credit note path, invoice lines are always reset to new rows, because
                 // the credit note being built does not own them yet.
-                foreach (DataRow dr in cf4b35d54014fe24019898e7145bcd42b.Rows)
+                foreach (DataRow dr in dtData.Rows)
                 {
                     dr["ID"] = 0;            
-                    dr["Sort"] = c7b076e5d166c1ff5786873b6a6a4f937;
+                    dr["Sort"] = rowCounter;
                     dr["Status"] = 0;
-                    c7b076e5d166c1ff5786873b6a6a4f937 = c7b076e5d166c1ff5786873b6a6a4f937 + 1;
+                    rowCounter = rowCounter + 1;
                 }
 
                 AddGridviewData();
-                if (cf4b35d54014fe24019898e7145bcd42b.Rows.Count == 1) //mean we alway have one extra blank line
+                if (dtData.Rows.Count == 1) //mean we alway have one extra blank line
                     AddGridviewData();
 
-                c21b812f43d53d6bef62c79a92a00c746.DataSource = cf4b35d54014fe24019898e7145bcd42b;
-                cd95429cce4bb6c1d196d5bec78431b29.DataSource = c21b812f43d53d6bef62c79a92a00c746;
+                bsItems.DataSource = dtData;
+                gridData.DataSource = bsItems;
 
-                c183cf29d09f4eedac10b4ad5eae2bd15 = true;
+                isFormReady = true;
             }
             catch (Exception Ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "BindInvoiceItem");
+                myCommonFunction.ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "BindInvoiceItem");
             }
         }
 
@@ -233,7 +233,7 @@ namespace ObveTra
                 // This flag suppresses the handler while the code itself resets the customer value
                 // below, preventing a second pass that would open the add dialog again or reapply
                 // taxes twice.
-                if (c9c814cf3e302e666331f1135f49a4b97)
+                if (isBinding)
                 {
                     return;
                 }
@@ -264,39 +264,39 @@ namespace ObveTra
                         }
                     }
 
-                    c9c814cf3e302e666331f1135f49a4b97 = true;
+                    isBinding = true;
                     // If the add dialog was cancelled, CustID is 0, so the selection falls back to
                     // "0", not the new-record entry.
                     cboCustomer.EditValue = CustID.ToString();
-                    c9c814cf3e302e666331f1135f49a4b97 = false;
+                    isBinding = false;
                 }
 
                 // Contacts are rebound before anything else so they match the customer now
                 // selected, including when it was cleared.
                 BindCustomerContact();
 
-                if (cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboCustomer.EditValue.ToString()) != 0)
+                if (myCommonFunction.GetInteger(cboCustomer.EditValue.ToString()) != 0)
                 {
                     Customer oCustomer = new Customer();
-                    CustomerInfo oCustomerInfo = oCustomer.Get(cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboCustomer.EditValue.ToString()));
-                    cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboPaymentTerms, oCustomerInfo.PaymentTermsID.ToString());
-                    cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboPriceLevel, oCustomerInfo.PriceLevel.ToString());
+                    CustomerInfo oCustomerInfo = oCustomer.Get(myCommonFunction.GetInteger(cboCustomer.EditValue.ToString()));
+                    myCommonFunction.SetComboBoxValue(cboPaymentTerms, oCustomerInfo.PaymentTermsID.ToString());
+                    myCommonFunction.SetComboBoxValue(cboPriceLevel, oCustomerInfo.PriceLevel.ToString());
 
                     c1afb8628ee9fe96eac889c8a6d54163b = oCustomerInfo.DefaultTax;
                     c8b0d29f409c41c48c4870ca42a898f47 = oCustomerInfo.DefaultTax2;
 
-                    if (cf4b35d54014fe24019898e7145bcd42b != null)
+                    if (dtData != null)
                     {
                         // Default taxes are pushed onto the lines only in this mode; in other
                         // modes the stored tax values on the lines stay as they are.
-                        if (ce8d2fdd80849b4ea2da981271e66b158 == 2)
+                        if (defaultTaxSetting == 2)
                         {
                             int i = 0;
                             // This flag is held while the rows are rewritten so the per-row
                             // processing can tell it is part of a bulk update, and it is cleared
                             // before the single total recalculation.
-                            c4209130d75e979e7373a27c28c170f61 = true;
-                            foreach (DataRow dr in cf4b35d54014fe24019898e7145bcd42b.Rows)
+                            isUpdatingRows = true;
+                            foreach (DataRow dr in dtData.Rows)
                             {
                                 // Blank rows and the placeholder row have no item, so they are
                                 // skipped and keep no tax.
@@ -310,13 +310,13 @@ namespace ObveTra
                                         // updated, so it matches the table row only while every
                                         // earlier row holds an item; a blank row among filled rows
                                         // shifts the index.
-                                        ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(i, "Status", 1);
+                                        gvDetail.SetRowCellValue(i, "Status", 1);
                                         FillQuantisValues(i);
                                         i = i + 1;
                                     }
                                 }
                             }
-                            c4209130d75e979e7373a27c28c170f61 = false;
+                            isUpdatingRows = false;
                             CalculateAmount();
                         }
                     }
@@ -331,7 +331,7 @@ namespace ObveTra
             }
             catch (Exception Ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "cboCustomer_EditValueChanged");
+                myCommonFunction.ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "cboCustomer_EditValueChanged");
             }
         }
 
@@ -345,12 +345,12 @@ namespace ObveTra
                     // and the selection is put back to the placeholder.
                     if (cboCustomer.EditValue.ToString() == AccessValue.NewCodeID)
                     {
-                        DialogResult result = XtraMessageBox.Show(cf543579d3857350c689d14f532a7db62, c7d0c63f6287055e3016a34b740ddb513, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        DialogResult result = XtraMessageBox.Show(msgSelectCustomer, msgErrorCaption, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         cboShippingCustomerContact.EditValue = AccessValue.NewCodeID;
                     }
                     else
                     {
-                        int CustomerID = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboCustomer.EditValue.ToString());
+                        int CustomerID = myCommonFunction.GetInteger(cboCustomer.EditValue.ToString());
 
                         fCustomerContactAdd fCustomerContactAdd = new fCustomerContactAdd();
                         fCustomerContactAdd.CustomerID = CustomerID;
@@ -364,7 +364,7 @@ namespace ObveTra
                             // choice is saved first and restored after.
                             string BillingValue = cboBillingCustomerContact.EditValue.ToString();
                             BindCustomerContact();
-                            cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboBillingCustomerContact, BillingValue);
+                            myCommonFunction.SetComboBoxValue(cboBillingCustomerContact, BillingValue);
 
                             // Only an open detail form for the same customer is refreshed, because
                             // another customer's contacts are unchanged.
@@ -390,7 +390,7 @@ namespace ObveTra
             }
             catch (Exception Ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "cboShippingCustomerContact_EditValueChanged");
+                myCommonFunction.ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "cboShippingCustomerContact_EditValueChanged");
             }
         }
 
@@ -402,12 +402,12 @@ namespace ObveTra
                 {
                     if (cboCustomer.EditValue.ToString() == AccessValue.NewCodeID)
                     {
-                        DialogResult result = XtraMessageBox.Show(cf543579d3857350c689d14f532a7db62, c7d0c63f6287055e3016a34b740ddb513, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        DialogResult result = XtraMessageBox.Show(msgSelectCustomer, msgErrorCaption, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         cboBillingCustomerContact.EditValue = AccessValue.NewCodeID;
                     }
                     else
                     {
-                        int CustomerID = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboCustomer.EditValue.ToString());
+                        int CustomerID = myCommonFunction.GetInteger(cboCustomer.EditValue.ToString());
 
                         fCustomerContactAdd fCustomerContactAdd = new fCustomerContactAdd();
                         fCustomerContactAdd.CustomerID = CustomerID;
@@ -421,7 +421,7 @@ namespace ObveTra
                             // the shipping handler.
                             string ShippingValue = cboShippingCustomerContact.EditValue.ToString();
                             BindCustomerContact();
-                            cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboShippingCustomerContact, ShippingValue);
+                            myCommonFunction.SetComboBoxValue(cboShippingCustomerContact, ShippingValue);
 
                             foreach (Form frm in this.MdiParent.MdiChildren)
                             {
@@ -443,7 +443,7 @@ namespace ObveTra
             }
             catch (Exception Ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "cboBillingCustomerContact_EditValueChanged");
+                myCommonFunction.ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "cboBillingCustomerContact_EditValueChanged");
             }
         }
 
@@ -480,7 +480,7 @@ namespace ObveTra
             }
             catch (Exception Ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "cboSales_EditValueChanged");
+                myCommonFunction.ErrorLog(Ex.Message, Ex.StackTrace, this.GetType().Name, "cboSales_EditValueChanged");
             }
         }
 

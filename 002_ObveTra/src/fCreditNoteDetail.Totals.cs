@@ -26,12 +26,12 @@ namespace ObveTra
                 // An empty InventoryID cell means the row has nothing to replace, so the picker is
                 // not opened. int.Parse then throws on a non-numeric cell, and the catch below
                 // only logs it.
-                if (ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue(colInventoryID1) == null) return;
+                if (gvDetail.GetFocusedRowCellValue(colInventoryID1) == null) return;
 
-                int InventoryID = int.Parse(ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue(colInventoryID1).ToString());
+                int InventoryID = int.Parse(gvDetail.GetFocusedRowCellValue(colInventoryID1).ToString());
 
                 fInventoryFind frm = new fInventoryFind();
-                frm.PriceLevel = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboPriceLevel.EditValue.ToString());
+                frm.PriceLevel = myCommonFunction.GetInteger(cboPriceLevel.EditValue.ToString());
                 frm.CallFromModule = "SELLING";
                 frm.VendorID = 0;
 
@@ -64,38 +64,38 @@ namespace ObveTra
                     {
                         if (j == 0)
                         {
-                            ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue(colInventoryID1, ValInventoryID);
-                            ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue(colCode, txCode[j]);
-                            ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue(colDescription, txName[j]);
-                            ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue(colQty, 1.ToString(GlobalVariable.QtyFormat));
-                            ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue(colUnit, txUnitName[j]);
-                            ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue(colUnitPrice, txUnitPrice[j]);
-                            ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue(colDiscount, 0.ToString(GlobalVariable.AmountFormat));
-                            ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue(colAmount, 0.ToString(GlobalVariable.AmountFormat));
+                            gvDetail.SetFocusedRowCellValue(colInventoryID1, ValInventoryID);
+                            gvDetail.SetFocusedRowCellValue(colCode, txCode[j]);
+                            gvDetail.SetFocusedRowCellValue(colDescription, txName[j]);
+                            gvDetail.SetFocusedRowCellValue(colQty, 1.ToString(GlobalVariable.QtyFormat));
+                            gvDetail.SetFocusedRowCellValue(colUnit, txUnitName[j]);
+                            gvDetail.SetFocusedRowCellValue(colUnitPrice, txUnitPrice[j]);
+                            gvDetail.SetFocusedRowCellValue(colDiscount, 0.ToString(GlobalVariable.AmountFormat));
+                            gvDetail.SetFocusedRowCellValue(colAmount, 0.ToString(GlobalVariable.AmountFormat));
                             // When this flag is 1, each item's own default taxes are used and an
                             // empty tax ID leaves the cell's current value unchanged. Otherwise
                             // every line gets the same two form-level tax IDs.
-                            if (ce8d2fdd80849b4ea2da981271e66b158 == 1)
+                            if (defaultTaxSetting == 1)
                             {
                                 if (taxID1[j] != "")
                                 {
-                                    ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("taxid", taxID1[j]);
+                                    gvDetail.SetFocusedRowCellValue("taxid", taxID1[j]);
                                 }
                                 if (taxID2[j] != "")
                                 {
-                                    ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("taxid2", taxID2[j]);
+                                    gvDetail.SetFocusedRowCellValue("taxid2", taxID2[j]);
                                 }
                             }
                             else
                             {
-                                ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("taxid", c1afb8628ee9fe96eac889c8a6d54163b.ToString());
-                                ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("taxid2", c8b0d29f409c41c48c4870ca42a898f47.ToString());
+                                gvDetail.SetFocusedRowCellValue("taxid", c1afb8628ee9fe96eac889c8a6d54163b.ToString());
+                                gvDetail.SetFocusedRowCellValue("taxid2", c8b0d29f409c41c48c4870ca42a898f47.ToString());
                             }
 
                             // Called once for slot 1 and once for slot 2 with the same five column
                             // values, matching the two tax columns set just above.
-                            AddAdditionalColumn(ccad23572a7d9d8d7343897066c4e00c4.FocusedRowHandle, 1, txValue1[j], txValue2[j], txValue3[j], txValue4[j], txValue5[j]);
-                            AddAdditionalColumn(ccad23572a7d9d8d7343897066c4e00c4.FocusedRowHandle, 2, txValue1[j], txValue2[j], txValue3[j], txValue4[j], txValue5[j]);
+                            AddAdditionalColumn(gvDetail.FocusedRowHandle, 1, txValue1[j], txValue2[j], txValue3[j], txValue4[j], txValue5[j]);
+                            AddAdditionalColumn(gvDetail.FocusedRowHandle, 2, txValue1[j], txValue2[j], txValue3[j], txValue4[j], txValue5[j]);
                         }
                         else
                         {
@@ -103,30 +103,30 @@ namespace ObveTra
                             // grid keeping a trailing row that is not the target, such as a
                             // new-item row, so new lines land before it. Changing the grid's
                             // new-row setup shifts this index.
-                            Iv = this.ccad23572a7d9d8d7343897066c4e00c4.RowCount - 2;
-                            ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Iv, colInventoryID1, ValInventoryID);
-                            ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Iv, colCode, txCode[j]);
-                            ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Iv, colDescription, txName[j]);
-                            ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Iv, colQty, 1.ToString(GlobalVariable.QtyFormat));
-                            ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Iv, colUnit, txUnitName[j]);
-                            ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Iv, colUnitPrice, txUnitPrice[j]);
-                            ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Iv, colDiscount, 0.ToString(GlobalVariable.AmountFormat));
-                            ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Iv, colAmount, 0.ToString(GlobalVariable.AmountFormat));
-                            if (ce8d2fdd80849b4ea2da981271e66b158 == 1)
+                            Iv = this.gvDetail.RowCount - 2;
+                            gvDetail.SetRowCellValue(Iv, colInventoryID1, ValInventoryID);
+                            gvDetail.SetRowCellValue(Iv, colCode, txCode[j]);
+                            gvDetail.SetRowCellValue(Iv, colDescription, txName[j]);
+                            gvDetail.SetRowCellValue(Iv, colQty, 1.ToString(GlobalVariable.QtyFormat));
+                            gvDetail.SetRowCellValue(Iv, colUnit, txUnitName[j]);
+                            gvDetail.SetRowCellValue(Iv, colUnitPrice, txUnitPrice[j]);
+                            gvDetail.SetRowCellValue(Iv, colDiscount, 0.ToString(GlobalVariable.AmountFormat));
+                            gvDetail.SetRowCellValue(Iv, colAmount, 0.ToString(GlobalVariable.AmountFormat));
+                            if (defaultTaxSetting == 1)
                             {
                                 if (taxID1[j] != "")
                                 {
-                                    ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Iv, "taxid", taxID1[j]);
+                                    gvDetail.SetRowCellValue(Iv, "taxid", taxID1[j]);
                                 }
                                 if (taxID2[j] != "")
                                 {
-                                    ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Iv, "taxid2", taxID2[j]);
+                                    gvDetail.SetRowCellValue(Iv, "taxid2", taxID2[j]);
                                 }
                             }
                             else
                             {
-                                ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Iv, "taxid", c1afb8628ee9fe96eac889c8a6d54163b.ToString());
-                                ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Iv, "taxid2", c8b0d29f409c41c48c4870ca42a898f47.ToString());
+                                gvDetail.SetRowCellValue(Iv, "taxid", c1afb8628ee9fe96eac889c8a6d54163b.ToString());
+                                gvDetail.SetRowCellValue(Iv, "taxid2", c8b0d29f409c41c48c4870ca42a898f47.ToString());
                             }
 
                             AddAdditionalColumn(Iv, 1, txValue1[j], txValue2[j], txValue3[j], txValue4[j], txValue5[j]);
@@ -143,7 +143,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindRepositoryStockin()");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindRepositoryStockin()");
             }
         }
 
@@ -158,11 +158,11 @@ namespace ObveTra
             {
                 decimal Amount = 0;
 
-                foreach (DataRow dr in cf4b35d54014fe24019898e7145bcd42b.Rows)
+                foreach (DataRow dr in dtData.Rows)
                 {
                     // Values are parsed from strings on each pass. Formatted currency text must
                     // therefore round-trip through GetDecimal, or line sums go wrong.
-                    Amount = Amount + cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(dr[colAmount.FieldName].ToString());
+                    Amount = Amount + myCommonFunction.GetDecimal(dr[colAmount.FieldName].ToString());
                 }
 
                 ccec77c06dc89bd7d1488ff867db5fa17.Text = Amount.ToString(GlobalVariable.AmountFormat);
@@ -173,7 +173,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "CalculateAmount()");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "CalculateAmount()");
             }
         }
 
@@ -184,13 +184,13 @@ namespace ObveTra
                 decimal TotalAmount = 0;
                 decimal TotalQty = 0;
 
-                foreach (DataRow dr in cf4b35d54014fe24019898e7145bcd42b.Rows)
+                foreach (DataRow dr in dtData.Rows)
                 {
                     // This sums the "amountCurrency" column, while CalculateAmount sums
                     // colAmount's field. The two labels can differ when those columns hold
                     // different values.
-                    TotalAmount = TotalAmount + cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(dr["amountCurrency"].ToString());
-                    TotalQty = TotalQty + cd6755c31af6773d4e2bcb8671c6943f4.GetDecimalQuantity(dr[colQty.FieldName].ToString());
+                    TotalAmount = TotalAmount + myCommonFunction.GetDecimal(dr["amountCurrency"].ToString());
+                    TotalQty = TotalQty + myCommonFunction.GetDecimalQuantity(dr[colQty.FieldName].ToString());
                 }
 
                 c5d601ca8623593a29925891272d8cfa2.Text = TotalAmount.ToString(GlobalVariable.AmountFormat);
@@ -198,7 +198,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "CalculateTotals()");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "CalculateTotals()");
             }
         }
 
@@ -219,17 +219,17 @@ namespace ObveTra
                 decimal TaxValue, TaxInCluded, TaxInCluded2;
                 int TaxID, TaxID2;
 
-                foreach (DataRow dr in cf4b35d54014fe24019898e7145bcd42b.Rows)
+                foreach (DataRow dr in dtData.Rows)
                 {
                     // TaxValue is read for every row but plays no part in the buckets.
-                    TaxValue = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(dr["amountCurrency"].ToString());
+                    TaxValue = myCommonFunction.GetDecimal(dr["amountCurrency"].ToString());
 
-                    TaxID = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(dr["taxid"].ToString());
+                    TaxID = myCommonFunction.GetInteger(dr["taxid"].ToString());
 
-                    TaxID2 = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(dr["taxid2"].ToString());
+                    TaxID2 = myCommonFunction.GetInteger(dr["taxid2"].ToString());
 
-                    TaxInCluded = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(dr["taxValueCurrency"].ToString());
-                    TaxInCluded2 = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(dr["tax2ValueCurrency"].ToString());
+                    TaxInCluded = myCommonFunction.GetDecimal(dr["taxValueCurrency"].ToString());
+                    TaxInCluded2 = myCommonFunction.GetDecimal(dr["tax2ValueCurrency"].ToString());
 
                     switch (TaxID)
                     {
@@ -278,7 +278,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "CalculateTax()");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "CalculateTax()");
             }
         }
 
@@ -291,12 +291,12 @@ namespace ObveTra
             try
             {
                 DevExpress.XtraEditors.TextEdit txtBox = (DevExpress.XtraEditors.TextEdit)sender;
-                decimal txtBoxValue = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(txtBox.Text);
+                decimal txtBoxValue = myCommonFunction.GetDecimal(txtBox.Text);
                 txtBox.Text = txtBoxValue.ToString(GlobalVariable.AmountFormat);
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindAmount()");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindAmount()");
             }
         }
 
@@ -308,13 +308,13 @@ namespace ObveTra
         {
             try
             {
-                if (!cd6755c31af6773d4e2bcb8671c6943f4.IsCurrency(c0e5843a8e8641e5769bf7a51acb75e1f.Text))
+                if (!myCommonFunction.IsCurrency(txtDownPayment.Text))
                 {
-                    if (c0e5843a8e8641e5769bf7a51acb75e1f.Text != "")
+                    if (txtDownPayment.Text != "")
                     {
-                        DialogResult result = XtraMessageBox.Show(cb29a0e9af4150d8482580e1eb8a1c1fd + " " + cee809be1383e5c5dcefec0892b7f485d, c7d0c63f6287055e3016a34b740ddb513, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        c0e5843a8e8641e5769bf7a51acb75e1f.Text = "";
-                        bool ok = c0e5843a8e8641e5769bf7a51acb75e1f.Focus();
+                        DialogResult result = XtraMessageBox.Show(msgDeposit + " " + msgInvalidAmount, msgErrorCaption, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        txtDownPayment.Text = "";
+                        bool ok = txtDownPayment.Focus();
                     }
                 }
 
@@ -322,7 +322,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindDownPayment()");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindDownPayment()");
             }
         }
 
@@ -330,13 +330,13 @@ namespace ObveTra
         {
             try
             {
-                if (!cd6755c31af6773d4e2bcb8671c6943f4.IsCurrency(cba9339469456c07078571cab8a4be54e.Text))
+                if (!myCommonFunction.IsCurrency(txtShippingCost.Text))
                 {
-                    if (cba9339469456c07078571cab8a4be54e.Text != "")
+                    if (txtShippingCost.Text != "")
                     {
-                        DialogResult result = XtraMessageBox.Show(cf99d75ab13c223f44cd66fef5ddf6426 + " " + cee809be1383e5c5dcefec0892b7f485d, c7d0c63f6287055e3016a34b740ddb513, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        cba9339469456c07078571cab8a4be54e.Text = "";
-                        bool ok = cba9339469456c07078571cab8a4be54e.Focus();
+                        DialogResult result = XtraMessageBox.Show(msgFreight + " " + msgInvalidAmount, msgErrorCaption, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        txtShippingCost.Text = "";
+                        bool ok = txtShippingCost.Focus();
                     }
                 }
 
@@ -344,7 +344,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindAdditional()");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindAdditional()");
             }
         }
 
@@ -360,15 +360,15 @@ namespace ObveTra
             {
                 // All inputs come back from label text, so this must run after the labels are
                 // refreshed. It works only as long as Currency formatting parses back exactly.
-                decimal TotalAmount = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(c5d601ca8623593a29925891272d8cfa2.Text);
-                decimal TotalAmount2 = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(c87d50d9e3050045f31bc7926686d97af.Text);
-                decimal TotalAmount3 = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(c1c9ae2b9c510af5fee412d1d86ac2b88.Text);
-                decimal TotalAmount4 = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(caa88ac7f8eeaed11f1d2950bf176ad00.Text);
-                decimal TotalAmount5 = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(c6cc718fc76fb08e512e0ab0d39d4bd0c.Text);
-                decimal TotalAmount6 = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(c96c76ee7505e5c4af2a369a623076daa.Text);
+                decimal TotalAmount = myCommonFunction.GetDecimal(c5d601ca8623593a29925891272d8cfa2.Text);
+                decimal TotalAmount2 = myCommonFunction.GetDecimal(c87d50d9e3050045f31bc7926686d97af.Text);
+                decimal TotalAmount3 = myCommonFunction.GetDecimal(c1c9ae2b9c510af5fee412d1d86ac2b88.Text);
+                decimal TotalAmount4 = myCommonFunction.GetDecimal(caa88ac7f8eeaed11f1d2950bf176ad00.Text);
+                decimal TotalAmount5 = myCommonFunction.GetDecimal(c6cc718fc76fb08e512e0ab0d39d4bd0c.Text);
+                decimal TotalAmount6 = myCommonFunction.GetDecimal(c96c76ee7505e5c4af2a369a623076daa.Text);
 
-                decimal DownPayment = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(c0e5843a8e8641e5769bf7a51acb75e1f.Text);
-                decimal Additional = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(cba9339469456c07078571cab8a4be54e.Text);
+                decimal DownPayment = myCommonFunction.GetDecimal(txtDownPayment.Text);
+                decimal Additional = myCommonFunction.GetDecimal(txtShippingCost.Text);
 
                 decimal Totals = TotalAmount + TotalAmount2 + TotalAmount3 + TotalAmount4 + TotalAmount5 + TotalAmount6 - DownPayment + Additional;
                 // The rate is divided by 100 before multiplying. This keeps decimal precision and
@@ -390,12 +390,12 @@ namespace ObveTra
                     // The prefix is added only when it is not blank after trimming, but the
                     // untrimmed prefix is what gets written.
                     if (ESysLib.SysConst.CURRENCYPrefix.Trim() != "") txtWord = ESysLib.SysConst.CURRENCYPrefix + " ";
-                    c5b4c9f4277672733afaf1ec3a96a0841.Text = txtWord + NumberToEnglish.Convert(_TotalAmount);
+                    lblTotalInWords.Text = txtWord + NumberToEnglish.Convert(_TotalAmount);
                 }
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "CalculateTotalAmount()");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "CalculateTotalAmount()");
             }
         }
     }

@@ -1557,8 +1557,8 @@ namespace ObveTra {
         private string c28ecd63edce00a99d49b7895800921f9;
         private string c6c9fbe47ac45f0df8bf4ec5b68183fdf;
         private string c9a11ad7abee825ec7ee113ebcc486933;
-        private CommonFunction cd6755c31af6773d4e2bcb8671c6943f4 = new CommonFunction();
-        private System.Data.DataTable cf4b35d54014fe24019898e7145bcd42b;
+        private CommonFunction myCommonFunction = new CommonFunction();
+        private System.Data.DataTable dtData;
         private DevExpress.XtraGrid.Columns.GridColumn colExport1;
         private DevExpress.XtraGrid.Columns.GridColumn colExport10;
         private DevExpress.XtraGrid.Columns.GridColumn colExport11;

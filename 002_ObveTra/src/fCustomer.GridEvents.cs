@@ -50,7 +50,7 @@ namespace ObveTra
                 // the same field.
                 if (e.Column.Name == EmbeddedStrings.StringTable.GetString(376429))
                 {
-                    decimal decAmount = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(grdCustomer.GetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(29154)).ToString());
+                    decimal decAmount = myCommonFunction.GetDecimal(grdCustomer.GetRowCellValue(e.RowHandle, EmbeddedStrings.StringTable.GetString(29154)).ToString());
                     // Zero and negative amounts keep the default grey. Only a strictly positive
                     // amount turns red.
                     if (decAmount > 0)
@@ -63,7 +63,7 @@ namespace ObveTra
             {
                 // Errors are logged and swallowed, because this handler runs for every cell on
                 // every repaint and an exception would recur on each paint.
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, GetType().Name,  EmbeddedStrings.StringTable.GetString(81327));
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, GetType().Name,  EmbeddedStrings.StringTable.GetString(81327));
             }
         }
 
@@ -81,7 +81,7 @@ namespace ObveTra
 
                     if (grdCustomer.GetFocusedRowCellValue( EmbeddedStrings.StringTable.GetString(29459)) != null)
                     {
-                        int intCustomerID = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(grdCustomer.GetFocusedRowCellValue( EmbeddedStrings.StringTable.GetString(29459)).ToString());
+                        int intCustomerID = myCommonFunction.GetInteger(grdCustomer.GetFocusedRowCellValue( EmbeddedStrings.StringTable.GetString(29459)).ToString());
                         // Assumes the form is hosted as an MDI child of a RibbonForm. Otherwise
                         // the cast throws and the empty catch hides it.
                         RibbonForm frmMain = (RibbonForm)MdiParent;
@@ -124,7 +124,7 @@ namespace ObveTra
                         c1e37256251066ca1b93c5b765b359bce = !c1e37256251066ca1b93c5b765b359bce;
                         // Every row in the table is written, including rows hidden by a filter, so
                         // select-all also affects customers not currently visible.
-                        foreach (DataRow row in cf4b35d54014fe24019898e7145bcd42b.Rows)
+                        foreach (DataRow row in dtData.Rows)
                         {
                             row[EmbeddedStrings.StringTable.GetString(116386)] = c1e37256251066ca1b93c5b765b359bce;
                         }
@@ -134,7 +134,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, GetType().Name,  EmbeddedStrings.StringTable.GetString(120235));
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, GetType().Name,  EmbeddedStrings.StringTable.GetString(120235));
             }
         }
 
@@ -154,7 +154,7 @@ namespace ObveTra
                 // under the checkbox. Setting Handled stops the grid painting over it afterwards.
                 e.Info.InnerElements.Clear();
                 e.Painter.DrawObject(e.Info);
-                cd6755c31af6773d4e2bcb8671c6943f4.DrawCheckBox(e.Graphics, e.Bounds, c1e37256251066ca1b93c5b765b359bce);
+                myCommonFunction.DrawCheckBox(e.Graphics, e.Bounds, c1e37256251066ca1b93c5b765b359bce);
                 e.Handled = true;
             }
         }
@@ -202,7 +202,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, GetType().Name,  EmbeddedStrings.StringTable.GetString(118177));
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, GetType().Name,  EmbeddedStrings.StringTable.GetString(118177));
             }
         }
 
@@ -229,7 +229,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, GetType().Name,  EmbeddedStrings.StringTable.GetString(120266));
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, GetType().Name,  EmbeddedStrings.StringTable.GetString(120266));
             }
         }
 
@@ -251,7 +251,7 @@ namespace ObveTra
                         // Int32.Parse throws on a null or non-numeric ID. The list branch uses
                         // GetInteger for each entry instead.
                         int intCustomerID = Int32.Parse(grdCustomer.GetFocusedRowCellValue( EmbeddedStrings.StringTable.GetString(29459)).ToString());
-                        cd6755c31af6773d4e2bcb8671c6943f4.OpenFile(EmbeddedStrings.StringTable.GetString(5416), (RibbonForm)MdiParent, intCustomerID);
+                        myCommonFunction.OpenFile(EmbeddedStrings.StringTable.GetString(5416), (RibbonForm)MdiParent, intCustomerID);
                     }
                 }
                 else
@@ -259,14 +259,14 @@ namespace ObveTra
                     string[] CustomerIDs = strCustomerIDList.Split(',');
                     foreach (string strCustomerID in CustomerIDs)
                     {
-                        int intCustomerID = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(strCustomerID);
-                        cd6755c31af6773d4e2bcb8671c6943f4.OpenFile(EmbeddedStrings.StringTable.GetString(5416), (RibbonForm)MdiParent, intCustomerID);
+                        int intCustomerID = myCommonFunction.GetInteger(strCustomerID);
+                        myCommonFunction.OpenFile(EmbeddedStrings.StringTable.GetString(5416), (RibbonForm)MdiParent, intCustomerID);
                     }
                 }
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, GetType().Name,  EmbeddedStrings.StringTable.GetString(30795));
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, GetType().Name,  EmbeddedStrings.StringTable.GetString(30795));
             }
         }
 
@@ -314,7 +314,7 @@ namespace ObveTra
                         string[] CustomerIDs = strCustomerIDList.Split(',');
                         foreach (string strCustomerID in CustomerIDs)
                         {
-                            intCustomerID = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(strCustomerID);
+                            intCustomerID = myCommonFunction.GetInteger(strCustomerID);
                             StatementForm objStatementForm = new StatementForm();
                             objStatementForm.MdiParent = (RibbonForm)MdiParent;
                             objStatementForm.CustomerID = intCustomerID;
@@ -345,7 +345,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, GetType().Name,  EmbeddedStrings.StringTable.GetString(25991));
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, GetType().Name,  EmbeddedStrings.StringTable.GetString(25991));
                 return 0;
             }
         }

@@ -29,7 +29,7 @@ namespace ObveTra
             // previous values; the error is only logged.
             try
             {
-                c787c0384706ac2e7a929362ac1e34cb7 = txtCode.Text;
+                vCodeOld = txtCode.Text;
                 c2890b9baad4bb112e5494b8533ad1c8c = txtName.Text;
                 c2177c25efea5bead5249d8e90b24c6a6 = c76d742dcdbc0cbb72abd3e321789a704.Text;
                 cdbab2e601d8f49bf26bea97041dfe6ce = c229031c6ad2f90965d5979d59552ed59.Text;
@@ -49,37 +49,37 @@ namespace ObveTra
                 cc7317123c92da73e8876584a4ac76e2e = (bool)(cboStatus.EditValue) ;
                 // Dropdown values are stored as integers through GetInteger, and the check below
                 // converts them the same way so the comparison is like for like.
-                cecda176e15947980ffe8ba7695cb18f1 = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboPaymentTerms.EditValue.ToString());
-                cb8c686ba5a646c2f09312231dc63131c = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboPriceLevel.EditValue.ToString());
-                c0a5846c86127ad0bd85ddc6d7640d8e3 = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboQuotationTemplate.EditValue.ToString());
-                c32eb2cbc9ca5970951d351b4ffd38b6e = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboInvoiceTemplate.EditValue.ToString());
-                cac45ac4e3fffefaf6faafb118b3791eb = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboDeliveryNoteTemplate.EditValue.ToString());
-                c09ab45c79971234b7000857b3ae20b02 = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboCreditNoteTemplate.EditValue.ToString());
-                ce8ab82697e8881246fa8e5c82e315aa5 = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboStatementTemplate.EditValue.ToString());
-                cb9fe2410537712160985dfaa0ea8d1b8 = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboReceiptTemplate.EditValue.ToString());
+                cecda176e15947980ffe8ba7695cb18f1 = myCommonFunction.GetInteger(cboPaymentTerms.EditValue.ToString());
+                cb8c686ba5a646c2f09312231dc63131c = myCommonFunction.GetInteger(cboPriceLevel.EditValue.ToString());
+                c0a5846c86127ad0bd85ddc6d7640d8e3 = myCommonFunction.GetInteger(cboQuotationTemplate.EditValue.ToString());
+                c32eb2cbc9ca5970951d351b4ffd38b6e = myCommonFunction.GetInteger(cboInvoiceTemplate.EditValue.ToString());
+                cac45ac4e3fffefaf6faafb118b3791eb = myCommonFunction.GetInteger(cboDeliveryNoteTemplate.EditValue.ToString());
+                c09ab45c79971234b7000857b3ae20b02 = myCommonFunction.GetInteger(cboCreditNoteTemplate.EditValue.ToString());
+                ce8ab82697e8881246fa8e5c82e315aa5 = myCommonFunction.GetInteger(cboStatementTemplate.EditValue.ToString());
+                cb9fe2410537712160985dfaa0ea8d1b8 = myCommonFunction.GetInteger(cboReceiptTemplate.EditValue.ToString());
                 c9c0d2e917149cee9d0255c412eea82be = c3b42346d8c9ce6c7ad326ee3bcc7aa0a.Checked;
                 c5c6226de18d645b1824845d514b8662e = c0f1e973f5da42d9147b1d062678d258f.ImageLocation;
 
                 // Each of these five fields stores three editor values joined together, and
                 // CheckFieldHasChange rebuilds exactly the same concatenation, so the two must
                 // change together.
-                c7bb67433cc693126fa7da7ff5224263f = cb1df888dbe9a2c49a968341475f4eaf9.EditValue.ToString() + cboColumnValue1.EditValue.ToString() + cfba5af21bdb6928828b07a5db12913cd.Text;
-                c28ca96c1e6ed57e3e2b65875a3e0119e = cf22a68c5f03aa13430d0d2012686005f.EditValue.ToString() + cboColumnValue2.EditValue.ToString() + cd7a9ad64042b6a44f54acaca1c1a66e2.Text;
-                c7e7dad42c34e9bf7b72dfd32f716b6c0 = c95ea89dfc1ba8043900cb2095bc84e01.EditValue.ToString() + cboColumnValue3.EditValue.ToString() + cc7e075f0f0876088b4a63e844fb7130a.Text;
-                c422d4b80d6ac8d75a18ab76ea8cd3cfa = cb1caebcf3561e02978e85482b7e1f4f2.EditValue.ToString() + cboColumnValue4.EditValue.ToString() + ced26b9f3ef7fa31c71b5e72fc8fab80c.Text;
-                cd57cbde0cecc6f5d48ee270cd04e1334 = ca522371fde225272076f57d38ddca893.EditValue.ToString() + cboColumnValue5.EditValue.ToString() + c11727fd8de3407c65b663ee1c4b8a590.Text;
+                vColumnValue1Old = rgCustomField1.EditValue.ToString() + cboColumnValue1.EditValue.ToString() + cfba5af21bdb6928828b07a5db12913cd.Text;
+                vColumnValue2Old = rgCustomField2.EditValue.ToString() + cboColumnValue2.EditValue.ToString() + txtCustomField2.Text;
+                vColumnValue3Old = rgCustomField3.EditValue.ToString() + cboColumnValue3.EditValue.ToString() + txtCustomField3.Text;
+                vColumnValue4Old = rgCustomField4.EditValue.ToString() + cboColumnValue4.EditValue.ToString() + txtCustomField4.Text;
+                vColumnValue5Old = rgCustomField5.EditValue.ToString() + cboColumnValue5.EditValue.ToString() + txtCustomField5.Text;
                 cfc51bd272928d2ba9637e75f23cbe1ca = cboDefaultTax.EditValue.ToString();
                 c816c545482cd820829c9495bca96a325 = cboDefaultTax2.EditValue.ToString();
-                c57a8df0bdbe03c079db2685535448f7f = cffe58fcc28b4be98f93222a7c5caf45c.Text;
+                vRemarkOld = cffe58fcc28b4be98f93222a7c5caf45c.Text;
 
-                c0301a62617730fa86a2f9979ef3cd752 = CustomerJsonData();
+                vDetailDataOld = CustomerJsonData();
 
 
 
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, base.GetType().Name, "GetFieldValue");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, base.GetType().Name, "GetFieldValue");
             }
         }
 
@@ -103,10 +103,10 @@ namespace ObveTra
                 // fingerprint, not parseable data. For example a row with ServiceID 1 and
                 // ExtraFeeSession 23 gives the same leading "123" as ServiceID 12 and
                 // ExtraFeeSession 3.
-                foreach (DataRow rws in cf4b35d54014fe24019898e7145bcd42b.Rows)
+                foreach (DataRow rws in dtData.Rows)
                 {
-                    rServiceID = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(rws["ServiceID"].ToString().ToString());
-                    rExtraFeeSession = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(rws["ExtraFeeSession"].ToString().ToString());
+                    rServiceID = myCommonFunction.GetInteger(rws["ServiceID"].ToString().ToString());
+                    rExtraFeeSession = myCommonFunction.GetInteger(rws["ExtraFeeSession"].ToString().ToString());
                     rServiceName = rws["ServiceName"].ToString().Trim();
                     rExtraFeeShortName = rws["ExtraFeeShortName"].ToString().Trim();
                     rExtraFeeLongName = rws["ExtraFeeLongName"].ToString().Trim();
@@ -120,7 +120,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, base.GetType().Name, "CustomerJsonData");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, base.GetType().Name, "CustomerJsonData");
                 // On any failure an empty string is returned, which is the same value an empty
                 // table produces, so a failing read compares as "no rows".
                 return "";
@@ -139,7 +139,7 @@ namespace ObveTra
             // The text fields are compared in the same order and with the same editors as
             // GetFieldValue reads them; a field added there must also be added here, or edits to
             // it go unnoticed.
-            if (c787c0384706ac2e7a929362ac1e34cb7 != txtCode.Text)
+            if (vCodeOld != txtCode.Text)
             {
                 return true;
             }
@@ -208,35 +208,35 @@ namespace ObveTra
             {
                 return true;
             }
-            if (cecda176e15947980ffe8ba7695cb18f1 != cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboPaymentTerms.EditValue.ToString()))
+            if (cecda176e15947980ffe8ba7695cb18f1 != myCommonFunction.GetInteger(cboPaymentTerms.EditValue.ToString()))
             {
                 return true;
             }
-            if (cb8c686ba5a646c2f09312231dc63131c != cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboPriceLevel.EditValue.ToString()))
+            if (cb8c686ba5a646c2f09312231dc63131c != myCommonFunction.GetInteger(cboPriceLevel.EditValue.ToString()))
             {
                 return true;
             }
-            if (c0a5846c86127ad0bd85ddc6d7640d8e3 != cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboQuotationTemplate.EditValue.ToString()))
+            if (c0a5846c86127ad0bd85ddc6d7640d8e3 != myCommonFunction.GetInteger(cboQuotationTemplate.EditValue.ToString()))
             {
                 return true;
             }
-            if (c32eb2cbc9ca5970951d351b4ffd38b6e != cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboInvoiceTemplate.EditValue.ToString()))
+            if (c32eb2cbc9ca5970951d351b4ffd38b6e != myCommonFunction.GetInteger(cboInvoiceTemplate.EditValue.ToString()))
             {
                 return true;
             }
-            if (cac45ac4e3fffefaf6faafb118b3791eb != cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboDeliveryNoteTemplate.EditValue.ToString()))
+            if (cac45ac4e3fffefaf6faafb118b3791eb != myCommonFunction.GetInteger(cboDeliveryNoteTemplate.EditValue.ToString()))
             {
                 return true;
             }
-            if (c09ab45c79971234b7000857b3ae20b02 != cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboCreditNoteTemplate.EditValue.ToString()))
+            if (c09ab45c79971234b7000857b3ae20b02 != myCommonFunction.GetInteger(cboCreditNoteTemplate.EditValue.ToString()))
             {
                 return true;
             }
-            if (ce8ab82697e8881246fa8e5c82e315aa5 != cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboStatementTemplate.EditValue.ToString()))
+            if (ce8ab82697e8881246fa8e5c82e315aa5 != myCommonFunction.GetInteger(cboStatementTemplate.EditValue.ToString()))
             {
                 return true;
             }
-            if (cb9fe2410537712160985dfaa0ea8d1b8 != cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboReceiptTemplate.EditValue.ToString()))
+            if (cb9fe2410537712160985dfaa0ea8d1b8 != myCommonFunction.GetInteger(cboReceiptTemplate.EditValue.ToString()))
             {
                 return true;
             }
@@ -249,23 +249,23 @@ namespace ObveTra
                 return true;
             }
 
-            if (c7bb67433cc693126fa7da7ff5224263f != cb1df888dbe9a2c49a968341475f4eaf9.EditValue.ToString() + cboColumnValue1.EditValue.ToString() + cfba5af21bdb6928828b07a5db12913cd.Text)
+            if (vColumnValue1Old != rgCustomField1.EditValue.ToString() + cboColumnValue1.EditValue.ToString() + cfba5af21bdb6928828b07a5db12913cd.Text)
             {
                 return true;
             }
-            if (c28ca96c1e6ed57e3e2b65875a3e0119e != cf22a68c5f03aa13430d0d2012686005f.EditValue.ToString() + cboColumnValue2.EditValue.ToString() + cd7a9ad64042b6a44f54acaca1c1a66e2.Text)
+            if (vColumnValue2Old != rgCustomField2.EditValue.ToString() + cboColumnValue2.EditValue.ToString() + txtCustomField2.Text)
             {
                 return true;
             }
-            if (c7e7dad42c34e9bf7b72dfd32f716b6c0 != c95ea89dfc1ba8043900cb2095bc84e01.EditValue.ToString() + cboColumnValue3.EditValue.ToString() + cc7e075f0f0876088b4a63e844fb7130a.Text)
+            if (vColumnValue3Old != rgCustomField3.EditValue.ToString() + cboColumnValue3.EditValue.ToString() + txtCustomField3.Text)
             {
                 return true;
             }
-            if (c422d4b80d6ac8d75a18ab76ea8cd3cfa != cb1caebcf3561e02978e85482b7e1f4f2.EditValue.ToString() + cboColumnValue4.EditValue.ToString() + ced26b9f3ef7fa31c71b5e72fc8fab80c.Text)
+            if (vColumnValue4Old != rgCustomField4.EditValue.ToString() + cboColumnValue4.EditValue.ToString() + txtCustomField4.Text)
             {
                 return true;
             }
-            if (cd57cbde0cecc6f5d48ee270cd04e1334 != ca522371fde225272076f57d38ddca893.EditValue.ToString() + cboColumnValue5.EditValue.ToString() + c11727fd8de3407c65b663ee1c4b8a590.Text)
+            if (vColumnValue5Old != rgCustomField5.EditValue.ToString() + cboColumnValue5.EditValue.ToString() + txtCustomField5.Text)
             {
                 return true;
             }
@@ -277,7 +277,7 @@ namespace ObveTra
             {
                 return true;
             }
-            if (c57a8df0bdbe03c079db2685535448f7f != cffe58fcc28b4be98f93222a7c5caf45c.Text)
+            if (vRemarkOld != cffe58fcc28b4be98f93222a7c5caf45c.Text)
             {
                 return true;
             }
@@ -286,7 +286,7 @@ namespace ObveTra
             // The extra-fee grid is compared as one concatenated string, so any added, removed,
             // reordered or edited row counts as a change, but two different grids that concatenate
             // to the same text do not.
-            if (c0301a62617730fa86a2f9979ef3cd752 != CustomerJsonData()) { return true; }
+            if (vDetailDataOld != CustomerJsonData()) { return true; }
 
 
             return false;
@@ -305,7 +305,7 @@ namespace ObveTra
             {
                 // The prompt text is a stored message followed by the text of the second captured
                 // editor, so that editor's value is what names the record in the dialog.
-                DialogResult dlgResult = DevExpress.XtraEditors.XtraMessageBox.Show(c2653aa2a97e1f6f4e44ff4756b1cfc08 + " " + this.txtName.Text + " ",
+                DialogResult dlgResult = DevExpress.XtraEditors.XtraMessageBox.Show(msgFormChanged + " " + this.txtName.Text + " ",
                 msgQuestionCaption, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
 
                 switch (dlgResult)
@@ -352,13 +352,13 @@ namespace ObveTra
                 // The two arguments select which lookup list fills the payment-terms dropdown; the
                 // combo takes the list's ID column (its alias) as the value and Name as the text.
                 System.Data.DataSet dsLookupcode = Code.List(3, 1);
-                cd6755c31af6773d4e2bcb8671c6943f4.PopulateComboBox(cboPaymentTerms, dsLookupcode, "รหัสอความ", "Name", true, Constants.PaymentTerms);
+                myCommonFunction.PopulateComboBox(cboPaymentTerms, dsLookupcode, "รหัสอความ", "Name", true, Constants.PaymentTerms);
             }
             catch (Exception ex)
             {
                 // A failure leaves the dropdown unfilled and is only logged, so GetFieldValue and
                 // CheckFieldHasChange may later read a null EditValue from it.
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, base.GetType().Name, "BindPaymentTerms");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, base.GetType().Name, "BindPaymentTerms");
             }
         }
         public void BindQuotationTemplate()
@@ -369,13 +369,13 @@ namespace ObveTra
                 CustomTemplate oT = new CustomTemplate();
                 // Template rows go through DataTableCheckFileExist before binding, so the dropdown
                 // can only offer entries that pass that check.
-                System.Data.DataTable dtT = cd6755c31af6773d4e2bcb8671c6943f4.DataTableCheckFileExist(oT.List(Report.ReportTemplate.CustomQuotationTemplate).Tables[0]);
-                cd6755c31af6773d4e2bcb8671c6943f4.PopulateComboBoxTemplate(cboQuotationTemplate, dtT, true);
+                System.Data.DataTable dtT = myCommonFunction.DataTableCheckFileExist(oT.List(Report.ReportTemplate.CustomQuotationTemplate).Tables[0]);
+                myCommonFunction.PopulateComboBoxTemplate(cboQuotationTemplate, dtT, true);
 
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, base.GetType().Name, "BindQuotationTemplate");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, base.GetType().Name, "BindQuotationTemplate");
             }
         }
 
@@ -384,13 +384,13 @@ namespace ObveTra
             try
             {
                 CustomTemplate oT = new CustomTemplate();
-                System.Data.DataTable dtT = cd6755c31af6773d4e2bcb8671c6943f4.DataTableCheckFileExist(oT.List(Report.ReportTemplate.CustomInvoiceTemplate).Tables[0]);
-                cd6755c31af6773d4e2bcb8671c6943f4.PopulateComboBoxTemplate(cboInvoiceTemplate, dtT, true);
+                System.Data.DataTable dtT = myCommonFunction.DataTableCheckFileExist(oT.List(Report.ReportTemplate.CustomInvoiceTemplate).Tables[0]);
+                myCommonFunction.PopulateComboBoxTemplate(cboInvoiceTemplate, dtT, true);
 
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, base.GetType().Name, "BindInvoiceTemplate");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, base.GetType().Name, "BindInvoiceTemplate");
             }
         }
 
@@ -399,13 +399,13 @@ namespace ObveTra
             try
             {
                 CustomTemplate oT = new CustomTemplate();
-                System.Data.DataTable dtT = cd6755c31af6773d4e2bcb8671c6943f4.DataTableCheckFileExist(oT.List(Report.ReportTemplate.CustomDeliveryNoteTemplate).Tables[0]);
-                cd6755c31af6773d4e2bcb8671c6943f4.PopulateComboBoxTemplate(cboDeliveryNoteTemplate, dtT, true);
+                System.Data.DataTable dtT = myCommonFunction.DataTableCheckFileExist(oT.List(Report.ReportTemplate.CustomDeliveryNoteTemplate).Tables[0]);
+                myCommonFunction.PopulateComboBoxTemplate(cboDeliveryNoteTemplate, dtT, true);
 
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, base.GetType().Name, "BindDeliveryNoteTemplate");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, base.GetType().Name, "BindDeliveryNoteTemplate");
             }
         }
         public void BindCreditNoteTemplate()
@@ -413,13 +413,13 @@ namespace ObveTra
             try
             {
                 CustomTemplate oT = new CustomTemplate();
-                System.Data.DataTable dtT = cd6755c31af6773d4e2bcb8671c6943f4.DataTableCheckFileExist(oT.List(Report.ReportTemplate.CustomCreditNoteTemplate).Tables[0]);
-                cd6755c31af6773d4e2bcb8671c6943f4.PopulateComboBoxTemplate(cboCreditNoteTemplate, dtT, true);
+                System.Data.DataTable dtT = myCommonFunction.DataTableCheckFileExist(oT.List(Report.ReportTemplate.CustomCreditNoteTemplate).Tables[0]);
+                myCommonFunction.PopulateComboBoxTemplate(cboCreditNoteTemplate, dtT, true);
 
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, base.GetType().Name, "BindCreditNoteTemplate");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, base.GetType().Name, "BindCreditNoteTemplate");
             }
         }
         public void BindStatementTemplate()
@@ -428,15 +428,15 @@ namespace ObveTra
             try
             {
                 CustomTemplate oT = new CustomTemplate();
-                System.Data.DataTable dtT = cd6755c31af6773d4e2bcb8671c6943f4.DataTableCheckFileExist(oT.List(Report.ReportTemplate.CustomStatementTemplate).Tables[0]);
+                System.Data.DataTable dtT = myCommonFunction.DataTableCheckFileExist(oT.List(Report.ReportTemplate.CustomStatementTemplate).Tables[0]);
                 // Statement and receipt templates use PopulateComboBoxTemplateStatement rather
                 // than PopulateComboBoxTemplate.
-                cd6755c31af6773d4e2bcb8671c6943f4.PopulateComboBoxTemplateStatement(cboStatementTemplate, dtT, true);
+                myCommonFunction.PopulateComboBoxTemplateStatement(cboStatementTemplate, dtT, true);
 
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, base.GetType().Name, "BindStatementTemplate");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, base.GetType().Name, "BindStatementTemplate");
             }
         }
 
@@ -446,13 +446,13 @@ namespace ObveTra
             try
             {
                 CustomTemplate oT = new CustomTemplate();
-                System.Data.DataTable dtT = cd6755c31af6773d4e2bcb8671c6943f4.DataTableCheckFileExist(oT.List(Report.ReportTemplate.CustomReceiptTemplate).Tables[0]);
-                cd6755c31af6773d4e2bcb8671c6943f4.PopulateComboBoxTemplateStatement(cboReceiptTemplate, dtT, true);
+                System.Data.DataTable dtT = myCommonFunction.DataTableCheckFileExist(oT.List(Report.ReportTemplate.CustomReceiptTemplate).Tables[0]);
+                myCommonFunction.PopulateComboBoxTemplateStatement(cboReceiptTemplate, dtT, true);
 
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, base.GetType().Name, "BindReceiptTemplate");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, base.GetType().Name, "BindReceiptTemplate");
             }
         }
 

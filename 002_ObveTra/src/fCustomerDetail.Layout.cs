@@ -118,10 +118,10 @@ namespace ObveTra
                 cboReceiptTemplate.Width = cboQuotationTemplate.Width;
 
                 cfba5af21bdb6928828b07a5db12913cd.Width = c93fc1448523249ee0b58c80d241bcdf4.Width - cfba5af21bdb6928828b07a5db12913cd.Left - 20;
-                cd7a9ad64042b6a44f54acaca1c1a66e2.Width = cfba5af21bdb6928828b07a5db12913cd.Width;
-                cc7e075f0f0876088b4a63e844fb7130a.Width = cfba5af21bdb6928828b07a5db12913cd.Width;
-                ced26b9f3ef7fa31c71b5e72fc8fab80c.Width = cfba5af21bdb6928828b07a5db12913cd.Width;
-                c11727fd8de3407c65b663ee1c4b8a590.Width = cfba5af21bdb6928828b07a5db12913cd.Width;
+                txtCustomField2.Width = cfba5af21bdb6928828b07a5db12913cd.Width;
+                txtCustomField3.Width = cfba5af21bdb6928828b07a5db12913cd.Width;
+                txtCustomField4.Width = cfba5af21bdb6928828b07a5db12913cd.Width;
+                txtCustomField5.Width = cfba5af21bdb6928828b07a5db12913cd.Width;
 
                 cboColumnValue1.Width = cfba5af21bdb6928828b07a5db12913cd.Width;
                 cboColumnValue2.Width = cfba5af21bdb6928828b07a5db12913cd.Width;
@@ -133,7 +133,7 @@ namespace ObveTra
             {
                 // Any layout exception is written to the error log and swallowed, so the form
                 // stays open with whatever layout was applied before the failure.
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Message 15228");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Message 15228");
             }
         }
     }

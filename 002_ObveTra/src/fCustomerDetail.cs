@@ -30,7 +30,7 @@ namespace ObveTra
 			}
 			catch (Exception ex)
 			{
-				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "Error loading customer detail");
+				myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "Error loading customer detail");
 			}
 		}
 
@@ -111,11 +111,11 @@ namespace ObveTra
 
 				// Each call binds one of the five custom reference fields, passing the field
 				// number and its own set of controls.
-				BindCustomField(1, c2af93961c80e20506fb4141cc02a18aa, cfba5af21bdb6928828b07a5db12913cd, cboColumnValue1, cb1df888dbe9a2c49a968341475f4eaf9);
-				BindCustomField(2, c9ff229358d5d47f846ec787f4f933bf3, cd7a9ad64042b6a44f54acaca1c1a66e2, cboColumnValue2, cf22a68c5f03aa13430d0d2012686005f);
-				BindCustomField(3, c31da20c03b4735e6e23239f166e1c3b7, cc7e075f0f0876088b4a63e844fb7130a, cboColumnValue3, c95ea89dfc1ba8043900cb2095bc84e01);
-				BindCustomField(4, caac2fff18c1e826a1757f8293a8fb460, ced26b9f3ef7fa31c71b5e72fc8fab80c, cboColumnValue4, cb1caebcf3561e02978e85482b7e1f4f2);
-				BindCustomField(5, cac947fdfb3d82b570aaf4339c907121a, c11727fd8de3407c65b663ee1c4b8a590, cboColumnValue5, ca522371fde225272076f57d38ddca893);
+				BindCustomField(1, c2af93961c80e20506fb4141cc02a18aa, cfba5af21bdb6928828b07a5db12913cd, cboColumnValue1, rgCustomField1);
+				BindCustomField(2, c9ff229358d5d47f846ec787f4f933bf3, txtCustomField2, cboColumnValue2, rgCustomField2);
+				BindCustomField(3, c31da20c03b4735e6e23239f166e1c3b7, txtCustomField3, cboColumnValue3, rgCustomField3);
+				BindCustomField(4, caac2fff18c1e826a1757f8293a8fb460, txtCustomField4, cboColumnValue4, rgCustomField4);
+				BindCustomField(5, cac947fdfb3d82b570aaf4339c907121a, txtCustomField5, cboColumnValue5, rgCustomField5);
 
 				// CustomerID 0 marks a record not yet saved; grids, permissions and history are
 				// loaded only for existing customers.
@@ -146,15 +146,15 @@ namespace ObveTra
 					this.Text = ca7c92405daa38ece9c26a47986280e4f + " - " + txtName.Text;
 					// The recent document list gets the customer's name, so this runs after the
 					// form has been filled.
-					cd6755c31af6773d4e2bcb8671c6943f4.AddRecentDocument("Customer", CustomerID, txtName.Text, (RibbonForm) MdiParent);
+					myCommonFunction.AddRecentDocument("Customer", CustomerID, txtName.Text, (RibbonForm) MdiParent);
 				}
 				// This flag is set only after every binding has run, so changes raised while the
 				// form fills come before it.
-				c183cf29d09f4eedac10b4ad5eae2bd15 = true;
+				isFormReady = true;
 			}
 			catch (Exception ex)
 			{
-				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "Error loading form");
+				myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "Error loading form");
 			}
 		}
 
@@ -168,12 +168,12 @@ namespace ObveTra
 
 			// Template defaults are applied after the template combos are bound, so the
 			// values can be matched to their lists.
-			cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboQuotationTemplate, settingInfo.DefaultQuotationTemplateID.ToString());
-			cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboInvoiceTemplate, settingInfo.DefaultInvoiceTemplateID.ToString());
-			cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboDeliveryNoteTemplate, settingInfo.DefaultDeliveryNoteTemplateID.ToString());
-			cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboCreditNoteTemplate, settingInfo.DefaultCreditNoteTemplateID.ToString());
-			cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboStatementTemplate, settingInfo.DefaultStatementTemplateID.ToString());
-			cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboReceiptTemplate, settingInfo.DefaultReceiptTemplateID.ToString());
+			myCommonFunction.SetComboBoxValue(cboQuotationTemplate, settingInfo.DefaultQuotationTemplateID.ToString());
+			myCommonFunction.SetComboBoxValue(cboInvoiceTemplate, settingInfo.DefaultInvoiceTemplateID.ToString());
+			myCommonFunction.SetComboBoxValue(cboDeliveryNoteTemplate, settingInfo.DefaultDeliveryNoteTemplateID.ToString());
+			myCommonFunction.SetComboBoxValue(cboCreditNoteTemplate, settingInfo.DefaultCreditNoteTemplateID.ToString());
+			myCommonFunction.SetComboBoxValue(cboStatementTemplate, settingInfo.DefaultStatementTemplateID.ToString());
+			myCommonFunction.SetComboBoxValue(cboReceiptTemplate, settingInfo.DefaultReceiptTemplateID.ToString());
 		}
 
 		/// <summary>
@@ -212,7 +212,7 @@ namespace ObveTra
 			}
 			catch (Exception ex)
 			{
-				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "Error formatting customer grid");
+				myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "Error formatting customer grid");
 			}
 		}
 
@@ -305,13 +305,13 @@ namespace ObveTra
 				// reset to "0" here and relies on its own values being loaded later.
 				if (CustomerID == 0)
 				{
-                    cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboDefaultTax, settingInfo.DefaultTax.ToString());
-                    cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboDefaultTax2, settingInfo.DefaultTax2.ToString());
+                    myCommonFunction.SetComboBoxValue(cboDefaultTax, settingInfo.DefaultTax.ToString());
+                    myCommonFunction.SetComboBoxValue(cboDefaultTax2, settingInfo.DefaultTax2.ToString());
                 }
 				else
 				{
-                    cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboDefaultTax, "0");
-                    cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboDefaultTax2, "0");
+                    myCommonFunction.SetComboBoxValue(cboDefaultTax, "0");
+                    myCommonFunction.SetComboBoxValue(cboDefaultTax2, "0");
                 }
 
 				// When no tax is enabled both tax combos and their labels are hidden, even though
@@ -345,7 +345,7 @@ namespace ObveTra
 			}
 			catch (Exception ex)
 			{
-				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "Error binding product tax to combo box");
+				myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "Error binding product tax to combo box");
 			}
 		}
 	}

@@ -20,96 +20,96 @@ namespace ObveTra
             // found returns true, so the checks after it are skipped. Every EditValue.ToString()
             // below throws if that editor's EditValue is null, and the exception is not caught
             // here.
-            if (c787c0384706ac2e7a929362ac1e34cb7 != txtCode.Text)
+            if (vCodeOld != txtCode.Text)
             {
                 return true;
             }
-            if (c474fbbabb198d5f5bf8ef8133f120772 != c28b1c868dfdf31bc9451848ed3725836.DateTime)
+            if (vDateOld != c28b1c868dfdf31bc9451848ed3725836.DateTime)
             {
                 return true;
             }
-            if (cf91bd182631130f69b752fb4059e3523 != cboDateTime.EditValue.ToString())
+            if (vDateTimeOld != cboDateTime.EditValue.ToString())
             {
                 return true;
             }
             // The lookups are compared as integers converted from the EditValue text, so the
             // snapshot has to hold the converted number and not the raw text.
-            if (cb3b3d54656a40150ed7051e27b0b7c1f != cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboCustomer.EditValue.ToString()))
+            if (vCustomerIDOld != myCommonFunction.GetInteger(cboCustomer.EditValue.ToString()))
             {
                 return true;
             }
-            if (cb32ff77526dc85f9db8a7ec9dff0558d != cbea693a729d04fa78f800592a3ba60ba.Text)
+            if (vOrderNoOld != edtOrderNo.Text)
             {
                 return true;
             }
-            if (c987408fb8a9b7d2b473bc5f6824ecb68 != cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboSales.EditValue.ToString()))
+            if (vSalesIDOld != myCommonFunction.GetInteger(cboSales.EditValue.ToString()))
             {
                 return true;
             }
-            if (c4557c110ff4f935f32ea5eb543a0609b != cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboShippingCustomerContact.EditValue.ToString()))
+            if (vShippingCustomerContactIDOld != myCommonFunction.GetInteger(cboShippingCustomerContact.EditValue.ToString()))
             {
                 return true;
             }
-            if (ce6616a0a13167897913ce81e2adb60b8 != ceea32b861682577579dff5fd71cd5bc4.DateTime)
+            if (vShippingDateOld != edtShippingDate.DateTime)
             {
                 return true;
             }
-            if (c4ec5c83491b98c811c9e8682b3b5f287 != cboShippingDateTime.EditValue.ToString())
+            if (vShippingDateTimeOld != cboShippingDateTime.EditValue.ToString())
             {
                 return true;
             }
-            if (cd4c84c9359120c34fddb78a534d8e8c7 != cbeeb728aab9422b2fa0812c8d11fc4e3.Text)
+            if (vShippingTermsOld != edtShippingTerms.Text)
             {
                 return true;
             }
-            if (c3dd7a66d807bc7295f1ab4b724e82df3 != c7c11178d18d9133872c818a086401bc5.Text)
+            if (vShippingMethodOld != edtShippingMethod.Text)
             {
                 return true;
             }
-            if (c4d18cbbeb8d41e4f1efea3e947249398 !=
-                cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboBillingCustomerContact.EditValue.ToString()))
+            if (vBillingCustomerContactIDOld !=
+                myCommonFunction.GetInteger(cboBillingCustomerContact.EditValue.ToString()))
             {
                 return true;
             }
-            if (c76879164567ed67d93c693f8a3125e53 != cb5eb1dc1c3fe7e2630199791874e1b3a.Text)
+            if (vNoteOld != memoNote.Text)
             {
                 return true;
             }
 
             //Additional
-            if (c7bb67433cc693126fa7da7ff5224263f !=
-                cb1df888dbe9a2c49a968341475f4eaf9.EditValue.ToString() + cboColumnValue1.EditValue.ToString() + cfba5af21bdb6928828b07a5db12913cd.Text)
+            if (vColumnValue1Old !=
+                rgCustomField1.EditValue.ToString() + cboColumnValue1.EditValue.ToString() + cfba5af21bdb6928828b07a5db12913cd.Text)
             {
                 return true;
             }
-            if (c28ca96c1e6ed57e3e2b65875a3e0119e !=
-                cf22a68c5f03aa13430d0d2012686005f.EditValue.ToString() + cboColumnValue2.EditValue.ToString() + cd7a9ad64042b6a44f54acaca1c1a66e2.Text)
+            if (vColumnValue2Old !=
+                rgCustomField2.EditValue.ToString() + cboColumnValue2.EditValue.ToString() + txtCustomField2.Text)
             {
                 return true;
             }
-            if (c7e7dad42c34e9bf7b72dfd32f716b6c0 !=
-                c95ea89dfc1ba8043900cb2095bc84e01.EditValue.ToString() + cboColumnValue3.EditValue.ToString() + cc7e075f0f0876088b4a63e844fb7130a.Text)
+            if (vColumnValue3Old !=
+                rgCustomField3.EditValue.ToString() + cboColumnValue3.EditValue.ToString() + txtCustomField3.Text)
             {
                 return true;
             }
-            if (c422d4b80d6ac8d75a18ab76ea8cd3cfa !=
-                cb1caebcf3561e02978e85482b7e1f4f2.EditValue.ToString() + cboColumnValue4.EditValue.ToString() + ced26b9f3ef7fa31c71b5e72fc8fab80c.Text)
+            if (vColumnValue4Old !=
+                rgCustomField4.EditValue.ToString() + cboColumnValue4.EditValue.ToString() + txtCustomField4.Text)
             {
                 return true;
             }
-            if (cd57cbde0cecc6f5d48ee270cd04e1334 !=
-                ca522371fde225272076f57d38ddca893.EditValue.ToString() + cboColumnValue5.EditValue.ToString() + c11727fd8de3407c65b663ee1c4b8a590.Text)
+            if (vColumnValue5Old !=
+                rgCustomField5.EditValue.ToString() + cboColumnValue5.EditValue.ToString() + txtCustomField5.Text)
             {
                 return true;
             }
-            if (c57a8df0bdbe03c079db2685535448f7f != cffe58fcc28b4be98f93222a7c5caf45c.Text)
+            if (vRemarkOld != cffe58fcc28b4be98f93222a7c5caf45c.Text)
             {
                 return true;
             }
 
             // This snapshot is compared with a value computed by a method call rather than read
             // from a control.
-            if (c0301a62617730fa86a2f9979ef3cd752 != GetCurrentItemString())
+            if (vDetailDataOld != GetCurrentItemString())
             {
                 return true;
             }
@@ -131,7 +131,7 @@ namespace ObveTra
                 //Prepare and show message
                 DialogResult dr =
                     XtraMessageBox.Show(
-                        c2653aa2a97e1f6f4e44ff4756b1cfc08 + "[Delivery Note detail form] " + txtCode.Text + " has changed. Do you want to save it?",
+                        msgFormChanged + "[Delivery Note detail form] " + txtCode.Text + " has changed. Do you want to save it?",
                         msgQuestionCaption, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
                 int i;
 
@@ -145,7 +145,7 @@ namespace ObveTra
                     case DialogResult.Yes:
                         //Gọi hàm save ở form detail
                         i = Save(true, false);
-                        int supID = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboCustomer.EditValue.ToString());
+                        int supID = myCommonFunction.GetInteger(cboCustomer.EditValue.ToString());
                         //Xác định form cha, load lại dữ liệu
                         if (i != 0)
                         {
@@ -216,7 +216,7 @@ namespace ObveTra
             }
             catch (Exception exp)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(exp.Message, exp.StackTrace, GetType().Name, "ce3ff7c7ffc7284d66ebaea858c62e30f");
+                myCommonFunction.ErrorLog(exp.Message, exp.StackTrace, GetType().Name, "ce3ff7c7ffc7284d66ebaea858c62e30f");
                 return;
             }
         }
@@ -229,7 +229,7 @@ namespace ObveTra
 
                 // Only one customer window may exist among the MDI children. If one is already
                 // open, no new window is made.
-                if (!cd6755c31af6773d4e2bcb8671c6943f4.CheckChildFormOpenned(MdiParent, "fCustomer"))
+                if (!myCommonFunction.CheckChildFormOpenned(MdiParent, "fCustomer"))
                 {
                     var f = new fCustomer();
                     f.MdiParent = MdiParent;
@@ -240,7 +240,7 @@ namespace ObveTra
             }
             catch (Exception exp)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(exp.Message, exp.StackTrace, GetType().Name, "cb8c39faadacf7371527ed6ea0884ccb6");
+                myCommonFunction.ErrorLog(exp.Message, exp.StackTrace, GetType().Name, "cb8c39faadacf7371527ed6ea0884ccb6");
                 return;
             }
         }
@@ -251,7 +251,7 @@ namespace ObveTra
             {
                 #region Code
 
-                if (!cd6755c31af6773d4e2bcb8671c6943f4.CheckChildFormOpenned(MdiParent, "fSales"))
+                if (!myCommonFunction.CheckChildFormOpenned(MdiParent, "fSales"))
                 {
                     var f = new fSales();
                     f.MdiParent = MdiParent;
@@ -262,7 +262,7 @@ namespace ObveTra
             }
             catch (Exception exp)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(exp.Message, exp.StackTrace, GetType().Name, "ccea7ff5958545a38f0943c943b0d2f61");
+                myCommonFunction.ErrorLog(exp.Message, exp.StackTrace, GetType().Name, "ccea7ff5958545a38f0943c943b0d2f61");
                 return;
             }
         }
@@ -276,18 +276,18 @@ namespace ObveTra
                 var f = new fLargeNote();
                 // The note dialog starts with the current note text, and the note is written back
                 // only on OK, so closing the dialog any other way keeps the old text.
-                f.txtNote.Text = cb5eb1dc1c3fe7e2630199791874e1b3a.Text;
+                f.txtNote.Text = memoNote.Text;
                 DialogResult result = f.ShowDialog();
                 if (result == DialogResult.OK)
                 {
-                    cb5eb1dc1c3fe7e2630199791874e1b3a.Text = f.txtNote.Text;
+                    memoNote.Text = f.txtNote.Text;
                 }
 
                 #endregion
             }
             catch (Exception exp)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(exp.Message, exp.StackTrace, GetType().Name, "cff2c869fe1fa24019293c3717cecb295");
+                myCommonFunction.ErrorLog(exp.Message, exp.StackTrace, GetType().Name, "cff2c869fe1fa24019293c3717cecb295");
                 return;
             }
         }
@@ -310,7 +310,7 @@ namespace ObveTra
             }
             catch (Exception exp)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(exp.Message, exp.StackTrace, GetType().Name, "c77afdc02b2d028f49f5a25a037a49019");
+                myCommonFunction.ErrorLog(exp.Message, exp.StackTrace, GetType().Name, "c77afdc02b2d028f49f5a25a037a49019");
                 return;
             }
         }
@@ -321,15 +321,15 @@ namespace ObveTra
             {
                 // The five extra fields are numbered 1 to 5 and must be passed with their own
                 // label, text box, lookup and radio group, in this order.
-                BindAdditionalColumn(1, c2af93961c80e20506fb4141cc02a18aa, cfba5af21bdb6928828b07a5db12913cd, cboColumnValue1, cb1df888dbe9a2c49a968341475f4eaf9);
-                BindAdditionalColumn(2, c9ff229358d5d47f846ec787f4f933bf3, cd7a9ad64042b6a44f54acaca1c1a66e2, cboColumnValue2, cf22a68c5f03aa13430d0d2012686005f);
-                BindAdditionalColumn(3, c31da20c03b4735e6e23239f166e1c3b7, cc7e075f0f0876088b4a63e844fb7130a, cboColumnValue3, c95ea89dfc1ba8043900cb2095bc84e01);
-                BindAdditionalColumn(4, caac2fff18c1e826a1757f8293a8fb460, ced26b9f3ef7fa31c71b5e72fc8fab80c, cboColumnValue4, cb1caebcf3561e02978e85482b7e1f4f2);
-                BindAdditionalColumn(5, cac947fdfb3d82b570aaf4339c907121a, c11727fd8de3407c65b663ee1c4b8a590, cboColumnValue5, ca522371fde225272076f57d38ddca893);
+                BindAdditionalColumn(1, c2af93961c80e20506fb4141cc02a18aa, cfba5af21bdb6928828b07a5db12913cd, cboColumnValue1, rgCustomField1);
+                BindAdditionalColumn(2, c9ff229358d5d47f846ec787f4f933bf3, txtCustomField2, cboColumnValue2, rgCustomField2);
+                BindAdditionalColumn(3, c31da20c03b4735e6e23239f166e1c3b7, txtCustomField3, cboColumnValue3, rgCustomField3);
+                BindAdditionalColumn(4, caac2fff18c1e826a1757f8293a8fb460, txtCustomField4, cboColumnValue4, rgCustomField4);
+                BindAdditionalColumn(5, cac947fdfb3d82b570aaf4339c907121a, txtCustomField5, cboColumnValue5, rgCustomField5);
             }
             catch (Exception exp)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(exp.Message, exp.StackTrace, GetType().Name, "cf73bd05256ddfefd114b85a8a0895e72");
+                myCommonFunction.ErrorLog(exp.Message, exp.StackTrace, GetType().Name, "cf73bd05256ddfefd114b85a8a0895e72");
                 return;
             }
         }
@@ -431,7 +431,7 @@ namespace ObveTra
             }
             catch (Exception exp)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(exp.Message, exp.StackTrace, GetType().Name, "c3ab2ec8adf13be6b598003c38f05f8a3");
+                myCommonFunction.ErrorLog(exp.Message, exp.StackTrace, GetType().Name, "c3ab2ec8adf13be6b598003c38f05f8a3");
                 return;
             }
         }
@@ -458,7 +458,7 @@ namespace ObveTra
             }
             catch (Exception exp)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(exp.Message, exp.StackTrace, GetType().Name, "c3bc1c48bd65152b75b2d9baa40eb2cd3");
+                myCommonFunction.ErrorLog(exp.Message, exp.StackTrace, GetType().Name, "c3bc1c48bd65152b75b2d9baa40eb2cd3");
                 return;
             }
         }
@@ -487,7 +487,7 @@ namespace ObveTra
             }
             catch (Exception exp)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(exp.Message, exp.StackTrace, GetType().Name, "cae37379693168026d200730f701c3547");
+                myCommonFunction.ErrorLog(exp.Message, exp.StackTrace, GetType().Name, "cae37379693168026d200730f701c3547");
                 return;
             }
         }
@@ -503,7 +503,7 @@ namespace ObveTra
             }
             catch (Exception exp)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(exp.Message, exp.StackTrace, GetType().Name, "c0daeac33ac4db6a23729f7d61ad296ce");
+                myCommonFunction.ErrorLog(exp.Message, exp.StackTrace, GetType().Name, "c0daeac33ac4db6a23729f7d61ad296ce");
                 return;
             }
         }

@@ -21,7 +21,7 @@ namespace ObveTra
             try
             {
                 // One time table feeds both the date/time and the shipping date/time pick lists.
-                DataTable dtbl = cd6755c31af6773d4e2bcb8671c6943f4.GenerateTimeDataTable();
+                DataTable dtbl = myCommonFunction.GenerateTimeDataTable();
 
                 cboDateTime.Properties.DataSource = dtbl;
                 // PopulateColumns rebuilds the column list from the data source, so the first
@@ -66,7 +66,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindDropDownVendor");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindDropDownVendor");
             }
         }
 
@@ -82,20 +82,20 @@ namespace ObveTra
                 // The form width is split into thirds. For a 1200-wide form, the first panel is
                 // 400 wide, the second starts at its right edge, and the third starts at 800 (when
                 // the first Left is 0) and takes the remaining 400.
-                c6b117abbb47a178e7700b9169dd306d9.Width = (this.Width / 3);
+                pnlLeft.Width = (this.Width / 3);
 
-                c89775e37ea04792668f2d06d7e075936.Width = c6b117abbb47a178e7700b9169dd306d9.Width;
-                c8550dc2f707b04801d86c3ecf216b330.Width = c6b117abbb47a178e7700b9169dd306d9.Width;
-                cc35b76c6a5211a91b05d83002ff934dc.Width = c8550dc2f707b04801d86c3ecf216b330.Width;
+                c89775e37ea04792668f2d06d7e075936.Width = pnlLeft.Width;
+                pnlMiddle.Width = pnlLeft.Width;
+                cc35b76c6a5211a91b05d83002ff934dc.Width = pnlMiddle.Width;
 
 
 
                 // These positions read widths set above, so they must run after the width
                 // assignments.
-                c8550dc2f707b04801d86c3ecf216b330.Left = c6b117abbb47a178e7700b9169dd306d9.Left + c6b117abbb47a178e7700b9169dd306d9.Width;
-                cc35b76c6a5211a91b05d83002ff934dc.Left = c8550dc2f707b04801d86c3ecf216b330.Left;
+                pnlMiddle.Left = pnlLeft.Left + pnlLeft.Width;
+                cc35b76c6a5211a91b05d83002ff934dc.Left = pnlMiddle.Left;
 
-                c4b6807f5d876fefde67c333b28069f83.Left = c8550dc2f707b04801d86c3ecf216b330.Left + c8550dc2f707b04801d86c3ecf216b330.Width;
+                c4b6807f5d876fefde67c333b28069f83.Left = pnlMiddle.Left + pnlMiddle.Width;
                 // The last panel takes whatever width remains, so integer-division leftovers end
                 // up here instead of leaving a gap.
                 c4b6807f5d876fefde67c333b28069f83.Width = this.Width  - c4b6807f5d876fefde67c333b28069f83.Left;
@@ -129,19 +129,19 @@ namespace ObveTra
 
                 // The field width leaves a 20-pixel margin inside the first panel. The matching
                 // controls below copy this width.
-                txtCode.Width = c6b117abbb47a178e7700b9169dd306d9.Width - txtCode.Left - 20;
+                txtCode.Width = pnlLeft.Width - txtCode.Left - 20;
 
                 cboShippingCustomerContact.Width = txtCode.Width;
-                cbeeb728aab9422b2fa0812c8d11fc4e3.Width = txtCode.Width;
-                c7c11178d18d9133872c818a086401bc5.Width = txtCode.Width;
+                edtShippingTerms.Width = txtCode.Width;
+                edtShippingMethod.Width = txtCode.Width;
                
                  
                 
 
                 // The 40-pixel margin leaves room for the buttons placed next to the combo at line
                 // 127.
-                cboCustomer.Width = c8550dc2f707b04801d86c3ecf216b330.Width - cboCustomer.Left - 40;
-                cbea693a729d04fa78f800592a3ba60ba.Width = cboCustomer.Width;
+                cboCustomer.Width = pnlMiddle.Width - cboCustomer.Left - 40;
+                edtOrderNo.Width = cboCustomer.Width;
                 cboSales.Width = cboCustomer.Width;
                 cboBillingCustomerContact.Width = cboCustomer.Width;
 
@@ -153,31 +153,31 @@ namespace ObveTra
 
 
                 // The bottom strip spans from its current Left to the form's right edge.
-                cb5eb1dc1c3fe7e2630199791874e1b3a.Width = this.Width - cb5eb1dc1c3fe7e2630199791874e1b3a.Left;
+                memoNote.Width = this.Width - memoNote.Left;
 
                 // Pins the bottom strip to the form's bottom edge. The two controls below share
                 // its Top.
-                cb5eb1dc1c3fe7e2630199791874e1b3a.Top = this.Height - cb5eb1dc1c3fe7e2630199791874e1b3a.Height;
+                memoNote.Top = this.Height - memoNote.Height;
 
-                ce13076cff6f49b8da5665eee2944e293.Top = cb5eb1dc1c3fe7e2630199791874e1b3a.Top;
-                c6a444c2252c1c965ac59962c1f35f797.Top = cb5eb1dc1c3fe7e2630199791874e1b3a.Top;
+                ce13076cff6f49b8da5665eee2944e293.Top = memoNote.Top;
+                c6a444c2252c1c965ac59962c1f35f797.Top = memoNote.Top;
 
                 // Placed 3 pixels above the bottom strip.
-                c5eaf01c2a19f5dd13e269112b88414ae.Top = this.Height - cb5eb1dc1c3fe7e2630199791874e1b3a.Height - c5eaf01c2a19f5dd13e269112b88414ae.Height - 3;
+                c5eaf01c2a19f5dd13e269112b88414ae.Top = this.Height - memoNote.Height - c5eaf01c2a19f5dd13e269112b88414ae.Height - 3;
                 c5eaf01c2a19f5dd13e269112b88414ae.Width = this.Width;
 
-                cd95429cce4bb6c1d196d5bec78431b29.Width = this.Width;
+                gridData.Width = this.Width;
                 // The main area grows or shrinks to fill the space from its own Top down to the
                 // control placed above the bottom strip.
-                cd95429cce4bb6c1d196d5bec78431b29.Height = c5eaf01c2a19f5dd13e269112b88414ae.Top - cd95429cce4bb6c1d196d5bec78431b29.Top;
+                gridData.Height = c5eaf01c2a19f5dd13e269112b88414ae.Top - gridData.Top;
 
                 // Width follows a container minus this field's Left and a 20-pixel margin. The
                 // fields below and the five column-value combos copy it.
                 cfba5af21bdb6928828b07a5db12913cd.Width = c93fc1448523249ee0b58c80d241bcdf4.Width - cfba5af21bdb6928828b07a5db12913cd.Left - 20;
-                cd7a9ad64042b6a44f54acaca1c1a66e2.Width = cfba5af21bdb6928828b07a5db12913cd.Width;
-                cc7e075f0f0876088b4a63e844fb7130a.Width = cfba5af21bdb6928828b07a5db12913cd.Width;
-                ced26b9f3ef7fa31c71b5e72fc8fab80c.Width = cfba5af21bdb6928828b07a5db12913cd.Width;
-                c11727fd8de3407c65b663ee1c4b8a590.Width = cfba5af21bdb6928828b07a5db12913cd.Width;
+                txtCustomField2.Width = cfba5af21bdb6928828b07a5db12913cd.Width;
+                txtCustomField3.Width = cfba5af21bdb6928828b07a5db12913cd.Width;
+                txtCustomField4.Width = cfba5af21bdb6928828b07a5db12913cd.Width;
+                txtCustomField5.Width = cfba5af21bdb6928828b07a5db12913cd.Width;
 
 
                 cboColumnValue1.Width = cfba5af21bdb6928828b07a5db12913cd.Width;
@@ -188,7 +188,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "UpdateControls");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "UpdateControls");
             }
         }
 
@@ -207,7 +207,7 @@ namespace ObveTra
                 DataSet vDstCustomer = vObjCustomer.List("", "Name", 1);
                 // The current user is passed along, presumably for the helper's default or
                 // filtering logic.
-                cd6755c31af6773d4e2bcb8671c6943f4.PopulateComboBox(
+                myCommonFunction.PopulateComboBox(
                     cboCustomer, 
                     vDstCustomer, 
                     "CustomerID", 
@@ -217,7 +217,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindCustomer");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindCustomer");
                 
             }
         }
@@ -229,10 +229,10 @@ namespace ObveTra
                 CustomerContact vObjCustomerContact = new CustomerContact();
                 // EditValue.ToString() throws if no customer is selected. The exception is logged,
                 // and the contact lists keep their previous contents.
-                DataSet vDstCustomerContact = vObjCustomerContact.List(cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboCustomer.EditValue.ToString()));
+                DataSet vDstCustomerContact = vObjCustomerContact.List(myCommonFunction.GetInteger(cboCustomer.EditValue.ToString()));
                 // One DataSet fills both the billing and shipping contact lists, so both always
                 // offer the same contacts.
-                cd6755c31af6773d4e2bcb8671c6943f4.PopulateComboBox(
+                myCommonFunction.PopulateComboBox(
                     cboBillingCustomerContact, 
                     vDstCustomerContact, 
                     "ContactID", 
@@ -240,7 +240,7 @@ namespace ObveTra
                     true, 
                     CommonData.CurrentUser);
 
-                cd6755c31af6773d4e2bcb8671c6943f4.PopulateComboBox(
+                myCommonFunction.PopulateComboBox(
                     cboShippingCustomerContact, 
                     vDstCustomerContact, 
                     "ContactID", 
@@ -250,7 +250,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindCustomer");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindCustomer");
             }
         }
 
@@ -263,11 +263,11 @@ namespace ObveTra
                 DataSet vDstSales = vObjSales.List("", "Name", 1);
                 // Sales entries use EmailID as both value and display text. The current user's
                 // email is passed in place of a user object.
-                cd6755c31af6773d4e2bcb8671c6943f4.PopulateComboBox(cboSales, vDstSales, "EmailID", "EmailID", true, CommonData.CurrentUserEmail);
+                myCommonFunction.PopulateComboBox(cboSales, vDstSales, "EmailID", "EmailID", true, CommonData.CurrentUserEmail);
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindCustomer");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindCustomer");
 
             }
         }
@@ -291,8 +291,8 @@ namespace ObveTra
                 (dstInventory.Columns["ModifiedUserName"]).Caption = cabeece2dfb52439ea1d177c30ab898e5;
                 (dstInventory.Columns["Status"]).Caption = c27028ff99197177bf84a572b2681796b;
                 (dstInventory.Columns["ModifiedDate"]).Caption = c838a864835236e343484d37fe48cf00d;
-                (dstInventory.Columns["ModifiedTime"]).Caption = cbe05b469a7941a2eb84aaf47d42fc0dc;
-                (dstInventory.Columns["OriginalDocGDR"]).Caption = c3803e892dc2cf95b9373bfcd1a7e9a10;
+                (dstInventory.Columns["ModifiedTime"]).Caption = strModifiedTime;
+                (dstInventory.Columns["OriginalDocGDR"]).Caption = strOriginalDocGDR;
 
                 // DataColumnCollection.Remove throws if a column is absent. That aborts the rest
                 // of the binding, and the error goes to the log below.
@@ -374,7 +374,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindDropdownInventory");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindDropdownInventory");
 
             }
         }

@@ -35,7 +35,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message,
+                myCommonFunction.ErrorLog(ex.Message,
                     ex.StackTrace, GetType().Name, EmbeddedStrings.StringTable.GetString(15909));
             }
         }
@@ -63,7 +63,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message,
+                myCommonFunction.ErrorLog(ex.Message,
                     ex.StackTrace, GetType().Name, EmbeddedStrings.StringTable.GetString(15966));
             }
         }
@@ -89,7 +89,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message,
+                myCommonFunction.ErrorLog(ex.Message,
                     ex.StackTrace, GetType().Name, EmbeddedStrings.StringTable.GetString(16017));
             }
         }
@@ -116,7 +116,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message,
+                myCommonFunction.ErrorLog(ex.Message,
                     ex.StackTrace, GetType().Name, EmbeddedStrings.StringTable.GetString(16054));
             }
         }

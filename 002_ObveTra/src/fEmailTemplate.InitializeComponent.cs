@@ -584,7 +584,7 @@ namespace ObveTra
         private DevExpress.XtraEditors.ListBoxControl ReceiptTemplateHelps;
         private DevExpress.XtraEditors.TextEdit ReceiptText;
 
-        private CommonFunction cd6755c31af6773d4e2bcb8671c6943f4 = new CommonFunction();
+        private CommonFunction myCommonFunction = new CommonFunction();
         private CommonFunction ErrorLog = new CommonFunction();
         private string RecordChangedMessage;
         private string RecordChangedTitle;

@@ -45,7 +45,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(118177));
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(118177));
             }
         }
 
@@ -63,7 +63,7 @@ namespace ObveTra
 
                 // Any exception here, such as a missing parent form or cell value, is swallowed,
                 // and the command keeps its previous state.
-                int useQty = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(gridView1.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(116971)).ToString());
+                int useQty = myCommonFunction.GetInteger(gridView1.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(116971)).ToString());
                 RibbonForm rf = (RibbonForm)this.MdiParent;
 
                 // Only a value of exactly 1 enables adjustment. Any other value, including zero,
@@ -104,7 +104,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(120266));
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(120266));
             }
         }
 
@@ -126,7 +126,7 @@ namespace ObveTra
 
                     // A value that is not an integer throws here, and the catch below logs it.
                     int Id = int.Parse(gridView1.GetFocusedRowCellValue(EmbeddedStrings.StringTable.GetString(34543)).ToString());
-                    cd6755c31af6773d4e2bcb8671c6943f4.OpenFile(EmbeddedStrings.StringTable.GetString(5403), (RibbonForm)this.MdiParent, Id);
+                    myCommonFunction.OpenFile(EmbeddedStrings.StringTable.GetString(5403), (RibbonForm)this.MdiParent, Id);
                 }
                 else
                 {
@@ -135,14 +135,14 @@ namespace ObveTra
                     {
                         // Each item in the list is converted separately, so spaces after the
                         // commas are passed on as they stand.
-                        int Id = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(Ids);
-                        cd6755c31af6773d4e2bcb8671c6943f4.OpenFile(EmbeddedStrings.StringTable.GetString(5403), (RibbonForm)this.MdiParent, Id);
+                        int Id = myCommonFunction.GetInteger(Ids);
+                        myCommonFunction.OpenFile(EmbeddedStrings.StringTable.GetString(5403), (RibbonForm)this.MdiParent, Id);
                     }        
                 }
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(30795));
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(30795));
             }
         }
 

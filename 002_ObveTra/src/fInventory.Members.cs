@@ -51,7 +51,7 @@ namespace ObveTra
         private DevExpress.XtraGrid.Columns.GridColumn ccd2491f62d9d4e27780b86ee591d00ee = new DevExpress.XtraGrid.Columns.GridColumn();
         private DevExpress.XtraGrid.Columns.GridColumn ccf1f4452d23ee72299d50330ff26d0a4 = new DevExpress.XtraGrid.Columns.GridColumn();
         private DevExpress.XtraGrid.Columns.GridColumn cd43db5abeaa7137f358dce2ec22aa6b2 = new DevExpress.XtraGrid.Columns.GridColumn();
-        private ObveTra.CommonFunction cd6755c31af6773d4e2bcb8671c6943f4 = new ObveTra.CommonFunction();
+        private ObveTra.CommonFunction myCommonFunction = new ObveTra.CommonFunction();
         private DevExpress.XtraGrid.Columns.GridColumn cdb8493214a329629ce82bf732bfa88aa = new DevExpress.XtraGrid.Columns.GridColumn();
         private DevExpress.XtraGrid.Columns.GridColumn cdbcc5ede695c75db92561a4ac490301f = new DevExpress.XtraGrid.Columns.GridColumn();
         private DevExpress.XtraGrid.Columns.GridColumn ce2e2a78a29e176ba0629e8be5c22ebf3 = new DevExpress.XtraGrid.Columns.GridColumn();

@@ -39,7 +39,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                this.cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Load");
+                this.myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Load");
             }
         }
 
@@ -51,7 +51,7 @@ namespace ObveTra
             get
             {
                 object id = gridView1.GetFocusedRowCellValue(Inventory.INVENTORYID);
-                return id == null ? 0 : cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(id.ToString());
+                return id == null ? 0 : myCommonFunction.GetInteger(id.ToString());
             }
         }
 
@@ -216,7 +216,7 @@ namespace ObveTra
                 c27300c62b4332fee785b6d04da6ef027.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 
             }
-            catch (Exception ex) { cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "FormatInventoryGrid"); }
+            catch (Exception ex) { myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "FormatInventoryGrid"); }
         }
 
         /// <summary>
@@ -248,7 +248,7 @@ namespace ObveTra
                 // includes its border, so the margin shrinks by the border thickness.
                 picNewItem.Left = this.Width - picNewItem.Width - 20;
             }
-            catch (Exception ex) { cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "fInventory_ResizeBegin"); }
+            catch (Exception ex) { myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "fInventory_ResizeBegin"); }
         
         }
     }

@@ -118,10 +118,10 @@ namespace ObveTra
 				this.c14bd43700d179c6028874e58681d5016.Width = this.c435f647f99579b38906ae1fd7b14cf72.Width;
 				this.ce8895bfe5eb7ae7507f84c08411d0b82.Width = this.c435f647f99579b38906ae1fd7b14cf72.Width;
 				this.cfba5af21bdb6928828b07a5db12913cd.Width = this.c93fc1448523249ee0b58c80d241bcdf4.Width - this.cfba5af21bdb6928828b07a5db12913cd.Left - 20;
-				this.cd7a9ad64042b6a44f54acaca1c1a66e2.Width = this.cfba5af21bdb6928828b07a5db12913cd.Width;
-				this.cc7e075f0f0876088b4a63e844fb7130a.Width = this.cfba5af21bdb6928828b07a5db12913cd.Width;
-				this.ced26b9f3ef7fa31c71b5e72fc8fab80c.Width = this.cfba5af21bdb6928828b07a5db12913cd.Width;
-				this.c11727fd8de3407c65b663ee1c4b8a590.Width = this.cfba5af21bdb6928828b07a5db12913cd.Width;
+				this.txtCustomField2.Width = this.cfba5af21bdb6928828b07a5db12913cd.Width;
+				this.txtCustomField3.Width = this.cfba5af21bdb6928828b07a5db12913cd.Width;
+				this.txtCustomField4.Width = this.cfba5af21bdb6928828b07a5db12913cd.Width;
+				this.txtCustomField5.Width = this.cfba5af21bdb6928828b07a5db12913cd.Width;
 				this.cboColumnValue1.Width = this.cfba5af21bdb6928828b07a5db12913cd.Width;
 				this.cboColumnValue2.Width = this.cfba5af21bdb6928828b07a5db12913cd.Width;
 				this.cboColumnValue3.Width = this.cfba5af21bdb6928828b07a5db12913cd.Width;
@@ -132,7 +132,7 @@ namespace ObveTra
 			{
 				// Layout errors are logged instead of thrown, so a failed resize leaves the
 				// controls where they were and the form stays open.
-				this.cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, base.GetType().Name, LanguageInstance.Language["2069"]);
+				this.myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, base.GetType().Name, LanguageInstance.Language["2069"]);
 			}
 		}
 	}

@@ -19,14 +19,14 @@ namespace ObveTra
 		{
 			try
 			{
-				c9c814cf3e302e666331f1135f49a4b97 = true;
+				isBinding = true;
 				InitForm();
 				SaveProperties();
-				c9c814cf3e302e666331f1135f49a4b97 = false;
+				isBinding = false;
 			}
 			catch (Exception ex)
 			{
-				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, EmbeddedStrings.StringTable.GetString(544990));
+				myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, EmbeddedStrings.StringTable.GetString(544990));
 			}
 		}
 
@@ -91,11 +91,11 @@ namespace ObveTra
 				}
 
 				//Set Column Value
-				BindAdditional(1, c2af93961c80e20506fb4141cc02a18aa, cfba5af21bdb6928828b07a5db12913cd, cboColumnValue1, cb1df888dbe9a2c49a968341475f4eaf9);
-				BindAdditional(2, c9ff229358d5d47f846ec787f4f933bf3, cd7a9ad64042b6a44f54acaca1c1a66e2, cboColumnValue2, cf22a68c5f03aa13430d0d2012686005f);
-				BindAdditional(3, c31da20c03b4735e6e23239f166e1c3b7, cc7e075f0f0876088b4a63e844fb7130a, cboColumnValue3, c95ea89dfc1ba8043900cb2095bc84e01);
-				BindAdditional(4, caac2fff18c1e826a1757f8293a8fb460, ced26b9f3ef7fa31c71b5e72fc8fab80c, cboColumnValue4, cb1caebcf3561e02978e85482b7e1f4f2);
-				BindAdditional(5, cac947fdfb3d82b570aaf4339c907121a, c11727fd8de3407c65b663ee1c4b8a590, cboColumnValue5, ca522371fde225272076f57d38ddca893);
+				BindAdditional(1, c2af93961c80e20506fb4141cc02a18aa, cfba5af21bdb6928828b07a5db12913cd, cboColumnValue1, rgCustomField1);
+				BindAdditional(2, c9ff229358d5d47f846ec787f4f933bf3, txtCustomField2, cboColumnValue2, rgCustomField2);
+				BindAdditional(3, c31da20c03b4735e6e23239f166e1c3b7, txtCustomField3, cboColumnValue3, rgCustomField3);
+				BindAdditional(4, caac2fff18c1e826a1757f8293a8fb460, txtCustomField4, cboColumnValue4, rgCustomField4);
+				BindAdditional(5, cac947fdfb3d82b570aaf4339c907121a, txtCustomField5, cboColumnValue5, rgCustomField5);
 
 				// InventoryID 0 means a new item, either blank or copied.
 				if (InventoryID == 0)
@@ -152,12 +152,12 @@ namespace ObveTra
 					Text = ca7c92405daa38ece9c26a47986280e4f + EmbeddedStrings.StringTable.GetString(7564) + c0b75e73c721954c04f9e13b9b2110963.Text;
 					// When the item code is blank, the text of the other field is used as the
 					// recent-document caption instead.
-					cd6755c31af6773d4e2bcb8671c6943f4.AddRecentDocument(EmbeddedStrings.StringTable.GetString(6236), InventoryID, c0b75e73c721954c04f9e13b9b2110963.Text.Trim() == "" ? c3fbeb832945ff7a2b0676cc9f419d7a3.Text : c0b75e73c721954c04f9e13b9b2110963.Text, (RibbonForm) MdiParent);
+					myCommonFunction.AddRecentDocument(EmbeddedStrings.StringTable.GetString(6236), InventoryID, c0b75e73c721954c04f9e13b9b2110963.Text.Trim() == "" ? c3fbeb832945ff7a2b0676cc9f419d7a3.Text : c0b75e73c721954c04f9e13b9b2110963.Text, (RibbonForm) MdiParent);
 				}
 			}
 			catch (Exception er)
 			{
-				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(er.Message, er.StackTrace, GetType().Name, EmbeddedStrings.StringTable.GetString(5441));
+				myCommonFunction.ErrorLog(er.Message, er.StackTrace, GetType().Name, EmbeddedStrings.StringTable.GetString(5441));
 			}
 		}
 
@@ -177,7 +177,7 @@ namespace ObveTra
 			}
 			catch (Exception e)
 			{
-				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(e.Message, e.StackTrace, GetType().Name, EmbeddedStrings.StringTable.GetString(80733));
+				myCommonFunction.ErrorLog(e.Message, e.StackTrace, GetType().Name, EmbeddedStrings.StringTable.GetString(80733));
 			}
 		}
 
@@ -208,7 +208,7 @@ namespace ObveTra
 			}
 			catch (Exception e)
 			{
-				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(e.Message, e.StackTrace, GetType().Name, EmbeddedStrings.StringTable.GetString(545033));
+				myCommonFunction.ErrorLog(e.Message, e.StackTrace, GetType().Name, EmbeddedStrings.StringTable.GetString(545033));
 			}
 		}
 		/// <summary>
@@ -221,11 +221,11 @@ namespace ObveTra
 				//Category
 				Lookup lookUp = new Lookup();
 				System.Data.DataSet ds = lookUp.List((int) ELookUpCategory.Category, (int) ELookUpType.RefCode);
-				cd6755c31af6773d4e2bcb8671c6943f4.PopulateComboBox(cboCategory, ds,EmbeddedStrings.StringTable.GetString(66536),EmbeddedStrings.StringTable.GetString(66182),true,A.c5a4988052b7e26f9c13ce0943331737f.c94151ee3a10b1af3ebafbd8c0a14329e);
+				myCommonFunction.PopulateComboBox(cboCategory, ds,EmbeddedStrings.StringTable.GetString(66536),EmbeddedStrings.StringTable.GetString(66182),true,A.c5a4988052b7e26f9c13ce0943331737f.c94151ee3a10b1af3ebafbd8c0a14329e);
 			}
 			catch (Exception e)
 			{
-				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(e.Message, e.StackTrace, GetType().Name, EmbeddedStrings.StringTable.GetString(545080));
+				myCommonFunction.ErrorLog(e.Message, e.StackTrace, GetType().Name, EmbeddedStrings.StringTable.GetString(545080));
 			}
 		}
 
@@ -235,11 +235,11 @@ namespace ObveTra
 			{
 				Lookup lookUp = new Lookup();
 				System.Data.DataSet ds = lookUp.List((int) ELookUpCategory.UOM, (int) ELookUpType.RefCode);
-				cd6755c31af6773d4e2bcb8671c6943f4.PopulateComboBox(cboUOM, ds, EmbeddedStrings.StringTable.GetString(66536), EmbeddedStrings.StringTable.GetString(66182), true, A.c5a4988052b7e26f9c13ce0943331737f.c29fe23803e3835f79e25606bda2f07eb);
+				myCommonFunction.PopulateComboBox(cboUOM, ds, EmbeddedStrings.StringTable.GetString(66536), EmbeddedStrings.StringTable.GetString(66182), true, A.c5a4988052b7e26f9c13ce0943331737f.c29fe23803e3835f79e25606bda2f07eb);
 			}
 			catch (Exception e)
 			{
-				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(e.Message, e.StackTrace, GetType().Name, EmbeddedStrings.StringTable.GetString(545105));
+				myCommonFunction.ErrorLog(e.Message, e.StackTrace, GetType().Name, EmbeddedStrings.StringTable.GetString(545105));
 			}
 		}
 
@@ -338,13 +338,13 @@ namespace ObveTra
 				{
 					// A new item takes its tax defaults from settings. An existing item starts on
 					// the fixed second row, to be replaced by whatever is bound later.
-					cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboDefaultTax, settingInfo.DefaultTax.ToString());
-					cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboDefaultTax2, settingInfo.DefaultTax2.ToString());
+					myCommonFunction.SetComboBoxValue(cboDefaultTax, settingInfo.DefaultTax.ToString());
+					myCommonFunction.SetComboBoxValue(cboDefaultTax2, settingInfo.DefaultTax2.ToString());
 				}
 				else
 				{
-					cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboDefaultTax, EmbeddedStrings.StringTable.GetString(3320));
-					cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboDefaultTax2, EmbeddedStrings.StringTable.GetString(3320));
+					myCommonFunction.SetComboBoxValue(cboDefaultTax, EmbeddedStrings.StringTable.GetString(3320));
+					myCommonFunction.SetComboBoxValue(cboDefaultTax2, EmbeddedStrings.StringTable.GetString(3320));
 				}
 
 				// With no tax enabled, the labels and combos are hidden, and the two controls
@@ -382,7 +382,7 @@ namespace ObveTra
 			}
 			catch (Exception e)
 			{
-				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(e.Message, e.StackTrace, GetType().Name, EmbeddedStrings.StringTable.GetString(275471));
+				myCommonFunction.ErrorLog(e.Message, e.StackTrace, GetType().Name, EmbeddedStrings.StringTable.GetString(275471));
 			}
 		}
 	}

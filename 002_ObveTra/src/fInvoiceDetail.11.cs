@@ -71,9 +71,9 @@ namespace ObveTra
         {
             try
             {
-                decimal UnitPrice = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(grvInvoice.GetRowCellValue(focusedRowHandle, "UnitPrice").ToString());
-                int DiscountCalccode = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(grvInvoice.GetRowCellValue(focusedRowHandle, "DiscountCalccode").ToString());
-                int DiscountListCode = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(grvInvoice.GetRowCellValue(focusedRowHandle, "DiscountListCode").ToString());
+                decimal UnitPrice = myCommonFunction.GetDecimal(grvInvoice.GetRowCellValue(focusedRowHandle, "UnitPrice").ToString());
+                int DiscountCalccode = myCommonFunction.GetInteger(grvInvoice.GetRowCellValue(focusedRowHandle, "DiscountCalccode").ToString());
+                int DiscountListCode = myCommonFunction.GetInteger(grvInvoice.GetRowCellValue(focusedRowHandle, "DiscountListCode").ToString());
                 decimal Disc = 0;
                 decimal DiscPro = 0;
                 // Codes 0 and any value outside 1 to 5 leave the first discount and rate at 0.
@@ -214,7 +214,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Calculate Node");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Calculate Node");
             }
         }
 
@@ -225,18 +225,18 @@ namespace ObveTra
                 // Lines with an empty InvoiceItemID are treated as new lines. Each gets InvoiceItemID 0,
                 // the next sequence number and the next code. The sequence counter is advanced
                 // once per line, so sequences stay unique.
-                if (c183cf29d09f4eedac10b4ad5eae2bd15)
+                if (isFormReady)
                 {
-                    foreach (DataRow row in cf4b35d54014fe24019898e7145bcd42b.Rows)
+                    foreach (DataRow row in dtData.Rows)
                     {
                         if (row["InvoiceItemID"].ToString() == "")
                         {
                             row["InvoiceItemID"] = 0;
-                            row["SNo"] = c7b076e5d166c1ff5786873b6a6a4f937;
+                            row["SNo"] = rowCounter;
                             // The line is already in the table, so each call sees codes given
                             // earlier in this loop.
                             row["Seq"] = GetNextRowId();
-                            c7b076e5d166c1ff5786873b6a6a4f937++;
+                            rowCounter++;
                         }
                     }
 
@@ -245,7 +245,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Load");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Load");
             }
         }
 
@@ -266,7 +266,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Closing");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Closing");
             }
         }
 
@@ -283,30 +283,30 @@ namespace ObveTra
                     return;
                 }
 
-                int index = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(grvInvoice.GetFocusedRowCellValue("InvoiceItemID").ToString());
-                int seqIndex = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(grvInvoice.GetFocusedRowCellValue("SNo").ToString());
+                int index = myCommonFunction.GetInteger(grvInvoice.GetFocusedRowCellValue("InvoiceItemID").ToString());
+                int seqIndex = myCommonFunction.GetInteger(grvInvoice.GetFocusedRowCellValue("SNo").ToString());
 
                 DataRow rowDeleted = null;
 
                 // The flag is cleared while the table is changed and set again afterwards.
                 // Handlers that check it can skip these edits.
-                c183cf29d09f4eedac10b4ad5eae2bd15 = false;
+                isFormReady = false;
 
-                foreach (DataRow row in cf4b35d54014fe24019898e7145bcd42b.Rows)
+                foreach (DataRow row in dtData.Rows)
                 {
                     // A row must match on both fields. New rows all share InvoiceItemID 0, so SNo
                     // tells them apart. If several rows match, the last one found is removed.
-                    if (cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(row["InvoiceItemID"].ToString()) == index)
-                        if (cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(row["SNo"].ToString()) == seqIndex)
+                    if (myCommonFunction.GetInteger(row["InvoiceItemID"].ToString()) == index)
+                        if (myCommonFunction.GetInteger(row["SNo"].ToString()) == seqIndex)
                         {
                             rowDeleted = row;
                         }
                 }
 
                 if (rowDeleted != null)
-                    cf4b35d54014fe24019898e7145bcd42b.Rows.Remove(rowDeleted);
+                    dtData.Rows.Remove(rowDeleted);
 
-                c183cf29d09f4eedac10b4ad5eae2bd15 = true;
+                isFormReady = true;
 
                 CalculateTotal();
 
@@ -317,7 +317,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "");
             }
         }
 
@@ -326,22 +326,22 @@ namespace ObveTra
             try
             {
                 // The flag is off only while the row is built and added.
-                c183cf29d09f4eedac10b4ad5eae2bd15 = false;
-                DataRow row = cf4b35d54014fe24019898e7145bcd42b.NewRow();
+                isFormReady = false;
+                DataRow row = dtData.NewRow();
                 row["InvoiceItemID"] = 0;
                 row["Quantity"] = 0;
-                row["SNo"] = c7b076e5d166c1ff5786873b6a6a4f937;
+                row["SNo"] = rowCounter;
                 // The code is taken before Rows.Add, so the new row is not counted yet. Each added
                 // row therefore gets a higher code than every existing one.
                 row["Seq"] = GetNextRowId();
-                c7b076e5d166c1ff5786873b6a6a4f937++;
+                rowCounter++;
 
-                cf4b35d54014fe24019898e7145bcd42b.Rows.Add(row);
-                c183cf29d09f4eedac10b4ad5eae2bd15 = true;
+                dtData.Rows.Add(row);
+                isFormReady = true;
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "");
             }
         }
 
@@ -356,20 +356,20 @@ namespace ObveTra
             {
                 int nextRowId = 0;
 
-                DataView dv = cf4b35d54014fe24019898e7145bcd42b.DefaultView;
+                DataView dv = dtData.DefaultView;
                 if (dv.Count != 0)
                 {
                     // Sorting sets the sort on the table's DefaultView itself, so every user of
                     // that view sees rows ordered by Seq afterwards.
                     dv.Sort = "Seq";
-                    nextRowId = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(dv[dv.Count - 1]["Seq"].ToString());
+                    nextRowId = myCommonFunction.GetInteger(dv[dv.Count - 1]["Seq"].ToString());
                 }
 
                 return nextRowId + 1;
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, MethodBase.GetCurrentMethod().Name);
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, MethodBase.GetCurrentMethod().Name);
                 return 0;
             }
         }

@@ -28,9 +28,9 @@ namespace ObveTra
                     return;
                 // The parsed id is not stored, so this call has no effect on the rows written
                 // below.
-                cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(grvInvoice.GetFocusedRowCellValue("id").ToString());
+                myCommonFunction.GetInteger(grvInvoice.GetFocusedRowCellValue("id").ToString());
                 fInventoryFind finventoryFind1 = new fInventoryFind();
-                finventoryFind1.PriceLevel = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboPriceLevel.EditValue.ToString());
+                finventoryFind1.PriceLevel = myCommonFunction.GetInteger(cboPriceLevel.EditValue.ToString());
                 finventoryFind1.CallFromModule = "invoice";
                 finventoryFind1.VendorID = 0;
                 DialogResult dialogResult = finventoryFind1.ShowDialog();
@@ -73,7 +73,7 @@ namespace ObveTra
                             // When the flag is 1, each item's own default taxes are used, and an
                             // empty value leaves the cell as it was. Any other value puts the two
                             // form-level tax values on every line.
-                            if (ce8d2fdd80849b4ea2da981271e66b158 == 1)
+                            if (defaultTaxSetting == 1)
                             {
                                 if (strArray6[index1] != "")
                                 {
@@ -110,7 +110,7 @@ namespace ObveTra
                             grvInvoice.SetRowCellValue(rowHandle, "price", (object)strArray5[index1]);
                             grvInvoice.SetRowCellValue(rowHandle, "promotion", (object)0.ToString(GlobalVariable.PercentageFormat));
                             grvInvoice.SetRowCellValue(rowHandle, "incentive", (object)0.ToString(GlobalVariable.AmountFormat));
-                            if (ce8d2fdd80849b4ea2da981271e66b158 == 1)
+                            if (defaultTaxSetting == 1)
                             {
                                 if (strArray6[index1] != "")
                                 {
@@ -138,7 +138,7 @@ namespace ObveTra
             {
                 // Failures are written to the error log and not shown. A partly filled batch of
                 // rows stays in the grid.
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "invsearch");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "invsearch");
             }
 
         }
@@ -152,10 +152,10 @@ namespace ObveTra
             try
             {
                 decimal num = new decimal(0);
-                foreach (DataRow row in this.cf4b35d54014fe24019898e7145bcd42b.Rows)
+                foreach (DataRow row in this.dtData.Rows)
                 {
                     // This incentive sum is only displayed. It does not feed into the grand total.
-                    num += this.cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(row["incentive"].ToString());
+                    num += this.myCommonFunction.GetDecimal(row["incentive"].ToString());
                 }
                 this.ccec77c06dc89bd7d1488ff867db5fa17.Text = num.ToString(GlobalVariable.AmountFormat);
                 this.CalculateSubtotalSummary();
@@ -164,7 +164,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "g_invoice_d_documentTotal_Calc");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "g_invoice_d_documentTotal_Calc");
             }
         }
 
@@ -174,19 +174,19 @@ namespace ObveTra
             {
                 decimal num1 = new decimal(0);
                 decimal num2 = new decimal(0);
-                foreach (DataRow row in this.cf4b35d54014fe24019898e7145bcd42b.Rows)
+                foreach (DataRow row in this.dtData.Rows)
                 {
                     // Line totals are summed as money and quantities with the quantity parser, and
                     // each sum is formatted with its own format.
-                    num1 = num1 + this.cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(row["total"].ToString());
-                    num2 = num2 + this.cd6755c31af6773d4e2bcb8671c6943f4.GetDecimalQuantity(row["quantity"].ToString());
+                    num1 = num1 + this.myCommonFunction.GetDecimal(row["total"].ToString());
+                    num2 = num2 + this.myCommonFunction.GetDecimalQuantity(row["quantity"].ToString());
                 }
                 this.c5d601ca8623593a29925891272d8cfa2.Text = num1.ToString(GlobalVariable.AmountFormat);
                 this.ce032e3ca20ad06d5ebd5c8c5c50502c7.Text = num2.ToString(GlobalVariable.QtyFormat);
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "subtotalsummaryinvoice");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "subtotalsummaryinvoice");
             }
         }
 
@@ -205,14 +205,14 @@ namespace ObveTra
                 decimal num3 = new decimal(0);
                 decimal num4 = new decimal(0);
                 decimal num5 = new decimal(0);
-                foreach (DataRow row in this.cf4b35d54014fe24019898e7145bcd42b.Rows)
+                foreach (DataRow row in this.dtData.Rows)
                 {
                     // d is read but takes no part in the sums.
-                    decimal d = this.cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(row["total"].ToString());
-                    int num6 = this.cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(row["tax"].ToString());
-                    int num7 = this.cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(row["tax2"].ToString());
-                    decimal num8 = this.cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(row["taxamount"].ToString());
-                    decimal num9 = this.cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(row["taxamount2"].ToString());
+                    decimal d = this.myCommonFunction.GetDecimal(row["total"].ToString());
+                    int num6 = this.myCommonFunction.GetInteger(row["tax"].ToString());
+                    int num7 = this.myCommonFunction.GetInteger(row["tax2"].ToString());
+                    decimal num8 = this.myCommonFunction.GetDecimal(row["taxamount"].ToString());
+                    decimal num9 = this.myCommonFunction.GetDecimal(row["taxamount2"].ToString());
                     switch (num6)
                     {
                         case 1:
@@ -258,7 +258,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "summarytax");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "summarytax");
             }
         }
 
@@ -271,12 +271,12 @@ namespace ObveTra
             try
             {
                 TextEdit textEdit = (TextEdit)sender;
-                decimal d = this.cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(textEdit.Text);
+                decimal d = this.myCommonFunction.GetDecimal(textEdit.Text);
                 textEdit.Text = d.ToString(GlobalVariable.AmountFormat);
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "g_documentFooter_AmountTextbox");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "g_documentFooter_AmountTextbox");
             }
         }
 
@@ -289,20 +289,20 @@ namespace ObveTra
         {
              try
             {
-                if (!this.cd6755c31af6773d4e2bcb8671c6943f4.IsCurrency(this.c0e5843a8e8641e5769bf7a51acb75e1f.Text))
+                if (!this.myCommonFunction.IsCurrency(this.txtDownPayment.Text))
                 {
-                    if (this.c0e5843a8e8641e5769bf7a51acb75e1f.Text != "")
+                    if (this.txtDownPayment.Text != "")
                     {
-                        XtraMessageBox.Show(this.cb29a0e9af4150d8482580e1eb8a1c1fd + " " + this.cee809be1383e5c5dcefec0892b7f485d, this.c7d0c63f6287055e3016a34b740ddb513, MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                        this.c0e5843a8e8641e5769bf7a51acb75e1f.Text = "";
-                        this.c0e5843a8e8641e5769bf7a51acb75e1f.Focus();
+                        XtraMessageBox.Show(this.msgDeposit + " " + this.msgInvalidAmount, this.msgErrorCaption, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        this.txtDownPayment.Text = "";
+                        this.txtDownPayment.Focus();
                     }
                 }
                 this.CalculateGrandTotal();
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "g_documentFooter_DiscountTextbox_KeyDown");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "g_documentFooter_DiscountTextbox_KeyDown");
             }
         }
 
@@ -310,20 +310,20 @@ namespace ObveTra
         {
             try
             {
-                if (!this.cd6755c31af6773d4e2bcb8671c6943f4.IsCurrency(this.cba9339469456c07078571cab8a4be54e.Text))
+                if (!this.myCommonFunction.IsCurrency(this.txtShippingCost.Text))
                 {
-                    if (this.cba9339469456c07078571cab8a4be54e.Text != "")
+                    if (this.txtShippingCost.Text != "")
                     {
-                        XtraMessageBox.Show(this.cf99d75ab13c223f44cd66fef5ddf6426 + " " + this.cee809be1383e5c5dcefec0892b7f485d, this.c7d0c63f6287055e3016a34b740ddb513, MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                        this.cba9339469456c07078571cab8a4be54e.Text = "";
-                        this.cba9339469456c07078571cab8a4be54e.Focus();
+                        XtraMessageBox.Show(this.msgFreight + " " + this.msgInvalidAmount, this.msgErrorCaption, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        this.txtShippingCost.Text = "";
+                        this.txtShippingCost.Focus();
                     }
                 }
                 this.CalculateGrandTotal();
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "g_documentFooter_FreightTextbox_KeyDown");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "g_documentFooter_FreightTextbox_KeyDown");
             }
         }
 
@@ -335,14 +335,14 @@ namespace ObveTra
         {
             try
             {
-                decimal num1 = this.cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(this.c5d601ca8623593a29925891272d8cfa2.Text);
-                decimal num2 = this.cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(this.c87d50d9e3050045f31bc7926686d97af.Text);
-                decimal num3 = this.cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(this.c1c9ae2b9c510af5fee412d1d86ac2b88.Text);
-                decimal num4 = this.cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(this.caa88ac7f8eeaed11f1d2950bf176ad00.Text);
-                decimal num5 = this.cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(this.c6cc718fc76fb08e512e0ab0d39d4bd0c.Text);
-                decimal num6 = this.cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(this.c96c76ee7505e5c4af2a369a623076daa.Text);
-                decimal num7 = this.cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(this.c0e5843a8e8641e5769bf7a51acb75e1f.Text);
-                decimal num8 = this.cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(this.cba9339469456c07078571cab8a4be54e.Text);
+                decimal num1 = this.myCommonFunction.GetDecimal(this.c5d601ca8623593a29925891272d8cfa2.Text);
+                decimal num2 = this.myCommonFunction.GetDecimal(this.c87d50d9e3050045f31bc7926686d97af.Text);
+                decimal num3 = this.myCommonFunction.GetDecimal(this.c1c9ae2b9c510af5fee412d1d86ac2b88.Text);
+                decimal num4 = this.myCommonFunction.GetDecimal(this.caa88ac7f8eeaed11f1d2950bf176ad00.Text);
+                decimal num5 = this.myCommonFunction.GetDecimal(this.c6cc718fc76fb08e512e0ab0d39d4bd0c.Text);
+                decimal num6 = this.myCommonFunction.GetDecimal(this.c96c76ee7505e5c4af2a369a623076daa.Text);
+                decimal num7 = this.myCommonFunction.GetDecimal(this.txtDownPayment.Text);
+                decimal num8 = this.myCommonFunction.GetDecimal(this.txtShippingCost.Text);
                 // Base = subtotal + five tax boxes - discount + freight. For example, 100 + 10 + 0
                 // + 0 + 0 + 5 - 20 + 15 = 110.
                 decimal d1 = num1 + num2 + num3 + num4 + num5 + num6 - num7+num8;
@@ -363,12 +363,12 @@ namespace ObveTra
                     {
                         empty = A.cab97020f746e7e9ac527db7f342c3769.ce0d10af8ae716c8b8a4c74cbcbf0b409 + " ";
                     }
-                    this.c5b4c9f4277672733afaf1ec3a96a0841.Text = empty + NumberToEnglish.Convert(d3);
+                    this.lblTotalInWords.Text = empty + NumberToEnglish.Convert(d3);
                 }
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "g_documentFooter_GrandTotalTextbox_TextChanged");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "g_documentFooter_GrandTotalTextbox_TextChanged");
             }
         }
     }

@@ -124,7 +124,7 @@ namespace ObveTra
                 int WareHouseID = 0;
                 int VendorID = 0;
 
-                foreach (DataRow dr in cf4b35d54014fe24019898e7145bcd42b.Rows)
+                foreach (DataRow dr in dtData.Rows)
                 {
                     InventoryID = dr["InventoryID"].ToString().Trim();
                     GroupID = sUtility.GetInteger(dr["GroupID"].ToString());

@@ -100,7 +100,7 @@ namespace ObveTra
 			{
 				// Errors are logged and swallowed, so a failing field leaves its controls as they
 				// were before the call.
-				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Additional Info");
+				myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Additional Info");
 			}			
 		}
 		#endregion
@@ -125,7 +125,7 @@ namespace ObveTra
 			}
 			catch (Exception ex)
 			{
-				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Additional Info");
+				myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Additional Info");
 			}	
 		}
 		#endregion
@@ -158,7 +158,7 @@ namespace ObveTra
 			}
 			catch (Exception ex)
 			{
-				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindAdditionalInfo");
+				myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindAdditionalInfo");
 			}	
 
 		}
@@ -170,15 +170,15 @@ namespace ObveTra
 		{
 			try
 			{	
-				BindAdditionalField(1, c2af93961c80e20506fb4141cc02a18aa, cfba5af21bdb6928828b07a5db12913cd, cboColumnValue1, cb1df888dbe9a2c49a968341475f4eaf9);
-				BindAdditionalField(2, c9ff229358d5d47f846ec787f4f933bf3, cd7a9ad64042b6a44f54acaca1c1a66e2, cboColumnValue2, cf22a68c5f03aa13430d0d2012686005f);
-				BindAdditionalField(3, c31da20c03b4735e6e23239f166e1c3b7, cc7e075f0f0876088b4a63e844fb7130a, cboColumnValue3, c95ea89dfc1ba8043900cb2095bc84e01);
-				BindAdditionalField(4, caac2fff18c1e826a1757f8293a8fb460, ced26b9f3ef7fa31c71b5e72fc8fab80c, cboColumnValue4, cb1caebcf3561e02978e85482b7e1f4f2);
-				BindAdditionalField(5, cac947fdfb3d82b570aaf4339c907121a, c11727fd8de3407c65b663ee1c4b8a590, cboColumnValue5, ca522371fde225272076f57d38ddca893);		
+				BindAdditionalField(1, c2af93961c80e20506fb4141cc02a18aa, cfba5af21bdb6928828b07a5db12913cd, cboColumnValue1, rgCustomField1);
+				BindAdditionalField(2, c9ff229358d5d47f846ec787f4f933bf3, txtCustomField2, cboColumnValue2, rgCustomField2);
+				BindAdditionalField(3, c31da20c03b4735e6e23239f166e1c3b7, txtCustomField3, cboColumnValue3, rgCustomField3);
+				BindAdditionalField(4, caac2fff18c1e826a1757f8293a8fb460, txtCustomField4, cboColumnValue4, rgCustomField4);
+				BindAdditionalField(5, cac947fdfb3d82b570aaf4339c907121a, txtCustomField5, cboColumnValue5, rgCustomField5);		
 			}
 			catch (Exception ex)
 			{
-				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Additional Info");
+				myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Additional Info");
 			}			
 		}
 
@@ -190,15 +190,15 @@ namespace ObveTra
 			try
 			{
 				fLargeNote c_forLargeNote = new fLargeNote();
-				c_forLargeNote.txtNote.Text = cb5eb1dc1c3fe7e2630199791874e1b3a.Text;
+				c_forLargeNote.txtNote.Text = memoNote.Text;
 				DialogResult reply = c_forLargeNote.ShowDialog();
 				// The note is copied back only on OK, so cancelling keeps the original text.
 				if (reply == DialogResult.OK)
-					cb5eb1dc1c3fe7e2630199791874e1b3a.Text = c_forLargeNote.txtNote.Text;
+					memoNote.Text = c_forLargeNote.txtNote.Text;
 			}
 			catch (Exception ex)
 			{
-				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, this.Text);
+				myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, this.Text);
 			}	
 		}
 		#endregion
@@ -216,7 +216,7 @@ namespace ObveTra
 			}
 			catch (Exception ex)
 			{
-				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindActivityLog");
+				myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindActivityLog");
 			}
 		}
 		#endregion
@@ -238,7 +238,7 @@ namespace ObveTra
 			}
 			catch (Exception ex)
 			{
-				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Attachment");
+				myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Attachment");
 			}	
 		}
 		#endregion

@@ -41,7 +41,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnPrint_Click");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnPrint_Click");
             }
         }
 
@@ -69,7 +69,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnAttachmentUpload_Click");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnAttachmentUpload_Click");
             }
         }
 
@@ -102,7 +102,7 @@ namespace ObveTra
         {
             try
             {
-                int customerID = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(Convert.ToString(cboCustomer.EditValue));
+                int customerID = myCommonFunction.GetInteger(Convert.ToString(cboCustomer.EditValue));
                 if (customerID != 0)
                 {
                     txtCustomerContactPhone.Text = new Customer().Get(customerID).Phone;
@@ -110,7 +110,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "ShowCustomerInfo");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "ShowCustomerInfo");
             }
         }
 

@@ -17,10 +17,10 @@ namespace ObveTra {
                 InitForm();
                 // This flag is true only while the customer and contact lookups are bound, and is
                 // set back to false before the other lookups and any document data are loaded.
-                this.c9c814cf3e302e666331f1135f49a4b97 = true;
+                this.isBinding = true;
                 BindCustomer();
                 BindCustomerContact();
-                this.c9c814cf3e302e666331f1135f49a4b97 = false;
+                this.isBinding = false;
                 BindSales();
                 BindPaymentTerms();
                 if (this.InvoiceID != 0) {
@@ -31,7 +31,7 @@ namespace ObveTra {
                     // The title and recent-document entry read txtCode.Text, so they must come
                     // after BindData has filled in the stored code.
                     this.Text = ca7c92405daa38ece9c26a47986280e4f + Language.msgGetDocumentDesc + this.txtCode.Text;
-                    cd6755c31af6773d4e2bcb8671c6943f4.AddRecentDocument("invoice_Invoice", this.InvoiceID, this.txtCode.Text, (RibbonForm)this.MdiParent);
+                    myCommonFunction.AddRecentDocument("invoice_Invoice", this.InvoiceID, this.txtCode.Text, (RibbonForm)this.MdiParent);
                 } else {
                     //New
                     this.Text = c482bfc64d4e1d065dd34defff359f68e;
@@ -57,7 +57,7 @@ namespace ObveTra {
             } catch (Exception ex) {
                 // Errors are only logged; the form still opens with whatever was bound before the
                 // failure.
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, Language.misc_error_msg);
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, Language.misc_error_msg);
             }
         }
 
@@ -105,7 +105,7 @@ namespace ObveTra {
                 if (this.InvoiceID == 0) {
                     this.cdf6755c4541376ad3e86e92e3b8a4c6d.Text = settingInfo.DefaultCurrencyCode;
                     this.c8a02355a4b2274961b133af823095e18.Text = settingInfo.DefaultPaymentMethod;
-                    this.cb5eb1dc1c3fe7e2630199791874e1b3a.Text = settingInfo.DefaultNoteInvoice;
+                    this.memoNote.Text = settingInfo.DefaultNoteInvoice;
                 }
                 //Bind Inventory Information
                 if (settingInfo.SelectInventoryMethod == 1) { /// (1)No Dropdown
@@ -118,7 +118,7 @@ namespace ObveTra {
                     BindDropdownInventory(false);
                 }
                 //Tax
-                ce8d2fdd80849b4ea2da981271e66b158 = settingInfo.DefaultTaxSetting;
+                defaultTaxSetting = settingInfo.DefaultTaxSetting;
                 c0c7123280c47afb2a85c143e97372d9c = settingInfo.TaxationFormula;
                 ce15366335c61a79811069f5e431f3f1a.Text = c76ece0c9999e621198cf1b84175bb469 + "(" + settingInfo.TaxPercentTotal.ToString(GlobalVariable.AmountFormat) + "%)";
                 caada19a63aac1e196885bea36652d128 = settingInfo.TaxPercentTotal;
@@ -138,8 +138,8 @@ namespace ObveTra {
                 this.c28b1c868dfdf31bc9451848ed3725836.DateTime = dtt;
                 this.c0992705c3d73aada94d103335ad1f629.Properties.EditMask = GlobalVariable.DateFormat;
                 this.c0992705c3d73aada94d103335ad1f629.DateTime = dtt;
-                this.ceea32b861682577579dff5fd71cd5bc4.Properties.EditMask = GlobalVariable.DateFormat;
-                this.ceea32b861682577579dff5fd71cd5bc4.DateTime = dtt;
+                this.edtShippingDate.Properties.EditMask = GlobalVariable.DateFormat;
+                this.edtShippingDate.DateTime = dtt;
                 this.InitControlState();
                 //Label
                 System.Decimal decTmpLbl = new System.Decimal(0);
@@ -148,8 +148,8 @@ namespace ObveTra {
                 string strZero = decTmpLbl.ToString(GlobalVariable.AmountFormat);
                 this.c5d601ca8623593a29925891272d8cfa2.Text = strZero;
                 this.ccec77c06dc89bd7d1488ff867db5fa17.Text = strZero;
-                this.c0e5843a8e8641e5769bf7a51acb75e1f.Text = strZero;
-                this.cba9339469456c07078571cab8a4be54e.Text = strZero;
+                this.txtDownPayment.Text = strZero;
+                this.txtShippingCost.Text = strZero;
                 this.c850303f23681f12140a1f4f68f65e2ae.Text = strZero;
                 this.cec114944b5d2ffe2a25efbcd31faec04.Text = strZero;
                 this.c87d50d9e3050045f31bc7926686d97af.Text = strZero;
@@ -159,17 +159,17 @@ namespace ObveTra {
                 this.c96c76ee7505e5c4af2a369a623076daa.Text = strZero;
                 // Slots 1 to 5 are additional fields, each with its own set of controls; slots 6
                 // and 7 below are item information with a single control.
-                this.BindAdditionalField(1, c2af93961c80e20506fb4141cc02a18aa, cfba5af21bdb6928828b07a5db12913cd, cboColumnValue1, cb1df888dbe9a2c49a968341475f4eaf9);
-                this.BindAdditionalField(2, c9ff229358d5d47f846ec787f4f933bf3, cd7a9ad64042b6a44f54acaca1c1a66e2, cboColumnValue2, cf22a68c5f03aa13430d0d2012686005f);
-                this.BindAdditionalField(3, c31da20c03b4735e6e23239f166e1c3b7, cc7e075f0f0876088b4a63e844fb7130a, cboColumnValue3, c95ea89dfc1ba8043900cb2095bc84e01);
-                this.BindAdditionalField(4, caac2fff18c1e826a1757f8293a8fb460, ced26b9f3ef7fa31c71b5e72fc8fab80c, cboColumnValue4, cb1caebcf3561e02978e85482b7e1f4f2);
-                this.BindAdditionalField(5, cac947fdfb3d82b570aaf4339c907121a, c11727fd8de3407c65b663ee1c4b8a590, cboColumnValue5, ca522371fde225272076f57d38ddca893);
+                this.BindAdditionalField(1, c2af93961c80e20506fb4141cc02a18aa, cfba5af21bdb6928828b07a5db12913cd, cboColumnValue1, rgCustomField1);
+                this.BindAdditionalField(2, c9ff229358d5d47f846ec787f4f933bf3, txtCustomField2, cboColumnValue2, rgCustomField2);
+                this.BindAdditionalField(3, c31da20c03b4735e6e23239f166e1c3b7, txtCustomField3, cboColumnValue3, rgCustomField3);
+                this.BindAdditionalField(4, caac2fff18c1e826a1757f8293a8fb460, txtCustomField4, cboColumnValue4, rgCustomField4);
+                this.BindAdditionalField(5, cac947fdfb3d82b570aaf4339c907121a, txtCustomField5, cboColumnValue5, rgCustomField5);
                 this.BindAdditionalItemInfo(6, c0318f51ec7dfaa2142d78a8881be648a);
                 this.BindAdditionalItemInfo(7, cf6305d531b12dc6f5a9a03211ef9fc82);
             } catch (Exception ex) {
                 // Any step that fails skips the rest of initialization; the error is logged and
                 // loading continues in the Load handler.
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, Language.errInitializeObject);
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, Language.errInitializeObject);
             }
         }
 
@@ -199,7 +199,7 @@ namespace ObveTra {
                 this.c5a8a1110e724a7f2af69fef6b4fc767d.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
             } catch (Exception ex) {
                 // A failure leaves the columns that come after it with their designer formats.
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, Language.errFormatObject);
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, Language.errFormatObject);
             }
         }
         #endregion

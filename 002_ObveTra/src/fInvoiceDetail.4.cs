@@ -35,7 +35,7 @@ namespace ObveTra
             {
                 // Errors are logged and swallowed, so a failure here leaves the title unchanged
                 // instead of stopping the form.
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ee.Message, ee.StackTrace, this.GetType().Name, "BindLanguageFormTitle");
+                myCommonFunction.ErrorLog(ee.Message, ee.StackTrace, this.GetType().Name, "BindLanguageFormTitle");
             }
         }
         public void InitTax()
@@ -228,7 +228,7 @@ namespace ObveTra
             }
             catch (Exception ee)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ee.Message, ee.StackTrace, this.GetType().Name, "InitTax");
+                myCommonFunction.ErrorLog(ee.Message, ee.StackTrace, this.GetType().Name, "InitTax");
             }
         }
 
@@ -238,7 +238,7 @@ namespace ObveTra
             {
                 // One time table is shared as the data source of all three time pickers. Changing
                 // its rows changes the list in each of them.
-                DataTable dtTime = cd6755c31af6773d4e2bcb8671c6943f4.GenerateTimeDataTable();
+                DataTable dtTime = myCommonFunction.GenerateTimeDataTable();
                 cboDateTime.Properties.DataSource = dtTime;
                 cboDateTime.Properties.PopulateColumns();
 
@@ -301,7 +301,7 @@ namespace ObveTra
             }
             catch (Exception ee)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ee.Message, ee.StackTrace, this.GetType().Name, "initCboDateTime");
+                myCommonFunction.ErrorLog(ee.Message, ee.StackTrace, this.GetType().Name, "initCboDateTime");
             }
         }
         #endregion

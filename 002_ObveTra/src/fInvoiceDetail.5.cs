@@ -142,7 +142,7 @@ namespace ObveTra
             {
                 // Any failure ends the method here with the step it reached; the lookup may then
                 // be left partly set up.
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindDropdownInventory");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindDropdownInventory");
             }
         }
         public void BindPriceLevel()
@@ -204,7 +204,7 @@ namespace ObveTra
             catch (Exception ex)
             {
                 // On failure the selector may be left without data or without its default level.
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindPriceLevel");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindPriceLevel");
             }
         }
 

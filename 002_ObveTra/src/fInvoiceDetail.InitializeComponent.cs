@@ -9,15 +9,15 @@ namespace ObveTra
     /// </summary>
     public partial class fInvoiceDetail
     {
-        private CommonFunction cFunction = new CommonFunction(), cGeneral = new CommonFunction(), cd6755c31af6773d4e2bcb8671c6943f4 = new CommonFunction(), cf = new CommonFunction(), sUtility = new CommonFunction();
+        private CommonFunction cFunction = new CommonFunction(), cGeneral = new CommonFunction(), myCommonFunction = new CommonFunction(), cf = new CommonFunction(), sUtility = new CommonFunction();
         private DateTime oldDate;
         private DevExpress.XtraBars.BarButtonItem bbtnAmountString, bbtnAmountSummary, bbtnClear, bbtnCustomerType1, bbtnCustomerType2, bbtnDelete, bbtnEdit, bbtnFindInvoice, bbtnHelp, bbtnInvoiceDetailByInsertedTime, bbtnListOfSale, bbtnNewInvoice;
         private DevExpress.XtraBars.BarButtonItem bbtnPrint1, bbtnPrint2, bbtnSave, bbtnSetting, bbtnSource1, bbtnSource2;
-        private DevExpress.XtraEditors.DateEdit c0992705c3d73aada94d103335ad1f629, c28b1c868dfdf31bc9451848ed3725836, cboDate, cboDueBy, cboShippingDate, ceea32b861682577579dff5fd71cd5bc4, dteDueByFrom, dteInvoice, dteShippingDate, dtpDate, dtpDueByDate, dtpShippingDate;
+        private DevExpress.XtraEditors.DateEdit c0992705c3d73aada94d103335ad1f629, c28b1c868dfdf31bc9451848ed3725836, cboDate, cboDueBy, cboShippingDate, edtShippingDate, dteDueByFrom, dteInvoice, dteShippingDate, dtpDate, dtpDueByDate, dtpShippingDate;
         private DevExpress.XtraEditors.DateEdit txtlblShippingDate;
         private DevExpress.XtraEditors.GroupControl grpPayment;
-        private DevExpress.XtraEditors.LabelControl c0e5843a8e8641e5769bf7a51acb75e1f, c1c9ae2b9c510af5fee412d1d86ac2b88, c1f014157068d9d4b357f347a4dc74f40, c487c62f866cea54fb8c677e4bf785be8, c5b4c9f4277672733afaf1ec3a96a0841, c5d601ca8623593a29925891272d8cfa2, c6980bc3c6775ebda1a6ad8d211fff314, c6cc718fc76fb08e512e0ab0d39d4bd0c, c81f043ec6e41a52d4ade4629fd0cabd9, c850303f23681f12140a1f4f68f65e2ae, c87d50d9e3050045f31bc7926686d97af, c8a02355a4b2274961b133af823095e18;
-        private DevExpress.XtraEditors.LabelControl c96c76ee7505e5c4af2a369a623076daa, caa88ac7f8eeaed11f1d2950bf176ad00, cb5eb1dc1c3fe7e2630199791874e1b3a, cba9339469456c07078571cab8a4be54e, ccec77c06dc89bd7d1488ff867db5fa17, cdf6755c4541376ad3e86e92e3b8a4c6d, ce032e3ca20ad06d5ebd5c8c5c50502c7, ce15366335c61a79811069f5e431f3f1a, cec114944b5d2ffe2a25efbcd31faec04, cf82b37f6f649ae62560138e85bf7a536, lblAdditionalDiscount, lblAmountDueInWord;
+        private DevExpress.XtraEditors.LabelControl txtDownPayment, c1c9ae2b9c510af5fee412d1d86ac2b88, c1f014157068d9d4b357f347a4dc74f40, c487c62f866cea54fb8c677e4bf785be8, lblTotalInWords, c5d601ca8623593a29925891272d8cfa2, c6980bc3c6775ebda1a6ad8d211fff314, c6cc718fc76fb08e512e0ab0d39d4bd0c, c81f043ec6e41a52d4ade4629fd0cabd9, c850303f23681f12140a1f4f68f65e2ae, c87d50d9e3050045f31bc7926686d97af, c8a02355a4b2274961b133af823095e18;
+        private DevExpress.XtraEditors.LabelControl c96c76ee7505e5c4af2a369a623076daa, caa88ac7f8eeaed11f1d2950bf176ad00, memoNote, txtShippingCost, ccec77c06dc89bd7d1488ff867db5fa17, cdf6755c4541376ad3e86e92e3b8a4c6d, ce032e3ca20ad06d5ebd5c8c5c50502c7, ce15366335c61a79811069f5e431f3f1a, cec114944b5d2ffe2a25efbcd31faec04, cf82b37f6f649ae62560138e85bf7a536, lblAdditionalDiscount, lblAmountDueInWord;
         private DevExpress.XtraEditors.LabelControl lblAttention, lblBalance, lblBarcode, lblCashReceive, lblColumnCaption1, lblColumnCaption2, lblColumnCaption3, lblColumnCaption4, lblColumnCaption5, lblComment, lblCustomer, lblCustomerAddress;
         private DevExpress.XtraEditors.LabelControl lblCustomerPhone, lblDiscount, lblDiscountAmount, lblDueDate, lblInvoiceDate, lblInvoiceNo, lblPaidAmount, lblSaleType, lblSaleTypeFor, lblShipping, lblSource, lblSourceID;
         private DevExpress.XtraEditors.LabelControl lblStaff, lblStatus, lblSubTotal, lblTax, lblTax1, lblTax2, lblTax3, lblTax4, lblTax5, lblTaxAmount, lblTaxPercent, lblTermName;
@@ -27,11 +27,11 @@ namespace ObveTra
         private DevExpress.XtraEditors.MemoEdit memItemValue1, memItemValue2, memItemValue3, memItemValue4, memItemValue5, memNote, memRemark;
         private DevExpress.XtraEditors.PanelControl c191d497e85354980075c55623b690644, c1afb8628ee9fe96eac889c8a6d54163b, c437936d2fc7ec5ea4467f0f16002233a, c4a8031f256c1081e6cf5ced78abebb01, c678bb7e51c7e2b00c0aa72a4a41ea2fb, c72221bd378e42c59f82cdc0f06e85b37, c77b9c913c62d66e7cadfbee37d2ca11a, c7a38df9ef22826443a47b38bcf673c19, c8354f39ffbb080a2bb4ad04910659ac4, c8a9c79943d630e23194dac7499760378, c8b0d29f409c41c48c4870ca42a898f47, c908d73738e1c494ec643cbe59791e09c;
         private DevExpress.XtraEditors.PanelControl cd4afd050480b8ba349297f25956b8912, pVoidStamp, pnlInfo, wVoidStamp1, wVoidStamp2, wVoidStamp3;
-        private DevExpress.XtraEditors.RadioGroup c95ea89dfc1ba8043900cb2095bc84e01, ca522371fde225272076f57d38ddca893, cb1caebcf3561e02978e85482b7e1f4f2, cb1df888dbe9a2c49a968341475f4eaf9, cf22a68c5f03aa13430d0d2012686005f;
+        private DevExpress.XtraEditors.RadioGroup rgCustomField3, rgCustomField5, rgCustomField4, rgCustomField1, rgCustomField2;
         private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit cc65dba9f39a9a3386969a9da7f4526ca, repItemCodeLookUp;
         private DevExpress.XtraEditors.SimpleButton bbtnTest, btnFindCustomer, btnFindSource, btnFindTerm, btnNewCustomer, btnNewSource, btnNewTerm, cmdCustomerRefresh, cmdPayment, cmdPaymentSalesReceipt, cmdPaymentTermsRefresh, cmdPriceLevel;
         private DevExpress.XtraEditors.SimpleButton cmdSalesRefresh;
-        private DevExpress.XtraEditors.TextEdit c11727fd8de3407c65b663ee1c4b8a590, cc7e075f0f0876088b4a63e844fb7130a, cd7a9ad64042b6a44f54acaca1c1a66e2, ced26b9f3ef7fa31c71b5e72fc8fab80c, cfba5af21bdb6928828b07a5db12913cd, rtxtTaxList, txtColumnText1, txtColumnText2, txtColumnText3, txtColumnText4, txtColumnText5, txtCurrencyCode;
+        private DevExpress.XtraEditors.TextEdit txtCustomField5, txtCustomField3, txtCustomField2, txtCustomField4, cfba5af21bdb6928828b07a5db12913cd, rtxtTaxList, txtColumnText1, txtColumnText2, txtColumnText3, txtColumnText4, txtColumnText5, txtCurrencyCode;
         private DevExpress.XtraEditors.TextEdit txtDescription, txtDiscountAmount, txtDiscountRates, txtGroup1Notes, txtGroup1Title, txtGroup2Notes, txtGroup2Title, txtGroup3Notes, txtGroup3Title, txtGroup4Notes, txtGroup4Title, txtGroup5Notes;
         private DevExpress.XtraEditors.TextEdit txtGroup5Title, txtInfoLines, txtQuantity, txtReceivedBy, txtRefCode, txtRemark, txtTaxRates, txtTotalAmountBeforeDiscount, txtTotalInWord, txtTotalTax1, txtTotalTax2, txtTotalTax3;
         private DevExpress.XtraEditors.TextEdit txtTotalTax4, txtTotalTax5;
@@ -42,16 +42,16 @@ namespace ObveTra
         private System.Windows.Forms.Control dtpColumnValue1, dtpColumnValue2, dtpColumnValue3, dtpColumnValue4, dtpColumnValue5, isColumnValueMandatory1, isColumnValueMandatory2, isColumnValueMandatory3, isColumnValueMandatory4, isColumnValueMandatory5, lblColumnValue1, lblColumnValue2;
         private System.Windows.Forms.Control lblColumnValue3, lblColumnValue4, lblColumnValue5, txtlblColumnValue1, txtlblColumnValue2, txtlblColumnValue3, txtlblColumnValue4, txtlblColumnValue5;
         private System.Windows.Forms.Label c2af93961c80e20506fb4141cc02a18aa, c31da20c03b4735e6e23239f166e1c3b7, c9ff229358d5d47f846ec787f4f933bf3, caac2fff18c1e826a1757f8293a8fb460, cac947fdfb3d82b570aaf4339c907121a;
-        private bool c183cf29d09f4eedac10b4ad5eae2bd15, c9c814cf3e302e666331f1135f49a4b97, isLoad, isRowUpdate, oDataLoadProWithOther, suppressCellValueChanged;
+        private bool isFormReady, isBinding, isLoad, isRowUpdate, oDataLoadProWithOther, suppressCellValueChanged;
         private decimal c4e2bbd92286743dbba87094fc2466ff3, c891a946b7335d7f1b2b6f55d3a60a314, caada19a63aac1e196885bea36652d128, cb065566956685fbe78bba2bfcfac8a35, cbfac5425a3852e63adf7d1a743a0770b, cc92501801f0fc4b0107d99248989c307;
-        private int c0c7123280c47afb2a85c143e97372d9c, c7b076e5d166c1ff5786873b6a6a4f937, ce8d2fdd80849b4ea2da981271e66b158, dDefaultTax, dDefaultTax2, iInvoiceNo, iRowDragStatus, oldBillingCustomerConsignee_ContactID, oldCustomerID, oldPaymentTermsID, oldSalesID, oldShippingCustomerConsignee_ContactID;
+        private int c0c7123280c47afb2a85c143e97372d9c, rowCounter, defaultTaxSetting, dDefaultTax, dDefaultTax2, iInvoiceNo, iRowDragStatus, oldBillingCustomerConsignee_ContactID, oldCustomerID, oldPaymentTermsID, oldSalesID, oldShippingCustomerConsignee_ContactID;
         private int priorCustomerID;
         private object ce8d19aa1786adcf57f96b86351c97f86;
         private string Caption, TermErrorChoice, TermErrorChoiceCaption, _Amount, _AmountString, _AmountSummary, _Attention, _Confirm, _ConfirmDelete, _Delete, _Error, _Found;
         private string _Help, _Information, _Invoice, _InvoiceDetailByInsertedTime, _InvoiceNo, _Item, _NoCustomer, _NoItem, _Order, _Percent, _Price, _Quantity;
         private string _Question, _SaveSuccessful, _Seller, _Source, _Staff, _Update, _UpdateSuccessful, _Warning, c1b61153e1774d020c5f64737f6231377, c27028ff99197177bf84a572b2681796b, c482bfc64d4e1d065dd34defff359f68e;
-        private string c73fd3665a13d0643d362b25a5c2c6211, c76ece0c9999e621198cf1b84175bb469, c7d0c63f6287055e3016a34b740ddb513, c838a864835236e343484d37fe48cf00d, c9f5c1bdfe82bf023e06499abd889d3f0, ca7c92405daa38ece9c26a47986280e4f, cabeece2dfb52439ea1d177c30ab898e5, cb29a0e9af4150d8482580e1eb8a1c1fd, ccdf344bfdda7ad81d44074545bb2d8f6;
-        private string cd11a254df1fda5ac3e593079aa77a273, cee809be1383e5c5dcefec0892b7f485d, cf99d75ab13c223f44cd66fef5ddf6426, msgConfirmCaption, msgConfirmSave, msgNotEnoughStock, msgSaved, msgSavedCaption, oldCode, oldColumnName1, oldColumnName2;
+        private string c73fd3665a13d0643d362b25a5c2c6211, c76ece0c9999e621198cf1b84175bb469, msgErrorCaption, c838a864835236e343484d37fe48cf00d, c9f5c1bdfe82bf023e06499abd889d3f0, ca7c92405daa38ece9c26a47986280e4f, cabeece2dfb52439ea1d177c30ab898e5, msgDeposit, ccdf344bfdda7ad81d44074545bb2d8f6;
+        private string cd11a254df1fda5ac3e593079aa77a273, msgInvalidAmount, msgFreight, msgConfirmCaption, msgConfirmSave, msgNotEnoughStock, msgSaved, msgSavedCaption, oldCode, oldColumnName1, oldColumnName2;
         private string oldColumnName3, oldColumnName4, oldColumnName5, oldDate2, oldDescription, oldDiscountAmount, oldDiscountRates, oldDueDate2, oldGroup1Note, oldGroup1Title, oldGroup2Note, oldGroup2Title;
         private string oldGroup3Note, oldGroup3Title, oldGroup4Note, oldGroup4Title, oldGroup5Note, oldGroup5Title, oldInvoiceDetails, oldPONo, oldPriceLevelID, oldRefCode, oldShippingDate2, oldShippingVia;
         private string oldTaxRates, oldTotalAmountBeforeDiscount, txtTax1Name = "", txtTax2Name = "", txtTax3Name = "", txtTax4Name = "", txtTax5Name = "";
@@ -65,10 +65,10 @@ namespace ObveTra
         // that reads it (hidden strings).
         private System.Collections.Generic.Dictionary<string, string> R = new System.Collections.Generic.Dictionary<string, string>();
         // The pieces name the invoice lines table of the grid dt1, cDataTablePOItem, gdvItem and
-        // cf4b35d54014fe24019898e7145bcd42b: one table under four names.
+        // dtData: one table under four names.
         private System.Data.DataTable cDataTablePOItem { get { return dt1; } set { dt1 = value; } }
         private System.Data.DataTable gdvItem { get { return dt1; } set { dt1 = value; } }
-        private System.Data.DataTable cf4b35d54014fe24019898e7145bcd42b { get { return dt1; } set { dt1 = value; } }
+        private System.Data.DataTable dtData { get { return dt1; } set { dt1 = value; } }
 
         private void InitializeComponent()
         {
@@ -217,8 +217,8 @@ namespace ObveTra
             this.btnNewTerm = new DevExpress.XtraEditors.SimpleButton();
             this.c0318f51ec7dfaa2142d78a8881be648a = new DevExpress.XtraGrid.Columns.GridColumn();
             this.c0992705c3d73aada94d103335ad1f629 = new DevExpress.XtraEditors.DateEdit();
-            this.c0e5843a8e8641e5769bf7a51acb75e1f = new DevExpress.XtraEditors.LabelControl();
-            this.c11727fd8de3407c65b663ee1c4b8a590 = new DevExpress.XtraEditors.TextEdit();
+            this.txtDownPayment = new DevExpress.XtraEditors.LabelControl();
+            this.txtCustomField5 = new DevExpress.XtraEditors.TextEdit();
             this.c191d497e85354980075c55623b690644 = new DevExpress.XtraEditors.PanelControl();
             this.c1afb8628ee9fe96eac889c8a6d54163b = new DevExpress.XtraEditors.PanelControl();
             this.c1c9ae2b9c510af5fee412d1d86ac2b88 = new DevExpress.XtraEditors.LabelControl();
@@ -234,7 +234,7 @@ namespace ObveTra
             this.c4a8031f256c1081e6cf5ced78abebb01 = new DevExpress.XtraEditors.PanelControl();
             this.c5209471fcb4b1debfabe85e30ffc2683 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.c5a8a1110e724a7f2af69fef6b4fc767d = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.c5b4c9f4277672733afaf1ec3a96a0841 = new DevExpress.XtraEditors.LabelControl();
+            this.lblTotalInWords = new DevExpress.XtraEditors.LabelControl();
             this.c5d601ca8623593a29925891272d8cfa2 = new DevExpress.XtraEditors.LabelControl();
             this.c678bb7e51c7e2b00c0aa72a4a41ea2fb = new DevExpress.XtraEditors.PanelControl();
             this.c6980bc3c6775ebda1a6ad8d211fff314 = new DevExpress.XtraEditors.LabelControl();
@@ -250,21 +250,21 @@ namespace ObveTra
             this.c8a9c79943d630e23194dac7499760378 = new DevExpress.XtraEditors.PanelControl();
             this.c8b0d29f409c41c48c4870ca42a898f47 = new DevExpress.XtraEditors.PanelControl();
             this.c908d73738e1c494ec643cbe59791e09c = new DevExpress.XtraEditors.PanelControl();
-            this.c95ea89dfc1ba8043900cb2095bc84e01 = new DevExpress.XtraEditors.RadioGroup();
+            this.rgCustomField3 = new DevExpress.XtraEditors.RadioGroup();
             this.c96c76ee7505e5c4af2a369a623076daa = new DevExpress.XtraEditors.LabelControl();
             this.c99f759854031c766345eabc8c9769d89 = new DevExpress.XtraEditors.LookUpEdit();
             this.c9df5388a805db2b73857f31152f648bc = new DevExpress.XtraGrid.Columns.GridColumn();
             this.c9ff229358d5d47f846ec787f4f933bf3 = new System.Windows.Forms.Label();
             this.ca40e7f196d03ea83c05aea0262a43a86 = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
-            this.ca522371fde225272076f57d38ddca893 = new DevExpress.XtraEditors.RadioGroup();
+            this.rgCustomField5 = new DevExpress.XtraEditors.RadioGroup();
             this.caa88ac7f8eeaed11f1d2950bf176ad00 = new DevExpress.XtraEditors.LabelControl();
             this.caac2fff18c1e826a1757f8293a8fb460 = new System.Windows.Forms.Label();
             this.cac947fdfb3d82b570aaf4339c907121a = new System.Windows.Forms.Label();
             this.cb1c16ac30c49f7d3994f8a14cc244a49 = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.cb1caebcf3561e02978e85482b7e1f4f2 = new DevExpress.XtraEditors.RadioGroup();
-            this.cb1df888dbe9a2c49a968341475f4eaf9 = new DevExpress.XtraEditors.RadioGroup();
-            this.cb5eb1dc1c3fe7e2630199791874e1b3a = new DevExpress.XtraEditors.LabelControl();
-            this.cba9339469456c07078571cab8a4be54e = new DevExpress.XtraEditors.LabelControl();
+            this.rgCustomField4 = new DevExpress.XtraEditors.RadioGroup();
+            this.rgCustomField1 = new DevExpress.XtraEditors.RadioGroup();
+            this.memoNote = new DevExpress.XtraEditors.LabelControl();
+            this.txtShippingCost = new DevExpress.XtraEditors.LabelControl();
             this.cboColumnName1 = new DevExpress.XtraEditors.LookUpEdit();
             this.cboColumnName2 = new DevExpress.XtraEditors.LookUpEdit();
             this.cboColumnName3 = new DevExpress.XtraEditors.LookUpEdit();
@@ -281,21 +281,21 @@ namespace ObveTra
             this.cboShippingTerms = new DevExpress.XtraEditors.LookUpEdit();
             this.cboVIA = new DevExpress.XtraEditors.LookUpEdit();
             this.cc65dba9f39a9a3386969a9da7f4526ca = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
-            this.cc7e075f0f0876088b4a63e844fb7130a = new DevExpress.XtraEditors.TextEdit();
+            this.txtCustomField3 = new DevExpress.XtraEditors.TextEdit();
             this.cc974e1de8a6bf63ffc13399937b935f6 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.ccec77c06dc89bd7d1488ff867db5fa17 = new DevExpress.XtraEditors.LabelControl();
             this.cd2d8b25e4c7bfa48f9c661c88c7cb032 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.cd4afd050480b8ba349297f25956b8912 = new DevExpress.XtraEditors.PanelControl();
-            this.cd7a9ad64042b6a44f54acaca1c1a66e2 = new DevExpress.XtraEditors.TextEdit();
+            this.txtCustomField2 = new DevExpress.XtraEditors.TextEdit();
             this.cdf6755c4541376ad3e86e92e3b8a4c6d = new DevExpress.XtraEditors.LabelControl();
             this.ce032e3ca20ad06d5ebd5c8c5c50502c7 = new DevExpress.XtraEditors.LabelControl();
             this.ce15366335c61a79811069f5e431f3f1a = new DevExpress.XtraEditors.LabelControl();
             this.ce62c3cc62e80441e8ae213fbe5e33d04 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.cebac09ab74c1cc620d3512f762367fa4 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.cec114944b5d2ffe2a25efbcd31faec04 = new DevExpress.XtraEditors.LabelControl();
-            this.ced26b9f3ef7fa31c71b5e72fc8fab80c = new DevExpress.XtraEditors.TextEdit();
-            this.ceea32b861682577579dff5fd71cd5bc4 = new DevExpress.XtraEditors.DateEdit();
-            this.cf22a68c5f03aa13430d0d2012686005f = new DevExpress.XtraEditors.RadioGroup();
+            this.txtCustomField4 = new DevExpress.XtraEditors.TextEdit();
+            this.edtShippingDate = new DevExpress.XtraEditors.DateEdit();
+            this.rgCustomField2 = new DevExpress.XtraEditors.RadioGroup();
             this.cf6305d531b12dc6f5a9a03211ef9fc82 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.cf82b37f6f649ae62560138e85bf7a536 = new DevExpress.XtraEditors.LabelControl();
             this.cfa5d6385cb2c7130400edbf6a9733f41 = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -720,12 +720,12 @@ namespace ObveTra
             this.c0992705c3d73aada94d103335ad1f629.Location = new System.Drawing.Point(458, 476);
             this.c0992705c3d73aada94d103335ad1f629.Size = new System.Drawing.Size(215, 22);
             this.Controls.Add(this.c0992705c3d73aada94d103335ad1f629);
-            this.c0e5843a8e8641e5769bf7a51acb75e1f.Location = new System.Drawing.Point(683, 476);
-            this.c0e5843a8e8641e5769bf7a51acb75e1f.Size = new System.Drawing.Size(215, 22);
-            this.Controls.Add(this.c0e5843a8e8641e5769bf7a51acb75e1f);
-            this.c11727fd8de3407c65b663ee1c4b8a590.Location = new System.Drawing.Point(8, 502);
-            this.c11727fd8de3407c65b663ee1c4b8a590.Size = new System.Drawing.Size(215, 22);
-            this.Controls.Add(this.c11727fd8de3407c65b663ee1c4b8a590);
+            this.txtDownPayment.Location = new System.Drawing.Point(683, 476);
+            this.txtDownPayment.Size = new System.Drawing.Size(215, 22);
+            this.Controls.Add(this.txtDownPayment);
+            this.txtCustomField5.Location = new System.Drawing.Point(8, 502);
+            this.txtCustomField5.Size = new System.Drawing.Size(215, 22);
+            this.Controls.Add(this.txtCustomField5);
             this.c191d497e85354980075c55623b690644.Location = new System.Drawing.Point(233, 502);
             this.c191d497e85354980075c55623b690644.Size = new System.Drawing.Size(215, 22);
             this.Controls.Add(this.c191d497e85354980075c55623b690644);
@@ -763,9 +763,9 @@ namespace ObveTra
             this.Controls.Add(this.c4a8031f256c1081e6cf5ced78abebb01);
             this.grvInvoice.Columns.Add(this.c5209471fcb4b1debfabe85e30ffc2683);
             this.grvInvoice.Columns.Add(this.c5a8a1110e724a7f2af69fef6b4fc767d);
-            this.c5b4c9f4277672733afaf1ec3a96a0841.Location = new System.Drawing.Point(8, 580);
-            this.c5b4c9f4277672733afaf1ec3a96a0841.Size = new System.Drawing.Size(215, 22);
-            this.Controls.Add(this.c5b4c9f4277672733afaf1ec3a96a0841);
+            this.lblTotalInWords.Location = new System.Drawing.Point(8, 580);
+            this.lblTotalInWords.Size = new System.Drawing.Size(215, 22);
+            this.Controls.Add(this.lblTotalInWords);
             this.c5d601ca8623593a29925891272d8cfa2.Location = new System.Drawing.Point(233, 580);
             this.c5d601ca8623593a29925891272d8cfa2.Size = new System.Drawing.Size(215, 22);
             this.Controls.Add(this.c5d601ca8623593a29925891272d8cfa2);
@@ -811,9 +811,9 @@ namespace ObveTra
             this.c908d73738e1c494ec643cbe59791e09c.Location = new System.Drawing.Point(683, 658);
             this.c908d73738e1c494ec643cbe59791e09c.Size = new System.Drawing.Size(215, 22);
             this.Controls.Add(this.c908d73738e1c494ec643cbe59791e09c);
-            this.c95ea89dfc1ba8043900cb2095bc84e01.Location = new System.Drawing.Point(8, 684);
-            this.c95ea89dfc1ba8043900cb2095bc84e01.Size = new System.Drawing.Size(215, 22);
-            this.Controls.Add(this.c95ea89dfc1ba8043900cb2095bc84e01);
+            this.rgCustomField3.Location = new System.Drawing.Point(8, 684);
+            this.rgCustomField3.Size = new System.Drawing.Size(215, 22);
+            this.Controls.Add(this.rgCustomField3);
             this.c96c76ee7505e5c4af2a369a623076daa.Location = new System.Drawing.Point(233, 684);
             this.c96c76ee7505e5c4af2a369a623076daa.Size = new System.Drawing.Size(215, 22);
             this.Controls.Add(this.c96c76ee7505e5c4af2a369a623076daa);
@@ -824,9 +824,9 @@ namespace ObveTra
             this.c9ff229358d5d47f846ec787f4f933bf3.Location = new System.Drawing.Point(683, 684);
             this.c9ff229358d5d47f846ec787f4f933bf3.Size = new System.Drawing.Size(215, 22);
             this.Controls.Add(this.c9ff229358d5d47f846ec787f4f933bf3);
-            this.ca522371fde225272076f57d38ddca893.Location = new System.Drawing.Point(8, 710);
-            this.ca522371fde225272076f57d38ddca893.Size = new System.Drawing.Size(215, 22);
-            this.Controls.Add(this.ca522371fde225272076f57d38ddca893);
+            this.rgCustomField5.Location = new System.Drawing.Point(8, 710);
+            this.rgCustomField5.Size = new System.Drawing.Size(215, 22);
+            this.Controls.Add(this.rgCustomField5);
             this.caa88ac7f8eeaed11f1d2950bf176ad00.Location = new System.Drawing.Point(233, 710);
             this.caa88ac7f8eeaed11f1d2950bf176ad00.Size = new System.Drawing.Size(215, 22);
             this.Controls.Add(this.caa88ac7f8eeaed11f1d2950bf176ad00);
@@ -837,18 +837,18 @@ namespace ObveTra
             this.cac947fdfb3d82b570aaf4339c907121a.Size = new System.Drawing.Size(215, 22);
             this.Controls.Add(this.cac947fdfb3d82b570aaf4339c907121a);
             this.grvInvoice.Columns.Add(this.cb1c16ac30c49f7d3994f8a14cc244a49);
-            this.cb1caebcf3561e02978e85482b7e1f4f2.Location = new System.Drawing.Point(8, 736);
-            this.cb1caebcf3561e02978e85482b7e1f4f2.Size = new System.Drawing.Size(215, 22);
-            this.Controls.Add(this.cb1caebcf3561e02978e85482b7e1f4f2);
-            this.cb1df888dbe9a2c49a968341475f4eaf9.Location = new System.Drawing.Point(233, 736);
-            this.cb1df888dbe9a2c49a968341475f4eaf9.Size = new System.Drawing.Size(215, 22);
-            this.Controls.Add(this.cb1df888dbe9a2c49a968341475f4eaf9);
-            this.cb5eb1dc1c3fe7e2630199791874e1b3a.Location = new System.Drawing.Point(458, 736);
-            this.cb5eb1dc1c3fe7e2630199791874e1b3a.Size = new System.Drawing.Size(215, 22);
-            this.Controls.Add(this.cb5eb1dc1c3fe7e2630199791874e1b3a);
-            this.cba9339469456c07078571cab8a4be54e.Location = new System.Drawing.Point(683, 736);
-            this.cba9339469456c07078571cab8a4be54e.Size = new System.Drawing.Size(215, 22);
-            this.Controls.Add(this.cba9339469456c07078571cab8a4be54e);
+            this.rgCustomField4.Location = new System.Drawing.Point(8, 736);
+            this.rgCustomField4.Size = new System.Drawing.Size(215, 22);
+            this.Controls.Add(this.rgCustomField4);
+            this.rgCustomField1.Location = new System.Drawing.Point(233, 736);
+            this.rgCustomField1.Size = new System.Drawing.Size(215, 22);
+            this.Controls.Add(this.rgCustomField1);
+            this.memoNote.Location = new System.Drawing.Point(458, 736);
+            this.memoNote.Size = new System.Drawing.Size(215, 22);
+            this.Controls.Add(this.memoNote);
+            this.txtShippingCost.Location = new System.Drawing.Point(683, 736);
+            this.txtShippingCost.Size = new System.Drawing.Size(215, 22);
+            this.Controls.Add(this.txtShippingCost);
             this.cboColumnName1.Location = new System.Drawing.Point(8, 762);
             this.cboColumnName1.Size = new System.Drawing.Size(215, 22);
             this.Controls.Add(this.cboColumnName1);
@@ -894,9 +894,9 @@ namespace ObveTra
             this.cboVIA.Location = new System.Drawing.Point(458, 840);
             this.cboVIA.Size = new System.Drawing.Size(215, 22);
             this.Controls.Add(this.cboVIA);
-            this.cc7e075f0f0876088b4a63e844fb7130a.Location = new System.Drawing.Point(683, 840);
-            this.cc7e075f0f0876088b4a63e844fb7130a.Size = new System.Drawing.Size(215, 22);
-            this.Controls.Add(this.cc7e075f0f0876088b4a63e844fb7130a);
+            this.txtCustomField3.Location = new System.Drawing.Point(683, 840);
+            this.txtCustomField3.Size = new System.Drawing.Size(215, 22);
+            this.Controls.Add(this.txtCustomField3);
             this.grvInvoice.Columns.Add(this.cc974e1de8a6bf63ffc13399937b935f6);
             this.ccec77c06dc89bd7d1488ff867db5fa17.Location = new System.Drawing.Point(8, 866);
             this.ccec77c06dc89bd7d1488ff867db5fa17.Size = new System.Drawing.Size(215, 22);
@@ -905,9 +905,9 @@ namespace ObveTra
             this.cd4afd050480b8ba349297f25956b8912.Location = new System.Drawing.Point(233, 866);
             this.cd4afd050480b8ba349297f25956b8912.Size = new System.Drawing.Size(215, 22);
             this.Controls.Add(this.cd4afd050480b8ba349297f25956b8912);
-            this.cd7a9ad64042b6a44f54acaca1c1a66e2.Location = new System.Drawing.Point(458, 866);
-            this.cd7a9ad64042b6a44f54acaca1c1a66e2.Size = new System.Drawing.Size(215, 22);
-            this.Controls.Add(this.cd7a9ad64042b6a44f54acaca1c1a66e2);
+            this.txtCustomField2.Location = new System.Drawing.Point(458, 866);
+            this.txtCustomField2.Size = new System.Drawing.Size(215, 22);
+            this.Controls.Add(this.txtCustomField2);
             this.cdf6755c4541376ad3e86e92e3b8a4c6d.Location = new System.Drawing.Point(683, 866);
             this.cdf6755c4541376ad3e86e92e3b8a4c6d.Size = new System.Drawing.Size(215, 22);
             this.Controls.Add(this.cdf6755c4541376ad3e86e92e3b8a4c6d);
@@ -922,15 +922,15 @@ namespace ObveTra
             this.cec114944b5d2ffe2a25efbcd31faec04.Location = new System.Drawing.Point(458, 892);
             this.cec114944b5d2ffe2a25efbcd31faec04.Size = new System.Drawing.Size(215, 22);
             this.Controls.Add(this.cec114944b5d2ffe2a25efbcd31faec04);
-            this.ced26b9f3ef7fa31c71b5e72fc8fab80c.Location = new System.Drawing.Point(683, 892);
-            this.ced26b9f3ef7fa31c71b5e72fc8fab80c.Size = new System.Drawing.Size(215, 22);
-            this.Controls.Add(this.ced26b9f3ef7fa31c71b5e72fc8fab80c);
-            this.ceea32b861682577579dff5fd71cd5bc4.Location = new System.Drawing.Point(8, 918);
-            this.ceea32b861682577579dff5fd71cd5bc4.Size = new System.Drawing.Size(215, 22);
-            this.Controls.Add(this.ceea32b861682577579dff5fd71cd5bc4);
-            this.cf22a68c5f03aa13430d0d2012686005f.Location = new System.Drawing.Point(233, 918);
-            this.cf22a68c5f03aa13430d0d2012686005f.Size = new System.Drawing.Size(215, 22);
-            this.Controls.Add(this.cf22a68c5f03aa13430d0d2012686005f);
+            this.txtCustomField4.Location = new System.Drawing.Point(683, 892);
+            this.txtCustomField4.Size = new System.Drawing.Size(215, 22);
+            this.Controls.Add(this.txtCustomField4);
+            this.edtShippingDate.Location = new System.Drawing.Point(8, 918);
+            this.edtShippingDate.Size = new System.Drawing.Size(215, 22);
+            this.Controls.Add(this.edtShippingDate);
+            this.rgCustomField2.Location = new System.Drawing.Point(233, 918);
+            this.rgCustomField2.Size = new System.Drawing.Size(215, 22);
+            this.Controls.Add(this.rgCustomField2);
             this.grvInvoice.Columns.Add(this.cf6305d531b12dc6f5a9a03211ef9fc82);
             this.cf82b37f6f649ae62560138e85bf7a536.Location = new System.Drawing.Point(458, 918);
             this.cf82b37f6f649ae62560138e85bf7a536.Size = new System.Drawing.Size(215, 22);

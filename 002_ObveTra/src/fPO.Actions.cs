@@ -27,7 +27,7 @@ namespace ObveTra
                     {
                         Int32 vPOID = Int32.Parse((gridView1.GetFocusedRowCellValue("POID")).ToString());
 
-                        cd6755c31af6773d4e2bcb8671c6943f4.OpenFile("PO", (RibbonForm)MdiParent, vPOID);
+                        myCommonFunction.OpenFile("PO", (RibbonForm)MdiParent, vPOID);
                     }
                 }
                 else
@@ -36,8 +36,8 @@ namespace ObveTra
                     // through GetInteger.
                     foreach (string itemPOId in vPOIDList.Split(new Char[] { ',' }))
                     {
-                        Int32 vPOID = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(itemPOId);
-                        cd6755c31af6773d4e2bcb8671c6943f4.OpenFile("PO", (RibbonForm)MdiParent, vPOID);
+                        Int32 vPOID = myCommonFunction.GetInteger(itemPOId);
+                        myCommonFunction.OpenFile("PO", (RibbonForm)MdiParent, vPOID);
                     }
                 }
             }
@@ -45,7 +45,7 @@ namespace ObveTra
             {
                 // Errors are logged and not rethrown, so forms opened before the failure stay
                 // open.
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "Public Function : Edit()");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "Public Function : Edit()");
             }
         }
 
@@ -87,7 +87,7 @@ namespace ObveTra
                 {
                     foreach (string itemPOId in vPOIDList.Split(new Char[] { ',' }))
                     {
-                        vPOID = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(itemPOId);
+                        vPOID = myCommonFunction.GetInteger(itemPOId);
                         POForm newForm = new POForm();
                         newForm.MdiParent = (RibbonForm)MdiParent;
                         newForm.POID = vPOID;
@@ -111,7 +111,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "Public Function : Print(Int32 pTemplateID)");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "Public Function : Print(Int32 pTemplateID)");
                 return 0;
             }
         }
@@ -147,7 +147,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "Private Function : btnDelete_Click(object sender, EventArgs e)");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "Private Function : btnDelete_Click(object sender, EventArgs e)");
             }
         }
         #endregion

@@ -46,22 +46,22 @@ namespace ObveTra
                 if (c85cb0ea2245e0d9f1031bbff652060e8) { dr = no.NewRow(); dr["编号ID"] = "10"; dr["编号名"] = this.cb2847a327ef39311a463c613e85737c3; no.Rows.Add(dr); }
                 if (c4eaea7a25dc09e9483737945a2a2523b) { dr = no.NewRow(); dr["编号ID"] = "11"; dr["编号名"] = this.c8fa99a1e86da3b0089828a41c12d038b; no.Rows.Add(dr); }
                 dr = no.NewRow(); dr["编号ID"] = "12"; dr["编号名"] = this.c1b61153e1774d020c5f64737f6231377; no.Rows.Add(dr);
-                c0c19a544454a9512ee357e40723670bb.Properties.DataSource = no;
-                c0c19a544454a9512ee357e40723670bb.Properties.PopulateColumns();
+                selectNO.Properties.DataSource = no;
+                selectNO.Properties.PopulateColumns();
                 // Column 0 is "编号ID" only because it was added first. Reordering the Columns.Add
                 // calls would hide the name column instead.
-                c0c19a544454a9512ee357e40723670bb.Properties.Columns[0].Visible = false;
-                c0c19a544454a9512ee357e40723670bb.Properties.DisplayMember = "编号名";
-                c0c19a544454a9512ee357e40723670bb.Properties.ValueMember = "编号ID";
+                selectNO.Properties.Columns[0].Visible = false;
+                selectNO.Properties.DisplayMember = "编号名";
+                selectNO.Properties.ValueMember = "编号ID";
                 // The initial selection is the row with ID "0". EditValue is a string here to
                 // match the ValueMember column, so an int 0 would not match any row.
-                c0c19a544454a9512ee357e40723670bb.EditValue = "0";
+                selectNO.EditValue = "0";
             }
             catch (Exception ex)
             {
                 // Errors are logged, not shown, so a failed bind leaves the drop-down empty
                 // without telling the user.
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindDropDownColumn");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindDropDownColumn");
             }
         }
         /// <summary>
@@ -75,16 +75,16 @@ namespace ObveTra
                 // The arguments are passed by position and must stay in the order PO.List expects:
                 // number text, type ID, date flag, start, end, then the four status flags. If
                 // EditValue is null, ToString throws, and the catch below logs it.
-                cf4b35d54014fe24019898e7145bcd42b = PO.List(cb7948f46c6b63af7108938e9e395de77.Text, c0c19a544454a9512ee357e40723670bb.EditValue.ToString(), c410cea36d35886c7f58ddf546892f411.Checked, cf4c3d8f67140c7976c49b4fc0e032026.DateTime, c4dbca896ce39509ec60e37a448052fad.DateTime, cc559ef933a52d1e3a521830cc0abdc99.Checked, cb5b33176d8bf7b2df1d50e027ae1a8c9.Checked, cdfc673637f6008ee76fc05084a801e7c.Checked, c8d8aff54c1070ca802d991cb44dd1b62.Checked).Tables[0];
+                dtData = PO.List(txtNo.Text, selectNO.EditValue.ToString(), chkDate.Checked, dtFrom.DateTime, dtTo.DateTime, chkPaid.Checked, chkVoid.Checked, chkUnpaid.Checked, chkDraft.Checked).Tables[0];
                 // POIDList (Edit, Delete, Copy, Print) reads each row's Selected tick.
-                cf4b35d54014fe24019898e7145bcd42b.Columns.Add(new DataColumn("Selected", typeof(bool)) { DefaultValue = false });
-                cd95429cce4bb6c1d196d5bec78431b29.DataSource = cf4b35d54014fe24019898e7145bcd42b;
+                dtData.Columns.Add(new DataColumn("Selected", typeof(bool)) { DefaultValue = false });
+                gridData.DataSource = dtData;
                 //当改变数据表的时候
                 ((RibbonForm)base.MdiParent).xtraTabbedMdiManager1_SelectedPageChanged(null, null);
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindData");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindData");
             }
         }
         #endregion
@@ -107,25 +107,25 @@ namespace ObveTra
                 // The form name keys the saved filter record, so renaming the form loses the
                 // settings saved earlier.
                 info.ModuleName = this.Name; //模块窗口名
-                info.FilterOption1 = cb7948f46c6b63af7108938e9e395de77.Text.ToString(); //编号
-                info.FilterOption2 = c0c19a544454a9512ee357e40723670bb.EditValue.ToString(); //编号类型
+                info.FilterOption1 = txtNo.Text.ToString(); //编号
+                info.FilterOption2 = selectNO.EditValue.ToString(); //编号类型
                 // Booleans are stored as "1"/"0" text, so whoever restores them must compare
                 // against these strings.
-                info.FilterOption3 = c410cea36d35886c7f58ddf546892f411.Checked == true ? "1" : "0"; //是否选择日期
+                info.FilterOption3 = chkDate.Checked == true ? "1" : "0"; //是否选择日期
                 // Only the date part is kept. Any time of day on the date editors is lost when the
                 // filters are saved and restored.
-                info.FilterOption4 = cf4c3d8f67140c7976c49b4fc0e032026.DateTime.ToString("yyyy-MM-dd");//开始时间
-                info.FilterOption5 = c4dbca896ce39509ec60e37a448052fad.DateTime.ToString("yyyy-MM-dd");//结束时间 
-                info.FilterOption6 = cc559ef933a52d1e3a521830cc0abdc99.Checked == true ? "1" : "0";//是否显示全部单据
-                info.FilterOption7 = cb5b33176d8bf7b2df1d50e027ae1a8c9.Checked == true ? "1" : "0"; //是否显示未结清
-                info.FilterOption8 = cdfc673637f6008ee76fc05084a801e7c.Checked == true ? "1" : "0"; //是否显示已完成
-                info.FilterOption9 = c8d8aff54c1070ca802d991cb44dd1b62.Checked ? "1" : "0"; //是否显示已取消
+                info.FilterOption4 = dtFrom.DateTime.ToString("yyyy-MM-dd");//开始时间
+                info.FilterOption5 = dtTo.DateTime.ToString("yyyy-MM-dd");//结束时间 
+                info.FilterOption6 = chkPaid.Checked == true ? "1" : "0";//是否显示全部单据
+                info.FilterOption7 = chkVoid.Checked == true ? "1" : "0"; //是否显示未结清
+                info.FilterOption8 = chkUnpaid.Checked == true ? "1" : "0"; //是否显示已完成
+                info.FilterOption9 = chkDraft.Checked ? "1" : "0"; //是否显示已取消
                 logic1.Update(info);
                 #endregion
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "selectNO");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "selectNO");
             }
         }
         /// <summary>
@@ -147,21 +147,21 @@ namespace ObveTra
                     // FilterOption1 to 9 the same way, or the saved state will differ depending on
                     // how the search was started.
                     info.ModuleName = this.Name; //模块窗口名
-                    info.FilterOption1 = cb7948f46c6b63af7108938e9e395de77.Text.ToString(); //编号
-                    info.FilterOption2 = c0c19a544454a9512ee357e40723670bb.EditValue.ToString(); //编号类型
-                    info.FilterOption3 = c410cea36d35886c7f58ddf546892f411.Checked == true ? "1" : "0"; //是否选择日期
-                    info.FilterOption4 = cf4c3d8f67140c7976c49b4fc0e032026.DateTime.ToString("yyyy-MM-dd");//开始时间
-                    info.FilterOption5 = c4dbca896ce39509ec60e37a448052fad.DateTime.ToString("yyyy-MM-dd");//结束时间 
-                    info.FilterOption6 = cc559ef933a52d1e3a521830cc0abdc99.Checked == true ? "1" : "0";//是否显示全部单据
-                    info.FilterOption7 = cb5b33176d8bf7b2df1d50e027ae1a8c9.Checked == true ? "1" : "0"; //是否显示未结清
-                    info.FilterOption8 = cdfc673637f6008ee76fc05084a801e7c.Checked == true ? "1" : "0"; //是否显示已完成
-                    info.FilterOption9 = c8d8aff54c1070ca802d991cb44dd1b62.Checked ? "1" : "0"; //是否显示已取消
+                    info.FilterOption1 = txtNo.Text.ToString(); //编号
+                    info.FilterOption2 = selectNO.EditValue.ToString(); //编号类型
+                    info.FilterOption3 = chkDate.Checked == true ? "1" : "0"; //是否选择日期
+                    info.FilterOption4 = dtFrom.DateTime.ToString("yyyy-MM-dd");//开始时间
+                    info.FilterOption5 = dtTo.DateTime.ToString("yyyy-MM-dd");//结束时间 
+                    info.FilterOption6 = chkPaid.Checked == true ? "1" : "0";//是否显示全部单据
+                    info.FilterOption7 = chkVoid.Checked == true ? "1" : "0"; //是否显示未结清
+                    info.FilterOption8 = chkUnpaid.Checked == true ? "1" : "0"; //是否显示已完成
+                    info.FilterOption9 = chkDraft.Checked ? "1" : "0"; //是否显示已取消
                     logic1.Update(info);
                 }
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "No_KeyDown");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "No_KeyDown");
             }
         }
         #endregion

@@ -13,12 +13,12 @@ namespace ObveTra
             InitializeComponent();
             // The list grid and its filters (fPO.Members.cs) go on the form above the designer's
             // controls: filters in a row at the top, the grid below them.
-            cd95429cce4bb6c1d196d5bec78431b29.MainView = gridView1;
-            cd95429cce4bb6c1d196d5bec78431b29.Top = 40;
-            this.Controls.Add(cd95429cce4bb6c1d196d5bec78431b29);
-            cd95429cce4bb6c1d196d5bec78431b29.BringToFront();
+            gridData.MainView = gridView1;
+            gridData.Top = 40;
+            this.Controls.Add(gridData);
+            gridData.BringToFront();
             int left = 10;
-            foreach (Control c in new Control[] { cb7948f46c6b63af7108938e9e395de77, c0c19a544454a9512ee357e40723670bb, c410cea36d35886c7f58ddf546892f411, cf4c3d8f67140c7976c49b4fc0e032026, c4dbca896ce39509ec60e37a448052fad, cc559ef933a52d1e3a521830cc0abdc99, cb5b33176d8bf7b2df1d50e027ae1a8c9, cdfc673637f6008ee76fc05084a801e7c, c8d8aff54c1070ca802d991cb44dd1b62 })
+            foreach (Control c in new Control[] { txtNo, selectNO, chkDate, dtFrom, dtTo, chkPaid, chkVoid, chkUnpaid, chkDraft })
             {
                 c.SetBounds(left, 10, 100, 20);
                 left += 110;
@@ -34,7 +34,7 @@ namespace ObveTra
             gridView1.CustomDrawColumnHeader += new DevExpress.XtraGrid.Views.Grid.ColumnHeaderCustomDrawEventHandler(gridView1_CustomDrawColumnHeader);
             gridView1.CustomColumnDisplayText += new DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventHandler(gridView1_CustomColumnDisplayText);
             panelClose.Click += new EventHandler(panelClose_Click);
-            cb7948f46c6b63af7108938e9e395de77.KeyDown += new KeyEventHandler(No_KeyDown);
+            txtNo.KeyDown += new KeyEventHandler(No_KeyDown);
         }
 
         /// <summary>
@@ -45,7 +45,7 @@ namespace ObveTra
         {
             FormControlLoad();
             BindData();
-            c0c19a544454a9512ee357e40723670bb.EditValueChanged += new EventHandler(selectNO_ValueChanged);
+            selectNO.EditValueChanged += new EventHandler(selectNO_ValueChanged);
         }
 
         /// <summary>
@@ -59,7 +59,7 @@ namespace ObveTra
                 int _ID = 0;
                 if ((gridView1.GetFocusedRowCellValue("POID")) != null)
                 {
-                    _ID = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger((gridView1.GetFocusedRowCellValue("POID")).ToString());
+                    _ID = myCommonFunction.GetInteger((gridView1.GetFocusedRowCellValue("POID")).ToString());
                 }
 
                 return _ID;
@@ -94,9 +94,9 @@ namespace ObveTra
             {
                 string _strPOIDList = "";
                 // Reset here so CodeList never carries codes from an earlier read.
-                c0d957c0017485544c9165638e6ef81e5 = "";
+                _strCodeList = "";
 
-                foreach (DataRow dr in cf4b35d54014fe24019898e7145bcd42b.Rows)
+                foreach (DataRow dr in dtData.Rows)
                 {
                     // A direct cast, so a null or DBNull in Selected throws instead of counting as
                     // unticked.
@@ -104,7 +104,7 @@ namespace ObveTra
                     if (_blnSelected == true)
                     {
                         _strPOIDList += dr["POID"].ToString() + ",";
-                        c0d957c0017485544c9165638e6ef81e5 += dr["Code"].ToString() + ",";
+                        _strCodeList += dr["Code"].ToString() + ",";
                     }
                 }
                 // Trims the trailing comma from both lists. With nothing ticked, both stay empty
@@ -112,7 +112,7 @@ namespace ObveTra
                 if (_strPOIDList != "")
                 {
                     _strPOIDList = _strPOIDList.Substring(0, _strPOIDList.Length - 1);
-                    c0d957c0017485544c9165638e6ef81e5 = c0d957c0017485544c9165638e6ef81e5.Substring(0, c0d957c0017485544c9165638e6ef81e5.Length - 1);
+                    _strCodeList = _strCodeList.Substring(0, _strCodeList.Length - 1);
                 }
                 return _strPOIDList;
             }
@@ -123,7 +123,7 @@ namespace ObveTra
         /// </summary>
         public string CodeList
         {
-            get { return c0d957c0017485544c9165638e6ef81e5; }
+            get { return _strCodeList; }
         }
 
         public int RecordCount
@@ -144,7 +144,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "FormLoad");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "FormLoad");
             }
         }
 
@@ -176,11 +176,11 @@ namespace ObveTra
                     // replace those set just before.
                     gridView1.RestoreLayoutFromXml(_strFilePath);
                     // This control is shown only when a saved layout was found.
-                    c7d21b285cdca7eb0a56de1d4d13c4aa3.Visible = true;
+                    picRestoreLayout.Visible = true;
                 }
                 else
                 {
-                    c7d21b285cdca7eb0a56de1d4d13c4aa3.Visible = false;
+                    picRestoreLayout.Visible = false;
                 }
 
                 // The default range runs from the first day of the current month to today, at
@@ -189,10 +189,10 @@ namespace ObveTra
                 DateTime _dtFromDate = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1);
                 DateTime _dtToDate = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
 
-                cf4c3d8f67140c7976c49b4fc0e032026.Properties.EditMask = GlobalVariable.DateTimeFormat;
-                cf4c3d8f67140c7976c49b4fc0e032026.DateTime = _dtFromDate;
-                c4dbca896ce39509ec60e37a448052fad.Properties.EditMask = GlobalVariable.DateTimeFormat;
-                c4dbca896ce39509ec60e37a448052fad.DateTime = _dtToDate;
+                dtFrom.Properties.EditMask = GlobalVariable.DateTimeFormat;
+                dtFrom.DateTime = _dtFromDate;
+                dtTo.Properties.EditMask = GlobalVariable.DateTimeFormat;
+                dtTo.DateTime = _dtToDate;
 
                 // Saved options are applied by position: 1 is text, 2 is a combo value, 3 and 6 to
                 // 9 are flags where only "1" means checked, and 4 and 5 are dates.
@@ -200,14 +200,14 @@ namespace ObveTra
                 FilterOptionInfo _foi = _fo.Get(FRMNAME);
                 if (_foi.HasRecord == true)
                 {
-                    cb7948f46c6b63af7108938e9e395de77.Text = _foi.FilterOption1;
+                    txtNo.Text = _foi.FilterOption1;
                     // Empty options 2 to 5 leave the control at its current value. Options 6 to 9
                     // are always applied, so an empty value clears the box.
                     if (_foi.FilterOption2 != "")
-                        cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(c0c19a544454a9512ee357e40723670bb, _foi.FilterOption2);
+                        myCommonFunction.SetComboBoxValue(selectNO, _foi.FilterOption2);
 
                     if (_foi.FilterOption3 != "")
-                        c410cea36d35886c7f58ddf546892f411.Checked = _foi.FilterOption3 == "1" ? true : false;
+                        chkDate.Checked = _foi.FilterOption3 == "1" ? true : false;
 
                     if (_foi.FilterOption4 != "")
                     {
@@ -216,23 +216,23 @@ namespace ObveTra
                         // The catch below then logs the error and skips every option after this
                         // one.
                         string[] _aFromDate = _foi.FilterOption4.Split('-');
-                        cf4c3d8f67140c7976c49b4fc0e032026.DateTime = new DateTime(cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(_aFromDate[0]), cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(_aFromDate[1]), cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(_aFromDate[2]));
+                        dtFrom.DateTime = new DateTime(myCommonFunction.GetInteger(_aFromDate[0]), myCommonFunction.GetInteger(_aFromDate[1]), myCommonFunction.GetInteger(_aFromDate[2]));
                     }
                     if (_foi.FilterOption5 != "")
                     {
                         string[] _aToDate = _foi.FilterOption5.Split('-');
-                        c4dbca896ce39509ec60e37a448052fad.DateTime = new DateTime(cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(_aToDate[0]), cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(_aToDate[1]), cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(_aToDate[2]));
+                        dtTo.DateTime = new DateTime(myCommonFunction.GetInteger(_aToDate[0]), myCommonFunction.GetInteger(_aToDate[1]), myCommonFunction.GetInteger(_aToDate[2]));
                     }
 
-                    cc559ef933a52d1e3a521830cc0abdc99.Checked = _foi.FilterOption6 == "1" ? true : false;
-                    cb5b33176d8bf7b2df1d50e027ae1a8c9.Checked = _foi.FilterOption7 == "1" ? true : false;
-                    cdfc673637f6008ee76fc05084a801e7c.Checked = _foi.FilterOption8 == "1" ? true : false;
-                    c8d8aff54c1070ca802d991cb44dd1b62.Checked = _foi.FilterOption9 == "1" ? true : false;
+                    chkPaid.Checked = _foi.FilterOption6 == "1" ? true : false;
+                    chkVoid.Checked = _foi.FilterOption7 == "1" ? true : false;
+                    chkUnpaid.Checked = _foi.FilterOption8 == "1" ? true : false;
+                    chkDraft.Checked = _foi.FilterOption9 == "1" ? true : false;
                 }
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "FormControlLoad");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "FormControlLoad");
             }
         }
 
@@ -279,7 +279,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "FormatGrid");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "FormatGrid");
             }
         }
 
@@ -291,16 +291,16 @@ namespace ObveTra
         {
             try
             {
-                cd95429cce4bb6c1d196d5bec78431b29.Width = this.Width;
-                cd95429cce4bb6c1d196d5bec78431b29.Height = this.Height - cd95429cce4bb6c1d196d5bec78431b29.Top;
+                gridData.Width = this.Width;
+                gridData.Height = this.Height - gridData.Top;
 
                 c1951c1f7ff519eed6b5d264231cc6a3b.Width = this.Width;
                 // Keeps this control pinned 20 pixels in from the form's right edge.
-                c7d21b285cdca7eb0a56de1d4d13c4aa3.Left = this.Width - c7d21b285cdca7eb0a56de1d4d13c4aa3.Width - 20;
+                picRestoreLayout.Left = this.Width - picRestoreLayout.Width - 20;
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "FormSetting");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "FormSetting");
             }
         }
 

@@ -23,7 +23,7 @@ namespace ObveTra
                 Int32 i = 1;
 
                 InvoiceItem item = new InvoiceItem();
-                cf4b35d54014fe24019898e7145bcd42b = item.List(-1).Tables[0];
+                dtData = item.List(-1).Tables[0];
                 string sInventoryIDList = InventoryIDList;
                 // An empty list still splits into one empty entry, and int.Parse throws on it.
                 // Lines added before a bad ID are kept in the table but never bound.
@@ -33,7 +33,7 @@ namespace ObveTra
                     Inventory iInventory = new Inventory();
                     InventoryInfo iInventoryInfo = iInventory.Get(int.Parse(sItem));
 
-                    DataRow drStandard = cf4b35d54014fe24019898e7145bcd42b.NewRow();
+                    DataRow drStandard = dtData.NewRow();
                     drStandard["InvoiceItemID"] = 0;
                     drStandard["POID"] = 0;
                     drStandard["SortOrder"] = 0;
@@ -51,7 +51,7 @@ namespace ObveTra
                     // Quantity for this first pass comes from txtQty, while the row's Qty is 1.
                     // The second pass recomputes Amount from Qty, so this value is overwritten.
                     Decimal iUnitPrice = iInventoryInfo.Cost;
-                    Decimal iQty = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimalQuantity("txtQty");
+                    Decimal iQty = myCommonFunction.GetDecimalQuantity("txtQty");
                     Decimal dAmount = iUnitPrice * iQty;
                     // Rounds to two places by formatting and parsing back in the same culture. For
                     // example, 1.333 × 3 = 3.999 becomes 4.00, and a midpoint rounds away from
@@ -62,34 +62,34 @@ namespace ObveTra
                     drStandard["DiscountRate"] = 0;
                     drStandard["Discount"] = 0;
 
-                    cf4b35d54014fe24019898e7145bcd42b.Rows.Add(drStandard);
+                    dtData.Rows.Add(drStandard);
                     i++;
                 }
                 // The second pass prices every row in the table, including rows that item.List(-1)
                 // returned. Amount becomes ActualCost × Qty without rounding.
-                foreach (DataRow dr in cf4b35d54014fe24019898e7145bcd42b.Rows)
+                foreach (DataRow dr in dtData.Rows)
                 {
                     dr["InvoiceItemID"] = 0;
-                    dr["POID"] = this.c7b076e5d166c1ff5786873b6a6a4f937;
+                    dr["POID"] = this.rowCounter;
                     dr["SortOrder"] = 0;
                     // Each row takes the current value as POID, then the field advances by one.
                     // After this loop it has grown by the row count.
-                    this.c7b076e5d166c1ff5786873b6a6a4f937 = this.c7b076e5d166c1ff5786873b6a6a4f937 + 1;
-                    decimal dUnitCost = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimalQuantity(dr["ActualCost"].ToString());
-                    decimal dQty = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimalQuantity(dr["Qty"].ToString());
+                    this.rowCounter = this.rowCounter + 1;
+                    decimal dUnitCost = myCommonFunction.GetDecimalQuantity(dr["ActualCost"].ToString());
+                    decimal dQty = myCommonFunction.GetDecimalQuantity(dr["Qty"].ToString());
                     decimal dUnitPrice = dUnitCost * dQty;
                     dr["UnitCost"] = dUnitCost;
                     dr["Amount"] = dUnitPrice;
-                    decimal dDiscountRate = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimalPercentage(dr["DiscountRate"].ToString());
+                    decimal dDiscountRate = myCommonFunction.GetDecimalPercentage(dr["DiscountRate"].ToString());
                     // DiscountRate is a percentage, and the discount is rounded to two places. For
                     // example, 12.5% of 80 gives 10.00, so the Total is 70.00.
-                    decimal dDiscount = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(((dDiscountRate / 100) * dUnitPrice).ToString("#0.00"));
+                    decimal dDiscount = myCommonFunction.GetDecimal(((dDiscountRate / 100) * dUnitPrice).ToString("#0.00"));
                     decimal dTotal = dUnitPrice - dDiscount;
                     dr["Discount"] = dDiscount;
                     dr["Total"] = dTotal;
 
-                    int iTax1 = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(dr["OutTaxGroup"].ToString());
-                    int iTax2 = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(dr["ReverseTaxGroup"].ToString());
+                    int iTax1 = myCommonFunction.GetInteger(dr["OutTaxGroup"].ToString());
+                    int iTax2 = myCommonFunction.GetInteger(dr["ReverseTaxGroup"].ToString());
                     decimal dTax = new decimal(0);
                     decimal dFormula = new decimal(0);
 
@@ -201,17 +201,17 @@ namespace ObveTra
 
                 gridView1_UpdateTotal();
                 CalculateTax();
-                if (cf4b35d54014fe24019898e7145bcd42b.Rows.Count == 1)
+                if (dtData.Rows.Count == 1)
                 {
                     CalculateTax();
                 }
-                c21b812f43d53d6bef62c79a92a00c746.DataSource = cf4b35d54014fe24019898e7145bcd42b;
-                cd95429cce4bb6c1d196d5bec78431b29.DataSource = c21b812f43d53d6bef62c79a92a00c746;
-                c183cf29d09f4eedac10b4ad5eae2bd15 = true;
+                bsItems.DataSource = dtData;
+                gridData.DataSource = bsItems;
+                isFormReady = true;
             }
             catch (Exception exc)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(exc.Message, exc.StackTrace, this.GetType().Name, "LoadData()");
+                myCommonFunction.ErrorLog(exc.Message, exc.StackTrace, this.GetType().Name, "LoadData()");
             }
         }
 
@@ -221,7 +221,7 @@ namespace ObveTra
             {
                 // Setting cboVendor.EditValue below raises this event again. This flag makes that
                 // nested call return at once.
-                if (this.c9c814cf3e302e666331f1135f49a4b97)
+                if (this.isBinding)
                 {
                     return;
                 }
@@ -249,29 +249,29 @@ namespace ObveTra
                             }
                         }
                     }
-                    this.c9c814cf3e302e666331f1135f49a4b97 = true;
+                    this.isBinding = true;
                     cboVendor.EditValue = vendorID.ToString();
-                    this.c9c814cf3e302e666331f1135f49a4b97 = false;
+                    this.isBinding = false;
                 }
                 this.BindVendorContact();
                 // A non-numeric or zero value counts as no vendor. The stored tax codes are then
                 // cleared to 0.
-                if (this.cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboVendor.EditValue.ToString()) != 0)
+                if (this.myCommonFunction.GetInteger(cboVendor.EditValue.ToString()) != 0)
                 {
                     Vendor oVendor = new Vendor();
-                    VendorInfo iVendorInfo = oVendor.Get(this.cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboVendor.EditValue.ToString()));
-                    this.cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(this.cboPaymentTerms, iVendorInfo.PaymentTermsID.ToString());
-                    this.cc3353609ae23210534a296fcdf7f3efb = iVendorInfo.DefaultTax;
-                    this.cba3d99e0c5433fbf5d849e7cfc11eb92 = iVendorInfo.DefaultTax2;
+                    VendorInfo iVendorInfo = oVendor.Get(this.myCommonFunction.GetInteger(cboVendor.EditValue.ToString()));
+                    this.myCommonFunction.SetComboBoxValue(this.cboPaymentTerms, iVendorInfo.PaymentTermsID.ToString());
+                    this.vendorDefaultTax = iVendorInfo.DefaultTax;
+                    this.vendorDefaultTax2 = iVendorInfo.DefaultTax2;
                     // Lines are retaxed only when the table exists and
-                    // ce8d2fdd80849b4ea2da981271e66b158 is 2.
-                    if (this.cf4b35d54014fe24019898e7145bcd42b != null && this.ce8d2fdd80849b4ea2da981271e66b158 == 2)
+                    // defaultTaxSetting is 2.
+                    if (this.dtData != null && this.defaultTaxSetting == 2)
                     {
                         int rowCount = 0;
-                        // c4209130d75e979e7373a27c28c170f61 stays true while the rows are
+                        // isUpdatingRows stays true while the rows are
                         // rewritten, and is reset before the totals are recalculated.
-                        c4209130d75e979e7373a27c28c170f61 = true;
-                        foreach (DataRow dr in cf4b35d54014fe24019898e7145bcd42b.Rows)
+                        isUpdatingRows = true;
+                        foreach (DataRow dr in dtData.Rows)
                         {
                             // Rows with an InventoryID of 0 or empty keep their tax groups.
                             // rowCount advances only for rows that are changed, and it is passed
@@ -280,27 +280,27 @@ namespace ObveTra
                             {
                                 if (dr["InventoryID"].ToString() != "")
                                 {
-                                    dr["OutTaxGroup"] = cc3353609ae23210534a296fcdf7f3efb;
-                                    dr["ReverseTaxGroup"] = cba3d99e0c5433fbf5d849e7cfc11eb92;
-                                    this.ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(rowCount, "SortOrder", 1);
+                                    dr["OutTaxGroup"] = vendorDefaultTax;
+                                    dr["ReverseTaxGroup"] = vendorDefaultTax2;
+                                    this.gvDetail.SetRowCellValue(rowCount, "SortOrder", 1);
                                     this.UpdateTaxAmount(rowCount);
                                     rowCount++;
                                 }
                             }
                         }
-                        c4209130d75e979e7373a27c28c170f61 = false;
+                        isUpdatingRows = false;
                         this.gridView1_UpdateTotal();
                     }
                 }
                 else
                 {
-                    this.cc3353609ae23210534a296fcdf7f3efb = 0;
-                    this.cba3d99e0c5433fbf5d849e7cfc11eb92 = 0;
+                    this.vendorDefaultTax = 0;
+                    this.vendorDefaultTax2 = 0;
                 }
             }
             catch (Exception exc)
             {
-                this.cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(exc.Message, exc.StackTrace, base.GetType().Name, "cboVendor_SelectedIndexChanged()");
+                this.myCommonFunction.ErrorLog(exc.Message, exc.StackTrace, base.GetType().Name, "cboVendor_SelectedIndexChanged()");
             }
         }
 
@@ -315,12 +315,12 @@ namespace ObveTra
                     // without one, so the combo goes back to "0".
                     if (cboVendor.EditValue.ToString() == "0")
                     {
-                        DialogResult result = XtraMessageBox.Show(this.cee61ebb4708a7a558d4c8005815caf62, this.c7d0c63f6287055e3016a34b740ddb513, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        DialogResult result = XtraMessageBox.Show(this.msgSelectVendor, this.msgErrorCaption, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         cboVendorContact.EditValue = "0";
                     }
                     else
                     {
-                        Int32 iVendorID = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboVendor.EditValue.ToString());
+                        Int32 iVendorID = myCommonFunction.GetInteger(cboVendor.EditValue.ToString());
                         fVendorContactAdd frmVendorContactAdd = new fVendorContactAdd();
                         frmVendorContactAdd.VendorID = iVendorID;
                         frmVendorContactAdd.txtVendorName.Text = cboVendor.Text;
@@ -338,7 +338,7 @@ namespace ObveTra
             }
             catch (Exception exc)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(exc.Message, exc.StackTrace, this.GetType().Name, "cboVendorContact_SelectedIndexChanged()");
+                myCommonFunction.ErrorLog(exc.Message, exc.StackTrace, this.GetType().Name, "cboVendorContact_SelectedIndexChanged()");
             }
         }
 
@@ -381,7 +381,7 @@ namespace ObveTra
             }
             catch (Exception exc)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(exc.Message, exc.StackTrace, this.GetType().Name, "cboPaymentTerms_SelectedIndexChanged()");
+                myCommonFunction.ErrorLog(exc.Message, exc.StackTrace, this.GetType().Name, "cboPaymentTerms_SelectedIndexChanged()");
             }
         }
 
@@ -419,7 +419,7 @@ namespace ObveTra
                 }
                 // Selected rows are shown in bold, except the Description and Remark columns,
                 // which keep their normal weight.
-                if (ccad23572a7d9d8d7343897066c4e00c4.IsRowSelected(e.RowHandle))
+                if (gvDetail.IsRowSelected(e.RowHandle))
                 {
                     if (e.Column.Name == "txtDescription" || e.Column.Name == "txtRemark")
                     {
@@ -432,7 +432,7 @@ namespace ObveTra
             }
             catch (Exception exc)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(exc.Message, exc.StackTrace, this.GetType().Name, "gvStandard_RowCellStyle()");
+                myCommonFunction.ErrorLog(exc.Message, exc.StackTrace, this.GetType().Name, "gvStandard_RowCellStyle()");
             }
         }
 

@@ -26,11 +26,11 @@ namespace ObveTra
 			{
 				Vendor vendor = new Vendor();
 				System.Data.DataSet ds = vendor.List("", EmbeddedStrings.StringTable.GetString(29415), 1);
-				cd6755c31af6773d4e2bcb8671c6943f4.PopulateComboBox(cboVendor, ds, EmbeddedStrings.StringTable.GetString(34483), EmbeddedStrings.StringTable.GetString(34129), true,A.c5a4988052b7e26f9c13ce0943331737f.c7f92d74b0cd4d5c2e4b2118fa29e5186);
+				myCommonFunction.PopulateComboBox(cboVendor, ds, EmbeddedStrings.StringTable.GetString(34483), EmbeddedStrings.StringTable.GetString(34129), true,A.c5a4988052b7e26f9c13ce0943331737f.c7f92d74b0cd4d5c2e4b2118fa29e5186);
 			}
 			catch (System.Exception e)
 			{
-				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(e.Message, e.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(34626));
+				myCommonFunction.ErrorLog(e.Message, e.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(34626));
 			}
 		}
 
@@ -47,12 +47,12 @@ namespace ObveTra
 				// The selected vendor's value is read through ToString, so a vendor must already
 				// be selected before this runs. Otherwise the exception is caught and logged, and
 				// the contact list is left as it was.
-				System.Data.DataSet ds = vendorContact.List(cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboVendor.EditValue.ToString()));
-				cd6755c31af6773d4e2bcb8671c6943f4.PopulateComboBox(cboVendorContact, ds, EmbeddedStrings.StringTable.GetString(30018), EmbeddedStrings.StringTable.GetString(165410), true, A.c5a4988052b7e26f9c13ce0943331737f.c7f92d74b0cd4d5c2e4b2118fa29e5186);
+				System.Data.DataSet ds = vendorContact.List(myCommonFunction.GetInteger(cboVendor.EditValue.ToString()));
+				myCommonFunction.PopulateComboBox(cboVendorContact, ds, EmbeddedStrings.StringTable.GetString(30018), EmbeddedStrings.StringTable.GetString(165410), true, A.c5a4988052b7e26f9c13ce0943331737f.c7f92d74b0cd4d5c2e4b2118fa29e5186);
 			}
 			catch (System.Exception e)
 			{
-				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(e.Message, e.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(165441));
+				myCommonFunction.ErrorLog(e.Message, e.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(165441));
 			}
 		}
 
@@ -67,11 +67,11 @@ namespace ObveTra
 				Lookup lookup = new Lookup();
 				// Lookup list 3 supplies the payment terms options.
 				System.Data.DataSet ds = lookup.List(3, 1);
-				cd6755c31af6773d4e2bcb8671c6943f4.PopulateComboBox(cboPaymentTerms, ds, EmbeddedStrings.StringTable.GetString(66536), EmbeddedStrings.StringTable.GetString(66182), true, A.c5a4988052b7e26f9c13ce0943331737f.c303cff1086f145e4ad07892596d0946f);
+				myCommonFunction.PopulateComboBox(cboPaymentTerms, ds, EmbeddedStrings.StringTable.GetString(66536), EmbeddedStrings.StringTable.GetString(66182), true, A.c5a4988052b7e26f9c13ce0943331737f.c303cff1086f145e4ad07892596d0946f);
 			}
 			catch (System.Exception e)
 			{
-				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(e.Message, e.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(117324));
+				myCommonFunction.ErrorLog(e.Message, e.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(117324));
 			}
 		}
 
@@ -89,7 +89,7 @@ namespace ObveTra
 			}
 			catch (System.Exception e)
 			{
-				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(e.Message, e.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(117357));
+				myCommonFunction.ErrorLog(e.Message, e.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(117357));
 			}
 		}
 
@@ -124,10 +124,10 @@ namespace ObveTra
 
 
 					c28b1c868dfdf31bc9451848ed3725836.DateTime = poInfo.Date;
-					cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboDateTime, poInfo.Date.ToString(EmbeddedStrings.StringTable.GetString(117406)));
+					myCommonFunction.SetComboBoxValue(cboDateTime, poInfo.Date.ToString(EmbeddedStrings.StringTable.GetString(117406)));
 
-					ceea32b861682577579dff5fd71cd5bc4.DateTime = poInfo.ShippingDate;
-					cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboShippingDateTime, poInfo.ShippingDate.ToString(EmbeddedStrings.StringTable.GetString(117406)));
+					edtShippingDate.DateTime = poInfo.ShippingDate;
+					myCommonFunction.SetComboBoxValue(cboShippingDateTime, poInfo.ShippingDate.ToString(EmbeddedStrings.StringTable.GetString(117406)));
 
 					cffe58fcc28b4be98f93222a7c5caf45c.Text = poInfo.Remark;                          
 				}
@@ -136,15 +136,15 @@ namespace ObveTra
 				// The vendor must be set before the contact list is rebuilt, because the contact
 				// list is filtered by the selected vendor. Passing the vendor name lets the combo
 				// show a vendor that is no longer active.
-				cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValueHandleInactive(cboVendor, poInfo.VendorID.ToString(), poInfo.VendorName);
+				myCommonFunction.SetComboBoxValueHandleInactive(cboVendor, poInfo.VendorID.ToString(), poInfo.VendorName);
 				// The contact value can only be selected after this rebuild, since the contact
 				// combo is refilled from the vendor's contacts.
 				BindVendorContact();
-				cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboVendorContact, poInfo.VendorContactID.ToString());
-				cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboPaymentTerms, poInfo.PaymentTermsID.ToString());
+				myCommonFunction.SetComboBoxValue(cboVendorContact, poInfo.VendorContactID.ToString());
+				myCommonFunction.SetComboBoxValue(cboPaymentTerms, poInfo.PaymentTermsID.ToString());
 				
 				c8a02355a4b2274961b133af823095e18.Text = poInfo.PaymentMethod;
-				cbeeb728aab9422b2fa0812c8d11fc4e3.Text = poInfo.ShippingTerms;						
+				edtShippingTerms.Text = poInfo.ShippingTerms;						
 
 				c5d601ca8623593a29925891272d8cfa2.Text = poInfo.SubTotal.ToString(GlobalVariable.AmountFormat); 							
 				ccec77c06dc89bd7d1488ff867db5fa17.Text = poInfo.Discount.ToString(GlobalVariable.AmountFormat);
@@ -153,24 +153,24 @@ namespace ObveTra
 				caa88ac7f8eeaed11f1d2950bf176ad00.Text = poInfo.TotalTax3.ToString(GlobalVariable.AmountFormat);
 				c6cc718fc76fb08e512e0ab0d39d4bd0c.Text = poInfo.TotalTax4.ToString(GlobalVariable.AmountFormat);
 				c96c76ee7505e5c4af2a369a623076daa.Text = poInfo.TotalTax5.ToString(GlobalVariable.AmountFormat);
-				c0e5843a8e8641e5769bf7a51acb75e1f.Text = poInfo.AdditionalDiscount.ToString(GlobalVariable.AmountFormat);									
-				cba9339469456c07078571cab8a4be54e.Text = poInfo.Shipping.ToString(GlobalVariable.AmountFormat);				
+				txtDownPayment.Text = poInfo.AdditionalDiscount.ToString(GlobalVariable.AmountFormat);									
+				txtShippingCost.Text = poInfo.Shipping.ToString(GlobalVariable.AmountFormat);				
 				c850303f23681f12140a1f4f68f65e2ae.Text = poInfo.TaxAmount.ToString(GlobalVariable.AmountFormat);
 				cec114944b5d2ffe2a25efbcd31faec04.Text = poInfo.Total.ToString(GlobalVariable.AmountFormat);
-				cb5eb1dc1c3fe7e2630199791874e1b3a.Text = poInfo.Note;
-                cd6755c31af6773d4e2bcb8671c6943f4.BindColumnValue(poInfo.ColumnValue1,cfba5af21bdb6928828b07a5db12913cd,cboColumnValue1,cb1df888dbe9a2c49a968341475f4eaf9);
-				cd6755c31af6773d4e2bcb8671c6943f4.BindColumnValue(poInfo.ColumnValue2,cd7a9ad64042b6a44f54acaca1c1a66e2,cboColumnValue2,cf22a68c5f03aa13430d0d2012686005f);
-				cd6755c31af6773d4e2bcb8671c6943f4.BindColumnValue(poInfo.ColumnValue3,cc7e075f0f0876088b4a63e844fb7130a,cboColumnValue3,c95ea89dfc1ba8043900cb2095bc84e01);
-				cd6755c31af6773d4e2bcb8671c6943f4.BindColumnValue(poInfo.ColumnValue4,ced26b9f3ef7fa31c71b5e72fc8fab80c,cboColumnValue4,cb1caebcf3561e02978e85482b7e1f4f2);
-				cd6755c31af6773d4e2bcb8671c6943f4.BindColumnValue(poInfo.ColumnValue5,c11727fd8de3407c65b663ee1c4b8a590,cboColumnValue5,ca522371fde225272076f57d38ddca893);				
+				memoNote.Text = poInfo.Note;
+                myCommonFunction.BindColumnValue(poInfo.ColumnValue1,cfba5af21bdb6928828b07a5db12913cd,cboColumnValue1,rgCustomField1);
+				myCommonFunction.BindColumnValue(poInfo.ColumnValue2,txtCustomField2,cboColumnValue2,rgCustomField2);
+				myCommonFunction.BindColumnValue(poInfo.ColumnValue3,txtCustomField3,cboColumnValue3,rgCustomField3);
+				myCommonFunction.BindColumnValue(poInfo.ColumnValue4,txtCustomField4,cboColumnValue4,rgCustomField4);
+				myCommonFunction.BindColumnValue(poInfo.ColumnValue5,txtCustomField5,cboColumnValue5,rgCustomField5);				
 				// Items are bound after the header totals are filled, and the amount in words is
 				// written last.
 				BindPOItem(pPOID);
-				c5b4c9f4277672733afaf1ec3a96a0841.Text = poInfo.TotalInWord;
+				lblTotalInWords.Text = poInfo.TotalInWord;
 			}
 			catch (System.Exception e)
 			{
-				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(e.Message, e.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(7339));
+				myCommonFunction.ErrorLog(e.Message, e.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(7339));
 			}
 		}	
 
@@ -186,14 +186,14 @@ namespace ObveTra
 			{
 				POItem poItem = new POItem();
 				
-				cf4b35d54014fe24019898e7145bcd42b = poItem.List(pPOID).Tables[0];
+				dtData = poItem.List(pPOID).Tables[0];
 
 
 				// A normal open keeps the table as loaded. Only a copy rewrites ids and sequence
 				// numbers.
 				if(this.IsCopy)
 				{
-					foreach(System.Data.DataRow row in cf4b35d54014fe24019898e7145bcd42b.Rows)
+					foreach(System.Data.DataRow row in dtData.Rows)
 					{
 						// When copying, the stored ids are zeroed so the items count as new rows
 						// when saved rather than pointing back at the source order's items.
@@ -202,9 +202,9 @@ namespace ObveTra
 						// copied items continue after whatever value it held before this call.
 						// With the counter at 1 and three source rows, the rows get 1, 2 and 3,
 						// and the counter ends at 4.
-						row[EmbeddedStrings.StringTable.GetString(117417)] = c7b076e5d166c1ff5786873b6a6a4f937;
+						row[EmbeddedStrings.StringTable.GetString(117417)] = rowCounter;
 						row[EmbeddedStrings.StringTable.GetString(113468)] = 0;
-						c7b076e5d166c1ff5786873b6a6a4f937++;
+						rowCounter++;
 					}
 				}
 				
@@ -214,22 +214,22 @@ namespace ObveTra
 				// With exactly one item row, tax is calculated a second time before the grid is
 				// bound. Keep this check ahead of the binding so the grid first shows the
 				// recalculated values.
-				if(cf4b35d54014fe24019898e7145bcd42b.Rows.Count == 1)
+				if(dtData.Rows.Count == 1)
 				{
 					CalculateTax();
 				}	
 			
 				// The grid is bound only after the ids and taxes are settled, so it never displays
 				// the table in its unmodified state.
-				c21b812f43d53d6bef62c79a92a00c746.DataSource = cf4b35d54014fe24019898e7145bcd42b;
-				cd95429cce4bb6c1d196d5bec78431b29.DataSource =  c21b812f43d53d6bef62c79a92a00c746;
+				bsItems.DataSource = dtData;
+				gridData.DataSource =  bsItems;
 				// This flag is set only when the items loaded and bound without an exception. On
 				// failure it keeps its earlier value.
-				c183cf29d09f4eedac10b4ad5eae2bd15 = true;
+				isFormReady = true;
 			}
 			catch (System.Exception e)
 			{
-				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(e.Message, e.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(165476));
+				myCommonFunction.ErrorLog(e.Message, e.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(165476));
 			}
 		}
 
@@ -246,13 +246,13 @@ namespace ObveTra
 				QuotationInfo quotationInfo = quotation.Get(pQuotationID);
 				
 				cdf6755c4541376ad3e86e92e3b8a4c6d.Text = quotationInfo.CurrencyCode;
-				cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(cboPaymentTerms, quotationInfo.PaymentTermsID.ToString());
+				myCommonFunction.SetComboBoxValue(cboPaymentTerms, quotationInfo.PaymentTermsID.ToString());
 				c8a02355a4b2274961b133af823095e18.Text = quotationInfo.PaymentMethod;
 
-				ceea32b861682577579dff5fd71cd5bc4.DateTime = quotationInfo.ShippingDate;
-				cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(this.cboShippingDateTime, quotationInfo.ShippingDate.ToString(EmbeddedStrings.StringTable.GetString(117406)));
+				edtShippingDate.DateTime = quotationInfo.ShippingDate;
+				myCommonFunction.SetComboBoxValue(this.cboShippingDateTime, quotationInfo.ShippingDate.ToString(EmbeddedStrings.StringTable.GetString(117406)));
 
-				cbeeb728aab9422b2fa0812c8d11fc4e3.Text = quotationInfo.ShippingTerms;				
+				edtShippingTerms.Text = quotationInfo.ShippingTerms;				
 
 				c5d601ca8623593a29925891272d8cfa2.Text = quotationInfo.SubTotal.ToString(GlobalVariable.AmountFormat); 							
 				ccec77c06dc89bd7d1488ff867db5fa17.Text = quotationInfo.Discount.ToString(GlobalVariable.AmountFormat);
@@ -261,8 +261,8 @@ namespace ObveTra
 				caa88ac7f8eeaed11f1d2950bf176ad00.Text = quotationInfo.TotalTax3.ToString(GlobalVariable.AmountFormat);
 				c6cc718fc76fb08e512e0ab0d39d4bd0c.Text = quotationInfo.TotalTax4.ToString(GlobalVariable.AmountFormat);
 				c96c76ee7505e5c4af2a369a623076daa.Text = quotationInfo.TotalTax5.ToString(GlobalVariable.AmountFormat);
-				c0e5843a8e8641e5769bf7a51acb75e1f.Text = quotationInfo.AdditionalDiscount.ToString(GlobalVariable.AmountFormat);									
-				cba9339469456c07078571cab8a4be54e.Text = quotationInfo.Shipping.ToString(GlobalVariable.AmountFormat);				
+				txtDownPayment.Text = quotationInfo.AdditionalDiscount.ToString(GlobalVariable.AmountFormat);									
+				txtShippingCost.Text = quotationInfo.Shipping.ToString(GlobalVariable.AmountFormat);				
 				c850303f23681f12140a1f4f68f65e2ae.Text = quotationInfo.TaxAmount.ToString(GlobalVariable.AmountFormat);
 				cec114944b5d2ffe2a25efbcd31faec04.Text = quotationInfo.Total.ToString(GlobalVariable.AmountFormat);
 
@@ -276,7 +276,7 @@ namespace ObveTra
 				{
 					if(sourceColumn.ColumnType == targetColumn.ColumnType)
 					{
-						cd6755c31af6773d4e2bcb8671c6943f4.BindColumnValue(quotationInfo.ColumnValue1,cfba5af21bdb6928828b07a5db12913cd,cboColumnValue1,cb1df888dbe9a2c49a968341475f4eaf9);
+						myCommonFunction.BindColumnValue(quotationInfo.ColumnValue1,cfba5af21bdb6928828b07a5db12913cd,cboColumnValue1,rgCustomField1);
 					}
 				}
 				// The same check is repeated for each of the five custom columns, by position 1 to
@@ -287,7 +287,7 @@ namespace ObveTra
 				{
 					if(sourceColumn.ColumnType == targetColumn.ColumnType)
 					{
-						cd6755c31af6773d4e2bcb8671c6943f4.BindColumnValue(quotationInfo.ColumnValue2,cd7a9ad64042b6a44f54acaca1c1a66e2,cboColumnValue2,cf22a68c5f03aa13430d0d2012686005f);
+						myCommonFunction.BindColumnValue(quotationInfo.ColumnValue2,txtCustomField2,cboColumnValue2,rgCustomField2);
 					}
 				}
 				sourceColumn = additional.Get(EmbeddedStrings.StringTable.GetString(5169),3);
@@ -296,7 +296,7 @@ namespace ObveTra
 				{
 					if(sourceColumn.ColumnType == targetColumn.ColumnType)
 					{
-						cd6755c31af6773d4e2bcb8671c6943f4.BindColumnValue(quotationInfo.ColumnValue3,cc7e075f0f0876088b4a63e844fb7130a,cboColumnValue3,c95ea89dfc1ba8043900cb2095bc84e01);
+						myCommonFunction.BindColumnValue(quotationInfo.ColumnValue3,txtCustomField3,cboColumnValue3,rgCustomField3);
 					}
 				}
 				sourceColumn = additional.Get(EmbeddedStrings.StringTable.GetString(5169),4);
@@ -305,7 +305,7 @@ namespace ObveTra
 				{
 					if(sourceColumn.ColumnType == targetColumn.ColumnType)
 					{
-						cd6755c31af6773d4e2bcb8671c6943f4.BindColumnValue(quotationInfo.ColumnValue4,ced26b9f3ef7fa31c71b5e72fc8fab80c,cboColumnValue4,cb1caebcf3561e02978e85482b7e1f4f2);
+						myCommonFunction.BindColumnValue(quotationInfo.ColumnValue4,txtCustomField4,cboColumnValue4,rgCustomField4);
 					}
 				}
 				sourceColumn = additional.Get(EmbeddedStrings.StringTable.GetString(5169),5);
@@ -314,17 +314,17 @@ namespace ObveTra
 				{
 					if(sourceColumn.ColumnType == targetColumn.ColumnType)
 					{
-						cd6755c31af6773d4e2bcb8671c6943f4.BindColumnValue(quotationInfo.ColumnValue5,c11727fd8de3407c65b663ee1c4b8a590,cboColumnValue5,ca522371fde225272076f57d38ddca893);				
+						myCommonFunction.BindColumnValue(quotationInfo.ColumnValue5,txtCustomField5,cboColumnValue5,rgCustomField5);				
 					}
 				}
 				// Quotation items are bound after the header, so the amount in words is written
 				// once everything else is in place.
 				BindQuotationItem(pQuotationID);
-				c5b4c9f4277672733afaf1ec3a96a0841.Text = quotationInfo.TotalInWord;
+				lblTotalInWords.Text = quotationInfo.TotalInWord;
 			}
 			catch (System.Exception e)
 			{
-				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(e.Message, e.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(81266));
+				myCommonFunction.ErrorLog(e.Message, e.StackTrace, this.GetType().Name, EmbeddedStrings.StringTable.GetString(81266));
 			}
 		}
 		#endregion

@@ -116,39 +116,39 @@ namespace ObveTra
         private DevExpress.XtraEditors.SimpleButton btnTaxInfo = new DevExpress.XtraEditors.SimpleButton();
         private DevExpress.XtraEditors.SimpleButton btnVendor = new DevExpress.XtraEditors.SimpleButton();
         private int c0c7123280c47afb2a85c143e97372d9c;
-        private DevExpress.XtraEditors.TextEdit c0e5843a8e8641e5769bf7a51acb75e1f { get { return txtAdditionalDiscount; } }
-        private DevExpress.XtraEditors.TextEdit c11727fd8de3407c65b663ee1c4b8a590 { get { return txtColumnValue5; } }
-        private bool c183cf29d09f4eedac10b4ad5eae2bd15;
+        private DevExpress.XtraEditors.TextEdit txtDownPayment { get { return txtAdditionalDiscount; } }
+        private DevExpress.XtraEditors.TextEdit txtCustomField5 { get { return txtColumnValue5; } }
+        private bool isFormReady;
         private DevExpress.XtraEditors.TextEdit c1c9ae2b9c510af5fee412d1d86ac2b88 { get { return txtTotalTax2; } }
-        private System.Windows.Forms.BindingSource c21b812f43d53d6bef62c79a92a00c746 { get { return m_objViewTable; } }
+        private System.Windows.Forms.BindingSource bsItems { get { return m_objViewTable; } }
         private DevExpress.XtraEditors.DateEdit c28b1c868dfdf31bc9451848ed3725836 { get { return dateTimeDate; } }
-        private bool c4209130d75e979e7373a27c28c170f61;
+        private bool isUpdatingRows;
         private decimal c4e2bbd92286743dbba87094fc2466ff3;
-        private DevExpress.XtraEditors.TextEdit c5b4c9f4277672733afaf1ec3a96a0841 { get { return txtTotalInWord; } }
+        private DevExpress.XtraEditors.TextEdit lblTotalInWords { get { return txtTotalInWord; } }
         private DevExpress.XtraEditors.TextEdit c5d601ca8623593a29925891272d8cfa2 { get { return txtSubTotal; } }
         private DevExpress.XtraEditors.TextEdit c6cc718fc76fb08e512e0ab0d39d4bd0c { get { return txtTotalTax4; } }
-        private int c7b076e5d166c1ff5786873b6a6a4f937;
-        private string c7d0c63f6287055e3016a34b740ddb513;
+        private int rowCounter;
+        private string msgErrorCaption;
         private DevExpress.XtraEditors.TextEdit c850303f23681f12140a1f4f68f65e2ae { get { return txtTaxAmount; } }
         private DevExpress.XtraEditors.TextEdit c87d50d9e3050045f31bc7926686d97af { get { return txtTotalTax1; } }
         private decimal c891a946b7335d7f1b2b6f55d3a60a314;
         private DevExpress.XtraEditors.LookUpEdit c8a02355a4b2274961b133af823095e18 { get { return cboPaymentMethod; } }
-        private DevExpress.XtraEditors.RadioGroup c95ea89dfc1ba8043900cb2095bc84e01 { get { return rgbColumnValue3; } }
+        private DevExpress.XtraEditors.RadioGroup rgCustomField3 { get { return rgbColumnValue3; } }
         private DevExpress.XtraEditors.TextEdit c96c76ee7505e5c4af2a369a623076daa { get { return txtTotalTax5; } }
-        private bool c9c814cf3e302e666331f1135f49a4b97;
-        private DevExpress.XtraEditors.RadioGroup ca522371fde225272076f57d38ddca893 { get { return rgbColumnValue5; } }
+        private bool isBinding;
+        private DevExpress.XtraEditors.RadioGroup rgCustomField5 { get { return rgbColumnValue5; } }
         private DevExpress.XtraEditors.TextEdit caa88ac7f8eeaed11f1d2950bf176ad00 { get { return txtTotalTax3; } }
         private int caada19a63aac1e196885bea36652d128;
         private decimal cb065566956685fbe78bba2bfcfac8a35;
-        private DevExpress.XtraEditors.RadioGroup cb1caebcf3561e02978e85482b7e1f4f2 { get { return rgbColumnValue4; } }
-        private DevExpress.XtraEditors.RadioGroup cb1df888dbe9a2c49a968341475f4eaf9 { get { return rgbColumnValue1; } }
-        private string cb29a0e9af4150d8482580e1eb8a1c1fd;
-        private DevExpress.XtraEditors.MemoEdit cb5eb1dc1c3fe7e2630199791874e1b3a { get { return memNote; } }
+        private DevExpress.XtraEditors.RadioGroup rgCustomField4 { get { return rgbColumnValue4; } }
+        private DevExpress.XtraEditors.RadioGroup rgCustomField1 { get { return rgbColumnValue1; } }
+        private string msgDeposit;
+        private DevExpress.XtraEditors.MemoEdit memoNote { get { return memNote; } }
         private DevExpress.XtraEditors.LookUpEdit cbTax = new DevExpress.XtraEditors.LookUpEdit();
         private DevExpress.XtraEditors.LookUpEdit cbTax2 = new DevExpress.XtraEditors.LookUpEdit();
-        private int cba3d99e0c5433fbf5d849e7cfc11eb92;
-        private DevExpress.XtraEditors.TextEdit cba9339469456c07078571cab8a4be54e { get { return txtShipping; } }
-        private DevExpress.XtraEditors.LookUpEdit cbeeb728aab9422b2fa0812c8d11fc4e3 { get { return cboShippingTerms; } }
+        private int vendorDefaultTax2;
+        private DevExpress.XtraEditors.TextEdit txtShippingCost { get { return txtShipping; } }
+        private DevExpress.XtraEditors.LookUpEdit edtShippingTerms { get { return cboShippingTerms; } }
         private decimal cbfac5425a3852e63adf7d1a743a0770b;
         private DevExpress.XtraEditors.LookUpEdit cboColumnName1 = new DevExpress.XtraEditors.LookUpEdit();
         private DevExpress.XtraEditors.LookUpEdit cboColumnName2 = new DevExpress.XtraEditors.LookUpEdit();
@@ -165,24 +165,24 @@ namespace ObveTra
         private DevExpress.XtraEditors.ImageComboBoxEdit cboTaxKind2 = new DevExpress.XtraEditors.ImageComboBoxEdit();
         private DevExpress.XtraEditors.ImageComboBoxEdit cboTaxKind3 = new DevExpress.XtraEditors.ImageComboBoxEdit();
         private DevExpress.XtraEditors.ImageComboBoxEdit cboTaxKind4 = new DevExpress.XtraEditors.ImageComboBoxEdit();
-        private int cc3353609ae23210534a296fcdf7f3efb;
-        private DevExpress.XtraEditors.TextEdit cc7e075f0f0876088b4a63e844fb7130a { get { return txtColumnValue3; } }
+        private int vendorDefaultTax;
+        private DevExpress.XtraEditors.TextEdit txtCustomField3 { get { return txtColumnValue3; } }
         private decimal cc92501801f0fc4b0107d99248989c307;
-        private DevExpress.XtraGrid.Views.Grid.GridView ccad23572a7d9d8d7343897066c4e00c4 { get { return gvItem; } }
+        private DevExpress.XtraGrid.Views.Grid.GridView gvDetail { get { return gvItem; } }
         private DevExpress.XtraEditors.TextEdit ccec77c06dc89bd7d1488ff867db5fa17 { get { return txtDiscount; } }
-        private ObveTra.CommonFunction cd6755c31af6773d4e2bcb8671c6943f4 = new ObveTra.CommonFunction();
-        private DevExpress.XtraEditors.TextEdit cd7a9ad64042b6a44f54acaca1c1a66e2 { get { return txtColumnValue2; } }
-        private DevExpress.XtraGrid.GridControl cd95429cce4bb6c1d196d5bec78431b29 { get { return gcItem; } }
+        private ObveTra.CommonFunction myCommonFunction = new ObveTra.CommonFunction();
+        private DevExpress.XtraEditors.TextEdit txtCustomField2 { get { return txtColumnValue2; } }
+        private DevExpress.XtraGrid.GridControl gridData { get { return gcItem; } }
         private DevExpress.XtraEditors.LookUpEdit cdf6755c4541376ad3e86e92e3b8a4c6d { get { return cboCurrencyRate; } }
-        private int ce8d2fdd80849b4ea2da981271e66b158;
+        private int defaultTaxSetting;
         private DevExpress.XtraEditors.TextEdit cec114944b5d2ffe2a25efbcd31faec04 { get { return txtTotal; } }
-        private DevExpress.XtraEditors.TextEdit ced26b9f3ef7fa31c71b5e72fc8fab80c { get { return txtColumnValue4; } }
-        private string cee61ebb4708a7a558d4c8005815caf62;
-        private string cee809be1383e5c5dcefec0892b7f485d;
-        private DevExpress.XtraEditors.DateEdit ceea32b861682577579dff5fd71cd5bc4 { get { return dateTimeShippingDate; } }
-        private DevExpress.XtraEditors.RadioGroup cf22a68c5f03aa13430d0d2012686005f { get { return rgbColumnValue2; } }
-        private System.Data.DataTable cf4b35d54014fe24019898e7145bcd42b { get { return _itemTable; } set { _itemTable = value; } }
-        private string cf99d75ab13c223f44cd66fef5ddf6426;
+        private DevExpress.XtraEditors.TextEdit txtCustomField4 { get { return txtColumnValue4; } }
+        private string msgSelectVendor;
+        private string msgInvalidAmount;
+        private DevExpress.XtraEditors.DateEdit edtShippingDate { get { return dateTimeShippingDate; } }
+        private DevExpress.XtraEditors.RadioGroup rgCustomField2 { get { return rgbColumnValue2; } }
+        private System.Data.DataTable dtData { get { return _itemTable; } set { _itemTable = value; } }
+        private string msgFreight;
         private DevExpress.XtraEditors.TextEdit cfba5af21bdb6928828b07a5db12913cd { get { return txtColumnValue1; } }
         private DevExpress.XtraEditors.TextEdit cffe58fcc28b4be98f93222a7c5caf45c { get { return txtRemark; } }
         private ObveTra.CommonFunction cfunc = new ObveTra.CommonFunction();

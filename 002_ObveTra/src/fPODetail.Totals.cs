@@ -17,21 +17,21 @@ namespace ObveTra
 			{
 				// Rows with no InventoryID return here, so the finder only opens from a row that
 				// has an item.
-				if(ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue("InventoryID")==null)
+				if(gvDetail.GetFocusedRowCellValue("InventoryID")==null)
 				{
 					return;
 				}
 
 				// int.Parse throws on a non-numeric ID; the catch below logs it and no finder
 				// opens.
-				int intInventoryID=  int.Parse(ccad23572a7d9d8d7343897066c4e00c4.GetFocusedRowCellValue("InventoryID").ToString());
+				int intInventoryID=  int.Parse(gvDetail.GetFocusedRowCellValue("InventoryID").ToString());
 
 				fInventoryFind frm = new fInventoryFind();
 				frm.PriceLevel=-1;
 				frm.CallFromModule = "SalesOrder";
 				// A null cboVendor.EditValue throws here, before the dialog is shown, and ends up
 				// in the log.
-				frm.VendorID=cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboVendor.EditValue.ToString());
+				frm.VendorID=myCommonFunction.GetInteger(cboVendor.EditValue.ToString());
 				DialogResult Result = frm.ShowDialog();
 				// Get the new ID
 				if(frm.txtInventoryID.Text!="0")
@@ -60,72 +60,72 @@ namespace ObveTra
 						// later pick is written to the row at RowCount-2 instead.
 						if(ii==0)
 						{
-							ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("InventoryID",strID);
-							ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("Code",ArrCode[ii]);
-							ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("Description",ArrDesc[ii]);
-							ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("Quantity",1.ToString(GlobalVariable.QtyFormat));
-							ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("Unit",ArrUnit[ii]);
-							ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("UnitCost",ArrUnitPrice[ii]);
+							gvDetail.SetFocusedRowCellValue("InventoryID",strID);
+							gvDetail.SetFocusedRowCellValue("Code",ArrCode[ii]);
+							gvDetail.SetFocusedRowCellValue("Description",ArrDesc[ii]);
+							gvDetail.SetFocusedRowCellValue("Quantity",1.ToString(GlobalVariable.QtyFormat));
+							gvDetail.SetFocusedRowCellValue("Unit",ArrUnit[ii]);
+							gvDetail.SetFocusedRowCellValue("UnitCost",ArrUnitPrice[ii]);
 													
-							ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("Discount",(0).ToString(GlobalVariable.AmountFormat));
-							ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("LineTotal",(0).ToString(GlobalVariable.AmountFormat));
+							gvDetail.SetFocusedRowCellValue("Discount",(0).ToString(GlobalVariable.AmountFormat));
+							gvDetail.SetFocusedRowCellValue("LineTotal",(0).ToString(GlobalVariable.AmountFormat));
 							// When this flag is 1, the item's own tax codes are used, and an empty
 							// code leaves the row's Tax1/Tax2 as they were. Otherwise both rows
 							// get the form-wide codes.
-							if(ce8d2fdd80849b4ea2da981271e66b158==1)
+							if(defaultTaxSetting==1)
 							{
 								if(ArrTax[ii]!="")
 								{
-									ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("Tax1",ArrTax[ii]);
+									gvDetail.SetFocusedRowCellValue("Tax1",ArrTax[ii]);
 								}
 
 								if(ArrTax2[ii]!="")
 								{
-									ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("Tax2",ArrTax2[ii]);
+									gvDetail.SetFocusedRowCellValue("Tax2",ArrTax2[ii]);
 								}
 							}
 							else
 							{
-								ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("Tax1",cc3353609ae23210534a296fcdf7f3efb.ToString());
-								ccad23572a7d9d8d7343897066c4e00c4.SetFocusedRowCellValue("Tax2",cba3d99e0c5433fbf5d849e7cfc11eb92.ToString());
+								gvDetail.SetFocusedRowCellValue("Tax1",vendorDefaultTax.ToString());
+								gvDetail.SetFocusedRowCellValue("Tax2",vendorDefaultTax2.ToString());
 							}
 							
 							// Called once with 1 and once with 2, in that order, for the same row
 							// and the same five column values.
-							LoadAdditionalCustomInfo(ccad23572a7d9d8d7343897066c4e00c4.FocusedRowHandle,1,ArrColumnValue1[ii],ArrColumnValue2[ii],ArrColumnValue3[ii],ArrColumnValue4[ii],ArrColumnValue5[ii]);
-							LoadAdditionalCustomInfo(ccad23572a7d9d8d7343897066c4e00c4.FocusedRowHandle,2,ArrColumnValue1[ii],ArrColumnValue2[ii],ArrColumnValue3[ii],ArrColumnValue4[ii],ArrColumnValue5[ii]);
+							LoadAdditionalCustomInfo(gvDetail.FocusedRowHandle,1,ArrColumnValue1[ii],ArrColumnValue2[ii],ArrColumnValue3[ii],ArrColumnValue4[ii],ArrColumnValue5[ii]);
+							LoadAdditionalCustomInfo(gvDetail.FocusedRowHandle,2,ArrColumnValue1[ii],ArrColumnValue2[ii],ArrColumnValue3[ii],ArrColumnValue4[ii],ArrColumnValue5[ii]);
 						}
 						else
 						{  					
 							// Row is read again on each pass, so each later pick lands at
 							// RowCount-2 as it stands at that moment.
-							Row = ccad23572a7d9d8d7343897066c4e00c4.RowCount-2;
+							Row = gvDetail.RowCount-2;
 
-							ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Row,"InventoryID",strID);
-							ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Row,"Code",ArrCode[ii]);
-							ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Row,"Description",ArrDesc[ii]);
-							ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Row,"Quantity",1.ToString(GlobalVariable.QtyFormat));
-							ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Row,"Unit",ArrUnit[ii]);
-							ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Row,"UnitCost",ArrUnitPrice[ii]);
+							gvDetail.SetRowCellValue(Row,"InventoryID",strID);
+							gvDetail.SetRowCellValue(Row,"Code",ArrCode[ii]);
+							gvDetail.SetRowCellValue(Row,"Description",ArrDesc[ii]);
+							gvDetail.SetRowCellValue(Row,"Quantity",1.ToString(GlobalVariable.QtyFormat));
+							gvDetail.SetRowCellValue(Row,"Unit",ArrUnit[ii]);
+							gvDetail.SetRowCellValue(Row,"UnitCost",ArrUnitPrice[ii]);
 													
-							ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Row,"Discount",(0).ToString(GlobalVariable.AmountFormat));
-							ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Row,"LineTotal",0.ToString(GlobalVariable.AmountFormat));
-							if(ce8d2fdd80849b4ea2da981271e66b158==1)
+							gvDetail.SetRowCellValue(Row,"Discount",(0).ToString(GlobalVariable.AmountFormat));
+							gvDetail.SetRowCellValue(Row,"LineTotal",0.ToString(GlobalVariable.AmountFormat));
+							if(defaultTaxSetting==1)
 							{
 								if(ArrTax[ii]!="")
 								{
-									ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Row,"Tax1",ArrTax[ii]);
+									gvDetail.SetRowCellValue(Row,"Tax1",ArrTax[ii]);
 								}
 
 								if(ArrTax2[ii]!="")
 								{
-									ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Row,"Tax2",ArrTax2[ii]);
+									gvDetail.SetRowCellValue(Row,"Tax2",ArrTax2[ii]);
 								}
 							}
 							else
 							{
-								ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Row,"Tax1",cc3353609ae23210534a296fcdf7f3efb.ToString());
-								ccad23572a7d9d8d7343897066c4e00c4.SetRowCellValue(Row,"Tax2",cba3d99e0c5433fbf5d849e7cfc11eb92.ToString());
+								gvDetail.SetRowCellValue(Row,"Tax1",vendorDefaultTax.ToString());
+								gvDetail.SetRowCellValue(Row,"Tax2",vendorDefaultTax2.ToString());
 							}
 
 							LoadAdditionalCustomInfo(Row,1,ArrColumnValue1[ii],ArrColumnValue2[ii],ArrColumnValue3[ii],ArrColumnValue4[ii],ArrColumnValue5[ii]);
@@ -141,7 +141,7 @@ namespace ObveTra
 			}
 			catch(Exception err) 
 			{
-				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(err.Message,err.StackTrace,this.GetType().Name,"gridView1_DoubleClick");
+				myCommonFunction.ErrorLog(err.Message,err.StackTrace,this.GetType().Name,"gridView1_DoubleClick");
 			}
 		}
 
@@ -150,11 +150,11 @@ namespace ObveTra
 			try
 			{
 				decimal mdecSubTotal=0; 
-				foreach(DataRow dtrRow in cf4b35d54014fe24019898e7145bcd42b.Rows)
+				foreach(DataRow dtrRow in dtData.Rows)
 				{
 					// LineTotal is read as text through GetDecimal for every row in the table, not
 					// only visible rows.
-					mdecSubTotal = mdecSubTotal + cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(dtrRow["LineTotal"].ToString());
+					mdecSubTotal = mdecSubTotal + myCommonFunction.GetDecimal(dtrRow["LineTotal"].ToString());
 				}
 				
 				ccec77c06dc89bd7d1488ff867db5fa17.Text = mdecSubTotal.ToString(GlobalVariable.AmountFormat);
@@ -167,7 +167,7 @@ namespace ObveTra
 			}
 			catch(Exception err) 
 			{
-				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(err.Message,err.StackTrace,this.GetType().Name,"gridView1_UpdateTotal");
+				myCommonFunction.ErrorLog(err.Message,err.StackTrace,this.GetType().Name,"gridView1_UpdateTotal");
 			}
 		}
 
@@ -176,15 +176,15 @@ namespace ObveTra
 			try
 			{
 				decimal mdecTotalTax=0;
-				foreach(DataRow dtrRow in cf4b35d54014fe24019898e7145bcd42b.Rows)
+				foreach(DataRow dtrRow in dtData.Rows)
 				{
-					mdecTotalTax = mdecTotalTax + cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(dtrRow["TaxAmt"].ToString());
+					mdecTotalTax = mdecTotalTax + myCommonFunction.GetDecimal(dtrRow["TaxAmt"].ToString());
 				}		
 				c5d601ca8623593a29925891272d8cfa2.Text=mdecTotalTax.ToString(GlobalVariable.AmountFormat);
 			}
 			catch(Exception err) 
 			{
-				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(err.Message,err.StackTrace,this.GetType().Name,"gridView1_UpdateTotalTax");
+				myCommonFunction.ErrorLog(err.Message,err.StackTrace,this.GetType().Name,"gridView1_UpdateTotalTax");
 			}
 		}
 
@@ -202,13 +202,13 @@ namespace ObveTra
 				decimal TaxRate;
 				decimal LineTotal;
 						
-				foreach(DataRow dtrRow in cf4b35d54014fe24019898e7145bcd42b.Rows)
+				foreach(DataRow dtrRow in dtData.Rows)
 				{
-					decimal TaxAmt = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(dtrRow["TaxAmt"].ToString());
-					TaxCode1 = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(dtrRow["Tax1"].ToString());
-					TaxCode2 = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(dtrRow["Tax2"].ToString());
-					TaxRate = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(dtrRow["TaxRate"].ToString());
-					LineTotal = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(dtrRow["LineTotal"].ToString());
+					decimal TaxAmt = myCommonFunction.GetDecimal(dtrRow["TaxAmt"].ToString());
+					TaxCode1 = myCommonFunction.GetInteger(dtrRow["Tax1"].ToString());
+					TaxCode2 = myCommonFunction.GetInteger(dtrRow["Tax2"].ToString());
+					TaxRate = myCommonFunction.GetDecimal(dtrRow["TaxRate"].ToString());
+					LineTotal = myCommonFunction.GetDecimal(dtrRow["LineTotal"].ToString());
 
 					// Tax1 picks which of the five buckets gets this row's TaxRate. Codes outside
 					// 1 to 5 add nothing.
@@ -264,7 +264,7 @@ namespace ObveTra
 			}
 			catch(Exception err) 
 			{
-				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(err.Message,err.StackTrace,this.GetType().Name,"CalculateTax");
+				myCommonFunction.ErrorLog(err.Message,err.StackTrace,this.GetType().Name,"CalculateTax");
 			}
 		}
 
@@ -276,12 +276,12 @@ namespace ObveTra
 				decimal mdecAmount;
 				// Rewrites whatever GetDecimal makes of the text in currency format, so typed
 				// values always show formatted after leaving the box.
-				mdecAmount = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(txt.Text);
+				mdecAmount = myCommonFunction.GetDecimal(txt.Text);
 				txt.Text = mdecAmount.ToString(GlobalVariable.AmountFormat);
 			}
 			catch(Exception err) 
 			{
-				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(err.Message,err.StackTrace,this.GetType().Name,"txtCurrency_LostFocus");
+				myCommonFunction.ErrorLog(err.Message,err.StackTrace,this.GetType().Name,"txtCurrency_LostFocus");
 			}
 		}
 
@@ -291,11 +291,11 @@ namespace ObveTra
 			{
 				// An empty box is allowed and skips the message. Only non-empty text that fails
 				// the currency check is cleared and refocused.
-				if(!cd6755c31af6773d4e2bcb8671c6943f4.IsCurrency(c0e5843a8e8641e5769bf7a51acb75e1f.Text) && c0e5843a8e8641e5769bf7a51acb75e1f.Text!="")
+				if(!myCommonFunction.IsCurrency(txtDownPayment.Text) && txtDownPayment.Text!="")
 				{
-					XtraMessageBox.Show(cb29a0e9af4150d8482580e1eb8a1c1fd+" : "+cee809be1383e5c5dcefec0892b7f485d,c7d0c63f6287055e3016a34b740ddb513,MessageBoxButtons.OK,MessageBoxIcon.Stop);
-					c0e5843a8e8641e5769bf7a51acb75e1f.Text = "";
-					c0e5843a8e8641e5769bf7a51acb75e1f.Focus();
+					XtraMessageBox.Show(msgDeposit+" : "+msgInvalidAmount,msgErrorCaption,MessageBoxButtons.OK,MessageBoxIcon.Stop);
+					txtDownPayment.Text = "";
+					txtDownPayment.Focus();
 				}
 				// Totals are recomputed on every call, even after invalid text was cleared, so the
 				// labels follow the box.
@@ -304,7 +304,7 @@ namespace ObveTra
 			}
 			catch(Exception err) 
 			{
-				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(err.Message,err.StackTrace,this.GetType().Name,"txtFreight_Validating");
+				myCommonFunction.ErrorLog(err.Message,err.StackTrace,this.GetType().Name,"txtFreight_Validating");
 			}
 		}
 
@@ -314,20 +314,20 @@ namespace ObveTra
 			{
 				// As with the other box, empty text passes without a message; the total is
 				// recomputed either way.
-				if(!cd6755c31af6773d4e2bcb8671c6943f4.IsCurrency(cba9339469456c07078571cab8a4be54e.Text))
+				if(!myCommonFunction.IsCurrency(txtShippingCost.Text))
 				{
-					if(cba9339469456c07078571cab8a4be54e.Text!="")
+					if(txtShippingCost.Text!="")
 					{
-						XtraMessageBox.Show(cf99d75ab13c223f44cd66fef5ddf6426+" : "+cee809be1383e5c5dcefec0892b7f485d,c7d0c63f6287055e3016a34b740ddb513,MessageBoxButtons.OK,MessageBoxIcon.Stop);
-						cba9339469456c07078571cab8a4be54e.Text = "";
-						cba9339469456c07078571cab8a4be54e.Focus();
+						XtraMessageBox.Show(msgFreight+" : "+msgInvalidAmount,msgErrorCaption,MessageBoxButtons.OK,MessageBoxIcon.Stop);
+						txtShippingCost.Text = "";
+						txtShippingCost.Focus();
 					}
 				}
 				UpdateTotalAmount();
 			}
 			catch(Exception err) 
 			{
-				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(err.Message,err.StackTrace,this.GetType().Name,"txtDeposit_Validating");
+				myCommonFunction.ErrorLog(err.Message,err.StackTrace,this.GetType().Name,"txtDeposit_Validating");
 			}
 		}
 
@@ -337,14 +337,14 @@ namespace ObveTra
 			{
 				// All inputs are parsed back from displayed, formatted text. A label that
 				// GetDecimal cannot read feeds whatever it returns into the sum.
-				decimal mdecSubTotal = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(c5d601ca8623593a29925891272d8cfa2.Text);
-				decimal mdecTax = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(c87d50d9e3050045f31bc7926686d97af.Text);
-				decimal mdecTax2 = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(c1c9ae2b9c510af5fee412d1d86ac2b88.Text);
-				decimal mdecTax3 = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(caa88ac7f8eeaed11f1d2950bf176ad00.Text);
-				decimal mdecTax4 = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(c6cc718fc76fb08e512e0ab0d39d4bd0c.Text);
-				decimal mdecTax5 = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(c96c76ee7505e5c4af2a369a623076daa.Text);
-				decimal mdecDeposit = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(c0e5843a8e8641e5769bf7a51acb75e1f.Text);
-				decimal mdecFreight = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(cba9339469456c07078571cab8a4be54e.Text);
+				decimal mdecSubTotal = myCommonFunction.GetDecimal(c5d601ca8623593a29925891272d8cfa2.Text);
+				decimal mdecTax = myCommonFunction.GetDecimal(c87d50d9e3050045f31bc7926686d97af.Text);
+				decimal mdecTax2 = myCommonFunction.GetDecimal(c1c9ae2b9c510af5fee412d1d86ac2b88.Text);
+				decimal mdecTax3 = myCommonFunction.GetDecimal(caa88ac7f8eeaed11f1d2950bf176ad00.Text);
+				decimal mdecTax4 = myCommonFunction.GetDecimal(c6cc718fc76fb08e512e0ab0d39d4bd0c.Text);
+				decimal mdecTax5 = myCommonFunction.GetDecimal(c96c76ee7505e5c4af2a369a623076daa.Text);
+				decimal mdecDeposit = myCommonFunction.GetDecimal(txtDownPayment.Text);
+				decimal mdecFreight = myCommonFunction.GetDecimal(txtShippingCost.Text);
 				// The percentage applies to the total after deposit and freight. For example,
 				// parts summing to 210, deposit 20 and freight 10 give 200, and at 10 percent the
 				// tax is 20.
@@ -370,12 +370,12 @@ namespace ObveTra
 					{
 						NumberString =GlobalVariables.strCurrencyString +" : ";
 					}
-					c5b4c9f4277672733afaf1ec3a96a0841.Text = NumberString +  NumberToEnglish.Convert(decGrandTotal);
+					lblTotalInWords.Text = NumberString +  NumberToEnglish.Convert(decGrandTotal);
 				}
 			}
 			catch(Exception err) 
 			{
-				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(err.Message,err.StackTrace,this.GetType().Name,"UpdateTotalAmount");
+				myCommonFunction.ErrorLog(err.Message,err.StackTrace,this.GetType().Name,"UpdateTotalAmount");
 			}
 		}
 	}

@@ -9,7 +9,7 @@ namespace ObveTra
     /// </summary>
     public partial class fQuotation
     {
-        private CommonFunction cd6755c31af6773d4e2bcb8671c6943f4 = new CommonFunction(), clsMessage = new CommonFunction(), log = new CommonFunction(), objCommonFunction = new CommonFunction();
+        private CommonFunction myCommonFunction = new CommonFunction(), clsMessage = new CommonFunction(), log = new CommonFunction(), objCommonFunction = new CommonFunction();
         private DevExpress.XtraBars.BarButtonItem barButtonItemChoiceColumn1, barButtonItemChoiceColumn2, barButtonItemChoiceColumn3, barButtonItemChoiceColumn4, barButtonItemChoiceColumn5, barButtonItemConvert1, barButtonItemConvert2, barButtonItemConvert3, barButtonItemConvert4, barButtonItemConvert5, barButtonItemConvertA1, barButtonItemConvertA2;
         private DevExpress.XtraBars.BarButtonItem barButtonItemConvertA3, barButtonItemConvertA4, barButtonItemConvertA5, barButtonItemConvertA6, barButtonItemConvertA7, barButtonItemConvertB1, barButtonItemConvertB2, barButtonItemConvertB3, barButtonItemConvertB4, barButtonItemConvertB5, barButtonItemConvertB6, barButtonItemConvertB7;
         private DevExpress.XtraBars.BarButtonItem barButtonItemConvertC1, barButtonItemConvertC2, barButtonItemConvertC3, barButtonItemConvertC4, barButtonItemConvertD1, barButtonItemConvertD2, barButtonItemCopy1, barButtonItemCopy2, barButtonItemCopy3, barButtonItemOther1, barButtonItemOther10, barButtonItemOther11;
@@ -24,7 +24,7 @@ namespace ObveTra
         private DevExpress.XtraEditors.DateEdit cdtFrom, cdtTo, dtFrom, dtTo;
         private DevExpress.XtraEditors.LabelControl labelControl1, labelControl2, labelControl3, labelControl4;
         private DevExpress.XtraEditors.LookUpEdit cboxFilterBy, lookUpFilter;
-        private DevExpress.XtraEditors.PanelControl c1951c1f7ff519eed6b5d264231cc6a3b, c7d21b285cdca7eb0a56de1d4d13c4aa3, cd95429cce4bb6c1d196d5bec78431b29;
+        private DevExpress.XtraEditors.PanelControl c1951c1f7ff519eed6b5d264231cc6a3b, picRestoreLayout, gridData;
         private DevExpress.XtraEditors.PictureEdit picRestore, picTopColumn;
         public DevExpress.XtraEditors.SimpleButton btnDummyFocus;
         private DevExpress.XtraEditors.SimpleButton btnRefresh;
@@ -165,13 +165,13 @@ namespace ObveTra
             this.c36abe1f25fa48dc0817896a0bb6e9103 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.c4e7ffb5d689c55cb6d0fc9cd5c0d79b3 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.c62e7fc8293951085607b80ea2f342f5c = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.c7d21b285cdca7eb0a56de1d4d13c4aa3 = new DevExpress.XtraEditors.PanelControl();
+            this.picRestoreLayout = new DevExpress.XtraEditors.PanelControl();
             this.c9381c2464a19aa6cfe7878ee5bce566e = new DevExpress.XtraGrid.Columns.GridColumn();
             this.c99ed44d82ba1ce261075bf41ca454c77 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.ca62d9af6d80fe996276ef80e65530982 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.cboxFilterBy = new DevExpress.XtraEditors.LookUpEdit();
             this.cc2ccacc963c02d15c7324b39496fcc05 = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.cd95429cce4bb6c1d196d5bec78431b29 = new DevExpress.XtraEditors.PanelControl();
+            this.gridData = new DevExpress.XtraEditors.PanelControl();
             this.cdtFrom = new DevExpress.XtraEditors.DateEdit();
             this.cdtTo = new DevExpress.XtraEditors.DateEdit();
             this.cf715a82d19ccf87747cda240a5969922 = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -254,15 +254,15 @@ namespace ObveTra
             this.c1951c1f7ff519eed6b5d264231cc6a3b.Location = new System.Drawing.Point(8, 8);
             this.c1951c1f7ff519eed6b5d264231cc6a3b.Size = new System.Drawing.Size(215, 22);
             this.Controls.Add(this.c1951c1f7ff519eed6b5d264231cc6a3b);
-            this.c7d21b285cdca7eb0a56de1d4d13c4aa3.Location = new System.Drawing.Point(233, 8);
-            this.c7d21b285cdca7eb0a56de1d4d13c4aa3.Size = new System.Drawing.Size(215, 22);
-            this.Controls.Add(this.c7d21b285cdca7eb0a56de1d4d13c4aa3);
+            this.picRestoreLayout.Location = new System.Drawing.Point(233, 8);
+            this.picRestoreLayout.Size = new System.Drawing.Size(215, 22);
+            this.Controls.Add(this.picRestoreLayout);
             this.cboxFilterBy.Location = new System.Drawing.Point(458, 8);
             this.cboxFilterBy.Size = new System.Drawing.Size(215, 22);
             this.Controls.Add(this.cboxFilterBy);
-            this.cd95429cce4bb6c1d196d5bec78431b29.Location = new System.Drawing.Point(683, 8);
-            this.cd95429cce4bb6c1d196d5bec78431b29.Size = new System.Drawing.Size(215, 22);
-            this.Controls.Add(this.cd95429cce4bb6c1d196d5bec78431b29);
+            this.gridData.Location = new System.Drawing.Point(683, 8);
+            this.gridData.Size = new System.Drawing.Size(215, 22);
+            this.Controls.Add(this.gridData);
             this.cdtFrom.Location = new System.Drawing.Point(8, 34);
             this.cdtFrom.Size = new System.Drawing.Size(215, 22);
             this.Controls.Add(this.cdtFrom);

@@ -31,7 +31,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                this.cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Load");
+                this.myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Load");
             }
         }
 
@@ -43,7 +43,7 @@ namespace ObveTra
             get
             {
                 object id = gridView1.GetFocusedRowCellValue("QuotationID");
-                return id == null ? 0 : cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(id.ToString());
+                return id == null ? 0 : myCommonFunction.GetInteger(id.ToString());
             }
         }
 
@@ -147,7 +147,7 @@ namespace ObveTra
             {
                 // An exception here leaves the remaining columns unformatted. It is logged and not
                 // rethrown, so the form stays open.
-                this.cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Error In Form Format Grid");
+                this.myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Error In Form Format Grid");
             }
 
                 
@@ -171,7 +171,7 @@ namespace ObveTra
             catch (Exception ex)
             {
                 // A resize failure is only logged, so the layout may stay partly updated.
-                this.cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Error In Form Resize");
+                this.myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Error In Form Resize");
             }
         }
 

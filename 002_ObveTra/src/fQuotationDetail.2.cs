@@ -52,7 +52,7 @@ namespace ObveTra
                 {
                     cdf6755c4541376ad3e86e92e3b8a4c6d.Text = settingInfo.DefaultCurrencyCode;
                     c8a02355a4b2274961b133af823095e18.Text = settingInfo.DefaultPaymentMethod;
-                    cb5eb1dc1c3fe7e2630199791874e1b3a.Text = settingInfo.DefaultNoteQuotation;
+                    memoNote.Text = settingInfo.DefaultNoteQuotation;
                 }
                 // With inventory method 1 the column is switched to a separate editor bound to
                 // InventoryCode; any other value keeps the dropdown list instead.
@@ -68,7 +68,7 @@ namespace ObveTra
                     BindDropdownInventory(false);
                 }
                 
-                this.ce8d2fdd80849b4ea2da981271e66b158 = settingInfo.DefaultTaxSetting;
+                this.defaultTaxSetting = settingInfo.DefaultTaxSetting;
                 this.c0c7123280c47afb2a85c143e97372d9c = settingInfo.TaxationFormula;
                 // The percent is formatted with PercentFormat, so with TaxPercentTotal 7 the label
                 // ends in "(7%)" or "(7.00%)", depending on that format.
@@ -89,8 +89,8 @@ namespace ObveTra
                 DateTime d = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
                 c28b1c868dfdf31bc9451848ed3725836.Properties.EditMask = GlobalVariable.DateFormat;
                 c28b1c868dfdf31bc9451848ed3725836.DateTime = d;
-                ceea32b861682577579dff5fd71cd5bc4.Properties.EditMask = GlobalVariable.DateFormat;
-                ceea32b861682577579dff5fd71cd5bc4.DateTime = d;
+                edtShippingDate.Properties.EditMask = GlobalVariable.DateFormat;
+                edtShippingDate.DateTime = d;
                 GetDetailDataSet(QuotationID);
 
 
@@ -111,11 +111,11 @@ namespace ObveTra
 
                 // Custom columns are numbered 1 to 5 and the additional item info continues with 6
                 // and 7, so the numbers must not overlap.
-                BindCustomColumn(1, c2af93961c80e20506fb4141cc02a18aa, cfba5af21bdb6928828b07a5db12913cd, cboColumnValue1, cb1df888dbe9a2c49a968341475f4eaf9);
-                BindCustomColumn(2, c9ff229358d5d47f846ec787f4f933bf3, cd7a9ad64042b6a44f54acaca1c1a66e2, cboColumnValue2, cf22a68c5f03aa13430d0d2012686005f);
-                BindCustomColumn(3, c31da20c03b4735e6e23239f166e1c3b7, cc7e075f0f0876088b4a63e844fb7130a, cboColumnValue3, c95ea89dfc1ba8043900cb2095bc84e01);
-                BindCustomColumn(4, caac2fff18c1e826a1757f8293a8fb460, ced26b9f3ef7fa31c71b5e72fc8fab80c, cboColumnValue4, cb1caebcf3561e02978e85482b7e1f4f2);
-                BindCustomColumn(5, cac947fdfb3d82b570aaf4339c907121a, c11727fd8de3407c65b663ee1c4b8a590, cboColumnValue5, ca522371fde225272076f57d38ddca893);
+                BindCustomColumn(1, c2af93961c80e20506fb4141cc02a18aa, cfba5af21bdb6928828b07a5db12913cd, cboColumnValue1, rgCustomField1);
+                BindCustomColumn(2, c9ff229358d5d47f846ec787f4f933bf3, txtCustomField2, cboColumnValue2, rgCustomField2);
+                BindCustomColumn(3, c31da20c03b4735e6e23239f166e1c3b7, txtCustomField3, cboColumnValue3, rgCustomField3);
+                BindCustomColumn(4, caac2fff18c1e826a1757f8293a8fb460, txtCustomField4, cboColumnValue4, rgCustomField4);
+                BindCustomColumn(5, cac947fdfb3d82b570aaf4339c907121a, txtCustomField5, cboColumnValue5, rgCustomField5);
 
                 BindAdditionalItemInfo(6, c0318f51ec7dfaa2142d78a8881be648a);
                 BindAdditionalItemInfo(7, cf6305d531b12dc6f5a9a03211ef9fc82);
@@ -124,7 +124,7 @@ namespace ObveTra
             {
                 // Any exception ends the rest of the load, so every step after the failing one is
                 // skipped and its controls keep their designer defaults; the error is only logged.
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "query_error");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "query_error");
             }
         }
 
@@ -173,7 +173,7 @@ namespace ObveTra
             {
                 // Errors here are logged under a separate key, so a formatting failure can be told
                 // apart from a load failure.
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "format_grid_error");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "format_grid_error");
             }
         }
 		#endregion

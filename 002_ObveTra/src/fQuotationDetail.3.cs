@@ -232,7 +232,7 @@ namespace ObveTra
 			{
 				// Errors are logged and swallowed, so the form still opens, possibly with only
 				// some of the tax controls set up.
-				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(_exc.Message, _exc.StackTrace, GetType().Name, "InitTax");
+				myCommonFunction.ErrorLog(_exc.Message, _exc.StackTrace, GetType().Name, "InitTax");
 			}
             
 		}
@@ -247,7 +247,7 @@ namespace ObveTra
             {
                 // The same time table feeds both pickers; the text "HH:mm" values below only
                 // select a row if they match its ProductID.
-                DataTable _Table = cd6755c31af6773d4e2bcb8671c6943f4.GenerateTimeDataTable();
+                DataTable _Table = myCommonFunction.GenerateTimeDataTable();
 
                 this.cboDateTime.Properties.DataSource = _Table;
                 this.cboDateTime.Properties.PopulateColumns();
@@ -289,7 +289,7 @@ namespace ObveTra
             catch (Exception exc)
             {
                 // A failure here leaves one or both time pickers unfilled and only logs the error.
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(exc.Message, exc.StackTrace, GetType().Name, "LoadTime");
+                myCommonFunction.ErrorLog(exc.Message, exc.StackTrace, GetType().Name, "LoadTime");
             }
         }
 

@@ -27,7 +27,7 @@ namespace ObveTra
 
 				//show inventory find form
 				fInventoryFind finventoryFind = new fInventoryFind();
-				finventoryFind.PriceLevel = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboPriceLevel.EditValue.ToString());
+				finventoryFind.PriceLevel = myCommonFunction.GetInteger(cboPriceLevel.EditValue.ToString());
 				finventoryFind.CallFromModule = "PROMOTION";
 				finventoryFind.VendorID = 0;
 				finventoryFind.ShowDialog();
@@ -73,7 +73,7 @@ namespace ObveTra
 						// text "null" marks an item without one, and the row keeps its current tax
 						// class. Otherwise the screen's fixed tax classes are applied to every
 						// item.
-						if(ce8d2fdd80849b4ea2da981271e66b158==1)
+						if(defaultTaxSetting==1)
 						{
 							if(txtDefaultTax[xRun]!="null")
 							{
@@ -108,7 +108,7 @@ namespace ObveTra
 						grvQuotationDetail.SetRowCellValue(inJourRow,"UNIT_PRICE", txtUnitPrice[xRun]);
 						grvQuotationDetail.SetRowCellValue(inJourRow,"DISCOUNT_RATE", 0.ToString(GlobalVariable.PercentageFormat));
 						grvQuotationDetail.SetRowCellValue(inJourRow,"DISCOUNT_AMOUNT", 0.ToString(GlobalVariable.AmountFormat));
-						if(ce8d2fdd80849b4ea2da981271e66b158==1)
+						if(defaultTaxSetting==1)
 						{
 							if(txtDefaultTax[xRun]!="null")
 							{
@@ -137,7 +137,7 @@ namespace ObveTra
 			}
 			catch(Exception ex)
 			{
-				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "user_define_getFormLayout");
+				myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "user_define_getFormLayout");
 			}
 		}
 
@@ -158,9 +158,9 @@ namespace ObveTra
 			{
 				
 				decimal totalAmount = 0;
-				foreach(DataRow dataRow in cf4b35d54014fe24019898e7145bcd42b.Rows)
+				foreach(DataRow dataRow in dtData.Rows)
 				{
-					totalAmount  += cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(dataRow["DISCOUNT_AMOUNT"].ToString());
+					totalAmount  += myCommonFunction.GetDecimal(dataRow["DISCOUNT_AMOUNT"].ToString());
 				}
 
 				ccec77c06dc89bd7d1488ff867db5fa17.Text = totalAmount.ToString(GlobalVariable.AmountFormat);
@@ -170,7 +170,7 @@ namespace ObveTra
 			}
 			catch(Exception ex)
 			{
-				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "NZUCpwRWXwIZCvsFMg");
+				myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "NZUCpwRWXwIZCvsFMg");
 			}
 		}
 
@@ -184,11 +184,11 @@ namespace ObveTra
 			{
 				decimal total = 0;
                 decimal totalQuantity = 0;
-				foreach(DataRow dataRow in cf4b35d54014fe24019898e7145bcd42b.Rows)
+				foreach(DataRow dataRow in dtData.Rows)
 				{
-					total  += cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(dataRow["AMOUNT"].ToString());
+					total  += myCommonFunction.GetDecimal(dataRow["AMOUNT"].ToString());
 
-                    totalQuantity += cd6755c31af6773d4e2bcb8671c6943f4.GetDecimalQuantity(dataRow["QUANTITY"].ToString());
+                    totalQuantity += myCommonFunction.GetDecimalQuantity(dataRow["QUANTITY"].ToString());
 				}
 
                 c5d601ca8623593a29925891272d8cfa2.Text = total.ToString(GlobalVariable.AmountFormat);
@@ -197,7 +197,7 @@ namespace ObveTra
 			}
 			catch(Exception ex)
 			{
-				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "8u3yL2XlajrkI86yjg");
+				myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "8u3yL2XlajrkI86yjg");
 			}
 		}
 
@@ -221,13 +221,13 @@ namespace ObveTra
 				//tax no 04
 				decimal totalTax3 = 0;
 
-				foreach(DataRow dataRow in cf4b35d54014fe24019898e7145bcd42b.Rows)
+				foreach(DataRow dataRow in dtData.Rows)
 				{
-					decimal dAmount = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(dataRow["AMOUNT"].ToString());
-					int dColumnTax1 = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(dataRow["COLUMN_TAX_1"].ToString());
-					int dColumnTax2 = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(dataRow["COLUMN_TAX_2"].ToString());
-					decimal dTaxAmount1 = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(dataRow["TAX_AMOUNT_1"].ToString());
-					decimal dTaxAmount2 = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(dataRow["TAX_AMOUNT_2"].ToString());
+					decimal dAmount = myCommonFunction.GetDecimal(dataRow["AMOUNT"].ToString());
+					int dColumnTax1 = myCommonFunction.GetInteger(dataRow["COLUMN_TAX_1"].ToString());
+					int dColumnTax2 = myCommonFunction.GetInteger(dataRow["COLUMN_TAX_2"].ToString());
+					decimal dTaxAmount1 = myCommonFunction.GetDecimal(dataRow["TAX_AMOUNT_1"].ToString());
+					decimal dTaxAmount2 = myCommonFunction.GetDecimal(dataRow["TAX_AMOUNT_2"].ToString());
 
 					switch(dColumnTax1)
 					{
@@ -261,7 +261,7 @@ namespace ObveTra
 			}
 			catch(Exception ex)
 			{
-				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "irIR2TB98ZXRcfDuNQ");
+				myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "irIR2TB98ZXRcfDuNQ");
 			}
 		}
 
@@ -273,12 +273,12 @@ namespace ObveTra
 			try
 			{
 				TextEdit txt = (TextEdit)sender;
-				decimal dValue = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(txt.Text);
+				decimal dValue = myCommonFunction.GetDecimal(txt.Text);
 				txt.Text = dValue.ToString(GlobalVariable.AmountFormat);
 			}
 			catch(Exception ex)
 			{
-				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "9RiYLXR4JDEhxre2tM");
+				myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "9RiYLXR4JDEhxre2tM");
 			}
 		}
 
@@ -291,11 +291,11 @@ namespace ObveTra
 			try
 			{
 
-				if(!cd6755c31af6773d4e2bcb8671c6943f4.IsCurrency(txtCurrencyRate.Text))
+				if(!myCommonFunction.IsCurrency(txtCurrencyRate.Text))
 				{
 					if(txtCurrencyRate.Text != "")
 					{
-						DevExpress.XtraEditors.XtraMessageBox.Show(cb29a0e9af4150d8482580e1eb8a1c1fd +"\r\n" + cee809be1383e5c5dcefec0892b7f485d, c7d0c63f6287055e3016a34b740ddb513, MessageBoxButtons.OK, MessageBoxIcon.Error);
+						DevExpress.XtraEditors.XtraMessageBox.Show(msgDeposit +"\r\n" + msgInvalidAmount, msgErrorCaption, MessageBoxButtons.OK, MessageBoxIcon.Error);
 						txtCurrencyRate.Text = "";
 						txtCurrencyRate.Focus();
 					}
@@ -304,7 +304,7 @@ namespace ObveTra
 			}
 			catch(Exception ex)
 			{
-				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "w9g0yjaJKxUnFtFVEI");
+				myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "w9g0yjaJKxUnFtFVEI");
 			}
 		}
 
@@ -313,11 +313,11 @@ namespace ObveTra
 			try
 			{
 
-				if(!cd6755c31af6773d4e2bcb8671c6943f4.IsCurrency(txtExchangeRate.Text))
+				if(!myCommonFunction.IsCurrency(txtExchangeRate.Text))
 				{
 					if(txtExchangeRate.Text != "")
 					{
-						DialogResult result = DevExpress.XtraEditors.XtraMessageBox.Show(cf99d75ab13c223f44cd66fef5ddf6426 +"\r\n" + cee809be1383e5c5dcefec0892b7f485d, c7d0c63f6287055e3016a34b740ddb513, MessageBoxButtons.OK, MessageBoxIcon.Error);
+						DialogResult result = DevExpress.XtraEditors.XtraMessageBox.Show(msgFreight +"\r\n" + msgInvalidAmount, msgErrorCaption, MessageBoxButtons.OK, MessageBoxIcon.Error);
 						txtExchangeRate.Text = "";
 						txtExchangeRate.Focus();
 					}
@@ -326,7 +326,7 @@ namespace ObveTra
 			}
 			catch(Exception ex)
 			{
-				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "0qzRRKU8art5iPGk5S");
+				myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "0qzRRKU8art5iPGk5S");
 			}
 		}
 
@@ -338,14 +338,14 @@ namespace ObveTra
 		{
 			try
 			{
-				decimal dTotalAmount = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(c5d601ca8623593a29925891272d8cfa2.Text);
-				decimal dTotalNoTax = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(c87d50d9e3050045f31bc7926686d97af.Text);
-				decimal dTotalTaxRate0 = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(c1c9ae2b9c510af5fee412d1d86ac2b88.Text);
-				decimal dTotalTaxRate1 = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(caa88ac7f8eeaed11f1d2950bf176ad00.Text);
-				decimal dTotalTaxAmountOther1 = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(c6cc718fc76fb08e512e0ab0d39d4bd0c.Text);
-				decimal dTotalTaxAmountOther2 = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(c96c76ee7505e5c4af2a369a623076daa.Text);
-				decimal dTotalDiscountAmount = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(txtCurrencyRate.Text);
-				decimal dTotalReceiveAmount = cd6755c31af6773d4e2bcb8671c6943f4.GetDecimal(txtExchangeRate.Text);
+				decimal dTotalAmount = myCommonFunction.GetDecimal(c5d601ca8623593a29925891272d8cfa2.Text);
+				decimal dTotalNoTax = myCommonFunction.GetDecimal(c87d50d9e3050045f31bc7926686d97af.Text);
+				decimal dTotalTaxRate0 = myCommonFunction.GetDecimal(c1c9ae2b9c510af5fee412d1d86ac2b88.Text);
+				decimal dTotalTaxRate1 = myCommonFunction.GetDecimal(caa88ac7f8eeaed11f1d2950bf176ad00.Text);
+				decimal dTotalTaxAmountOther1 = myCommonFunction.GetDecimal(c6cc718fc76fb08e512e0ab0d39d4bd0c.Text);
+				decimal dTotalTaxAmountOther2 = myCommonFunction.GetDecimal(c96c76ee7505e5c4af2a369a623076daa.Text);
+				decimal dTotalDiscountAmount = myCommonFunction.GetDecimal(txtCurrencyRate.Text);
+				decimal dTotalReceiveAmount = myCommonFunction.GetDecimal(txtExchangeRate.Text);
 
                 // The grand total adds every tax-class total to the amount, subtracts the box read
                 // as the discount and adds the box read as the receive amount. Example: amount
@@ -375,12 +375,12 @@ namespace ObveTra
 						preCurrencyType = CommonSetting.intPosition_CHTranType + "\r\n";
 					}
 
-					c5b4c9f4277672733afaf1ec3a96a0841.Text = preCurrencyType + NumberToEnglish.Convert(totalAmount);
+					lblTotalInWords.Text = preCurrencyType + NumberToEnglish.Convert(totalAmount);
 				}
 			}
 			catch(Exception ex)
 			{
-				cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "6HB7jK8jOWU8gFPR1D");
+				myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "6HB7jK8jOWU8gFPR1D");
 			}
 		}
 

@@ -9,13 +9,13 @@ namespace ObveTra
     /// </summary>
     public partial class fQuotationDetail
     {
-        private CommonFunction _commonFunction = new CommonFunction(), cd6755c31af6773d4e2bcb8671c6943f4 = new CommonFunction(), cf = new CommonFunction(), commonFunction = new CommonFunction(), oCommonFunction = new CommonFunction();
+        private CommonFunction _commonFunction = new CommonFunction(), myCommonFunction = new CommonFunction(), cf = new CommonFunction(), commonFunction = new CommonFunction(), oCommonFunction = new CommonFunction();
         private DateTime Date, FormLoadedDueDate, FormLoadedQuotationDate, ShippingDate;
         private DevExpress.XtraEditors.CheckEdit chkIsTaxable;
-        private DevExpress.XtraEditors.DateEdit c28b1c868dfdf31bc9451848ed3725836, cboDate, cboShippingDate, ceea32b861682577579dff5fd71cd5bc4, deDueDate, deQuotationDate, dtpDate, dtpShippingDate;
+        private DevExpress.XtraEditors.DateEdit c28b1c868dfdf31bc9451848ed3725836, cboDate, cboShippingDate, edtShippingDate, deDueDate, deQuotationDate, dtpDate, dtpShippingDate;
         private DevExpress.XtraEditors.GroupControl grpDetail;
-        private DevExpress.XtraEditors.LabelControl c1c9ae2b9c510af5fee412d1d86ac2b88, c1f014157068d9d4b357f347a4dc74f40, c487c62f866cea54fb8c677e4bf785be8, c5b4c9f4277672733afaf1ec3a96a0841, c5d601ca8623593a29925891272d8cfa2, c6980bc3c6775ebda1a6ad8d211fff314, c6cc718fc76fb08e512e0ab0d39d4bd0c, c81f043ec6e41a52d4ade4629fd0cabd9, c850303f23681f12140a1f4f68f65e2ae, c87d50d9e3050045f31bc7926686d97af, c8a02355a4b2274961b133af823095e18, c96c76ee7505e5c4af2a369a623076daa;
-        private DevExpress.XtraEditors.LabelControl caa88ac7f8eeaed11f1d2950bf176ad00, cb5eb1dc1c3fe7e2630199791874e1b3a, ccec77c06dc89bd7d1488ff867db5fa17, cdf6755c4541376ad3e86e92e3b8a4c6d, ce032e3ca20ad06d5ebd5c8c5c50502c7, ce15366335c61a79811069f5e431f3f1a, cec114944b5d2ffe2a25efbcd31faec04, cf82b37f6f649ae62560138e85bf7a536, labelControlNote, lblAttention, lblCellPhone, lblComment;
+        private DevExpress.XtraEditors.LabelControl c1c9ae2b9c510af5fee412d1d86ac2b88, c1f014157068d9d4b357f347a4dc74f40, c487c62f866cea54fb8c677e4bf785be8, lblTotalInWords, c5d601ca8623593a29925891272d8cfa2, c6980bc3c6775ebda1a6ad8d211fff314, c6cc718fc76fb08e512e0ab0d39d4bd0c, c81f043ec6e41a52d4ade4629fd0cabd9, c850303f23681f12140a1f4f68f65e2ae, c87d50d9e3050045f31bc7926686d97af, c8a02355a4b2274961b133af823095e18, c96c76ee7505e5c4af2a369a623076daa;
+        private DevExpress.XtraEditors.LabelControl caa88ac7f8eeaed11f1d2950bf176ad00, memoNote, ccec77c06dc89bd7d1488ff867db5fa17, cdf6755c4541376ad3e86e92e3b8a4c6d, ce032e3ca20ad06d5ebd5c8c5c50502c7, ce15366335c61a79811069f5e431f3f1a, cec114944b5d2ffe2a25efbcd31faec04, cf82b37f6f649ae62560138e85bf7a536, labelControlNote, lblAttention, lblCellPhone, lblComment;
         private DevExpress.XtraEditors.LabelControl lblCouponDiscount, lblCustomerName, lblDescription, lblEmailAddress, lblEstimateBy, lblFinishDate, lblInWord, lblName, lblOrderNo, lblPersonalInCharge, lblPhoneNumber, lblQuotationDetail_Tax;
         private DevExpress.XtraEditors.LabelControl lblQuotationDetail_Tax2, lblQuotationType, lblReceiveDate, lblRounding, lblStartDate, lblStatus, lblTax1, lblTax2, lblTax4, lblTax5, lblTaxable, sslblNoTax;
         private DevExpress.XtraEditors.LabelControl sslblTaxRounding, sslblTotal, sslblTotalWithoutTax;
@@ -26,10 +26,10 @@ namespace ObveTra
         private DevExpress.XtraEditors.PanelControl c191d497e85354980075c55623b690644, c1afb8628ee9fe96eac889c8a6d54163b, c1bf2381141cdee21c0ab93a6d68209d5, c4a8031f256c1081e6cf5ced78abebb01, c678bb7e51c7e2b00c0aa72a4a41ea2fb, c72221bd378e42c59f82cdc0f06e85b37, c77b9c913c62d66e7cadfbee37d2ca11a, c7a38df9ef22826443a47b38bcf673c19, c8354f39ffbb080a2bb4ad04910659ac4, c8a9c79943d630e23194dac7499760378, c8b0d29f409c41c48c4870ca42a898f47, c908d73738e1c494ec643cbe59791e09c;
         private DevExpress.XtraEditors.PanelControl cd4afd050480b8ba349297f25956b8912, groupBox1, groupBox2, panel1, panel2, tbcAdditional, treeMainMenu;
         private DevExpress.XtraEditors.PictureEdit picStatus;
-        private DevExpress.XtraEditors.RadioGroup c95ea89dfc1ba8043900cb2095bc84e01, ca522371fde225272076f57d38ddca893, cb1caebcf3561e02978e85482b7e1f4f2, cb1df888dbe9a2c49a968341475f4eaf9, cf22a68c5f03aa13430d0d2012686005f;
+        private DevExpress.XtraEditors.RadioGroup rgCustomField3, rgCustomField5, rgCustomField4, rgCustomField1, rgCustomField2;
         private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit c21388a6d2e9af801ef88d64bf33d5f5b, c99f759854031c766345eabc8c9769d89, luItem, repositoryItemInventoryLookUp;
         private DevExpress.XtraEditors.SimpleButton btnAddCustomer, btnAddPaymentTerms, btnDiscount, btnPrint, btnSendFax, btnSendMail, btnSubTotal, btnTax1, btnTax2, btnTax4, btnTax5;
-        private DevExpress.XtraEditors.TextEdit c11727fd8de3407c65b663ee1c4b8a590, cc7e075f0f0876088b4a63e844fb7130a, cd7a9ad64042b6a44f54acaca1c1a66e2, ced26b9f3ef7fa31c71b5e72fc8fab80c, cfba5af21bdb6928828b07a5db12913cd, txtAdditionalDiscount, txtCType1, txtCType2, txtCType3, txtCType4, txtCType5, txtCouponDiscountAmount;
+        private DevExpress.XtraEditors.TextEdit txtCustomField5, txtCustomField3, txtCustomField2, txtCustomField4, cfba5af21bdb6928828b07a5db12913cd, txtAdditionalDiscount, txtCType1, txtCType2, txtCType3, txtCType4, txtCType5, txtCouponDiscountAmount;
         private DevExpress.XtraEditors.TextEdit txtCouponDiscountPercent, txtCurrencyCode, txtCustomerPO, txtDebt, txtGridQuotationDetailFastAdd, txtGridQuotationDetailRow, txtLocation, txtName, txtNetTotalBeforeDiscount, txtOrderNo, txtPaymentMethod, txtRefCode;
         private DevExpress.XtraEditors.TextEdit txtRemark, txtTax1, txtTax2, txtTax3, txtTax4, txtTax5, txtTaxAmount, txtTaxBase, txtTaxDetail, txtTaxExemptDetail, txtTaxExemptVat, txtTaxPercent;
         private DevExpress.XtraEditors.TextEdit txtTotal, txtTotalDiscountLine, txtTotalDiscounted, txtTotalInWord, txtTotalQuantity, txtTotalTaxExempt, txtVat;
@@ -41,23 +41,23 @@ namespace ObveTra
         private ObveTra.ucAttachment exbSalesRep;
         private System.Data.DataTable IteamData, dataTable;
         // The pieces name the item lines table of the grid dataTable, DTItemList, dt and
-        // cf4b35d54014fe24019898e7145bcd42b: one table under four names.
+        // dtData: one table under four names.
         private System.Data.DataTable DTItemList { get { return dataTable; } set { dataTable = value; } }
         private System.Data.DataTable dt { get { return dataTable; } set { dataTable = value; } }
-        private System.Data.DataTable cf4b35d54014fe24019898e7145bcd42b { get { return dataTable; } set { dataTable = value; } }
+        private System.Data.DataTable dtData { get { return dataTable; } set { dataTable = value; } }
         private System.Windows.Forms.BindingSource binSource_Item;
         private System.Windows.Forms.Label c2af93961c80e20506fb4141cc02a18aa, c31da20c03b4735e6e23239f166e1c3b7, c9ff229358d5d47f846ec787f4f933bf3, caac2fff18c1e826a1757f8293a8fb460, cac947fdfb3d82b570aaf4339c907121a, lblColumnValue1, lblColumnValue2, lblColumnValue3, lblColumnValue4, lblColumnValue5;
         private bool _isLoadedData, _isProcessing, _isUpdatingGrid, isUpdating, rowPopulated;
         private decimal CostExcise, DistributorVAT, RetailExcise, RetailVAT, WholesaleVAT, c4e2bbd92286743dbba87094fc2466ff3, c891a946b7335d7f1b2b6f55d3a60a314, caada19a63aac1e196885bea36652d128, cb065566956685fbe78bba2bfcfac8a35, cbfac5425a3852e63adf7d1a743a0770b, cc92501801f0fc4b0107d99248989c307;
         private int FormLoadedBillingCustomerContactID, FormLoadedCreditTermID, FormLoadedCustomerID, FormLoadedSalesID, FormLoadedShippingCustomerContactID, ItemRowId, SalesID, VATApply, _EXT_PRICE, _INVENTORY_ID, _LINE_AMT, _QUANTITY;
-        private int _TAX_AMT, _TAX_PERC, _TAX_PERC2, _UNIT_PRICE, _defaultTax, _defaultTax2, _priceIncludeVAT, c0c7123280c47afb2a85c143e97372d9c, ce8d2fdd80849b4ea2da981271e66b158;
+        private int _TAX_AMT, _TAX_PERC, _TAX_PERC2, _UNIT_PRICE, _defaultTax, _defaultTax2, _priceIncludeVAT, c0c7123280c47afb2a85c143e97372d9c, defaultTaxSetting;
         private object C_CATEGORY_CODE_A, C_CATEGORY_CODE_B, C_CATEGORY_CODE_C, C_CATEGORY_CODE_D, C_CATEGORY_CODE_E, menuRetrilPrice;
         private string AdditionalDiscount, C_CATEGORY_VALUE_RETRIL_PRICE, ColumnValue1, ColumnValue2, ColumnValue3, ColumnValue4, ColumnValue5, CurrencyCode, Discount, FormChangedCaption, FormChangedMessage, FormLoaded;
         private string FormLoadedAdditionalInfo1, FormLoadedAdditionalInfo2, FormLoadedAdditionalInfo3, FormLoadedAdditionalInfo4, FormLoadedAdditionalInfo5, FormLoadedCustomerPO, FormLoadedDebt, FormLoadedDetailItem, FormLoadedGrandTotal, FormLoadedLocation, FormLoadedName, FormLoadedNetTotal;
         private string FormLoadedNote, FormLoadedPriceLevel, FormLoadedRefCode, FormLoadedShippedBy, FormLoadedSubTotal, FormLoadedTaxBase, FormLoadedTaxDetail, FormLoadedTaxExemptDetail, FormLoadedTaxExemptVat, FormLoadedTotalDiscountLine, FormLoadedTotalDiscounted, FormLoadedTotalTaxExempt;
         private string FormLoadedVat, Note, OrderNo, PaymentMethod, PriceLevelID, Remark, Shipping, ShippingDateTime, ShippingTerms, Subtotal, TaxAmount1, TaxAmount2;
         private string TaxAmount3, TaxAmount4, TaxAmount5, Total, TotalInWord, TotalTaxAmount, _AddShippingCustomerFirst, _msgCaption, c5a120e4ba3525e2fd7fba1b1127ef754, c76ece0c9999e621198cf1b84175bb469, c7726d4d4af74f41bd7a206e2c53c6164;
-        private string c7d0c63f6287055e3016a34b740ddb513, cb217dad47d4dd5ad39ccf5f34364c604, cb29a0e9af4150d8482580e1eb8a1c1fd, cd0046d34026075b90108e706a0e18d5b, cd11a254df1fda5ac3e593079aa77a273, cee809be1383e5c5dcefec0892b7f485d, cf99d75ab13c223f44cd66fef5ddf6426, cfcb17295b1715a66cc468ad157cd9530, gridHeaderBarcode, gridHeaderCategory, gridHeaderCost, gridHeaderCostPrice;
+        private string msgErrorCaption, cb217dad47d4dd5ad39ccf5f34364c604, msgDeposit, cd0046d34026075b90108e706a0e18d5b, cd11a254df1fda5ac3e593079aa77a273, msgInvalidAmount, msgFreight, cfcb17295b1715a66cc468ad157cd9530, gridHeaderBarcode, gridHeaderCategory, gridHeaderCost, gridHeaderCostPrice;
         private string gridHeaderItemName, gridHeaderPrice, gridHeaderPriceExTax, lblTaxName1, lblTaxName2, lblTaxName3, lblTaxName4, lblTaxName5, strCancelForgotSaveChange, strCode, strDescription, strEditItemSuper;
         private string strFastAdd, strFastAdd0, strFastAdd1, strFastAdd2, strFastAdd3, strFastAdd4, strFastAdd5, strFastAdd6, strInputEditQuotationDetail, strInputQuotationDetail, strIsTaxable, strLookUpEdit;
         private string strManualPrice2, strMargin, strName, strNoTax, strProduct, strQty, strTaxRounding, strTotal, strTotalWithoutTax, strUnit, strUnitPrice;
@@ -227,7 +227,7 @@ namespace ObveTra
             this.btnTax4 = new DevExpress.XtraEditors.SimpleButton();
             this.btnTax5 = new DevExpress.XtraEditors.SimpleButton();
             this.c0318f51ec7dfaa2142d78a8881be648a = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.c11727fd8de3407c65b663ee1c4b8a590 = new DevExpress.XtraEditors.TextEdit();
+            this.txtCustomField5 = new DevExpress.XtraEditors.TextEdit();
             this.c191d497e85354980075c55623b690644 = new DevExpress.XtraEditors.PanelControl();
             this.c1afb8628ee9fe96eac889c8a6d54163b = new DevExpress.XtraEditors.PanelControl();
             this.c1bf2381141cdee21c0ab93a6d68209d5 = new DevExpress.XtraEditors.PanelControl();
@@ -243,7 +243,7 @@ namespace ObveTra
             this.c4a8031f256c1081e6cf5ced78abebb01 = new DevExpress.XtraEditors.PanelControl();
             this.c5209471fcb4b1debfabe85e30ffc2683 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.c5a8a1110e724a7f2af69fef6b4fc767d = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.c5b4c9f4277672733afaf1ec3a96a0841 = new DevExpress.XtraEditors.LabelControl();
+            this.lblTotalInWords = new DevExpress.XtraEditors.LabelControl();
             this.c5d601ca8623593a29925891272d8cfa2 = new DevExpress.XtraEditors.LabelControl();
             this.c678bb7e51c7e2b00c0aa72a4a41ea2fb = new DevExpress.XtraEditors.PanelControl();
             this.c6980bc3c6775ebda1a6ad8d211fff314 = new DevExpress.XtraEditors.LabelControl();
@@ -259,20 +259,20 @@ namespace ObveTra
             this.c8a9c79943d630e23194dac7499760378 = new DevExpress.XtraEditors.PanelControl();
             this.c8b0d29f409c41c48c4870ca42a898f47 = new DevExpress.XtraEditors.PanelControl();
             this.c908d73738e1c494ec643cbe59791e09c = new DevExpress.XtraEditors.PanelControl();
-            this.c95ea89dfc1ba8043900cb2095bc84e01 = new DevExpress.XtraEditors.RadioGroup();
+            this.rgCustomField3 = new DevExpress.XtraEditors.RadioGroup();
             this.c96c76ee7505e5c4af2a369a623076daa = new DevExpress.XtraEditors.LabelControl();
             this.c99f759854031c766345eabc8c9769d89 = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
             this.c9df5388a805db2b73857f31152f648bc = new DevExpress.XtraGrid.Columns.GridColumn();
             this.c9ff229358d5d47f846ec787f4f933bf3 = new System.Windows.Forms.Label();
             this.ca40e7f196d03ea83c05aea0262a43a86 = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
-            this.ca522371fde225272076f57d38ddca893 = new DevExpress.XtraEditors.RadioGroup();
+            this.rgCustomField5 = new DevExpress.XtraEditors.RadioGroup();
             this.caa88ac7f8eeaed11f1d2950bf176ad00 = new DevExpress.XtraEditors.LabelControl();
             this.caac2fff18c1e826a1757f8293a8fb460 = new System.Windows.Forms.Label();
             this.cac947fdfb3d82b570aaf4339c907121a = new System.Windows.Forms.Label();
             this.cb1c16ac30c49f7d3994f8a14cc244a49 = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.cb1caebcf3561e02978e85482b7e1f4f2 = new DevExpress.XtraEditors.RadioGroup();
-            this.cb1df888dbe9a2c49a968341475f4eaf9 = new DevExpress.XtraEditors.RadioGroup();
-            this.cb5eb1dc1c3fe7e2630199791874e1b3a = new DevExpress.XtraEditors.LabelControl();
+            this.rgCustomField4 = new DevExpress.XtraEditors.RadioGroup();
+            this.rgCustomField1 = new DevExpress.XtraEditors.RadioGroup();
+            this.memoNote = new DevExpress.XtraEditors.LabelControl();
             this.cboCType1 = new DevExpress.XtraEditors.LookUpEdit();
             this.cboCType2 = new DevExpress.XtraEditors.LookUpEdit();
             this.cboCType3 = new DevExpress.XtraEditors.LookUpEdit();
@@ -284,21 +284,21 @@ namespace ObveTra
             this.cboShippedBy = new DevExpress.XtraEditors.LookUpEdit();
             this.cboShippingDate = new DevExpress.XtraEditors.DateEdit();
             this.cboShippingTerms = new DevExpress.XtraEditors.LookUpEdit();
-            this.cc7e075f0f0876088b4a63e844fb7130a = new DevExpress.XtraEditors.TextEdit();
+            this.txtCustomField3 = new DevExpress.XtraEditors.TextEdit();
             this.cc974e1de8a6bf63ffc13399937b935f6 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.ccec77c06dc89bd7d1488ff867db5fa17 = new DevExpress.XtraEditors.LabelControl();
             this.cd2d8b25e4c7bfa48f9c661c88c7cb032 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.cd4afd050480b8ba349297f25956b8912 = new DevExpress.XtraEditors.PanelControl();
-            this.cd7a9ad64042b6a44f54acaca1c1a66e2 = new DevExpress.XtraEditors.TextEdit();
+            this.txtCustomField2 = new DevExpress.XtraEditors.TextEdit();
             this.cdf6755c4541376ad3e86e92e3b8a4c6d = new DevExpress.XtraEditors.LabelControl();
             this.ce032e3ca20ad06d5ebd5c8c5c50502c7 = new DevExpress.XtraEditors.LabelControl();
             this.ce15366335c61a79811069f5e431f3f1a = new DevExpress.XtraEditors.LabelControl();
             this.ce62c3cc62e80441e8ae213fbe5e33d04 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.cebac09ab74c1cc620d3512f762367fa4 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.cec114944b5d2ffe2a25efbcd31faec04 = new DevExpress.XtraEditors.LabelControl();
-            this.ced26b9f3ef7fa31c71b5e72fc8fab80c = new DevExpress.XtraEditors.TextEdit();
-            this.ceea32b861682577579dff5fd71cd5bc4 = new DevExpress.XtraEditors.DateEdit();
-            this.cf22a68c5f03aa13430d0d2012686005f = new DevExpress.XtraEditors.RadioGroup();
+            this.txtCustomField4 = new DevExpress.XtraEditors.TextEdit();
+            this.edtShippingDate = new DevExpress.XtraEditors.DateEdit();
+            this.rgCustomField2 = new DevExpress.XtraEditors.RadioGroup();
             this.cf6305d531b12dc6f5a9a03211ef9fc82 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.cf82b37f6f649ae62560138e85bf7a536 = new DevExpress.XtraEditors.LabelControl();
             this.cfa5d6385cb2c7130400edbf6a9733f41 = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -806,9 +806,9 @@ namespace ObveTra
             this.btnTax5.Size = new System.Drawing.Size(215, 22);
             this.Controls.Add(this.btnTax5);
             this.grvQuotationDetail.Columns.Add(this.c0318f51ec7dfaa2142d78a8881be648a);
-            this.c11727fd8de3407c65b663ee1c4b8a590.Location = new System.Drawing.Point(683, 684);
-            this.c11727fd8de3407c65b663ee1c4b8a590.Size = new System.Drawing.Size(215, 22);
-            this.Controls.Add(this.c11727fd8de3407c65b663ee1c4b8a590);
+            this.txtCustomField5.Location = new System.Drawing.Point(683, 684);
+            this.txtCustomField5.Size = new System.Drawing.Size(215, 22);
+            this.Controls.Add(this.txtCustomField5);
             this.c191d497e85354980075c55623b690644.Location = new System.Drawing.Point(8, 710);
             this.c191d497e85354980075c55623b690644.Size = new System.Drawing.Size(215, 22);
             this.Controls.Add(this.c191d497e85354980075c55623b690644);
@@ -843,9 +843,9 @@ namespace ObveTra
             this.Controls.Add(this.c4a8031f256c1081e6cf5ced78abebb01);
             this.grvQuotationDetail.Columns.Add(this.c5209471fcb4b1debfabe85e30ffc2683);
             this.grvQuotationDetail.Columns.Add(this.c5a8a1110e724a7f2af69fef6b4fc767d);
-            this.c5b4c9f4277672733afaf1ec3a96a0841.Location = new System.Drawing.Point(458, 762);
-            this.c5b4c9f4277672733afaf1ec3a96a0841.Size = new System.Drawing.Size(215, 22);
-            this.Controls.Add(this.c5b4c9f4277672733afaf1ec3a96a0841);
+            this.lblTotalInWords.Location = new System.Drawing.Point(458, 762);
+            this.lblTotalInWords.Size = new System.Drawing.Size(215, 22);
+            this.Controls.Add(this.lblTotalInWords);
             this.c5d601ca8623593a29925891272d8cfa2.Location = new System.Drawing.Point(683, 762);
             this.c5d601ca8623593a29925891272d8cfa2.Size = new System.Drawing.Size(215, 22);
             this.Controls.Add(this.c5d601ca8623593a29925891272d8cfa2);
@@ -891,9 +891,9 @@ namespace ObveTra
             this.c908d73738e1c494ec643cbe59791e09c.Location = new System.Drawing.Point(233, 866);
             this.c908d73738e1c494ec643cbe59791e09c.Size = new System.Drawing.Size(215, 22);
             this.Controls.Add(this.c908d73738e1c494ec643cbe59791e09c);
-            this.c95ea89dfc1ba8043900cb2095bc84e01.Location = new System.Drawing.Point(458, 866);
-            this.c95ea89dfc1ba8043900cb2095bc84e01.Size = new System.Drawing.Size(215, 22);
-            this.Controls.Add(this.c95ea89dfc1ba8043900cb2095bc84e01);
+            this.rgCustomField3.Location = new System.Drawing.Point(458, 866);
+            this.rgCustomField3.Size = new System.Drawing.Size(215, 22);
+            this.Controls.Add(this.rgCustomField3);
             this.c96c76ee7505e5c4af2a369a623076daa.Location = new System.Drawing.Point(683, 866);
             this.c96c76ee7505e5c4af2a369a623076daa.Size = new System.Drawing.Size(215, 22);
             this.Controls.Add(this.c96c76ee7505e5c4af2a369a623076daa);
@@ -901,9 +901,9 @@ namespace ObveTra
             this.c9ff229358d5d47f846ec787f4f933bf3.Location = new System.Drawing.Point(8, 892);
             this.c9ff229358d5d47f846ec787f4f933bf3.Size = new System.Drawing.Size(215, 22);
             this.Controls.Add(this.c9ff229358d5d47f846ec787f4f933bf3);
-            this.ca522371fde225272076f57d38ddca893.Location = new System.Drawing.Point(233, 892);
-            this.ca522371fde225272076f57d38ddca893.Size = new System.Drawing.Size(215, 22);
-            this.Controls.Add(this.ca522371fde225272076f57d38ddca893);
+            this.rgCustomField5.Location = new System.Drawing.Point(233, 892);
+            this.rgCustomField5.Size = new System.Drawing.Size(215, 22);
+            this.Controls.Add(this.rgCustomField5);
             this.caa88ac7f8eeaed11f1d2950bf176ad00.Location = new System.Drawing.Point(458, 892);
             this.caa88ac7f8eeaed11f1d2950bf176ad00.Size = new System.Drawing.Size(215, 22);
             this.Controls.Add(this.caa88ac7f8eeaed11f1d2950bf176ad00);
@@ -914,15 +914,15 @@ namespace ObveTra
             this.cac947fdfb3d82b570aaf4339c907121a.Size = new System.Drawing.Size(215, 22);
             this.Controls.Add(this.cac947fdfb3d82b570aaf4339c907121a);
             this.grvQuotationDetail.Columns.Add(this.cb1c16ac30c49f7d3994f8a14cc244a49);
-            this.cb1caebcf3561e02978e85482b7e1f4f2.Location = new System.Drawing.Point(233, 918);
-            this.cb1caebcf3561e02978e85482b7e1f4f2.Size = new System.Drawing.Size(215, 22);
-            this.Controls.Add(this.cb1caebcf3561e02978e85482b7e1f4f2);
-            this.cb1df888dbe9a2c49a968341475f4eaf9.Location = new System.Drawing.Point(458, 918);
-            this.cb1df888dbe9a2c49a968341475f4eaf9.Size = new System.Drawing.Size(215, 22);
-            this.Controls.Add(this.cb1df888dbe9a2c49a968341475f4eaf9);
-            this.cb5eb1dc1c3fe7e2630199791874e1b3a.Location = new System.Drawing.Point(683, 918);
-            this.cb5eb1dc1c3fe7e2630199791874e1b3a.Size = new System.Drawing.Size(215, 22);
-            this.Controls.Add(this.cb5eb1dc1c3fe7e2630199791874e1b3a);
+            this.rgCustomField4.Location = new System.Drawing.Point(233, 918);
+            this.rgCustomField4.Size = new System.Drawing.Size(215, 22);
+            this.Controls.Add(this.rgCustomField4);
+            this.rgCustomField1.Location = new System.Drawing.Point(458, 918);
+            this.rgCustomField1.Size = new System.Drawing.Size(215, 22);
+            this.Controls.Add(this.rgCustomField1);
+            this.memoNote.Location = new System.Drawing.Point(683, 918);
+            this.memoNote.Size = new System.Drawing.Size(215, 22);
+            this.Controls.Add(this.memoNote);
             this.cboCType1.Location = new System.Drawing.Point(8, 944);
             this.cboCType1.Size = new System.Drawing.Size(215, 22);
             this.Controls.Add(this.cboCType1);
@@ -956,9 +956,9 @@ namespace ObveTra
             this.cboShippingTerms.Location = new System.Drawing.Point(458, 996);
             this.cboShippingTerms.Size = new System.Drawing.Size(215, 22);
             this.Controls.Add(this.cboShippingTerms);
-            this.cc7e075f0f0876088b4a63e844fb7130a.Location = new System.Drawing.Point(683, 996);
-            this.cc7e075f0f0876088b4a63e844fb7130a.Size = new System.Drawing.Size(215, 22);
-            this.Controls.Add(this.cc7e075f0f0876088b4a63e844fb7130a);
+            this.txtCustomField3.Location = new System.Drawing.Point(683, 996);
+            this.txtCustomField3.Size = new System.Drawing.Size(215, 22);
+            this.Controls.Add(this.txtCustomField3);
             this.grvQuotationDetail.Columns.Add(this.cc974e1de8a6bf63ffc13399937b935f6);
             this.ccec77c06dc89bd7d1488ff867db5fa17.Location = new System.Drawing.Point(8, 1022);
             this.ccec77c06dc89bd7d1488ff867db5fa17.Size = new System.Drawing.Size(215, 22);
@@ -967,9 +967,9 @@ namespace ObveTra
             this.cd4afd050480b8ba349297f25956b8912.Location = new System.Drawing.Point(233, 1022);
             this.cd4afd050480b8ba349297f25956b8912.Size = new System.Drawing.Size(215, 22);
             this.Controls.Add(this.cd4afd050480b8ba349297f25956b8912);
-            this.cd7a9ad64042b6a44f54acaca1c1a66e2.Location = new System.Drawing.Point(458, 1022);
-            this.cd7a9ad64042b6a44f54acaca1c1a66e2.Size = new System.Drawing.Size(215, 22);
-            this.Controls.Add(this.cd7a9ad64042b6a44f54acaca1c1a66e2);
+            this.txtCustomField2.Location = new System.Drawing.Point(458, 1022);
+            this.txtCustomField2.Size = new System.Drawing.Size(215, 22);
+            this.Controls.Add(this.txtCustomField2);
             this.cdf6755c4541376ad3e86e92e3b8a4c6d.Location = new System.Drawing.Point(683, 1022);
             this.cdf6755c4541376ad3e86e92e3b8a4c6d.Size = new System.Drawing.Size(215, 22);
             this.Controls.Add(this.cdf6755c4541376ad3e86e92e3b8a4c6d);
@@ -984,15 +984,15 @@ namespace ObveTra
             this.cec114944b5d2ffe2a25efbcd31faec04.Location = new System.Drawing.Point(458, 1048);
             this.cec114944b5d2ffe2a25efbcd31faec04.Size = new System.Drawing.Size(215, 22);
             this.Controls.Add(this.cec114944b5d2ffe2a25efbcd31faec04);
-            this.ced26b9f3ef7fa31c71b5e72fc8fab80c.Location = new System.Drawing.Point(683, 1048);
-            this.ced26b9f3ef7fa31c71b5e72fc8fab80c.Size = new System.Drawing.Size(215, 22);
-            this.Controls.Add(this.ced26b9f3ef7fa31c71b5e72fc8fab80c);
-            this.ceea32b861682577579dff5fd71cd5bc4.Location = new System.Drawing.Point(8, 1074);
-            this.ceea32b861682577579dff5fd71cd5bc4.Size = new System.Drawing.Size(215, 22);
-            this.Controls.Add(this.ceea32b861682577579dff5fd71cd5bc4);
-            this.cf22a68c5f03aa13430d0d2012686005f.Location = new System.Drawing.Point(233, 1074);
-            this.cf22a68c5f03aa13430d0d2012686005f.Size = new System.Drawing.Size(215, 22);
-            this.Controls.Add(this.cf22a68c5f03aa13430d0d2012686005f);
+            this.txtCustomField4.Location = new System.Drawing.Point(683, 1048);
+            this.txtCustomField4.Size = new System.Drawing.Size(215, 22);
+            this.Controls.Add(this.txtCustomField4);
+            this.edtShippingDate.Location = new System.Drawing.Point(8, 1074);
+            this.edtShippingDate.Size = new System.Drawing.Size(215, 22);
+            this.Controls.Add(this.edtShippingDate);
+            this.rgCustomField2.Location = new System.Drawing.Point(233, 1074);
+            this.rgCustomField2.Size = new System.Drawing.Size(215, 22);
+            this.Controls.Add(this.rgCustomField2);
             this.grvQuotationDetail.Columns.Add(this.cf6305d531b12dc6f5a9a03211ef9fc82);
             this.cf82b37f6f649ae62560138e85bf7a536.Location = new System.Drawing.Point(458, 1074);
             this.cf82b37f6f649ae62560138e85bf7a536.Size = new System.Drawing.Size(215, 22);

@@ -46,11 +46,11 @@ namespace ObveTra
                 // extension by UpdateSignature below.
                 info.SignatureExtension = "";
 
-                info.ColumnValue1 = cd6755c31af6773d4e2bcb8671c6943f4.GetColumnValue(txtColumnName1, cboColumnValue1, lblColumnValue1);
-                info.ColumnValue2 = cd6755c31af6773d4e2bcb8671c6943f4.GetColumnValue(txtColumnName2, cboColumnValue2, lblColumnValue2);
-                info.ColumnValue3 = cd6755c31af6773d4e2bcb8671c6943f4.GetColumnValue(txtColumnName3, cboColumnValue3, lblColumnValue3);
-                info.ColumnValue4 = cd6755c31af6773d4e2bcb8671c6943f4.GetColumnValue(txtColumnName4, cboColumnValue4, lblColumnValue4);
-                info.ColumnValue5 = cd6755c31af6773d4e2bcb8671c6943f4.GetColumnValue(txtColumnName5, cboColumnValue5, lblColumnValue5);
+                info.ColumnValue1 = myCommonFunction.GetColumnValue(txtColumnName1, cboColumnValue1, lblColumnValue1);
+                info.ColumnValue2 = myCommonFunction.GetColumnValue(txtColumnName2, cboColumnValue2, lblColumnValue2);
+                info.ColumnValue3 = myCommonFunction.GetColumnValue(txtColumnName3, cboColumnValue3, lblColumnValue3);
+                info.ColumnValue4 = myCommonFunction.GetColumnValue(txtColumnName4, cboColumnValue4, lblColumnValue4);
+                info.ColumnValue5 = myCommonFunction.GetColumnValue(txtColumnName5, cboColumnValue5, lblColumnValue5);
                 info.Remark = txtRemark.Text;
 
                 if (SalesID == 0)
@@ -96,7 +96,7 @@ namespace ObveTra
 
                 // Casts MdiParent to a RibbonForm, so this form is expected to be an MDI child of
                 // a ribbon form.
-                cd6755c31af6773d4e2bcb8671c6943f4.AddRecentDocument("Sales", SalesID, txtSalesName.Text, (RibbonForm)this.MdiParent);
+                myCommonFunction.AddRecentDocument("Sales", SalesID, txtSalesName.Text, (RibbonForm)this.MdiParent);
 
                 // Signature files go under AppPath\Signature, named by SalesID plus the chosen
                 // file's extension. For example, record 42 with a .png source is stored as
@@ -116,7 +116,7 @@ namespace ObveTra
                     {
                         if (chkSignature.Checked)
                         {
-                            String ext = cd6755c31af6773d4e2bcb8671c6943f4.GetFileExtension(c79cb389089172b8db5170530e9c5c9d2.Text);
+                            String ext = myCommonFunction.GetFileExtension(c79cb389089172b8db5170530e9c5c9d2.Text);
                             filePath = filePath + SalesID.ToString() + ext;
 
                             info.SignatureExtension = ext;
@@ -153,7 +153,7 @@ namespace ObveTra
                     {
                         if (chkPogo.Checked)
                         {
-                            String ext = cd6755c31af6773d4e2bcb8671c6943f4.GetFileExtension(c0157afcfc7f1c0b25c573b8016e8351a.Text);
+                            String ext = myCommonFunction.GetFileExtension(c0157afcfc7f1c0b25c573b8016e8351a.Text);
                             filePath = filePath + SalesID.ToString() + ext;
 
                             // info.Extension is set only here. With the box unchecked, UpdatePhoto
@@ -176,7 +176,7 @@ namespace ObveTra
 
                 BindActivityLog();
 
-                XtraMessageBox.Show(c20ca8d7e19a3af2caa46abab03fca8c1, cc2871db52ffb5f277e7a597d524ef8e7, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                XtraMessageBox.Show(msgSaveSuccess, msgInformation, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
                 // Runs only after a successful save. An exception above skips it, the message box
                 // and the refresh.
@@ -185,7 +185,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Save_Click-fSalesDetail");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "Save_Click-fSalesDetail");
                 return 0;
             }
         }
@@ -202,7 +202,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnUnit_Click-fSalesDetail");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnUnit_Click-fSalesDetail");
             }
         }
 
@@ -229,7 +229,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnBrowseSignature_Click-fSalesDetail");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnBrowseSignature_Click-fSalesDetail");
             }
         }
 
@@ -253,7 +253,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "chkSignature1_CheckedChanged-fSalesDetail");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "chkSignature1_CheckedChanged-fSalesDetail");
             }
         }
 
@@ -278,7 +278,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnBrowsePhoto_Click-fSalesDetail");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnBrowsePhoto_Click-fSalesDetail");
             }
         }
 
@@ -300,7 +300,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "chkPhoto1_CheckedChanged-fSalesDetail");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "chkPhoto1_CheckedChanged-fSalesDetail");
             }
         }
 
@@ -321,7 +321,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "fSalesDetail-BindAttachment");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "fSalesDetail-BindAttachment");
             }
         }
 
@@ -337,7 +337,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "fSalesDetail-ReBindAdditionalInfo");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "fSalesDetail-ReBindAdditionalInfo");
             }
         }
 
@@ -433,7 +433,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "AdditionalInfoBind-fSalesDetail");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "AdditionalInfoBind-fSalesDetail");
             }
         }
 
@@ -461,7 +461,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnNew_Click-fSalesDetail");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnNew_Click-fSalesDetail");
             }
         }
 
@@ -476,7 +476,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "fSalesDetail-BindActivityLog");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "fSalesDetail-BindActivityLog");
             }
         }
         #endregion

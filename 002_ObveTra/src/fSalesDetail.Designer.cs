@@ -1240,12 +1240,12 @@ namespace ObveTra
         public TextEdit txtCompany;
         private DevExpress.XtraEditors.LabelControl c0157afcfc7f1c0b25c573b8016e8351a;
         private DevExpress.XtraEditors.LabelControl c11f30698cf78945e3772013ee50a932f;
-        private string c20ca8d7e19a3af2caa46abab03fca8c1;
+        private string msgSaveSuccess;
         private DevExpress.XtraEditors.LabelControl c79cb389089172b8db5170530e9c5c9d2;
         private DevExpress.XtraEditors.LabelControl cb4802805e1b5c6f424093ba93c886d47;
         private DevExpress.XtraEditors.RadioGroup cboStatus;
-        private string cc2871db52ffb5f277e7a597d524ef8e7;
-        private CommonFunction cd6755c31af6773d4e2bcb8671c6943f4 = new CommonFunction();
+        private string msgInformation;
+        private CommonFunction myCommonFunction = new CommonFunction();
         private DevExpress.XtraEditors.CheckEdit chkPogo;
         private DevExpress.XtraEditors.CheckEdit chkSignature;
         private DevExpress.XtraEditors.SimpleButton cmdAdd;

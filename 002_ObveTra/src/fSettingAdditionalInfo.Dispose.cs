@@ -42,7 +42,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,"procedure ezyInvoiceBBISSettingAdditionalInformation");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name,"procedure ezyInvoiceBBISSettingAdditionalInformation");
             }
         }
         #endregion

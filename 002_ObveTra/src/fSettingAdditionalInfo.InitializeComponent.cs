@@ -2021,7 +2021,7 @@ namespace ObveTra
         private DevExpress.XtraTab.XtraTabPage xtraTabPage8;
         private DevExpress.XtraTab.XtraTabPage xtraTabPage9;
 
-        private CommonFunction cd6755c31af6773d4e2bcb8671c6943f4 = new CommonFunction();
+        private CommonFunction myCommonFunction = new CommonFunction();
         private CommonFunction cProjectClass = new CommonFunction();
     }
 }

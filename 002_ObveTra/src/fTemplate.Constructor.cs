@@ -11,7 +11,7 @@ namespace ObveTra
     {
         private CommonFunction objCommonFunction = new CommonFunction();
         private CommonFunction fc = new CommonFunction();
-        private CommonFunction cd6755c31af6773d4e2bcb8671c6943f4 = new CommonFunction();
+        private CommonFunction myCommonFunction = new CommonFunction();
 
         /// <summary>
         /// True while the template lists are being filled; the preview handlers skip their work then.

@@ -92,8 +92,8 @@ namespace ObveTra
                         // clears them to 0, so a nonzero width always means a custom page.
                         if (pageSize == PaperKind.Custom.ToString())
                         {
-                            CustomTemplateInfo.CustomWidth = this.cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(CustomDesignForm.txtCustomWidth.Text);
-                            CustomTemplateInfo.CustomHeight = this.cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(CustomDesignForm.txtCustomHeight.Text);
+                            CustomTemplateInfo.CustomWidth = this.myCommonFunction.GetInteger(CustomDesignForm.txtCustomWidth.Text);
+                            CustomTemplateInfo.CustomHeight = this.myCommonFunction.GetInteger(CustomDesignForm.txtCustomHeight.Text);
                         }
                         else
                         {
@@ -121,7 +121,7 @@ namespace ObveTra
                             case ReportSource.Quotation:
                                 id = this.cboQuotationTemplate.EditValue.ToString();
                                 this.BindQuotationTemplate();
-                                this.cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(this.cboQuotationTemplate, id);
+                                this.myCommonFunction.SetComboBoxValue(this.cboQuotationTemplate, id);
                                 (this.MdiParent as RibbonForm).LoadQuotationTemplatePopup();
                                 // Open customer screens are matched by form Name, so a customer
                                 // screen given a different Name is not refreshed.
@@ -132,14 +132,14 @@ namespace ObveTra
                                         fCustomerDetail = (fCustomerDetail)current;
                                         id = fCustomerDetail.cboQuotationTemplate.EditValue.ToString();
                                         fCustomerDetail.BindQuotationTemplate();
-                                        this.cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(fCustomerDetail.cboQuotationTemplate, id);
+                                        this.myCommonFunction.SetComboBoxValue(fCustomerDetail.cboQuotationTemplate, id);
                                     }
                                 }
                                 break;
                             case ReportSource.Invoice:
                                 id = this.cboInvoiceTemplate.EditValue.ToString();
                                 this.BindInvoiceTemplate();
-                                this.cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(this.cboInvoiceTemplate, id);
+                                this.myCommonFunction.SetComboBoxValue(this.cboInvoiceTemplate, id);
                                 (this.MdiParent as RibbonForm).LoadInvoiceTemplatePopup();
                                 foreach (Form current in this.MdiParent.MdiChildren)
                                 {
@@ -148,14 +148,14 @@ namespace ObveTra
                                         fCustomerDetail2 = (fCustomerDetail)current;
                                         id = fCustomerDetail2.cboInvoiceTemplate.EditValue.ToString();
                                         fCustomerDetail2.BindInvoiceTemplate();
-                                        this.cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(fCustomerDetail2.cboInvoiceTemplate, id);
+                                        this.myCommonFunction.SetComboBoxValue(fCustomerDetail2.cboInvoiceTemplate, id);
                                     }
                                 }
                                 break;
                             case ReportSource.CreditNote:
                                 id = this.cboCreditNoteTemplate.EditValue.ToString();
                                 this.BindCreditNoteTemplate();
-                                this.cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(this.cboCreditNoteTemplate, id);
+                                this.myCommonFunction.SetComboBoxValue(this.cboCreditNoteTemplate, id);
                                 (this.MdiParent as RibbonForm).LoadCreditNoteTemplatePopup();
                                 foreach (Form current in this.MdiParent.MdiChildren)
                                 {
@@ -164,14 +164,14 @@ namespace ObveTra
                                         fCustomerDetail3 = (fCustomerDetail)current;
                                         id = fCustomerDetail3.cboCreditNoteTemplate.EditValue.ToString();
                                         fCustomerDetail3.BindCreditNoteTemplate();
-                                        this.cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(fCustomerDetail3.cboCreditNoteTemplate, id);
+                                        this.myCommonFunction.SetComboBoxValue(fCustomerDetail3.cboCreditNoteTemplate, id);
                                     }
                                 }
                                 break;
                             case ReportSource.DeliveryNote:
                                 id = this.cboDeliveryNoteTemplate.EditValue.ToString();
                                 this.BindDeliveryNoteTemplate();
-                                this.cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(this.cboDeliveryNoteTemplate, id);
+                                this.myCommonFunction.SetComboBoxValue(this.cboDeliveryNoteTemplate, id);
                                 (this.MdiParent as RibbonForm).LoadDeliveryNoteTemplatePopup();
                                 foreach (Form current in this.MdiParent.MdiChildren)
                                 {
@@ -180,14 +180,14 @@ namespace ObveTra
                                         fCustomerDetail4 = (fCustomerDetail)current;
                                         id = fCustomerDetail4.cboDeliveryNoteTemplate.EditValue.ToString();
                                         fCustomerDetail4.BindDeliveryNoteTemplate();
-                                        this.cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(fCustomerDetail4.cboDeliveryNoteTemplate, id);
+                                        this.myCommonFunction.SetComboBoxValue(fCustomerDetail4.cboDeliveryNoteTemplate, id);
                                     }
                                 }
                                 break;
                             case ReportSource.Statement:
                                 id = this.cboStatementTemplate.EditValue.ToString();
                                 this.BindStatementTemplate();
-                                this.cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(this.cboStatementTemplate, id);
+                                this.myCommonFunction.SetComboBoxValue(this.cboStatementTemplate, id);
                                 (this.MdiParent as RibbonForm).LoadStatementTemplatePopup();
                                 foreach (Form current in this.MdiParent.MdiChildren)
                                 {
@@ -196,7 +196,7 @@ namespace ObveTra
                                         fCustomerDetail5 = (fCustomerDetail)current;
                                         id = fCustomerDetail5.cboStatementTemplate.EditValue.ToString();
                                         fCustomerDetail5.BindStatementTemplate();
-                                        this.cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(fCustomerDetail5.cboStatementTemplate, id);
+                                        this.myCommonFunction.SetComboBoxValue(fCustomerDetail5.cboStatementTemplate, id);
                                     }
                                 }
                                 break;
@@ -205,7 +205,7 @@ namespace ObveTra
                             case ReportSource.PurchaseOrder:
                                 id = this.cboPOTemplate.EditValue.ToString();
                                 this.BindPOTemplate();
-                                this.cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(this.cboPOTemplate, id);
+                                this.myCommonFunction.SetComboBoxValue(this.cboPOTemplate, id);
                                 (this.MdiParent as RibbonForm).LoadPOTemplatePopup();
                                 foreach (Form current in this.MdiParent.MdiChildren)
                                 {
@@ -214,14 +214,14 @@ namespace ObveTra
                                         fVendorDetail = (fVendorDetail)current;
                                         id = fVendorDetail.cboPOTemplate.EditValue.ToString();
                                         fVendorDetail.BindPOTemplate();
-                                        this.cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(fVendorDetail.cboPOTemplate, id);
+                                        this.myCommonFunction.SetComboBoxValue(fVendorDetail.cboPOTemplate, id);
                                     }
                                 }
                                 break;
                             case ReportSource.Receipt:
                                 id = this.cboReceiptTemplate.EditValue.ToString();
                                 this.BindReceiptTemplate();
-                                this.cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(this.cboReceiptTemplate, id);
+                                this.myCommonFunction.SetComboBoxValue(this.cboReceiptTemplate, id);
                                 (this.MdiParent as RibbonForm).LoadReceiptTemplatePopup();
                                 foreach (Form current in this.MdiParent.MdiChildren)
                                 {
@@ -230,7 +230,7 @@ namespace ObveTra
                                         fCustomerDetail6 = (fCustomerDetail)current;
                                         id = fCustomerDetail6.cboReceiptTemplate.EditValue.ToString();
                                         fCustomerDetail6.BindReceiptTemplate();
-                                        this.cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(fCustomerDetail6.cboReceiptTemplate, id);
+                                        this.myCommonFunction.SetComboBoxValue(fCustomerDetail6.cboReceiptTemplate, id);
                                     }
                                 }
                                 break;
@@ -244,7 +244,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                this.cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, base.GetType().Name, "OpenCustomDesign");
+                this.myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, base.GetType().Name, "OpenCustomDesign");
             }
 		}
 		/// <summary>
@@ -274,7 +274,7 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                this.cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, base.GetType().Name, "CenterShowForm");
+                this.myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, base.GetType().Name, "CenterShowForm");
             }
 		}
 	}

@@ -52,15 +52,15 @@ using DevExpress.XtraEditors;
                 B.Address3 = c5dcf4399ec457f270abdcf4a99e5348c.Text;
                 B.Address4 = ceb2084351ba818f12a2461e93316e8a3.Text;
                 B.Status = (bool)cd27c2440d8b15f41583ea5eff1dec70e.EditValue;
-                B.POTemplateID = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboPOTemplate.EditValue.ToString());
-                B.PaymentTermsID = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboPaymentTerms.EditValue.ToString());
-                B.ColumnValue1 = cd6755c31af6773d4e2bcb8671c6943f4.GetColumnValue(cfba5af21bdb6928828b07a5db12913cd, cboColumnValue1, cb1df888dbe9a2c49a968341475f4eaf9);
-                B.ColumnValue2 = cd6755c31af6773d4e2bcb8671c6943f4.GetColumnValue(cd7a9ad64042b6a44f54acaca1c1a66e2, cboColumnValue2, cf22a68c5f03aa13430d0d2012686005f);
-                B.ColumnValue3 = cd6755c31af6773d4e2bcb8671c6943f4.GetColumnValue(cc7e075f0f0876088b4a63e844fb7130a, cboColumnValue3, c95ea89dfc1ba8043900cb2095bc84e01);
-                B.ColumnValue4 = cd6755c31af6773d4e2bcb8671c6943f4.GetColumnValue(ced26b9f3ef7fa31c71b5e72fc8fab80c, cboColumnValue4, cb1caebcf3561e02978e85482b7e1f4f2);
-                B.ColumnValue5 = cd6755c31af6773d4e2bcb8671c6943f4.GetColumnValue(c11727fd8de3407c65b663ee1c4b8a590, cboColumnValue5, ca522371fde225272076f57d38ddca893);
-                B.DefaultTax = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboDefaultTax.EditValue.ToString());
-                B.DefaultTax2 = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(cboDefaultTax2.EditValue.ToString());
+                B.POTemplateID = myCommonFunction.GetInteger(cboPOTemplate.EditValue.ToString());
+                B.PaymentTermsID = myCommonFunction.GetInteger(cboPaymentTerms.EditValue.ToString());
+                B.ColumnValue1 = myCommonFunction.GetColumnValue(cfba5af21bdb6928828b07a5db12913cd, cboColumnValue1, rgCustomField1);
+                B.ColumnValue2 = myCommonFunction.GetColumnValue(txtCustomField2, cboColumnValue2, rgCustomField2);
+                B.ColumnValue3 = myCommonFunction.GetColumnValue(txtCustomField3, cboColumnValue3, rgCustomField3);
+                B.ColumnValue4 = myCommonFunction.GetColumnValue(txtCustomField4, cboColumnValue4, rgCustomField4);
+                B.ColumnValue5 = myCommonFunction.GetColumnValue(txtCustomField5, cboColumnValue5, rgCustomField5);
+                B.DefaultTax = myCommonFunction.GetInteger(cboDefaultTax.EditValue.ToString());
+                B.DefaultTax2 = myCommonFunction.GetInteger(cboDefaultTax2.EditValue.ToString());
                 B.Remark = cffe58fcc28b4be98f93222a7c5caf45c.Text;
 
                 // VendorID is 0 until the first successful Add, so a second Save on the same form
@@ -110,7 +110,7 @@ using DevExpress.XtraEditors;
                 // The recent-document entry is added on every save, for both new and existing
                 // vendors, and casts MdiParent to RibbonForm, so the form has to be opened as an
                 // MDI child of that ribbon form.
-                cd6755c31af6773d4e2bcb8671c6943f4.AddRecentDocument("frmVendorDetail", VendorID, c7a7036b9420a8ab96f9bdcb31b752bf3.Text, (RibbonForm)MdiParent);
+                myCommonFunction.AddRecentDocument("frmVendorDetail", VendorID, c7a7036b9420a8ab96f9bdcb31b752bf3.Text, (RibbonForm)MdiParent);
 
                 // One info object is reused for every row. VendorContactID is set only on the
                 // update path, so it keeps the value from an earlier updated row when a later row
@@ -122,15 +122,15 @@ using DevExpress.XtraEditors;
                 // After DeleteAll, rows with ContactID 0 are added and rows with a nonzero
                 // ContactID go to Update. Rows that held an empty ContactID also read as 0 through
                 // GetInteger.
-                foreach (DataRow r in this.cf4b35d54014fe24019898e7145bcd42b.Rows)
+                foreach (DataRow r in this.dtData.Rows)
                 {
-                    int contactid = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(r["ContactID"].ToString());
+                    int contactid = myCommonFunction.GetInteger(r["ContactID"].ToString());
                     string name = r["Name"].ToString();
                     string email = r["Email"].ToString();
                     string phone = r["Phone"].ToString();
                     string fax = r["Fax"].ToString();
                     // rowid is read here but never used in the save.
-                    int rowid = cd6755c31af6773d4e2bcb8671c6943f4.GetInteger(r["RowID"].ToString());
+                    int rowid = myCommonFunction.GetInteger(r["RowID"].ToString());
 
                     objContactInfo.VendorID = VendorID;
                     objContactInfo.Name = name;
@@ -163,8 +163,8 @@ using DevExpress.XtraEditors;
                     {
                         if (c3b42346d8c9ce6c7ad326ee3bcc7aa0a.Checked)
                         {
-                            path = path + VendorID.ToString() + this.cd6755c31af6773d4e2bcb8671c6943f4.GetFileExtension(this.c0157afcfc7f1c0b25c573b8016e8351a.Text);
-                            B.Extension = this.cd6755c31af6773d4e2bcb8671c6943f4.GetFileExtension(this.c0157afcfc7f1c0b25c573b8016e8351a.Text);
+                            path = path + VendorID.ToString() + this.myCommonFunction.GetFileExtension(this.c0157afcfc7f1c0b25c573b8016e8351a.Text);
+                            B.Extension = this.myCommonFunction.GetFileExtension(this.c0157afcfc7f1c0b25c573b8016e8351a.Text);
                         }
                         // UpdatePhoto runs before the file copy, so the stored extension can point
                         // to a file that was never copied if the copy fails.
@@ -182,7 +182,7 @@ using DevExpress.XtraEditors;
 
                 // The contact grid and activity log are rebound after the confirmation message, so
                 // they show the rows as now stored, with their real IDs.
-                System.Windows.Forms.DialogResult D = DevExpress.XtraEditors.XtraMessageBox.Show(c20ca8d7e19a3af2caa46abab03fca8c1, this.cc2871db52ffb5f277e7a597d524ef8e7, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+                System.Windows.Forms.DialogResult D = DevExpress.XtraEditors.XtraMessageBox.Show(msgSaveSuccess, this.msgInformation, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                 BindContact(VendorID);
                 BindActivityLog();
                 InitializeState();
@@ -190,7 +190,7 @@ using DevExpress.XtraEditors;
             }
             catch (Exception e)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(e.Message,e.StackTrace,this.GetType().Name, "Save");
+                myCommonFunction.ErrorLog(e.Message,e.StackTrace,this.GetType().Name, "Save");
                 return 0;
             }
         }
@@ -205,7 +205,7 @@ using DevExpress.XtraEditors;
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnCode_Click");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnCode_Click");
             }
         }
 
@@ -218,7 +218,7 @@ using DevExpress.XtraEditors;
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnPOTemplate_Click");
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnPOTemplate_Click");
             }
         }
 
@@ -256,7 +256,7 @@ using DevExpress.XtraEditors;
             }
             catch (Exception ex)
             {                
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "gridView1_CustomDrawColumnHeader"); // Record Error log
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "gridView1_CustomDrawColumnHeader"); // Record Error log
             }
         }
 
@@ -267,10 +267,10 @@ using DevExpress.XtraEditors;
             {
                 // The flag is false while a delete is running, so no numbering happens until the
                 // delete is finished.
-                if (c183cf29d09f4eedac10b4ad5eae2bd15)
+                if (isFormReady)
                 {
                     DataRow r;
-                    foreach (DataRow r_loopVariable in cf4b35d54014fe24019898e7145bcd42b.Rows)
+                    foreach (DataRow r_loopVariable in dtData.Rows)
                     {
                         r = r_loopVariable;
                         // New grid rows arrive with an empty ContactID. They are marked 0, meaning
@@ -279,8 +279,8 @@ using DevExpress.XtraEditors;
                         if (r["ContactID"].ToString() == "")
                         {
                             r["ContactID"] = 0;
-                            r["RowID"] = c7b076e5d166c1ff5786873b6a6a4f937;
-                            c7b076e5d166c1ff5786873b6a6a4f937++;
+                            r["RowID"] = rowCounter;
+                            rowCounter++;
                         }
                     }
                 }
@@ -288,7 +288,7 @@ using DevExpress.XtraEditors;
             catch (Exception ex)
             {
                 
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnAddContact_Click"); // Record Error log
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnAddContact_Click"); // Record Error log
             }
         }
 
@@ -311,9 +311,9 @@ using DevExpress.XtraEditors;
                     DataRow rowdelete = null;
                     // Row numbering in the add handler is turned off while rows are scanned and
                     // removed, and turned back on only when the delete succeeds.
-                    this.c183cf29d09f4eedac10b4ad5eae2bd15 = false;
+                    this.isFormReady = false;
 
-                    foreach (DataRow r in this.cf4b35d54014fe24019898e7145bcd42b.Rows)
+                    foreach (DataRow r in this.dtData.Rows)
                     {
                         // ContactID alone is not unique, since every unsaved row has 0, so the row
                         // to remove has to match both ContactID and RowID.
@@ -323,7 +323,7 @@ using DevExpress.XtraEditors;
                         }
                     }
 
-                    if (rowdelete != null) cf4b35d54014fe24019898e7145bcd42b.Rows.Remove(rowdelete);
+                    if (rowdelete != null) dtData.Rows.Remove(rowdelete);
 
                     // Unsaved rows, with ContactID 0, exist only in the grid, so only stored
                     // contacts go to the database delete.
@@ -333,12 +333,12 @@ using DevExpress.XtraEditors;
                         objCustomerContact.Delete(contactid);
                     }
 
-                    c183cf29d09f4eedac10b4ad5eae2bd15 = true;
+                    isFormReady = true;
                 }
             }
             catch (Exception ex)
             {                
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "gridView1_CustomColumnDisplayText"); // Record Error log
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "gridView1_CustomColumnDisplayText"); // Record Error log
             }
         }
         #endregion
@@ -362,7 +362,7 @@ using DevExpress.XtraEditors;
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnBrowse_Click"); // Record Error log
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "btnBrowse_Click"); // Record Error log
             }
         }
 
@@ -385,7 +385,7 @@ using DevExpress.XtraEditors;
             }
             catch (Exception ex)
             {                
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "chkGeneratePhoto_CheckedChanged"); // Record Error log
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "chkGeneratePhoto_CheckedChanged"); // Record Error log
             }
         }
         #endregion
@@ -406,7 +406,7 @@ using DevExpress.XtraEditors;
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindAttachment"); // Record Error log
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "BindAttachment"); // Record Error log
             }
         }
 
@@ -425,7 +425,7 @@ using DevExpress.XtraEditors;
             }
             catch (Exception ex)
             {
-                cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "ReBindAdditionalInfo"); // Record Error log
+                myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "ReBindAdditionalInfo"); // Record Error log
             }
         }
     }

@@ -168,16 +168,16 @@ namespace ObveTra
 				// now disabled, no matching row exists.
 				if (this.VendorID == 0)
 				{
-					this.cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(this.cboDefaultTax, _SettingInfo.DefaultTax.ToString());
+					this.myCommonFunction.SetComboBoxValue(this.cboDefaultTax, _SettingInfo.DefaultTax.ToString());
 
-					this.cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(this.cboDefaultTax2, _SettingInfo.DefaultTax2.ToString());
+					this.myCommonFunction.SetComboBoxValue(this.cboDefaultTax2, _SettingInfo.DefaultTax2.ToString());
 				}
 				else
 				{
 
-					this.cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(this.cboDefaultTax, "-2");
+					this.myCommonFunction.SetComboBoxValue(this.cboDefaultTax, "-2");
 
-					this.cd6755c31af6773d4e2bcb8671c6943f4.SetComboBoxValue(this.cboDefaultTax2, "-2");
+					this.myCommonFunction.SetComboBoxValue(this.cboDefaultTax2, "-2");
 				}
 
 				// The value is set before this check, so with no taxes the hidden lookups still
@@ -223,7 +223,7 @@ namespace ObveTra
 			catch (Exception ex)
 			{
 
-				this.cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, base.GetType().Name, "BindTax");
+				this.myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, base.GetType().Name, "BindTax");
 			}
 		}
 
@@ -329,13 +329,13 @@ namespace ObveTra
 
 				this.cfba5af21bdb6928828b07a5db12913cd.Width = this.c93fc1448523249ee0b58c80d241bcdf4.Width - this.cfba5af21bdb6928828b07a5db12913cd.Left - 20;
 
-				this.cd7a9ad64042b6a44f54acaca1c1a66e2.Width = this.cfba5af21bdb6928828b07a5db12913cd.Width;
+				this.txtCustomField2.Width = this.cfba5af21bdb6928828b07a5db12913cd.Width;
 
-				this.cc7e075f0f0876088b4a63e844fb7130a.Width = this.cfba5af21bdb6928828b07a5db12913cd.Width;
+				this.txtCustomField3.Width = this.cfba5af21bdb6928828b07a5db12913cd.Width;
 
-				this.ced26b9f3ef7fa31c71b5e72fc8fab80c.Width = this.cfba5af21bdb6928828b07a5db12913cd.Width;
+				this.txtCustomField4.Width = this.cfba5af21bdb6928828b07a5db12913cd.Width;
 
-				this.c11727fd8de3407c65b663ee1c4b8a590.Width = this.cfba5af21bdb6928828b07a5db12913cd.Width;
+				this.txtCustomField5.Width = this.cfba5af21bdb6928828b07a5db12913cd.Width;
 
 				this.cboColumnValue1.Width = this.cfba5af21bdb6928828b07a5db12913cd.Width;
 
@@ -350,7 +350,7 @@ namespace ObveTra
 			catch (Exception ex)
 			{
 
-				this.cd6755c31af6773d4e2bcb8671c6943f4.ErrorLog(ex.Message, ex.StackTrace, base.GetType().Name, "ResizeControls");
+				this.myCommonFunction.ErrorLog(ex.Message, ex.StackTrace, base.GetType().Name, "ResizeControls");
 			}
 		}
 	}

@@ -128,7 +128,7 @@ namespace ObveTra.Tests
                     LookUpEdit tier = Field<LookUpEdit>(detail, "cboColumnValue2");
                     Assert.True(tier.Visible);
                     Assert.Equal(new[] { "Gold", "Silver" }, ((DataTable)tier.Properties.DataSource).Rows.Cast<DataRow>().Select(r => r["Description"].ToString()));
-                    Assert.False(Field<TextEdit>(detail, "cd7a9ad64042b6a44f54acaca1c1a66e2").Visible);
+                    Assert.False(Field<TextEdit>(detail, "txtCustomField2").Visible);
 
                     settings = Click(main, "biAdditionalInfo", "fSettingAdditionalInfo");
                     Assert.True(Field<CheckEdit>(settings, "chkOptionCUS1").Checked);

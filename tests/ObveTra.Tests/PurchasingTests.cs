@@ -249,7 +249,7 @@ namespace ObveTra.Tests
                 Form list = Click(main, "barButtonItem18", "fPO");
                 Assert.NotNull(list);
                 Assert.Equal("Purchase Orders", list.Text);
-                DataTable rows = (DataTable)Field<GridControl>(list, "cd95429cce4bb6c1d196d5bec78431b29").DataSource;
+                DataTable rows = (DataTable)Field<GridControl>(list, "gridData").DataSource;
                 Assert.Contains(rows.Rows.Cast<DataRow>(), r => r["POCode"].ToString() == code);
             });
         }
