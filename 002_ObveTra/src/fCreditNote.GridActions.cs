@@ -118,10 +118,10 @@ namespace ObveTra
 
                         // The flag is the single header state, and every row is then set to match
                         // it, so rows checked one at a time are overwritten.
-                        c1e37256251066ca1b93c5b765b359bce = !c1e37256251066ca1b93c5b765b359bce;
+                        bSelectAll = !bSelectAll;
 
                         foreach (DataRow dr in dtList.Rows)
-                            dr["Selected"] = c1e37256251066ca1b93c5b765b359bce;
+                            dr["Selected"] = bSelectAll;
                     }
                 }
             }
@@ -142,7 +142,7 @@ namespace ObveTra
                 e.Info.InnerElements.Clear();
                 e.Painter.DrawObject(e.Info);
 
-                myCommonFunction.DrawCheckBox(e.Graphics, e.Bounds, c1e37256251066ca1b93c5b765b359bce);
+                myCommonFunction.DrawCheckBox(e.Graphics, e.Bounds, bSelectAll);
 
                 // Marking the event handled stops the grid from painting the default header over
                 // the checkbox.
@@ -193,7 +193,7 @@ namespace ObveTra
         {
             try
             {
-                DialogResult zSelect = XtraMessageBox.Show(c28ecd63edce00a99d49b7895800921f9 + "\n\n Do you wish to proceed?", c6c9fbe47ac45f0df8bf4ec5b68183fdf, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                DialogResult zSelect = XtraMessageBox.Show(msgConfirm + "\n\n Do you wish to proceed?", msgCaption, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (zSelect == DialogResult.Yes)
                 {
                     string zFilePath = GlobalVariable.AppPath + @"\\Layout\\CreditNote-" + GlobalVariable.UserID.ToString() + ".xml";
@@ -204,7 +204,7 @@ namespace ObveTra
                     {
                         File.Delete(zFilePath);
                         DialogResult iResult;
-                        iResult = DevExpress.XtraEditors.XtraMessageBox.Show(c9a11ad7abee825ec7ee113ebcc486933, c6c9fbe47ac45f0df8bf4ec5b68183fdf, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        iResult = DevExpress.XtraEditors.XtraMessageBox.Show(msgCompleted, msgCaption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         this.Close();
 
                     }

@@ -1553,10 +1553,10 @@ namespace ObveTra {
         private string _text2;
         private string _text3;
         private DevExpress.XtraEditors.SimpleButton Button_Menu;
-        private bool c1e37256251066ca1b93c5b765b359bce;
-        private string c28ecd63edce00a99d49b7895800921f9;
-        private string c6c9fbe47ac45f0df8bf4ec5b68183fdf;
-        private string c9a11ad7abee825ec7ee113ebcc486933;
+        private bool bSelectAll;
+        private string msgConfirm;
+        private string msgCaption;
+        private string msgCompleted;
         private CommonFunction myCommonFunction = new CommonFunction();
         private System.Data.DataTable dtData;
         private DevExpress.XtraGrid.Columns.GridColumn colExport1;

@@ -121,12 +121,12 @@ namespace ObveTra
                     // same column do not toggle everything.
                     if (objInfo.InColumn == true)
                     {
-                        c1e37256251066ca1b93c5b765b359bce = !c1e37256251066ca1b93c5b765b359bce;
+                        bSelectAll = !bSelectAll;
                         // Every row in the table is written, including rows hidden by a filter, so
                         // select-all also affects customers not currently visible.
                         foreach (DataRow row in dtData.Rows)
                         {
-                            row[EmbeddedStrings.StringTable.GetString(116386)] = c1e37256251066ca1b93c5b765b359bce;
+                            row[EmbeddedStrings.StringTable.GetString(116386)] = bSelectAll;
                         }
                     }
 
@@ -154,7 +154,7 @@ namespace ObveTra
                 // under the checkbox. Setting Handled stops the grid painting over it afterwards.
                 e.Info.InnerElements.Clear();
                 e.Painter.DrawObject(e.Info);
-                myCommonFunction.DrawCheckBox(e.Graphics, e.Bounds, c1e37256251066ca1b93c5b765b359bce);
+                myCommonFunction.DrawCheckBox(e.Graphics, e.Bounds, bSelectAll);
                 e.Handled = true;
             }
         }
@@ -215,14 +215,14 @@ namespace ObveTra
         {
             try
             {
-                DialogResult result = XtraMessageBox.Show(c28ecd63edce00a99d49b7895800921f9 + EmbeddedStrings.StringTable.GetString(15495), c6c9fbe47ac45f0df8bf4ec5b68183fdf, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                DialogResult result = XtraMessageBox.Show(msgConfirm + EmbeddedStrings.StringTable.GetString(15495), msgCaption, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (result == DialogResult.Yes)
                 {
                     string path = GlobalVariable.AppPath + EmbeddedStrings.StringTable.GetString(376135) + A.cab97020f746e7e9ac527db7f342c3769.c18381f89944e311c09b00b90005cf6e5.ToString() + EmbeddedStrings.StringTable.GetString(115461);
                     if (File.Exists(path))
                     {
                         File.Delete(path);
-                        DialogResult result1 = XtraMessageBox.Show(c9a11ad7abee825ec7ee113ebcc486933, c6c9fbe47ac45f0df8bf4ec5b68183fdf, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        DialogResult result1 = XtraMessageBox.Show(msgCompleted, msgCaption, MessageBoxButtons.OK, MessageBoxIcon.Information);
                         Close();
                     }
                 }

@@ -30,12 +30,12 @@ namespace ObveTra
             try
             {
                 vCodeOld = txtCode.Text;
-                c2890b9baad4bb112e5494b8533ad1c8c = txtName.Text;
-                c2177c25efea5bead5249d8e90b24c6a6 = c76d742dcdbc0cbb72abd3e321789a704.Text;
-                cdbab2e601d8f49bf26bea97041dfe6ce = c229031c6ad2f90965d5979d59552ed59.Text;
-                cb0f75653f29b80bd3dab9d9590f627d2 = txtEmail.Text;
-                c6fa040b0295beb64092daedf673ecdd9 = txtPhone.Text;
-                c791552e43db79de5c8b8a9239f68b6bc = c9bde72318043fc49c97bb803ae878ab7.Text;
+                valName = txtName.Text;
+                valTaxNumberLabel = c76d742dcdbc0cbb72abd3e321789a704.Text;
+                valTaxNumber = c229031c6ad2f90965d5979d59552ed59.Text;
+                valEmail = txtEmail.Text;
+                valPhone = txtPhone.Text;
+                valFax = c9bde72318043fc49c97bb803ae878ab7.Text;
                 c9645909677eb5fd13f3f7d6c3c1c3a15 = caf95c0b69f9b62feca4a108dc8c6f9c0.Text;
                 c0932706742b62dd835543d59371b9cfa = c0e69820fa56619c2c235d6f9b49ab033.Text;
                 ca4df00cf57a0beb83c96182dec863060 = ceae6b566b16873e666ac410495908f28.Text;
@@ -46,19 +46,19 @@ namespace ObveTra
                 ce810c4682f3d8bea2bfd44acefe6523d = cb2aff76ba3b144dcfbcf25900fbb1654.Text;
                 // This cast throws if the editor holds null or a non-bool value, which lands in
                 // the catch below.
-                cc7317123c92da73e8876584a4ac76e2e = (bool)(cboStatus.EditValue) ;
+                valStatus = (bool)(cboStatus.EditValue) ;
                 // Dropdown values are stored as integers through GetInteger, and the check below
                 // converts them the same way so the comparison is like for like.
-                cecda176e15947980ffe8ba7695cb18f1 = myCommonFunction.GetInteger(cboPaymentTerms.EditValue.ToString());
-                cb8c686ba5a646c2f09312231dc63131c = myCommonFunction.GetInteger(cboPriceLevel.EditValue.ToString());
-                c0a5846c86127ad0bd85ddc6d7640d8e3 = myCommonFunction.GetInteger(cboQuotationTemplate.EditValue.ToString());
-                c32eb2cbc9ca5970951d351b4ffd38b6e = myCommonFunction.GetInteger(cboInvoiceTemplate.EditValue.ToString());
-                cac45ac4e3fffefaf6faafb118b3791eb = myCommonFunction.GetInteger(cboDeliveryNoteTemplate.EditValue.ToString());
-                c09ab45c79971234b7000857b3ae20b02 = myCommonFunction.GetInteger(cboCreditNoteTemplate.EditValue.ToString());
-                ce8ab82697e8881246fa8e5c82e315aa5 = myCommonFunction.GetInteger(cboStatementTemplate.EditValue.ToString());
-                cb9fe2410537712160985dfaa0ea8d1b8 = myCommonFunction.GetInteger(cboReceiptTemplate.EditValue.ToString());
-                c9c0d2e917149cee9d0255c412eea82be = c3b42346d8c9ce6c7ad326ee3bcc7aa0a.Checked;
-                c5c6226de18d645b1824845d514b8662e = c0f1e973f5da42d9147b1d062678d258f.ImageLocation;
+                valPaymentTerms = myCommonFunction.GetInteger(cboPaymentTerms.EditValue.ToString());
+                valPriceLevel = myCommonFunction.GetInteger(cboPriceLevel.EditValue.ToString());
+                valQuotationTemplate = myCommonFunction.GetInteger(cboQuotationTemplate.EditValue.ToString());
+                valInvoiceTemplate = myCommonFunction.GetInteger(cboInvoiceTemplate.EditValue.ToString());
+                valDeliveryNoteTemplate = myCommonFunction.GetInteger(cboDeliveryNoteTemplate.EditValue.ToString());
+                valCreditNoteTemplate = myCommonFunction.GetInteger(cboCreditNoteTemplate.EditValue.ToString());
+                valStatementTemplate = myCommonFunction.GetInteger(cboStatementTemplate.EditValue.ToString());
+                valReceiptTemplate = myCommonFunction.GetInteger(cboReceiptTemplate.EditValue.ToString());
+                valPhoto = chkGeneratePhoto.Checked;
+                valImageLocation = c0f1e973f5da42d9147b1d062678d258f.ImageLocation;
 
                 // Each of these five fields stores three editor values joined together, and
                 // CheckFieldHasChange rebuilds exactly the same concatenation, so the two must
@@ -68,8 +68,8 @@ namespace ObveTra
                 vColumnValue3Old = rgCustomField3.EditValue.ToString() + cboColumnValue3.EditValue.ToString() + txtCustomField3.Text;
                 vColumnValue4Old = rgCustomField4.EditValue.ToString() + cboColumnValue4.EditValue.ToString() + txtCustomField4.Text;
                 vColumnValue5Old = rgCustomField5.EditValue.ToString() + cboColumnValue5.EditValue.ToString() + txtCustomField5.Text;
-                cfc51bd272928d2ba9637e75f23cbe1ca = cboDefaultTax.EditValue.ToString();
-                c816c545482cd820829c9495bca96a325 = cboDefaultTax2.EditValue.ToString();
+                valDefaultTax = cboDefaultTax.EditValue.ToString();
+                valDefaultTax2 = cboDefaultTax2.EditValue.ToString();
                 vRemarkOld = cffe58fcc28b4be98f93222a7c5caf45c.Text;
 
                 vDetailDataOld = CustomerJsonData();
@@ -143,27 +143,27 @@ namespace ObveTra
             {
                 return true;
             }
-            if (c2890b9baad4bb112e5494b8533ad1c8c != txtName.Text)
+            if (valName != txtName.Text)
             {
                 return true;
             }
-            if (c2177c25efea5bead5249d8e90b24c6a6 != c76d742dcdbc0cbb72abd3e321789a704.Text)
+            if (valTaxNumberLabel != c76d742dcdbc0cbb72abd3e321789a704.Text)
             {
                 return true;
             }
-            if (cdbab2e601d8f49bf26bea97041dfe6ce != c229031c6ad2f90965d5979d59552ed59.Text)
+            if (valTaxNumber != c229031c6ad2f90965d5979d59552ed59.Text)
             {
                 return true;
             }
-            if (cb0f75653f29b80bd3dab9d9590f627d2 != txtEmail.Text)
+            if (valEmail != txtEmail.Text)
             {
                 return true;
             }
-            if (c6fa040b0295beb64092daedf673ecdd9 != txtPhone.Text)
+            if (valPhone != txtPhone.Text)
             {
                 return true;
             }
-            if (c791552e43db79de5c8b8a9239f68b6bc != c9bde72318043fc49c97bb803ae878ab7.Text)
+            if (valFax != c9bde72318043fc49c97bb803ae878ab7.Text)
             {
                 return true;
             }
@@ -204,47 +204,47 @@ namespace ObveTra
 
             // Unlike GetFieldValue, this method has no try/catch, so a null EditValue here raises
             // to the caller of CheckFormHasChanged.
-            if (cc7317123c92da73e8876584a4ac76e2e != (bool)(cboStatus.EditValue))
+            if (valStatus != (bool)(cboStatus.EditValue))
             {
                 return true;
             }
-            if (cecda176e15947980ffe8ba7695cb18f1 != myCommonFunction.GetInteger(cboPaymentTerms.EditValue.ToString()))
+            if (valPaymentTerms != myCommonFunction.GetInteger(cboPaymentTerms.EditValue.ToString()))
             {
                 return true;
             }
-            if (cb8c686ba5a646c2f09312231dc63131c != myCommonFunction.GetInteger(cboPriceLevel.EditValue.ToString()))
+            if (valPriceLevel != myCommonFunction.GetInteger(cboPriceLevel.EditValue.ToString()))
             {
                 return true;
             }
-            if (c0a5846c86127ad0bd85ddc6d7640d8e3 != myCommonFunction.GetInteger(cboQuotationTemplate.EditValue.ToString()))
+            if (valQuotationTemplate != myCommonFunction.GetInteger(cboQuotationTemplate.EditValue.ToString()))
             {
                 return true;
             }
-            if (c32eb2cbc9ca5970951d351b4ffd38b6e != myCommonFunction.GetInteger(cboInvoiceTemplate.EditValue.ToString()))
+            if (valInvoiceTemplate != myCommonFunction.GetInteger(cboInvoiceTemplate.EditValue.ToString()))
             {
                 return true;
             }
-            if (cac45ac4e3fffefaf6faafb118b3791eb != myCommonFunction.GetInteger(cboDeliveryNoteTemplate.EditValue.ToString()))
+            if (valDeliveryNoteTemplate != myCommonFunction.GetInteger(cboDeliveryNoteTemplate.EditValue.ToString()))
             {
                 return true;
             }
-            if (c09ab45c79971234b7000857b3ae20b02 != myCommonFunction.GetInteger(cboCreditNoteTemplate.EditValue.ToString()))
+            if (valCreditNoteTemplate != myCommonFunction.GetInteger(cboCreditNoteTemplate.EditValue.ToString()))
             {
                 return true;
             }
-            if (ce8ab82697e8881246fa8e5c82e315aa5 != myCommonFunction.GetInteger(cboStatementTemplate.EditValue.ToString()))
+            if (valStatementTemplate != myCommonFunction.GetInteger(cboStatementTemplate.EditValue.ToString()))
             {
                 return true;
             }
-            if (cb9fe2410537712160985dfaa0ea8d1b8 != myCommonFunction.GetInteger(cboReceiptTemplate.EditValue.ToString()))
+            if (valReceiptTemplate != myCommonFunction.GetInteger(cboReceiptTemplate.EditValue.ToString()))
             {
                 return true;
             }
-            if (c9c0d2e917149cee9d0255c412eea82be != c3b42346d8c9ce6c7ad326ee3bcc7aa0a.Checked)
+            if (valPhoto != chkGeneratePhoto.Checked)
             {
                 return true;
             }
-            if (c5c6226de18d645b1824845d514b8662e != c0f1e973f5da42d9147b1d062678d258f.ImageLocation)
+            if (valImageLocation != c0f1e973f5da42d9147b1d062678d258f.ImageLocation)
             {
                 return true;
             }
@@ -269,11 +269,11 @@ namespace ObveTra
             {
                 return true;
             }
-            if (cfc51bd272928d2ba9637e75f23cbe1ca != cboDefaultTax.EditValue.ToString())
+            if (valDefaultTax != cboDefaultTax.EditValue.ToString())
             {
                 return true;
             }
-            if (c816c545482cd820829c9495bca96a325 != cboDefaultTax2.EditValue.ToString())
+            if (valDefaultTax2 != cboDefaultTax2.EditValue.ToString())
             {
                 return true;
             }

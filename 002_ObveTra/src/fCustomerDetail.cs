@@ -61,9 +61,9 @@ namespace ObveTra
 				cb78d6c4baa972743a36e880a33465636.Visible = systemConfiguration.GSTAmendments;
 				c191d497e85354980075c55623b690644.Visible = systemConfiguration.ShowGSTIN;
 				
-				c40d07f275f0bf3b1612a8c84bdee0473.PageVisible = systemConfiguration.QuotationsModule;
-				cfc48a0062801d642a1925cd1d1adcd69.PageVisible = systemConfiguration.InvoiceModule;
-				c3fd172fa4aea5ac9514ce0bd68ecb54c.PageVisible = systemConfiguration.MultipleReceiptsModule;
+				tpQuotation.PageVisible = systemConfiguration.QuotationsModule;
+				tpInvoice.PageVisible = systemConfiguration.InvoiceModule;
+				tpReceipt.PageVisible = systemConfiguration.MultipleReceiptsModule;
 				
 				c8354f39ffbb080a2bb4ad04910659ac4.Visible = systemConfiguration.QuotationThumbnailViewer;
 				// The containing control is hidden and the other one is stretched only when
@@ -125,7 +125,7 @@ namespace ObveTra
 
 					// -1 is passed so no existing customer's contacts are loaded.
 					BindContact(-1);
-					this.Text = c482bfc64d4e1d065dd34defff359f68e;
+					this.Text = titleNew;
 					var customer = new Customer();
 					c76d742dcdbc0cbb72abd3e321789a704.Text = customer.GetLastTaxLabel();
 				}
@@ -143,7 +143,7 @@ namespace ObveTra
 					BindAttachment();
 					BindActivityLog();
 
-					this.Text = ca7c92405daa38ece9c26a47986280e4f + " - " + txtName.Text;
+					this.Text = titleEdit + " - " + txtName.Text;
 					// The recent document list gets the customer's name, so this runs after the
 					// form has been filled.
 					myCommonFunction.AddRecentDocument("Customer", CustomerID, txtName.Text, (RibbonForm) MdiParent);
@@ -237,7 +237,7 @@ namespace ObveTra
 
 				var na = dt.NewRow();
 				na["TaxID"] = 0;
-				na["TaxName"] = cd11a254df1fda5ac3e593079aa77a273;
+				na["TaxName"] = noTaxText;
 				dt.Rows.Add(na);
 
 				if (settingInfo.HasTax1)

@@ -86,7 +86,7 @@ namespace ObveTra
         {
             try
             {
-                DialogResult dr = DevExpress.XtraEditors.XtraMessageBox.Show(c28ecd63edce00a99d49b7895800921f9 + EmbeddedStrings.StringTable.GetString(15495), c6c9fbe47ac45f0df8bf4ec5b68183fdf, System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question);
+                DialogResult dr = DevExpress.XtraEditors.XtraMessageBox.Show(msgConfirm + EmbeddedStrings.StringTable.GetString(15495), msgCaption, System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question);
 
                 if (dr == DialogResult.Yes)
                 {
@@ -96,7 +96,7 @@ namespace ObveTra
                     if (System.IO.File.Exists(FilePath))
                     {
                         System.IO.File.Delete(FilePath);
-                        DialogResult dr2 = DevExpress.XtraEditors.XtraMessageBox.Show(c9a11ad7abee825ec7ee113ebcc486933, c6c9fbe47ac45f0df8bf4ec5b68183fdf, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
+                        DialogResult dr2 = DevExpress.XtraEditors.XtraMessageBox.Show(msgCompleted, msgCaption, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
                         // The form is closed after the file is deleted.
                         this.Close();
                     }

@@ -22,7 +22,7 @@ namespace ObveTra
         private DevExpress.XtraEditors.TextEdit c1bf2381141cdee21c0ab93a6d68209d5 = new DevExpress.XtraEditors.TextEdit();
         private DevExpress.XtraGrid.Columns.GridColumn c22de2e0136ba4377d0a8946e299c3055 = new DevExpress.XtraGrid.Columns.GridColumn();
         private DevExpress.XtraGrid.Columns.GridColumn c27300c62b4332fee785b6d04da6ef027 = new DevExpress.XtraGrid.Columns.GridColumn();
-        private string c28ecd63edce00a99d49b7895800921f9;
+        private string msgConfirm;
         private DevExpress.XtraGrid.Columns.GridColumn c3180373bcce55edbd30a8cab896b3900 = new DevExpress.XtraGrid.Columns.GridColumn();
         private DevExpress.XtraGrid.Columns.GridColumn c3c5ecba3fe549daa1d42deeb8e273a0c = new DevExpress.XtraGrid.Columns.GridColumn();
         private DevExpress.XtraGrid.Columns.GridColumn c3d61eb02da871399057245504f850fc2 = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -30,12 +30,12 @@ namespace ObveTra
         private DevExpress.XtraGrid.Columns.GridColumn c5f7d4844af0a8bce921d1165565d37c3 = new DevExpress.XtraGrid.Columns.GridColumn();
         private DevExpress.XtraGrid.Columns.GridColumn c60ed545f93af73ea274a987b38a819af = new DevExpress.XtraGrid.Columns.GridColumn();
         private DevExpress.XtraGrid.Columns.GridColumn c63b01e911533e4adfcfa7ecdb9a50633 = new DevExpress.XtraGrid.Columns.GridColumn();
-        private string c6c9fbe47ac45f0df8bf4ec5b68183fdf;
+        private string msgCaption;
         private DevExpress.XtraGrid.Columns.GridColumn c71466a499fbd90d7b8bf44702af4ada8 = new DevExpress.XtraGrid.Columns.GridColumn();
         private DevExpress.XtraGrid.Columns.GridColumn c7ba07d57dfed7cda36484ef3cda51d10 = new DevExpress.XtraGrid.Columns.GridColumn();
         private DevExpress.XtraGrid.Columns.GridColumn c7fc70f5ed1119f8f13844c593ff3553e = new DevExpress.XtraGrid.Columns.GridColumn();
         private DevExpress.XtraGrid.Columns.GridColumn c9381c2464a19aa6cfe7878ee5bce566e = new DevExpress.XtraGrid.Columns.GridColumn();
-        private string c9a11ad7abee825ec7ee113ebcc486933;
+        private string msgCompleted;
         private DevExpress.XtraGrid.Columns.GridColumn c9e4b508d635aa7fce41d821b3018175b = new DevExpress.XtraGrid.Columns.GridColumn();
         private DevExpress.XtraGrid.Columns.GridColumn ca0730b5937753ad72b7b915990ffe498 = new DevExpress.XtraGrid.Columns.GridColumn();
         private DevExpress.XtraGrid.Columns.GridColumn ca164fa60559eea7a59f6385099c40790 = new DevExpress.XtraGrid.Columns.GridColumn();

@@ -112,7 +112,7 @@ namespace ObveTra
         private DevExpress.XtraEditors.TextEdit c3fbeb832945ff7a2b0676cc9f419d7a3 = new DevExpress.XtraEditors.TextEdit();
         private DevExpress.XtraEditors.TextEdit c401c931598077e70790f48394cb06703 = new DevExpress.XtraEditors.TextEdit();
         private DevExpress.XtraEditors.TextEdit c435f647f99579b38906ae1fd7b14cf72 = new DevExpress.XtraEditors.TextEdit();
-        private string c482bfc64d4e1d065dd34defff359f68e;
+        private string titleNew;
         private DevExpress.XtraEditors.TextEdit c49a5b403a62afb61a4d9c6c96ae8aa20 = new DevExpress.XtraEditors.TextEdit();
         private DevExpress.XtraEditors.TextEdit c4b6807f5d876fefde67c333b28069f83 = new DevExpress.XtraEditors.TextEdit();
         private DevExpress.XtraEditors.TextEdit c4e06753bebd3d009cfbd65f54f6f074d = new DevExpress.XtraEditors.TextEdit();
@@ -132,7 +132,7 @@ namespace ObveTra
         private DevExpress.XtraEditors.TextEdit ca1462b66bb23357bbf4f5e2214491d33 = new DevExpress.XtraEditors.TextEdit();
         private DevExpress.XtraEditors.RadioGroup rgCustomField5 = new DevExpress.XtraEditors.RadioGroup();
         private DevExpress.XtraEditors.TextEdit ca52ee4d214eaa2ec5a67e78314aea8c3 = new DevExpress.XtraEditors.TextEdit();
-        private string ca7c92405daa38ece9c26a47986280e4f;
+        private string titleEdit;
         private System.Windows.Forms.Label caac2fff18c1e826a1757f8293a8fb460 = new System.Windows.Forms.Label();
         private DevExpress.XtraEditors.TextEdit cab329b48cae42a62e7ddfa0e60f71bee = new DevExpress.XtraEditors.TextEdit();
         private System.Windows.Forms.Label cac947fdfb3d82b570aaf4339c907121a = new System.Windows.Forms.Label();
@@ -152,7 +152,7 @@ namespace ObveTra
         private DevExpress.XtraGrid.Columns.GridColumn cc8413a7f631151d32d5775cccf6bb4e6 = new DevExpress.XtraGrid.Columns.GridColumn();
         private DevExpress.XtraEditors.TextEdit cc9cb4749e9f87177139d5e4ac9897c57 = new DevExpress.XtraEditors.TextEdit();
         private DevExpress.XtraEditors.TextEdit cd056bd8c1947331e31790957951117b3 = new DevExpress.XtraEditors.TextEdit();
-        private string cd11a254df1fda5ac3e593079aa77a273;
+        private string noTaxText;
         private DevExpress.XtraEditors.TextEdit cd27c2440d8b15f41583ea5eff1dec70e = new DevExpress.XtraEditors.TextEdit();
         private DevExpress.XtraEditors.TextEdit cd2d33fb674cc89d419878005810e7f9c = new DevExpress.XtraEditors.TextEdit();
         private ObveTra.CommonFunction myCommonFunction = new ObveTra.CommonFunction();

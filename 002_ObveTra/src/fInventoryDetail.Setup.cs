@@ -100,7 +100,7 @@ namespace ObveTra
 				// InventoryID 0 means a new item, either blank or copied.
 				if (InventoryID == 0)
 				{
-					Text = c482bfc64d4e1d065dd34defff359f68e;
+					Text = titleNew;
 					string defaultPercent, defaultQuantity, defaultUnitQuantity, defaultNumber, defaultAmount;
 					defaultAmount = 0.ToString(GlobalVariable.AmountFormat);
 					defaultPercent = 0.ToString(GlobalVariable.PercentageFormat);
@@ -149,7 +149,7 @@ namespace ObveTra
 					BindPendingQuantity();
 
 					//Init dialog box title
-					Text = ca7c92405daa38ece9c26a47986280e4f + EmbeddedStrings.StringTable.GetString(7564) + c0b75e73c721954c04f9e13b9b2110963.Text;
+					Text = titleEdit + EmbeddedStrings.StringTable.GetString(7564) + c0b75e73c721954c04f9e13b9b2110963.Text;
 					// When the item code is blank, the text of the other field is used as the
 					// recent-document caption instead.
 					myCommonFunction.AddRecentDocument(EmbeddedStrings.StringTable.GetString(6236), InventoryID, c0b75e73c721954c04f9e13b9b2110963.Text.Trim() == "" ? c3fbeb832945ff7a2b0676cc9f419d7a3.Text : c0b75e73c721954c04f9e13b9b2110963.Text, (RibbonForm) MdiParent);
@@ -268,7 +268,7 @@ namespace ObveTra
 				dt.Rows.Add(dr);
 				dr = dt.NewRow();
 				dr[EmbeddedStrings.StringTable.GetString(1624)] = EmbeddedStrings.StringTable.GetString(3320);
-				dr[EmbeddedStrings.StringTable.GetString(1635)] = cd11a254df1fda5ac3e593079aa77a273;
+				dr[EmbeddedStrings.StringTable.GetString(1635)] = noTaxText;
 				dt.Rows.Add(dr);
 
 				if (settingInfo.HasTax1)

@@ -30,11 +30,11 @@ namespace ObveTra {
                     this.BindActivityLog();
                     // The title and recent-document entry read txtCode.Text, so they must come
                     // after BindData has filled in the stored code.
-                    this.Text = ca7c92405daa38ece9c26a47986280e4f + Language.msgGetDocumentDesc + this.txtCode.Text;
+                    this.Text = titleEdit + Language.msgGetDocumentDesc + this.txtCode.Text;
                     myCommonFunction.AddRecentDocument("invoice_Invoice", this.InvoiceID, this.txtCode.Text, (RibbonForm)this.MdiParent);
                 } else {
                     //New
-                    this.Text = c482bfc64d4e1d065dd34defff359f68e;
+                    this.Text = titleNew;
                     if (IsCopy) {
                         // A copy is treated as a new invoice: InvoiceID stays 0, so only the title
                         // for a new document is set and no recent-document entry is added.

@@ -24,11 +24,11 @@ namespace ObveTra
                 // code. Zero means a new invoice and gets the plain title.
                 if (InvoiceID != 0)
                 {
-                    this.Text = ca7c92405daa38ece9c26a47986280e4f + " " + txtCode.Text;
+                    this.Text = titleEdit + " " + txtCode.Text;
                 }
                 else
                 {
-                    this.Text = c482bfc64d4e1d065dd34defff359f68e;
+                    this.Text = titleNew;
                 }
             }
             catch (Exception ee)
@@ -58,7 +58,7 @@ namespace ObveTra
                 drnone["TaxID"] = 0;
                 // Row 0 is the "none" choice and is always added first, so the lookups offer a
                 // no-tax entry even when only some taxes are enabled.
-                drnone["TaxName"] = "[" + cd11a254df1fda5ac3e593079aa77a273;
+                drnone["TaxName"] = "[" + noTaxText;
                 dt.Rows.Add(drnone);
 
                 // Each enabled tax follows the same steps. It copies its percent and name into

@@ -49,9 +49,9 @@ namespace ObveTra
         private object ce8d19aa1786adcf57f96b86351c97f86;
         private string Caption, TermErrorChoice, TermErrorChoiceCaption, _Amount, _AmountString, _AmountSummary, _Attention, _Confirm, _ConfirmDelete, _Delete, _Error, _Found;
         private string _Help, _Information, _Invoice, _InvoiceDetailByInsertedTime, _InvoiceNo, _Item, _NoCustomer, _NoItem, _Order, _Percent, _Price, _Quantity;
-        private string _Question, _SaveSuccessful, _Seller, _Source, _Staff, _Update, _UpdateSuccessful, _Warning, c1b61153e1774d020c5f64737f6231377, c27028ff99197177bf84a572b2681796b, c482bfc64d4e1d065dd34defff359f68e;
-        private string c73fd3665a13d0643d362b25a5c2c6211, c76ece0c9999e621198cf1b84175bb469, msgErrorCaption, c838a864835236e343484d37fe48cf00d, c9f5c1bdfe82bf023e06499abd889d3f0, ca7c92405daa38ece9c26a47986280e4f, cabeece2dfb52439ea1d177c30ab898e5, msgDeposit, ccdf344bfdda7ad81d44074545bb2d8f6;
-        private string cd11a254df1fda5ac3e593079aa77a273, msgInvalidAmount, msgFreight, msgConfirmCaption, msgConfirmSave, msgNotEnoughStock, msgSaved, msgSavedCaption, oldCode, oldColumnName1, oldColumnName2;
+        private string _Question, _SaveSuccessful, _Seller, _Source, _Staff, _Update, _UpdateSuccessful, _Warning, c1b61153e1774d020c5f64737f6231377, c27028ff99197177bf84a572b2681796b, titleNew;
+        private string c73fd3665a13d0643d362b25a5c2c6211, c76ece0c9999e621198cf1b84175bb469, msgErrorCaption, c838a864835236e343484d37fe48cf00d, c9f5c1bdfe82bf023e06499abd889d3f0, titleEdit, cabeece2dfb52439ea1d177c30ab898e5, msgDeposit, ccdf344bfdda7ad81d44074545bb2d8f6;
+        private string noTaxText, msgInvalidAmount, msgFreight, msgConfirmCaption, msgConfirmSave, msgNotEnoughStock, msgSaved, msgSavedCaption, oldCode, oldColumnName1, oldColumnName2;
         private string oldColumnName3, oldColumnName4, oldColumnName5, oldDate2, oldDescription, oldDiscountAmount, oldDiscountRates, oldDueDate2, oldGroup1Note, oldGroup1Title, oldGroup2Note, oldGroup2Title;
         private string oldGroup3Note, oldGroup3Title, oldGroup4Note, oldGroup4Title, oldGroup5Note, oldGroup5Title, oldInvoiceDetails, oldPONo, oldPriceLevelID, oldRefCode, oldShippingDate2, oldShippingVia;
         private string oldTaxRates, oldTotalAmountBeforeDiscount, txtTax1Name = "", txtTax2Name = "", txtTax3Name = "", txtTax4Name = "", txtTax5Name = "";

@@ -128,7 +128,7 @@ namespace ObveTra
         {
             try
             {
-                DialogResult result = XtraMessageBox.Show(c28ecd63edce00a99d49b7895800921f9 + "?", c6c9fbe47ac45f0df8bf4ec5b68183fdf, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                DialogResult result = XtraMessageBox.Show(msgConfirm + "?", msgCaption, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (result == DialogResult.Yes)
                 {
                     // The file name comes only from the static _FileID, so this deletes the one
@@ -138,7 +138,7 @@ namespace ObveTra
                     if (File.Exists(vPath))
                     {
                         File.Delete(vPath);
-                        result = XtraMessageBox.Show(c9a11ad7abee825ec7ee113ebcc486933, c6c9fbe47ac45f0df8bf4ec5b68183fdf, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        result = XtraMessageBox.Show(msgCompleted, msgCaption, MessageBoxButtons.OK, MessageBoxIcon.Information);
                         // The form closes only after a successful delete and the follow-up
                         // message.
                         Close();

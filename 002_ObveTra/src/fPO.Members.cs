@@ -16,7 +16,7 @@ namespace ObveTra
         private string c1f90240ee284ffac97188568c743c25e;
         private DevExpress.XtraGrid.Columns.GridColumn c22de2e0136ba4377d0a8946e299c3055 = new DevExpress.XtraGrid.Columns.GridColumn();
         private bool c2391278713994662440f4f9a4a55655a;
-        private string c28ecd63edce00a99d49b7895800921f9;
+        private string msgConfirm;
         private DevExpress.XtraGrid.Columns.GridColumn c2cbbd2d027088e84b99f03f85096cfb9 = new DevExpress.XtraGrid.Columns.GridColumn();
         private string c35f2250dbd12637696ff8ccabbd2df67;
         private DevExpress.XtraGrid.Columns.GridColumn c36abe1f25fa48dc0817896a0bb6e9103 = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -30,7 +30,7 @@ namespace ObveTra
         private DevExpress.XtraGrid.Columns.GridColumn c56f7bccb6edef1a17c840e771b4f7d66 = new DevExpress.XtraGrid.Columns.GridColumn();
         private string c695220dd1ccca82ec0d8c4fa8401018f;
         private DevExpress.XtraGrid.Columns.GridColumn c6c0646d6e3eca8fb1b82b11b05b71f4e = new DevExpress.XtraGrid.Columns.GridColumn();
-        private string c6c9fbe47ac45f0df8bf4ec5b68183fdf;
+        private string msgCaption;
         private DevExpress.XtraEditors.TextEdit picRestoreLayout = new DevExpress.XtraEditors.TextEdit();
         private DevExpress.XtraGrid.Columns.GridColumn c7ed5a8b1a29919f1b65f8a9b92e018ac = new DevExpress.XtraGrid.Columns.GridColumn();
         private bool c832c5b909b80fe69ecb4b1b735de5ca4;
@@ -39,7 +39,7 @@ namespace ObveTra
         private DevExpress.XtraGrid.Columns.GridColumn c8e682d225a7b85facaffad55da0e0255 = new DevExpress.XtraGrid.Columns.GridColumn();
         private string c8fa99a1e86da3b0089828a41c12d038b;
         private DevExpress.XtraGrid.Columns.GridColumn c9381c2464a19aa6cfe7878ee5bce566e = new DevExpress.XtraGrid.Columns.GridColumn();
-        private string c9a11ad7abee825ec7ee113ebcc486933;
+        private string msgCompleted;
         private DevExpress.XtraGrid.Columns.GridColumn cBarCodeUnit1 = new DevExpress.XtraGrid.Columns.GridColumn();
         private DevExpress.XtraGrid.Columns.GridColumn cBarCodeUnit2 = new DevExpress.XtraGrid.Columns.GridColumn();
         private DevExpress.XtraGrid.Columns.GridColumn cCustom6 = new DevExpress.XtraGrid.Columns.GridColumn();

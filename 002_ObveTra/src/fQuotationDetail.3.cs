@@ -30,7 +30,7 @@ namespace ObveTra
                 _NoTax["ProductID"] = 0;
                 // Row 0 is always added, so the lookups get at least one entry even if every tax
                 // is disabled.
-                _NoTax["ProductName"] = "Only taxation with: " + cd11a254df1fda5ac3e593079aa77a273;
+                _NoTax["ProductName"] = "Only taxation with: " + noTaxText;
 
                 _Table.Rows.Add(_NoTax);
 

@@ -149,11 +149,11 @@ namespace ObveTra
 
                 if (chkPogo.Checked)
                 {
-                    if (c0157afcfc7f1c0b25c573b8016e8351a.Text.Trim() != "")
+                    if (lblPhotoPath.Text.Trim() != "")
                     {
                         if (chkPogo.Checked)
                         {
-                            String ext = myCommonFunction.GetFileExtension(c0157afcfc7f1c0b25c573b8016e8351a.Text);
+                            String ext = myCommonFunction.GetFileExtension(lblPhotoPath.Text);
                             filePath = filePath + SalesID.ToString() + ext;
 
                             // info.Extension is set only here. With the box unchecked, UpdatePhoto
@@ -165,7 +165,7 @@ namespace ObveTra
 
                         if (chkPogo.Checked)
                         {
-                            System.IO.File.Copy(c0157afcfc7f1c0b25c573b8016e8351a.Text, filePath, true);
+                            System.IO.File.Copy(lblPhotoPath.Text, filePath, true);
                         }
                     }
                 }
@@ -272,7 +272,7 @@ namespace ObveTra
                     return;
                 }
 
-                c0157afcfc7f1c0b25c573b8016e8351a.Text = openFileDialog1.FileName;
+                lblPhotoPath.Text = openFileDialog1.FileName;
 
                 picPogo.ImageLocation = openFileDialog1.FileName;
             }
@@ -294,7 +294,7 @@ namespace ObveTra
                 {
                     cb4802805e1b5c6f424093ba93c886d47.Enabled = false;
                     // Same as the signature: clearing here makes Save write no photo file.
-                    c0157afcfc7f1c0b25c573b8016e8351a.Text = "";
+                    lblPhotoPath.Text = "";
                     picPogo.ImageLocation = "";
                 }
             }

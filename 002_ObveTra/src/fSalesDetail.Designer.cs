@@ -30,8 +30,8 @@ namespace ObveTra
         /// </summary>
         private void InitializeComponent()
         {
-            this.c0157afcfc7f1c0b25c573b8016e8351a = new DevExpress.XtraEditors.LabelControl();
-            this.Controls.Add(this.c0157afcfc7f1c0b25c573b8016e8351a);
+            this.lblPhotoPath = new DevExpress.XtraEditors.LabelControl();
+            this.Controls.Add(this.lblPhotoPath);
             this.c11f30698cf78945e3772013ee50a932f = new DevExpress.XtraEditors.LabelControl();
             this.Controls.Add(this.c11f30698cf78945e3772013ee50a932f);
             this.c79cb389089172b8db5170530e9c5c9d2 = new DevExpress.XtraEditors.LabelControl();
@@ -1238,7 +1238,7 @@ namespace ObveTra
         public Label Label4;
         public Label Label1;
         public TextEdit txtCompany;
-        private DevExpress.XtraEditors.LabelControl c0157afcfc7f1c0b25c573b8016e8351a;
+        private DevExpress.XtraEditors.LabelControl lblPhotoPath;
         private DevExpress.XtraEditors.LabelControl c11f30698cf78945e3772013ee50a932f;
         private string msgSaveSuccess;
         private DevExpress.XtraEditors.LabelControl c79cb389089172b8db5170530e9c5c9d2;

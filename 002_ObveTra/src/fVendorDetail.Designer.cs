@@ -44,8 +44,8 @@ namespace ObveTra
             this.Controls.Add(this.bsiActiveStatus);
             this.btnClose = new DevExpress.XtraEditors.SimpleButton();
             this.Controls.Add(this.btnClose);
-            this.c0157afcfc7f1c0b25c573b8016e8351a = new DevExpress.XtraEditors.LabelControl();
-            this.Controls.Add(this.c0157afcfc7f1c0b25c573b8016e8351a);
+            this.lblPhotoPath = new DevExpress.XtraEditors.LabelControl();
+            this.Controls.Add(this.lblPhotoPath);
             this.c0b75e73c721954c04f9e13b9b2110963 = new DevExpress.XtraEditors.TextEdit();
             this.Controls.Add(this.c0b75e73c721954c04f9e13b9b2110963);
             this.c0f1e973f5da42d9147b1d062678d258f = new System.Windows.Forms.PictureBox();
@@ -68,8 +68,8 @@ namespace ObveTra
             this.Controls.Add(this.c31da20c03b4735e6e23239f166e1c3b7);
             this.c3a9e57c9569999a37570797167e40455 = new DevExpress.XtraEditors.LabelControl();
             this.Controls.Add(this.c3a9e57c9569999a37570797167e40455);
-            this.c3b42346d8c9ce6c7ad326ee3bcc7aa0a = new System.Windows.Forms.CheckBox();
-            this.Controls.Add(this.c3b42346d8c9ce6c7ad326ee3bcc7aa0a);
+            this.chkGeneratePhoto = new System.Windows.Forms.CheckBox();
+            this.Controls.Add(this.chkGeneratePhoto);
             this.c437936d2fc7ec5ea4467f0f16002233a = new DevExpress.XtraTab.XtraTabPage();
             this.c4b6807f5d876fefde67c333b28069f83 = new DevExpress.XtraEditors.LabelControl();
             this.Controls.Add(this.c4b6807f5d876fefde67c333b28069f83);
@@ -1879,7 +1879,7 @@ namespace ObveTra
         private bool bDuplicatePO;
         private DevExpress.XtraEditors.TextEdit bsiActiveStatus;
         private DevExpress.XtraEditors.SimpleButton btnClose;
-        private DevExpress.XtraEditors.LabelControl c0157afcfc7f1c0b25c573b8016e8351a;
+        private DevExpress.XtraEditors.LabelControl lblPhotoPath;
         private DevExpress.XtraEditors.TextEdit c0b75e73c721954c04f9e13b9b2110963;
         private System.Windows.Forms.PictureBox c0f1e973f5da42d9147b1d062678d258f;
         private DevExpress.XtraEditors.LabelControl txtCustomField5;
@@ -1893,7 +1893,7 @@ namespace ObveTra
         private DevExpress.XtraEditors.LabelControl c2af93961c80e20506fb4141cc02a18aa;
         private DevExpress.XtraEditors.LabelControl c31da20c03b4735e6e23239f166e1c3b7;
         private DevExpress.XtraEditors.LabelControl c3a9e57c9569999a37570797167e40455;
-        private System.Windows.Forms.CheckBox c3b42346d8c9ce6c7ad326ee3bcc7aa0a;
+        private System.Windows.Forms.CheckBox chkGeneratePhoto;
         private DevExpress.XtraTab.XtraTabPage c437936d2fc7ec5ea4467f0f16002233a;
         private DevExpress.XtraEditors.LabelControl c4b6807f5d876fefde67c333b28069f83;
         private DevExpress.XtraGrid.Views.Grid.GridView c52eb5bb2f3b12407eeb3b6652638bf43;
@@ -1930,7 +1930,7 @@ namespace ObveTra
         private string msgInformation;
         private DevExpress.XtraEditors.LabelControl txtCustomField3;
         private DevExpress.XtraEditors.LabelControl cd056bd8c1947331e31790957951117b3;
-        private string cd11a254df1fda5ac3e593079aa77a273;
+        private string noTaxText;
         private DevExpress.XtraEditors.TextEdit cd27c2440d8b15f41583ea5eff1dec70e;
         private DevExpress.XtraEditors.LabelControl cd4afd050480b8ba349297f25956b8912;
         private CommonFunction myCommonFunction = new CommonFunction();

@@ -155,22 +155,22 @@ using DevExpress.XtraEditors;
                 // With the photo box checked and a file chosen, the file is saved as
                 // "<VendorID><extension>". For example, vendor 42 with C:\img\logo.png becomes
                 // ...\Vendor\42.png.
-                if (c3b42346d8c9ce6c7ad326ee3bcc7aa0a.Checked)
+                if (chkGeneratePhoto.Checked)
                 {
                     // When the box is checked but no file is chosen, nothing about the photo is
                     // changed.
-                    if (c0157afcfc7f1c0b25c573b8016e8351a.Text.Trim() != "")
+                    if (lblPhotoPath.Text.Trim() != "")
                     {
-                        if (c3b42346d8c9ce6c7ad326ee3bcc7aa0a.Checked)
+                        if (chkGeneratePhoto.Checked)
                         {
-                            path = path + VendorID.ToString() + this.myCommonFunction.GetFileExtension(this.c0157afcfc7f1c0b25c573b8016e8351a.Text);
-                            B.Extension = this.myCommonFunction.GetFileExtension(this.c0157afcfc7f1c0b25c573b8016e8351a.Text);
+                            path = path + VendorID.ToString() + this.myCommonFunction.GetFileExtension(this.lblPhotoPath.Text);
+                            B.Extension = this.myCommonFunction.GetFileExtension(this.lblPhotoPath.Text);
                         }
                         // UpdatePhoto runs before the file copy, so the stored extension can point
                         // to a file that was never copied if the copy fails.
                         A.UpdatePhoto(B);
-                        if (c3b42346d8c9ce6c7ad326ee3bcc7aa0a.Checked)
-                            System.IO.File.Copy(c0157afcfc7f1c0b25c573b8016e8351a.Text, path, true);
+                        if (chkGeneratePhoto.Checked)
+                            System.IO.File.Copy(lblPhotoPath.Text, path, true);
                     }
                 }
                 else
@@ -357,7 +357,7 @@ using DevExpress.XtraEditors;
                 {
                     return;
                 }
-                c0157afcfc7f1c0b25c573b8016e8351a.Text = openFileDialog1.FileName;
+                lblPhotoPath.Text = openFileDialog1.FileName;
                 c0f1e973f5da42d9147b1d062678d258f.ImageLocation = openFileDialog1.FileName;
             }
             catch (Exception ex)
@@ -370,7 +370,7 @@ using DevExpress.XtraEditors;
         {
             try
             {
-                if (c3b42346d8c9ce6c7ad326ee3bcc7aa0a.Checked)
+                if (chkGeneratePhoto.Checked)
                 {
                     c11f30698cf78945e3772013ee50a932f.Enabled = true;
                 }
@@ -379,7 +379,7 @@ using DevExpress.XtraEditors;
                     c11f30698cf78945e3772013ee50a932f.Enabled = false;
                     // Unchecking clears the chosen file and its preview, so a later Save with the
                     // box unchecked does not copy a photo.
-                    c0157afcfc7f1c0b25c573b8016e8351a.Text = "";
+                    lblPhotoPath.Text = "";
                     c0f1e973f5da42d9147b1d062678d258f.ImageLocation = "";
                 }
             }

@@ -56,7 +56,7 @@ namespace ObveTra
 
 				row["key"] = "-2";
 
-				row["value"] = this.cd11a254df1fda5ac3e593079aa77a273;
+				row["value"] = this.noTaxText;
 
 				dt.Rows.Add(row);
 
