@@ -11,7 +11,7 @@ namespace ObveTra.Reports
                 {
                     try
                     {
-                        return ((long)(this[this.c39ccf6433e952511679407a9022939a4.OverDueDayColumn]));
+                        return ((long)(this[this.tableReportInvoice.OverDueDayColumn]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -20,7 +20,7 @@ namespace ObveTra.Reports
                 }
                 set
                 {
-                    this[this.c39ccf6433e952511679407a9022939a4.OverDueDayColumn] = value;
+                    this[this.tableReportInvoice.OverDueDayColumn] = value;
                 }
             }
 
@@ -31,7 +31,7 @@ namespace ObveTra.Reports
                 {
                     try
                     {
-                        return ((string)(this[this.c39ccf6433e952511679407a9022939a4.OverDueDescriptionColumn]));
+                        return ((string)(this[this.tableReportInvoice.OverDueDescriptionColumn]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -40,176 +40,176 @@ namespace ObveTra.Reports
                 }
                 set
                 {
-                    this[this.c39ccf6433e952511679407a9022939a4.OverDueDescriptionColumn] = value;
+                    this[this.tableReportInvoice.OverDueDescriptionColumn] = value;
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsInvoiceIDNull()
             {
-                return this.IsNull(this.c39ccf6433e952511679407a9022939a4.InvoiceIDColumn);
+                return this.IsNull(this.tableReportInvoice.InvoiceIDColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetInvoiceIDNull()
             {
-                this[this.c39ccf6433e952511679407a9022939a4.InvoiceIDColumn] = global::System.Convert.DBNull;
+                this[this.tableReportInvoice.InvoiceIDColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCodeNull()
             {
-                return this.IsNull(this.c39ccf6433e952511679407a9022939a4.CodeColumn);
+                return this.IsNull(this.tableReportInvoice.CodeColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCodeNull()
             {
-                this[this.c39ccf6433e952511679407a9022939a4.CodeColumn] = global::System.Convert.DBNull;
+                this[this.tableReportInvoice.CodeColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCustomerIDNull()
             {
-                return this.IsNull(this.c39ccf6433e952511679407a9022939a4.CustomerIDColumn);
+                return this.IsNull(this.tableReportInvoice.CustomerIDColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCustomerIDNull()
             {
-                this[this.c39ccf6433e952511679407a9022939a4.CustomerIDColumn] = global::System.Convert.DBNull;
+                this[this.tableReportInvoice.CustomerIDColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCustomerNameNull()
             {
-                return this.IsNull(this.c39ccf6433e952511679407a9022939a4.CustomerNameColumn);
+                return this.IsNull(this.tableReportInvoice.CustomerNameColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCustomerNameNull()
             {
-                this[this.c39ccf6433e952511679407a9022939a4.CustomerNameColumn] = global::System.Convert.DBNull;
+                this[this.tableReportInvoice.CustomerNameColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDateNull()
             {
-                return this.IsNull(this.c39ccf6433e952511679407a9022939a4.DateColumn);
+                return this.IsNull(this.tableReportInvoice.DateColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDateNull()
             {
-                this[this.c39ccf6433e952511679407a9022939a4.DateColumn] = global::System.Convert.DBNull;
+                this[this.tableReportInvoice.DateColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCurrencyCodeNull()
             {
-                return this.IsNull(this.c39ccf6433e952511679407a9022939a4.CurrencyCodeColumn);
+                return this.IsNull(this.tableReportInvoice.CurrencyCodeColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCurrencyCodeNull()
             {
-                this[this.c39ccf6433e952511679407a9022939a4.CurrencyCodeColumn] = global::System.Convert.DBNull;
+                this[this.tableReportInvoice.CurrencyCodeColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTotalNull()
             {
-                return this.IsNull(this.c39ccf6433e952511679407a9022939a4.TotalColumn);
+                return this.IsNull(this.tableReportInvoice.TotalColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTotalNull()
             {
-                this[this.c39ccf6433e952511679407a9022939a4.TotalColumn] = global::System.Convert.DBNull;
+                this[this.tableReportInvoice.TotalColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsBalance2Null()
             {
-                return this.IsNull(this.c39ccf6433e952511679407a9022939a4.Balance2Column);
+                return this.IsNull(this.tableReportInvoice.Balance2Column);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetBalance2Null()
             {
-                this[this.c39ccf6433e952511679407a9022939a4.Balance2Column] = global::System.Convert.DBNull;
+                this[this.tableReportInvoice.Balance2Column] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDueByNull()
             {
-                return this.IsNull(this.c39ccf6433e952511679407a9022939a4.DueByColumn);
+                return this.IsNull(this.tableReportInvoice.DueByColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDueByNull()
             {
-                this[this.c39ccf6433e952511679407a9022939a4.DueByColumn] = global::System.Convert.DBNull;
+                this[this.tableReportInvoice.DueByColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPaymentTermsNull()
             {
-                return this.IsNull(this.c39ccf6433e952511679407a9022939a4.PaymentTermsColumn);
+                return this.IsNull(this.tableReportInvoice.PaymentTermsColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPaymentTermsNull()
             {
-                this[this.c39ccf6433e952511679407a9022939a4.PaymentTermsColumn] = global::System.Convert.DBNull;
+                this[this.tableReportInvoice.PaymentTermsColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsStatusNull()
             {
-                return this.IsNull(this.c39ccf6433e952511679407a9022939a4.StatusColumn);
+                return this.IsNull(this.tableReportInvoice.StatusColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetStatusNull()
             {
-                this[this.c39ccf6433e952511679407a9022939a4.StatusColumn] = global::System.Convert.DBNull;
+                this[this.tableReportInvoice.StatusColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTotalReceivedNull()
             {
-                return this.IsNull(this.c39ccf6433e952511679407a9022939a4.TotalReceivedColumn);
+                return this.IsNull(this.tableReportInvoice.TotalReceivedColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTotalReceivedNull()
             {
-                this[this.c39ccf6433e952511679407a9022939a4.TotalReceivedColumn] = global::System.Convert.DBNull;
+                this[this.tableReportInvoice.TotalReceivedColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOverDueDayNull()
             {
-                return this.IsNull(this.c39ccf6433e952511679407a9022939a4.OverDueDayColumn);
+                return this.IsNull(this.tableReportInvoice.OverDueDayColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOverDueDayNull()
             {
-                this[this.c39ccf6433e952511679407a9022939a4.OverDueDayColumn] = global::System.Convert.DBNull;
+                this[this.tableReportInvoice.OverDueDayColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOverDueDescriptionNull()
             {
-                return this.IsNull(this.c39ccf6433e952511679407a9022939a4.OverDueDescriptionColumn);
+                return this.IsNull(this.tableReportInvoice.OverDueDescriptionColumn);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOverDueDescriptionNull()
             {
-                this[this.c39ccf6433e952511679407a9022939a4.OverDueDescriptionColumn] = global::System.Convert.DBNull;
+                this[this.tableReportInvoice.OverDueDescriptionColumn] = global::System.Convert.DBNull;
             }
         }
 

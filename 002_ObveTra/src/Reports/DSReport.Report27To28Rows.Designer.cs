@@ -8,14 +8,14 @@ namespace ObveTra.Reports {
             public string Code {
                 get {
                     try {
-                        return ((string)(this[this.ca0cae3b4f575280efd7a5746fa06920c.CodeColumn]));
+                        return ((string)(this[this.tableReport26.CodeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("\', U640Field)\', \'Value\', \'INotBlank\', \'passed\', \'true\'.CodeColumn\' in table \'Report26\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.ca0cae3b4f575280efd7a5746fa06920c.CodeColumn] = value;
+                    this[this.tableReport26.CodeColumn] = value;
                 }
             }
             
@@ -23,14 +23,14 @@ namespace ObveTra.Reports {
             public decimal Quantity {
                 get {
                     try {
-                        return ((decimal)(this[this.ca0cae3b4f575280efd7a5746fa06920c.QuantityColumn]));
+                        return ((decimal)(this[this.tableReport26.QuantityColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("\', U640Field)\', \'Value\', \'IValidFloat\', \'passed\', \'true\'.QuantityColumn\' in table \'Report26\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.ca0cae3b4f575280efd7a5746fa06920c.QuantityColumn] = value;
+                    this[this.tableReport26.QuantityColumn] = value;
                 }
             }
             
@@ -38,14 +38,14 @@ namespace ObveTra.Reports {
             public decimal BalanceQuantity {
                 get {
                     try {
-                        return ((decimal)(this[this.ca0cae3b4f575280efd7a5746fa06920c.BalanceQuantityColumn]));
+                        return ((decimal)(this[this.tableReport26.BalanceQuantityColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("\', U640Field)\', \'Value\', \'IValidFloat\', \'passed\', \'true\'.BalanceQuantityColumn\' in table \'Report26\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.ca0cae3b4f575280efd7a5746fa06920c.BalanceQuantityColumn] = value;
+                    this[this.tableReport26.BalanceQuantityColumn] = value;
                 }
             }
             
@@ -53,14 +53,14 @@ namespace ObveTra.Reports {
             public decimal TotalReceived {
                 get {
                     try {
-                        return ((decimal)(this[this.ca0cae3b4f575280efd7a5746fa06920c.TotalReceivedColumn]));
+                        return ((decimal)(this[this.tableReport26.TotalReceivedColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("\', U637Field)\', \'Value\', \'passed\', \'true\'.TotalReceivedColumn\' in table \'Report26\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.ca0cae3b4f575280efd7a5746fa06920c.TotalReceivedColumn] = value;
+                    this[this.tableReport26.TotalReceivedColumn] = value;
                 }
             }
             
@@ -68,14 +68,14 @@ namespace ObveTra.Reports {
             public decimal TotalSold {
                 get {
                     try {
-                        return ((decimal)(this[this.ca0cae3b4f575280efd7a5746fa06920c.TotalSoldColumn]));
+                        return ((decimal)(this[this.tableReport26.TotalSoldColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("\', U640Field)\', \'Value\', \'IValidFloat\', \'passed\', \'true\'.TotalSoldColumn\' in table \'Report26\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.ca0cae3b4f575280efd7a5746fa06920c.TotalSoldColumn] = value;
+                    this[this.tableReport26.TotalSoldColumn] = value;
                 }
             }
             
@@ -83,14 +83,14 @@ namespace ObveTra.Reports {
             public decimal UnitInStock {
                 get {
                     try {
-                        return ((decimal)(this[this.ca0cae3b4f575280efd7a5746fa06920c.UnitInStockColumn]));
+                        return ((decimal)(this[this.tableReport26.UnitInStockColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("\', U640Field)\', \'Value\', \'IValidFloat\', \'passed\', \'true\'.UnitInStockColumn\' in table \'Report26\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.ca0cae3b4f575280efd7a5746fa06920c.UnitInStockColumn] = value;
+                    this[this.tableReport26.UnitInStockColumn] = value;
                 }
             }
             
@@ -98,14 +98,14 @@ namespace ObveTra.Reports {
             public decimal NetSales {
                 get {
                     try {
-                        return ((decimal)(this[this.ca0cae3b4f575280efd7a5746fa06920c.NetSalesColumn]));
+                        return ((decimal)(this[this.tableReport26.NetSalesColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("\', U640Field)\', \'Value\', \'IValidFloat\', \'passed\', \'true\'.NetSalesColumn\' in table \'Report26\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.ca0cae3b4f575280efd7a5746fa06920c.NetSalesColumn] = value;
+                    this[this.tableReport26.NetSalesColumn] = value;
                 }
             }
             
@@ -113,14 +113,14 @@ namespace ObveTra.Reports {
             public decimal Cost {
                 get {
                     try {
-                        return ((decimal)(this[this.ca0cae3b4f575280efd7a5746fa06920c.CostColumn]));
+                        return ((decimal)(this[this.tableReport26.CostColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("\', U640Field)\', \'Value\', \'IValidFloat\', \'passed\', \'true\'.CostColumn\' in table \'Report26\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.ca0cae3b4f575280efd7a5746fa06920c.CostColumn] = value;
+                    this[this.tableReport26.CostColumn] = value;
                 }
             }
             
@@ -128,14 +128,14 @@ namespace ObveTra.Reports {
             public decimal Profit {
                 get {
                     try {
-                        return ((decimal)(this[this.ca0cae3b4f575280efd7a5746fa06920c.ProfitColumn]));
+                        return ((decimal)(this[this.tableReport26.ProfitColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("\', U640Field)\', \'Value\', \'IValidFloat\', \'passed\', \'true\'.ProfitColumn\' in table \'Report26\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.ca0cae3b4f575280efd7a5746fa06920c.ProfitColumn] = value;
+                    this[this.tableReport26.ProfitColumn] = value;
                 }
             }
             
@@ -143,14 +143,14 @@ namespace ObveTra.Reports {
             public decimal ProfitMargin {
                 get {
                     try {
-                        return ((decimal)(this[this.ca0cae3b4f575280efd7a5746fa06920c.ProfitMarginColumn]));
+                        return ((decimal)(this[this.tableReport26.ProfitMarginColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("\', U640Field)\', \'Value\', \'IValidFloat\', \'passed\', \'true\'.ProfitMarginColumn\' in table \'Report26\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.ca0cae3b4f575280efd7a5746fa06920c.ProfitMarginColumn] = value;
+                    this[this.tableReport26.ProfitMarginColumn] = value;
                 }
             }
             
@@ -158,14 +158,14 @@ namespace ObveTra.Reports {
             public string CustomerVendor {
                 get {
                     try {
-                        return ((string)(this[this.ca0cae3b4f575280efd7a5746fa06920c.CustomerVendorColumn]));
+                        return ((string)(this[this.tableReport26.CustomerVendorColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("\', U640Field)\', \'Value\', \'INotBlank\', \'passed\', \'true\'.CustomerVendorColumn\' in table \'Report26\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.ca0cae3b4f575280efd7a5746fa06920c.CustomerVendorColumn] = value;
+                    this[this.tableReport26.CustomerVendorColumn] = value;
                 }
             }
             
@@ -173,165 +173,165 @@ namespace ObveTra.Reports {
             public decimal UnitPrice {
                 get {
                     try {
-                        return ((decimal)(this[this.ca0cae3b4f575280efd7a5746fa06920c.UnitPriceColumn]));
+                        return ((decimal)(this[this.tableReport26.UnitPriceColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("\', U640Field)\', \'Value\', \'IValidFloat\', \'passed\', \'true\'.UnitPriceColumn\' in table \'Report26\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.ca0cae3b4f575280efd7a5746fa06920c.UnitPriceColumn] = value;
+                    this[this.tableReport26.UnitPriceColumn] = value;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsItemIDNull() {
-                return this.IsNull(this.ca0cae3b4f575280efd7a5746fa06920c.ItemIDColumn);
+                return this.IsNull(this.tableReport26.ItemIDColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetItemIDNull() {
-                this[this.ca0cae3b4f575280efd7a5746fa06920c.ItemIDColumn] = global::System.Convert.DBNull;
+                this[this.tableReport26.ItemIDColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDateNull() {
-                return this.IsNull(this.ca0cae3b4f575280efd7a5746fa06920c.DateColumn);
+                return this.IsNull(this.tableReport26.DateColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDateNull() {
-                this[this.ca0cae3b4f575280efd7a5746fa06920c.DateColumn] = global::System.Convert.DBNull;
+                this[this.tableReport26.DateColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTypeNull() {
-                return this.IsNull(this.ca0cae3b4f575280efd7a5746fa06920c.TypeColumn);
+                return this.IsNull(this.tableReport26.TypeColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTypeNull() {
-                this[this.ca0cae3b4f575280efd7a5746fa06920c.TypeColumn] = global::System.Convert.DBNull;
+                this[this.tableReport26.TypeColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCodeNull() {
-                return this.IsNull(this.ca0cae3b4f575280efd7a5746fa06920c.CodeColumn);
+                return this.IsNull(this.tableReport26.CodeColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCodeNull() {
-                this[this.ca0cae3b4f575280efd7a5746fa06920c.CodeColumn] = global::System.Convert.DBNull;
+                this[this.tableReport26.CodeColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsQuantityNull() {
-                return this.IsNull(this.ca0cae3b4f575280efd7a5746fa06920c.QuantityColumn);
+                return this.IsNull(this.tableReport26.QuantityColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetQuantityNull() {
-                this[this.ca0cae3b4f575280efd7a5746fa06920c.QuantityColumn] = global::System.Convert.DBNull;
+                this[this.tableReport26.QuantityColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsBalanceQuantityNull() {
-                return this.IsNull(this.ca0cae3b4f575280efd7a5746fa06920c.BalanceQuantityColumn);
+                return this.IsNull(this.tableReport26.BalanceQuantityColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetBalanceQuantityNull() {
-                this[this.ca0cae3b4f575280efd7a5746fa06920c.BalanceQuantityColumn] = global::System.Convert.DBNull;
+                this[this.tableReport26.BalanceQuantityColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTotalReceivedNull() {
-                return this.IsNull(this.ca0cae3b4f575280efd7a5746fa06920c.TotalReceivedColumn);
+                return this.IsNull(this.tableReport26.TotalReceivedColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTotalReceivedNull() {
-                this[this.ca0cae3b4f575280efd7a5746fa06920c.TotalReceivedColumn] = global::System.Convert.DBNull;
+                this[this.tableReport26.TotalReceivedColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTotalSoldNull() {
-                return this.IsNull(this.ca0cae3b4f575280efd7a5746fa06920c.TotalSoldColumn);
+                return this.IsNull(this.tableReport26.TotalSoldColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTotalSoldNull() {
-                this[this.ca0cae3b4f575280efd7a5746fa06920c.TotalSoldColumn] = global::System.Convert.DBNull;
+                this[this.tableReport26.TotalSoldColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsUnitInStockNull() {
-                return this.IsNull(this.ca0cae3b4f575280efd7a5746fa06920c.UnitInStockColumn);
+                return this.IsNull(this.tableReport26.UnitInStockColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetUnitInStockNull() {
-                this[this.ca0cae3b4f575280efd7a5746fa06920c.UnitInStockColumn] = global::System.Convert.DBNull;
+                this[this.tableReport26.UnitInStockColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNetSalesNull() {
-                return this.IsNull(this.ca0cae3b4f575280efd7a5746fa06920c.NetSalesColumn);
+                return this.IsNull(this.tableReport26.NetSalesColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNetSalesNull() {
-                this[this.ca0cae3b4f575280efd7a5746fa06920c.NetSalesColumn] = global::System.Convert.DBNull;
+                this[this.tableReport26.NetSalesColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCostNull() {
-                return this.IsNull(this.ca0cae3b4f575280efd7a5746fa06920c.CostColumn);
+                return this.IsNull(this.tableReport26.CostColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCostNull() {
-                this[this.ca0cae3b4f575280efd7a5746fa06920c.CostColumn] = global::System.Convert.DBNull;
+                this[this.tableReport26.CostColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsProfitNull() {
-                return this.IsNull(this.ca0cae3b4f575280efd7a5746fa06920c.ProfitColumn);
+                return this.IsNull(this.tableReport26.ProfitColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetProfitNull() {
-                this[this.ca0cae3b4f575280efd7a5746fa06920c.ProfitColumn] = global::System.Convert.DBNull;
+                this[this.tableReport26.ProfitColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsProfitMarginNull() {
-                return this.IsNull(this.ca0cae3b4f575280efd7a5746fa06920c.ProfitMarginColumn);
+                return this.IsNull(this.tableReport26.ProfitMarginColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetProfitMarginNull() {
-                this[this.ca0cae3b4f575280efd7a5746fa06920c.ProfitMarginColumn] = global::System.Convert.DBNull;
+                this[this.tableReport26.ProfitMarginColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCustomerVendorNull() {
-                return this.IsNull(this.ca0cae3b4f575280efd7a5746fa06920c.CustomerVendorColumn);
+                return this.IsNull(this.tableReport26.CustomerVendorColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCustomerVendorNull() {
-                this[this.ca0cae3b4f575280efd7a5746fa06920c.CustomerVendorColumn] = global::System.Convert.DBNull;
+                this[this.tableReport26.CustomerVendorColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsUnitPriceNull() {
-                return this.IsNull(this.ca0cae3b4f575280efd7a5746fa06920c.UnitPriceColumn);
+                return this.IsNull(this.tableReport26.UnitPriceColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetUnitPriceNull() {
-                this[this.ca0cae3b4f575280efd7a5746fa06920c.UnitPriceColumn] = global::System.Convert.DBNull;
+                this[this.tableReport26.UnitPriceColumn] = global::System.Convert.DBNull;
             }
         }
         

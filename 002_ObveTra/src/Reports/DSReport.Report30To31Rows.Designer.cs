@@ -13,14 +13,14 @@ namespace ObveTra.Reports {
             public long VendorID {
                 get {
                     try {
-                        return ((long)(this[this.cbf5fa37435020d436176098b4c85a465.VendorIDColumn]));
+                        return ((long)(this[this.tableReport29.VendorIDColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Kolom \'VendorID\' bernilai DBNull.", e);
                     }
                 }
                 set {
-                    this[this.cbf5fa37435020d436176098b4c85a465.VendorIDColumn] = value;
+                    this[this.tableReport29.VendorIDColumn] = value;
                 }
             }
             
@@ -28,14 +28,14 @@ namespace ObveTra.Reports {
             public string VendorName {
                 get {
                     try {
-                        return ((string)(this[this.cbf5fa37435020d436176098b4c85a465.VendorNameColumn]));
+                        return ((string)(this[this.tableReport29.VendorNameColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Kolom \'VendorName\' bernilai DBNull.", e);
                     }
                 }
                 set {
-                    this[this.cbf5fa37435020d436176098b4c85a465.VendorNameColumn] = value;
+                    this[this.tableReport29.VendorNameColumn] = value;
                 }
             }
             
@@ -43,14 +43,14 @@ namespace ObveTra.Reports {
             public global::System.DateTime Date {
                 get {
                     try {
-                        return ((global::System.DateTime)(this[this.cbf5fa37435020d436176098b4c85a465.DateColumn]));
+                        return ((global::System.DateTime)(this[this.tableReport29.DateColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Kolom \'Date\' bernilai DBNull.", e);
                     }
                 }
                 set {
-                    this[this.cbf5fa37435020d436176098b4c85a465.DateColumn] = value;
+                    this[this.tableReport29.DateColumn] = value;
                 }
             }
             
@@ -58,14 +58,14 @@ namespace ObveTra.Reports {
             public decimal Quantity {
                 get {
                     try {
-                        return ((decimal)(this[this.cbf5fa37435020d436176098b4c85a465.QuantityColumn]));
+                        return ((decimal)(this[this.tableReport29.QuantityColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Kolom \'Quantity\' bernilai DBNull.", e);
                     }
                 }
                 set {
-                    this[this.cbf5fa37435020d436176098b4c85a465.QuantityColumn] = value;
+                    this[this.tableReport29.QuantityColumn] = value;
                 }
             }
             
@@ -73,14 +73,14 @@ namespace ObveTra.Reports {
             public decimal Balance2 {
                 get {
                     try {
-                        return ((decimal)(this[this.cbf5fa37435020d436176098b4c85a465.Balance2Column]));
+                        return ((decimal)(this[this.tableReport29.Balance2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Kolom \'Balance2\' bernilai DBNull.", e);
                     }
                 }
                 set {
-                    this[this.cbf5fa37435020d436176098b4c85a465.Balance2Column] = value;
+                    this[this.tableReport29.Balance2Column] = value;
                 }
             }
             
@@ -88,14 +88,14 @@ namespace ObveTra.Reports {
             public global::System.DateTime DateReceived {
                 get {
                     try {
-                        return ((global::System.DateTime)(this[this.cbf5fa37435020d436176098b4c85a465.DateReceivedColumn]));
+                        return ((global::System.DateTime)(this[this.tableReport29.DateReceivedColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Kolom \'DateReceived\' bernilai DBNull.", e);
                     }
                 }
                 set {
-                    this[this.cbf5fa37435020d436176098b4c85a465.DateReceivedColumn] = value;
+                    this[this.tableReport29.DateReceivedColumn] = value;
                 }
             }
             
@@ -103,14 +103,14 @@ namespace ObveTra.Reports {
             public decimal QuantityReceived {
                 get {
                     try {
-                        return ((decimal)(this[this.cbf5fa37435020d436176098b4c85a465.QuantityReceivedColumn]));
+                        return ((decimal)(this[this.tableReport29.QuantityReceivedColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Kolom \'QuantityReceived\' bernilai DBNull.", e);
                     }
                 }
                 set {
-                    this[this.cbf5fa37435020d436176098b4c85a465.QuantityReceivedColumn] = value;
+                    this[this.tableReport29.QuantityReceivedColumn] = value;
                 }
             }
             
@@ -118,14 +118,14 @@ namespace ObveTra.Reports {
             public string ItemDescription {
                 get {
                     try {
-                        return ((string)(this[this.cbf5fa37435020d436176098b4c85a465.ItemDescriptionColumn]));
+                        return ((string)(this[this.tableReport29.ItemDescriptionColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Kolom \'ItemDescription\' bernilai DBNull.", e);
                     }
                 }
                 set {
-                    this[this.cbf5fa37435020d436176098b4c85a465.ItemDescriptionColumn] = value;
+                    this[this.tableReport29.ItemDescriptionColumn] = value;
                 }
             }
             
@@ -133,135 +133,135 @@ namespace ObveTra.Reports {
             public string DocumentNo {
                 get {
                     try {
-                        return ((string)(this[this.cbf5fa37435020d436176098b4c85a465.DocumentNoColumn]));
+                        return ((string)(this[this.tableReport29.DocumentNoColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Kolom \'DocumentNo\' bernilai DBNull.", e);
                     }
                 }
                 set {
-                    this[this.cbf5fa37435020d436176098b4c85a465.DocumentNoColumn] = value;
+                    this[this.tableReport29.DocumentNoColumn] = value;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPOItemIDNull() {
-                return this.IsNull(this.cbf5fa37435020d436176098b4c85a465.POItemIDColumn);
+                return this.IsNull(this.tableReport29.POItemIDColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPOItemIDNull() {
-                this[this.cbf5fa37435020d436176098b4c85a465.POItemIDColumn] = global::System.Convert.DBNull;
+                this[this.tableReport29.POItemIDColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPOIDNull() {
-                return this.IsNull(this.cbf5fa37435020d436176098b4c85a465.POIDColumn);
+                return this.IsNull(this.tableReport29.POIDColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPOIDNull() {
-                this[this.cbf5fa37435020d436176098b4c85a465.POIDColumn] = global::System.Convert.DBNull;
+                this[this.tableReport29.POIDColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCodeNull() {
-                return this.IsNull(this.cbf5fa37435020d436176098b4c85a465.CodeColumn);
+                return this.IsNull(this.tableReport29.CodeColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCodeNull() {
-                this[this.cbf5fa37435020d436176098b4c85a465.CodeColumn] = global::System.Convert.DBNull;
+                this[this.tableReport29.CodeColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsVendorIDNull() {
-                return this.IsNull(this.cbf5fa37435020d436176098b4c85a465.VendorIDColumn);
+                return this.IsNull(this.tableReport29.VendorIDColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetVendorIDNull() {
-                this[this.cbf5fa37435020d436176098b4c85a465.VendorIDColumn] = global::System.Convert.DBNull;
+                this[this.tableReport29.VendorIDColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsVendorNameNull() {
-                return this.IsNull(this.cbf5fa37435020d436176098b4c85a465.VendorNameColumn);
+                return this.IsNull(this.tableReport29.VendorNameColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetVendorNameNull() {
-                this[this.cbf5fa37435020d436176098b4c85a465.VendorNameColumn] = global::System.Convert.DBNull;
+                this[this.tableReport29.VendorNameColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDateNull() {
-                return this.IsNull(this.cbf5fa37435020d436176098b4c85a465.DateColumn);
+                return this.IsNull(this.tableReport29.DateColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDateNull() {
-                this[this.cbf5fa37435020d436176098b4c85a465.DateColumn] = global::System.Convert.DBNull;
+                this[this.tableReport29.DateColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsQuantityNull() {
-                return this.IsNull(this.cbf5fa37435020d436176098b4c85a465.QuantityColumn);
+                return this.IsNull(this.tableReport29.QuantityColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetQuantityNull() {
-                this[this.cbf5fa37435020d436176098b4c85a465.QuantityColumn] = global::System.Convert.DBNull;
+                this[this.tableReport29.QuantityColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsBalance2Null() {
-                return this.IsNull(this.cbf5fa37435020d436176098b4c85a465.Balance2Column);
+                return this.IsNull(this.tableReport29.Balance2Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetBalance2Null() {
-                this[this.cbf5fa37435020d436176098b4c85a465.Balance2Column] = global::System.Convert.DBNull;
+                this[this.tableReport29.Balance2Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDateReceivedNull() {
-                return this.IsNull(this.cbf5fa37435020d436176098b4c85a465.DateReceivedColumn);
+                return this.IsNull(this.tableReport29.DateReceivedColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDateReceivedNull() {
-                this[this.cbf5fa37435020d436176098b4c85a465.DateReceivedColumn] = global::System.Convert.DBNull;
+                this[this.tableReport29.DateReceivedColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsQuantityReceivedNull() {
-                return this.IsNull(this.cbf5fa37435020d436176098b4c85a465.QuantityReceivedColumn);
+                return this.IsNull(this.tableReport29.QuantityReceivedColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetQuantityReceivedNull() {
-                this[this.cbf5fa37435020d436176098b4c85a465.QuantityReceivedColumn] = global::System.Convert.DBNull;
+                this[this.tableReport29.QuantityReceivedColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsItemDescriptionNull() {
-                return this.IsNull(this.cbf5fa37435020d436176098b4c85a465.ItemDescriptionColumn);
+                return this.IsNull(this.tableReport29.ItemDescriptionColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetItemDescriptionNull() {
-                this[this.cbf5fa37435020d436176098b4c85a465.ItemDescriptionColumn] = global::System.Convert.DBNull;
+                this[this.tableReport29.ItemDescriptionColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDocumentNoNull() {
-                return this.IsNull(this.cbf5fa37435020d436176098b4c85a465.DocumentNoColumn);
+                return this.IsNull(this.tableReport29.DocumentNoColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDocumentNoNull() {
-                this[this.cbf5fa37435020d436176098b4c85a465.DocumentNoColumn] = global::System.Convert.DBNull;
+                this[this.tableReport29.DocumentNoColumn] = global::System.Convert.DBNull;
             }
         }
     #endregion

@@ -21,7 +21,7 @@ namespace ObveTra.Reports
                         // Unboxing needs the exact type. The column must hold System.Decimal: a
                         // boxed double or int here throws InvalidCastException, not a numeric
                         // conversion.
-                        return ((decimal)(this[this.c14d0471a35ea426069bf6cd7b4b43e7c.AmountColumn]));
+                        return ((decimal)(this[this.tableReport33.AmountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         // The InvalidCastException is kept as the inner exception. The message is
@@ -33,7 +33,7 @@ namespace ObveTra.Reports
                 set {
                     // Writing stores the boxed decimal as is. To clear the cell, call
                     // SetAmountNull, because a decimal property cannot carry null.
-                    this[this.c14d0471a35ea426069bf6cd7b4b43e7c.AmountColumn] = value;
+                    this[this.tableReport33.AmountColumn] = value;
                 }
             }
 
@@ -45,14 +45,14 @@ namespace ObveTra.Reports
             public decimal Cost {
                 get {
                     try {
-                        return ((decimal)(this[this.c14d0471a35ea426069bf6cd7b4b43e7c.CostColumn]));
+                        return ((decimal)(this[this.tableReport33.CostColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error", e);
                     }
                 }
                 set {
-                    this[this.c14d0471a35ea426069bf6cd7b4b43e7c.CostColumn] = value;
+                    this[this.tableReport33.CostColumn] = value;
                 }
             }
 
@@ -64,14 +64,14 @@ namespace ObveTra.Reports
             public decimal Profit {
                 get {
                     try {
-                        return ((decimal)(this[this.c14d0471a35ea426069bf6cd7b4b43e7c.ProfitColumn]));
+                        return ((decimal)(this[this.tableReport33.ProfitColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error", e);
                     }
                 }
                 set {
-                    this[this.c14d0471a35ea426069bf6cd7b4b43e7c.ProfitColumn] = value;
+                    this[this.tableReport33.ProfitColumn] = value;
                 }
             }
 
@@ -83,14 +83,14 @@ namespace ObveTra.Reports
             public decimal DiscountAmount {
                 get {
                     try {
-                        return ((decimal)(this[this.c14d0471a35ea426069bf6cd7b4b43e7c.DiscountAmountColumn]));
+                        return ((decimal)(this[this.tableReport33.DiscountAmountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error", e);
                     }
                 }
                 set {
-                    this[this.c14d0471a35ea426069bf6cd7b4b43e7c.DiscountAmountColumn] = value;
+                    this[this.tableReport33.DiscountAmountColumn] = value;
                 }
             }
 
@@ -102,14 +102,14 @@ namespace ObveTra.Reports
             public decimal FinalAmount {
                 get {
                     try {
-                        return ((decimal)(this[this.c14d0471a35ea426069bf6cd7b4b43e7c.FinalAmountColumn]));
+                        return ((decimal)(this[this.tableReport33.FinalAmountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error", e);
                     }
                 }
                 set {
-                    this[this.c14d0471a35ea426069bf6cd7b4b43e7c.FinalAmountColumn] = value;
+                    this[this.tableReport33.FinalAmountColumn] = value;
                 }
             }
 
@@ -121,14 +121,14 @@ namespace ObveTra.Reports
             public decimal TaxAmount {
                 get {
                     try {
-                        return ((decimal)(this[this.c14d0471a35ea426069bf6cd7b4b43e7c.TaxAmountColumn]));
+                        return ((decimal)(this[this.tableReport33.TaxAmountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error", e);
                     }
                 }
                 set {
-                    this[this.c14d0471a35ea426069bf6cd7b4b43e7c.TaxAmountColumn] = value;
+                    this[this.tableReport33.TaxAmountColumn] = value;
                 }
             }
 
@@ -144,7 +144,7 @@ namespace ObveTra.Reports
                 {
                     try
                     {
-                        return ((string)(this[this.c14d0471a35ea426069bf6cd7b4b43e7c.TypeColumn]));
+                        return ((string)(this[this.tableReport33.TypeColumn]));
                     }
                     catch (global::System.InvalidCastException e)
                     {
@@ -153,7 +153,7 @@ namespace ObveTra.Reports
                 }
                 set
                 {
-                    this[this.c14d0471a35ea426069bf6cd7b4b43e7c.TypeColumn] = value;
+                    this[this.tableReport33.TypeColumn] = value;
                 }
             }
             
@@ -165,14 +165,14 @@ namespace ObveTra.Reports
             public long DateYear {
                 get {
                     try {
-                        return ((long)(this[this.c14d0471a35ea426069bf6cd7b4b43e7c.DateYearColumn]));
+                        return ((long)(this[this.tableReport33.DateYearColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error", e);
                     }
                 }
                 set {
-                    this[this.c14d0471a35ea426069bf6cd7b4b43e7c.DateYearColumn] = value;
+                    this[this.tableReport33.DateYearColumn] = value;
                 }
             }
             
@@ -184,14 +184,14 @@ namespace ObveTra.Reports
             public string DateMonth {
                 get {
                     try {
-                        return ((string)(this[this.c14d0471a35ea426069bf6cd7b4b43e7c.DateMonthColumn]));
+                        return ((string)(this[this.tableReport33.DateMonthColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error", e);
                     }
                 }
                 set {
-                    this[this.c14d0471a35ea426069bf6cd7b4b43e7c.DateMonthColumn] = value;
+                    this[this.tableReport33.DateMonthColumn] = value;
                 }
             }
             
@@ -203,14 +203,14 @@ namespace ObveTra.Reports
             public long DateMonthValue {
                 get {
                     try {
-                        return ((long)(this[this.c14d0471a35ea426069bf6cd7b4b43e7c.DateMonthValueColumn]));
+                        return ((long)(this[this.tableReport33.DateMonthValueColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error", e);
                     }
                 }
                 set {
-                    this[this.c14d0471a35ea426069bf6cd7b4b43e7c.DateMonthValueColumn] = value;
+                    this[this.tableReport33.DateMonthValueColumn] = value;
                 }
             }
             
@@ -222,14 +222,14 @@ namespace ObveTra.Reports
             public string CustomerName {
                 get {
                     try {
-                        return ((string)(this[this.c14d0471a35ea426069bf6cd7b4b43e7c.CustomerNameColumn]));
+                        return ((string)(this[this.tableReport33.CustomerNameColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error", e);
                     }
                 }
                 set {
-                    this[this.c14d0471a35ea426069bf6cd7b4b43e7c.CustomerNameColumn] = value;
+                    this[this.tableReport33.CustomerNameColumn] = value;
                 }
             }
 
@@ -237,14 +237,14 @@ namespace ObveTra.Reports
             public string ItemDescription {
                 get {
                     try {
-                        return ((string)(this[this.c14d0471a35ea426069bf6cd7b4b43e7c.ItemDescriptionColumn]));
+                        return ((string)(this[this.tableReport33.ItemDescriptionColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error", e);
                     }
                 }
                 set {
-                    this[this.c14d0471a35ea426069bf6cd7b4b43e7c.ItemDescriptionColumn] = value;
+                    this[this.tableReport33.ItemDescriptionColumn] = value;
                 }
             }
 
@@ -256,14 +256,14 @@ namespace ObveTra.Reports
             public string ColumnValue1 {
                 get {
                     try {
-                        return ((string)(this[this.c14d0471a35ea426069bf6cd7b4b43e7c.ColumnValue1Column]));
+                        return ((string)(this[this.tableReport33.ColumnValue1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error", e);
                     }
                 }
                 set {
-                    this[this.c14d0471a35ea426069bf6cd7b4b43e7c.ColumnValue1Column] = value;
+                    this[this.tableReport33.ColumnValue1Column] = value;
                 }
             }
 
@@ -271,14 +271,14 @@ namespace ObveTra.Reports
             public string ColumnValue2 {
                 get {
                     try {
-                        return ((string)(this[this.c14d0471a35ea426069bf6cd7b4b43e7c.ColumnValue2Column]));
+                        return ((string)(this[this.tableReport33.ColumnValue2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error", e);
                     }
                 }
                 set {
-                    this[this.c14d0471a35ea426069bf6cd7b4b43e7c.ColumnValue2Column] = value;
+                    this[this.tableReport33.ColumnValue2Column] = value;
                 }
             }
 
@@ -286,14 +286,14 @@ namespace ObveTra.Reports
             public string ColumnValue3 {
                 get {
                     try {
-                        return ((string)(this[this.c14d0471a35ea426069bf6cd7b4b43e7c.ColumnValue3Column]));
+                        return ((string)(this[this.tableReport33.ColumnValue3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error", e);
                     }
                 }
                 set {
-                    this[this.c14d0471a35ea426069bf6cd7b4b43e7c.ColumnValue3Column] = value;
+                    this[this.tableReport33.ColumnValue3Column] = value;
                 }
             }
 
@@ -301,14 +301,14 @@ namespace ObveTra.Reports
             public string ColumnValue4 {
                 get {
                     try {
-                        return ((string)(this[this.c14d0471a35ea426069bf6cd7b4b43e7c.ColumnValue4Column]));
+                        return ((string)(this[this.tableReport33.ColumnValue4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error", e);
                     }
                 }
                 set {
-                    this[this.c14d0471a35ea426069bf6cd7b4b43e7c.ColumnValue4Column] = value;
+                    this[this.tableReport33.ColumnValue4Column] = value;
                 }
             }
 
@@ -316,14 +316,14 @@ namespace ObveTra.Reports
             public string ColumnValue5 {
                 get {
                     try {
-                        return ((string)(this[this.c14d0471a35ea426069bf6cd7b4b43e7c.ColumnValue5Column]));
+                        return ((string)(this[this.tableReport33.ColumnValue5Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error", e);
                     }
                 }
                 set {
-                    this[this.c14d0471a35ea426069bf6cd7b4b43e7c.ColumnValue5Column] = value;
+                    this[this.tableReport33.ColumnValue5Column] = value;
                 }
             }
 
@@ -334,54 +334,54 @@ namespace ObveTra.Reports
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsIDNull() {
-                return this.IsNull(this.c14d0471a35ea426069bf6cd7b4b43e7c.IDColumn);
+                return this.IsNull(this.tableReport33.IDColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetIDNull() {
                 // DBNull.Value is stored, not a CLR null. IsNull on the same column then reports
                 // true.
-                this[this.c14d0471a35ea426069bf6cd7b4b43e7c.IDColumn] = global::System.Convert.DBNull;
+                this[this.tableReport33.IDColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCodeNull() {
-                return this.IsNull(this.c14d0471a35ea426069bf6cd7b4b43e7c.CodeColumn);
+                return this.IsNull(this.tableReport33.CodeColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCodeNull() {
-                this[this.c14d0471a35ea426069bf6cd7b4b43e7c.CodeColumn] = global::System.Convert.DBNull;
+                this[this.tableReport33.CodeColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsInventoryIDNull() {
-                return this.IsNull(this.c14d0471a35ea426069bf6cd7b4b43e7c.InventoryIDColumn);
+                return this.IsNull(this.tableReport33.InventoryIDColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetInventoryIDNull() {
-                this[this.c14d0471a35ea426069bf6cd7b4b43e7c.InventoryIDColumn] = global::System.Convert.DBNull;
+                this[this.tableReport33.InventoryIDColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsInventoryNameNull() {
-                return this.IsNull(this.c14d0471a35ea426069bf6cd7b4b43e7c.InventoryNameColumn);
+                return this.IsNull(this.tableReport33.InventoryNameColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetInventoryNameNull() {
-                this[this.c14d0471a35ea426069bf6cd7b4b43e7c.InventoryNameColumn] = global::System.Convert.DBNull;
+                this[this.tableReport33.InventoryNameColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDateNull() {
-                return this.IsNull(this.c14d0471a35ea426069bf6cd7b4b43e7c.DateColumn);
+                return this.IsNull(this.tableReport33.DateColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDateNull() {
-                this[this.c14d0471a35ea426069bf6cd7b4b43e7c.DateColumn] = global::System.Convert.DBNull;
+                this[this.tableReport33.DateColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -390,37 +390,37 @@ namespace ObveTra.Reports
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCurrencyCodeNull() {
-                return this.IsNull(this.c14d0471a35ea426069bf6cd7b4b43e7c.CurrencyCodeColumn);
+                return this.IsNull(this.tableReport33.CurrencyCodeColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCurrencyCodeNull() {
-                this[this.c14d0471a35ea426069bf6cd7b4b43e7c.CurrencyCodeColumn] = global::System.Convert.DBNull;
+                this[this.tableReport33.CurrencyCodeColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsUnitPriceNull() {
-                return this.IsNull(this.c14d0471a35ea426069bf6cd7b4b43e7c.UnitPriceColumn);
+                return this.IsNull(this.tableReport33.UnitPriceColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetUnitPriceNull() {
-                this[this.c14d0471a35ea426069bf6cd7b4b43e7c.UnitPriceColumn] = global::System.Convert.DBNull;
+                this[this.tableReport33.UnitPriceColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsQuantityNull() {
-                return this.IsNull(this.c14d0471a35ea426069bf6cd7b4b43e7c.QuantityColumn);
+                return this.IsNull(this.tableReport33.QuantityColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetQuantityNull() {
-                this[this.c14d0471a35ea426069bf6cd7b4b43e7c.QuantityColumn] = global::System.Convert.DBNull;
+                this[this.tableReport33.QuantityColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAmountNull() {
-                return this.IsNull(this.c14d0471a35ea426069bf6cd7b4b43e7c.AmountColumn);
+                return this.IsNull(this.tableReport33.AmountColumn);
             }
 
             /// <summary>
@@ -428,167 +428,167 @@ namespace ObveTra.Reports
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAmountNull() {
-                this[this.c14d0471a35ea426069bf6cd7b4b43e7c.AmountColumn] = global::System.Convert.DBNull;
+                this[this.tableReport33.AmountColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCostNull() {
-                return this.IsNull(this.c14d0471a35ea426069bf6cd7b4b43e7c.CostColumn);
+                return this.IsNull(this.tableReport33.CostColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCostNull() {
-                this[this.c14d0471a35ea426069bf6cd7b4b43e7c.CostColumn] = global::System.Convert.DBNull;
+                this[this.tableReport33.CostColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsProfitNull() {
-                return this.IsNull(this.c14d0471a35ea426069bf6cd7b4b43e7c.ProfitColumn);
+                return this.IsNull(this.tableReport33.ProfitColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetProfitNull() {
-                this[this.c14d0471a35ea426069bf6cd7b4b43e7c.ProfitColumn] = global::System.Convert.DBNull;
+                this[this.tableReport33.ProfitColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDiscountAmountNull() {
-                return this.IsNull(this.c14d0471a35ea426069bf6cd7b4b43e7c.DiscountAmountColumn);
+                return this.IsNull(this.tableReport33.DiscountAmountColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDiscountAmountNull() {
-                this[this.c14d0471a35ea426069bf6cd7b4b43e7c.DiscountAmountColumn] = global::System.Convert.DBNull;
+                this[this.tableReport33.DiscountAmountColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsFinalAmountNull() {
-                return this.IsNull(this.c14d0471a35ea426069bf6cd7b4b43e7c.FinalAmountColumn);
+                return this.IsNull(this.tableReport33.FinalAmountColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetFinalAmountNull() {
-                this[this.c14d0471a35ea426069bf6cd7b4b43e7c.FinalAmountColumn] = global::System.Convert.DBNull;
+                this[this.tableReport33.FinalAmountColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTaxAmountNull() {
-                return this.IsNull(this.c14d0471a35ea426069bf6cd7b4b43e7c.TaxAmountColumn);
+                return this.IsNull(this.tableReport33.TaxAmountColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTaxAmountNull() {
-                this[this.c14d0471a35ea426069bf6cd7b4b43e7c.TaxAmountColumn] = global::System.Convert.DBNull;
+                this[this.tableReport33.TaxAmountColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTypeNull() {
-                return this.IsNull(this.c14d0471a35ea426069bf6cd7b4b43e7c.TypeColumn);
+                return this.IsNull(this.tableReport33.TypeColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTypeNull() {
-                this[this.c14d0471a35ea426069bf6cd7b4b43e7c.TypeColumn] = global::System.Convert.DBNull;
+                this[this.tableReport33.TypeColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDateYearNull() {
-                return this.IsNull(this.c14d0471a35ea426069bf6cd7b4b43e7c.DateYearColumn);
+                return this.IsNull(this.tableReport33.DateYearColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDateYearNull() {
-                this[this.c14d0471a35ea426069bf6cd7b4b43e7c.DateYearColumn] = global::System.Convert.DBNull;
+                this[this.tableReport33.DateYearColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDateMonthNull() {
-                return this.IsNull(this.c14d0471a35ea426069bf6cd7b4b43e7c.DateMonthColumn);
+                return this.IsNull(this.tableReport33.DateMonthColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDateMonthNull() {
-                this[this.c14d0471a35ea426069bf6cd7b4b43e7c.DateMonthColumn] = global::System.Convert.DBNull;
+                this[this.tableReport33.DateMonthColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDateMonthValueNull() {
-                return this.IsNull(this.c14d0471a35ea426069bf6cd7b4b43e7c.DateMonthValueColumn);
+                return this.IsNull(this.tableReport33.DateMonthValueColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDateMonthValueNull() {
-                this[this.c14d0471a35ea426069bf6cd7b4b43e7c.DateMonthValueColumn] = global::System.Convert.DBNull;
+                this[this.tableReport33.DateMonthValueColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCustomerNameNull() {
-                return this.IsNull(this.c14d0471a35ea426069bf6cd7b4b43e7c.CustomerNameColumn);
+                return this.IsNull(this.tableReport33.CustomerNameColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCustomerNameNull() {
-                this[this.c14d0471a35ea426069bf6cd7b4b43e7c.CustomerNameColumn] = global::System.Convert.DBNull;
+                this[this.tableReport33.CustomerNameColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsItemDescriptionNull() {
-                return this.IsNull(this.c14d0471a35ea426069bf6cd7b4b43e7c.ItemDescriptionColumn);
+                return this.IsNull(this.tableReport33.ItemDescriptionColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetItemDescriptionNull() {
-                this[this.c14d0471a35ea426069bf6cd7b4b43e7c.ItemDescriptionColumn] = global::System.Convert.DBNull;
+                this[this.tableReport33.ItemDescriptionColumn] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumnValue1Null() {
-                return this.IsNull(this.c14d0471a35ea426069bf6cd7b4b43e7c.ColumnValue1Column);
+                return this.IsNull(this.tableReport33.ColumnValue1Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumnValue1Null() {
-                this[this.c14d0471a35ea426069bf6cd7b4b43e7c.ColumnValue1Column] = global::System.Convert.DBNull;
+                this[this.tableReport33.ColumnValue1Column] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumnValue2Null() {
-                return this.IsNull(this.c14d0471a35ea426069bf6cd7b4b43e7c.ColumnValue2Column);
+                return this.IsNull(this.tableReport33.ColumnValue2Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumnValue2Null() {
-                this[this.c14d0471a35ea426069bf6cd7b4b43e7c.ColumnValue2Column] = global::System.Convert.DBNull;
+                this[this.tableReport33.ColumnValue2Column] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumnValue3Null() {
-                return this.IsNull(this.c14d0471a35ea426069bf6cd7b4b43e7c.ColumnValue3Column);
+                return this.IsNull(this.tableReport33.ColumnValue3Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumnValue3Null() {
-                this[this.c14d0471a35ea426069bf6cd7b4b43e7c.ColumnValue3Column] = global::System.Convert.DBNull;
+                this[this.tableReport33.ColumnValue3Column] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumnValue4Null() {
-                return this.IsNull(this.c14d0471a35ea426069bf6cd7b4b43e7c.ColumnValue4Column);
+                return this.IsNull(this.tableReport33.ColumnValue4Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumnValue4Null() {
-                this[this.c14d0471a35ea426069bf6cd7b4b43e7c.ColumnValue4Column] = global::System.Convert.DBNull;
+                this[this.tableReport33.ColumnValue4Column] = global::System.Convert.DBNull;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsColumnValue5Null() {
-                return this.IsNull(this.c14d0471a35ea426069bf6cd7b4b43e7c.ColumnValue5Column);
+                return this.IsNull(this.tableReport33.ColumnValue5Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetColumnValue5Null() {
-                this[this.c14d0471a35ea426069bf6cd7b4b43e7c.ColumnValue5Column] = global::System.Convert.DBNull;
+                this[this.tableReport33.ColumnValue5Column] = global::System.Convert.DBNull;
             }
         }
 

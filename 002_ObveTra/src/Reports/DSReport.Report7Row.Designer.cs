@@ -18,14 +18,14 @@ namespace ObveTra.Reports {
             public string BillingAddress4 {
                 get {
                     try {
-                        return ((string)(this[this.ca70515ac64cfdba75894cd30adbc1309.BillingAddress4Column]));
+                        return ((string)(this[this.tableReport6.BillingAddress4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("ŒŒŒŒ 1 ŒŒŒŒŒ 3", e);
                     }
                 }
                 set {
-                    this[this.ca70515ac64cfdba75894cd30adbc1309.BillingAddress4Column] = value;
+                    this[this.tableReport6.BillingAddress4Column] = value;
                 }
             }
             
@@ -33,14 +33,14 @@ namespace ObveTra.Reports {
             public string ShippingAddress1 {
                 get {
                     try {
-                        return ((string)(this[this.ca70515ac64cfdba75894cd30adbc1309.ShippingAddress1Column]));
+                        return ((string)(this[this.tableReport6.ShippingAddress1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("ŒŒŒŒ 2 ŒŒŒ 1", e);
                     }
                 }
                 set {
-                    this[this.ca70515ac64cfdba75894cd30adbc1309.ShippingAddress1Column] = value;
+                    this[this.tableReport6.ShippingAddress1Column] = value;
                 }
             }
             
@@ -48,14 +48,14 @@ namespace ObveTra.Reports {
             public string ShippingAddress2 {
                 get {
                     try {
-                        return ((string)(this[this.ca70515ac64cfdba75894cd30adbc1309.ShippingAddress2Column]));
+                        return ((string)(this[this.tableReport6.ShippingAddress2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("ŒŒŒŒ 2 ŒŒŒ 2", e);
                     }
                 }
                 set {
-                    this[this.ca70515ac64cfdba75894cd30adbc1309.ShippingAddress2Column] = value;
+                    this[this.tableReport6.ShippingAddress2Column] = value;
                 }
             }
             
@@ -63,14 +63,14 @@ namespace ObveTra.Reports {
             public string ShippingAddress3 {
                 get {
                     try {
-                        return ((string)(this[this.ca70515ac64cfdba75894cd30adbc1309.ShippingAddress3Column]));
+                        return ((string)(this[this.tableReport6.ShippingAddress3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("ŒŒŒŒ 2 ŒŒŒ 3", e);
                     }
                 }
                 set {
-                    this[this.ca70515ac64cfdba75894cd30adbc1309.ShippingAddress3Column] = value;
+                    this[this.tableReport6.ShippingAddress3Column] = value;
                 }
             }
             
@@ -78,14 +78,14 @@ namespace ObveTra.Reports {
             public string ShippingAddress4 {
                 get {
                     try {
-                        return ((string)(this[this.ca70515ac64cfdba75894cd30adbc1309.ShippingAddress4Column]));
+                        return ((string)(this[this.tableReport6.ShippingAddress4Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("ŒŒŒŒ 2 ŒŒŒ 4", e);
                     }
                 }
                 set {
-                    this[this.ca70515ac64cfdba75894cd30adbc1309.ShippingAddress4Column] = value;
+                    this[this.tableReport6.ShippingAddress4Column] = value;
                 }
             }
             
@@ -93,14 +93,14 @@ namespace ObveTra.Reports {
             public string BillingAddress {
                 get {
                     try {
-                        return ((string)(this[this.ca70515ac64cfdba75894cd30adbc1309.BillingAddressColumn]));
+                        return ((string)(this[this.tableReport6.BillingAddressColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("ŒŒŒŒ ŒŒŒŒŒ", e);
                     }
                 }
                 set {
-                    this[this.ca70515ac64cfdba75894cd30adbc1309.BillingAddressColumn] = value;
+                    this[this.tableReport6.BillingAddressColumn] = value;
                 }
             }
             
@@ -108,155 +108,155 @@ namespace ObveTra.Reports {
             public string ShippingAddress {
                 get {
                     try {
-                        return ((string)(this[this.ca70515ac64cfdba75894cd30adbc1309.ShippingAddressColumn]));
+                        return ((string)(this[this.tableReport6.ShippingAddressColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("ŒŒŒŒ 2 ŒŒŒŒŒ", e);
                     }
                 }
                 set {
-                    this[this.ca70515ac64cfdba75894cd30adbc1309.ShippingAddressColumn] = value;
+                    this[this.tableReport6.ShippingAddressColumn] = value;
                 }
             }
             
             [DebuggerNonUserCode()]
             public bool IsCustomerIDNull() {
-                return this.IsNull(this.ca70515ac64cfdba75894cd30adbc1309.CustomerIDColumn);
+                return this.IsNull(this.tableReport6.CustomerIDColumn);
             }
             
             [DebuggerNonUserCode()]
             public void SetCustomerIDNull() {
-                this[this.ca70515ac64cfdba75894cd30adbc1309.CustomerIDColumn] = global::System.Convert.DBNull;
+                this[this.tableReport6.CustomerIDColumn] = global::System.Convert.DBNull;
             }
             
             [DebuggerNonUserCode()]
             public bool IsCustomerNameNull() {
-                return this.IsNull(this.ca70515ac64cfdba75894cd30adbc1309.CustomerNameColumn);
+                return this.IsNull(this.tableReport6.CustomerNameColumn);
             }
             
             [DebuggerNonUserCode()]
             public void SetCustomerNameNull() {
-                this[this.ca70515ac64cfdba75894cd30adbc1309.CustomerNameColumn] = global::System.Convert.DBNull;
+                this[this.tableReport6.CustomerNameColumn] = global::System.Convert.DBNull;
             }
             
             [DebuggerNonUserCode()]
             public bool IsPhoneNull() {
-                return this.IsNull(this.ca70515ac64cfdba75894cd30adbc1309.PhoneColumn);
+                return this.IsNull(this.tableReport6.PhoneColumn);
             }
             
             [DebuggerNonUserCode()]
             public void SetPhoneNull() {
-                this[this.ca70515ac64cfdba75894cd30adbc1309.PhoneColumn] = global::System.Convert.DBNull;
+                this[this.tableReport6.PhoneColumn] = global::System.Convert.DBNull;
             }
             
             [DebuggerNonUserCode()]
             public bool IsFaxNull() {
-                return this.IsNull(this.ca70515ac64cfdba75894cd30adbc1309.FaxColumn);
+                return this.IsNull(this.tableReport6.FaxColumn);
             }
             
             [DebuggerNonUserCode()]
             public void SetFaxNull() {
-                this[this.ca70515ac64cfdba75894cd30adbc1309.FaxColumn] = global::System.Convert.DBNull;
+                this[this.tableReport6.FaxColumn] = global::System.Convert.DBNull;
             }
             
             [DebuggerNonUserCode()]
             public bool IsBillingAddress1Null() {
-                return this.IsNull(this.ca70515ac64cfdba75894cd30adbc1309.BillingAddress1Column);
+                return this.IsNull(this.tableReport6.BillingAddress1Column);
             }
             
             [DebuggerNonUserCode()]
             public void SetBillingAddress1Null() {
-                this[this.ca70515ac64cfdba75894cd30adbc1309.BillingAddress1Column] = global::System.Convert.DBNull;
+                this[this.tableReport6.BillingAddress1Column] = global::System.Convert.DBNull;
             }
             
             [DebuggerNonUserCode()]
             public bool IsBillingAddress2Null() {
-                return this.IsNull(this.ca70515ac64cfdba75894cd30adbc1309.BillingAddress2Column);
+                return this.IsNull(this.tableReport6.BillingAddress2Column);
             }
             
             [DebuggerNonUserCode()]
             public void SetBillingAddress2Null() {
-                this[this.ca70515ac64cfdba75894cd30adbc1309.BillingAddress2Column] = global::System.Convert.DBNull;
+                this[this.tableReport6.BillingAddress2Column] = global::System.Convert.DBNull;
             }
             
             [DebuggerNonUserCode()]
             public bool IsBillingAddress3Null() {
-                return this.IsNull(this.ca70515ac64cfdba75894cd30adbc1309.BillingAddress3Column);
+                return this.IsNull(this.tableReport6.BillingAddress3Column);
             }
             
             [DebuggerNonUserCode()]
             public void SetBillingAddress3Null() {
-                this[this.ca70515ac64cfdba75894cd30adbc1309.BillingAddress3Column] = global::System.Convert.DBNull;
+                this[this.tableReport6.BillingAddress3Column] = global::System.Convert.DBNull;
             }
             
             [DebuggerNonUserCode()]
             public bool IsBillingAddress4Null() {
-                return this.IsNull(this.ca70515ac64cfdba75894cd30adbc1309.BillingAddress4Column);
+                return this.IsNull(this.tableReport6.BillingAddress4Column);
             }
             
             [DebuggerNonUserCode()]
             public void SetBillingAddress4Null() {
-                this[this.ca70515ac64cfdba75894cd30adbc1309.BillingAddress4Column] = global::System.Convert.DBNull;
+                this[this.tableReport6.BillingAddress4Column] = global::System.Convert.DBNull;
             }
             
             [DebuggerNonUserCode()]
             public bool IsShippingAddress1Null() {
-                return this.IsNull(this.ca70515ac64cfdba75894cd30adbc1309.ShippingAddress1Column);
+                return this.IsNull(this.tableReport6.ShippingAddress1Column);
             }
             
             [DebuggerNonUserCode()]
             public void SetShippingAddress1Null() {
-                this[this.ca70515ac64cfdba75894cd30adbc1309.ShippingAddress1Column] = global::System.Convert.DBNull;
+                this[this.tableReport6.ShippingAddress1Column] = global::System.Convert.DBNull;
             }
             
             [DebuggerNonUserCode()]
             public bool IsShippingAddress2Null() {
-                return this.IsNull(this.ca70515ac64cfdba75894cd30adbc1309.ShippingAddress2Column);
+                return this.IsNull(this.tableReport6.ShippingAddress2Column);
             }
             
             [DebuggerNonUserCode()]
             public void SetShippingAddress2Null() {
-                this[this.ca70515ac64cfdba75894cd30adbc1309.ShippingAddress2Column] = global::System.Convert.DBNull;
+                this[this.tableReport6.ShippingAddress2Column] = global::System.Convert.DBNull;
             }
             
             [DebuggerNonUserCode()]
             public bool IsShippingAddress3Null() {
-                return this.IsNull(this.ca70515ac64cfdba75894cd30adbc1309.ShippingAddress3Column);
+                return this.IsNull(this.tableReport6.ShippingAddress3Column);
             }
             
             [DebuggerNonUserCode()]
             public void SetShippingAddress3Null() {
-                this[this.ca70515ac64cfdba75894cd30adbc1309.ShippingAddress3Column] = global::System.Convert.DBNull;
+                this[this.tableReport6.ShippingAddress3Column] = global::System.Convert.DBNull;
             }
             
             [DebuggerNonUserCode()]
             public bool IsShippingAddress4Null() {
-                return this.IsNull(this.ca70515ac64cfdba75894cd30adbc1309.ShippingAddress4Column);
+                return this.IsNull(this.tableReport6.ShippingAddress4Column);
             }
             
             [DebuggerNonUserCode()]
             public void SetShippingAddress4Null() {
-                this[this.ca70515ac64cfdba75894cd30adbc1309.ShippingAddress4Column] = global::System.Convert.DBNull;
+                this[this.tableReport6.ShippingAddress4Column] = global::System.Convert.DBNull;
             }
             
             [DebuggerNonUserCode()]
             public bool IsBillingAddressNull() {
-                return this.IsNull(this.ca70515ac64cfdba75894cd30adbc1309.BillingAddressColumn);
+                return this.IsNull(this.tableReport6.BillingAddressColumn);
             }
             
             [DebuggerNonUserCode()]
             public void SetBillingAddressNull() {
-                this[this.ca70515ac64cfdba75894cd30adbc1309.BillingAddressColumn] = global::System.Convert.DBNull;
+                this[this.tableReport6.BillingAddressColumn] = global::System.Convert.DBNull;
             }
             
             [DebuggerNonUserCode()]
             public bool IsShippingAddressNull() {
-                return this.IsNull(this.ca70515ac64cfdba75894cd30adbc1309.ShippingAddressColumn);
+                return this.IsNull(this.tableReport6.ShippingAddressColumn);
             }
             
             [DebuggerNonUserCode()]
             public void SetShippingAddressNull() {
-                this[this.ca70515ac64cfdba75894cd30adbc1309.ShippingAddressColumn] = global::System.Convert.DBNull;
+                this[this.tableReport6.ShippingAddressColumn] = global::System.Convert.DBNull;
             }
         }
 

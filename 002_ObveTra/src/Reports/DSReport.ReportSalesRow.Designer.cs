@@ -11,47 +11,47 @@ namespace ObveTra.Reports {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTotalTax1Null() {
-                this[this.c3a349903eb2a621642726cf9b0c2ffff.TotalTax1Column] = global::System.Convert.DBNull;
+                this[this.tableReport8.TotalTax1Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTotalTax2Null() {
-                return this.IsNull(this.c3a349903eb2a621642726cf9b0c2ffff.TotalTax2Column);
+                return this.IsNull(this.tableReport8.TotalTax2Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTotalTax2Null() {
-                this[this.c3a349903eb2a621642726cf9b0c2ffff.TotalTax2Column] = global::System.Convert.DBNull;
+                this[this.tableReport8.TotalTax2Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTotalTax3Null() {
-                return this.IsNull(this.c3a349903eb2a621642726cf9b0c2ffff.TotalTax3Column);
+                return this.IsNull(this.tableReport8.TotalTax3Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTotalTax3Null() {
-                this[this.c3a349903eb2a621642726cf9b0c2ffff.TotalTax3Column] = global::System.Convert.DBNull;
+                this[this.tableReport8.TotalTax3Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTotalTax4Null() {
-                return this.IsNull(this.c3a349903eb2a621642726cf9b0c2ffff.TotalTax4Column);
+                return this.IsNull(this.tableReport8.TotalTax4Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTotalTax4Null() {
-                this[this.c3a349903eb2a621642726cf9b0c2ffff.TotalTax4Column] = global::System.Convert.DBNull;
+                this[this.tableReport8.TotalTax4Column] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTotalTax5Null() {
-                return this.IsNull(this.c3a349903eb2a621642726cf9b0c2ffff.TotalTax5Column);
+                return this.IsNull(this.tableReport8.TotalTax5Column);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTotalTax5Null() {
-                this[this.c3a349903eb2a621642726cf9b0c2ffff.TotalTax5Column] = global::System.Convert.DBNull;
+                this[this.tableReport8.TotalTax5Column] = global::System.Convert.DBNull;
             }
         }
         

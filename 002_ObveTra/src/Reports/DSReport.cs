@@ -13,14 +13,14 @@ namespace ObveTra.Reports {
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public long DateMonthValue {
-                // Every column in this row is reached through cbfd635024c962544a526df6300c5e867,
+                // Every column in this row is reached through tableReport21,
                 // which supplies the DataColumn used by each accessor below.
                 get {
                     try {
                         // A null column reads back as DBNull.Value, and unboxing that to long
                         // throws InvalidCastException. Call IsDateMonthValueNull before reading
                         // this property.
-                        return ((long)(this[this.cbfd635024c962544a526df6300c5e867.DateMonthValueColumn]));
+                        return ((long)(this[this.tableReport21.DateMonthValueColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         // Only the cast failure is wrapped here. The original exception is kept as
@@ -33,7 +33,7 @@ namespace ObveTra.Reports {
                     // The write goes through the DataRow indexer, so the column's type,
                     // AllowDBNull and ReadOnly settings and the table's constraints apply here.
                     // ColumnChanging and ColumnChanged also fire before this returns.
-                    this[this.cbfd635024c962544a526df6300c5e867.DateMonthValueColumn] = value;
+                    this[this.tableReport21.DateMonthValueColumn] = value;
                 }
             }
             
@@ -47,14 +47,14 @@ namespace ObveTra.Reports {
                         // AdditionalDiscount is a decimal column of its own. Setting it leaves
                         // Discount, SubTotal and Total unchanged, because no total is recalculated
                         // in this row.
-                        return ((decimal)(this[this.cbfd635024c962544a526df6300c5e867.AdditionalDiscountColumn]));
+                        return ((decimal)(this[this.tableReport21.AdditionalDiscountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException(global::EmbeddedStrings.StringTable.GetString(868693), e);
                     }
                 }
                 set {
-                    this[this.cbfd635024c962544a526df6300c5e867.AdditionalDiscountColumn] = value;
+                    this[this.tableReport21.AdditionalDiscountColumn] = value;
                 }
             }
             
@@ -65,7 +65,7 @@ namespace ObveTra.Reports {
             public bool IsPOIDNull() {
                 // True only for DBNull, so a POID of 0 still reports false. Test this before
                 // reading a property that would otherwise throw StrongTypingException.
-                return this.IsNull(this.cbfd635024c962544a526df6300c5e867.POIDColumn);
+                return this.IsNull(this.tableReport21.POIDColumn);
             }
             
             /// <summary>
@@ -76,7 +76,7 @@ namespace ObveTra.Reports {
                 // Writing Convert.DBNull is the only way to empty this column, because the typed
                 // POID property cannot hold null. This throws NoNullAllowedException if the column
                 // disallows nulls.
-                this[this.cbfd635024c962544a526df6300c5e867.POIDColumn] = global::System.Convert.DBNull;
+                this[this.tableReport21.POIDColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -84,7 +84,7 @@ namespace ObveTra.Reports {
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public bool IsCodeNull() {
-                return this.IsNull(this.cbfd635024c962544a526df6300c5e867.CodeColumn);
+                return this.IsNull(this.tableReport21.CodeColumn);
             }
             
             /// <summary>
@@ -92,7 +92,7 @@ namespace ObveTra.Reports {
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public void SetCodeNull() {
-                this[this.cbfd635024c962544a526df6300c5e867.CodeColumn] = global::System.Convert.DBNull;
+                this[this.tableReport21.CodeColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -102,7 +102,7 @@ namespace ObveTra.Reports {
             public bool IsVendorIDNull() {
                 // VendorID and VendorName are cleared and tested separately, so one can be null
                 // while the other is set.
-                return this.IsNull(this.cbfd635024c962544a526df6300c5e867.VendorIDColumn);
+                return this.IsNull(this.tableReport21.VendorIDColumn);
             }
             
             /// <summary>
@@ -110,7 +110,7 @@ namespace ObveTra.Reports {
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public void SetVendorIDNull() {
-                this[this.cbfd635024c962544a526df6300c5e867.VendorIDColumn] = global::System.Convert.DBNull;
+                this[this.tableReport21.VendorIDColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -119,7 +119,7 @@ namespace ObveTra.Reports {
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public bool IsVendorNameNull() {
                 // An empty VendorName counts as a value; only DBNull makes this true.
-                return this.IsNull(this.cbfd635024c962544a526df6300c5e867.VendorNameColumn);
+                return this.IsNull(this.tableReport21.VendorNameColumn);
             }
             
             /// <summary>
@@ -127,7 +127,7 @@ namespace ObveTra.Reports {
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public void SetVendorNameNull() {
-                this[this.cbfd635024c962544a526df6300c5e867.VendorNameColumn] = global::System.Convert.DBNull;
+                this[this.tableReport21.VendorNameColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -135,7 +135,7 @@ namespace ObveTra.Reports {
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public bool IsDateNull() {
-                return this.IsNull(this.cbfd635024c962544a526df6300c5e867.DateColumn);
+                return this.IsNull(this.tableReport21.DateColumn);
             }
             
             /// <summary>
@@ -143,7 +143,7 @@ namespace ObveTra.Reports {
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public void SetDateNull() {
-                this[this.cbfd635024c962544a526df6300c5e867.DateColumn] = global::System.Convert.DBNull;
+                this[this.tableReport21.DateColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -152,7 +152,7 @@ namespace ObveTra.Reports {
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public bool IsCurrencyCodeNull() {
                 // CurrencyCode is tested for null only; an empty code reports false.
-                return this.IsNull(this.cbfd635024c962544a526df6300c5e867.CurrencyCodeColumn);
+                return this.IsNull(this.tableReport21.CurrencyCodeColumn);
             }
             
             /// <summary>
@@ -160,7 +160,7 @@ namespace ObveTra.Reports {
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public void SetCurrencyCodeNull() {
-                this[this.cbfd635024c962544a526df6300c5e867.CurrencyCodeColumn] = global::System.Convert.DBNull;
+                this[this.tableReport21.CurrencyCodeColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -168,7 +168,7 @@ namespace ObveTra.Reports {
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public bool IsSubTotalNull() {
-                return this.IsNull(this.cbfd635024c962544a526df6300c5e867.SubTotalColumn);
+                return this.IsNull(this.tableReport21.SubTotalColumn);
             }
             
             /// <summary>
@@ -177,7 +177,7 @@ namespace ObveTra.Reports {
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public void SetSubTotalNull() {
                 // Clearing SubTotal does not clear Total or any other amount column.
-                this[this.cbfd635024c962544a526df6300c5e867.SubTotalColumn] = global::System.Convert.DBNull;
+                this[this.tableReport21.SubTotalColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -185,7 +185,7 @@ namespace ObveTra.Reports {
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public bool IsDiscountNull() {
-                return this.IsNull(this.cbfd635024c962544a526df6300c5e867.DiscountColumn);
+                return this.IsNull(this.tableReport21.DiscountColumn);
             }
             
             /// <summary>
@@ -193,7 +193,7 @@ namespace ObveTra.Reports {
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public void SetDiscountNull() {
-                this[this.cbfd635024c962544a526df6300c5e867.DiscountColumn] = global::System.Convert.DBNull;
+                this[this.tableReport21.DiscountColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -201,7 +201,7 @@ namespace ObveTra.Reports {
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public bool IsShippingNull() {
-                return this.IsNull(this.cbfd635024c962544a526df6300c5e867.ShippingColumn);
+                return this.IsNull(this.tableReport21.ShippingColumn);
             }
             
             /// <summary>
@@ -209,7 +209,7 @@ namespace ObveTra.Reports {
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public void SetShippingNull() {
-                this[this.cbfd635024c962544a526df6300c5e867.ShippingColumn] = global::System.Convert.DBNull;
+                this[this.tableReport21.ShippingColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -217,7 +217,7 @@ namespace ObveTra.Reports {
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public bool IsTotalTaxNull() {
-                return this.IsNull(this.cbfd635024c962544a526df6300c5e867.TotalTaxColumn);
+                return this.IsNull(this.tableReport21.TotalTaxColumn);
             }
             
             /// <summary>
@@ -225,7 +225,7 @@ namespace ObveTra.Reports {
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public void SetTotalTaxNull() {
-                this[this.cbfd635024c962544a526df6300c5e867.TotalTaxColumn] = global::System.Convert.DBNull;
+                this[this.tableReport21.TotalTaxColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -233,7 +233,7 @@ namespace ObveTra.Reports {
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public bool IsTotalNull() {
-                return this.IsNull(this.cbfd635024c962544a526df6300c5e867.TotalColumn);
+                return this.IsNull(this.tableReport21.TotalColumn);
             }
             
             /// <summary>
@@ -242,7 +242,7 @@ namespace ObveTra.Reports {
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public void SetTotalNull() {
                 // Clearing Total leaves SubTotal, Discount, Shipping and TotalTax untouched.
-                this[this.cbfd635024c962544a526df6300c5e867.TotalColumn] = global::System.Convert.DBNull;
+                this[this.tableReport21.TotalColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -252,7 +252,7 @@ namespace ObveTra.Reports {
             public bool IsDateYearNull() {
                 // DateYear is tested independently of Date and DateMonth; nothing here keeps the
                 // three consistent.
-                return this.IsNull(this.cbfd635024c962544a526df6300c5e867.DateYearColumn);
+                return this.IsNull(this.tableReport21.DateYearColumn);
             }
             
             /// <summary>
@@ -260,7 +260,7 @@ namespace ObveTra.Reports {
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public void SetDateYearNull() {
-                this[this.cbfd635024c962544a526df6300c5e867.DateYearColumn] = global::System.Convert.DBNull;
+                this[this.tableReport21.DateYearColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -270,7 +270,7 @@ namespace ObveTra.Reports {
             public bool IsDateMonthNull() {
                 // DateMonth is tested on its own and is not derived from Date here. A row can have
                 // a Date and a null DateMonth.
-                return this.IsNull(this.cbfd635024c962544a526df6300c5e867.DateMonthColumn);
+                return this.IsNull(this.tableReport21.DateMonthColumn);
             }
             
             /// <summary>
@@ -278,7 +278,7 @@ namespace ObveTra.Reports {
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public void SetDateMonthNull() {
-                this[this.cbfd635024c962544a526df6300c5e867.DateMonthColumn] = global::System.Convert.DBNull;
+                this[this.tableReport21.DateMonthColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -286,7 +286,7 @@ namespace ObveTra.Reports {
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public bool IsDateMonthValueNull() {
-                return this.IsNull(this.cbfd635024c962544a526df6300c5e867.DateMonthValueColumn);
+                return this.IsNull(this.tableReport21.DateMonthValueColumn);
             }
             
             /// <summary>
@@ -296,7 +296,7 @@ namespace ObveTra.Reports {
             public void SetDateMonthValueNull() {
                 // DateMonthValue and DateMonth are separate columns, so clearing one leaves the
                 // other as it was.
-                this[this.cbfd635024c962544a526df6300c5e867.DateMonthValueColumn] = global::System.Convert.DBNull;
+                this[this.tableReport21.DateMonthValueColumn] = global::System.Convert.DBNull;
             }
             
             /// <summary>
@@ -304,7 +304,7 @@ namespace ObveTra.Reports {
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public bool IsAdditionalDiscountNull() {
-                return this.IsNull(this.cbfd635024c962544a526df6300c5e867.AdditionalDiscountColumn);
+                return this.IsNull(this.tableReport21.AdditionalDiscountColumn);
             }
             
             /// <summary>
@@ -312,7 +312,7 @@ namespace ObveTra.Reports {
             ///</summary>
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public void SetAdditionalDiscountNull() {
-                this[this.cbfd635024c962544a526df6300c5e867.AdditionalDiscountColumn] = global::System.Convert.DBNull;
+                this[this.tableReport21.AdditionalDiscountColumn] = global::System.Convert.DBNull;
             }
         }
         
