@@ -18,13 +18,13 @@ namespace ObveTra {
 			// Summary object for the row-number label in the detail rows. It is configured and
 			// assigned near the end of that label's setup.
 			DevExpress.XtraReports.UI.XRSummary e = new DevExpress.XtraReports.UI.XRSummary();
-			this.c883e37a26ff53fa04cc6fe0b49ff55b9 = new DevExpress.XtraReports.UI.DetailBand();
-			this.c76864c8e12700a92388026b709a8b7c8 = new DevExpress.XtraReports.UI.TopMarginBand();
+			this.ReceiptDetail = new DevExpress.XtraReports.UI.DetailBand();
+			this.MarginTop = new DevExpress.XtraReports.UI.TopMarginBand();
 			this.ce3a1ae9423cc7feefc6cf1be563ae23d = new DevExpress.XtraReports.UI.XRLabel();
-			this.cc20dd8d80652be92445e98a9f8c22cc2 = new DevExpress.XtraReports.UI.BottomMarginBand();
-			this.cb46e98bbf3aa1a3f6f4a30ba99a245f7 = new DevExpress.XtraReports.UI.PageHeaderBand();
+			this.MarginBottom = new DevExpress.XtraReports.UI.BottomMarginBand();
+			this.ReceiptHeader = new DevExpress.XtraReports.UI.PageHeaderBand();
 			this.ce8e5e05ce76856e9f0a5d0ce3cccfc75 = new DevExpress.XtraReports.UI.XRLabel();
-			this.c2289775eb8c4b6c296bcd6fe738279a2 = new DevExpress.XtraReports.UI.XRLabel();
+			this.lblHeaderInvoiceDate = new DevExpress.XtraReports.UI.XRLabel();
 			this.c615fe4c15aef9d069f679ab52d713d2f = new DevExpress.XtraReports.UI.XRLabel();
 			this.cfe787b48d665d6402e95292b67ad68bf = new DevExpress.XtraReports.UI.XRLabel();
 			this.c0d6d074aa75a87c84215e6f3bf7ca2d8 = new DevExpress.XtraReports.UI.XRLabel();
@@ -42,8 +42,8 @@ namespace ObveTra {
 			this.c25d91912783037d0d36d2c6d4925bf17 = new DevExpress.XtraReports.UI.XRLabel();
 			this.cf7a8add078472a570868cf10c43c7c75 = new DevExpress.XtraReports.UI.XRLabel();
 			this.c77893a745363428fe1940c3cadee42e9 = new DevExpress.XtraReports.UI.XRLabel();
-			this.c61cdfe9c9d98550058c7f3d7d3ac6a06 = new DevExpress.XtraReports.UI.XRPictureBox();
-			this.cd3e6c6a2db903b8b2e8dc5d2883d7df3 = new DevExpress.XtraReports.UI.XRLabel();
+			this.picCompanyLogo = new DevExpress.XtraReports.UI.XRPictureBox();
+			this.dataHeaderProjectRef = new DevExpress.XtraReports.UI.XRLabel();
 			this.ccd3dee1532fb2a7377c7f41e762697cb = new DevExpress.XtraReports.UI.XRLabel();
 			this.c4554444ac3fb61e2746427f2277f0565 = new DevExpress.XtraReports.UI.XRLabel();
 			this.cabd3c8c199f7f3467c71608a3e08b2b1 = new DevExpress.XtraReports.UI.XRLabel();
@@ -59,75 +59,75 @@ namespace ObveTra {
 			this.cbdd83b6dd54a76f97cd3d06a48e375f1 = new DevExpress.XtraReports.UI.XRLabel();
 			this.c90fb56b2a983c9799a8f8c4ae54e9095 = new DevExpress.XtraReports.UI.XRLabel();
 			this.c596176823e974a68ff5ec86cc27eb9c9 = new DevExpress.XtraReports.UI.XRLabel();
-			this.c4cee3019e54eeaab4091a45e94ba4d62 = new DevExpress.XtraReports.UI.XRLabel();
-			this.c599be6e67ce6ac78ce00642c023c2739 = new DevExpress.XtraReports.UI.XRLine();
+			this.dataHeaderCompanyName = new DevExpress.XtraReports.UI.XRLabel();
+			this.lineBelowCaptions = new DevExpress.XtraReports.UI.XRLine();
 			this.cadafee07e9bbb87e81ca16b9b8905f1c = new DevExpress.XtraReports.UI.XRLabel();
 			this.ca16d6c61fd9a0c9258a88ad387ecd82e = new DevExpress.XtraReports.UI.XRLabel();
 			this.c6894e688153a35be56f949bec8ac0612 = new DevExpress.XtraReports.UI.XRLabel();
 			this.cb03581f195593fc70c62394feff6cb04 = new DevExpress.XtraReports.UI.XRLabel();
-			this.c5fd8635d3ef6587dcb64572be2e56f2b = new DevExpress.XtraReports.UI.PageFooterBand();
-			this.ce171f38f8a5c82951e3bb7f2d8ad1de0 = new DevExpress.XtraReports.UI.XRPageInfo();
+			this.PageNumberFooter = new DevExpress.XtraReports.UI.PageFooterBand();
+			this.pageNumberInfo = new DevExpress.XtraReports.UI.XRPageInfo();
 			this.c333e7bf615bea8042f4557ce405df72c = new DevExpress.XtraReports.UI.XRLabel();
 			this.c95b6e5727d1e7440d4bbc43116e41226 = new DevExpress.XtraReports.UI.XRLabel();
-			this.c3381bb04162215bef9ab365d6050735e = new DevExpress.XtraReports.UI.DetailReportBand();
-			this.c804c2758f3f648718b3eca6e6b12cb15 = new DevExpress.XtraReports.UI.DetailBand();
-			this.cb8e0762e7fe64e4426f4b9d5bb85550a = new DevExpress.XtraReports.UI.XRLabel();
-			this.c1a8a1248fabcd3e34fca79b01f42ed05 = new DevExpress.XtraReports.UI.XRLabel();
+			this.LineItems = new DevExpress.XtraReports.UI.DetailReportBand();
+			this.LineItemDetail = new DevExpress.XtraReports.UI.DetailBand();
+			this.dataDetailAmount = new DevExpress.XtraReports.UI.XRLabel();
+			this.xrRowNumber = new DevExpress.XtraReports.UI.XRLabel();
 			this.cf2464e6adf353b415bba1175f66a2291 = new DevExpress.XtraReports.UI.XRLabel();
-			this.cb55088d97bc23cae0a8b3f555cdca587 = new DevExpress.XtraReports.UI.XRLabel();
+			this.dataDetailProductCode = new DevExpress.XtraReports.UI.XRLabel();
 			this.cff8c06e0303bd4ef6ce2edcb83faf683 = new DevExpress.XtraReports.UI.XRLabel();
 			this.c8fe4c5af1c7ac097f0cb3132e7b26529 = new DevExpress.XtraReports.UI.XRLabel();
-			this.c21d50df9153ffdc0fd8a5da572e1b19c = new DevExpress.XtraReports.UI.GroupHeaderBand();
+			this.LineItemsHeader = new DevExpress.XtraReports.UI.GroupHeaderBand();
 			this.cbac0c3cd28c6c49c142ed81292908347 = new DevExpress.XtraReports.UI.XRLabel();
-			this.cd59d78747984178ad658967e7e1cc591 = new DevExpress.XtraReports.UI.XRLabel();
-			this.c62149a5e974bdb0a970ecfd46be75a36 = new DevExpress.XtraReports.UI.GroupFooterBand();
-			this.cc1e19468dc2b8ee315ca084528b58ad6 = new ObveTra.Business.ReceiptDataSet();
-			this.c68a96599497d90545da2969b0c2bc5cf = new DevExpress.XtraReports.UI.XRControlStyle();
-			this.c1588d517a29899820ce18e6b6e6c286f = new DevExpress.XtraReports.UI.XRCrossBandBox();
-			this.c0749b26d41a3a328b04e97e4d9baa224 = new DevExpress.XtraReports.UI.ReportFooterBand();
-			this.cc5e1c94ea38c1ea002e7903ddc75b5b1 = new DevExpress.XtraReports.UI.XRPanel();
-			this.c426acee96b074647932c1a30c1c6fc5c = new DevExpress.XtraReports.UI.XRPictureBox();
+			this.lblDetailNo = new DevExpress.XtraReports.UI.XRLabel();
+			this.LineItemsFooter = new DevExpress.XtraReports.UI.GroupFooterBand();
+			this.dsReceipt = new ObveTra.Business.ReceiptDataSet();
+			this.reportStyle = new DevExpress.XtraReports.UI.XRControlStyle();
+			this.lineItemsBox = new DevExpress.XtraReports.UI.XRCrossBandBox();
+			this.ReceiptFooter = new DevExpress.XtraReports.UI.ReportFooterBand();
+			this.pnSignature = new DevExpress.XtraReports.UI.XRPanel();
+			this.picAuthorizedSignature = new DevExpress.XtraReports.UI.XRPictureBox();
 			this.c3ea5e053e8b5c42054b690894711d1f3 = new DevExpress.XtraReports.UI.XRLabel();
-			this.c16beae30ecfc985baf70c8a4b8a0a667 = new DevExpress.XtraReports.UI.XRLine();
-			this.c008cd9c69d14b49ea6f55b5d5b7738bf = new DevExpress.XtraReports.UI.XRTable();
-			this.c488d6cdc7b2ed0d9c52f011a34913c8e = new DevExpress.XtraReports.UI.XRTableRow();
+			this.lineSignature = new DevExpress.XtraReports.UI.XRLine();
+			this.tblSummary = new DevExpress.XtraReports.UI.XRTable();
+			this.rowSummaryCaption = new DevExpress.XtraReports.UI.XRTableRow();
 			this.c7488151895d7b995bd6e7eea73f4c891 = new DevExpress.XtraReports.UI.XRTableCell();
 			this.ce013f2ddeffde7be98cb446dd023a968 = new DevExpress.XtraReports.UI.XRTableCell();
 			this.c1f74d80ed9ddf1a7efa5d172ad4e7486 = new DevExpress.XtraReports.UI.XRTableCell();
-			this.c7ca2867784def300ef7054f16aa47ca9 = new DevExpress.XtraReports.UI.XRTableRow();
+			this.rowSummaryAmount = new DevExpress.XtraReports.UI.XRTableRow();
 			this.c84bf480cf22391e573976159f721c50f = new DevExpress.XtraReports.UI.XRTableCell();
 			this.c848b3c8252d269981e91c0b24d2bbb48 = new DevExpress.XtraReports.UI.XRTableCell();
 			this.cec36aeb5dd45b8822e23e0b69875fc0a = new DevExpress.XtraReports.UI.XRTableCell();
-			this.ccb813446660eb7b2098e2a4e2cb8b53e = new DevExpress.XtraReports.UI.XRCrossBandLine();
-			this.c78858576da9ae98657cd735761120c60 = new DevExpress.XtraReports.UI.XRCrossBandLine();
-			this.c6f0e51173f52f037d9c346bb6f3f3b83 = new DevExpress.XtraReports.UI.XRCrossBandLine();
-			this.cdb77ae16afa29c9f03f54d43e4d999ad = new DevExpress.XtraReports.UI.XRCrossBandLine();
-			this.c887faa47f57be427a06d094a36ea7076 = new DevExpress.XtraReports.UI.XRCrossBandLine();
+			this.lineAfterReference = new DevExpress.XtraReports.UI.XRCrossBandLine();
+			this.lineAfterProductCode = new DevExpress.XtraReports.UI.XRCrossBandLine();
+			this.lineAfterAmount = new DevExpress.XtraReports.UI.XRCrossBandLine();
+			this.lineAfterNo = new DevExpress.XtraReports.UI.XRCrossBandLine();
+			this.lineAfterDescription = new DevExpress.XtraReports.UI.XRCrossBandLine();
 			this.c56ee1a45de7de14ec6e35d9d70ecbecc = new DevExpress.XtraReports.UI.XRLabel();
-			((System.ComponentModel.ISupportInitialize)(this.cc1e19468dc2b8ee315ca084528b58ad6)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.c008cd9c69d14b49ea6f55b5d5b7738bf)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.dsReceipt)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.tblSummary)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
 			// 
-			// c883e37a26ff53fa04cc6fe0b49ff55b9
+			// ReceiptDetail
 			// 
-			this.c883e37a26ff53fa04cc6fe0b49ff55b9.Expanded = false;
+			this.ReceiptDetail.Expanded = false;
 			// The main detail band is collapsed and hidden. Per-receipt data is printed by the
 			// page header and report footer, and the line items are printed by the nested detail
 			// report band.
-			this.c883e37a26ff53fa04cc6fe0b49ff55b9.HeightF = 100F;
-			this.c883e37a26ff53fa04cc6fe0b49ff55b9.Name = "c883e37a26ff53fa04cc6fe0b49ff55b9";
-			this.c883e37a26ff53fa04cc6fe0b49ff55b9.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
-			this.c883e37a26ff53fa04cc6fe0b49ff55b9.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
+			this.ReceiptDetail.HeightF = 100F;
+			this.ReceiptDetail.Name = "c883e37a26ff53fa04cc6fe0b49ff55b9";
+			this.ReceiptDetail.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
+			this.ReceiptDetail.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
 			// With this band visible, a 100-unit blank block would print for every Receipt row.
-			this.c883e37a26ff53fa04cc6fe0b49ff55b9.Visible = false;
+			this.ReceiptDetail.Visible = false;
 
 			// 
-			// c76864c8e12700a92388026b709a8b7c8
+			// MarginTop
 			// 
-			this.c76864c8e12700a92388026b709a8b7c8.HeightF = 42F;
-			this.c76864c8e12700a92388026b709a8b7c8.Name = "c76864c8e12700a92388026b709a8b7c8";
-			this.c76864c8e12700a92388026b709a8b7c8.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
-			this.c76864c8e12700a92388026b709a8b7c8.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
+			this.MarginTop.HeightF = 42F;
+			this.MarginTop.Name = "c76864c8e12700a92388026b709a8b7c8";
+			this.MarginTop.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
+			this.MarginTop.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
 			// 
 			// ce3a1ae9423cc7feefc6cf1be563ae23d
 			// 
@@ -150,18 +150,18 @@ namespace ObveTra {
 			this.ce3a1ae9423cc7feefc6cf1be563ae23d.Text = "ce3a1ae9423cc7feefc6cf1be563ae23d";
 			this.ce3a1ae9423cc7feefc6cf1be563ae23d.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
 			// 
-			// cc20dd8d80652be92445e98a9f8c22cc2
+			// MarginBottom
 			// 
-			this.cc20dd8d80652be92445e98a9f8c22cc2.HeightF = 43F;
-			this.cc20dd8d80652be92445e98a9f8c22cc2.Name = "cc20dd8d80652be92445e98a9f8c22cc2";
-			this.cc20dd8d80652be92445e98a9f8c22cc2.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
-			this.cc20dd8d80652be92445e98a9f8c22cc2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
+			this.MarginBottom.HeightF = 43F;
+			this.MarginBottom.Name = "cc20dd8d80652be92445e98a9f8c22cc2";
+			this.MarginBottom.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
+			this.MarginBottom.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
 			// 
-			// cb46e98bbf3aa1a3f6f4a30ba99a245f7
+			// ReceiptHeader
 			// 
-			this.cb46e98bbf3aa1a3f6f4a30ba99a245f7.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+			this.ReceiptHeader.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
             this.ce8e5e05ce76856e9f0a5d0ce3cccfc75,
-            this.c2289775eb8c4b6c296bcd6fe738279a2,
+            this.lblHeaderInvoiceDate,
             this.c615fe4c15aef9d069f679ab52d713d2f,
             this.cfe787b48d665d6402e95292b67ad68bf,
             this.c0d6d074aa75a87c84215e6f3bf7ca2d8,
@@ -179,8 +179,8 @@ namespace ObveTra {
             this.c25d91912783037d0d36d2c6d4925bf17,
             this.cf7a8add078472a570868cf10c43c7c75,
             this.c77893a745363428fe1940c3cadee42e9,
-            this.c61cdfe9c9d98550058c7f3d7d3ac6a06,
-            this.cd3e6c6a2db903b8b2e8dc5d2883d7df3,
+            this.picCompanyLogo,
+            this.dataHeaderProjectRef,
             this.ccd3dee1532fb2a7377c7f41e762697cb,
             this.c4554444ac3fb61e2746427f2277f0565,
             this.cabd3c8c199f7f3467c71608a3e08b2b1,
@@ -197,18 +197,18 @@ namespace ObveTra {
             this.ce3a1ae9423cc7feefc6cf1be563ae23d,
             this.c90fb56b2a983c9799a8f8c4ae54e9095,
             this.c596176823e974a68ff5ec86cc27eb9c9,
-            this.c4cee3019e54eeaab4091a45e94ba4d62});
+            this.dataHeaderCompanyName});
 			// The band font is 9.75, but each child sets 8.25 explicitly, so the band font shows
 			// only on controls without their own.
-			this.cb46e98bbf3aa1a3f6f4a30ba99a245f7.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
+			this.ReceiptHeader.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
 			// The 308 height holds the lowest header row: 278.32 + 17.79 = 296.11.
-			this.cb46e98bbf3aa1a3f6f4a30ba99a245f7.HeightF = 308F;
-			this.cb46e98bbf3aa1a3f6f4a30ba99a245f7.Name = "cb46e98bbf3aa1a3f6f4a30ba99a245f7";
+			this.ReceiptHeader.HeightF = 308F;
+			this.ReceiptHeader.Name = "cb46e98bbf3aa1a3f6f4a30ba99a245f7";
 			// The band's own padding applies only because UsePadding is turned off below;
 			// otherwise the style's zero padding would win.
-			this.cb46e98bbf3aa1a3f6f4a30ba99a245f7.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 2, 2, 100F);
-			this.cb46e98bbf3aa1a3f6f4a30ba99a245f7.StylePriority.UseFont = false;
-			this.cb46e98bbf3aa1a3f6f4a30ba99a245f7.StylePriority.UsePadding = false;
+			this.ReceiptHeader.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 2, 2, 100F);
+			this.ReceiptHeader.StylePriority.UseFont = false;
+			this.ReceiptHeader.StylePriority.UsePadding = false;
 			// 
 			// ce8e5e05ce76856e9f0a5d0ce3cccfc75
 			// 
@@ -225,19 +225,19 @@ namespace ObveTra {
 			this.ce8e5e05ce76856e9f0a5d0ce3cccfc75.Text = "ce8e5e05ce76856e9f0a5d0ce3cccfc75";
 			this.ce8e5e05ce76856e9f0a5d0ce3cccfc75.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
 			// 
-			// c2289775eb8c4b6c296bcd6fe738279a2
+			// lblHeaderInvoiceDate
 			// 
-			this.c2289775eb8c4b6c296bcd6fe738279a2.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
-			this.c2289775eb8c4b6c296bcd6fe738279a2.CanGrow = false;
-			this.c2289775eb8c4b6c296bcd6fe738279a2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
-			this.c2289775eb8c4b6c296bcd6fe738279a2.LocationFloat = new DevExpress.Utils.PointFloat(513.5417F, 94.16002F);
-			this.c2289775eb8c4b6c296bcd6fe738279a2.Name = "c2289775eb8c4b6c296bcd6fe738279a2";
-			this.c2289775eb8c4b6c296bcd6fe738279a2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-			this.c2289775eb8c4b6c296bcd6fe738279a2.SizeF = new System.Drawing.SizeF(102.0782F, 17.79F);
-			this.c2289775eb8c4b6c296bcd6fe738279a2.StylePriority.UseFont = false;
-			this.c2289775eb8c4b6c296bcd6fe738279a2.StylePriority.UseTextAlignment = false;
-			this.c2289775eb8c4b6c296bcd6fe738279a2.Text = "Invoice Date:";
-			this.c2289775eb8c4b6c296bcd6fe738279a2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+			this.lblHeaderInvoiceDate.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
+			this.lblHeaderInvoiceDate.CanGrow = false;
+			this.lblHeaderInvoiceDate.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
+			this.lblHeaderInvoiceDate.LocationFloat = new DevExpress.Utils.PointFloat(513.5417F, 94.16002F);
+			this.lblHeaderInvoiceDate.Name = "c2289775eb8c4b6c296bcd6fe738279a2";
+			this.lblHeaderInvoiceDate.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+			this.lblHeaderInvoiceDate.SizeF = new System.Drawing.SizeF(102.0782F, 17.79F);
+			this.lblHeaderInvoiceDate.StylePriority.UseFont = false;
+			this.lblHeaderInvoiceDate.StylePriority.UseTextAlignment = false;
+			this.lblHeaderInvoiceDate.Text = "Invoice Date:";
+			this.lblHeaderInvoiceDate.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
 			// 
 			// c615fe4c15aef9d069f679ab52d713d2f
 			// 
@@ -487,29 +487,29 @@ namespace ObveTra {
 			this.c77893a745363428fe1940c3cadee42e9.Text = "Receipt";
 			this.c77893a745363428fe1940c3cadee42e9.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
 			// 
-			// c61cdfe9c9d98550058c7f3d7d3ac6a06
+			// picCompanyLogo
 			// 
-			this.c61cdfe9c9d98550058c7f3d7d3ac6a06.LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F);
-			this.c61cdfe9c9d98550058c7f3d7d3ac6a06.Name = "c61cdfe9c9d98550058c7f3d7d3ac6a06";
-			this.c61cdfe9c9d98550058c7f3d7d3ac6a06.SizeF = new System.Drawing.SizeF(135F, 125F);
+			this.picCompanyLogo.LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F);
+			this.picCompanyLogo.Name = "c61cdfe9c9d98550058c7f3d7d3ac6a06";
+			this.picCompanyLogo.SizeF = new System.Drawing.SizeF(135F, 125F);
 			// StretchImage fills the 135 × 125 box, so an image with a different aspect ratio is
 			// distorted.
-			this.c61cdfe9c9d98550058c7f3d7d3ac6a06.Sizing = DevExpress.XtraPrinting.ImageSizeMode.StretchImage;
+			this.picCompanyLogo.Sizing = DevExpress.XtraPrinting.ImageSizeMode.StretchImage;
 			// 
-			// cd3e6c6a2db903b8b2e8dc5d2883d7df3
+			// dataHeaderProjectRef
 			// 
-			this.cd3e6c6a2db903b8b2e8dc5d2883d7df3.CanGrow = false;
-			this.cd3e6c6a2db903b8b2e8dc5d2883d7df3.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+			this.dataHeaderProjectRef.CanGrow = false;
+			this.dataHeaderProjectRef.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
             new DevExpress.XtraReports.UI.XRBinding("Text", null, "Receipt.ProjectRef")});
-			this.cd3e6c6a2db903b8b2e8dc5d2883d7df3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
-			this.cd3e6c6a2db903b8b2e8dc5d2883d7df3.LocationFloat = new DevExpress.Utils.PointFloat(615.6202F, 23F);
-			this.cd3e6c6a2db903b8b2e8dc5d2883d7df3.Name = "cd3e6c6a2db903b8b2e8dc5d2883d7df3";
-			this.cd3e6c6a2db903b8b2e8dc5d2883d7df3.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-			this.cd3e6c6a2db903b8b2e8dc5d2883d7df3.SizeF = new System.Drawing.SizeF(134.3381F, 17.79F);
-			this.cd3e6c6a2db903b8b2e8dc5d2883d7df3.StylePriority.UseFont = false;
-			this.cd3e6c6a2db903b8b2e8dc5d2883d7df3.StylePriority.UseTextAlignment = false;
-			this.cd3e6c6a2db903b8b2e8dc5d2883d7df3.Text = "cd3e6c6a2db903b8b2e8dc5d2883d7df3";
-			this.cd3e6c6a2db903b8b2e8dc5d2883d7df3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+			this.dataHeaderProjectRef.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+			this.dataHeaderProjectRef.LocationFloat = new DevExpress.Utils.PointFloat(615.6202F, 23F);
+			this.dataHeaderProjectRef.Name = "cd3e6c6a2db903b8b2e8dc5d2883d7df3";
+			this.dataHeaderProjectRef.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+			this.dataHeaderProjectRef.SizeF = new System.Drawing.SizeF(134.3381F, 17.79F);
+			this.dataHeaderProjectRef.StylePriority.UseFont = false;
+			this.dataHeaderProjectRef.StylePriority.UseTextAlignment = false;
+			this.dataHeaderProjectRef.Text = "cd3e6c6a2db903b8b2e8dc5d2883d7df3";
+			this.dataHeaderProjectRef.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
 			// 
 			// ccd3dee1532fb2a7377c7f41e762697cb
 			// 
@@ -730,28 +730,28 @@ namespace ObveTra {
 			this.c596176823e974a68ff5ec86cc27eb9c9.Text = "c596176823e974a68ff5ec86cc27eb9c9";
 			this.c596176823e974a68ff5ec86cc27eb9c9.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
 			// 
-			// c4cee3019e54eeaab4091a45e94ba4d62
+			// dataHeaderCompanyName
 			// 
-			this.c4cee3019e54eeaab4091a45e94ba4d62.CanGrow = false;
-			this.c4cee3019e54eeaab4091a45e94ba4d62.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+			this.dataHeaderCompanyName.CanGrow = false;
+			this.dataHeaderCompanyName.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
             new DevExpress.XtraReports.UI.XRBinding("Text", null, "Receipt.CompanyName")});
-			this.c4cee3019e54eeaab4091a45e94ba4d62.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
-			this.c4cee3019e54eeaab4091a45e94ba4d62.LocationFloat = new DevExpress.Utils.PointFloat(113.5318F, 278.32F);
-			this.c4cee3019e54eeaab4091a45e94ba4d62.Name = "c4cee3019e54eeaab4091a45e94ba4d62";
-			this.c4cee3019e54eeaab4091a45e94ba4d62.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-			this.c4cee3019e54eeaab4091a45e94ba4d62.SizeF = new System.Drawing.SizeF(266.0015F, 17.79001F);
-			this.c4cee3019e54eeaab4091a45e94ba4d62.StylePriority.UseFont = false;
-			this.c4cee3019e54eeaab4091a45e94ba4d62.StylePriority.UseTextAlignment = false;
-			this.c4cee3019e54eeaab4091a45e94ba4d62.Text = "c4cee3019e54eeaab4091a45e94ba4d62";
-			this.c4cee3019e54eeaab4091a45e94ba4d62.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+			this.dataHeaderCompanyName.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+			this.dataHeaderCompanyName.LocationFloat = new DevExpress.Utils.PointFloat(113.5318F, 278.32F);
+			this.dataHeaderCompanyName.Name = "c4cee3019e54eeaab4091a45e94ba4d62";
+			this.dataHeaderCompanyName.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+			this.dataHeaderCompanyName.SizeF = new System.Drawing.SizeF(266.0015F, 17.79001F);
+			this.dataHeaderCompanyName.StylePriority.UseFont = false;
+			this.dataHeaderCompanyName.StylePriority.UseTextAlignment = false;
+			this.dataHeaderCompanyName.Text = "c4cee3019e54eeaab4091a45e94ba4d62";
+			this.dataHeaderCompanyName.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
 			// 
-			// c599be6e67ce6ac78ce00642c023c2739
+			// lineBelowCaptions
 			// 
-			this.c599be6e67ce6ac78ce00642c023c2739.LocationFloat = new DevExpress.Utils.PointFloat(0.0001271566F, 19.83169F);
-			this.c599be6e67ce6ac78ce00642c023c2739.Name = "c599be6e67ce6ac78ce00642c023c2739";
+			this.lineBelowCaptions.LocationFloat = new DevExpress.Utils.PointFloat(0.0001271566F, 19.83169F);
+			this.lineBelowCaptions.Name = "c599be6e67ce6ac78ce00642c023c2739";
 			// The rule spans the full 751 width, under the column titles and above the first line
 			// item.
-			this.c599be6e67ce6ac78ce00642c023c2739.SizeF = new System.Drawing.SizeF(750.9999F, 8.626617F);
+			this.lineBelowCaptions.SizeF = new System.Drawing.SizeF(750.9999F, 8.626617F);
 			// 
 			// cadafee07e9bbb87e81ca16b9b8905f1c
 			// 
@@ -809,31 +809,31 @@ namespace ObveTra {
 			this.cb03581f195593fc70c62394feff6cb04.Text = "ProductCode";
 			this.cb03581f195593fc70c62394feff6cb04.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
 			// 
-			// c5fd8635d3ef6587dcb64572be2e56f2b
+			// PageNumberFooter
 			// 
-			this.c5fd8635d3ef6587dcb64572be2e56f2b.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
-            this.ce171f38f8a5c82951e3bb7f2d8ad1de0});
-			this.c5fd8635d3ef6587dcb64572be2e56f2b.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
-			this.c5fd8635d3ef6587dcb64572be2e56f2b.HeightF = 23F;
-			this.c5fd8635d3ef6587dcb64572be2e56f2b.Name = "c5fd8635d3ef6587dcb64572be2e56f2b";
-			this.c5fd8635d3ef6587dcb64572be2e56f2b.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 2, 2, 100F);
-			this.c5fd8635d3ef6587dcb64572be2e56f2b.StylePriority.UseFont = false;
-			this.c5fd8635d3ef6587dcb64572be2e56f2b.StylePriority.UsePadding = false;
+			this.PageNumberFooter.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+            this.pageNumberInfo});
+			this.PageNumberFooter.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
+			this.PageNumberFooter.HeightF = 23F;
+			this.PageNumberFooter.Name = "c5fd8635d3ef6587dcb64572be2e56f2b";
+			this.PageNumberFooter.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 2, 2, 100F);
+			this.PageNumberFooter.StylePriority.UseFont = false;
+			this.PageNumberFooter.StylePriority.UsePadding = false;
 
 			// 
-			// ce171f38f8a5c82951e3bb7f2d8ad1de0
+			// pageNumberInfo
 			// 
-			this.ce171f38f8a5c82951e3bb7f2d8ad1de0.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+			this.pageNumberInfo.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
 			// {0} is the current page and {1} the total page count, for example "Page 2 of 3".
-			this.ce171f38f8a5c82951e3bb7f2d8ad1de0.Format = "Page {0} of {1}";
+			this.pageNumberInfo.Format = "Page {0} of {1}";
 			// 647.25 + 100 = 747.25, which right-aligns the page number with the total column.
-			this.ce171f38f8a5c82951e3bb7f2d8ad1de0.LocationFloat = new DevExpress.Utils.PointFloat(647.2501F, 0F);
-			this.ce171f38f8a5c82951e3bb7f2d8ad1de0.Name = "ce171f38f8a5c82951e3bb7f2d8ad1de0";
-			this.ce171f38f8a5c82951e3bb7f2d8ad1de0.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-			this.ce171f38f8a5c82951e3bb7f2d8ad1de0.SizeF = new System.Drawing.SizeF(100F, 23F);
-			this.ce171f38f8a5c82951e3bb7f2d8ad1de0.StylePriority.UseFont = false;
-			this.ce171f38f8a5c82951e3bb7f2d8ad1de0.StylePriority.UseTextAlignment = false;
-			this.ce171f38f8a5c82951e3bb7f2d8ad1de0.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			this.pageNumberInfo.LocationFloat = new DevExpress.Utils.PointFloat(647.2501F, 0F);
+			this.pageNumberInfo.Name = "ce171f38f8a5c82951e3bb7f2d8ad1de0";
+			this.pageNumberInfo.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+			this.pageNumberInfo.SizeF = new System.Drawing.SizeF(100F, 23F);
+			this.pageNumberInfo.StylePriority.UseFont = false;
+			this.pageNumberInfo.StylePriority.UseTextAlignment = false;
+			this.pageNumberInfo.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
 			// 
 			// c333e7bf615bea8042f4557ce405df72c
 			// 
@@ -868,70 +868,70 @@ namespace ObveTra {
 			this.c95b6e5727d1e7440d4bbc43116e41226.Text = "Remarks";
 			this.c95b6e5727d1e7440d4bbc43116e41226.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
 			// 
-			// c3381bb04162215bef9ab365d6050735e
+			// LineItems
 			// 
-			this.c3381bb04162215bef9ab365d6050735e.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] {
-            this.c804c2758f3f648718b3eca6e6b12cb15,
-            this.c21d50df9153ffdc0fd8a5da572e1b19c,
-            this.c62149a5e974bdb0a970ecfd46be75a36});
+			this.LineItems.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] {
+            this.LineItemDetail,
+            this.LineItemsHeader,
+            this.LineItemsFooter});
 			// The line items come from the same dataset instance as the report itself. Replacing
 			// one without the other would make header fields and detail rows read from different
 			// data.
-			this.c3381bb04162215bef9ab365d6050735e.DataSource = this.cc1e19468dc2b8ee315ca084528b58ad6;
+			this.LineItems.DataSource = this.dsReceipt;
 			// Level 0 makes this the first and only nested detail report under the main report.
-			this.c3381bb04162215bef9ab365d6050735e.Level = 0;
-			this.c3381bb04162215bef9ab365d6050735e.Name = "c3381bb04162215bef9ab365d6050735e";
+			this.LineItems.Level = 0;
+			this.LineItems.Name = "c3381bb04162215bef9ab365d6050735e";
 			// If there are no line rows, the nested bands, including the column header and its
 			// cross-band box, are not printed at all.
-			this.c3381bb04162215bef9ab365d6050735e.PrintOnEmptyDataSource = false;
+			this.LineItems.PrintOnEmptyDataSource = false;
 			// 
-			// c804c2758f3f648718b3eca6e6b12cb15
+			// LineItemDetail
 			// 
-			this.c804c2758f3f648718b3eca6e6b12cb15.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
-            this.cb8e0762e7fe64e4426f4b9d5bb85550a,
-            this.c1a8a1248fabcd3e34fca79b01f42ed05,
+			this.LineItemDetail.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+            this.dataDetailAmount,
+            this.xrRowNumber,
             this.cf2464e6adf353b415bba1175f66a2291,
-            this.cb55088d97bc23cae0a8b3f555cdca587,
+            this.dataDetailProductCode,
             this.cff8c06e0303bd4ef6ce2edcb83faf683,
             this.c8fe4c5af1c7ac097f0cb3132e7b26529});
 			// The 27 row height leaves room for the 17.79-high fields starting at y ≈ 5.21.
-			this.c804c2758f3f648718b3eca6e6b12cb15.HeightF = 27F;
-			this.c804c2758f3f648718b3eca6e6b12cb15.Name = "c804c2758f3f648718b3eca6e6b12cb15";
+			this.LineItemDetail.HeightF = 27F;
+			this.LineItemDetail.Name = "c804c2758f3f648718b3eca6e6b12cb15";
 
 			// 
-			// cb8e0762e7fe64e4426f4b9d5bb85550a
+			// dataDetailAmount
 			// 
-			this.cb8e0762e7fe64e4426f4b9d5bb85550a.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
-			this.cb8e0762e7fe64e4426f4b9d5bb85550a.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+			this.dataDetailAmount.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
+			this.dataDetailAmount.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
             new DevExpress.XtraReports.UI.XRBinding("Text", null, "*.BookInvAmount", "{0:#,0.00}")});
-			this.cb8e0762e7fe64e4426f4b9d5bb85550a.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
-			this.cb8e0762e7fe64e4426f4b9d5bb85550a.LocationFloat = new DevExpress.Utils.PointFloat(280.2083F, 5.209923F);
-			this.cb8e0762e7fe64e4426f4b9d5bb85550a.Name = "cb8e0762e7fe64e4426f4b9d5bb85550a";
-			this.cb8e0762e7fe64e4426f4b9d5bb85550a.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-			this.cb8e0762e7fe64e4426f4b9d5bb85550a.SizeF = new System.Drawing.SizeF(136.3717F, 17.79001F);
-			this.cb8e0762e7fe64e4426f4b9d5bb85550a.StylePriority.UseFont = false;
-			this.cb8e0762e7fe64e4426f4b9d5bb85550a.StylePriority.UseTextAlignment = false;
-			this.cb8e0762e7fe64e4426f4b9d5bb85550a.Text = "cb8e0762e7fe64e4426f4b9d5bb85550a";
-			this.cb8e0762e7fe64e4426f4b9d5bb85550a.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+			this.dataDetailAmount.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+			this.dataDetailAmount.LocationFloat = new DevExpress.Utils.PointFloat(280.2083F, 5.209923F);
+			this.dataDetailAmount.Name = "cb8e0762e7fe64e4426f4b9d5bb85550a";
+			this.dataDetailAmount.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+			this.dataDetailAmount.SizeF = new System.Drawing.SizeF(136.3717F, 17.79001F);
+			this.dataDetailAmount.StylePriority.UseFont = false;
+			this.dataDetailAmount.StylePriority.UseTextAlignment = false;
+			this.dataDetailAmount.Text = "cb8e0762e7fe64e4426f4b9d5bb85550a";
+			this.dataDetailAmount.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
 			// 
-			// c1a8a1248fabcd3e34fca79b01f42ed05
+			// xrRowNumber
 			// 
-			this.c1a8a1248fabcd3e34fca79b01f42ed05.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
-			this.c1a8a1248fabcd3e34fca79b01f42ed05.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
-			this.c1a8a1248fabcd3e34fca79b01f42ed05.LocationFloat = new DevExpress.Utils.PointFloat(4.68F, 5.209923F);
-			this.c1a8a1248fabcd3e34fca79b01f42ed05.Name = "c1a8a1248fabcd3e34fca79b01f42ed05";
-			this.c1a8a1248fabcd3e34fca79b01f42ed05.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-			this.c1a8a1248fabcd3e34fca79b01f42ed05.SizeF = new System.Drawing.SizeF(38.19F, 17.79003F);
-			this.c1a8a1248fabcd3e34fca79b01f42ed05.StylePriority.UseFont = false;
-			this.c1a8a1248fabcd3e34fca79b01f42ed05.StylePriority.UseTextAlignment = false;
+			this.xrRowNumber.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
+			this.xrRowNumber.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+			this.xrRowNumber.LocationFloat = new DevExpress.Utils.PointFloat(4.68F, 5.209923F);
+			this.xrRowNumber.Name = "c1a8a1248fabcd3e34fca79b01f42ed05";
+			this.xrRowNumber.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+			this.xrRowNumber.SizeF = new System.Drawing.SizeF(38.19F, 17.79003F);
+			this.xrRowNumber.StylePriority.UseFont = false;
+			this.xrRowNumber.StylePriority.UseTextAlignment = false;
 			// Running summary that restarts on every page, so the "#" column counts 1, 2, 3 …
 			// afresh on each new page rather than across the whole receipt.
 			e.Func = DevExpress.XtraReports.UI.SummaryFunc.RunningSum;
 			e.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
 			// Assigning the summary makes the label show the computed count instead of bound text,
 			// which is why this label has no data binding.
-			this.c1a8a1248fabcd3e34fca79b01f42ed05.Summary = e;
-			this.c1a8a1248fabcd3e34fca79b01f42ed05.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+			this.xrRowNumber.Summary = e;
+			this.xrRowNumber.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
 			// 
 			// cf2464e6adf353b415bba1175f66a2291
 			// 
@@ -949,21 +949,21 @@ namespace ObveTra {
 			this.cf2464e6adf353b415bba1175f66a2291.Text = "cf2464e6adf353b415bba1175f66a2291";
 			this.cf2464e6adf353b415bba1175f66a2291.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
 			// 
-			// cb55088d97bc23cae0a8b3f555cdca587
+			// dataDetailProductCode
 			// 
-			this.cb55088d97bc23cae0a8b3f555cdca587.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
-			this.cb55088d97bc23cae0a8b3f555cdca587.CanGrow = false;
-			this.cb55088d97bc23cae0a8b3f555cdca587.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+			this.dataDetailProductCode.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
+			this.dataDetailProductCode.CanGrow = false;
+			this.dataDetailProductCode.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
             new DevExpress.XtraReports.UI.XRBinding("Text", null, "Product.ProductCode")});
-			this.cb55088d97bc23cae0a8b3f555cdca587.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
-			this.cb55088d97bc23cae0a8b3f555cdca587.LocationFloat = new DevExpress.Utils.PointFloat(48.97F, 5.209986F);
-			this.cb55088d97bc23cae0a8b3f555cdca587.Name = "cb55088d97bc23cae0a8b3f555cdca587";
-			this.cb55088d97bc23cae0a8b3f555cdca587.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-			this.cb55088d97bc23cae0a8b3f555cdca587.SizeF = new System.Drawing.SizeF(86.02998F, 17.79F);
-			this.cb55088d97bc23cae0a8b3f555cdca587.StylePriority.UseFont = false;
-			this.cb55088d97bc23cae0a8b3f555cdca587.StylePriority.UseTextAlignment = false;
-			this.cb55088d97bc23cae0a8b3f555cdca587.Text = "cb55088d97bc23cae0a8b3f555cdca587";
-			this.cb55088d97bc23cae0a8b3f555cdca587.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+			this.dataDetailProductCode.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+			this.dataDetailProductCode.LocationFloat = new DevExpress.Utils.PointFloat(48.97F, 5.209986F);
+			this.dataDetailProductCode.Name = "cb55088d97bc23cae0a8b3f555cdca587";
+			this.dataDetailProductCode.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+			this.dataDetailProductCode.SizeF = new System.Drawing.SizeF(86.02998F, 17.79F);
+			this.dataDetailProductCode.StylePriority.UseFont = false;
+			this.dataDetailProductCode.StylePriority.UseTextAlignment = false;
+			this.dataDetailProductCode.Text = "cb55088d97bc23cae0a8b3f555cdca587";
+			this.dataDetailProductCode.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
 			// 
 			// cff8c06e0303bd4ef6ce2edcb83faf683
 			// 
@@ -998,21 +998,21 @@ namespace ObveTra {
 			this.c8fe4c5af1c7ac097f0cb3132e7b26529.Text = "c8fe4c5af1c7ac097f0cb3132e7b26529";
 			this.c8fe4c5af1c7ac097f0cb3132e7b26529.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
 			// 
-			// c21d50df9153ffdc0fd8a5da572e1b19c
+			// LineItemsHeader
 			// 
-			this.c21d50df9153ffdc0fd8a5da572e1b19c.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+			this.LineItemsHeader.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
             this.cbac0c3cd28c6c49c142ed81292908347,
             this.c6894e688153a35be56f949bec8ac0612,
             this.cb03581f195593fc70c62394feff6cb04,
             this.ca16d6c61fd9a0c9258a88ad387ecd82e,
-            this.c599be6e67ce6ac78ce00642c023c2739,
+            this.lineBelowCaptions,
             this.cadafee07e9bbb87e81ca16b9b8905f1c,
-            this.cd59d78747984178ad658967e7e1cc591});
-			this.c21d50df9153ffdc0fd8a5da572e1b19c.HeightF = 28.45831F;
-			this.c21d50df9153ffdc0fd8a5da572e1b19c.Name = "c21d50df9153ffdc0fd8a5da572e1b19c";
+            this.lblDetailNo});
+			this.LineItemsHeader.HeightF = 28.45831F;
+			this.LineItemsHeader.Name = "c21d50df9153ffdc0fd8a5da572e1b19c";
 			// The column titles repeat at the top of every page, so a long list of lines stays
 			// labelled after a page break.
-			this.c21d50df9153ffdc0fd8a5da572e1b19c.RepeatEveryPage = true;
+			this.LineItemsHeader.RepeatEveryPage = true;
 
 			// 
 			// cbac0c3cd28c6c49c142ed81292908347
@@ -1029,105 +1029,105 @@ namespace ObveTra {
 			this.cbac0c3cd28c6c49c142ed81292908347.Text = "Amount";
 			this.cbac0c3cd28c6c49c142ed81292908347.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
 			// 
-			// cd59d78747984178ad658967e7e1cc591
+			// lblDetailNo
 			// 
-			this.cd59d78747984178ad658967e7e1cc591.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
-			this.cd59d78747984178ad658967e7e1cc591.CanGrow = false;
-			this.cd59d78747984178ad658967e7e1cc591.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
-			this.cd59d78747984178ad658967e7e1cc591.LocationFloat = new DevExpress.Utils.PointFloat(4.1701F, 2.04169F);
-			this.cd59d78747984178ad658967e7e1cc591.Name = "cd59d78747984178ad658967e7e1cc591";
-			this.cd59d78747984178ad658967e7e1cc591.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-			this.cd59d78747984178ad658967e7e1cc591.SizeF = new System.Drawing.SizeF(38.19F, 17.79003F);
-			this.cd59d78747984178ad658967e7e1cc591.StylePriority.UseFont = false;
-			this.cd59d78747984178ad658967e7e1cc591.StylePriority.UseTextAlignment = false;
-			this.cd59d78747984178ad658967e7e1cc591.Text = "#";
-			this.cd59d78747984178ad658967e7e1cc591.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+			this.lblDetailNo.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
+			this.lblDetailNo.CanGrow = false;
+			this.lblDetailNo.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
+			this.lblDetailNo.LocationFloat = new DevExpress.Utils.PointFloat(4.1701F, 2.04169F);
+			this.lblDetailNo.Name = "cd59d78747984178ad658967e7e1cc591";
+			this.lblDetailNo.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+			this.lblDetailNo.SizeF = new System.Drawing.SizeF(38.19F, 17.79003F);
+			this.lblDetailNo.StylePriority.UseFont = false;
+			this.lblDetailNo.StylePriority.UseTextAlignment = false;
+			this.lblDetailNo.Text = "#";
+			this.lblDetailNo.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
 			// 
-			// c62149a5e974bdb0a970ecfd46be75a36
+			// LineItemsFooter
 			// 
-			this.c62149a5e974bdb0a970ecfd46be75a36.HeightF = 7F;
-			this.c62149a5e974bdb0a970ecfd46be75a36.Name = "c62149a5e974bdb0a970ecfd46be75a36";
+			this.LineItemsFooter.HeightF = 7F;
+			this.LineItemsFooter.Name = "c62149a5e974bdb0a970ecfd46be75a36";
 			// The group footer is pushed to the bottom of the page. The column box and divider
 			// lines end in this band, so they stretch down to it and the grid fills the page even
 			// when there are few lines.
-			this.c62149a5e974bdb0a970ecfd46be75a36.PrintAtBottom = true;
+			this.LineItemsFooter.PrintAtBottom = true;
 			// The footer repeats on each page, so the box and divider lines are closed on every
 			// page, not only the last.
-			this.c62149a5e974bdb0a970ecfd46be75a36.RepeatEveryPage = true;
+			this.LineItemsFooter.RepeatEveryPage = true;
 			// 
-			// cc1e19468dc2b8ee315ca084528b58ad6
+			// dsReceipt
 			// 
-			this.cc1e19468dc2b8ee315ca084528b58ad6.DataSetName = "ReceiptDataSet";
+			this.dsReceipt.DataSetName = "ReceiptDataSet";
 			// The schema is serialized along with the data, so the dataset's table layout travels
 			// with the report definition.
-			this.cc1e19468dc2b8ee315ca084528b58ad6.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
+			this.dsReceipt.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
 			// 
-			// c68a96599497d90545da2969b0c2bc5cf
+			// reportStyle
 			// 
-			this.c68a96599497d90545da2969b0c2bc5cf.Name = "c68a96599497d90545da2969b0c2bc5cf";
+			this.reportStyle.Name = "c68a96599497d90545da2969b0c2bc5cf";
 			// Zero padding in the shared style. Controls that want padding set it themselves.
-			this.c68a96599497d90545da2969b0c2bc5cf.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
+			this.reportStyle.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
 			// 
-			// c1588d517a29899820ce18e6b6e6c286f
+			// lineItemsBox
 			// 
-			this.c1588d517a29899820ce18e6b6e6c286f.AnchorVertical = ((DevExpress.XtraReports.UI.VerticalAnchorStyles)((DevExpress.XtraReports.UI.VerticalAnchorStyles.Top | DevExpress.XtraReports.UI.VerticalAnchorStyles.Bottom)));
+			this.lineItemsBox.AnchorVertical = ((DevExpress.XtraReports.UI.VerticalAnchorStyles)((DevExpress.XtraReports.UI.VerticalAnchorStyles.Top | DevExpress.XtraReports.UI.VerticalAnchorStyles.Bottom)));
 			// The box border is 1 unit wide, like the divider lines.
-			this.c1588d517a29899820ce18e6b6e6c286f.BorderWidth = 1;
+			this.lineItemsBox.BorderWidth = 1;
 			// The box runs from the group header (start band) to the group footer (end band). Its
 			// end point y = 5 sits inside the 7-unit footer, so the bottom edge stays within that
 			// band.
-			this.c1588d517a29899820ce18e6b6e6c286f.EndBand = this.c62149a5e974bdb0a970ecfd46be75a36;
-			this.c1588d517a29899820ce18e6b6e6c286f.EndPointFloat = new DevExpress.Utils.PointFloat(0F, 5F);
-			this.c1588d517a29899820ce18e6b6e6c286f.LocationFloat = new DevExpress.Utils.PointFloat(0F, 1.000023F);
-			this.c1588d517a29899820ce18e6b6e6c286f.Name = "c1588d517a29899820ce18e6b6e6c286f";
-			this.c1588d517a29899820ce18e6b6e6c286f.StartBand = this.c21d50df9153ffdc0fd8a5da572e1b19c;
-			this.c1588d517a29899820ce18e6b6e6c286f.StartPointFloat = new DevExpress.Utils.PointFloat(0F, 1.000023F);
+			this.lineItemsBox.EndBand = this.LineItemsFooter;
+			this.lineItemsBox.EndPointFloat = new DevExpress.Utils.PointFloat(0F, 5F);
+			this.lineItemsBox.LocationFloat = new DevExpress.Utils.PointFloat(0F, 1.000023F);
+			this.lineItemsBox.Name = "c1588d517a29899820ce18e6b6e6c286f";
+			this.lineItemsBox.StartBand = this.LineItemsHeader;
+			this.lineItemsBox.StartPointFloat = new DevExpress.Utils.PointFloat(0F, 1.000023F);
 			// Width 750.9999 matches the header rule and the totals table (751), so the box lines
 			// up with both.
-			this.c1588d517a29899820ce18e6b6e6c286f.WidthF = 750.9999F;
+			this.lineItemsBox.WidthF = 750.9999F;
 			// 
-			// c0749b26d41a3a328b04e97e4d9baa224
+			// ReceiptFooter
 			// 
-			this.c0749b26d41a3a328b04e97e4d9baa224.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+			this.ReceiptFooter.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
             this.c56ee1a45de7de14ec6e35d9d70ecbecc,
-            this.cc5e1c94ea38c1ea002e7903ddc75b5b1,
-            this.c008cd9c69d14b49ea6f55b5d5b7738bf,
+            this.pnSignature,
+            this.tblSummary,
             this.c333e7bf615bea8042f4557ce405df72c,
             this.c95b6e5727d1e7440d4bbc43116e41226});
 			// The 294 height holds the lowest child, the signature panel: 145.83 + 137.98 =
 			// 283.81.
-			this.c0749b26d41a3a328b04e97e4d9baa224.HeightF = 294F;
+			this.ReceiptFooter.HeightF = 294F;
 			// The report footer is kept on one page, so the totals, remarks and signature block
 			// are not split across pages.
-			this.c0749b26d41a3a328b04e97e4d9baa224.KeepTogether = true;
-			this.c0749b26d41a3a328b04e97e4d9baa224.Name = "c0749b26d41a3a328b04e97e4d9baa224";
+			this.ReceiptFooter.KeepTogether = true;
+			this.ReceiptFooter.Name = "c0749b26d41a3a328b04e97e4d9baa224";
 			// The footer is pushed to the bottom of the last page, so it always takes the same
 			// position at the foot of the receipt.
-			this.c0749b26d41a3a328b04e97e4d9baa224.PrintAtBottom = true;
+			this.ReceiptFooter.PrintAtBottom = true;
 
 			// 
-			// cc5e1c94ea38c1ea002e7903ddc75b5b1
+			// pnSignature
 			// 
-			this.cc5e1c94ea38c1ea002e7903ddc75b5b1.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
-            this.c426acee96b074647932c1a30c1c6fc5c,
+			this.pnSignature.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+            this.picAuthorizedSignature,
             this.c3ea5e053e8b5c42054b690894711d1f3,
-            this.c16beae30ecfc985baf70c8a4b8a0a667});
+            this.lineSignature});
 			// The signature panel starts just below the remarks (97.75 + 48.08 = 145.83).
-			this.cc5e1c94ea38c1ea002e7903ddc75b5b1.LocationFloat = new DevExpress.Utils.PointFloat(0F, 145.8335F);
-			this.cc5e1c94ea38c1ea002e7903ddc75b5b1.Name = "cc5e1c94ea38c1ea002e7903ddc75b5b1";
-			this.cc5e1c94ea38c1ea002e7903ddc75b5b1.SizeF = new System.Drawing.SizeF(287.0254F, 137.9821F);
+			this.pnSignature.LocationFloat = new DevExpress.Utils.PointFloat(0F, 145.8335F);
+			this.pnSignature.Name = "cc5e1c94ea38c1ea002e7903ddc75b5b1";
+			this.pnSignature.SizeF = new System.Drawing.SizeF(287.0254F, 137.9821F);
 			// 
-			// c426acee96b074647932c1a30c1c6fc5c
+			// picAuthorizedSignature
 			// 
-			this.c426acee96b074647932c1a30c1c6fc5c.KeepTogether = false;
+			this.picAuthorizedSignature.KeepTogether = false;
 			// Picture area inside the panel. No image is assigned here, so it is empty unless one
 			// is set elsewhere.
-			this.c426acee96b074647932c1a30c1c6fc5c.LocationFloat = new DevExpress.Utils.PointFloat(52.18201F, 25.3472F);
-			this.c426acee96b074647932c1a30c1c6fc5c.Name = "c426acee96b074647932c1a30c1c6fc5c";
+			this.picAuthorizedSignature.LocationFloat = new DevExpress.Utils.PointFloat(52.18201F, 25.3472F);
+			this.picAuthorizedSignature.Name = "c426acee96b074647932c1a30c1c6fc5c";
 			// The picture is 160 × 100. With StretchImage, the image is scaled to exactly this
 			// box.
-			this.c426acee96b074647932c1a30c1c6fc5c.SizeF = new System.Drawing.SizeF(160F, 100F);
-			this.c426acee96b074647932c1a30c1c6fc5c.Sizing = DevExpress.XtraPrinting.ImageSizeMode.StretchImage;
+			this.picAuthorizedSignature.SizeF = new System.Drawing.SizeF(160F, 100F);
+			this.picAuthorizedSignature.Sizing = DevExpress.XtraPrinting.ImageSizeMode.StretchImage;
 			// 
 			// c3ea5e053e8b5c42054b690894711d1f3
 			// 
@@ -1143,38 +1143,38 @@ namespace ObveTra {
 			this.c3ea5e053e8b5c42054b690894711d1f3.Text = "Prepared by :";
 			this.c3ea5e053e8b5c42054b690894711d1f3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
 			// 
-			// c16beae30ecfc985baf70c8a4b8a0a667
+			// lineSignature
 			// 
-			this.c16beae30ecfc985baf70c8a4b8a0a667.LocationFloat = new DevExpress.Utils.PointFloat(0F, 125.3472F);
-			this.c16beae30ecfc985baf70c8a4b8a0a667.Name = "c16beae30ecfc985baf70c8a4b8a0a667";
-			this.c16beae30ecfc985baf70c8a4b8a0a667.SizeF = new System.Drawing.SizeF(273.9583F, 11.45831F);
+			this.lineSignature.LocationFloat = new DevExpress.Utils.PointFloat(0F, 125.3472F);
+			this.lineSignature.Name = "c16beae30ecfc985baf70c8a4b8a0a667";
+			this.lineSignature.SizeF = new System.Drawing.SizeF(273.9583F, 11.45831F);
 			// 
-			// c008cd9c69d14b49ea6f55b5d5b7738bf
+			// tblSummary
 			// 
-			this.c008cd9c69d14b49ea6f55b5d5b7738bf.Borders = ((DevExpress.XtraPrinting.BorderSide)((((DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Right) 
+			this.tblSummary.Borders = ((DevExpress.XtraPrinting.BorderSide)((((DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Right) 
             | DevExpress.XtraPrinting.BorderSide.Top) 
             | DevExpress.XtraPrinting.BorderSide.Bottom)));
-			this.c008cd9c69d14b49ea6f55b5d5b7738bf.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
-			this.c008cd9c69d14b49ea6f55b5d5b7738bf.LocationFloat = new DevExpress.Utils.PointFloat(0F, 6F);
-			this.c008cd9c69d14b49ea6f55b5d5b7738bf.Name = "c008cd9c69d14b49ea6f55b5d5b7738bf";
-			this.c008cd9c69d14b49ea6f55b5d5b7738bf.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
-            this.c488d6cdc7b2ed0d9c52f011a34913c8e,
-            this.c7ca2867784def300ef7054f16aa47ca9});
+			this.tblSummary.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+			this.tblSummary.LocationFloat = new DevExpress.Utils.PointFloat(0F, 6F);
+			this.tblSummary.Name = "c008cd9c69d14b49ea6f55b5d5b7738bf";
+			this.tblSummary.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
+            this.rowSummaryCaption,
+            this.rowSummaryAmount});
 			// The 751 width spans the full printable width, matching the header rule and the
 			// column box.
-			this.c008cd9c69d14b49ea6f55b5d5b7738bf.SizeF = new System.Drawing.SizeF(751F, 50F);
+			this.tblSummary.SizeF = new System.Drawing.SizeF(751F, 50F);
 			// Turning off UseBorders makes the table's own four-sided border take effect.
-			this.c008cd9c69d14b49ea6f55b5d5b7738bf.StylePriority.UseBorders = false;
-			this.c008cd9c69d14b49ea6f55b5d5b7738bf.StylePriority.UseFont = false;
+			this.tblSummary.StylePriority.UseBorders = false;
+			this.tblSummary.StylePriority.UseFont = false;
 			// 
-			// c488d6cdc7b2ed0d9c52f011a34913c8e
+			// rowSummaryCaption
 			// 
-			this.c488d6cdc7b2ed0d9c52f011a34913c8e.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+			this.rowSummaryCaption.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
             this.c7488151895d7b995bd6e7eea73f4c891,
             this.ce013f2ddeffde7be98cb446dd023a968,
             this.c1f74d80ed9ddf1a7efa5d172ad4e7486});
-			this.c488d6cdc7b2ed0d9c52f011a34913c8e.Name = "c488d6cdc7b2ed0d9c52f011a34913c8e";
-			this.c488d6cdc7b2ed0d9c52f011a34913c8e.Weight = 1D;
+			this.rowSummaryCaption.Name = "c488d6cdc7b2ed0d9c52f011a34913c8e";
+			this.rowSummaryCaption.Weight = 1D;
 			// 
 			// c7488151895d7b995bd6e7eea73f4c891
 			// 
@@ -1217,14 +1217,14 @@ namespace ObveTra {
 			this.c1f74d80ed9ddf1a7efa5d172ad4e7486.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
 			this.c1f74d80ed9ddf1a7efa5d172ad4e7486.Weight = 0.9502932943565499D;
 			// 
-			// c7ca2867784def300ef7054f16aa47ca9
+			// rowSummaryAmount
 			// 
-			this.c7ca2867784def300ef7054f16aa47ca9.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+			this.rowSummaryAmount.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
             this.c84bf480cf22391e573976159f721c50f,
             this.c848b3c8252d269981e91c0b24d2bbb48,
             this.cec36aeb5dd45b8822e23e0b69875fc0a});
-			this.c7ca2867784def300ef7054f16aa47ca9.Name = "c7ca2867784def300ef7054f16aa47ca9";
-			this.c7ca2867784def300ef7054f16aa47ca9.Weight = 1D;
+			this.rowSummaryAmount.Name = "c7ca2867784def300ef7054f16aa47ca9";
+			this.rowSummaryAmount.Weight = 1D;
 			// 
 			// c84bf480cf22391e573976159f721c50f
 			// 
@@ -1268,73 +1268,73 @@ namespace ObveTra {
 			// This matches the upper row's 0.95029, keeping the right column aligned.
 			this.cec36aeb5dd45b8822e23e0b69875fc0a.Weight = 0.9502930200640698D;
 			// 
-			// ccb813446660eb7b2098e2a4e2cb8b53e
+			// lineAfterReference
 			// 
-			this.ccb813446660eb7b2098e2a4e2cb8b53e.AnchorVertical = ((DevExpress.XtraReports.UI.VerticalAnchorStyles)((DevExpress.XtraReports.UI.VerticalAnchorStyles.Top | DevExpress.XtraReports.UI.VerticalAnchorStyles.Bottom)));
-			this.ccb813446660eb7b2098e2a4e2cb8b53e.EndBand = this.c62149a5e974bdb0a970ecfd46be75a36;
+			this.lineAfterReference.AnchorVertical = ((DevExpress.XtraReports.UI.VerticalAnchorStyles)((DevExpress.XtraReports.UI.VerticalAnchorStyles.Top | DevExpress.XtraReports.UI.VerticalAnchorStyles.Bottom)));
+			this.lineAfterReference.EndBand = this.LineItemsFooter;
 			// Vertical divider at x = 137.5, between the product-code column (48.97 to 135.0) and
 			// the style-code column (starting at 140.3). If a column is moved, its divider must be
 			// moved to match, or the line will cut through text.
-			this.ccb813446660eb7b2098e2a4e2cb8b53e.EndPointFloat = new DevExpress.Utils.PointFloat(137.5F, 5F);
-			this.ccb813446660eb7b2098e2a4e2cb8b53e.ForeColor = System.Drawing.Color.Black;
-			this.ccb813446660eb7b2098e2a4e2cb8b53e.LocationFloat = new DevExpress.Utils.PointFloat(137.5F, 1.000023F);
-			this.ccb813446660eb7b2098e2a4e2cb8b53e.Name = "ccb813446660eb7b2098e2a4e2cb8b53e";
-			this.ccb813446660eb7b2098e2a4e2cb8b53e.StartBand = this.c21d50df9153ffdc0fd8a5da572e1b19c;
-			this.ccb813446660eb7b2098e2a4e2cb8b53e.StartPointFloat = new DevExpress.Utils.PointFloat(137.5F, 1.000023F);
-			this.ccb813446660eb7b2098e2a4e2cb8b53e.WidthF = 1.041664F;
+			this.lineAfterReference.EndPointFloat = new DevExpress.Utils.PointFloat(137.5F, 5F);
+			this.lineAfterReference.ForeColor = System.Drawing.Color.Black;
+			this.lineAfterReference.LocationFloat = new DevExpress.Utils.PointFloat(137.5F, 1.000023F);
+			this.lineAfterReference.Name = "ccb813446660eb7b2098e2a4e2cb8b53e";
+			this.lineAfterReference.StartBand = this.LineItemsHeader;
+			this.lineAfterReference.StartPointFloat = new DevExpress.Utils.PointFloat(137.5F, 1.000023F);
+			this.lineAfterReference.WidthF = 1.041664F;
 			// 
-			// c78858576da9ae98657cd735761120c60
+			// lineAfterProductCode
 			// 
-			this.c78858576da9ae98657cd735761120c60.AnchorVertical = ((DevExpress.XtraReports.UI.VerticalAnchorStyles)((DevExpress.XtraReports.UI.VerticalAnchorStyles.Top | DevExpress.XtraReports.UI.VerticalAnchorStyles.Bottom)));
-			this.c78858576da9ae98657cd735761120c60.EndBand = this.c62149a5e974bdb0a970ecfd46be75a36;
+			this.lineAfterProductCode.AnchorVertical = ((DevExpress.XtraReports.UI.VerticalAnchorStyles)((DevExpress.XtraReports.UI.VerticalAnchorStyles.Top | DevExpress.XtraReports.UI.VerticalAnchorStyles.Bottom)));
+			this.lineAfterProductCode.EndBand = this.LineItemsFooter;
 			// Divider at x = 266.67, after the style-code column (140.3 + 113.455 = 253.75) and
 			// before the amount column (starting at 280.21).
-			this.c78858576da9ae98657cd735761120c60.EndPointFloat = new DevExpress.Utils.PointFloat(266.67F, 5F);
-			this.c78858576da9ae98657cd735761120c60.LocationFloat = new DevExpress.Utils.PointFloat(266.67F, 1F);
-			this.c78858576da9ae98657cd735761120c60.Name = "c78858576da9ae98657cd735761120c60";
-			this.c78858576da9ae98657cd735761120c60.StartBand = this.c21d50df9153ffdc0fd8a5da572e1b19c;
-			this.c78858576da9ae98657cd735761120c60.StartPointFloat = new DevExpress.Utils.PointFloat(266.67F, 1F);
-			this.c78858576da9ae98657cd735761120c60.WidthF = 1F;
+			this.lineAfterProductCode.EndPointFloat = new DevExpress.Utils.PointFloat(266.67F, 5F);
+			this.lineAfterProductCode.LocationFloat = new DevExpress.Utils.PointFloat(266.67F, 1F);
+			this.lineAfterProductCode.Name = "c78858576da9ae98657cd735761120c60";
+			this.lineAfterProductCode.StartBand = this.LineItemsHeader;
+			this.lineAfterProductCode.StartPointFloat = new DevExpress.Utils.PointFloat(266.67F, 1F);
+			this.lineAfterProductCode.WidthF = 1F;
 			// 
-			// c6f0e51173f52f037d9c346bb6f3f3b83
+			// lineAfterAmount
 			// 
-			this.c6f0e51173f52f037d9c346bb6f3f3b83.AnchorVertical = ((DevExpress.XtraReports.UI.VerticalAnchorStyles)((DevExpress.XtraReports.UI.VerticalAnchorStyles.Top | DevExpress.XtraReports.UI.VerticalAnchorStyles.Bottom)));
-			this.c6f0e51173f52f037d9c346bb6f3f3b83.EndBand = this.c62149a5e974bdb0a970ecfd46be75a36;
+			this.lineAfterAmount.AnchorVertical = ((DevExpress.XtraReports.UI.VerticalAnchorStyles)((DevExpress.XtraReports.UI.VerticalAnchorStyles.Top | DevExpress.XtraReports.UI.VerticalAnchorStyles.Bottom)));
+			this.lineAfterAmount.EndBand = this.LineItemsFooter;
 			// Divider at x = 423.96, after the amount column (280.21 + 136.37 = 416.58) and before
 			// the description column (starting at 433.33).
-			this.c6f0e51173f52f037d9c346bb6f3f3b83.EndPointFloat = new DevExpress.Utils.PointFloat(423.96F, 4.999987F);
-			this.c6f0e51173f52f037d9c346bb6f3f3b83.LocationFloat = new DevExpress.Utils.PointFloat(423.96F, 1F);
-			this.c6f0e51173f52f037d9c346bb6f3f3b83.Name = "c6f0e51173f52f037d9c346bb6f3f3b83";
-			this.c6f0e51173f52f037d9c346bb6f3f3b83.StartBand = this.c21d50df9153ffdc0fd8a5da572e1b19c;
-			this.c6f0e51173f52f037d9c346bb6f3f3b83.StartPointFloat = new DevExpress.Utils.PointFloat(423.96F, 1F);
-			this.c6f0e51173f52f037d9c346bb6f3f3b83.WidthF = 1.041656F;
+			this.lineAfterAmount.EndPointFloat = new DevExpress.Utils.PointFloat(423.96F, 4.999987F);
+			this.lineAfterAmount.LocationFloat = new DevExpress.Utils.PointFloat(423.96F, 1F);
+			this.lineAfterAmount.Name = "c6f0e51173f52f037d9c346bb6f3f3b83";
+			this.lineAfterAmount.StartBand = this.LineItemsHeader;
+			this.lineAfterAmount.StartPointFloat = new DevExpress.Utils.PointFloat(423.96F, 1F);
+			this.lineAfterAmount.WidthF = 1.041656F;
 			// 
-			// cdb77ae16afa29c9f03f54d43e4d999ad
+			// lineAfterNo
 			// 
-			this.cdb77ae16afa29c9f03f54d43e4d999ad.AnchorVertical = ((DevExpress.XtraReports.UI.VerticalAnchorStyles)((DevExpress.XtraReports.UI.VerticalAnchorStyles.Top | DevExpress.XtraReports.UI.VerticalAnchorStyles.Bottom)));
-			this.cdb77ae16afa29c9f03f54d43e4d999ad.EndBand = this.c62149a5e974bdb0a970ecfd46be75a36;
+			this.lineAfterNo.AnchorVertical = ((DevExpress.XtraReports.UI.VerticalAnchorStyles)((DevExpress.XtraReports.UI.VerticalAnchorStyles.Top | DevExpress.XtraReports.UI.VerticalAnchorStyles.Bottom)));
+			this.lineAfterNo.EndBand = this.LineItemsFooter;
 			// Divider at x = 46, after the "#" column (4.17 + 38.19 = 42.36) and before the
 			// product code (starting at 48.97).
-			this.cdb77ae16afa29c9f03f54d43e4d999ad.EndPointFloat = new DevExpress.Utils.PointFloat(46F, 5F);
-			this.cdb77ae16afa29c9f03f54d43e4d999ad.ForeColor = System.Drawing.Color.Black;
-			this.cdb77ae16afa29c9f03f54d43e4d999ad.LocationFloat = new DevExpress.Utils.PointFloat(46F, 1F);
-			this.cdb77ae16afa29c9f03f54d43e4d999ad.Name = "cdb77ae16afa29c9f03f54d43e4d999ad";
-			this.cdb77ae16afa29c9f03f54d43e4d999ad.StartBand = this.c21d50df9153ffdc0fd8a5da572e1b19c;
-			this.cdb77ae16afa29c9f03f54d43e4d999ad.StartPointFloat = new DevExpress.Utils.PointFloat(46F, 1F);
-			this.cdb77ae16afa29c9f03f54d43e4d999ad.WidthF = 1F;
+			this.lineAfterNo.EndPointFloat = new DevExpress.Utils.PointFloat(46F, 5F);
+			this.lineAfterNo.ForeColor = System.Drawing.Color.Black;
+			this.lineAfterNo.LocationFloat = new DevExpress.Utils.PointFloat(46F, 1F);
+			this.lineAfterNo.Name = "cdb77ae16afa29c9f03f54d43e4d999ad";
+			this.lineAfterNo.StartBand = this.LineItemsHeader;
+			this.lineAfterNo.StartPointFloat = new DevExpress.Utils.PointFloat(46F, 1F);
+			this.lineAfterNo.WidthF = 1F;
 			// 
-			// c887faa47f57be427a06d094a36ea7076
+			// lineAfterDescription
 			// 
-			this.c887faa47f57be427a06d094a36ea7076.AnchorVertical = ((DevExpress.XtraReports.UI.VerticalAnchorStyles)((DevExpress.XtraReports.UI.VerticalAnchorStyles.Top | DevExpress.XtraReports.UI.VerticalAnchorStyles.Bottom)));
-			this.c887faa47f57be427a06d094a36ea7076.EndBand = this.c62149a5e974bdb0a970ecfd46be75a36;
+			this.lineAfterDescription.AnchorVertical = ((DevExpress.XtraReports.UI.VerticalAnchorStyles)((DevExpress.XtraReports.UI.VerticalAnchorStyles.Top | DevExpress.XtraReports.UI.VerticalAnchorStyles.Bottom)));
+			this.lineAfterDescription.EndBand = this.LineItemsFooter;
 			// Divider at x = 662.5, after the description column (433.33 + 223.41 = 656.74) and
 			// before the total column (667.25 to 747.25).
-			this.c887faa47f57be427a06d094a36ea7076.EndPointFloat = new DevExpress.Utils.PointFloat(662.5F, 5F);
-			this.c887faa47f57be427a06d094a36ea7076.LocationFloat = new DevExpress.Utils.PointFloat(662.5F, 1F);
-			this.c887faa47f57be427a06d094a36ea7076.Name = "c887faa47f57be427a06d094a36ea7076";
-			this.c887faa47f57be427a06d094a36ea7076.StartBand = this.c21d50df9153ffdc0fd8a5da572e1b19c;
-			this.c887faa47f57be427a06d094a36ea7076.StartPointFloat = new DevExpress.Utils.PointFloat(662.5F, 1F);
-			this.c887faa47f57be427a06d094a36ea7076.WidthF = 1.041687F;
+			this.lineAfterDescription.EndPointFloat = new DevExpress.Utils.PointFloat(662.5F, 5F);
+			this.lineAfterDescription.LocationFloat = new DevExpress.Utils.PointFloat(662.5F, 1F);
+			this.lineAfterDescription.Name = "c887faa47f57be427a06d094a36ea7076";
+			this.lineAfterDescription.StartBand = this.LineItemsHeader;
+			this.lineAfterDescription.StartPointFloat = new DevExpress.Utils.PointFloat(662.5F, 1F);
+			this.lineAfterDescription.WidthF = 1.041687F;
 			// 
 			// c56ee1a45de7de14ec6e35d9d70ecbecc
 			// 
@@ -1358,35 +1358,35 @@ namespace ObveTra {
 			// ReceiptReport2
 			// 
 			this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] {
-            this.c883e37a26ff53fa04cc6fe0b49ff55b9,
-            this.c76864c8e12700a92388026b709a8b7c8,
-            this.cc20dd8d80652be92445e98a9f8c22cc2,
-            this.cb46e98bbf3aa1a3f6f4a30ba99a245f7,
-            this.c5fd8635d3ef6587dcb64572be2e56f2b,
-            this.c3381bb04162215bef9ab365d6050735e,
-            this.c0749b26d41a3a328b04e97e4d9baa224});
+            this.ReceiptDetail,
+            this.MarginTop,
+            this.MarginBottom,
+            this.ReceiptHeader,
+            this.PageNumberFooter,
+            this.LineItems,
+            this.ReceiptFooter});
 			// Cross-band controls live on the report, not in a band. Their start and end bands
 			// must also be in the report's bands, which they are through the nested detail report.
 			this.CrossBandControls.AddRange(new DevExpress.XtraReports.UI.XRCrossBandControl[] {
-            this.c887faa47f57be427a06d094a36ea7076,
-            this.cdb77ae16afa29c9f03f54d43e4d999ad,
-            this.c6f0e51173f52f037d9c346bb6f3f3b83,
-            this.c78858576da9ae98657cd735761120c60,
-            this.ccb813446660eb7b2098e2a4e2cb8b53e,
-            this.c1588d517a29899820ce18e6b6e6c286f});
+            this.lineAfterDescription,
+            this.lineAfterNo,
+            this.lineAfterAmount,
+            this.lineAfterProductCode,
+            this.lineAfterReference,
+            this.lineItemsBox});
 			// Bindings written as "Receipt.X" resolve against this member. A field is only filled
 			// if the dataset has a Receipt table with that column.
 			this.DataMember = "Receipt";
-			this.DataSource = this.cc1e19468dc2b8ee315ca084528b58ad6;
+			this.DataSource = this.dsReceipt;
 			this.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
 			// Left 48 + right 51 + content width 751 = 850 report units across. Top 42 and bottom
 			// 43 equal the heights of the top and bottom margin bands.
 			this.Margins = new System.Drawing.Printing.Margins(48, 51, 42, 43);
 			this.StyleSheet.AddRange(new DevExpress.XtraReports.UI.XRControlStyle[] {
-            this.c68a96599497d90545da2969b0c2bc5cf});
+            this.reportStyle});
 			this.Version = "9.3";
-			((System.ComponentModel.ISupportInitialize)(this.cc1e19468dc2b8ee315ca084528b58ad6)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.c008cd9c69d14b49ea6f55b5d5b7738bf)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.dsReceipt)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.tblSummary)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this)).EndInit();
 		}
 		#endregion

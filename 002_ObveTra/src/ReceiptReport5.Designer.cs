@@ -278,8 +278,8 @@ namespace ObveTra
             this.BottomMargin});
             this.DataMember = "Table";
             this.Margins = new System.Drawing.Printing.Margins(100, 100, 50, 50);
-            this.dataDetailAmount.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.c3547979f63c92364f142c23633bbd9f3);
-            this.dataDetailQuantity.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.cef33919abae6dca65eda423857390829);
+            this.dataDetailAmount.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.dataDetailAmount_BeforePrint);
+            this.dataDetailQuantity.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.dataDetailQuantity_BeforePrint);
             ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
         }
         #endregion

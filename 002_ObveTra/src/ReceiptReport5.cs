@@ -11,12 +11,12 @@ namespace ObveTra {
         /// writes it back in the money format from settings, so the bound value must already parse
         /// as a number.
         /// </summary>
-        private void c3547979f63c92364f142c23633bbd9f3(object sender, System.Drawing.Printing.PrintEventArgs e) {
+        private void dataDetailAmount_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e) {
             DevExpress.XtraReports.UI.XRLabel label = ((DevExpress.XtraReports.UI.XRLabel)(sender));
             decimal value = myCommonFunction.GetDecimal(label.Text);
             label.Text = value.ToString(GlobalVariable.AmountFormat);
         }
-        private void cef33919abae6dca65eda423857390829(object sender, System.Drawing.Printing.PrintEventArgs e) {
+        private void dataDetailQuantity_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e) {
             DevExpress.XtraReports.UI.XRLabel label = ((DevExpress.XtraReports.UI.XRLabel)(sender));
             // Quantities use their own parse and format, kept apart from money amounts.
             decimal value = myCommonFunction.GetDecimalQuantity(label.Text);

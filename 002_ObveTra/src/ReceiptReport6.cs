@@ -8,17 +8,17 @@ namespace ObveTra
         /// </summary>
         private void InitializeComponent()
         {
-            this.cc1e19468dc2b8ee315ca084528b58ad6 = new ObveTra.Business.ReceiptDataSet();
-            this.c883e37a26ff53fa04cc6fe0b49ff55b9 = new DevExpress.XtraReports.UI.DetailBand();
-            this.c76864c8e12700a92388026b709a8b7c8 = new DevExpress.XtraReports.UI.TopMarginBand();
+            this.dsReceipt = new ObveTra.Business.ReceiptDataSet();
+            this.ReceiptDetail = new DevExpress.XtraReports.UI.DetailBand();
+            this.MarginTop = new DevExpress.XtraReports.UI.TopMarginBand();
             this.ce3a1ae9423cc7feefc6cf1be563ae23d = new DevExpress.XtraReports.UI.XRLabel();
-            this.cc20dd8d80652be92445e98a9f8c22cc2 = new DevExpress.XtraReports.UI.BottomMarginBand();
-            this.cb46e98bbf3aa1a3f6f4a30ba99a245f7 = new DevExpress.XtraReports.UI.PageHeaderBand();
+            this.MarginBottom = new DevExpress.XtraReports.UI.BottomMarginBand();
+            this.ReceiptHeader = new DevExpress.XtraReports.UI.PageHeaderBand();
             this.c615fe4c15aef9d069f679ab52d713d2f = new DevExpress.XtraReports.UI.XRLabel();
             this.cfe787b48d665d6402e95292b67ad68bf = new DevExpress.XtraReports.UI.XRLabel();
             this.c0d6d074aa75a87c84215e6f3bf7ca2d8 = new DevExpress.XtraReports.UI.XRLabel();
-            this.c09dcc434d3668da2fddabc1235c30fbc = new DevExpress.XtraReports.UI.XRLabel();
-            this.ca44f25d80534636e2b30aef7d56bdc17 = new DevExpress.XtraReports.UI.XRLine();
+            this.dataHeaderDentistAddress = new DevExpress.XtraReports.UI.XRLabel();
+            this.lineUnderLabAddress = new DevExpress.XtraReports.UI.XRLine();
             this.c596176823e974a68ff5ec86cc27eb9c9 = new DevExpress.XtraReports.UI.XRLabel();
             this.c668f2e22f8b7cb4d46a5e3394f44150c = new DevExpress.XtraReports.UI.XRLabel();
             this.cc497f4c39f9e1813eee0c1518eb8d87a = new DevExpress.XtraReports.UI.XRLabel();
@@ -37,8 +37,8 @@ namespace ObveTra
             this.c77893a745363428fe1940c3cadee42e9 = new DevExpress.XtraReports.UI.XRLabel();
             this.c90fb56b2a983c9799a8f8c4ae54e9095 = new DevExpress.XtraReports.UI.XRLabel();
             this.ce6808995ce4482f66487a6b33fa38793 = new DevExpress.XtraReports.UI.XRLabel();
-            this.c44e419dd9b9d7489331cf6537e425133 = new DevExpress.XtraReports.UI.XRLabel();
-            this.c8da11d93961a839dbfe92cb316d57059 = new DevExpress.XtraReports.UI.XRLabel();
+            this.dataHeaderQuantity = new DevExpress.XtraReports.UI.XRLabel();
+            this.dataHeaderOrderType = new DevExpress.XtraReports.UI.XRLabel();
             this.c4554444ac3fb61e2746427f2277f0565 = new DevExpress.XtraReports.UI.XRLabel();
             this.cabd3c8c199f7f3467c71608a3e08b2b1 = new DevExpress.XtraReports.UI.XRLabel();
             this.c13c8011fd5f9dbef7dff0e288670bb58 = new DevExpress.XtraReports.UI.XRLabel();
@@ -52,65 +52,65 @@ namespace ObveTra
             this.ce8fb79317747b27c843a60723e2afb20 = new DevExpress.XtraReports.UI.XRLabel();
             this.cbdd83b6dd54a76f97cd3d06a48e375f1 = new DevExpress.XtraReports.UI.XRLabel();
             this.cadafee07e9bbb87e81ca16b9b8905f1c = new DevExpress.XtraReports.UI.XRLabel();
-            this.c5fd8635d3ef6587dcb64572be2e56f2b = new DevExpress.XtraReports.UI.PageFooterBand();
-            this.ce171f38f8a5c82951e3bb7f2d8ad1de0 = new DevExpress.XtraReports.UI.XRPageInfo();
+            this.PageNumberFooter = new DevExpress.XtraReports.UI.PageFooterBand();
+            this.pageNumberInfo = new DevExpress.XtraReports.UI.XRPageInfo();
             this.c333e7bf615bea8042f4557ce405df72c = new DevExpress.XtraReports.UI.XRLabel();
             this.c95b6e5727d1e7440d4bbc43116e41226 = new DevExpress.XtraReports.UI.XRLabel();
-            this.c3381bb04162215bef9ab365d6050735e = new DevExpress.XtraReports.UI.DetailReportBand();
-            this.c804c2758f3f648718b3eca6e6b12cb15 = new DevExpress.XtraReports.UI.DetailBand();
+            this.LineItems = new DevExpress.XtraReports.UI.DetailReportBand();
+            this.LineItemDetail = new DevExpress.XtraReports.UI.DetailBand();
             this.c56ee1a45de7de14ec6e35d9d70ecbecc = new DevExpress.XtraReports.UI.XRLabel();
-            this.c0ece4af6e600396887c74b1d67f3fe26 = new DevExpress.XtraReports.UI.XRLabel();
+            this.dataDetailQuantity = new DevExpress.XtraReports.UI.XRLabel();
             this.c8fe4c5af1c7ac097f0cb3132e7b26529 = new DevExpress.XtraReports.UI.XRLabel();
             this.cff8c06e0303bd4ef6ce2edcb83faf683 = new DevExpress.XtraReports.UI.XRLabel();
             this.cf2464e6adf353b415bba1175f66a2291 = new DevExpress.XtraReports.UI.XRLabel();
-            this.c21d50df9153ffdc0fd8a5da572e1b19c = new DevExpress.XtraReports.UI.GroupHeaderBand();
+            this.LineItemsHeader = new DevExpress.XtraReports.UI.GroupHeaderBand();
             this.cbac0c3cd28c6c49c142ed81292908347 = new DevExpress.XtraReports.UI.XRLabel();
             this.c6894e688153a35be56f949bec8ac0612 = new DevExpress.XtraReports.UI.XRLabel();
             this.ca16d6c61fd9a0c9258a88ad387ecd82e = new DevExpress.XtraReports.UI.XRLabel();
             this.cb03581f195593fc70c62394feff6cb04 = new DevExpress.XtraReports.UI.XRLabel();
-            this.c1939158cb237ce78a63519dc7299a552 = new DevExpress.XtraReports.UI.XRLine();
-            this.c599be6e67ce6ac78ce00642c023c2739 = new DevExpress.XtraReports.UI.XRLine();
-            this.c62149a5e974bdb0a970ecfd46be75a36 = new DevExpress.XtraReports.UI.GroupFooterBand();
-            this.c68a96599497d90545da2969b0c2bc5cf = new DevExpress.XtraReports.UI.XRControlStyle();
-            this.c0749b26d41a3a328b04e97e4d9baa224 = new DevExpress.XtraReports.UI.ReportFooterBand();
+            this.lineAboveCaptions = new DevExpress.XtraReports.UI.XRLine();
+            this.lineBelowCaptions = new DevExpress.XtraReports.UI.XRLine();
+            this.LineItemsFooter = new DevExpress.XtraReports.UI.GroupFooterBand();
+            this.reportStyle = new DevExpress.XtraReports.UI.XRControlStyle();
+            this.ReceiptFooter = new DevExpress.XtraReports.UI.ReportFooterBand();
             this.c48df76b487e59363327ace15d9ee1bb2 = new DevExpress.XtraReports.UI.XRLine();
             this.ce013f2ddeffde7be98cb446dd023a968 = new DevExpress.XtraReports.UI.XRLabel();
             this.c7488151895d7b995bd6e7eea73f4c891 = new DevExpress.XtraReports.UI.XRLabel();
             this.c84bf480cf22391e573976159f721c50f = new DevExpress.XtraReports.UI.XRLabel();
-            this.cc48fab334ac76b264996be78cd4c9d67 = new DevExpress.XtraReports.UI.XRLabel();
+            this.dataSummaryTechnician = new DevExpress.XtraReports.UI.XRLabel();
             this.c1f74d80ed9ddf1a7efa5d172ad4e7486 = new DevExpress.XtraReports.UI.XRLabel();
             this.c848b3c8252d269981e91c0b24d2bbb48 = new DevExpress.XtraReports.UI.XRLabel();
-            this.cc5e1c94ea38c1ea002e7903ddc75b5b1 = new DevExpress.XtraReports.UI.XRPanel();
-            this.c426acee96b074647932c1a30c1c6fc5c = new DevExpress.XtraReports.UI.XRPictureBox();
+            this.pnSignature = new DevExpress.XtraReports.UI.XRPanel();
+            this.picAuthorizedSignature = new DevExpress.XtraReports.UI.XRPictureBox();
             this.c3ea5e053e8b5c42054b690894711d1f3 = new DevExpress.XtraReports.UI.XRLabel();
-            this.c16beae30ecfc985baf70c8a4b8a0a667 = new DevExpress.XtraReports.UI.XRLine();
+            this.lineSignature = new DevExpress.XtraReports.UI.XRLine();
             this.c011d53e64110e19f95b23a7747d4864c = new DevExpress.XtraReports.UI.XRLine();
-            this.c8e9df573517aef3d762a1c1ff4c9abe6 = new DevExpress.XtraReports.UI.XRLabel();
+            this.dataSummaryCompany = new DevExpress.XtraReports.UI.XRLabel();
             this.c7aa4bbe94e4a6522dccc55d78df99d79 = new DevExpress.XtraReports.UI.XRLine();
             this.ce8e5e05ce76856e9f0a5d0ce3cccfc75 = new DevExpress.XtraReports.UI.XRLabel();
-            ((System.ComponentModel.ISupportInitialize)(this.cc1e19468dc2b8ee315ca084528b58ad6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dsReceipt)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
             // 
-            // cc1e19468dc2b8ee315ca084528b58ad6
+            // dsReceipt
             // 
-            this.cc1e19468dc2b8ee315ca084528b58ad6.DataSetName = "ReceiptDataSet";
-            this.cc1e19468dc2b8ee315ca084528b58ad6.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
+            this.dsReceipt.DataSetName = "ReceiptDataSet";
+            this.dsReceipt.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
             // 
-            // c883e37a26ff53fa04cc6fe0b49ff55b9
+            // ReceiptDetail
             // 
-            this.c883e37a26ff53fa04cc6fe0b49ff55b9.Expanded = false;
-            this.c883e37a26ff53fa04cc6fe0b49ff55b9.HeightF = 100F;
-            this.c883e37a26ff53fa04cc6fe0b49ff55b9.Name = "c883e37a26ff53fa04cc6fe0b49ff55b9";
-            this.c883e37a26ff53fa04cc6fe0b49ff55b9.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
-            this.c883e37a26ff53fa04cc6fe0b49ff55b9.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
-            this.c883e37a26ff53fa04cc6fe0b49ff55b9.Visible = false;
+            this.ReceiptDetail.Expanded = false;
+            this.ReceiptDetail.HeightF = 100F;
+            this.ReceiptDetail.Name = "c883e37a26ff53fa04cc6fe0b49ff55b9";
+            this.ReceiptDetail.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
+            this.ReceiptDetail.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
+            this.ReceiptDetail.Visible = false;
             // 
-            // c76864c8e12700a92388026b709a8b7c8
+            // MarginTop
             // 
-            this.c76864c8e12700a92388026b709a8b7c8.HeightF = 42F;
-            this.c76864c8e12700a92388026b709a8b7c8.Name = "c76864c8e12700a92388026b709a8b7c8";
-            this.c76864c8e12700a92388026b709a8b7c8.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
-            this.c76864c8e12700a92388026b709a8b7c8.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
+            this.MarginTop.HeightF = 42F;
+            this.MarginTop.Name = "c76864c8e12700a92388026b709a8b7c8";
+            this.MarginTop.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
+            this.MarginTop.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
             // ce3a1ae9423cc7feefc6cf1be563ae23d
             // 
@@ -128,21 +128,21 @@ namespace ObveTra
             this.ce3a1ae9423cc7feefc6cf1be563ae23d.Text = "ce3a1ae9423cc7feefc6cf1be563ae23d";
             this.ce3a1ae9423cc7feefc6cf1be563ae23d.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
-            // cc20dd8d80652be92445e98a9f8c22cc2
+            // MarginBottom
             // 
-            this.cc20dd8d80652be92445e98a9f8c22cc2.HeightF = 42F;
-            this.cc20dd8d80652be92445e98a9f8c22cc2.Name = "cc20dd8d80652be92445e98a9f8c22cc2";
-            this.cc20dd8d80652be92445e98a9f8c22cc2.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
-            this.cc20dd8d80652be92445e98a9f8c22cc2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
+            this.MarginBottom.HeightF = 42F;
+            this.MarginBottom.Name = "cc20dd8d80652be92445e98a9f8c22cc2";
+            this.MarginBottom.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
+            this.MarginBottom.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
-            // cb46e98bbf3aa1a3f6f4a30ba99a245f7
+            // ReceiptHeader
             // 
-            this.cb46e98bbf3aa1a3f6f4a30ba99a245f7.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+            this.ReceiptHeader.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
                     this.c615fe4c15aef9d069f679ab52d713d2f,
                     this.cfe787b48d665d6402e95292b67ad68bf,
                     this.c0d6d074aa75a87c84215e6f3bf7ca2d8,
-                    this.c09dcc434d3668da2fddabc1235c30fbc,
-                    this.ca44f25d80534636e2b30aef7d56bdc17,
+                    this.dataHeaderDentistAddress,
+                    this.lineUnderLabAddress,
                     this.c596176823e974a68ff5ec86cc27eb9c9,
                     this.c668f2e22f8b7cb4d46a5e3394f44150c,
                     this.cc497f4c39f9e1813eee0c1518eb8d87a,
@@ -162,15 +162,15 @@ namespace ObveTra
                     this.ce3a1ae9423cc7feefc6cf1be563ae23d,
                     this.c90fb56b2a983c9799a8f8c4ae54e9095,
                     this.ce6808995ce4482f66487a6b33fa38793,
-                    this.c44e419dd9b9d7489331cf6537e425133,
-                    this.c8da11d93961a839dbfe92cb316d57059});
-            this.cb46e98bbf3aa1a3f6f4a30ba99a245f7.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point,
+                    this.dataHeaderQuantity,
+                    this.dataHeaderOrderType});
+            this.ReceiptHeader.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point,
                         ((byte)(0)));
-            this.cb46e98bbf3aa1a3f6f4a30ba99a245f7.HeightF = 269F;
-            this.cb46e98bbf3aa1a3f6f4a30ba99a245f7.Name = "cb46e98bbf3aa1a3f6f4a30ba99a245f7";
-            this.cb46e98bbf3aa1a3f6f4a30ba99a245f7.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 2, 2, 100F);
-            this.cb46e98bbf3aa1a3f6f4a30ba99a245f7.StylePriority.UseFont = false;
-            this.cb46e98bbf3aa1a3f6f4a30ba99a245f7.StylePriority.UsePadding = false;
+            this.ReceiptHeader.HeightF = 269F;
+            this.ReceiptHeader.Name = "cb46e98bbf3aa1a3f6f4a30ba99a245f7";
+            this.ReceiptHeader.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 2, 2, 100F);
+            this.ReceiptHeader.StylePriority.UseFont = false;
+            this.ReceiptHeader.StylePriority.UsePadding = false;
             // 
             // c615fe4c15aef9d069f679ab52d713d2f
             // 
@@ -219,27 +219,27 @@ namespace ObveTra
             this.c0d6d074aa75a87c84215e6f3bf7ca2d8.Text = "c0d6d074aa75a87c84215e6f3bf7ca2d8";
             this.c0d6d074aa75a87c84215e6f3bf7ca2d8.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
-            // c09dcc434d3668da2fddabc1235c30fbc
+            // dataHeaderDentistAddress
             // 
-            this.c09dcc434d3668da2fddabc1235c30fbc.CanGrow = false;
-            this.c09dcc434d3668da2fddabc1235c30fbc.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            this.dataHeaderDentistAddress.CanGrow = false;
+            this.dataHeaderDentistAddress.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
                     new DevExpress.XtraReports.UI.XRBinding("Text", null, "customer.DentistAddress")});
-            this.c09dcc434d3668da2fddabc1235c30fbc.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point,
+            this.dataHeaderDentistAddress.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point,
                         ((byte)(0)));
-            this.c09dcc434d3668da2fddabc1235c30fbc.LocationFloat = new DevExpress.Utils.PointFloat(89.12022F, 17.79169F);
-            this.c09dcc434d3668da2fddabc1235c30fbc.Name = "c09dcc434d3668da2fddabc1235c30fbc";
-            this.c09dcc434d3668da2fddabc1235c30fbc.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.c09dcc434d3668da2fddabc1235c30fbc.SizeF = new System.Drawing.SizeF(238.3181F, 17.78999F);
-            this.c09dcc434d3668da2fddabc1235c30fbc.StylePriority.UseFont = false;
-            this.c09dcc434d3668da2fddabc1235c30fbc.StylePriority.UseTextAlignment = false;
-            this.c09dcc434d3668da2fddabc1235c30fbc.Text = "c09dcc434d3668da2fddabc1235c30fbc";
-            this.c09dcc434d3668da2fddabc1235c30fbc.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.dataHeaderDentistAddress.LocationFloat = new DevExpress.Utils.PointFloat(89.12022F, 17.79169F);
+            this.dataHeaderDentistAddress.Name = "c09dcc434d3668da2fddabc1235c30fbc";
+            this.dataHeaderDentistAddress.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.dataHeaderDentistAddress.SizeF = new System.Drawing.SizeF(238.3181F, 17.78999F);
+            this.dataHeaderDentistAddress.StylePriority.UseFont = false;
+            this.dataHeaderDentistAddress.StylePriority.UseTextAlignment = false;
+            this.dataHeaderDentistAddress.Text = "c09dcc434d3668da2fddabc1235c30fbc";
+            this.dataHeaderDentistAddress.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
-            // ca44f25d80534636e2b30aef7d56bdc17
+            // lineUnderLabAddress
             // 
-            this.ca44f25d80534636e2b30aef7d56bdc17.LocationFloat = new DevExpress.Utils.PointFloat(34.37333F, 80.95338F);
-            this.ca44f25d80534636e2b30aef7d56bdc17.Name = "ca44f25d80534636e2b30aef7d56bdc17";
-            this.ca44f25d80534636e2b30aef7d56bdc17.SizeF = new System.Drawing.SizeF(327.4384F, 8.626625F);
+            this.lineUnderLabAddress.LocationFloat = new DevExpress.Utils.PointFloat(34.37333F, 80.95338F);
+            this.lineUnderLabAddress.Name = "ca44f25d80534636e2b30aef7d56bdc17";
+            this.lineUnderLabAddress.SizeF = new System.Drawing.SizeF(327.4384F, 8.626625F);
             // 
             // c596176823e974a68ff5ec86cc27eb9c9
             // 
@@ -523,37 +523,37 @@ namespace ObveTra
             this.ce6808995ce4482f66487a6b33fa38793.Text = "FAX";
             this.ce6808995ce4482f66487a6b33fa38793.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
-            // c44e419dd9b9d7489331cf6537e425133
+            // dataHeaderQuantity
             // 
-            this.c44e419dd9b9d7489331cf6537e425133.CanGrow = false;
-            this.c44e419dd9b9d7489331cf6537e425133.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            this.dataHeaderQuantity.CanGrow = false;
+            this.dataHeaderQuantity.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
                     new DevExpress.XtraReports.UI.XRBinding("Text", null, "order.Quantity")});
-            this.c44e419dd9b9d7489331cf6537e425133.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point,
+            this.dataHeaderQuantity.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point,
                         ((byte)(0)));
-            this.c44e419dd9b9d7489331cf6537e425133.LocationFloat = new DevExpress.Utils.PointFloat(34.37346F, 214.1101F);
-            this.c44e419dd9b9d7489331cf6537e425133.Name = "c44e419dd9b9d7489331cf6537e425133";
-            this.c44e419dd9b9d7489331cf6537e425133.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.c44e419dd9b9d7489331cf6537e425133.SizeF = new System.Drawing.SizeF(62.49498F, 17.79001F);
-            this.c44e419dd9b9d7489331cf6537e425133.StylePriority.UseFont = false;
-            this.c44e419dd9b9d7489331cf6537e425133.StylePriority.UseTextAlignment = false;
-            this.c44e419dd9b9d7489331cf6537e425133.Text = "c44e419dd9b9d7489331cf6537e425133";
-            this.c44e419dd9b9d7489331cf6537e425133.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.dataHeaderQuantity.LocationFloat = new DevExpress.Utils.PointFloat(34.37346F, 214.1101F);
+            this.dataHeaderQuantity.Name = "c44e419dd9b9d7489331cf6537e425133";
+            this.dataHeaderQuantity.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.dataHeaderQuantity.SizeF = new System.Drawing.SizeF(62.49498F, 17.79001F);
+            this.dataHeaderQuantity.StylePriority.UseFont = false;
+            this.dataHeaderQuantity.StylePriority.UseTextAlignment = false;
+            this.dataHeaderQuantity.Text = "c44e419dd9b9d7489331cf6537e425133";
+            this.dataHeaderQuantity.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
-            // c8da11d93961a839dbfe92cb316d57059
+            // dataHeaderOrderType
             // 
-            this.c8da11d93961a839dbfe92cb316d57059.CanGrow = false;
-            this.c8da11d93961a839dbfe92cb316d57059.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            this.dataHeaderOrderType.CanGrow = false;
+            this.dataHeaderOrderType.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
                     new DevExpress.XtraReports.UI.XRBinding("Text", null, "order.Type")});
-            this.c8da11d93961a839dbfe92cb316d57059.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point,
+            this.dataHeaderOrderType.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point,
                         ((byte)(0)));
-            this.c8da11d93961a839dbfe92cb316d57059.LocationFloat = new DevExpress.Utils.PointFloat(96.86844F, 214.1101F);
-            this.c8da11d93961a839dbfe92cb316d57059.Name = "c8da11d93961a839dbfe92cb316d57059";
-            this.c8da11d93961a839dbfe92cb316d57059.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.c8da11d93961a839dbfe92cb316d57059.SizeF = new System.Drawing.SizeF(264.9568F, 17.79001F);
-            this.c8da11d93961a839dbfe92cb316d57059.StylePriority.UseFont = false;
-            this.c8da11d93961a839dbfe92cb316d57059.StylePriority.UseTextAlignment = false;
-            this.c8da11d93961a839dbfe92cb316d57059.Text = "c8da11d93961a839dbfe92cb316d57059";
-            this.c8da11d93961a839dbfe92cb316d57059.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.dataHeaderOrderType.LocationFloat = new DevExpress.Utils.PointFloat(96.86844F, 214.1101F);
+            this.dataHeaderOrderType.Name = "c8da11d93961a839dbfe92cb316d57059";
+            this.dataHeaderOrderType.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.dataHeaderOrderType.SizeF = new System.Drawing.SizeF(264.9568F, 17.79001F);
+            this.dataHeaderOrderType.StylePriority.UseFont = false;
+            this.dataHeaderOrderType.StylePriority.UseTextAlignment = false;
+            this.dataHeaderOrderType.Text = "c8da11d93961a839dbfe92cb316d57059";
+            this.dataHeaderOrderType.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // c4554444ac3fb61e2746427f2277f0565
             // 
@@ -754,30 +754,30 @@ namespace ObveTra
             this.cadafee07e9bbb87e81ca16b9b8905f1c.Text = "Receipt";
             this.cadafee07e9bbb87e81ca16b9b8905f1c.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             // 
-            // c5fd8635d3ef6587dcb64572be2e56f2b
+            // PageNumberFooter
             // 
-            this.c5fd8635d3ef6587dcb64572be2e56f2b.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
-                    this.ce171f38f8a5c82951e3bb7f2d8ad1de0});
-            this.c5fd8635d3ef6587dcb64572be2e56f2b.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point,
+            this.PageNumberFooter.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+                    this.pageNumberInfo});
+            this.PageNumberFooter.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point,
                         ((byte)(0)));
-            this.c5fd8635d3ef6587dcb64572be2e56f2b.HeightF = 23F;
-            this.c5fd8635d3ef6587dcb64572be2e56f2b.Name = "c5fd8635d3ef6587dcb64572be2e56f2b";
-            this.c5fd8635d3ef6587dcb64572be2e56f2b.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 2, 2, 100F);
-            this.c5fd8635d3ef6587dcb64572be2e56f2b.StylePriority.UseFont = false;
-            this.c5fd8635d3ef6587dcb64572be2e56f2b.StylePriority.UsePadding = false;
+            this.PageNumberFooter.HeightF = 23F;
+            this.PageNumberFooter.Name = "c5fd8635d3ef6587dcb64572be2e56f2b";
+            this.PageNumberFooter.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 2, 2, 100F);
+            this.PageNumberFooter.StylePriority.UseFont = false;
+            this.PageNumberFooter.StylePriority.UsePadding = false;
             // 
-            // ce171f38f8a5c82951e3bb7f2d8ad1de0
+            // pageNumberInfo
             // 
-            this.ce171f38f8a5c82951e3bb7f2d8ad1de0.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point,
+            this.pageNumberInfo.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point,
                         ((byte)(0)));
-            this.ce171f38f8a5c82951e3bb7f2d8ad1de0.Format = "Page {0} of {1}";
-            this.ce171f38f8a5c82951e3bb7f2d8ad1de0.LocationFloat = new DevExpress.Utils.PointFloat(647.2501F, 0F);
-            this.ce171f38f8a5c82951e3bb7f2d8ad1de0.Name = "ce171f38f8a5c82951e3bb7f2d8ad1de0";
-            this.ce171f38f8a5c82951e3bb7f2d8ad1de0.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.ce171f38f8a5c82951e3bb7f2d8ad1de0.SizeF = new System.Drawing.SizeF(100F, 23F);
-            this.ce171f38f8a5c82951e3bb7f2d8ad1de0.StylePriority.UseFont = false;
-            this.ce171f38f8a5c82951e3bb7f2d8ad1de0.StylePriority.UseTextAlignment = false;
-            this.ce171f38f8a5c82951e3bb7f2d8ad1de0.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.pageNumberInfo.Format = "Page {0} of {1}";
+            this.pageNumberInfo.LocationFloat = new DevExpress.Utils.PointFloat(647.2501F, 0F);
+            this.pageNumberInfo.Name = "ce171f38f8a5c82951e3bb7f2d8ad1de0";
+            this.pageNumberInfo.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.pageNumberInfo.SizeF = new System.Drawing.SizeF(100F, 23F);
+            this.pageNumberInfo.StylePriority.UseFont = false;
+            this.pageNumberInfo.StylePriority.UseTextAlignment = false;
+            this.pageNumberInfo.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             // 
             // c333e7bf615bea8042f4557ce405df72c
             // 
@@ -812,27 +812,27 @@ namespace ObveTra
             this.c95b6e5727d1e7440d4bbc43116e41226.Text = "PRINTED ON LAB LETTERHEAD";
             this.c95b6e5727d1e7440d4bbc43116e41226.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
-            // c3381bb04162215bef9ab365d6050735e
+            // LineItems
             // 
-            this.c3381bb04162215bef9ab365d6050735e.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] {
-                    this.c804c2758f3f648718b3eca6e6b12cb15,
-                    this.c21d50df9153ffdc0fd8a5da572e1b19c,
-                    this.c62149a5e974bdb0a970ecfd46be75a36});
-            this.c3381bb04162215bef9ab365d6050735e.DataSource = this.cc1e19468dc2b8ee315ca084528b58ad6;
-            this.c3381bb04162215bef9ab365d6050735e.Level = 0;
-            this.c3381bb04162215bef9ab365d6050735e.Name = "c3381bb04162215bef9ab365d6050735e";
-            this.c3381bb04162215bef9ab365d6050735e.PrintOnEmptyDataSource = false;
+            this.LineItems.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] {
+                    this.LineItemDetail,
+                    this.LineItemsHeader,
+                    this.LineItemsFooter});
+            this.LineItems.DataSource = this.dsReceipt;
+            this.LineItems.Level = 0;
+            this.LineItems.Name = "c3381bb04162215bef9ab365d6050735e";
+            this.LineItems.PrintOnEmptyDataSource = false;
             // 
-            // c804c2758f3f648718b3eca6e6b12cb15
+            // LineItemDetail
             // 
-            this.c804c2758f3f648718b3eca6e6b12cb15.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+            this.LineItemDetail.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
                     this.c56ee1a45de7de14ec6e35d9d70ecbecc,
-                    this.c0ece4af6e600396887c74b1d67f3fe26,
+                    this.dataDetailQuantity,
                     this.c8fe4c5af1c7ac097f0cb3132e7b26529,
                     this.cff8c06e0303bd4ef6ce2edcb83faf683,
                     this.cf2464e6adf353b415bba1175f66a2291});
-            this.c804c2758f3f648718b3eca6e6b12cb15.HeightF = 26F;
-            this.c804c2758f3f648718b3eca6e6b12cb15.Name = "c804c2758f3f648718b3eca6e6b12cb15";
+            this.LineItemDetail.HeightF = 26F;
+            this.LineItemDetail.Name = "c804c2758f3f648718b3eca6e6b12cb15";
             // 
             // c56ee1a45de7de14ec6e35d9d70ecbecc
             // 
@@ -851,23 +851,23 @@ namespace ObveTra
             this.c56ee1a45de7de14ec6e35d9d70ecbecc.Text = "c56ee1a45de7de14ec6e35d9d70ecbecc";
             this.c56ee1a45de7de14ec6e35d9d70ecbecc.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
-            // c0ece4af6e600396887c74b1d67f3fe26
+            // dataDetailQuantity
             // 
-            this.c0ece4af6e600396887c74b1d67f3fe26.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
-            this.c0ece4af6e600396887c74b1d67f3fe26.CanGrow = false;
-            this.c0ece4af6e600396887c74b1d67f3fe26.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            this.dataDetailQuantity.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
+            this.dataDetailQuantity.CanGrow = false;
+            this.dataDetailQuantity.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
                     new DevExpress.XtraReports.UI.XRBinding("Text", null, "order.Quantity")});
-            this.c0ece4af6e600396887c74b1d67f3fe26.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point,
+            this.dataDetailQuantity.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point,
                         ((byte)(0)));
-            this.c0ece4af6e600396887c74b1d67f3fe26.LocationFloat = new DevExpress.Utils.PointFloat(365.625F, 5.209955F);
-            this.c0ece4af6e600396887c74b1d67f3fe26.Name = "c0ece4af6e600396887c74b1d67f3fe26";
-            this.c0ece4af6e600396887c74b1d67f3fe26.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.c0ece4af6e600396887c74b1d67f3fe26.SizeF = new System.Drawing.SizeF(275.2083F, 17.79001F);
-            this.c0ece4af6e600396887c74b1d67f3fe26.StylePriority.UseFont = false;
-            this.c0ece4af6e600396887c74b1d67f3fe26.StylePriority.UsePadding = false;
-            this.c0ece4af6e600396887c74b1d67f3fe26.StylePriority.UseTextAlignment = false;
-            this.c0ece4af6e600396887c74b1d67f3fe26.Text = "c0ece4af6e600396887c74b1d67f3fe26";
-            this.c0ece4af6e600396887c74b1d67f3fe26.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.dataDetailQuantity.LocationFloat = new DevExpress.Utils.PointFloat(365.625F, 5.209955F);
+            this.dataDetailQuantity.Name = "c0ece4af6e600396887c74b1d67f3fe26";
+            this.dataDetailQuantity.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.dataDetailQuantity.SizeF = new System.Drawing.SizeF(275.2083F, 17.79001F);
+            this.dataDetailQuantity.StylePriority.UseFont = false;
+            this.dataDetailQuantity.StylePriority.UsePadding = false;
+            this.dataDetailQuantity.StylePriority.UseTextAlignment = false;
+            this.dataDetailQuantity.Text = "c0ece4af6e600396887c74b1d67f3fe26";
+            this.dataDetailQuantity.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // c8fe4c5af1c7ac097f0cb3132e7b26529
             // 
@@ -919,19 +919,19 @@ namespace ObveTra
             this.cf2464e6adf353b415bba1175f66a2291.Text = "cf2464e6adf353b415bba1175f66a2291";
             this.cf2464e6adf353b415bba1175f66a2291.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             // 
-            // c21d50df9153ffdc0fd8a5da572e1b19c
+            // LineItemsHeader
             // 
-            this.c21d50df9153ffdc0fd8a5da572e1b19c.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+            this.LineItemsHeader.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
                     this.cbac0c3cd28c6c49c142ed81292908347,
                     this.c6894e688153a35be56f949bec8ac0612,
                     this.ca16d6c61fd9a0c9258a88ad387ecd82e,
                     this.cb03581f195593fc70c62394feff6cb04,
-                    this.c1939158cb237ce78a63519dc7299a552,
-                    this.c599be6e67ce6ac78ce00642c023c2739,
+                    this.lineAboveCaptions,
+                    this.lineBelowCaptions,
                     this.cadafee07e9bbb87e81ca16b9b8905f1c});
-            this.c21d50df9153ffdc0fd8a5da572e1b19c.HeightF = 39F;
-            this.c21d50df9153ffdc0fd8a5da572e1b19c.Name = "c21d50df9153ffdc0fd8a5da572e1b19c";
-            this.c21d50df9153ffdc0fd8a5da572e1b19c.RepeatEveryPage = true;
+            this.LineItemsHeader.HeightF = 39F;
+            this.LineItemsHeader.Name = "c21d50df9153ffdc0fd8a5da572e1b19c";
+            this.LineItemsHeader.RepeatEveryPage = true;
             // 
             // cbac0c3cd28c6c49c142ed81292908347
             // 
@@ -993,44 +993,44 @@ namespace ObveTra
             this.cb03581f195593fc70c62394feff6cb04.Text = "another id";
             this.cb03581f195593fc70c62394feff6cb04.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
-            // c1939158cb237ce78a63519dc7299a552
+            // lineAboveCaptions
             // 
-            this.c1939158cb237ce78a63519dc7299a552.LocationFloat = new DevExpress.Utils.PointFloat(0F, 2.583313F);
-            this.c1939158cb237ce78a63519dc7299a552.Name = "c1939158cb237ce78a63519dc7299a552";
-            this.c1939158cb237ce78a63519dc7299a552.SizeF = new System.Drawing.SizeF(750.9998F, 8.62662F);
+            this.lineAboveCaptions.LocationFloat = new DevExpress.Utils.PointFloat(0F, 2.583313F);
+            this.lineAboveCaptions.Name = "c1939158cb237ce78a63519dc7299a552";
+            this.lineAboveCaptions.SizeF = new System.Drawing.SizeF(750.9998F, 8.62662F);
             // 
-            // c599be6e67ce6ac78ce00642c023c2739
+            // lineBelowCaptions
             // 
-            this.c599be6e67ce6ac78ce00642c023c2739.LocationFloat = new DevExpress.Utils.PointFloat(0F, 28.99998F);
-            this.c599be6e67ce6ac78ce00642c023c2739.Name = "c599be6e67ce6ac78ce00642c023c2739";
-            this.c599be6e67ce6ac78ce00642c023c2739.SizeF = new System.Drawing.SizeF(750.9999F, 8.626617F);
+            this.lineBelowCaptions.LocationFloat = new DevExpress.Utils.PointFloat(0F, 28.99998F);
+            this.lineBelowCaptions.Name = "c599be6e67ce6ac78ce00642c023c2739";
+            this.lineBelowCaptions.SizeF = new System.Drawing.SizeF(750.9999F, 8.626617F);
             // 
-            // c62149a5e974bdb0a970ecfd46be75a36
+            // LineItemsFooter
             // 
-            this.c62149a5e974bdb0a970ecfd46be75a36.HeightF = 7F;
-            this.c62149a5e974bdb0a970ecfd46be75a36.Name = "c62149a5e974bdb0a970ecfd46be75a36";
-            this.c62149a5e974bdb0a970ecfd46be75a36.PrintAtBottom = true;
-            this.c62149a5e974bdb0a970ecfd46be75a36.RepeatEveryPage = true;
+            this.LineItemsFooter.HeightF = 7F;
+            this.LineItemsFooter.Name = "c62149a5e974bdb0a970ecfd46be75a36";
+            this.LineItemsFooter.PrintAtBottom = true;
+            this.LineItemsFooter.RepeatEveryPage = true;
             // 
-            // c68a96599497d90545da2969b0c2bc5cf
+            // reportStyle
             // 
-            this.c68a96599497d90545da2969b0c2bc5cf.Name = "c68a96599497d90545da2969b0c2bc5cf";
-            this.c68a96599497d90545da2969b0c2bc5cf.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
+            this.reportStyle.Name = "c68a96599497d90545da2969b0c2bc5cf";
+            this.reportStyle.Padding = new DevExpress.XtraPrinting.PaddingInfo(0, 0, 0, 0, 100F);
             // 
-            // c0749b26d41a3a328b04e97e4d9baa224
+            // ReceiptFooter
             // 
-            this.c0749b26d41a3a328b04e97e4d9baa224.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+            this.ReceiptFooter.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
                     this.ce8e5e05ce76856e9f0a5d0ce3cccfc75,
                     this.c48df76b487e59363327ace15d9ee1bb2,
                     this.ce013f2ddeffde7be98cb446dd023a968,
                     this.c7488151895d7b995bd6e7eea73f4c891,
                     this.c84bf480cf22391e573976159f721c50f,
-                    this.cc48fab334ac76b264996be78cd4c9d67,
+                    this.dataSummaryTechnician,
                     this.c1f74d80ed9ddf1a7efa5d172ad4e7486,
                     this.c848b3c8252d269981e91c0b24d2bbb48,
-                    this.cc5e1c94ea38c1ea002e7903ddc75b5b1,
+                    this.pnSignature,
                     this.c011d53e64110e19f95b23a7747d4864c,
-                    this.c8e9df573517aef3d762a1c1ff4c9abe6,
+                    this.dataSummaryCompany,
                     this.c7aa4bbe94e4a6522dccc55d78df99d79,
                     this.c333e7bf615bea8042f4557ce405df72c,
                     this.c95b6e5727d1e7440d4bbc43116e41226,
@@ -1046,10 +1046,10 @@ namespace ObveTra
                     this.c13c8011fd5f9dbef7dff0e288670bb58,
                     this.ce8fb79317747b27c843a60723e2afb20,
                     this.c4554444ac3fb61e2746427f2277f0565});
-            this.c0749b26d41a3a328b04e97e4d9baa224.HeightF = 431F;
-            this.c0749b26d41a3a328b04e97e4d9baa224.KeepTogether = true;
-            this.c0749b26d41a3a328b04e97e4d9baa224.Name = "c0749b26d41a3a328b04e97e4d9baa224";
-            this.c0749b26d41a3a328b04e97e4d9baa224.PrintAtBottom = true;
+            this.ReceiptFooter.HeightF = 431F;
+            this.ReceiptFooter.KeepTogether = true;
+            this.ReceiptFooter.Name = "c0749b26d41a3a328b04e97e4d9baa224";
+            this.ReceiptFooter.PrintAtBottom = true;
             // 
             // c48df76b487e59363327ace15d9ee1bb2
             // 
@@ -1103,21 +1103,21 @@ namespace ObveTra
             this.c84bf480cf22391e573976159f721c50f.Text = "c84bf480cf22391e573976159f721c50f";
             this.c84bf480cf22391e573976159f721c50f.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             // 
-            // cc48fab334ac76b264996be78cd4c9d67
+            // dataSummaryTechnician
             // 
-            this.cc48fab334ac76b264996be78cd4c9d67.CanGrow = false;
-            this.cc48fab334ac76b264996be78cd4c9d67.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            this.dataSummaryTechnician.CanGrow = false;
+            this.dataSummaryTechnician.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
                     new DevExpress.XtraReports.UI.XRBinding("Text", null, "order.Technician")});
-            this.cc48fab334ac76b264996be78cd4c9d67.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point,
+            this.dataSummaryTechnician.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point,
                         ((byte)(0)));
-            this.cc48fab334ac76b264996be78cd4c9d67.LocationFloat = new DevExpress.Utils.PointFloat(605.2083F, 52.20992F);
-            this.cc48fab334ac76b264996be78cd4c9d67.Name = "cc48fab334ac76b264996be78cd4c9d67";
-            this.cc48fab334ac76b264996be78cd4c9d67.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.cc48fab334ac76b264996be78cd4c9d67.SizeF = new System.Drawing.SizeF(142.0417F, 17.79003F);
-            this.cc48fab334ac76b264996be78cd4c9d67.StylePriority.UseFont = false;
-            this.cc48fab334ac76b264996be78cd4c9d67.StylePriority.UseTextAlignment = false;
-            this.cc48fab334ac76b264996be78cd4c9d67.Text = "cc48fab334ac76b264996be78cd4c9d67";
-            this.cc48fab334ac76b264996be78cd4c9d67.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+            this.dataSummaryTechnician.LocationFloat = new DevExpress.Utils.PointFloat(605.2083F, 52.20992F);
+            this.dataSummaryTechnician.Name = "cc48fab334ac76b264996be78cd4c9d67";
+            this.dataSummaryTechnician.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.dataSummaryTechnician.SizeF = new System.Drawing.SizeF(142.0417F, 17.79003F);
+            this.dataSummaryTechnician.StylePriority.UseFont = false;
+            this.dataSummaryTechnician.StylePriority.UseTextAlignment = false;
+            this.dataSummaryTechnician.Text = "cc48fab334ac76b264996be78cd4c9d67";
+            this.dataSummaryTechnician.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             // 
             // c1f74d80ed9ddf1a7efa5d172ad4e7486
             // 
@@ -1150,23 +1150,23 @@ namespace ObveTra
             this.c848b3c8252d269981e91c0b24d2bbb48.Text = "c848b3c8252d269981e91c0b24d2bbb48";
             this.c848b3c8252d269981e91c0b24d2bbb48.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             // 
-            // cc5e1c94ea38c1ea002e7903ddc75b5b1
+            // pnSignature
             // 
-            this.cc5e1c94ea38c1ea002e7903ddc75b5b1.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
-                    this.c426acee96b074647932c1a30c1c6fc5c,
+            this.pnSignature.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+                    this.picAuthorizedSignature,
                     this.c3ea5e053e8b5c42054b690894711d1f3,
-                    this.c16beae30ecfc985baf70c8a4b8a0a667});
-            this.cc5e1c94ea38c1ea002e7903ddc75b5b1.LocationFloat = new DevExpress.Utils.PointFloat(4.680125F, 174.812F);
-            this.cc5e1c94ea38c1ea002e7903ddc75b5b1.Name = "cc5e1c94ea38c1ea002e7903ddc75b5b1";
-            this.cc5e1c94ea38c1ea002e7903ddc75b5b1.SizeF = new System.Drawing.SizeF(312.4368F, 136.9403F);
+                    this.lineSignature});
+            this.pnSignature.LocationFloat = new DevExpress.Utils.PointFloat(4.680125F, 174.812F);
+            this.pnSignature.Name = "cc5e1c94ea38c1ea002e7903ddc75b5b1";
+            this.pnSignature.SizeF = new System.Drawing.SizeF(312.4368F, 136.9403F);
             // 
-            // c426acee96b074647932c1a30c1c6fc5c
+            // picAuthorizedSignature
             // 
-            this.c426acee96b074647932c1a30c1c6fc5c.KeepTogether = false;
-            this.c426acee96b074647932c1a30c1c6fc5c.LocationFloat = new DevExpress.Utils.PointFloat(58.33829F, 25.13485F);
-            this.c426acee96b074647932c1a30c1c6fc5c.Name = "c426acee96b074647932c1a30c1c6fc5c";
-            this.c426acee96b074647932c1a30c1c6fc5c.SizeF = new System.Drawing.SizeF(160F, 100F);
-            this.c426acee96b074647932c1a30c1c6fc5c.Sizing = DevExpress.XtraPrinting.ImageSizeMode.StretchImage;
+            this.picAuthorizedSignature.KeepTogether = false;
+            this.picAuthorizedSignature.LocationFloat = new DevExpress.Utils.PointFloat(58.33829F, 25.13485F);
+            this.picAuthorizedSignature.Name = "c426acee96b074647932c1a30c1c6fc5c";
+            this.picAuthorizedSignature.SizeF = new System.Drawing.SizeF(160F, 100F);
+            this.picAuthorizedSignature.Sizing = DevExpress.XtraPrinting.ImageSizeMode.StretchImage;
             // 
             // c3ea5e053e8b5c42054b690894711d1f3
             // 
@@ -1183,11 +1183,11 @@ namespace ObveTra
             this.c3ea5e053e8b5c42054b690894711d1f3.Text = "DENTIST SIGNATURE";
             this.c3ea5e053e8b5c42054b690894711d1f3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
-            // c16beae30ecfc985baf70c8a4b8a0a667
+            // lineSignature
             // 
-            this.c16beae30ecfc985baf70c8a4b8a0a667.LocationFloat = new DevExpress.Utils.PointFloat(0F, 125.1348F);
-            this.c16beae30ecfc985baf70c8a4b8a0a667.Name = "c16beae30ecfc985baf70c8a4b8a0a667";
-            this.c16beae30ecfc985baf70c8a4b8a0a667.SizeF = new System.Drawing.SizeF(273.9583F, 11.45831F);
+            this.lineSignature.LocationFloat = new DevExpress.Utils.PointFloat(0F, 125.1348F);
+            this.lineSignature.Name = "c16beae30ecfc985baf70c8a4b8a0a667";
+            this.lineSignature.SizeF = new System.Drawing.SizeF(273.9583F, 11.45831F);
             // 
             // c011d53e64110e19f95b23a7747d4864c
             // 
@@ -1195,21 +1195,21 @@ namespace ObveTra
             this.c011d53e64110e19f95b23a7747d4864c.Name = "c011d53e64110e19f95b23a7747d4864c";
             this.c011d53e64110e19f95b23a7747d4864c.SizeF = new System.Drawing.SizeF(745.57F, 8.63F);
             // 
-            // c8e9df573517aef3d762a1c1ff4c9abe6
+            // dataSummaryCompany
             // 
-            this.c8e9df573517aef3d762a1c1ff4c9abe6.CanGrow = false;
-            this.c8e9df573517aef3d762a1c1ff4c9abe6.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            this.dataSummaryCompany.CanGrow = false;
+            this.dataSummaryCompany.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
                     new DevExpress.XtraReports.UI.XRBinding("Text", null, "pinfo.Company")});
-            this.c8e9df573517aef3d762a1c1ff4c9abe6.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point,
+            this.dataSummaryCompany.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point,
                         ((byte)(0)));
-            this.c8e9df573517aef3d762a1c1ff4c9abe6.LocationFloat = new DevExpress.Utils.PointFloat(11.68133F, 318.6667F);
-            this.c8e9df573517aef3d762a1c1ff4c9abe6.Name = "c8e9df573517aef3d762a1c1ff4c9abe6";
-            this.c8e9df573517aef3d762a1c1ff4c9abe6.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
-            this.c8e9df573517aef3d762a1c1ff4c9abe6.SizeF = new System.Drawing.SizeF(308.3182F, 17.79167F);
-            this.c8e9df573517aef3d762a1c1ff4c9abe6.StylePriority.UseFont = false;
-            this.c8e9df573517aef3d762a1c1ff4c9abe6.StylePriority.UseTextAlignment = false;
-            this.c8e9df573517aef3d762a1c1ff4c9abe6.Text = "c8e9df573517aef3d762a1c1ff4c9abe6";
-            this.c8e9df573517aef3d762a1c1ff4c9abe6.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            this.dataSummaryCompany.LocationFloat = new DevExpress.Utils.PointFloat(11.68133F, 318.6667F);
+            this.dataSummaryCompany.Name = "c8e9df573517aef3d762a1c1ff4c9abe6";
+            this.dataSummaryCompany.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
+            this.dataSummaryCompany.SizeF = new System.Drawing.SizeF(308.3182F, 17.79167F);
+            this.dataSummaryCompany.StylePriority.UseFont = false;
+            this.dataSummaryCompany.StylePriority.UseTextAlignment = false;
+            this.dataSummaryCompany.Text = "c8e9df573517aef3d762a1c1ff4c9abe6";
+            this.dataSummaryCompany.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             // 
             // c7aa4bbe94e4a6522dccc55d78df99d79
             // 
@@ -1238,22 +1238,22 @@ namespace ObveTra
             // ReceiptReport6
             // 
             this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] {
-                    this.c883e37a26ff53fa04cc6fe0b49ff55b9,
-                    this.c76864c8e12700a92388026b709a8b7c8,
-                    this.cc20dd8d80652be92445e98a9f8c22cc2,
-                    this.cb46e98bbf3aa1a3f6f4a30ba99a245f7,
-                    this.c5fd8635d3ef6587dcb64572be2e56f2b,
-                    this.c3381bb04162215bef9ab365d6050735e,
-                    this.c0749b26d41a3a328b04e97e4d9baa224});
+                    this.ReceiptDetail,
+                    this.MarginTop,
+                    this.MarginBottom,
+                    this.ReceiptHeader,
+                    this.PageNumberFooter,
+                    this.LineItems,
+                    this.ReceiptFooter});
             this.DataMember = "Re";
-            this.DataSource = this.cc1e19468dc2b8ee315ca084528b58ad6;
+            this.DataSource = this.dsReceipt;
             this.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point,
                         ((byte)(0)));
             this.Margins = new System.Drawing.Printing.Margins(48, 51, 42, 42);
             this.StyleSheet.AddRange(new DevExpress.XtraReports.UI.XRControlStyle[] {
-                    this.c68a96599497d90545da2969b0c2bc5cf});
+                    this.reportStyle});
             this.Version = "12.1";
-            ((System.ComponentModel.ISupportInitialize)(this.cc1e19468dc2b8ee315ca084528b58ad6)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dsReceipt)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
         }
     }
