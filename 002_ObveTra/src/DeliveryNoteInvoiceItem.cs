@@ -6,7 +6,7 @@ namespace ObveTra
 {
 	/// <summary>
 	/// The lines of a delivery note as new invoice lines, for an invoice made from a delivery note
-	/// (missing from the first commit, written from its caller fInvoiceDetail.7.cs).
+	/// (missing from the first commit, written from its caller fInvoiceDetail.ItemImport.cs).
 	/// </summary>
 	[Serializable]
 	public sealed class DeliveryNoteInvoiceItem

@@ -1,7 +1,7 @@
 namespace ObveTra
 {
     /// <summary>
-    /// Name lookup fCreditNoteDetail.7.cs passes its column, module and file names through; the
+    /// Name lookup fCreditNoteDetail.GridRows.cs passes its column, module and file names through; the
     /// name it is given is the name used.
     /// </summary>
     public static class NS

@@ -3,7 +3,7 @@ namespace ObveTra
     public partial class ReceiptReport2 : DevExpress.XtraReports.UI.XtraReport
     {
         /// <summary>
-        /// Controls created by InitializeComponent (ReceiptReport2.2.cs) under its own names.
+        /// Controls created by InitializeComponent (ReceiptReport2.InitializeComponent.cs) under its own names.
         /// </summary>
         private DevExpress.XtraReports.UI.DetailBand ReceiptDetail;
         private DevExpress.XtraReports.UI.TopMarginBand MarginTop;

@@ -1,6 +1,6 @@
 namespace ObveTra
 {
-    // The report windows that RibbonForm.3.Designer.cs opens (the brpt..._ItemClick named in each
+    // The report windows that RibbonForm.ReportMenu.Designer.cs opens (the brpt..._ItemClick named in each
     // comment). Each passes its ReportClass method's name, the filters its parameters need and
     // the call; ReportWindow does the rest.
 

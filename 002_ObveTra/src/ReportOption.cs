@@ -8,7 +8,7 @@ namespace ObveTra
 {
     /// <summary>
     /// Dialog that adds a custom report for one document type (brptcustomoption_ItemClick in
-    /// RibbonForm.3.Designer.cs): it adds the tb_custom_report record, opens the designer on a new
+    /// RibbonForm.ReportMenu.Designer.cs): it adds the tb_custom_report record, opens the designer on a new
     /// layout whose data are the type's ReportClass list, and the layout is saved as
     /// Template\ID.repx (the file ReportManage edits). After a save, NeedRefresh is set and Type
     /// names the document type so the caller reloads that type's custom report menu.

@@ -27,7 +27,7 @@ namespace ObveTra
     }
 
     /// <summary>
-    /// Base of the report windows Report1 ... Report36 (RibbonForm.3.Designer.cs): a filter bar for
+    /// Base of the report windows Report1 ... Report36 (RibbonForm.ReportMenu.Designer.cs): a filter bar for
     /// the parameters of one ReportClass method, a grid showing the first table of the DataSet it
     /// returns, and BindData, Export and print preview of the grid.
     /// </summary>

@@ -15,7 +15,7 @@ namespace ObveTra
     public partial class RibbonForm : DevExpress.XtraBars.Ribbon.RibbonForm
     {
         private DevExpress.XtraBars.BarButtonItem biSave, biDefineCustomField, biDefaultDocumentSetting, biAdditionalInfo, biRefCode, biStock, biTaxCode, biTaxationMethod, biDefaultTax, biTaxOnTotal, biPaymentTerms, biTemplate, biPaymentType, biUOM, biUserGroup, biUser, biMyProfile, biSetting, asmdataBarButtonItem_new, asmdataBarButtonItem_search, asmdataBarButtonItem_newDistributor, asmdataBarButtonItem_receive1, fQuotation_NoDefault, fInvoice_NoDefault, fDeliveryNote_NoDefault, fCreditNote_NoDefault, fPO_NoDefault, btnPrintInvoiceDefault, barButtonItem_default, barButtonItem_setting, barButtonItem_preview_report, barbtnprintpreview, barbtnpagesetup, beteditorButton_exportLog, btnExpand, btnCollapse, btnExpandall, btnRefresh, btnNewInventoryAdjustment;
-        /// <summary>Report items whose handlers (RibbonForm.3.Designer.cs) open Report6, 20, 21, 22, 27, 28, 29 and 34.</summary>
+        /// <summary>Report items whose handlers (RibbonForm.ReportMenu.Designer.cs) open Report6, 20, 21, 22, 27, 28, 29 and 34.</summary>
         private DevExpress.XtraBars.BarButtonItem brptreport6, brptreport20, brptreport21, brptorders, brptreport27, brptreport28, brptquotelist, brptreport34;
         private DevExpress.XtraBars.BarSubItem pop_printInvoice, barSubItem1, barSubItem2, barSubItem3, barSubItem4, barSubItem5, barSubItem6, barSubItem7, barSubItem8, barSubItem9, barSubItem10, barSubItem11;
         private DevExpress.XtraBars.BarEditItem barEditItem_company, beteditoritemReport;
@@ -35,14 +35,14 @@ namespace ObveTra
         private string strLatestPatch;
         /// <summary>Set when the user chose to update, so closing knows an update was started.</summary>
         private bool c03e85a5f34243e3b4a8c213367aa91f3;
-        /// <summary>Fields of the announcement read from the web service (RibbonForm.24.cs).</summary>
+        /// <summary>Fields of the announcement read from the web service (RibbonForm.Announcements.cs).</summary>
         private string announcementText2, announcementText3, announcementText4, announcementText5, announcementText6, announcementText7, announcementText8, announcementText9, announcementText10, announcementText11;
-        /// <summary>Set after the re-order window opened a new PO (RibbonForm.4.cs).</summary>
+        /// <summary>Set after the re-order window opened a new PO (RibbonForm.Checks.cs).</summary>
         private bool isBinding;
         /// <summary>Name of the ReportManage window (its designer sets Name to the class name).</summary>
         private const string RM0 = "ReportManage";
 
-        // The pieces name the main window's CommonFunction under these names (cfc in RibbonForm.2.cs).
+        // The pieces name the main window's CommonFunction under these names (cfc in RibbonForm.Constructor.cs).
         private CommonFunction myCommonFunction = new CommonFunction();
         private CommonFunction cf = new CommonFunction();
         private CommonFunction objCommonFunction = new CommonFunction();
@@ -67,7 +67,7 @@ namespace ObveTra
             questionDeleteMsg, deleteCompletedMsg, informationAdminDeleteMsg, informationConstantDeleteMsg, FinalizeConfirm, DefaultCaption, NoSelectedRow, SaveSuccessfully,
             Successful, Warning;
 
-        /// <summary>Delete texts and the stock setting read by the delete methods of RibbonForm.10.cs.</summary>
+        /// <summary>Delete texts and the stock setting read by the delete methods of RibbonForm.DeleteDispatch.cs.</summary>
         private sealed class ConstantText
         {
             public string DeleteConfirmation, DeleteConfirmationTitle, ItemDeleted, ItemDeletedTitle;
@@ -75,7 +75,7 @@ namespace ObveTra
         }
         private readonly ConstantText cConstant = new ConstantText();
 
-        /// <summary>Window and module names, stock option and routine names used by RibbonForm.18.cs.</summary>
+        /// <summary>Window and module names, stock option and routine names used by RibbonForm.NoteMenus.cs.</summary>
         private static class fcSystem
         {
             public const string DELIVERY_NOTE_NAME = "fDeliveryNote";
@@ -100,7 +100,7 @@ namespace ObveTra
             public const string LOG_MENU_DELIVERY_NOTE_TEMPLATE_SELECT_TEMPLATE = "barButtonItemDeliveryNoteTemplate_ItemClick";
         }
 
-        // Numbers the delivery note convert (RibbonForm.18.cs) uses: RefCode 5 (as fDeliveryNoteDetail.8.cs),
+        // Numbers the delivery note convert (RibbonForm.NoteMenus.cs) uses: RefCode 5 (as fDeliveryNoteDetail.Save.cs),
         // activity 7 (generate, as btnFinalize_ItemClick), stock mode 2 and stock item type 1.
         private enum enumRefCode { Delivery_Note = 5 }
         private static class enumActivityLog { public enum ActivityType { Upgrade = 7 } }
@@ -117,7 +117,7 @@ namespace ObveTra
             }
         }
 
-        /// <summary>Web service settings of the patch and announcement checks (RibbonForm.24.cs).</summary>
+        /// <summary>Web service settings of the patch and announcement checks (RibbonForm.Announcements.cs).</summary>
         private static class RuntimeForm
         {
             public static bool mUseLocalServer;
@@ -130,10 +130,10 @@ namespace ObveTra
             public static string vAWARDPRONAME = "";
         }
 
-        /// <summary>Progress panel shown while a save runs (RibbonForm.8.cs).</summary>
+        /// <summary>Progress panel shown while a save runs (RibbonForm.Save.cs).</summary>
         private System.Windows.Forms.Panel pnProgressControl;
         private System.Windows.Forms.Label lblText;
-        /// <summary>Delivery note template popup (RibbonForm.18.cs).</summary>
+        /// <summary>Delivery note template popup (RibbonForm.NoteMenus.cs).</summary>
         private DevExpress.XtraBars.PopupMenu popupMenuDeliveryNoteTemplate;
         /// <summary>Quotation and credit note template popups.</summary>
         private DevExpress.XtraBars.PopupMenu popupMenuQuotationTemplate, popupMenuCreditNoteTemplate;
@@ -1767,7 +1767,7 @@ namespace ObveTra
         }
         #endregion
 
-        #region Quotation and credit note templates, as LoadInvoiceTemplatePopup (RibbonForm.16.cs)
+        #region Quotation and credit note templates, as LoadInvoiceTemplatePopup (RibbonForm.InvoiceVoid.cs)
 
         /// <summary>
         /// Lists the built-in quotation layouts (ids -1 to -7) and the custom ones in the print

@@ -1,7 +1,7 @@
 namespace ObveTra
 {
     /// <summary>
-    /// Holder fCreditNoteDetail.6.cs reads: the money formats are the program's amount and
+    /// Holder fCreditNoteDetail.CellChanged.cs reads: the money formats are the program's amount and
     /// percentage formats; the credit note is a sales document that is entered, not edited, until
     /// it is saved.
     /// </summary>

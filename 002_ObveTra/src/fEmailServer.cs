@@ -9,7 +9,7 @@ namespace ObveTra
 {
     /// <summary>
     /// E-mail server settings of the active company: 1 = the mail program on this PC (MAPI/Outlook),
-    /// 2 = SMTP (host, port, SSL, authentication, sender). Saved from the ribbon's Save (RibbonForm.8.cs).
+    /// 2 = SMTP (host, port, SSL, authentication, sender). Saved from the ribbon's Save (RibbonForm.Save.cs).
     /// </summary>
     public partial class fEmailServer : DevExpress.XtraEditors.XtraForm
     {

@@ -3,7 +3,7 @@ namespace ObveTra
 {
     public partial class fPO
     {
-        // The module name the filters are saved under (fPO.3.cs: info.ModuleName = this.Name).
+        // The module name the filters are saved under (fPO.DataBinding.cs: info.ModuleName = this.Name).
         private string FRMNAME = "fPO";
         private string c02a019c9d0c09cbab2901e91dcf6cb81;
         private DevExpress.XtraEditors.LookUpEdit selectNO = new DevExpress.XtraEditors.LookUpEdit();

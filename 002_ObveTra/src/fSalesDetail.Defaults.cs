@@ -8,7 +8,7 @@ namespace ObveTra
     public partial class fSalesDetail : DevExpress.XtraEditors.XtraForm
     {
         /// <summary>
-        /// Names the language and log code of fSalesDetail.2.cs reads from another version's
+        /// Names the language and log code of fSalesDetail.DataBinding.cs reads from another version's
         /// constants class: the resource base names and the method tags ErrorLog records.
         /// </summary>
         private static class vConst

@@ -7,7 +7,7 @@ namespace ObveTra
 {
     /// <summary>
     /// Template code help opened from the template settings (missing from the first commit,
-    /// written from its caller FTemplate.3.cs): lists the placeholder codes that the program
+    /// written from its caller fTemplate.TemplateButtons.cs): lists the placeholder codes that the program
     /// replaces in template text (the Variable* codes of Global.Const.FormatConstant).
     /// </summary>
     public class fTemplateHelp : XtraForm

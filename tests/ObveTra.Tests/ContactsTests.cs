@@ -272,7 +272,7 @@ namespace ObveTra.Tests
             Assert.True(Shows(shown, info.CustomerName));
             Assert.Equal("Yes", shown.Select("Code = '" + info.Code + "'")[0]["Active"]);
             // Painting the grid's headers stops at hidden string 112192
-            // (fCustomer_1.cs grdCustomer_CustomDrawColumnHeader).
+            // (fCustomer.GridEvents.cs grdCustomer_CustomDrawColumnHeader).
             Assert.Contains(escaped, e => e is TypeInitializationException && e.StackTrace.Contains("grdCustomer_CustomDrawColumnHeader"));
         }
 
@@ -320,12 +320,12 @@ namespace ObveTra.Tests
             System.Collections.Generic.List<Exception> escaped = new System.Collections.Generic.List<Exception>();
             System.Data.DataTable shown = OpenList("barButtonItem55", "fVendor", "gridControl1", escaped);
             Assert.True(Shows(shown, name));
-            // Painting the grid's headers stops at hidden string 112192 (fVendor.3.cs gvData_CustomDrawColumnHeader).
+            // Painting the grid's headers stops at hidden string 112192 (fVendor.GridActions.cs gvData_CustomDrawColumnHeader).
             Assert.Contains(escaped, e => e is TypeInitializationException && e.StackTrace.Contains("gvData_CustomDrawColumnHeader"));
         }
 
         // New (barButtonItem4) on the vendor list opens fVendorDetail; the ribbon's Save runs its
-        // Save, which stops at hidden string 931 (fVendorDetail.5.cs:41) before the vendor is written.
+        // Save, which stops at hidden string 931 (fVendorDetail.Save.cs:41) before the vendor is written.
         [Fact]
         public void NewVendorOpensFromTheVendorListAndItsSaveStopsAtAHiddenString()
         {

@@ -27,7 +27,7 @@ namespace ObveTra.Tests
 
         // Runs a job in the main window behind the login, closing each message box it opens (the
         // saves' confirmations). The customer list's painting and focused-row handler stop at
-        // hidden strings (112192, fCustomer_1.cs); they escape and are taken as
+        // hidden strings (112192, fCustomer.GridEvents.cs); they escape and are taken as
         // ContactsTests.OpenList takes them.
         static void InMainWindow(Action<RibbonForm> job)
         {
@@ -53,7 +53,7 @@ namespace ObveTra.Tests
         // barButtonItem54 → New → fCustomerDetail, biSave: the payment terms list the lookups
         // entered and the customer saves with the one picked and its two contacts (past the
         // recent-document entry, whose trigger exists already). Save then reopens the customer,
-        // and BindCustomer stops at the logo's hidden string (fCustomerDetail.5.cs:62, again in
+        // and BindCustomer stops at the logo's hidden string (fCustomerDetail.Documents.cs:62, again in
         // its catch at :80) after filling the fields.
         [Fact]
         public void NewCustomerSavesWithContactsAndPaymentTermThenReopensUntilBindCustomer()

@@ -47,7 +47,7 @@ namespace ObveTra.Tests
         }
 
         // Job 13. fDeliveryNoteDetail can't be built (its InitializeComponent reads hidden
-        // strings), so the steps of its Save (fDeliveryNoteDetail.8.cs) run here on the data
+        // strings), so the steps of its Save (fDeliveryNoteDetail.Save.cs) run here on the data
         // classes it calls, in its order: draft header, lines, totals; edit; final code; delete.
         // The note keeps its customer's name (List's customer column and search, and Get, which
         // fDeliveryNoteDetail shows for a customer that is no longer active).
@@ -116,7 +116,7 @@ namespace ObveTra.Tests
         // creates, before BindLanguage (which reads ObveTra.Language and then sets that
         // version's columns, txtBarcode ...). The ribbon's Edit (biEdit) opens the focused note
         // (CommonFunction.OpenFile "RepDevDeliveryNote") in fDeliveryNoteDetail, whose
-        // InitializeComponent reads hidden string 1002 (fDeliveryNoteDetail.2.cs:204): the
+        // InitializeComponent reads hidden string 1002 (fDeliveryNoteDetail.InitializeComponent.cs:204): the
         // expected stop, which Edit's catch logs.
         [Fact]
         public void DeliveryNoteListWindowShowsTheNotesEntered()
@@ -183,7 +183,7 @@ namespace ObveTra.Tests
             Assert.Equal(0, s.Count("SELECT COUNT(*) FROM [Transaction] WHERE IsDelete = 0 AND ModuleName = 'DeliveryNote' AND ID = 9001"));
         }
 
-        // Job 14. fCreditNoteDetail.Save (fCreditNoteDetail.9.cs) needs the time lists, which
+        // Job 14. fCreditNoteDetail.Save (fCreditNoteDetail.Save.cs) needs the time lists, which
         // are hidden strings; its data steps run here: header, lines, customer total, code, delete.
         [Fact]
         public void CreditNoteIsSavedWithLinesFinalizedAndDeleted()
@@ -245,7 +245,7 @@ namespace ObveTra.Tests
         // Job 14, from the ribbon: a new credit note (barButtonItem11) takes a customer, which
         // fills its contacts and price level. The ribbon's Save (biSave), "Final" in its
         // draft/final choice, goes past the code, price level, customer and contacts and stops
-        // at the date's time (fCreditNoteDetail.9.cs:66): the time lists stay empty, their
+        // at the date's time (fCreditNoteDetail.Save.cs:66): the time lists stay empty, their
         // display and value members being hidden strings (fCreditNoteDetail.Designer.cs:205-206).
         [Fact]
         public void NewCreditNoteTakesACustomerAndItsSaveStopsAtTheTimeLists()
@@ -321,7 +321,7 @@ namespace ObveTra.Tests
         }
 
         // Job 14, list window: the ribbon item builds fCreditNote, whose InitializeComponent
-        // names its controls from the hidden table (fCreditNote.2.cs:201, hidden string 28627):
+        // names its controls from the hidden table (fCreditNote.InitializeComponent.cs:201, hidden string 28627):
         // the expected stop, before its BindLanguage reads ObveTra.iCreditNote.
         [Fact]
         public void CreditNoteListWindowStopsAtItsHiddenControlNames()

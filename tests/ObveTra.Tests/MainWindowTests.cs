@@ -51,7 +51,7 @@ namespace ObveTra.Tests
                 Application.DoEvents();
                 Assert.NotNull(Click(main, "barButtonItem21", "ReportManage"));   // btnOpenReport_ItemClick
                 Assert.NotNull(Click(main, "barButtonItem91", "fActivityLog"));    // job 53
-                // The report items that had no ribbon item before (RibbonForm.3.Designer.cs).
+                // The report items that had no ribbon item before (RibbonForm.ReportMenu.Designer.cs).
                 Assert.NotNull(Click(main, "brptreport27", "Report27"));
                 Assert.NotNull(Click(main, "brptorders", "Report22"));
                 Assert.NotNull(Click(main, "brptquotelist", "Report29"));

@@ -236,7 +236,7 @@ namespace ObveTra.Tests
         }
 
         // The list window's ribbon item: fPO takes its captions from LanleVan.Language, then
-        // BindLanguage stops at its unnamed resource set (fPO.2.cs:136, base name ""). Its list,
+        // BindLanguage stops at its unnamed resource set (fPO.Language.cs:136, base name ""). Its list,
         // PO.List with the status captions of ObveTra.Resource, shows the orders entered.
         [Fact]
         public void PurchaseOrderListOpensFromItsRibbonItem()
@@ -271,7 +271,7 @@ namespace ObveTra.Tests
         }
 
         // PO list → Edit opens the order in fPODetail, whose load stops at BindVendor's hidden
-        // string (fPODetail.6.cs:28) before the order's data; the tab switch enables the
+        // string (fPODetail.LookupBinding.cs:28) before the order's data; the tab switch enables the
         // attachments item (barButtonItem57) all the same, for an order that isn't new. It opens
         // fAttachment listing the attachments entered (Attachment.List, TOP
         // CommonUI.MaxLookupRow); Edit on one opens it in fAttachmentAdd.

@@ -146,7 +146,7 @@ namespace ObveTra.Tests
         }
 
         // Job 9: new, save, find, edit, copy, delete. fQuotationDetail's Load stops at a hidden
-        // string (BindCustomer, fQuotationDetail.4.cs:188) and its Save reads the combos that Load
+        // string (BindCustomer, fQuotationDetail.DataBinding.cs:188) and its Save reads the combos that Load
         // and BindPriceLevel would have filled, so this goes through the data class the form's
         // Save calls: Add (id read back with IDENT_CURRENT), List (the grid of fQuotation), Update.
         [Fact]
@@ -180,7 +180,7 @@ namespace ObveTra.Tests
             Assert.Equal(0, new CommonFunction().GetInteger(row["INVAccountSchemeItemID"].ToString()));
         }
 
-        // Job 10: btnFinalize_ItemClick (RibbonForm.15.cs:436) stops at its confirmation box
+        // Job 10: btnFinalize_ItemClick (RibbonForm.InventoryQuotation.cs:436) stops at its confirmation box
         // (FinalizeConfirm); what its Yes branch runs follows.
         [Fact]
         public void FinalizingADraftQuotationGivesItTheNextNumber()
@@ -200,7 +200,7 @@ namespace ObveTra.Tests
         // Job 11, from the ribbon: a new invoice (barButtonItem9) with a customer and its billing
         // contact picked and a line entered, saved with the ribbon's Save (biSave), "Final" in its
         // draft/final choice. Save writes the header under the next invoice number, then stops at
-        // the activity entry's module name (R["m4939..."], fInvoiceDetail.13.cs:179, a GUID-like
+        // the activity entry's module name (R["m4939..."], fInvoiceDetail.Save.cs:179, a GUID-like
         // key), before the lines.
         [Fact]
         public void NewInvoiceIsSavedFromItsRibbonItemUpToItsActivityEntry()
@@ -227,7 +227,7 @@ namespace ObveTra.Tests
             Assert.Equal(0, s.Count("SELECT COUNT(*) FROM INVOICE_ITEM WHERE INVOICE_ID = " + id));
         }
 
-        // Job 16: biVoid / biUnVoid (RibbonForm.16.cs) stop at their message boxes; ProcessDBVoid
+        // Job 16: biVoid / biUnVoid (RibbonForm.InvoiceVoid.cs) stop at their message boxes; ProcessDBVoid
         // and ProcessDBUnVoid set the status and mark the stock movements of the invoice's lines,
         // found through InvoiceItem.List (read as InvoiceItemID in RibbonForm.16, ID in .17).
         [Fact]
@@ -385,8 +385,8 @@ namespace ObveTra.Tests
 
         // The invoice list (barButtonItem15, fInvoice): Invoice.List gives the invoices under the
         // "Global" headers, but fInvoice_Load stops at hidden strings first: the module lookup
-        // (BindDropDownColumn, fInvoice.2.cs:114-121) stays empty, so BindData's search fails and
-        // its catch reads hidden string 7339 (fInvoice.2.cs:152), which leaves the Load.
+        // (BindDropDownColumn, fInvoice.DataBinding.cs:114-121) stays empty, so BindData's search fails and
+        // its catch reads hidden string 7339 (fInvoice.DataBinding.cs:152), which leaves the Load.
         [Fact]
         public void InvoiceListGivesTheInvoicesButItsWindowStopsAtItsModuleLookup()
         {
@@ -435,7 +435,7 @@ namespace ObveTra.Tests
             }
         }
 
-        // QuotationForm (print of a quotation, fQuotation.4.cs:305) reads Quotation.Print before its
+        // QuotationForm (print of a quotation, fQuotation.GridEvents.cs:305) reads Quotation.Print before its
         // captions (ObveTra.Resource, QuotationForm.cs:376): Print stops at its SQL, which sums
         // QuotationItem.totalcoli0 (Quotation.ColumnTotalItemValue, Quotation.cs:486), a column
         // the schema doesn't have.

@@ -297,7 +297,7 @@ namespace ObveTra.Tests
             // fAccessibility can't open: its designer casts a CheckedListBoxControl to
             // ISupportInitialize (fAccessibility.Designer.cs:219, not implemented by the
             // DevExpress stand-in); its btnSave_Click then stops at the hidden right keys
-            // (fAccessibility.4.cs:19). The save's Accessibility.Update calls run here.
+            // (fAccessibility.Save.cs:19). The save's Accessibility.Update calls run here.
             Accessibility access = new Accessibility();
             access.Update(5, "Invoice", true);
             Assert.True(access.Get(5, "Invoice"));
