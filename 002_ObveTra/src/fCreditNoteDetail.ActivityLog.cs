@@ -52,7 +52,7 @@ namespace ObveTra
             {
                 // The control is added to the tab before binding; calling this twice adds the same
                 // control again.
-                c77b9c913c62d66e7cadfbee37d2ca11a.Controls.Add(ucActivityLog);
+                tabActivityLog.Controls.Add(ucActivityLog);
                 ucActivityLog.BindData("CreditNote", CreditNoteID);
             }
             catch (Exception ex)

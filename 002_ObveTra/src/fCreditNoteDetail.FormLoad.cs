@@ -71,8 +71,8 @@ namespace ObveTra
                 // values of an existing one.
                 if (CreditNoteID == 0)
                 {
-                    cdf6755c4541376ad3e86e92e3b8a4c6d.Text = objSetting.DefaultCurrencyCode;
-                    c8a02355a4b2274961b133af823095e18.Text = objSetting.DefaultPaymentMethod;
+                    cboCurrencyCode.Text = objSetting.DefaultCurrencyCode;
+                    cboPaymentMethodName.Text = objSetting.DefaultPaymentMethod;
                     memoNote.Text = objSetting.DefaultNoteCreditNote;
                 }
                 #endregion DefaultStatus
@@ -80,10 +80,10 @@ namespace ObveTra
                 // with its own editor. Any other value binds the inventory dropdown instead.
                 if (objSetting.SelectInventoryMethod == 1)
                 {
-                    c9df5388a805db2b73857f31152f648bc.ColumnEdit = ca40e7f196d03ea83c05aea0262a43a86;
-                    c9df5388a805db2b73857f31152f648bc.Caption = EmbeddedStrings.StringTable.GetString(8209);
-                    c9df5388a805db2b73857f31152f648bc.FieldName = Constant.ItemNoField;
-                    c9df5388a805db2b73857f31152f648bc.AppearanceCell.TextOptions.HAlignment = HorzAlignment.Center;
+                    colInventory.ColumnEdit = ca40e7f196d03ea83c05aea0262a43a86;
+                    colInventory.Caption = EmbeddedStrings.StringTable.GetString(8209);
+                    colInventory.FieldName = Constant.ItemNoField;
+                    colInventory.AppearanceCell.TextOptions.HAlignment = HorzAlignment.Center;
                 }
                 else
                 {
@@ -92,11 +92,11 @@ namespace ObveTra
                 #region Tax Value
 
                 defaultTaxSetting = objSetting.DefaultTaxSetting;
-                c0c7123280c47afb2a85c143e97372d9c = objSetting.TaxationFormula;
+                TaxationFormula = objSetting.TaxationFormula;
                 // The label shows the total tax percent with the tax percent format. It is built
                 // from the stored prefix plus two message keywords.
-                ce15366335c61a79811069f5e431f3f1a.Text = c76ece0c9999e621198cf1b84175bb469 + EmbeddedStrings.StringTable.GetString(589) + objSetting.TaxPercentTotal.ToString(NumberFormat.TaxPercent) + EmbeddedStrings.StringTable.GetString(5328);
-                caada19a63aac1e196885bea36652d128 = objSetting.TaxPercentTotal;
+                lblTaxTotal.Text = _TaxTotal + EmbeddedStrings.StringTable.GetString(589) + objSetting.TaxPercentTotal.ToString(NumberFormat.TaxPercent) + EmbeddedStrings.StringTable.GetString(5328);
+                TaxPercentTotal = objSetting.TaxPercentTotal;
 
                 #endregion  Tax Value
 
@@ -138,17 +138,17 @@ namespace ObveTra
                 // Every total field starts at zero in the amount format. For a new note nothing
                 // else fills them before lines are added.
                 var objTotalCell = new decimal(0);
-                c5d601ca8623593a29925891272d8cfa2.Text = objTotalCell.ToString(GlobalVariable.AmountFormat);
-                ccec77c06dc89bd7d1488ff867db5fa17.Text = objTotalCell.ToString(GlobalVariable.AmountFormat);
+                txtSubTotalAmount.Text = objTotalCell.ToString(GlobalVariable.AmountFormat);
+                txtDiscountTotal.Text = objTotalCell.ToString(GlobalVariable.AmountFormat);
                 txtDownPayment.Text = objTotalCell.ToString(GlobalVariable.AmountFormat);
                 txtShippingCost.Text = objTotalCell.ToString(GlobalVariable.AmountFormat);
-                c850303f23681f12140a1f4f68f65e2ae.Text = objTotalCell.ToString(GlobalVariable.AmountFormat);
-                cec114944b5d2ffe2a25efbcd31faec04.Text = objTotalCell.ToString(GlobalVariable.AmountFormat);
-                c87d50d9e3050045f31bc7926686d97af.Text = objTotalCell.ToString(GlobalVariable.AmountFormat);
-                c1c9ae2b9c510af5fee412d1d86ac2b88.Text = objTotalCell.ToString(GlobalVariable.AmountFormat);
-                caa88ac7f8eeaed11f1d2950bf176ad00.Text = objTotalCell.ToString(GlobalVariable.AmountFormat);
-                c6cc718fc76fb08e512e0ab0d39d4bd0c.Text = objTotalCell.ToString(GlobalVariable.AmountFormat);
-                c96c76ee7505e5c4af2a369a623076daa.Text = objTotalCell.ToString(GlobalVariable.AmountFormat);
+                txtStandardTax.Text = objTotalCell.ToString(GlobalVariable.AmountFormat);
+                txtFinalTotal.Text = objTotalCell.ToString(GlobalVariable.AmountFormat);
+                txtTaxTotal1.Text = objTotalCell.ToString(GlobalVariable.AmountFormat);
+                txtTaxTotal2.Text = objTotalCell.ToString(GlobalVariable.AmountFormat);
+                txtTaxTotal3.Text = objTotalCell.ToString(GlobalVariable.AmountFormat);
+                txtTaxTotal4.Text = objTotalCell.ToString(GlobalVariable.AmountFormat);
+                txtTaxTotal5.Text = objTotalCell.ToString(GlobalVariable.AmountFormat);
 
                 #endregion Totalcell field
 
@@ -156,16 +156,16 @@ namespace ObveTra
 
                 // Each call pairs an additional field number (1 to 5) with its controls. Keep the
                 // number matching its controls when reordering.
-                BindAdditionalInfo(1, c2af93961c80e20506fb4141cc02a18aa, cfba5af21bdb6928828b07a5db12913cd, cboColumnValue1, rgCustomField1);
-                BindAdditionalInfo(2, c9ff229358d5d47f846ec787f4f933bf3, txtCustomField2, cboColumnValue2, rgCustomField2);
-                BindAdditionalInfo(3, c31da20c03b4735e6e23239f166e1c3b7, txtCustomField3, cboColumnValue3, rgCustomField3);
-                BindAdditionalInfo(4, caac2fff18c1e826a1757f8293a8fb460, txtCustomField4, cboColumnValue4, rgCustomField4);
-                BindAdditionalInfo(5, cac947fdfb3d82b570aaf4339c907121a, txtCustomField5, cboColumnValue5, rgCustomField5);
+                BindAdditionalInfo(1, lblCustomField1, cfba5af21bdb6928828b07a5db12913cd, cboColumnValue1, rgCustomField1);
+                BindAdditionalInfo(2, lblCustomField2, txtCustomField2, cboColumnValue2, rgCustomField2);
+                BindAdditionalInfo(3, lblCustomField3, txtCustomField3, cboColumnValue3, rgCustomField3);
+                BindAdditionalInfo(4, lblCustomField4, txtCustomField4, cboColumnValue4, rgCustomField4);
+                BindAdditionalInfo(5, lblCustomField5, txtCustomField5, cboColumnValue5, rgCustomField5);
 
                 // Numbers 6 and 7 are the additional item info fields. Each takes only one
                 // control, unlike 1 to 5.
-                BindAdditionalItemInfo(6, c0318f51ec7dfaa2142d78a8881be648a);
-                BindAdditionalItemInfo(7, cf6305d531b12dc6f5a9a03211ef9fc82);
+                BindAdditionalItemInfo(6, colAdditionalInfo1);
+                BindAdditionalItemInfo(7, colAdditionalInfo2);
 
                 #endregion Additioncell
             }
@@ -202,11 +202,11 @@ namespace ObveTra
                 cfa5d6385cb2c7130400edbf6a9733f41.DisplayFormat.FormatType = FormatType.Numeric;
                 cfa5d6385cb2c7130400edbf6a9733f41.DisplayFormat.FormatString = GlobalVariable.QtyFormat;
 
-                c3856c88bc2578793b88c7ff0fd450bf0.DisplayFormat.FormatType = FormatType.Numeric;
-                c3856c88bc2578793b88c7ff0fd450bf0.DisplayFormat.FormatString = GlobalVariable.QtyFormat;
+                colTax1.DisplayFormat.FormatType = FormatType.Numeric;
+                colTax1.DisplayFormat.FormatString = GlobalVariable.QtyFormat;
 
-                cd2d8b25e4c7bfa48f9c661c88c7cb032.DisplayFormat.FormatType = FormatType.Numeric;
-                cd2d8b25e4c7bfa48f9c661c88c7cb032.DisplayFormat.FormatString = GlobalVariable.QtyFormat;
+                colTax2.DisplayFormat.FormatType = FormatType.Numeric;
+                colTax2.DisplayFormat.FormatString = GlobalVariable.QtyFormat;
 
                 c5209471fcb4b1debfabe85e30ffc2683.DisplayFormat.FormatType = FormatType.Numeric;
                 c5209471fcb4b1debfabe85e30ffc2683.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
@@ -274,8 +274,8 @@ namespace ObveTra
 
                 if (pRefreshOnly == false)
                 {
-                    c9df5388a805db2b73857f31152f648bc.ColumnEdit = repositoryItemLookUpEdit1;
-                    c9df5388a805db2b73857f31152f648bc.FieldName = "InventoryID";
+                    colInventory.ColumnEdit = repositoryItemLookUpEdit1;
+                    colInventory.FieldName = "InventoryID";
                 }
             }
             catch (Exception ex)

@@ -181,39 +181,39 @@ namespace ObveTra
             this.btnRefresh = new DevExpress.XtraEditors.SimpleButton();
             this.btnTabAction = new DevExpress.XtraEditors.SimpleButton();
             this.btnTermOfPayDate = new DevExpress.XtraEditors.SimpleButton();
-            this.c0318f51ec7dfaa2142d78a8881be648a = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colAdditionalInfo1 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.txtDownPayment = new DevExpress.XtraEditors.TextEdit();
             this.txtCustomField5 = new DevExpress.XtraEditors.TextEdit();
             this.c191d497e85354980075c55623b690644 = new DevExpress.XtraEditors.PictureEdit();
             this.c1bf2381141cdee21c0ab93a6d68209d5 = new DevExpress.XtraGrid.Views.Grid.GridView();
-            this.c1c9ae2b9c510af5fee412d1d86ac2b88 = new DevExpress.XtraEditors.TextEdit();
+            this.txtTaxTotal2 = new DevExpress.XtraEditors.TextEdit();
             this.bsItems = new System.Windows.Forms.BindingSource(this.components);
             this.c28b1c868dfdf31bc9451848ed3725836 = new DevExpress.XtraEditors.DateEdit();
-            this.c2af93961c80e20506fb4141cc02a18aa = new System.Windows.Forms.Label();
+            this.lblCustomField1 = new System.Windows.Forms.Label();
             this.c2e10d5df868c18348fb2a57eda4e32c8 = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.c31da20c03b4735e6e23239f166e1c3b7 = new System.Windows.Forms.Label();
-            this.c3856c88bc2578793b88c7ff0fd450bf0 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.lblCustomField3 = new System.Windows.Forms.Label();
+            this.colTax1 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.c4a8031f256c1081e6cf5ced78abebb01 = new DevExpress.XtraEditors.PictureEdit();
             this.c5209471fcb4b1debfabe85e30ffc2683 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.c5a8a1110e724a7f2af69fef6b4fc767d = new DevExpress.XtraGrid.Columns.GridColumn();
             this.lblTotalInWords = new DevExpress.XtraEditors.TextEdit();
-            this.c5d601ca8623593a29925891272d8cfa2 = new DevExpress.XtraEditors.TextEdit();
-            this.c6cc718fc76fb08e512e0ab0d39d4bd0c = new DevExpress.XtraEditors.TextEdit();
+            this.txtSubTotalAmount = new DevExpress.XtraEditors.TextEdit();
+            this.txtTaxTotal4 = new DevExpress.XtraEditors.TextEdit();
             this.c72221bd378e42c59f82cdc0f06e85b37 = new DevExpress.XtraEditors.PictureEdit();
-            this.c77b9c913c62d66e7cadfbee37d2ca11a = new DevExpress.XtraTab.XtraTabPage();
+            this.tabActivityLog = new DevExpress.XtraTab.XtraTabPage();
             this.c8354f39ffbb080a2bb4ad04910659ac4 = new DevExpress.XtraEditors.PictureEdit();
-            this.c850303f23681f12140a1f4f68f65e2ae = new DevExpress.XtraEditors.TextEdit();
-            this.c87d50d9e3050045f31bc7926686d97af = new DevExpress.XtraEditors.TextEdit();
-            this.c8a02355a4b2274961b133af823095e18 = new DevExpress.XtraEditors.TextEdit();
+            this.txtStandardTax = new DevExpress.XtraEditors.TextEdit();
+            this.txtTaxTotal1 = new DevExpress.XtraEditors.TextEdit();
+            this.cboPaymentMethodName = new DevExpress.XtraEditors.TextEdit();
             this.c8a9c79943d630e23194dac7499760378 = new DevExpress.XtraEditors.PictureEdit();
             this.rgCustomField3 = new DevExpress.XtraEditors.RadioGroup();
-            this.c96c76ee7505e5c4af2a369a623076daa = new DevExpress.XtraEditors.TextEdit();
-            this.c9df5388a805db2b73857f31152f648bc = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.c9ff229358d5d47f846ec787f4f933bf3 = new System.Windows.Forms.Label();
+            this.txtTaxTotal5 = new DevExpress.XtraEditors.TextEdit();
+            this.colInventory = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.lblCustomField2 = new System.Windows.Forms.Label();
             this.rgCustomField5 = new DevExpress.XtraEditors.RadioGroup();
-            this.caa88ac7f8eeaed11f1d2950bf176ad00 = new DevExpress.XtraEditors.TextEdit();
-            this.caac2fff18c1e826a1757f8293a8fb460 = new System.Windows.Forms.Label();
-            this.cac947fdfb3d82b570aaf4339c907121a = new System.Windows.Forms.Label();
+            this.txtTaxTotal3 = new DevExpress.XtraEditors.TextEdit();
+            this.lblCustomField4 = new System.Windows.Forms.Label();
+            this.lblCustomField5 = new System.Windows.Forms.Label();
             this.cb1c16ac30c49f7d3994f8a14cc244a49 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.rgCustomField4 = new DevExpress.XtraEditors.RadioGroup();
             this.rgCustomField1 = new DevExpress.XtraEditors.RadioGroup();
@@ -228,20 +228,20 @@ namespace ObveTra
             this.cboShippingTerms = new DevExpress.XtraEditors.LookUpEdit();
             this.txtCustomField3 = new DevExpress.XtraEditors.TextEdit();
             this.cc974e1de8a6bf63ffc13399937b935f6 = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.ccec77c06dc89bd7d1488ff867db5fa17 = new DevExpress.XtraEditors.TextEdit();
-            this.cd2d8b25e4c7bfa48f9c661c88c7cb032 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.txtDiscountTotal = new DevExpress.XtraEditors.TextEdit();
+            this.colTax2 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.cd4afd050480b8ba349297f25956b8912 = new DevExpress.XtraEditors.PictureEdit();
             this.txtCustomField2 = new DevExpress.XtraEditors.TextEdit();
-            this.cdf6755c4541376ad3e86e92e3b8a4c6d = new DevExpress.XtraEditors.TextEdit();
-            this.ce032e3ca20ad06d5ebd5c8c5c50502c7 = new DevExpress.XtraEditors.TextEdit();
-            this.ce15366335c61a79811069f5e431f3f1a = new DevExpress.XtraEditors.TextEdit();
+            this.cboCurrencyCode = new DevExpress.XtraEditors.TextEdit();
+            this.txtQtyTotal = new DevExpress.XtraEditors.TextEdit();
+            this.lblTaxTotal = new DevExpress.XtraEditors.TextEdit();
             this.ce62c3cc62e80441e8ae213fbe5e33d04 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.cebac09ab74c1cc620d3512f762367fa4 = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.cec114944b5d2ffe2a25efbcd31faec04 = new DevExpress.XtraEditors.TextEdit();
+            this.txtFinalTotal = new DevExpress.XtraEditors.TextEdit();
             this.txtCustomField4 = new DevExpress.XtraEditors.TextEdit();
             this.edtShippingDate = new DevExpress.XtraEditors.DateEdit();
             this.rgCustomField2 = new DevExpress.XtraEditors.RadioGroup();
-            this.cf6305d531b12dc6f5a9a03211ef9fc82 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colAdditionalInfo2 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.cfa5d6385cb2c7130400edbf6a9733f41 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.cfba5af21bdb6928828b07a5db12913cd = new DevExpress.XtraEditors.TextEdit();
             this.ChoiceCC = new DevExpress.XtraEditors.RadioGroup();
@@ -449,18 +449,18 @@ namespace ObveTra
             this.BillTax2Amount,
             this.BillTax3Amount,
             this.BillTax4Amount,
-            this.c0318f51ec7dfaa2142d78a8881be648a,
+            this.colAdditionalInfo1,
             this.c2e10d5df868c18348fb2a57eda4e32c8,
-            this.c3856c88bc2578793b88c7ff0fd450bf0,
+            this.colTax1,
             this.c5209471fcb4b1debfabe85e30ffc2683,
             this.c5a8a1110e724a7f2af69fef6b4fc767d,
-            this.c9df5388a805db2b73857f31152f648bc,
+            this.colInventory,
             this.cb1c16ac30c49f7d3994f8a14cc244a49,
             this.cc974e1de8a6bf63ffc13399937b935f6,
-            this.cd2d8b25e4c7bfa48f9c661c88c7cb032,
+            this.colTax2,
             this.ce62c3cc62e80441e8ae213fbe5e33d04,
             this.cebac09ab74c1cc620d3512f762367fa4,
-            this.cf6305d531b12dc6f5a9a03211ef9fc82,
+            this.colAdditionalInfo2,
             this.cfa5d6385cb2c7130400edbf6a9733f41,
             this.colAmount,
             this.colCode,
@@ -493,7 +493,7 @@ namespace ObveTra
             this.xtraTabPage2,
             this.xtraTabPage3,
             this.xtraTabPage4,
-            this.c77b9c913c62d66e7cadfbee37d2ca11a,
+            this.tabActivityLog,
             this.tabRight,
             this.tpgRelated1,
             this.tpgRelated2,
@@ -874,69 +874,69 @@ namespace ObveTra
             this.c191d497e85354980075c55623b690644.Name = "c191d497e85354980075c55623b690644";
             this.c191d497e85354980075c55623b690644.SetBounds(8, 528, 150, 22);
             this.pnlFields.Controls.Add(this.c191d497e85354980075c55623b690644);
-            this.c1c9ae2b9c510af5fee412d1d86ac2b88.Name = "c1c9ae2b9c510af5fee412d1d86ac2b88";
-            this.c1c9ae2b9c510af5fee412d1d86ac2b88.SetBounds(166, 528, 150, 22);
-            this.pnlFields.Controls.Add(this.c1c9ae2b9c510af5fee412d1d86ac2b88);
+            this.txtTaxTotal2.Name = "c1c9ae2b9c510af5fee412d1d86ac2b88";
+            this.txtTaxTotal2.SetBounds(166, 528, 150, 22);
+            this.pnlFields.Controls.Add(this.txtTaxTotal2);
             this.c28b1c868dfdf31bc9451848ed3725836.Name = "c28b1c868dfdf31bc9451848ed3725836";
             this.c28b1c868dfdf31bc9451848ed3725836.SetBounds(324, 528, 150, 22);
             this.pnlFields.Controls.Add(this.c28b1c868dfdf31bc9451848ed3725836);
-            this.c2af93961c80e20506fb4141cc02a18aa.Name = "c2af93961c80e20506fb4141cc02a18aa";
-            this.c2af93961c80e20506fb4141cc02a18aa.SetBounds(482, 528, 150, 22);
-            this.pnlFields.Controls.Add(this.c2af93961c80e20506fb4141cc02a18aa);
-            this.c31da20c03b4735e6e23239f166e1c3b7.Name = "c31da20c03b4735e6e23239f166e1c3b7";
-            this.c31da20c03b4735e6e23239f166e1c3b7.SetBounds(640, 528, 150, 22);
-            this.pnlFields.Controls.Add(this.c31da20c03b4735e6e23239f166e1c3b7);
+            this.lblCustomField1.Name = "c2af93961c80e20506fb4141cc02a18aa";
+            this.lblCustomField1.SetBounds(482, 528, 150, 22);
+            this.pnlFields.Controls.Add(this.lblCustomField1);
+            this.lblCustomField3.Name = "c31da20c03b4735e6e23239f166e1c3b7";
+            this.lblCustomField3.SetBounds(640, 528, 150, 22);
+            this.pnlFields.Controls.Add(this.lblCustomField3);
             this.c4a8031f256c1081e6cf5ced78abebb01.Name = "c4a8031f256c1081e6cf5ced78abebb01";
             this.c4a8031f256c1081e6cf5ced78abebb01.SetBounds(798, 528, 150, 22);
             this.pnlFields.Controls.Add(this.c4a8031f256c1081e6cf5ced78abebb01);
             this.lblTotalInWords.Name = "c5b4c9f4277672733afaf1ec3a96a0841";
             this.lblTotalInWords.SetBounds(8, 554, 150, 22);
             this.pnlFields.Controls.Add(this.lblTotalInWords);
-            this.c5d601ca8623593a29925891272d8cfa2.Name = "c5d601ca8623593a29925891272d8cfa2";
-            this.c5d601ca8623593a29925891272d8cfa2.SetBounds(166, 554, 150, 22);
-            this.pnlFields.Controls.Add(this.c5d601ca8623593a29925891272d8cfa2);
-            this.c6cc718fc76fb08e512e0ab0d39d4bd0c.Name = "c6cc718fc76fb08e512e0ab0d39d4bd0c";
-            this.c6cc718fc76fb08e512e0ab0d39d4bd0c.SetBounds(324, 554, 150, 22);
-            this.pnlFields.Controls.Add(this.c6cc718fc76fb08e512e0ab0d39d4bd0c);
+            this.txtSubTotalAmount.Name = "c5d601ca8623593a29925891272d8cfa2";
+            this.txtSubTotalAmount.SetBounds(166, 554, 150, 22);
+            this.pnlFields.Controls.Add(this.txtSubTotalAmount);
+            this.txtTaxTotal4.Name = "c6cc718fc76fb08e512e0ab0d39d4bd0c";
+            this.txtTaxTotal4.SetBounds(324, 554, 150, 22);
+            this.pnlFields.Controls.Add(this.txtTaxTotal4);
             this.c72221bd378e42c59f82cdc0f06e85b37.Name = "c72221bd378e42c59f82cdc0f06e85b37";
             this.c72221bd378e42c59f82cdc0f06e85b37.SetBounds(482, 554, 150, 22);
             this.pnlFields.Controls.Add(this.c72221bd378e42c59f82cdc0f06e85b37);
             this.c8354f39ffbb080a2bb4ad04910659ac4.Name = "c8354f39ffbb080a2bb4ad04910659ac4";
             this.c8354f39ffbb080a2bb4ad04910659ac4.SetBounds(640, 554, 150, 22);
             this.pnlFields.Controls.Add(this.c8354f39ffbb080a2bb4ad04910659ac4);
-            this.c850303f23681f12140a1f4f68f65e2ae.Name = "c850303f23681f12140a1f4f68f65e2ae";
-            this.c850303f23681f12140a1f4f68f65e2ae.SetBounds(798, 554, 150, 22);
-            this.pnlFields.Controls.Add(this.c850303f23681f12140a1f4f68f65e2ae);
-            this.c87d50d9e3050045f31bc7926686d97af.Name = "c87d50d9e3050045f31bc7926686d97af";
-            this.c87d50d9e3050045f31bc7926686d97af.SetBounds(8, 580, 150, 22);
-            this.pnlFields.Controls.Add(this.c87d50d9e3050045f31bc7926686d97af);
-            this.c8a02355a4b2274961b133af823095e18.Name = "c8a02355a4b2274961b133af823095e18";
-            this.c8a02355a4b2274961b133af823095e18.SetBounds(166, 580, 150, 22);
-            this.pnlFields.Controls.Add(this.c8a02355a4b2274961b133af823095e18);
+            this.txtStandardTax.Name = "c850303f23681f12140a1f4f68f65e2ae";
+            this.txtStandardTax.SetBounds(798, 554, 150, 22);
+            this.pnlFields.Controls.Add(this.txtStandardTax);
+            this.txtTaxTotal1.Name = "c87d50d9e3050045f31bc7926686d97af";
+            this.txtTaxTotal1.SetBounds(8, 580, 150, 22);
+            this.pnlFields.Controls.Add(this.txtTaxTotal1);
+            this.cboPaymentMethodName.Name = "c8a02355a4b2274961b133af823095e18";
+            this.cboPaymentMethodName.SetBounds(166, 580, 150, 22);
+            this.pnlFields.Controls.Add(this.cboPaymentMethodName);
             this.c8a9c79943d630e23194dac7499760378.Name = "c8a9c79943d630e23194dac7499760378";
             this.c8a9c79943d630e23194dac7499760378.SetBounds(324, 580, 150, 22);
             this.pnlFields.Controls.Add(this.c8a9c79943d630e23194dac7499760378);
             this.rgCustomField3.Name = "c95ea89dfc1ba8043900cb2095bc84e01";
             this.rgCustomField3.SetBounds(482, 580, 150, 22);
             this.pnlFields.Controls.Add(this.rgCustomField3);
-            this.c96c76ee7505e5c4af2a369a623076daa.Name = "c96c76ee7505e5c4af2a369a623076daa";
-            this.c96c76ee7505e5c4af2a369a623076daa.SetBounds(640, 580, 150, 22);
-            this.pnlFields.Controls.Add(this.c96c76ee7505e5c4af2a369a623076daa);
-            this.c9ff229358d5d47f846ec787f4f933bf3.Name = "c9ff229358d5d47f846ec787f4f933bf3";
-            this.c9ff229358d5d47f846ec787f4f933bf3.SetBounds(798, 580, 150, 22);
-            this.pnlFields.Controls.Add(this.c9ff229358d5d47f846ec787f4f933bf3);
+            this.txtTaxTotal5.Name = "c96c76ee7505e5c4af2a369a623076daa";
+            this.txtTaxTotal5.SetBounds(640, 580, 150, 22);
+            this.pnlFields.Controls.Add(this.txtTaxTotal5);
+            this.lblCustomField2.Name = "c9ff229358d5d47f846ec787f4f933bf3";
+            this.lblCustomField2.SetBounds(798, 580, 150, 22);
+            this.pnlFields.Controls.Add(this.lblCustomField2);
             this.rgCustomField5.Name = "ca522371fde225272076f57d38ddca893";
             this.rgCustomField5.SetBounds(8, 606, 150, 22);
             this.pnlFields.Controls.Add(this.rgCustomField5);
-            this.caa88ac7f8eeaed11f1d2950bf176ad00.Name = "caa88ac7f8eeaed11f1d2950bf176ad00";
-            this.caa88ac7f8eeaed11f1d2950bf176ad00.SetBounds(166, 606, 150, 22);
-            this.pnlFields.Controls.Add(this.caa88ac7f8eeaed11f1d2950bf176ad00);
-            this.caac2fff18c1e826a1757f8293a8fb460.Name = "caac2fff18c1e826a1757f8293a8fb460";
-            this.caac2fff18c1e826a1757f8293a8fb460.SetBounds(324, 606, 150, 22);
-            this.pnlFields.Controls.Add(this.caac2fff18c1e826a1757f8293a8fb460);
-            this.cac947fdfb3d82b570aaf4339c907121a.Name = "cac947fdfb3d82b570aaf4339c907121a";
-            this.cac947fdfb3d82b570aaf4339c907121a.SetBounds(482, 606, 150, 22);
-            this.pnlFields.Controls.Add(this.cac947fdfb3d82b570aaf4339c907121a);
+            this.txtTaxTotal3.Name = "caa88ac7f8eeaed11f1d2950bf176ad00";
+            this.txtTaxTotal3.SetBounds(166, 606, 150, 22);
+            this.pnlFields.Controls.Add(this.txtTaxTotal3);
+            this.lblCustomField4.Name = "caac2fff18c1e826a1757f8293a8fb460";
+            this.lblCustomField4.SetBounds(324, 606, 150, 22);
+            this.pnlFields.Controls.Add(this.lblCustomField4);
+            this.lblCustomField5.Name = "cac947fdfb3d82b570aaf4339c907121a";
+            this.lblCustomField5.SetBounds(482, 606, 150, 22);
+            this.pnlFields.Controls.Add(this.lblCustomField5);
             this.rgCustomField4.Name = "cb1caebcf3561e02978e85482b7e1f4f2";
             this.rgCustomField4.SetBounds(640, 606, 150, 22);
             this.pnlFields.Controls.Add(this.rgCustomField4);
@@ -973,27 +973,27 @@ namespace ObveTra
             this.txtCustomField3.Name = "cc7e075f0f0876088b4a63e844fb7130a";
             this.txtCustomField3.SetBounds(482, 658, 150, 22);
             this.pnlFields.Controls.Add(this.txtCustomField3);
-            this.ccec77c06dc89bd7d1488ff867db5fa17.Name = "ccec77c06dc89bd7d1488ff867db5fa17";
-            this.ccec77c06dc89bd7d1488ff867db5fa17.SetBounds(640, 658, 150, 22);
-            this.pnlFields.Controls.Add(this.ccec77c06dc89bd7d1488ff867db5fa17);
+            this.txtDiscountTotal.Name = "ccec77c06dc89bd7d1488ff867db5fa17";
+            this.txtDiscountTotal.SetBounds(640, 658, 150, 22);
+            this.pnlFields.Controls.Add(this.txtDiscountTotal);
             this.cd4afd050480b8ba349297f25956b8912.Name = "cd4afd050480b8ba349297f25956b8912";
             this.cd4afd050480b8ba349297f25956b8912.SetBounds(798, 658, 150, 22);
             this.pnlFields.Controls.Add(this.cd4afd050480b8ba349297f25956b8912);
             this.txtCustomField2.Name = "cd7a9ad64042b6a44f54acaca1c1a66e2";
             this.txtCustomField2.SetBounds(8, 684, 150, 22);
             this.pnlFields.Controls.Add(this.txtCustomField2);
-            this.cdf6755c4541376ad3e86e92e3b8a4c6d.Name = "cdf6755c4541376ad3e86e92e3b8a4c6d";
-            this.cdf6755c4541376ad3e86e92e3b8a4c6d.SetBounds(166, 684, 150, 22);
-            this.pnlFields.Controls.Add(this.cdf6755c4541376ad3e86e92e3b8a4c6d);
-            this.ce032e3ca20ad06d5ebd5c8c5c50502c7.Name = "ce032e3ca20ad06d5ebd5c8c5c50502c7";
-            this.ce032e3ca20ad06d5ebd5c8c5c50502c7.SetBounds(324, 684, 150, 22);
-            this.pnlFields.Controls.Add(this.ce032e3ca20ad06d5ebd5c8c5c50502c7);
-            this.ce15366335c61a79811069f5e431f3f1a.Name = "ce15366335c61a79811069f5e431f3f1a";
-            this.ce15366335c61a79811069f5e431f3f1a.SetBounds(482, 684, 150, 22);
-            this.pnlFields.Controls.Add(this.ce15366335c61a79811069f5e431f3f1a);
-            this.cec114944b5d2ffe2a25efbcd31faec04.Name = "cec114944b5d2ffe2a25efbcd31faec04";
-            this.cec114944b5d2ffe2a25efbcd31faec04.SetBounds(640, 684, 150, 22);
-            this.pnlFields.Controls.Add(this.cec114944b5d2ffe2a25efbcd31faec04);
+            this.cboCurrencyCode.Name = "cdf6755c4541376ad3e86e92e3b8a4c6d";
+            this.cboCurrencyCode.SetBounds(166, 684, 150, 22);
+            this.pnlFields.Controls.Add(this.cboCurrencyCode);
+            this.txtQtyTotal.Name = "ce032e3ca20ad06d5ebd5c8c5c50502c7";
+            this.txtQtyTotal.SetBounds(324, 684, 150, 22);
+            this.pnlFields.Controls.Add(this.txtQtyTotal);
+            this.lblTaxTotal.Name = "ce15366335c61a79811069f5e431f3f1a";
+            this.lblTaxTotal.SetBounds(482, 684, 150, 22);
+            this.pnlFields.Controls.Add(this.lblTaxTotal);
+            this.txtFinalTotal.Name = "cec114944b5d2ffe2a25efbcd31faec04";
+            this.txtFinalTotal.SetBounds(640, 684, 150, 22);
+            this.pnlFields.Controls.Add(this.txtFinalTotal);
             this.txtCustomField4.Name = "ced26b9f3ef7fa31c71b5e72fc8fab80c";
             this.txtCustomField4.SetBounds(798, 684, 150, 22);
             this.pnlFields.Controls.Add(this.txtCustomField4);
@@ -1439,49 +1439,49 @@ namespace ObveTra
         private DevExpress.XtraEditors.SimpleButton btnRefresh;
         private DevExpress.XtraEditors.SimpleButton btnTabAction;
         private DevExpress.XtraEditors.SimpleButton btnTermOfPayDate;
-        private DevExpress.XtraGrid.Columns.GridColumn c0318f51ec7dfaa2142d78a8881be648a;
-        private int c0c7123280c47afb2a85c143e97372d9c;
+        private DevExpress.XtraGrid.Columns.GridColumn colAdditionalInfo1;
+        private int TaxationFormula;
         private DevExpress.XtraEditors.TextEdit txtDownPayment;
         private DevExpress.XtraEditors.TextEdit txtCustomField5;
         private bool isFormReady;
         private DevExpress.XtraEditors.PictureEdit c191d497e85354980075c55623b690644;
-        private int c1afb8628ee9fe96eac889c8a6d54163b;
+        private int DefaultTaxID;
         private DevExpress.XtraGrid.Views.Grid.GridView c1bf2381141cdee21c0ab93a6d68209d5;
-        private DevExpress.XtraEditors.TextEdit c1c9ae2b9c510af5fee412d1d86ac2b88;
+        private DevExpress.XtraEditors.TextEdit txtTaxTotal2;
         private System.Windows.Forms.BindingSource bsItems;
         private DevExpress.XtraEditors.DateEdit c28b1c868dfdf31bc9451848ed3725836;
-        private System.Windows.Forms.Label c2af93961c80e20506fb4141cc02a18aa;
+        private System.Windows.Forms.Label lblCustomField1;
         private DevExpress.XtraGrid.Columns.GridColumn c2e10d5df868c18348fb2a57eda4e32c8;
-        private System.Windows.Forms.Label c31da20c03b4735e6e23239f166e1c3b7;
-        private DevExpress.XtraGrid.Columns.GridColumn c3856c88bc2578793b88c7ff0fd450bf0;
+        private System.Windows.Forms.Label lblCustomField3;
+        private DevExpress.XtraGrid.Columns.GridColumn colTax1;
         private bool isUpdatingRows;
         private DevExpress.XtraEditors.PictureEdit c4a8031f256c1081e6cf5ced78abebb01;
         private DevExpress.XtraGrid.Columns.GridColumn c5209471fcb4b1debfabe85e30ffc2683;
         private DevExpress.XtraGrid.Columns.GridColumn c5a8a1110e724a7f2af69fef6b4fc767d;
         private DevExpress.XtraEditors.TextEdit lblTotalInWords;
-        private DevExpress.XtraEditors.TextEdit c5d601ca8623593a29925891272d8cfa2;
-        private DevExpress.XtraEditors.TextEdit c6cc718fc76fb08e512e0ab0d39d4bd0c;
+        private DevExpress.XtraEditors.TextEdit txtSubTotalAmount;
+        private DevExpress.XtraEditors.TextEdit txtTaxTotal4;
         private DevExpress.XtraEditors.PictureEdit c72221bd378e42c59f82cdc0f06e85b37;
-        private string c76ece0c9999e621198cf1b84175bb469 = "";
-        private DevExpress.XtraTab.XtraTabPage c77b9c913c62d66e7cadfbee37d2ca11a;
+        private string _TaxTotal = "";
+        private DevExpress.XtraTab.XtraTabPage tabActivityLog;
         private string rowCounter = "";
         private string msgErrorCaption = "";
         private DevExpress.XtraEditors.PictureEdit c8354f39ffbb080a2bb4ad04910659ac4;
-        private DevExpress.XtraEditors.TextEdit c850303f23681f12140a1f4f68f65e2ae;
-        private DevExpress.XtraEditors.TextEdit c87d50d9e3050045f31bc7926686d97af;
-        private DevExpress.XtraEditors.TextEdit c8a02355a4b2274961b133af823095e18;
+        private DevExpress.XtraEditors.TextEdit txtStandardTax;
+        private DevExpress.XtraEditors.TextEdit txtTaxTotal1;
+        private DevExpress.XtraEditors.TextEdit cboPaymentMethodName;
         private DevExpress.XtraEditors.PictureEdit c8a9c79943d630e23194dac7499760378;
-        private int c8b0d29f409c41c48c4870ca42a898f47;
+        private int DefaultTaxID2;
         private DevExpress.XtraEditors.RadioGroup rgCustomField3;
-        private DevExpress.XtraEditors.TextEdit c96c76ee7505e5c4af2a369a623076daa;
+        private DevExpress.XtraEditors.TextEdit txtTaxTotal5;
         private bool isBinding;
-        private DevExpress.XtraGrid.Columns.GridColumn c9df5388a805db2b73857f31152f648bc;
-        private System.Windows.Forms.Label c9ff229358d5d47f846ec787f4f933bf3;
+        private DevExpress.XtraGrid.Columns.GridColumn colInventory;
+        private System.Windows.Forms.Label lblCustomField2;
         private DevExpress.XtraEditors.RadioGroup rgCustomField5;
-        private DevExpress.XtraEditors.TextEdit caa88ac7f8eeaed11f1d2950bf176ad00;
-        private System.Windows.Forms.Label caac2fff18c1e826a1757f8293a8fb460;
-        private decimal caada19a63aac1e196885bea36652d128;
-        private System.Windows.Forms.Label cac947fdfb3d82b570aaf4339c907121a;
+        private DevExpress.XtraEditors.TextEdit txtTaxTotal3;
+        private System.Windows.Forms.Label lblCustomField4;
+        private decimal TaxPercentTotal;
+        private System.Windows.Forms.Label lblCustomField5;
         private DevExpress.XtraGrid.Columns.GridColumn cb1c16ac30c49f7d3994f8a14cc244a49;
         private DevExpress.XtraEditors.RadioGroup rgCustomField4;
         private DevExpress.XtraEditors.RadioGroup rgCustomField1;
@@ -1498,25 +1498,25 @@ namespace ObveTra
         private DevExpress.XtraEditors.TextEdit txtCustomField3;
         private DevExpress.XtraGrid.Columns.GridColumn cc974e1de8a6bf63ffc13399937b935f6;
         private DevExpress.XtraGrid.Views.Grid.GridView gvDetail;
-        private DevExpress.XtraEditors.TextEdit ccec77c06dc89bd7d1488ff867db5fa17;
-        private DevExpress.XtraGrid.Columns.GridColumn cd2d8b25e4c7bfa48f9c661c88c7cb032;
+        private DevExpress.XtraEditors.TextEdit txtDiscountTotal;
+        private DevExpress.XtraGrid.Columns.GridColumn colTax2;
         private DevExpress.XtraEditors.PictureEdit cd4afd050480b8ba349297f25956b8912;
         private CommonFunction myCommonFunction = new CommonFunction();
         private DevExpress.XtraEditors.TextEdit txtCustomField2;
         private DevExpress.XtraGrid.GridControl gridData;
-        private DevExpress.XtraEditors.TextEdit cdf6755c4541376ad3e86e92e3b8a4c6d;
-        private DevExpress.XtraEditors.TextEdit ce032e3ca20ad06d5ebd5c8c5c50502c7;
-        private DevExpress.XtraEditors.TextEdit ce15366335c61a79811069f5e431f3f1a;
+        private DevExpress.XtraEditors.TextEdit cboCurrencyCode;
+        private DevExpress.XtraEditors.TextEdit txtQtyTotal;
+        private DevExpress.XtraEditors.TextEdit lblTaxTotal;
         private DevExpress.XtraGrid.Columns.GridColumn ce62c3cc62e80441e8ae213fbe5e33d04;
         private int defaultTaxSetting;
         private DevExpress.XtraGrid.Columns.GridColumn cebac09ab74c1cc620d3512f762367fa4;
-        private DevExpress.XtraEditors.TextEdit cec114944b5d2ffe2a25efbcd31faec04;
+        private DevExpress.XtraEditors.TextEdit txtFinalTotal;
         private DevExpress.XtraEditors.TextEdit txtCustomField4;
         private DevExpress.XtraEditors.DateEdit edtShippingDate;
         private DevExpress.XtraEditors.RadioGroup rgCustomField2;
         private System.Data.DataTable dtData;
         private string msgSelectCustomer = "";
-        private DevExpress.XtraGrid.Columns.GridColumn cf6305d531b12dc6f5a9a03211ef9fc82;
+        private DevExpress.XtraGrid.Columns.GridColumn colAdditionalInfo2;
         private string msgFreight = "";
         private DevExpress.XtraGrid.Columns.GridColumn cfa5d6385cb2c7130400edbf6a9733f41;
         private DevExpress.XtraEditors.TextEdit cfba5af21bdb6928828b07a5db12913cd;

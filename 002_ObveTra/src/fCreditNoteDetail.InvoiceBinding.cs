@@ -75,13 +75,13 @@ namespace ObveTra
                 Invoice oInvoice = new Invoice();
                 InvoiceInfo oInvoiceInfo = oInvoice.Get(pInvoiceID);
 
-                cdf6755c4541376ad3e86e92e3b8a4c6d.Text = oInvoiceInfo.CurrencyCode;
+                cboCurrencyCode.Text = oInvoiceInfo.CurrencyCode;
                 myCommonFunction.SetComboBoxValue(cboPriceLevel, oInvoiceInfo.PriceLevel.ToString());
                 myCommonFunction.SetComboBoxValue(cboCustomer, oInvoiceInfo.CustomerID.ToString());
                 myCommonFunction.SetComboBoxValue(cboBillingCustomerContact, oInvoiceInfo.BillingCustomerContactID.ToString());
                 myCommonFunction.SetComboBoxValue(cboShippingCustomerContact, oInvoiceInfo.ShippingCustomerContactID.ToString());
                 myCommonFunction.SetComboBoxValue(cboPaymentTerms, oInvoiceInfo.PaymentTermsID.ToString());
-                c8a02355a4b2274961b133af823095e18.Text = oInvoiceInfo.PaymentMethod;
+                cboPaymentMethodName.Text = oInvoiceInfo.PaymentMethod;
                 edtShippingDate.DateTime = oInvoiceInfo.ShippingDate;
                 myCommonFunction.SetComboBoxValue(cboShippingDateTime, oInvoiceInfo.ShippingDate.ToString("HH:mm"));
                 edtShippingTerms.Text = oInvoiceInfo.ShippingTerms;
@@ -89,19 +89,19 @@ namespace ObveTra
 
                 myCommonFunction.SetComboBoxValue(cboSales, oInvoiceInfo.SalesID.ToString());
 
-                c5d601ca8623593a29925891272d8cfa2.Text = oInvoiceInfo.SubTotal.ToString("#,##0.00");
-                ccec77c06dc89bd7d1488ff867db5fa17.Text = oInvoiceInfo.Discount.ToString("#,##0.00");
-                c87d50d9e3050045f31bc7926686d97af.Text = oInvoiceInfo.TotalTax1.ToString("#,##0.00");
-                c1c9ae2b9c510af5fee412d1d86ac2b88.Text = oInvoiceInfo.TotalTax2.ToString("#,##0.00");
-                caa88ac7f8eeaed11f1d2950bf176ad00.Text = oInvoiceInfo.TotalTax3.ToString("#,##0.00");
-                c6cc718fc76fb08e512e0ab0d39d4bd0c.Text = oInvoiceInfo.TotalTax4.ToString("#,##0.00");
-                c96c76ee7505e5c4af2a369a623076daa.Text = oInvoiceInfo.TotalTax5.ToString("#,##0.00");
+                txtSubTotalAmount.Text = oInvoiceInfo.SubTotal.ToString("#,##0.00");
+                txtDiscountTotal.Text = oInvoiceInfo.Discount.ToString("#,##0.00");
+                txtTaxTotal1.Text = oInvoiceInfo.TotalTax1.ToString("#,##0.00");
+                txtTaxTotal2.Text = oInvoiceInfo.TotalTax2.ToString("#,##0.00");
+                txtTaxTotal3.Text = oInvoiceInfo.TotalTax3.ToString("#,##0.00");
+                txtTaxTotal4.Text = oInvoiceInfo.TotalTax4.ToString("#,##0.00");
+                txtTaxTotal5.Text = oInvoiceInfo.TotalTax5.ToString("#,##0.00");
                 txtDownPayment.Text = oInvoiceInfo.AdditionalDiscount.ToString("#,##0.00");
                 txtShippingCost.Text = oInvoiceInfo.Shipping.ToString("#,##0.00");
-                c850303f23681f12140a1f4f68f65e2ae.Text = oInvoiceInfo.TaxAmount.ToString("#,##0.00");
-                cec114944b5d2ffe2a25efbcd31faec04.Text = oInvoiceInfo.Total.ToString("#,##0.00");
+                txtStandardTax.Text = oInvoiceInfo.TaxAmount.ToString("#,##0.00");
+                txtFinalTotal.Text = oInvoiceInfo.Total.ToString("#,##0.00");
 
-                ce032e3ca20ad06d5ebd5c8c5c50502c7.Text = oInvoiceInfo.TotalQuantity.ToString("#,##0");
+                txtQtyTotal.Text = oInvoiceInfo.TotalQuantity.ToString("#,##0");
 
                 Additional oAdditional = new Additional();
                 AdditionalInfo oSettingInfo, oAdditionalInfoOriginal;
@@ -282,8 +282,8 @@ namespace ObveTra
                     myCommonFunction.SetComboBoxValue(cboPaymentTerms, oCustomerInfo.PaymentTermsID.ToString());
                     myCommonFunction.SetComboBoxValue(cboPriceLevel, oCustomerInfo.PriceLevel.ToString());
 
-                    c1afb8628ee9fe96eac889c8a6d54163b = oCustomerInfo.DefaultTax;
-                    c8b0d29f409c41c48c4870ca42a898f47 = oCustomerInfo.DefaultTax2;
+                    DefaultTaxID = oCustomerInfo.DefaultTax;
+                    DefaultTaxID2 = oCustomerInfo.DefaultTax2;
 
                     if (dtData != null)
                     {
@@ -304,8 +304,8 @@ namespace ObveTra
                                 {
                                     if (dr["ItemCode"].ToString() != "")
                                     {
-                                        dr["Tax"] = c1afb8628ee9fe96eac889c8a6d54163b;
-                                        dr["Tax2"] = c8b0d29f409c41c48c4870ca42a898f47;
+                                        dr["Tax"] = DefaultTaxID;
+                                        dr["Tax2"] = DefaultTaxID2;
                                         // The grid row index i advances only for rows that were
                                         // updated, so it matches the table row only while every
                                         // earlier row holds an item; a blank row among filled rows
@@ -325,8 +325,8 @@ namespace ObveTra
                 {
                     // With no customer, the defaults fall back to zero so later new lines get no
                     // tax.
-                    c1afb8628ee9fe96eac889c8a6d54163b = 0;
-                    c8b0d29f409c41c48c4870ca42a898f47 = 0;
+                    DefaultTaxID = 0;
+                    DefaultTaxID2 = 0;
                 }
             }
             catch (Exception Ex)

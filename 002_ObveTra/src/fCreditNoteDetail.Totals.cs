@@ -88,8 +88,8 @@ namespace ObveTra
                             }
                             else
                             {
-                                gvDetail.SetFocusedRowCellValue("taxid", c1afb8628ee9fe96eac889c8a6d54163b.ToString());
-                                gvDetail.SetFocusedRowCellValue("taxid2", c8b0d29f409c41c48c4870ca42a898f47.ToString());
+                                gvDetail.SetFocusedRowCellValue("taxid", DefaultTaxID.ToString());
+                                gvDetail.SetFocusedRowCellValue("taxid2", DefaultTaxID2.ToString());
                             }
 
                             // Called once for slot 1 and once for slot 2 with the same five column
@@ -125,8 +125,8 @@ namespace ObveTra
                             }
                             else
                             {
-                                gvDetail.SetRowCellValue(Iv, "taxid", c1afb8628ee9fe96eac889c8a6d54163b.ToString());
-                                gvDetail.SetRowCellValue(Iv, "taxid2", c8b0d29f409c41c48c4870ca42a898f47.ToString());
+                                gvDetail.SetRowCellValue(Iv, "taxid", DefaultTaxID.ToString());
+                                gvDetail.SetRowCellValue(Iv, "taxid2", DefaultTaxID2.ToString());
                             }
 
                             AddAdditionalColumn(Iv, 1, txValue1[j], txValue2[j], txValue3[j], txValue4[j], txValue5[j]);
@@ -165,7 +165,7 @@ namespace ObveTra
                     Amount = Amount + myCommonFunction.GetDecimal(dr[colAmount.FieldName].ToString());
                 }
 
-                ccec77c06dc89bd7d1488ff867db5fa17.Text = Amount.ToString(GlobalVariable.AmountFormat);
+                txtDiscountTotal.Text = Amount.ToString(GlobalVariable.AmountFormat);
 
                 CalculateTotals();
                 CalculateTax();
@@ -193,8 +193,8 @@ namespace ObveTra
                     TotalQty = TotalQty + myCommonFunction.GetDecimalQuantity(dr[colQty.FieldName].ToString());
                 }
 
-                c5d601ca8623593a29925891272d8cfa2.Text = TotalAmount.ToString(GlobalVariable.AmountFormat);
-                ce032e3ca20ad06d5ebd5c8c5c50502c7.Text = TotalQty.ToString(GlobalVariable.QtyFormat);
+                txtSubTotalAmount.Text = TotalAmount.ToString(GlobalVariable.AmountFormat);
+                txtQtyTotal.Text = TotalQty.ToString(GlobalVariable.QtyFormat);
             }
             catch (Exception ex)
             {
@@ -270,11 +270,11 @@ namespace ObveTra
                     }
                 }
 
-                c87d50d9e3050045f31bc7926686d97af.Text = TaxAmount.ToString(GlobalVariable.AmountFormat);
-                c1c9ae2b9c510af5fee412d1d86ac2b88.Text = TaxAmount2.ToString(GlobalVariable.AmountFormat);
-                caa88ac7f8eeaed11f1d2950bf176ad00.Text = TaxAmount3.ToString(GlobalVariable.AmountFormat);
-                c6cc718fc76fb08e512e0ab0d39d4bd0c.Text = TaxAmount4.ToString(GlobalVariable.AmountFormat);
-                c96c76ee7505e5c4af2a369a623076daa.Text = TaxAmount5.ToString(GlobalVariable.AmountFormat);
+                txtTaxTotal1.Text = TaxAmount.ToString(GlobalVariable.AmountFormat);
+                txtTaxTotal2.Text = TaxAmount2.ToString(GlobalVariable.AmountFormat);
+                txtTaxTotal3.Text = TaxAmount3.ToString(GlobalVariable.AmountFormat);
+                txtTaxTotal4.Text = TaxAmount4.ToString(GlobalVariable.AmountFormat);
+                txtTaxTotal5.Text = TaxAmount5.ToString(GlobalVariable.AmountFormat);
             }
             catch (Exception ex)
             {
@@ -360,12 +360,12 @@ namespace ObveTra
             {
                 // All inputs come back from label text, so this must run after the labels are
                 // refreshed. It works only as long as Currency formatting parses back exactly.
-                decimal TotalAmount = myCommonFunction.GetDecimal(c5d601ca8623593a29925891272d8cfa2.Text);
-                decimal TotalAmount2 = myCommonFunction.GetDecimal(c87d50d9e3050045f31bc7926686d97af.Text);
-                decimal TotalAmount3 = myCommonFunction.GetDecimal(c1c9ae2b9c510af5fee412d1d86ac2b88.Text);
-                decimal TotalAmount4 = myCommonFunction.GetDecimal(caa88ac7f8eeaed11f1d2950bf176ad00.Text);
-                decimal TotalAmount5 = myCommonFunction.GetDecimal(c6cc718fc76fb08e512e0ab0d39d4bd0c.Text);
-                decimal TotalAmount6 = myCommonFunction.GetDecimal(c96c76ee7505e5c4af2a369a623076daa.Text);
+                decimal TotalAmount = myCommonFunction.GetDecimal(txtSubTotalAmount.Text);
+                decimal TotalAmount2 = myCommonFunction.GetDecimal(txtTaxTotal1.Text);
+                decimal TotalAmount3 = myCommonFunction.GetDecimal(txtTaxTotal2.Text);
+                decimal TotalAmount4 = myCommonFunction.GetDecimal(txtTaxTotal3.Text);
+                decimal TotalAmount5 = myCommonFunction.GetDecimal(txtTaxTotal4.Text);
+                decimal TotalAmount6 = myCommonFunction.GetDecimal(txtTaxTotal5.Text);
 
                 decimal DownPayment = myCommonFunction.GetDecimal(txtDownPayment.Text);
                 decimal Additional = myCommonFunction.GetDecimal(txtShippingCost.Text);
@@ -373,14 +373,14 @@ namespace ObveTra
                 decimal Totals = TotalAmount + TotalAmount2 + TotalAmount3 + TotalAmount4 + TotalAmount5 + TotalAmount6 - DownPayment + Additional;
                 // The rate is divided by 100 before multiplying. This keeps decimal precision and
                 // treats the field as a percentage; a rate of 0 gives no standard tax.
-                decimal StandardTaxAmount = caada19a63aac1e196885bea36652d128 / 100 * Totals;
+                decimal StandardTaxAmount = TaxPercentTotal / 100 * Totals;
 
-                c850303f23681f12140a1f4f68f65e2ae.Text = StandardTaxAmount.ToString(GlobalVariable.AmountFormat);
+                txtStandardTax.Text = StandardTaxAmount.ToString(GlobalVariable.AmountFormat);
 
                 // The same sum as Totals plus StandardTaxAmount. Any change to the terms has to be
                 // made in both expressions.
                 decimal _TotalAmount = TotalAmount + TotalAmount2 + TotalAmount3 + TotalAmount4 + TotalAmount5 + TotalAmount6 - DownPayment + Additional + StandardTaxAmount;
-                cec114944b5d2ffe2a25efbcd31faec04.Text = _TotalAmount.ToString(GlobalVariable.AmountFormat);
+                txtFinalTotal.Text = _TotalAmount.ToString(GlobalVariable.AmountFormat);
 
                 // The amount in words is refreshed only when EnglishPrint is 1. Otherwise the
                 // label keeps its last text even after the total changes.

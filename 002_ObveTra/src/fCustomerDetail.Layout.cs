@@ -52,7 +52,7 @@ namespace ObveTra
                 if (CustomerID == 0)
                 {
                     this.c437936d2fc7ec5ea4467f0f16002233a.PageVisible = false;
-                    this.c77b9c913c62d66e7cadfbee37d2ca11a.PageVisible = false;
+                    this.tabActivityLog.PageVisible = false;
                     this.c8420f445d6f024e7f45324267e066736.Height = c7a38df9ef22826443a47b38bcf673c19.Height - 6;
                 }
 

@@ -111,11 +111,11 @@ namespace ObveTra
 
 				// Each call binds one of the five custom reference fields, passing the field
 				// number and its own set of controls.
-				BindCustomField(1, c2af93961c80e20506fb4141cc02a18aa, cfba5af21bdb6928828b07a5db12913cd, cboColumnValue1, rgCustomField1);
-				BindCustomField(2, c9ff229358d5d47f846ec787f4f933bf3, txtCustomField2, cboColumnValue2, rgCustomField2);
-				BindCustomField(3, c31da20c03b4735e6e23239f166e1c3b7, txtCustomField3, cboColumnValue3, rgCustomField3);
-				BindCustomField(4, caac2fff18c1e826a1757f8293a8fb460, txtCustomField4, cboColumnValue4, rgCustomField4);
-				BindCustomField(5, cac947fdfb3d82b570aaf4339c907121a, txtCustomField5, cboColumnValue5, rgCustomField5);
+				BindCustomField(1, lblCustomField1, cfba5af21bdb6928828b07a5db12913cd, cboColumnValue1, rgCustomField1);
+				BindCustomField(2, lblCustomField2, txtCustomField2, cboColumnValue2, rgCustomField2);
+				BindCustomField(3, lblCustomField3, txtCustomField3, cboColumnValue3, rgCustomField3);
+				BindCustomField(4, lblCustomField4, txtCustomField4, cboColumnValue4, rgCustomField4);
+				BindCustomField(5, lblCustomField5, txtCustomField5, cboColumnValue5, rgCustomField5);
 
 				// CustomerID 0 marks a record not yet saved; grids, permissions and history are
 				// loaded only for existing customers.

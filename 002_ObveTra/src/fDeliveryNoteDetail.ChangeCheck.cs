@@ -321,11 +321,11 @@ namespace ObveTra
             {
                 // The five extra fields are numbered 1 to 5 and must be passed with their own
                 // label, text box, lookup and radio group, in this order.
-                BindAdditionalColumn(1, c2af93961c80e20506fb4141cc02a18aa, cfba5af21bdb6928828b07a5db12913cd, cboColumnValue1, rgCustomField1);
-                BindAdditionalColumn(2, c9ff229358d5d47f846ec787f4f933bf3, txtCustomField2, cboColumnValue2, rgCustomField2);
-                BindAdditionalColumn(3, c31da20c03b4735e6e23239f166e1c3b7, txtCustomField3, cboColumnValue3, rgCustomField3);
-                BindAdditionalColumn(4, caac2fff18c1e826a1757f8293a8fb460, txtCustomField4, cboColumnValue4, rgCustomField4);
-                BindAdditionalColumn(5, cac947fdfb3d82b570aaf4339c907121a, txtCustomField5, cboColumnValue5, rgCustomField5);
+                BindAdditionalColumn(1, lblCustomField1, cfba5af21bdb6928828b07a5db12913cd, cboColumnValue1, rgCustomField1);
+                BindAdditionalColumn(2, lblCustomField2, txtCustomField2, cboColumnValue2, rgCustomField2);
+                BindAdditionalColumn(3, lblCustomField3, txtCustomField3, cboColumnValue3, rgCustomField3);
+                BindAdditionalColumn(4, lblCustomField4, txtCustomField4, cboColumnValue4, rgCustomField4);
+                BindAdditionalColumn(5, lblCustomField5, txtCustomField5, cboColumnValue5, rgCustomField5);
             }
             catch (Exception exp)
             {
@@ -498,7 +498,7 @@ namespace ObveTra
             {
                 // As with the attachments, the log control is added each time this runs, and it is
                 // loaded by DeliveryNoteID under module "SE".
-                c77b9c913c62d66e7cadfbee37d2ca11a.Controls.Add(ucActivityLog);
+                tabActivityLog.Controls.Add(ucActivityLog);
                 ucActivityLog.BindData("SE", DeliveryNoteID);
             }
             catch (Exception exp)

@@ -117,7 +117,7 @@ namespace ObveTra
                 if (this.DeliveryNoteID==0)
                 {
                     c437936d2fc7ec5ea4467f0f16002233a.PageVisible = false;
-                    c77b9c913c62d66e7cadfbee37d2ca11a.PageVisible = false;
+                    tabActivityLog.PageVisible = false;
 
                 }
 
@@ -332,44 +332,44 @@ namespace ObveTra
 
                 // Columns are generated from the trimmed table, so the removed columns never
                 // appear in the drop-down.
-                cc65dba9f39a9a3386969a9da7f4526ca.DataSource = dstInventory;
-                cc65dba9f39a9a3386969a9da7f4526ca.PopulateColumns();
-                (cc65dba9f39a9a3386969a9da7f4526ca.Columns["InventoryColumnID"]).Visible = false;
-                (cc65dba9f39a9a3386969a9da7f4526ca.Columns["ModifiedDate"]).Visible = false;
-                (cc65dba9f39a9a3386969a9da7f4526ca.Columns["ChqNo"]).Visible = false;
-                (cc65dba9f39a9a3386969a9da7f4526ca.Columns["OriSignDate"]).Visible = false;
-                (cc65dba9f39a9a3386969a9da7f4526ca.Columns["ReplySignDate"]).Visible = false;
-                (cc65dba9f39a9a3386969a9da7f4526ca.Columns["OriChqReceivedDate"]).Visible = false;
-                (cc65dba9f39a9a3386969a9da7f4526ca.Columns["OriChqProcessedDate"]).Visible = false;
-                (cc65dba9f39a9a3386969a9da7f4526ca.Columns["ReceivedDate"]).Visible = false;
+                repItemInventory.DataSource = dstInventory;
+                repItemInventory.PopulateColumns();
+                (repItemInventory.Columns["InventoryColumnID"]).Visible = false;
+                (repItemInventory.Columns["ModifiedDate"]).Visible = false;
+                (repItemInventory.Columns["ChqNo"]).Visible = false;
+                (repItemInventory.Columns["OriSignDate"]).Visible = false;
+                (repItemInventory.Columns["ReplySignDate"]).Visible = false;
+                (repItemInventory.Columns["OriChqReceivedDate"]).Visible = false;
+                (repItemInventory.Columns["OriChqProcessedDate"]).Visible = false;
+                (repItemInventory.Columns["ReceivedDate"]).Visible = false;
 
                
 
-                (cc65dba9f39a9a3386969a9da7f4526ca.Columns["Status"]).FormatType = DevExpress.Utils.FormatType.Numeric;
-                (cc65dba9f39a9a3386969a9da7f4526ca.Columns["Status"]).FormatString = GlobalVariable.DateTimeFormat;
+                (repItemInventory.Columns["Status"]).FormatType = DevExpress.Utils.FormatType.Numeric;
+                (repItemInventory.Columns["Status"]).FormatString = GlobalVariable.DateTimeFormat;
                 
                 
-                (cc65dba9f39a9a3386969a9da7f4526ca.Columns["ModifiedTime"]).FormatType = DevExpress.Utils.FormatType.Numeric;
-                (cc65dba9f39a9a3386969a9da7f4526ca.Columns["ModifiedTime"]).FormatString = GlobalVariable.DateFormat;
-                (cc65dba9f39a9a3386969a9da7f4526ca.Columns["OriginalDocGDR"]).FormatType = DevExpress.Utils.FormatType.Numeric;
-                (cc65dba9f39a9a3386969a9da7f4526ca.Columns["OriginalDocGDR"]).FormatString = GlobalVariable.DateFormat;
+                (repItemInventory.Columns["ModifiedTime"]).FormatType = DevExpress.Utils.FormatType.Numeric;
+                (repItemInventory.Columns["ModifiedTime"]).FormatString = GlobalVariable.DateFormat;
+                (repItemInventory.Columns["OriginalDocGDR"]).FormatType = DevExpress.Utils.FormatType.Numeric;
+                (repItemInventory.Columns["OriginalDocGDR"]).FormatString = GlobalVariable.DateFormat;
 
-                cc65dba9f39a9a3386969a9da7f4526ca.DisplayMember = "ColumnLabel";
-                cc65dba9f39a9a3386969a9da7f4526ca.ValueMember = "InventoryColumnID";
+                repItemInventory.DisplayMember = "ColumnLabel";
+                repItemInventory.ValueMember = "InventoryColumnID";
                 // An empty NullText shows a blank cell when the grid value matches no
                 // InventoryColumnID.
-                cc65dba9f39a9a3386969a9da7f4526ca.NullText = "";
+                repItemInventory.NullText = "";
 
                 // A refresh only re-binds the repository item's data. The grid column's editor,
                 // caption and field binding are set only on the first bind.
                 if (pRefreshOnly == false)
                 {
-                    c9df5388a805db2b73857f31152f648bc.ColumnEdit = cc65dba9f39a9a3386969a9da7f4526ca;
-                    c9df5388a805db2b73857f31152f648bc.Caption = c5cfdf39900efef25bcdd2bc9000568bb;
+                    colInventory.ColumnEdit = repItemInventory;
+                    colInventory.Caption = c5cfdf39900efef25bcdd2bc9000568bb;
                     // The grid column stores InventoryColumnID, which matches ValueMember, so the
                     // cell shows the ColumnLabel text.
-                    c9df5388a805db2b73857f31152f648bc.FieldName = "InventoryColumnID";
-                    c9df5388a805db2b73857f31152f648bc.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+                    colInventory.FieldName = "InventoryColumnID";
+                    colInventory.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
                 }
             }
             catch (Exception ex)

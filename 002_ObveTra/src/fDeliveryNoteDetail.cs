@@ -285,8 +285,8 @@ namespace ObveTra
         private string c27028ff99197177bf84a572b2681796b = "";
         private DevExpress.XtraEditors.DateEdit c28b1c868dfdf31bc9451848ed3725836;
         private string vColumnValue2Old = "";
-        private System.Windows.Forms.Label c2af93961c80e20506fb4141cc02a18aa;
-        private System.Windows.Forms.Label c31da20c03b4735e6e23239f166e1c3b7;
+        private System.Windows.Forms.Label lblCustomField1;
+        private System.Windows.Forms.Label lblCustomField3;
         private string strOriginalDocGDR = "";
         private string vShippingMethodOld = "";
         private string vColumnValue4Old = "";
@@ -305,7 +305,7 @@ namespace ObveTra
         private System.Windows.Forms.Control pnlLeft;
         private string c73fd3665a13d0643d362b25a5c2c6211 = "";
         private string vNoteOld = "";
-        private DevExpress.XtraTab.XtraTabPage c77b9c913c62d66e7cadfbee37d2ca11a;
+        private DevExpress.XtraTab.XtraTabPage tabActivityLog;
         private string vCodeOld = "";
         private string vColumnValue1Old = "";
         private System.Windows.Forms.Control edtShippingMethod;
@@ -319,14 +319,14 @@ namespace ObveTra
         private System.Windows.Forms.Control c93fc1448523249ee0b58c80d241bcdf4;
         private DevExpress.XtraEditors.RadioGroup rgCustomField3;
         private int vSalesIDOld;
-        private DevExpress.XtraGrid.Columns.GridColumn c9df5388a805db2b73857f31152f648bc;
+        private DevExpress.XtraGrid.Columns.GridColumn colInventory;
         private string msgQuestionCaption = "";
-        private System.Windows.Forms.Label c9ff229358d5d47f846ec787f4f933bf3;
+        private System.Windows.Forms.Label lblCustomField2;
         private DevExpress.XtraEditors.RadioGroup rgCustomField5;
         private string msgContinue = "";
-        private System.Windows.Forms.Label caac2fff18c1e826a1757f8293a8fb460;
+        private System.Windows.Forms.Label lblCustomField4;
         private string cabeece2dfb52439ea1d177c30ab898e5 = "";
-        private System.Windows.Forms.Label cac947fdfb3d82b570aaf4339c907121a;
+        private System.Windows.Forms.Label lblCustomField5;
         private string msgConfirmSave = "";
         private DevExpress.XtraEditors.RadioGroup rgCustomField4;
         private DevExpress.XtraEditors.RadioGroup rgCustomField1;
@@ -338,7 +338,7 @@ namespace ObveTra
         private System.Windows.Forms.Control edtShippingTerms;
         private string msgInformation = "";
         private System.Windows.Forms.Control cc35b76c6a5211a91b05d83002ff934dc;
-        private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit cc65dba9f39a9a3386969a9da7f4526ca;
+        private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repItemInventory;
         private DevExpress.XtraEditors.TextEdit txtCustomField3;
         private string ccdf344bfdda7ad81d44074545bb2d8f6 = "";
         private string vShippingTermsOld = "";

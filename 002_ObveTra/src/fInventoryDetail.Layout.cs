@@ -52,7 +52,7 @@ namespace ObveTra
 				if (this.InventoryID == 0)
 				{
 					this.c437936d2fc7ec5ea4467f0f16002233a.PageVisible = false;
-					this.c77b9c913c62d66e7cadfbee37d2ca11a.PageVisible = false;
+					this.tabActivityLog.PageVisible = false;
 					this.c242310927efa0494f355558f5572c3e9.Visible = false;
 					this.c2fa01e0401a67c80bc3c7fa662510c70.Visible = false;
 					// An unsaved item has no history grid, so this panel is stretched to nearly

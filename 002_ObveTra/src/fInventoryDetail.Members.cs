@@ -104,9 +104,9 @@ namespace ObveTra
         private DevExpress.XtraEditors.TextEdit c1630ff3a44daeb74f09a20a72581d184 = new DevExpress.XtraEditors.TextEdit();
         private DevExpress.XtraEditors.TextEdit c191d497e85354980075c55623b690644 = new DevExpress.XtraEditors.TextEdit();
         private DevExpress.XtraEditors.TextEdit c242310927efa0494f355558f5572c3e9 = new DevExpress.XtraEditors.TextEdit();
-        private System.Windows.Forms.Label c2af93961c80e20506fb4141cc02a18aa = new System.Windows.Forms.Label();
+        private System.Windows.Forms.Label lblCustomField1 = new System.Windows.Forms.Label();
         private DevExpress.XtraEditors.TextEdit c2fa01e0401a67c80bc3c7fa662510c70 = new DevExpress.XtraEditors.TextEdit();
-        private System.Windows.Forms.Label c31da20c03b4735e6e23239f166e1c3b7 = new System.Windows.Forms.Label();
+        private System.Windows.Forms.Label lblCustomField3 = new System.Windows.Forms.Label();
         private DevExpress.XtraGrid.Columns.GridColumn c36abe1f25fa48dc0817896a0bb6e9103 = new DevExpress.XtraGrid.Columns.GridColumn();
         private ucAttachment c37d028416783f146923897778a55849b = new ucAttachment();
         private DevExpress.XtraEditors.TextEdit c3fbeb832945ff7a2b0676cc9f419d7a3 = new DevExpress.XtraEditors.TextEdit();
@@ -128,14 +128,14 @@ namespace ObveTra
         private DevExpress.XtraEditors.RadioGroup rgCustomField3 = new DevExpress.XtraEditors.RadioGroup();
         private bool isBinding;
         private DevExpress.XtraEditors.TextEdit c9f3efdf79ca36323e78b6fddca5a8cf5 = new DevExpress.XtraEditors.TextEdit();
-        private System.Windows.Forms.Label c9ff229358d5d47f846ec787f4f933bf3 = new System.Windows.Forms.Label();
+        private System.Windows.Forms.Label lblCustomField2 = new System.Windows.Forms.Label();
         private DevExpress.XtraEditors.TextEdit ca1462b66bb23357bbf4f5e2214491d33 = new DevExpress.XtraEditors.TextEdit();
         private DevExpress.XtraEditors.RadioGroup rgCustomField5 = new DevExpress.XtraEditors.RadioGroup();
         private DevExpress.XtraEditors.TextEdit ca52ee4d214eaa2ec5a67e78314aea8c3 = new DevExpress.XtraEditors.TextEdit();
         private string titleEdit;
-        private System.Windows.Forms.Label caac2fff18c1e826a1757f8293a8fb460 = new System.Windows.Forms.Label();
+        private System.Windows.Forms.Label lblCustomField4 = new System.Windows.Forms.Label();
         private DevExpress.XtraEditors.TextEdit cab329b48cae42a62e7ddfa0e60f71bee = new DevExpress.XtraEditors.TextEdit();
-        private System.Windows.Forms.Label cac947fdfb3d82b570aaf4339c907121a = new System.Windows.Forms.Label();
+        private System.Windows.Forms.Label lblCustomField5 = new System.Windows.Forms.Label();
         private DevExpress.XtraEditors.TextEdit caf0d4b734df8435f8ad982e186d8ac25 = new DevExpress.XtraEditors.TextEdit();
         private DevExpress.XtraEditors.TextEdit caf63ee360c4a197d61eec6fd47393184 = new DevExpress.XtraEditors.TextEdit();
         private DevExpress.XtraEditors.TextEdit cafa30991c7d96eec44a3f6b9e2ac211c = new DevExpress.XtraEditors.TextEdit();
@@ -429,7 +429,7 @@ namespace ObveTra
         private DevExpress.XtraEditors.CheckedListBoxControl chkLstVendor { get { return lkSites; } }
         private DevExpress.XtraEditors.CheckedListBoxControl Listbox2 { get { return lkSites; } }
         private DevExpress.XtraTab.XtraTabPage c437936d2fc7ec5ea4467f0f16002233a { get { return tabPage1; } }
-        private DevExpress.XtraTab.XtraTabPage c77b9c913c62d66e7cadfbee37d2ca11a { get { return xtraTabPage4; } }
+        private DevExpress.XtraTab.XtraTabPage tabActivityLog { get { return xtraTabPage4; } }
         private string valRemark;
         private string valUOM;
         private string valUnitPrice;

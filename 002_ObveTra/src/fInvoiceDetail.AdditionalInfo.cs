@@ -170,11 +170,11 @@ namespace ObveTra
 		{
 			try
 			{	
-				BindAdditionalField(1, c2af93961c80e20506fb4141cc02a18aa, cfba5af21bdb6928828b07a5db12913cd, cboColumnValue1, rgCustomField1);
-				BindAdditionalField(2, c9ff229358d5d47f846ec787f4f933bf3, txtCustomField2, cboColumnValue2, rgCustomField2);
-				BindAdditionalField(3, c31da20c03b4735e6e23239f166e1c3b7, txtCustomField3, cboColumnValue3, rgCustomField3);
-				BindAdditionalField(4, caac2fff18c1e826a1757f8293a8fb460, txtCustomField4, cboColumnValue4, rgCustomField4);
-				BindAdditionalField(5, cac947fdfb3d82b570aaf4339c907121a, txtCustomField5, cboColumnValue5, rgCustomField5);		
+				BindAdditionalField(1, lblCustomField1, cfba5af21bdb6928828b07a5db12913cd, cboColumnValue1, rgCustomField1);
+				BindAdditionalField(2, lblCustomField2, txtCustomField2, cboColumnValue2, rgCustomField2);
+				BindAdditionalField(3, lblCustomField3, txtCustomField3, cboColumnValue3, rgCustomField3);
+				BindAdditionalField(4, lblCustomField4, txtCustomField4, cboColumnValue4, rgCustomField4);
+				BindAdditionalField(5, lblCustomField5, txtCustomField5, cboColumnValue5, rgCustomField5);		
 			}
 			catch (Exception ex)
 			{
@@ -210,7 +210,7 @@ namespace ObveTra
 			{
 				// Adds the log control to its container before binding it with the current
 				// InvoiceID.
-				c77b9c913c62d66e7cadfbee37d2ca11a.Controls.Add(ucActivityLog1);
+				tabActivityLog.Controls.Add(ucActivityLog1);
 				ucActivityLog1.BindData("Invoice", InvoiceID);
 
 			}

@@ -92,35 +92,35 @@ namespace ObveTra
                             // CalneDex.NumberFormat and parsing back rounds the amount to the
                             // displayed precision. For example, a unit price of 200 at a rate of
                             // 10 gives 200 * 10 / 100 = 20.
-                            decimal t = UnitPrice * cc92501801f0fc4b0107d99248989c307 / 100;
+                            decimal t = UnitPrice * TaxPercent1 / 100;
                             Disc = decimal.Parse(t.ToString(GlobalVariable.AmountFormat));
-                            DiscPro = cc92501801f0fc4b0107d99248989c307;
+                            DiscPro = TaxPercent1;
                             break;
                         }
                     case 2:
                         {
-                            decimal t = UnitPrice * c4e2bbd92286743dbba87094fc2466ff3 / 100;
+                            decimal t = UnitPrice * TaxPercent2 / 100;
                             Disc = decimal.Parse(t.ToString(GlobalVariable.AmountFormat));
-                            DiscPro = c4e2bbd92286743dbba87094fc2466ff3;
+                            DiscPro = TaxPercent2;
                             break;
                         }
                     case 3:
                         {
-                            Disc = decimal.Parse((UnitPrice * c891a946b7335d7f1b2b6f55d3a60a314 / 100).ToString(GlobalVariable.AmountFormat));
-                            DiscPro = c891a946b7335d7f1b2b6f55d3a60a314;
+                            Disc = decimal.Parse((UnitPrice * TaxPercent3 / 100).ToString(GlobalVariable.AmountFormat));
+                            DiscPro = TaxPercent3;
                             break;
                         }
                     case 4:
                         {
-                            decimal t = UnitPrice * cb065566956685fbe78bba2bfcfac8a35 / 100;
+                            decimal t = UnitPrice * TaxPercent4 / 100;
                             Disc = decimal.Parse(t.ToString(GlobalVariable.AmountFormat));
-                            DiscPro = cb065566956685fbe78bba2bfcfac8a35;
+                            DiscPro = TaxPercent4;
                             break;
                         }
                     case 5:
                         {
-                            Disc = decimal.Parse((UnitPrice * cbfac5425a3852e63adf7d1a743a0770b / 100).ToString(GlobalVariable.AmountFormat));
-                            DiscPro = cbfac5425a3852e63adf7d1a743a0770b;
+                            Disc = decimal.Parse((UnitPrice * TaxPercent5 / 100).ToString(GlobalVariable.AmountFormat));
+                            DiscPro = TaxPercent5;
                             break;
                         }
                 }
@@ -145,67 +145,67 @@ namespace ObveTra
                     case 1:
                         // When this setting is 1, the second rate is taken directly from the unit
                         // price, the same way as the first.
-                        if (c0c7123280c47afb2a85c143e97372d9c == 1)
+                        if (TaxationFormula == 1)
                         {
-                            decimal t = UnitPrice * cc92501801f0fc4b0107d99248989c307 / 100;
+                            decimal t = UnitPrice * TaxPercent1 / 100;
                             Disc = decimal.Parse(t.ToString(GlobalVariable.AmountFormat));
                         }
                         else
                         {
-                            decimal t = (UnitPrice + Disc) * cc92501801f0fc4b0107d99248989c307 / 100;
+                            decimal t = (UnitPrice + Disc) * TaxPercent1 / 100;
                             Disc = decimal.Parse(t.ToString(GlobalVariable.AmountFormat));
                         }
-                        DiscPro = cc92501801f0fc4b0107d99248989c307;
+                        DiscPro = TaxPercent1;
                         break;
                     case 2:
-                        if (c0c7123280c47afb2a85c143e97372d9c == 1)
+                        if (TaxationFormula == 1)
                         {
-                            decimal t = UnitPrice * c4e2bbd92286743dbba87094fc2466ff3 / 100;
+                            decimal t = UnitPrice * TaxPercent2 / 100;
                             Disc = decimal.Parse(t.ToString(GlobalVariable.AmountFormat));
                         }
                         else
                         {
-                            decimal t = (UnitPrice + Disc) * c4e2bbd92286743dbba87094fc2466ff3 / 100;
+                            decimal t = (UnitPrice + Disc) * TaxPercent2 / 100;
                             Disc = decimal.Parse(t.ToString(GlobalVariable.AmountFormat));
                         }
-                        DiscPro = c4e2bbd92286743dbba87094fc2466ff3;
+                        DiscPro = TaxPercent2;
                         break;
                     case 3:
-                        if (c0c7123280c47afb2a85c143e97372d9c == 1)
+                        if (TaxationFormula == 1)
                         {
-                            Disc = decimal.Parse((UnitPrice * c891a946b7335d7f1b2b6f55d3a60a314 / 100).ToString(GlobalVariable.AmountFormat));
+                            Disc = decimal.Parse((UnitPrice * TaxPercent3 / 100).ToString(GlobalVariable.AmountFormat));
                         }
                         else
                         {
-                            decimal t = (UnitPrice + Disc) * c891a946b7335d7f1b2b6f55d3a60a314 / 100;
+                            decimal t = (UnitPrice + Disc) * TaxPercent3 / 100;
                             Disc = decimal.Parse(t.ToString(GlobalVariable.AmountFormat));
                         }
 
-                        DiscPro = c891a946b7335d7f1b2b6f55d3a60a314;
+                        DiscPro = TaxPercent3;
                         break;
                     case 4:
-                        if (c0c7123280c47afb2a85c143e97372d9c == 1)
+                        if (TaxationFormula == 1)
                         {
-                            Disc = decimal.Parse((UnitPrice * cb065566956685fbe78bba2bfcfac8a35 / 100).ToString(GlobalVariable.AmountFormat));
+                            Disc = decimal.Parse((UnitPrice * TaxPercent4 / 100).ToString(GlobalVariable.AmountFormat));
                         }
                         else
                         {
-                            decimal t = (UnitPrice + Disc) * cb065566956685fbe78bba2bfcfac8a35 / 100;
+                            decimal t = (UnitPrice + Disc) * TaxPercent4 / 100;
                             Disc = decimal.Parse(t.ToString(GlobalVariable.AmountFormat));
                         }
-                        DiscPro = cb065566956685fbe78bba2bfcfac8a35;
+                        DiscPro = TaxPercent4;
                         break;
                     case 5:
-                        if (c0c7123280c47afb2a85c143e97372d9c == 1)
+                        if (TaxationFormula == 1)
                         {
-                            Disc = decimal.Parse((UnitPrice * cbfac5425a3852e63adf7d1a743a0770b / 100).ToString(GlobalVariable.AmountFormat));
+                            Disc = decimal.Parse((UnitPrice * TaxPercent5 / 100).ToString(GlobalVariable.AmountFormat));
                         }
                         else
                         {
-                            decimal t = (UnitPrice + Disc) * cbfac5425a3852e63adf7d1a743a0770b / 100;
+                            decimal t = (UnitPrice + Disc) * TaxPercent5 / 100;
                             Disc = decimal.Parse(t.ToString(GlobalVariable.AmountFormat));
                         }
-                        DiscPro = cbfac5425a3852e63adf7d1a743a0770b;
+                        DiscPro = TaxPercent5;
                         break;
                 }
 

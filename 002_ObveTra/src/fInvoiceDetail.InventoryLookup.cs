@@ -61,81 +61,81 @@ namespace ObveTra
                 // PopulateColumns must follow the DataSource assignment and precede any
                 // Columns[...] lookup, because the lookup columns are built from the table bound
                 // here.
-                cc65dba9f39a9a3386969a9da7f4526ca.DataSource = dtInventory;
-                cc65dba9f39a9a3386969a9da7f4526ca.PopulateColumns();
-                cc65dba9f39a9a3386969a9da7f4526ca.Columns["InventoryID"].Visible = false;
-                cc65dba9f39a9a3386969a9da7f4526ca.Columns["PriceLevel1Markup"].Visible = false;
-                cc65dba9f39a9a3386969a9da7f4526ca.Columns["PriceLevel1d"].Visible = false;
-                cc65dba9f39a9a3386969a9da7f4526ca.Columns["PriceLevel1dd"].Visible = false;
-                cc65dba9f39a9a3386969a9da7f4526ca.Columns["PriceLevel1ddd"].Visible = false;
-                cc65dba9f39a9a3386969a9da7f4526ca.Columns["PriceLevel1dddd"].Visible = false;
-                cc65dba9f39a9a3386969a9da7f4526ca.Columns["PriceLevel1ddddd"].Visible = false;
+                repItemInventory.DataSource = dtInventory;
+                repItemInventory.PopulateColumns();
+                repItemInventory.Columns["InventoryID"].Visible = false;
+                repItemInventory.Columns["PriceLevel1Markup"].Visible = false;
+                repItemInventory.Columns["PriceLevel1d"].Visible = false;
+                repItemInventory.Columns["PriceLevel1dd"].Visible = false;
+                repItemInventory.Columns["PriceLevel1ddd"].Visible = false;
+                repItemInventory.Columns["PriceLevel1dddd"].Visible = false;
+                repItemInventory.Columns["PriceLevel1ddddd"].Visible = false;
                 // Every price-level column was hidden just above, so exactly one becomes visible:
                 // the markup column when no level is chosen or the level is "Standard", otherwise
                 // the column of the chosen level.
                 if (cboPriceLevel.EditValue == null)
                 {
 
-                    cc65dba9f39a9a3386969a9da7f4526ca.Columns["PriceLevel1Markup"].Visible = true;
+                    repItemInventory.Columns["PriceLevel1Markup"].Visible = true;
                 }
                 else if (cboPriceLevel.EditValue.ToString() == "Standard")
                 {
-                    cc65dba9f39a9a3386969a9da7f4526ca.Columns["PriceLevel1Markup"].Visible = true;
+                    repItemInventory.Columns["PriceLevel1Markup"].Visible = true;
                 }
                 else
                 {
                     // The level's Id is appended to "PriceLevel1" to name the column to show, e.g.
                     // Id "ddd" shows "PriceLevel1ddd"; an Id with no matching column throws here
                     // and the error goes to the log.
-                    cc65dba9f39a9a3386969a9da7f4526ca.Columns["PriceLevel1" + cboPriceLevel.EditValue.ToString()].Visible = true;
+                    repItemInventory.Columns["PriceLevel1" + cboPriceLevel.EditValue.ToString()].Visible = true;
                 }
 
                 // Unlike the removed columns, these stay in the bound table and are only hidden
                 // from the dropdown, so their values stay in the data source.
-                cc65dba9f39a9a3386969a9da7f4526ca.Columns["Markup"].Visible = false;
-                cc65dba9f39a9a3386969a9da7f4526ca.Columns["LastMonthPrice"].Visible = false;
-                cc65dba9f39a9a3386969a9da7f4526ca.Columns["LastWeekPrice"].Visible = false;
-                cc65dba9f39a9a3386969a9da7f4526ca.Columns["LastYearPrice"].Visible = false;
-                cc65dba9f39a9a3386969a9da7f4526ca.Columns["PartNum"].Visible = false;
-                cc65dba9f39a9a3386969a9da7f4526ca.Columns["Remark"].Visible = false;
-                cc65dba9f39a9a3386969a9da7f4526ca.Columns["Vat"].Visible = false;
-                cc65dba9f39a9a3386969a9da7f4526ca.Columns["FirstBin"].Visible = false;
-                cc65dba9f39a9a3386969a9da7f4526ca.Columns["SecondBin"].Visible = false;
-                cc65dba9f39a9a3386969a9da7f4526ca.Columns["ThirdBin"].Visible = false;
-                cc65dba9f39a9a3386969a9da7f4526ca.Columns["LowerLimit"].Visible = false;
-                cc65dba9f39a9a3386969a9da7f4526ca.Columns["UpperLimit"].Visible = false;
+                repItemInventory.Columns["Markup"].Visible = false;
+                repItemInventory.Columns["LastMonthPrice"].Visible = false;
+                repItemInventory.Columns["LastWeekPrice"].Visible = false;
+                repItemInventory.Columns["LastYearPrice"].Visible = false;
+                repItemInventory.Columns["PartNum"].Visible = false;
+                repItemInventory.Columns["Remark"].Visible = false;
+                repItemInventory.Columns["Vat"].Visible = false;
+                repItemInventory.Columns["FirstBin"].Visible = false;
+                repItemInventory.Columns["SecondBin"].Visible = false;
+                repItemInventory.Columns["ThirdBin"].Visible = false;
+                repItemInventory.Columns["LowerLimit"].Visible = false;
+                repItemInventory.Columns["UpperLimit"].Visible = false;
                 
-                cc65dba9f39a9a3386969a9da7f4526ca.Columns["PriceLevel1Markup"].FormatType = DevExpress.Utils.FormatType.Numeric;
+                repItemInventory.Columns["PriceLevel1Markup"].FormatType = DevExpress.Utils.FormatType.Numeric;
                 // Prices are shown with the program-wide number of decimals, e.g. "n" + 2 gives
                 // "n2", which shows 1234.5 as 1,234.50.
-                cc65dba9f39a9a3386969a9da7f4526ca.Columns["PriceLevel1Markup"].FormatString = "n" + GlobalVariables.Decimal;
-                cc65dba9f39a9a3386969a9da7f4526ca.Columns["PriceLevel1d"].FormatType = DevExpress.Utils.FormatType.Numeric;
-                cc65dba9f39a9a3386969a9da7f4526ca.Columns["PriceLevel1d"].FormatString = "n" + GlobalVariables.Decimal;
-                cc65dba9f39a9a3386969a9da7f4526ca.Columns["PriceLevel1dd"].FormatType = DevExpress.Utils.FormatType.Numeric;
-                cc65dba9f39a9a3386969a9da7f4526ca.Columns["PriceLevel1dd"].FormatString = "n" + GlobalVariables.Decimal;
-                cc65dba9f39a9a3386969a9da7f4526ca.Columns["PriceLevel1ddd"].FormatType = DevExpress.Utils.FormatType.Numeric;
-                cc65dba9f39a9a3386969a9da7f4526ca.Columns["PriceLevel1ddd"].FormatString = "n" + GlobalVariables.Decimal;
-                cc65dba9f39a9a3386969a9da7f4526ca.Columns["PriceLevel1dddd"].FormatType = DevExpress.Utils.FormatType.Numeric;
-                cc65dba9f39a9a3386969a9da7f4526ca.Columns["PriceLevel1dddd"].FormatString = "n" + GlobalVariables.Decimal;
-                cc65dba9f39a9a3386969a9da7f4526ca.Columns["PriceLevel1ddddd"].FormatType = DevExpress.Utils.FormatType.Numeric;
-                cc65dba9f39a9a3386969a9da7f4526ca.Columns["PriceLevel1ddddd"].FormatString = "n" + GlobalVariables.Decimal;
-                cc65dba9f39a9a3386969a9da7f4526ca.Columns["Xorder"].FormatType = DevExpress.Utils.FormatType.Numeric;
-                cc65dba9f39a9a3386969a9da7f4526ca.Columns["Xorder"].FormatString = "n2";
+                repItemInventory.Columns["PriceLevel1Markup"].FormatString = "n" + GlobalVariables.Decimal;
+                repItemInventory.Columns["PriceLevel1d"].FormatType = DevExpress.Utils.FormatType.Numeric;
+                repItemInventory.Columns["PriceLevel1d"].FormatString = "n" + GlobalVariables.Decimal;
+                repItemInventory.Columns["PriceLevel1dd"].FormatType = DevExpress.Utils.FormatType.Numeric;
+                repItemInventory.Columns["PriceLevel1dd"].FormatString = "n" + GlobalVariables.Decimal;
+                repItemInventory.Columns["PriceLevel1ddd"].FormatType = DevExpress.Utils.FormatType.Numeric;
+                repItemInventory.Columns["PriceLevel1ddd"].FormatString = "n" + GlobalVariables.Decimal;
+                repItemInventory.Columns["PriceLevel1dddd"].FormatType = DevExpress.Utils.FormatType.Numeric;
+                repItemInventory.Columns["PriceLevel1dddd"].FormatString = "n" + GlobalVariables.Decimal;
+                repItemInventory.Columns["PriceLevel1ddddd"].FormatType = DevExpress.Utils.FormatType.Numeric;
+                repItemInventory.Columns["PriceLevel1ddddd"].FormatString = "n" + GlobalVariables.Decimal;
+                repItemInventory.Columns["Xorder"].FormatType = DevExpress.Utils.FormatType.Numeric;
+                repItemInventory.Columns["Xorder"].FormatString = "n2";
 
                 // The dropdown displays the description while the value it stores in the invoice
                 // line is the InventoryID.
-                cc65dba9f39a9a3386969a9da7f4526ca.DisplayMember = "Description";
-                cc65dba9f39a9a3386969a9da7f4526ca.ValueMember = "InventoryID";
+                repItemInventory.DisplayMember = "Description";
+                repItemInventory.ValueMember = "InventoryID";
                 // An empty NullText leaves a line with no item blank.
-                cc65dba9f39a9a3386969a9da7f4526ca.NullText = "";
+                repItemInventory.NullText = "";
                 // On a refresh only the lookup's data and columns are rebuilt; the grid column is
                 // wired to the lookup just once, on the first bind.
                 if (pRefreshOnly == false)
                 {
-                    c9df5388a805db2b73857f31152f648bc.ColumnEdit = cc65dba9f39a9a3386969a9da7f4526ca;
-                    c9df5388a805db2b73857f31152f648bc.Caption = c5cfdf39900efef25bcdd2bc9000568bb;
-                    c9df5388a805db2b73857f31152f648bc.FieldName = "InventoryID";
-                    c9df5388a805db2b73857f31152f648bc.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+                    colInventory.ColumnEdit = repItemInventory;
+                    colInventory.Caption = c5cfdf39900efef25bcdd2bc9000568bb;
+                    colInventory.FieldName = "InventoryID";
+                    colInventory.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
                 }
             }
             catch (Exception ex)

@@ -103,25 +103,25 @@ namespace ObveTra {
                 // Defaults apply only to new invoices, so an edited invoice keeps its stored
                 // currency, payment method and note.
                 if (this.InvoiceID == 0) {
-                    this.cdf6755c4541376ad3e86e92e3b8a4c6d.Text = settingInfo.DefaultCurrencyCode;
-                    this.c8a02355a4b2274961b133af823095e18.Text = settingInfo.DefaultPaymentMethod;
+                    this.cboCurrencyCode.Text = settingInfo.DefaultCurrencyCode;
+                    this.cboPaymentMethodName.Text = settingInfo.DefaultPaymentMethod;
                     this.memoNote.Text = settingInfo.DefaultNoteInvoice;
                 }
                 //Bind Inventory Information
                 if (settingInfo.SelectInventoryMethod == 1) { /// (1)No Dropdown
-                    c9df5388a805db2b73857f31152f648bc.ColumnEdit = ca40e7f196d03ea83c05aea0262a43a86;
-                    c9df5388a805db2b73857f31152f648bc.Caption = Language.msgNumber;
-                    c9df5388a805db2b73857f31152f648bc.FieldName = "_No";
-                    c9df5388a805db2b73857f31152f648bc.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+                    colInventory.ColumnEdit = ca40e7f196d03ea83c05aea0262a43a86;
+                    colInventory.Caption = Language.msgNumber;
+                    colInventory.FieldName = "_No";
+                    colInventory.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
                 } else {  /// (2)Dynamic Dropdown
                     /// (3)Static Dropdown
                     BindDropdownInventory(false);
                 }
                 //Tax
                 defaultTaxSetting = settingInfo.DefaultTaxSetting;
-                c0c7123280c47afb2a85c143e97372d9c = settingInfo.TaxationFormula;
-                ce15366335c61a79811069f5e431f3f1a.Text = c76ece0c9999e621198cf1b84175bb469 + "(" + settingInfo.TaxPercentTotal.ToString(GlobalVariable.AmountFormat) + "%)";
-                caada19a63aac1e196885bea36652d128 = settingInfo.TaxPercentTotal;
+                TaxationFormula = settingInfo.TaxationFormula;
+                lblTaxTotal.Text = _TaxTotal + "(" + settingInfo.TaxPercentTotal.ToString(GlobalVariable.AmountFormat) + "%)";
+                TaxPercentTotal = settingInfo.TaxPercentTotal;
                 // Formats are set before the saved layout is restored, and InitTax runs after the
                 // tax fields above have been set.
                 this.FormatGrid();
@@ -146,26 +146,26 @@ namespace ObveTra {
                 // Zero is formatted with the balance format, so the totals show the configured
                 // format, such as "0.00", before any line is entered.
                 string strZero = decTmpLbl.ToString(GlobalVariable.AmountFormat);
-                this.c5d601ca8623593a29925891272d8cfa2.Text = strZero;
-                this.ccec77c06dc89bd7d1488ff867db5fa17.Text = strZero;
+                this.txtSubTotalAmount.Text = strZero;
+                this.txtDiscountTotal.Text = strZero;
                 this.txtDownPayment.Text = strZero;
                 this.txtShippingCost.Text = strZero;
-                this.c850303f23681f12140a1f4f68f65e2ae.Text = strZero;
-                this.cec114944b5d2ffe2a25efbcd31faec04.Text = strZero;
-                this.c87d50d9e3050045f31bc7926686d97af.Text = strZero;
-                this.c1c9ae2b9c510af5fee412d1d86ac2b88.Text = strZero;
-                this.caa88ac7f8eeaed11f1d2950bf176ad00.Text = strZero;
-                this.c6cc718fc76fb08e512e0ab0d39d4bd0c.Text = strZero;
-                this.c96c76ee7505e5c4af2a369a623076daa.Text = strZero;
+                this.txtStandardTax.Text = strZero;
+                this.txtFinalTotal.Text = strZero;
+                this.txtTaxTotal1.Text = strZero;
+                this.txtTaxTotal2.Text = strZero;
+                this.txtTaxTotal3.Text = strZero;
+                this.txtTaxTotal4.Text = strZero;
+                this.txtTaxTotal5.Text = strZero;
                 // Slots 1 to 5 are additional fields, each with its own set of controls; slots 6
                 // and 7 below are item information with a single control.
-                this.BindAdditionalField(1, c2af93961c80e20506fb4141cc02a18aa, cfba5af21bdb6928828b07a5db12913cd, cboColumnValue1, rgCustomField1);
-                this.BindAdditionalField(2, c9ff229358d5d47f846ec787f4f933bf3, txtCustomField2, cboColumnValue2, rgCustomField2);
-                this.BindAdditionalField(3, c31da20c03b4735e6e23239f166e1c3b7, txtCustomField3, cboColumnValue3, rgCustomField3);
-                this.BindAdditionalField(4, caac2fff18c1e826a1757f8293a8fb460, txtCustomField4, cboColumnValue4, rgCustomField4);
-                this.BindAdditionalField(5, cac947fdfb3d82b570aaf4339c907121a, txtCustomField5, cboColumnValue5, rgCustomField5);
-                this.BindAdditionalItemInfo(6, c0318f51ec7dfaa2142d78a8881be648a);
-                this.BindAdditionalItemInfo(7, cf6305d531b12dc6f5a9a03211ef9fc82);
+                this.BindAdditionalField(1, lblCustomField1, cfba5af21bdb6928828b07a5db12913cd, cboColumnValue1, rgCustomField1);
+                this.BindAdditionalField(2, lblCustomField2, txtCustomField2, cboColumnValue2, rgCustomField2);
+                this.BindAdditionalField(3, lblCustomField3, txtCustomField3, cboColumnValue3, rgCustomField3);
+                this.BindAdditionalField(4, lblCustomField4, txtCustomField4, cboColumnValue4, rgCustomField4);
+                this.BindAdditionalField(5, lblCustomField5, txtCustomField5, cboColumnValue5, rgCustomField5);
+                this.BindAdditionalItemInfo(6, colAdditionalInfo1);
+                this.BindAdditionalItemInfo(7, colAdditionalInfo2);
             } catch (Exception ex) {
                 // Any step that fails skips the rest of initialization; the error is logged and
                 // loading continues in the Load handler.
@@ -189,10 +189,10 @@ namespace ObveTra {
                 this.c2e10d5df868c18348fb2a57eda4e32c8.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
                 this.cfa5d6385cb2c7130400edbf6a9733f41.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
                 this.cfa5d6385cb2c7130400edbf6a9733f41.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
-                this.c3856c88bc2578793b88c7ff0fd450bf0.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                this.c3856c88bc2578793b88c7ff0fd450bf0.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
-                this.cd2d8b25e4c7bfa48f9c661c88c7cb032.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                this.cd2d8b25e4c7bfa48f9c661c88c7cb032.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
+                this.colTax1.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                this.colTax1.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
+                this.colTax2.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                this.colTax2.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
                 this.c5209471fcb4b1debfabe85e30ffc2683.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
                 this.c5209471fcb4b1debfabe85e30ffc2683.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
                 this.c5a8a1110e724a7f2af69fef6b4fc767d.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;

@@ -67,85 +67,85 @@ namespace ObveTra
                 // fields keep whatever values they held before.
                 if (settInfo.HasTax1)
                 {
-                    cc92501801f0fc4b0107d99248989c307 = settInfo.TaxPercent1;
+                    TaxPercent1 = settInfo.TaxPercent1;
                     txtTax1Name = settInfo.TaxName1;
-                    this.cf82b37f6f649ae62560138e85bf7a536.Text = settInfo.TaxName1 + " :";
+                    this.lblTaxCaption1.Text = settInfo.TaxName1 + " :";
                     Valid = true;
                     DataRow dr = dt.NewRow();
                     dr["TaxID"] = 1; dr["TaxName"] = "[" + settInfo.TaxName1;
                     dt.Rows.Add(dr);
 
-                    cf82b37f6f649ae62560138e85bf7a536.Visible = true; c87d50d9e3050045f31bc7926686d97af.Visible = true;
+                    lblTaxCaption1.Visible = true; txtTaxTotal1.Visible = true;
                 }
                 else
                 {
-                    cf82b37f6f649ae62560138e85bf7a536.Visible = false; c87d50d9e3050045f31bc7926686d97af.Visible = false;
+                    lblTaxCaption1.Visible = false; txtTaxTotal1.Visible = false;
                 }
 
                 if (settInfo.HasTax2)
                 {
-                    c4e2bbd92286743dbba87094fc2466ff3 = settInfo.TaxPercent2;
+                    TaxPercent2 = settInfo.TaxPercent2;
                     txtTax2Name = settInfo.TaxName2;
-                    this.c6980bc3c6775ebda1a6ad8d211fff314.Text = settInfo.TaxName2 + " :";
+                    this.lblTaxCaption2.Text = settInfo.TaxName2 + " :";
                     Valid = true;
                     DataRow drtax2 = dt.NewRow();
                     drtax2["TaxID"] = 2; drtax2["TaxName"] = "[" + settInfo.TaxName2;
                     dt.Rows.Add(drtax2);
 
-                    c6980bc3c6775ebda1a6ad8d211fff314.Visible = true; c1c9ae2b9c510af5fee412d1d86ac2b88.Visible = true;
+                    lblTaxCaption2.Visible = true; txtTaxTotal2.Visible = true;
                 }
                 else
                 {
-                    c6980bc3c6775ebda1a6ad8d211fff314.Visible = false; c1c9ae2b9c510af5fee412d1d86ac2b88.Visible = false;
+                    lblTaxCaption2.Visible = false; txtTaxTotal2.Visible = false;
                 }
 
                 if (settInfo.HasTax3)
                 {
-                    c891a946b7335d7f1b2b6f55d3a60a314 = settInfo.TaxPercent3;
+                    TaxPercent3 = settInfo.TaxPercent3;
                     txtTax3Name = settInfo.TaxName3;
-                    this.c81f043ec6e41a52d4ade4629fd0cabd9.Text = settInfo.TaxName3 + " :";
+                    this.lblTaxCaption3.Text = settInfo.TaxName3 + " :";
                     Valid = true;
                     DataRow drtax3 = dt.NewRow();
                     drtax3["TaxID"] = 3; drtax3["TaxName"] = "[" + settInfo.TaxName3;
                     dt.Rows.Add(drtax3);
 
-                    c81f043ec6e41a52d4ade4629fd0cabd9.Visible = true; caa88ac7f8eeaed11f1d2950bf176ad00.Visible = true;
+                    lblTaxCaption3.Visible = true; txtTaxTotal3.Visible = true;
                 }
                 else
                 {
-                    c81f043ec6e41a52d4ade4629fd0cabd9.Visible = false; caa88ac7f8eeaed11f1d2950bf176ad00.Visible = false;
+                    lblTaxCaption3.Visible = false; txtTaxTotal3.Visible = false;
                 }
 
                 if (settInfo.HasTax4)
                 {
-                    cb065566956685fbe78bba2bfcfac8a35 = settInfo.TaxPercent4;
+                    TaxPercent4 = settInfo.TaxPercent4;
                     txtTax4Name = settInfo.TaxName4;
-                    this.c1f014157068d9d4b357f347a4dc74f40.Text = settInfo.TaxName4 + " :";
+                    this.lblTaxCaption4.Text = settInfo.TaxName4 + " :";
                     Valid = true;
                     DataRow drtax4 = dt.NewRow();
                     drtax4["TaxID"] = 4; drtax4["TaxName"] = "[" + settInfo.TaxName4;
                     dt.Rows.Add(drtax4);
-                    c1f014157068d9d4b357f347a4dc74f40.Visible = true; c6cc718fc76fb08e512e0ab0d39d4bd0c.Visible = true;
+                    lblTaxCaption4.Visible = true; txtTaxTotal4.Visible = true;
                 }
                 else
                 {
-                    c1f014157068d9d4b357f347a4dc74f40.Visible = false; c6cc718fc76fb08e512e0ab0d39d4bd0c.Visible = false;
+                    lblTaxCaption4.Visible = false; txtTaxTotal4.Visible = false;
                 }
 
                 if (settInfo.HasTax5)
                 {
-                    cbfac5425a3852e63adf7d1a743a0770b = settInfo.TaxPercent5;
+                    TaxPercent5 = settInfo.TaxPercent5;
                     txtTax5Name = settInfo.TaxName5;
-                    this.c487c62f866cea54fb8c677e4bf785be8.Text = settInfo.TaxName5 + " :";
+                    this.lblTaxCaption5.Text = settInfo.TaxName5 + " :";
                     Valid = true;
                     DataRow dr = dt.NewRow();
                     dr["TaxID"] = 5; dr["TaxName"] = "[" + settInfo.TaxName5;
                     dt.Rows.Add(dr);
-                    c487c62f866cea54fb8c677e4bf785be8.Visible = true; c96c76ee7505e5c4af2a369a623076daa.Visible = true;
+                    lblTaxCaption5.Visible = true; txtTaxTotal5.Visible = true;
                 }
                 else
                 {
-                    c487c62f866cea54fb8c677e4bf785be8.Visible = false; c96c76ee7505e5c4af2a369a623076daa.Visible = false;
+                    lblTaxCaption5.Visible = false; txtTaxTotal5.Visible = false;
                 }
 
                 
@@ -155,17 +155,17 @@ namespace ObveTra
                 // are hidden.
                 if (Valid)
                 {
-                    c99f759854031c766345eabc8c9769d89.Properties.DataSource = dt;
+                    lueTax1.Properties.DataSource = dt;
 
-                    c99f759854031c766345eabc8c9769d89.Properties.PopulateColumns();
+                    lueTax1.Properties.PopulateColumns();
 
                     // Both DisplayMember and ValueMember are TaxID, so the closed editor shows the
                     // number. The name is seen only in the popup column.
-                    c99f759854031c766345eabc8c9769d89.Properties.DisplayMember = "TaxID";
-                    c99f759854031c766345eabc8c9769d89.Properties.ValueMember = "TaxID";
-                    c99f759854031c766345eabc8c9769d89.Properties.NullText = "";
+                    lueTax1.Properties.DisplayMember = "TaxID";
+                    lueTax1.Properties.ValueMember = "TaxID";
+                    lueTax1.Properties.NullText = "";
 
-                    LookUpColumnInfoCollection coll = c99f759854031c766345eabc8c9769d89.Properties.Columns;
+                    LookUpColumnInfoCollection coll = lueTax1.Properties.Columns;
                     // PopulateColumns may already have filled the collection from the table. The
                     // two columns are added by hand only when it produced none, so the lookup
                     // never lists them twice.
@@ -174,56 +174,56 @@ namespace ObveTra
                         int i = coll.Add(new LookUpColumnInfo("TaxID", 0));
                         i = coll.Add(new LookUpColumnInfo("TaxName", 0));
                     }
-                    c99f759854031c766345eabc8c9769d89.Properties.BestFitMode = DevExpress.XtraEditors.Controls.BestFitMode.BestFitResizePopup;
-                    c99f759854031c766345eabc8c9769d89.Properties.SearchMode = DevExpress.XtraEditors.Controls.SearchMode.AutoComplete;
+                    lueTax1.Properties.BestFitMode = DevExpress.XtraEditors.Controls.BestFitMode.BestFitResizePopup;
+                    lueTax1.Properties.SearchMode = DevExpress.XtraEditors.Controls.SearchMode.AutoComplete;
                     // Index 1 is TaxName, so typing in the editor matches the tax name rather than
                     // the numeric ID.
-                    c99f759854031c766345eabc8c9769d89.Properties.AutoSearchColumnIndex = 1;
+                    lueTax1.Properties.AutoSearchColumnIndex = 1;
 
-                    c21388a6d2e9af801ef88d64bf33d5f5b.Properties.DataSource = dt;
+                    lueTax2.Properties.DataSource = dt;
 
-                    c21388a6d2e9af801ef88d64bf33d5f5b.Properties.PopulateColumns();
+                    lueTax2.Properties.PopulateColumns();
 
-                    c21388a6d2e9af801ef88d64bf33d5f5b.Properties.DisplayMember = "TaxID";
-                    c21388a6d2e9af801ef88d64bf33d5f5b.Properties.ValueMember = "TaxID";
-                    c21388a6d2e9af801ef88d64bf33d5f5b.Properties.NullText = "";
+                    lueTax2.Properties.DisplayMember = "TaxID";
+                    lueTax2.Properties.ValueMember = "TaxID";
+                    lueTax2.Properties.NullText = "";
 
-                    LookUpColumnInfoCollection coll1 = c21388a6d2e9af801ef88d64bf33d5f5b.Properties.Columns;
+                    LookUpColumnInfoCollection coll1 = lueTax2.Properties.Columns;
                     if (coll1.Count == 0)
                     {
                         int i = coll1.Add(new LookUpColumnInfo("TaxID", 0));
                         i = coll1.Add(new LookUpColumnInfo("TaxName", 0));
                     }
-                    c21388a6d2e9af801ef88d64bf33d5f5b.Properties.BestFitMode = DevExpress.XtraEditors.Controls.BestFitMode.BestFitResizePopup;
-                    c21388a6d2e9af801ef88d64bf33d5f5b.Properties.SearchMode = DevExpress.XtraEditors.Controls.SearchMode.AutoComplete;
-                    c21388a6d2e9af801ef88d64bf33d5f5b.Properties.AutoSearchColumnIndex = 1;
+                    lueTax2.Properties.BestFitMode = DevExpress.XtraEditors.Controls.BestFitMode.BestFitResizePopup;
+                    lueTax2.Properties.SearchMode = DevExpress.XtraEditors.Controls.SearchMode.AutoComplete;
+                    lueTax2.Properties.AutoSearchColumnIndex = 1;
 
                     // Only the value 1 is singled out. It keeps the first pair of tax controls
                     // shown and hides the second pair; every other value shows both pairs.
                     if (settInfo.TaxationMethod == 1)
                     {
-                        c908d73738e1c494ec643cbe59791e09c.Visible = true;
-                        c678bb7e51c7e2b00c0aa72a4a41ea2fb.Visible = false;
+                        pnlTax1.Visible = true;
+                        pnlTax2.Visible = false;
 
-                        c3856c88bc2578793b88c7ff0fd450bf0.Visible = true;
-                        cd2d8b25e4c7bfa48f9c661c88c7cb032.Visible = false;
+                        colTax1.Visible = true;
+                        colTax2.Visible = false;
                     }
                     else
                     {
-                        c908d73738e1c494ec643cbe59791e09c.Visible = true;
-                        c678bb7e51c7e2b00c0aa72a4a41ea2fb.Visible = true;
+                        pnlTax1.Visible = true;
+                        pnlTax2.Visible = true;
 
-                        c3856c88bc2578793b88c7ff0fd450bf0.Visible = true;
-                        cd2d8b25e4c7bfa48f9c661c88c7cb032.Visible = true;
+                        colTax1.Visible = true;
+                        colTax2.Visible = true;
                     }
                 }
                 else
                 {
                     c7a38df9ef22826443a47b38bcf673c19.Visible = false;
-                    c908d73738e1c494ec643cbe59791e09c.Visible = false;
-                    c678bb7e51c7e2b00c0aa72a4a41ea2fb.Visible = false;
-                    c3856c88bc2578793b88c7ff0fd450bf0.Visible = false;
-                    cd2d8b25e4c7bfa48f9c661c88c7cb032.Visible = false;
+                    pnlTax1.Visible = false;
+                    pnlTax2.Visible = false;
+                    colTax1.Visible = false;
+                    colTax2.Visible = false;
                 }
             }
             catch (Exception ee)

@@ -86,8 +86,8 @@ namespace ObveTra
                             }
                             else
                             {
-                                grvInvoice.SetFocusedRowCellValue("tax", (object)c1afb8628ee9fe96eac889c8a6d54163b.ToString());
-                                grvInvoice.SetFocusedRowCellValue("tax2", (object)c8b0d29f409c41c48c4870ca42a898f47.ToString());
+                                grvInvoice.SetFocusedRowCellValue("tax", (object)DefaultTaxID.ToString());
+                                grvInvoice.SetFocusedRowCellValue("tax2", (object)DefaultTaxID2.ToString());
                             }
                             // Called once with 1 and once with 2 for the same row, each time
                             // passing all five extra column values.
@@ -123,8 +123,8 @@ namespace ObveTra
                             }
                             else
                             {
-                                grvInvoice.SetRowCellValue(rowHandle, "tax", (object)c1afb8628ee9fe96eac889c8a6d54163b.ToString());
-                                grvInvoice.SetRowCellValue(rowHandle, "tax2", (object)c8b0d29f409c41c48c4870ca42a898f47.ToString());
+                                grvInvoice.SetRowCellValue(rowHandle, "tax", (object)DefaultTaxID.ToString());
+                                grvInvoice.SetRowCellValue(rowHandle, "tax2", (object)DefaultTaxID2.ToString());
                             }
                             this.SetCustomColumnValues(rowHandle, 1, strArray8[index1], strArray9[index1], strArray10[index1], strArray11[index1], strArray12[index1]);
                             this.SetCustomColumnValues(rowHandle, 2, strArray8[index1], strArray9[index1], strArray10[index1], strArray11[index1], strArray12[index1]);
@@ -157,7 +157,7 @@ namespace ObveTra
                     // This incentive sum is only displayed. It does not feed into the grand total.
                     num += this.myCommonFunction.GetDecimal(row["incentive"].ToString());
                 }
-                this.ccec77c06dc89bd7d1488ff867db5fa17.Text = num.ToString(GlobalVariable.AmountFormat);
+                this.txtDiscountTotal.Text = num.ToString(GlobalVariable.AmountFormat);
                 this.CalculateSubtotalSummary();
                 this.CalculateTax();
                 this.CalculateGrandTotal();
@@ -181,8 +181,8 @@ namespace ObveTra
                     num1 = num1 + this.myCommonFunction.GetDecimal(row["total"].ToString());
                     num2 = num2 + this.myCommonFunction.GetDecimalQuantity(row["quantity"].ToString());
                 }
-                this.c5d601ca8623593a29925891272d8cfa2.Text = num1.ToString(GlobalVariable.AmountFormat);
-                this.ce032e3ca20ad06d5ebd5c8c5c50502c7.Text = num2.ToString(GlobalVariable.QtyFormat);
+                this.txtSubTotalAmount.Text = num1.ToString(GlobalVariable.AmountFormat);
+                this.txtQtyTotal.Text = num2.ToString(GlobalVariable.QtyFormat);
             }
             catch (Exception ex)
             {
@@ -250,11 +250,11 @@ namespace ObveTra
                             break;
                     }
                 }
-                this.c87d50d9e3050045f31bc7926686d97af.Text = num1.ToString(GlobalVariable.AmountFormat);
-                this.c1c9ae2b9c510af5fee412d1d86ac2b88.Text = num2.ToString(GlobalVariable.AmountFormat);
-                this.caa88ac7f8eeaed11f1d2950bf176ad00.Text = num3.ToString(GlobalVariable.AmountFormat);
-                this.c6cc718fc76fb08e512e0ab0d39d4bd0c.Text = num4.ToString(GlobalVariable.AmountFormat);
-                this.c96c76ee7505e5c4af2a369a623076daa.Text = num5.ToString(GlobalVariable.AmountFormat);
+                this.txtTaxTotal1.Text = num1.ToString(GlobalVariable.AmountFormat);
+                this.txtTaxTotal2.Text = num2.ToString(GlobalVariable.AmountFormat);
+                this.txtTaxTotal3.Text = num3.ToString(GlobalVariable.AmountFormat);
+                this.txtTaxTotal4.Text = num4.ToString(GlobalVariable.AmountFormat);
+                this.txtTaxTotal5.Text = num5.ToString(GlobalVariable.AmountFormat);
             }
             catch (Exception ex)
             {
@@ -335,12 +335,12 @@ namespace ObveTra
         {
             try
             {
-                decimal num1 = this.myCommonFunction.GetDecimal(this.c5d601ca8623593a29925891272d8cfa2.Text);
-                decimal num2 = this.myCommonFunction.GetDecimal(this.c87d50d9e3050045f31bc7926686d97af.Text);
-                decimal num3 = this.myCommonFunction.GetDecimal(this.c1c9ae2b9c510af5fee412d1d86ac2b88.Text);
-                decimal num4 = this.myCommonFunction.GetDecimal(this.caa88ac7f8eeaed11f1d2950bf176ad00.Text);
-                decimal num5 = this.myCommonFunction.GetDecimal(this.c6cc718fc76fb08e512e0ab0d39d4bd0c.Text);
-                decimal num6 = this.myCommonFunction.GetDecimal(this.c96c76ee7505e5c4af2a369a623076daa.Text);
+                decimal num1 = this.myCommonFunction.GetDecimal(this.txtSubTotalAmount.Text);
+                decimal num2 = this.myCommonFunction.GetDecimal(this.txtTaxTotal1.Text);
+                decimal num3 = this.myCommonFunction.GetDecimal(this.txtTaxTotal2.Text);
+                decimal num4 = this.myCommonFunction.GetDecimal(this.txtTaxTotal3.Text);
+                decimal num5 = this.myCommonFunction.GetDecimal(this.txtTaxTotal4.Text);
+                decimal num6 = this.myCommonFunction.GetDecimal(this.txtTaxTotal5.Text);
                 decimal num7 = this.myCommonFunction.GetDecimal(this.txtDownPayment.Text);
                 decimal num8 = this.myCommonFunction.GetDecimal(this.txtShippingCost.Text);
                 // Base = subtotal + five tax boxes - discount + freight. For example, 100 + 10 + 0
@@ -349,11 +349,11 @@ namespace ObveTra
 
                 // The percentage charge applies to the base after discount and freight. At 2
                 // percent, 2 / 100 * 110 = 2.2, and the grand total becomes 112.2.
-                decimal d2 = caada19a63aac1e196885bea36652d128 / new decimal(100) * d1;
-                this.c850303f23681f12140a1f4f68f65e2ae.Text = d2.ToString(GlobalVariable.AmountFormat);
+                decimal d2 = TaxPercentTotal / new decimal(100) * d1;
+                this.txtStandardTax.Text = d2.ToString(GlobalVariable.AmountFormat);
                 decimal d3 = num1 + num2 + num3 + num4 + num5 + num6 - num7 + num8 + d2;
 
-                this.cec114944b5d2ffe2a25efbcd31faec04.Text = d3.ToString(GlobalVariable.AmountFormat);
+                this.txtFinalTotal.Text = d3.ToString(GlobalVariable.AmountFormat);
                 // The total in words is written only when this setting is 1. Otherwise the words
                 // box keeps its previous text. A prefix that is empty or only spaces is left out.
                 if (A.cab97020f746e7e9ac527db7f342c3769.c472b9835e8c4d4bda9b7e6b885b2381f == 1)

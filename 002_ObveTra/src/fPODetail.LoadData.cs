@@ -103,24 +103,24 @@ namespace ObveTra
                         case 1:
                             // The first tax is always levied on the discounted Total, never on the
                             // gross Amount.
-                            dTax = decimal.Parse((dTotal * cc92501801f0fc4b0107d99248989c307 / 100).ToString("#0.00"));
-                            dFormula = cc92501801f0fc4b0107d99248989c307;
+                            dTax = decimal.Parse((dTotal * TaxPercent1 / 100).ToString("#0.00"));
+                            dFormula = TaxPercent1;
                             break;
                         case 2:
-                            dTax = decimal.Parse((dTotal * c4e2bbd92286743dbba87094fc2466ff3 / 100).ToString("#0.00"));
-                            dFormula = c4e2bbd92286743dbba87094fc2466ff3;
+                            dTax = decimal.Parse((dTotal * TaxPercent2 / 100).ToString("#0.00"));
+                            dFormula = TaxPercent2;
                             break;
                         case 3:
-                            dTax = decimal.Parse((dTotal * c891a946b7335d7f1b2b6f55d3a60a314 / 100).ToString("#0.00"));
-                            dFormula = c891a946b7335d7f1b2b6f55d3a60a314;
+                            dTax = decimal.Parse((dTotal * TaxPercent3 / 100).ToString("#0.00"));
+                            dFormula = TaxPercent3;
                             break;
                         case 4:
-                            dTax = decimal.Parse((dTotal * cb065566956685fbe78bba2bfcfac8a35 / 100).ToString("#0.00"));
-                            dFormula = cb065566956685fbe78bba2bfcfac8a35;
+                            dTax = decimal.Parse((dTotal * TaxPercent4 / 100).ToString("#0.00"));
+                            dFormula = TaxPercent4;
                             break;
                         case 5:
-                            dTax = decimal.Parse((dTotal * cbfac5425a3852e63adf7d1a743a0770b / 100).ToString("#0.00"));
-                            dFormula = cbfac5425a3852e63adf7d1a743a0770b;
+                            dTax = decimal.Parse((dTotal * TaxPercent5 / 100).ToString("#0.00"));
+                            dFormula = TaxPercent5;
                             break;
                     }
                     dr["OutTaxAmount"] = dTax;
@@ -134,65 +134,65 @@ namespace ObveTra
                             dTax = new decimal(0);
                             dFormula = new decimal(0);
                             break;
-                        // When c0c7123280c47afb2a85c143e97372d9c is 1, both taxes use the same
+                        // When TaxationFormula is 1, both taxes use the same
                         // base. Otherwise the second tax is charged on Total plus the first tax.
                         case 1:
-                            if (c0c7123280c47afb2a85c143e97372d9c == 1)
+                            if (TaxationFormula == 1)
                             {
-                                dTax = decimal.Parse((dTotal * cc92501801f0fc4b0107d99248989c307 / 100).ToString("#0.00"));
+                                dTax = decimal.Parse((dTotal * TaxPercent1 / 100).ToString("#0.00"));
                             }
                             else
                             {
                                 // Compounded case: with Total 100, a first tax of 10% gives 10.00.
                                 // A second tax of 5% then gives (100 + 10) × 5% = 5.50, where the
                                 // flat case gives 5.00.
-                                dTax = decimal.Parse((((dTotal + dTax) * cc92501801f0fc4b0107d99248989c307 / 100)).ToString("#0.00"));
+                                dTax = decimal.Parse((((dTotal + dTax) * TaxPercent1 / 100)).ToString("#0.00"));
                             }
-                            dFormula = cc92501801f0fc4b0107d99248989c307;
+                            dFormula = TaxPercent1;
                             break;
                         case 2:
-                            if (c0c7123280c47afb2a85c143e97372d9c == 1)
+                            if (TaxationFormula == 1)
                             {
-                                dTax = decimal.Parse((dTotal * c4e2bbd92286743dbba87094fc2466ff3 / 100).ToString("#0.00"));
+                                dTax = decimal.Parse((dTotal * TaxPercent2 / 100).ToString("#0.00"));
                             }
                             else
                             {
-                                dTax = decimal.Parse((((dTotal + dTax) * c4e2bbd92286743dbba87094fc2466ff3 / 100)).ToString("#0.00"));
+                                dTax = decimal.Parse((((dTotal + dTax) * TaxPercent2 / 100)).ToString("#0.00"));
                             }
-                            dFormula = c4e2bbd92286743dbba87094fc2466ff3;
+                            dFormula = TaxPercent2;
                             break;
                         case 3:
-                            if (c0c7123280c47afb2a85c143e97372d9c == 1)
+                            if (TaxationFormula == 1)
                             {
-                                dTax = decimal.Parse((dTotal * c891a946b7335d7f1b2b6f55d3a60a314 / 100).ToString("#0.00"));
+                                dTax = decimal.Parse((dTotal * TaxPercent3 / 100).ToString("#0.00"));
                             }
                             else
                             {
-                                dTax = decimal.Parse((((dTotal + dTax) * c891a946b7335d7f1b2b6f55d3a60a314 / 100)).ToString("#0.00"));
+                                dTax = decimal.Parse((((dTotal + dTax) * TaxPercent3 / 100)).ToString("#0.00"));
                             }
-                            dFormula = c891a946b7335d7f1b2b6f55d3a60a314;
+                            dFormula = TaxPercent3;
                             break;
                         case 4:
-                            if (c0c7123280c47afb2a85c143e97372d9c == 1)
+                            if (TaxationFormula == 1)
                             {
-                                dTax = decimal.Parse((dTotal * cb065566956685fbe78bba2bfcfac8a35 / 100).ToString("#0.00"));
+                                dTax = decimal.Parse((dTotal * TaxPercent4 / 100).ToString("#0.00"));
                             }
                             else
                             {
-                                dTax = decimal.Parse((((dTotal + dTax) * cb065566956685fbe78bba2bfcfac8a35 / 100)).ToString("#0.00"));
+                                dTax = decimal.Parse((((dTotal + dTax) * TaxPercent4 / 100)).ToString("#0.00"));
                             }
-                            dFormula = cb065566956685fbe78bba2bfcfac8a35;
+                            dFormula = TaxPercent4;
                             break;
                         case 5:
-                            if (c0c7123280c47afb2a85c143e97372d9c == 1)
+                            if (TaxationFormula == 1)
                             {
-                                dTax = decimal.Parse((dTotal * cbfac5425a3852e63adf7d1a743a0770b / 100).ToString("#0.00"));
+                                dTax = decimal.Parse((dTotal * TaxPercent5 / 100).ToString("#0.00"));
                             }
                             else
                             {
-                                dTax = decimal.Parse((((dTotal + dTax) * cbfac5425a3852e63adf7d1a743a0770b / 100)).ToString("#0.00"));
+                                dTax = decimal.Parse((((dTotal + dTax) * TaxPercent5 / 100)).ToString("#0.00"));
                             }
-                            dFormula = cbfac5425a3852e63adf7d1a743a0770b;
+                            dFormula = TaxPercent5;
                             break;
                     }
                     dr["ReverseTaxAmount"] = dTax;

@@ -132,7 +132,7 @@ namespace ObveTra
 					cffe58fcc28b4be98f93222a7c5caf45c.Text = poInfo.Remark;                          
 				}
 			
-				cdf6755c4541376ad3e86e92e3b8a4c6d.Text = poInfo.CurrencyCode;
+				cboCurrencyCode.Text = poInfo.CurrencyCode;
 				// The vendor must be set before the contact list is rebuilt, because the contact
 				// list is filtered by the selected vendor. Passing the vendor name lets the combo
 				// show a vendor that is no longer active.
@@ -143,20 +143,20 @@ namespace ObveTra
 				myCommonFunction.SetComboBoxValue(cboVendorContact, poInfo.VendorContactID.ToString());
 				myCommonFunction.SetComboBoxValue(cboPaymentTerms, poInfo.PaymentTermsID.ToString());
 				
-				c8a02355a4b2274961b133af823095e18.Text = poInfo.PaymentMethod;
+				cboPaymentMethodName.Text = poInfo.PaymentMethod;
 				edtShippingTerms.Text = poInfo.ShippingTerms;						
 
-				c5d601ca8623593a29925891272d8cfa2.Text = poInfo.SubTotal.ToString(GlobalVariable.AmountFormat); 							
-				ccec77c06dc89bd7d1488ff867db5fa17.Text = poInfo.Discount.ToString(GlobalVariable.AmountFormat);
-				c87d50d9e3050045f31bc7926686d97af.Text = poInfo.TotalTax1.ToString(GlobalVariable.AmountFormat);
-				c1c9ae2b9c510af5fee412d1d86ac2b88.Text = poInfo.TotalTax2.ToString(GlobalVariable.AmountFormat);
-				caa88ac7f8eeaed11f1d2950bf176ad00.Text = poInfo.TotalTax3.ToString(GlobalVariable.AmountFormat);
-				c6cc718fc76fb08e512e0ab0d39d4bd0c.Text = poInfo.TotalTax4.ToString(GlobalVariable.AmountFormat);
-				c96c76ee7505e5c4af2a369a623076daa.Text = poInfo.TotalTax5.ToString(GlobalVariable.AmountFormat);
+				txtSubTotalAmount.Text = poInfo.SubTotal.ToString(GlobalVariable.AmountFormat); 							
+				txtDiscountTotal.Text = poInfo.Discount.ToString(GlobalVariable.AmountFormat);
+				txtTaxTotal1.Text = poInfo.TotalTax1.ToString(GlobalVariable.AmountFormat);
+				txtTaxTotal2.Text = poInfo.TotalTax2.ToString(GlobalVariable.AmountFormat);
+				txtTaxTotal3.Text = poInfo.TotalTax3.ToString(GlobalVariable.AmountFormat);
+				txtTaxTotal4.Text = poInfo.TotalTax4.ToString(GlobalVariable.AmountFormat);
+				txtTaxTotal5.Text = poInfo.TotalTax5.ToString(GlobalVariable.AmountFormat);
 				txtDownPayment.Text = poInfo.AdditionalDiscount.ToString(GlobalVariable.AmountFormat);									
 				txtShippingCost.Text = poInfo.Shipping.ToString(GlobalVariable.AmountFormat);				
-				c850303f23681f12140a1f4f68f65e2ae.Text = poInfo.TaxAmount.ToString(GlobalVariable.AmountFormat);
-				cec114944b5d2ffe2a25efbcd31faec04.Text = poInfo.Total.ToString(GlobalVariable.AmountFormat);
+				txtStandardTax.Text = poInfo.TaxAmount.ToString(GlobalVariable.AmountFormat);
+				txtFinalTotal.Text = poInfo.Total.ToString(GlobalVariable.AmountFormat);
 				memoNote.Text = poInfo.Note;
                 myCommonFunction.BindColumnValue(poInfo.ColumnValue1,cfba5af21bdb6928828b07a5db12913cd,cboColumnValue1,rgCustomField1);
 				myCommonFunction.BindColumnValue(poInfo.ColumnValue2,txtCustomField2,cboColumnValue2,rgCustomField2);
@@ -245,26 +245,26 @@ namespace ObveTra
 				Quotation quotation = new Quotation();
 				QuotationInfo quotationInfo = quotation.Get(pQuotationID);
 				
-				cdf6755c4541376ad3e86e92e3b8a4c6d.Text = quotationInfo.CurrencyCode;
+				cboCurrencyCode.Text = quotationInfo.CurrencyCode;
 				myCommonFunction.SetComboBoxValue(cboPaymentTerms, quotationInfo.PaymentTermsID.ToString());
-				c8a02355a4b2274961b133af823095e18.Text = quotationInfo.PaymentMethod;
+				cboPaymentMethodName.Text = quotationInfo.PaymentMethod;
 
 				edtShippingDate.DateTime = quotationInfo.ShippingDate;
 				myCommonFunction.SetComboBoxValue(this.cboShippingDateTime, quotationInfo.ShippingDate.ToString(EmbeddedStrings.StringTable.GetString(117406)));
 
 				edtShippingTerms.Text = quotationInfo.ShippingTerms;				
 
-				c5d601ca8623593a29925891272d8cfa2.Text = quotationInfo.SubTotal.ToString(GlobalVariable.AmountFormat); 							
-				ccec77c06dc89bd7d1488ff867db5fa17.Text = quotationInfo.Discount.ToString(GlobalVariable.AmountFormat);
-				c87d50d9e3050045f31bc7926686d97af.Text = quotationInfo.TotalTax1.ToString(GlobalVariable.AmountFormat);
-				c1c9ae2b9c510af5fee412d1d86ac2b88.Text = quotationInfo.TotalTax2.ToString(GlobalVariable.AmountFormat);
-				caa88ac7f8eeaed11f1d2950bf176ad00.Text = quotationInfo.TotalTax3.ToString(GlobalVariable.AmountFormat);
-				c6cc718fc76fb08e512e0ab0d39d4bd0c.Text = quotationInfo.TotalTax4.ToString(GlobalVariable.AmountFormat);
-				c96c76ee7505e5c4af2a369a623076daa.Text = quotationInfo.TotalTax5.ToString(GlobalVariable.AmountFormat);
+				txtSubTotalAmount.Text = quotationInfo.SubTotal.ToString(GlobalVariable.AmountFormat); 							
+				txtDiscountTotal.Text = quotationInfo.Discount.ToString(GlobalVariable.AmountFormat);
+				txtTaxTotal1.Text = quotationInfo.TotalTax1.ToString(GlobalVariable.AmountFormat);
+				txtTaxTotal2.Text = quotationInfo.TotalTax2.ToString(GlobalVariable.AmountFormat);
+				txtTaxTotal3.Text = quotationInfo.TotalTax3.ToString(GlobalVariable.AmountFormat);
+				txtTaxTotal4.Text = quotationInfo.TotalTax4.ToString(GlobalVariable.AmountFormat);
+				txtTaxTotal5.Text = quotationInfo.TotalTax5.ToString(GlobalVariable.AmountFormat);
 				txtDownPayment.Text = quotationInfo.AdditionalDiscount.ToString(GlobalVariable.AmountFormat);									
 				txtShippingCost.Text = quotationInfo.Shipping.ToString(GlobalVariable.AmountFormat);				
-				c850303f23681f12140a1f4f68f65e2ae.Text = quotationInfo.TaxAmount.ToString(GlobalVariable.AmountFormat);
-				cec114944b5d2ffe2a25efbcd31faec04.Text = quotationInfo.Total.ToString(GlobalVariable.AmountFormat);
+				txtStandardTax.Text = quotationInfo.TaxAmount.ToString(GlobalVariable.AmountFormat);
+				txtFinalTotal.Text = quotationInfo.Total.ToString(GlobalVariable.AmountFormat);
 
 				Additional additional = new Additional();
 				AdditionalInfo sourceColumn = additional.Get(EmbeddedStrings.StringTable.GetString(5169),1);

@@ -115,31 +115,31 @@ namespace ObveTra
         private DevExpress.XtraEditors.SimpleButton btnTaxCode = new DevExpress.XtraEditors.SimpleButton();
         private DevExpress.XtraEditors.SimpleButton btnTaxInfo = new DevExpress.XtraEditors.SimpleButton();
         private DevExpress.XtraEditors.SimpleButton btnVendor = new DevExpress.XtraEditors.SimpleButton();
-        private int c0c7123280c47afb2a85c143e97372d9c;
+        private int TaxationFormula;
         private DevExpress.XtraEditors.TextEdit txtDownPayment { get { return txtAdditionalDiscount; } }
         private DevExpress.XtraEditors.TextEdit txtCustomField5 { get { return txtColumnValue5; } }
         private bool isFormReady;
-        private DevExpress.XtraEditors.TextEdit c1c9ae2b9c510af5fee412d1d86ac2b88 { get { return txtTotalTax2; } }
+        private DevExpress.XtraEditors.TextEdit txtTaxTotal2 { get { return txtTotalTax2; } }
         private System.Windows.Forms.BindingSource bsItems { get { return m_objViewTable; } }
         private DevExpress.XtraEditors.DateEdit c28b1c868dfdf31bc9451848ed3725836 { get { return dateTimeDate; } }
         private bool isUpdatingRows;
-        private decimal c4e2bbd92286743dbba87094fc2466ff3;
+        private decimal TaxPercent2;
         private DevExpress.XtraEditors.TextEdit lblTotalInWords { get { return txtTotalInWord; } }
-        private DevExpress.XtraEditors.TextEdit c5d601ca8623593a29925891272d8cfa2 { get { return txtSubTotal; } }
-        private DevExpress.XtraEditors.TextEdit c6cc718fc76fb08e512e0ab0d39d4bd0c { get { return txtTotalTax4; } }
+        private DevExpress.XtraEditors.TextEdit txtSubTotalAmount { get { return txtSubTotal; } }
+        private DevExpress.XtraEditors.TextEdit txtTaxTotal4 { get { return txtTotalTax4; } }
         private int rowCounter;
         private string msgErrorCaption;
-        private DevExpress.XtraEditors.TextEdit c850303f23681f12140a1f4f68f65e2ae { get { return txtTaxAmount; } }
-        private DevExpress.XtraEditors.TextEdit c87d50d9e3050045f31bc7926686d97af { get { return txtTotalTax1; } }
-        private decimal c891a946b7335d7f1b2b6f55d3a60a314;
-        private DevExpress.XtraEditors.LookUpEdit c8a02355a4b2274961b133af823095e18 { get { return cboPaymentMethod; } }
+        private DevExpress.XtraEditors.TextEdit txtStandardTax { get { return txtTaxAmount; } }
+        private DevExpress.XtraEditors.TextEdit txtTaxTotal1 { get { return txtTotalTax1; } }
+        private decimal TaxPercent3;
+        private DevExpress.XtraEditors.LookUpEdit cboPaymentMethodName { get { return cboPaymentMethod; } }
         private DevExpress.XtraEditors.RadioGroup rgCustomField3 { get { return rgbColumnValue3; } }
-        private DevExpress.XtraEditors.TextEdit c96c76ee7505e5c4af2a369a623076daa { get { return txtTotalTax5; } }
+        private DevExpress.XtraEditors.TextEdit txtTaxTotal5 { get { return txtTotalTax5; } }
         private bool isBinding;
         private DevExpress.XtraEditors.RadioGroup rgCustomField5 { get { return rgbColumnValue5; } }
-        private DevExpress.XtraEditors.TextEdit caa88ac7f8eeaed11f1d2950bf176ad00 { get { return txtTotalTax3; } }
-        private int caada19a63aac1e196885bea36652d128;
-        private decimal cb065566956685fbe78bba2bfcfac8a35;
+        private DevExpress.XtraEditors.TextEdit txtTaxTotal3 { get { return txtTotalTax3; } }
+        private int TaxPercentTotal;
+        private decimal TaxPercent4;
         private DevExpress.XtraEditors.RadioGroup rgCustomField4 { get { return rgbColumnValue4; } }
         private DevExpress.XtraEditors.RadioGroup rgCustomField1 { get { return rgbColumnValue1; } }
         private string msgDeposit;
@@ -149,7 +149,7 @@ namespace ObveTra
         private int vendorDefaultTax2;
         private DevExpress.XtraEditors.TextEdit txtShippingCost { get { return txtShipping; } }
         private DevExpress.XtraEditors.LookUpEdit edtShippingTerms { get { return cboShippingTerms; } }
-        private decimal cbfac5425a3852e63adf7d1a743a0770b;
+        private decimal TaxPercent5;
         private DevExpress.XtraEditors.LookUpEdit cboColumnName1 = new DevExpress.XtraEditors.LookUpEdit();
         private DevExpress.XtraEditors.LookUpEdit cboColumnName2 = new DevExpress.XtraEditors.LookUpEdit();
         private DevExpress.XtraEditors.LookUpEdit cboColumnName3 = new DevExpress.XtraEditors.LookUpEdit();
@@ -167,15 +167,15 @@ namespace ObveTra
         private DevExpress.XtraEditors.ImageComboBoxEdit cboTaxKind4 = new DevExpress.XtraEditors.ImageComboBoxEdit();
         private int vendorDefaultTax;
         private DevExpress.XtraEditors.TextEdit txtCustomField3 { get { return txtColumnValue3; } }
-        private decimal cc92501801f0fc4b0107d99248989c307;
+        private decimal TaxPercent1;
         private DevExpress.XtraGrid.Views.Grid.GridView gvDetail { get { return gvItem; } }
-        private DevExpress.XtraEditors.TextEdit ccec77c06dc89bd7d1488ff867db5fa17 { get { return txtDiscount; } }
+        private DevExpress.XtraEditors.TextEdit txtDiscountTotal { get { return txtDiscount; } }
         private ObveTra.CommonFunction myCommonFunction = new ObveTra.CommonFunction();
         private DevExpress.XtraEditors.TextEdit txtCustomField2 { get { return txtColumnValue2; } }
         private DevExpress.XtraGrid.GridControl gridData { get { return gcItem; } }
-        private DevExpress.XtraEditors.LookUpEdit cdf6755c4541376ad3e86e92e3b8a4c6d { get { return cboCurrencyRate; } }
+        private DevExpress.XtraEditors.LookUpEdit cboCurrencyCode { get { return cboCurrencyRate; } }
         private int defaultTaxSetting;
-        private DevExpress.XtraEditors.TextEdit cec114944b5d2ffe2a25efbcd31faec04 { get { return txtTotal; } }
+        private DevExpress.XtraEditors.TextEdit txtFinalTotal { get { return txtTotal; } }
         private DevExpress.XtraEditors.TextEdit txtCustomField4 { get { return txtColumnValue4; } }
         private string msgSelectVendor;
         private string msgInvalidAmount;

@@ -157,7 +157,7 @@ namespace ObveTra
 					mdecSubTotal = mdecSubTotal + myCommonFunction.GetDecimal(dtrRow["LineTotal"].ToString());
 				}
 				
-				ccec77c06dc89bd7d1488ff867db5fa17.Text = mdecSubTotal.ToString(GlobalVariable.AmountFormat);
+				txtDiscountTotal.Text = mdecSubTotal.ToString(GlobalVariable.AmountFormat);
 				// Order matters: the tax total and bucket labels are set first, because
 				// UpdateTotalAmount reads them back from their Text.
 				gridView1_UpdateTotalTax();
@@ -180,7 +180,7 @@ namespace ObveTra
 				{
 					mdecTotalTax = mdecTotalTax + myCommonFunction.GetDecimal(dtrRow["TaxAmt"].ToString());
 				}		
-				c5d601ca8623593a29925891272d8cfa2.Text=mdecTotalTax.ToString(GlobalVariable.AmountFormat);
+				txtSubTotalAmount.Text=mdecTotalTax.ToString(GlobalVariable.AmountFormat);
 			}
 			catch(Exception err) 
 			{
@@ -255,11 +255,11 @@ namespace ObveTra
 				}
 				// Each bucket label is rewritten on every call. UpdateTotalAmount reads these
 				// labels, so they must be set before it runs.
-				c87d50d9e3050045f31bc7926686d97af.Text = mdecTax.ToString(GlobalVariable.AmountFormat);
-				c1c9ae2b9c510af5fee412d1d86ac2b88.Text = mdecTax2.ToString(GlobalVariable.AmountFormat);
-				caa88ac7f8eeaed11f1d2950bf176ad00.Text = mdecTax3.ToString(GlobalVariable.AmountFormat);
-				c6cc718fc76fb08e512e0ab0d39d4bd0c.Text = mdecTax4.ToString(GlobalVariable.AmountFormat);
-				c96c76ee7505e5c4af2a369a623076daa.Text = mdecTax5.ToString(GlobalVariable.AmountFormat);
+				txtTaxTotal1.Text = mdecTax.ToString(GlobalVariable.AmountFormat);
+				txtTaxTotal2.Text = mdecTax2.ToString(GlobalVariable.AmountFormat);
+				txtTaxTotal3.Text = mdecTax3.ToString(GlobalVariable.AmountFormat);
+				txtTaxTotal4.Text = mdecTax4.ToString(GlobalVariable.AmountFormat);
+				txtTaxTotal5.Text = mdecTax5.ToString(GlobalVariable.AmountFormat);
 
 			}
 			catch(Exception err) 
@@ -337,12 +337,12 @@ namespace ObveTra
 			{
 				// All inputs are parsed back from displayed, formatted text. A label that
 				// GetDecimal cannot read feeds whatever it returns into the sum.
-				decimal mdecSubTotal = myCommonFunction.GetDecimal(c5d601ca8623593a29925891272d8cfa2.Text);
-				decimal mdecTax = myCommonFunction.GetDecimal(c87d50d9e3050045f31bc7926686d97af.Text);
-				decimal mdecTax2 = myCommonFunction.GetDecimal(c1c9ae2b9c510af5fee412d1d86ac2b88.Text);
-				decimal mdecTax3 = myCommonFunction.GetDecimal(caa88ac7f8eeaed11f1d2950bf176ad00.Text);
-				decimal mdecTax4 = myCommonFunction.GetDecimal(c6cc718fc76fb08e512e0ab0d39d4bd0c.Text);
-				decimal mdecTax5 = myCommonFunction.GetDecimal(c96c76ee7505e5c4af2a369a623076daa.Text);
+				decimal mdecSubTotal = myCommonFunction.GetDecimal(txtSubTotalAmount.Text);
+				decimal mdecTax = myCommonFunction.GetDecimal(txtTaxTotal1.Text);
+				decimal mdecTax2 = myCommonFunction.GetDecimal(txtTaxTotal2.Text);
+				decimal mdecTax3 = myCommonFunction.GetDecimal(txtTaxTotal3.Text);
+				decimal mdecTax4 = myCommonFunction.GetDecimal(txtTaxTotal4.Text);
+				decimal mdecTax5 = myCommonFunction.GetDecimal(txtTaxTotal5.Text);
 				decimal mdecDeposit = myCommonFunction.GetDecimal(txtDownPayment.Text);
 				decimal mdecFreight = myCommonFunction.GetDecimal(txtShippingCost.Text);
 				// The percentage applies to the total after deposit and freight. For example,
@@ -351,13 +351,13 @@ namespace ObveTra
 				decimal decTotal = mdecSubTotal+mdecTax+mdecTax2+mdecTax3+mdecTax4+mdecTax5 - mdecDeposit + mdecFreight;
 				// Total Tax						
 				decimal decTaxTotal=0;
-				decTaxTotal = (caada19a63aac1e196885bea36652d128/100)*decTotal;
-				c850303f23681f12140a1f4f68f65e2ae.Text = decTaxTotal.ToString(GlobalVariable.AmountFormat);
+				decTaxTotal = (TaxPercentTotal/100)*decTotal;
+				txtStandardTax.Text = decTaxTotal.ToString(GlobalVariable.AmountFormat);
 				
 				// This repeats the sum above and adds the percentage tax: 200 + 20 = 220 in the
 				// example.
 				decimal decGrandTotal = mdecSubTotal+mdecTax+mdecTax2+mdecTax3+mdecTax4+mdecTax5 - mdecDeposit + mdecFreight + decTaxTotal;
-				cec114944b5d2ffe2a25efbcd31faec04.Text = decGrandTotal.ToString(GlobalVariable.AmountFormat);
+				txtFinalTotal.Text = decGrandTotal.ToString(GlobalVariable.AmountFormat);
 						
 				// The words label is refreshed only when this setting is 1; otherwise it keeps its
 				// last text.

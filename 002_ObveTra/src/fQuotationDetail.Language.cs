@@ -50,18 +50,18 @@ namespace ObveTra
                 // existing one are not overwritten.
                 if (QuotationID == 0)
                 {
-                    cdf6755c4541376ad3e86e92e3b8a4c6d.Text = settingInfo.DefaultCurrencyCode;
-                    c8a02355a4b2274961b133af823095e18.Text = settingInfo.DefaultPaymentMethod;
+                    cboCurrencyCode.Text = settingInfo.DefaultCurrencyCode;
+                    cboPaymentMethodName.Text = settingInfo.DefaultPaymentMethod;
                     memoNote.Text = settingInfo.DefaultNoteQuotation;
                 }
                 // With inventory method 1 the column is switched to a separate editor bound to
                 // InventoryCode; any other value keeps the dropdown list instead.
                 if (settingInfo.SelectInventoryMethod == 1)
                 {
-                    c9df5388a805db2b73857f31152f648bc.ColumnEdit = ca40e7f196d03ea83c05aea0262a43a86;
-                    c9df5388a805db2b73857f31152f648bc.Caption = "inventory_code";
-                    c9df5388a805db2b73857f31152f648bc.FieldName = "InventoryCode";
-                    c9df5388a805db2b73857f31152f648bc.AppearanceCell.TextOptions.HAlignment = HorzAlignment.Center;
+                    colInventory.ColumnEdit = ca40e7f196d03ea83c05aea0262a43a86;
+                    colInventory.Caption = "inventory_code";
+                    colInventory.FieldName = "InventoryCode";
+                    colInventory.AppearanceCell.TextOptions.HAlignment = HorzAlignment.Center;
                 }
                 else
                 {
@@ -69,11 +69,11 @@ namespace ObveTra
                 }
                 
                 this.defaultTaxSetting = settingInfo.DefaultTaxSetting;
-                this.c0c7123280c47afb2a85c143e97372d9c = settingInfo.TaxationFormula;
+                this.TaxationFormula = settingInfo.TaxationFormula;
                 // The percent is formatted with PercentFormat, so with TaxPercentTotal 7 the label
                 // ends in "(7%)" or "(7.00%)", depending on that format.
-                this.ce15366335c61a79811069f5e431f3f1a.Text = this.c76ece0c9999e621198cf1b84175bb469 + " (" + settingInfo.TaxPercentTotal.ToString(GlobalVariable.PercentageFormat) + "%)";
-                this.caada19a63aac1e196885bea36652d128 = settingInfo.TaxPercentTotal;
+                this.lblTaxTotal.Text = this._TaxTotal + " (" + settingInfo.TaxPercentTotal.ToString(GlobalVariable.PercentageFormat) + "%)";
+                this.TaxPercentTotal = settingInfo.TaxPercentTotal;
                 // Formats are set before the saved layout is restored, and the layout is applied
                 // on top of them.
                 FormatGrid();
@@ -97,28 +97,28 @@ namespace ObveTra
                 // Zero is formatted once with the edit format, so the empty totals look the same
                 // as totals entered by the user.
                 string zero = (0m).ToString(GlobalVariable.AmountFormat);
-                c5d601ca8623593a29925891272d8cfa2.Text = zero;
-                ccec77c06dc89bd7d1488ff867db5fa17.Text = zero;
+                txtSubTotalAmount.Text = zero;
+                txtDiscountTotal.Text = zero;
                 txtCurrencyRate.Text = zero;
                 txtExchangeRate.Text = zero;
-                c850303f23681f12140a1f4f68f65e2ae.Text = zero;
-                cec114944b5d2ffe2a25efbcd31faec04.Text = zero;
-                c87d50d9e3050045f31bc7926686d97af.Text = zero;
-                c1c9ae2b9c510af5fee412d1d86ac2b88.Text = zero;
-                caa88ac7f8eeaed11f1d2950bf176ad00.Text = zero;
-                c6cc718fc76fb08e512e0ab0d39d4bd0c.Text = zero;
-                c96c76ee7505e5c4af2a369a623076daa.Text = zero;
+                txtStandardTax.Text = zero;
+                txtFinalTotal.Text = zero;
+                txtTaxTotal1.Text = zero;
+                txtTaxTotal2.Text = zero;
+                txtTaxTotal3.Text = zero;
+                txtTaxTotal4.Text = zero;
+                txtTaxTotal5.Text = zero;
 
                 // Custom columns are numbered 1 to 5 and the additional item info continues with 6
                 // and 7, so the numbers must not overlap.
-                BindCustomColumn(1, c2af93961c80e20506fb4141cc02a18aa, cfba5af21bdb6928828b07a5db12913cd, cboColumnValue1, rgCustomField1);
-                BindCustomColumn(2, c9ff229358d5d47f846ec787f4f933bf3, txtCustomField2, cboColumnValue2, rgCustomField2);
-                BindCustomColumn(3, c31da20c03b4735e6e23239f166e1c3b7, txtCustomField3, cboColumnValue3, rgCustomField3);
-                BindCustomColumn(4, caac2fff18c1e826a1757f8293a8fb460, txtCustomField4, cboColumnValue4, rgCustomField4);
-                BindCustomColumn(5, cac947fdfb3d82b570aaf4339c907121a, txtCustomField5, cboColumnValue5, rgCustomField5);
+                BindCustomColumn(1, lblCustomField1, cfba5af21bdb6928828b07a5db12913cd, cboColumnValue1, rgCustomField1);
+                BindCustomColumn(2, lblCustomField2, txtCustomField2, cboColumnValue2, rgCustomField2);
+                BindCustomColumn(3, lblCustomField3, txtCustomField3, cboColumnValue3, rgCustomField3);
+                BindCustomColumn(4, lblCustomField4, txtCustomField4, cboColumnValue4, rgCustomField4);
+                BindCustomColumn(5, lblCustomField5, txtCustomField5, cboColumnValue5, rgCustomField5);
 
-                BindAdditionalItemInfo(6, c0318f51ec7dfaa2142d78a8881be648a);
-                BindAdditionalItemInfo(7, cf6305d531b12dc6f5a9a03211ef9fc82);
+                BindAdditionalItemInfo(6, colAdditionalInfo1);
+                BindAdditionalItemInfo(7, colAdditionalInfo2);
             }
             catch (Exception ex)
             {
@@ -157,11 +157,11 @@ namespace ObveTra
                 cfa5d6385cb2c7130400edbf6a9733f41.DisplayFormat.FormatType = FormatType.Numeric;
                 cfa5d6385cb2c7130400edbf6a9733f41.DisplayFormat.FormatString = currencyFormat;
 
-                c3856c88bc2578793b88c7ff0fd450bf0.DisplayFormat.FormatType = FormatType.Numeric;
-                c3856c88bc2578793b88c7ff0fd450bf0.DisplayFormat.FormatString = currencyFormat;
+                colTax1.DisplayFormat.FormatType = FormatType.Numeric;
+                colTax1.DisplayFormat.FormatString = currencyFormat;
 
-                cd2d8b25e4c7bfa48f9c661c88c7cb032.DisplayFormat.FormatType = FormatType.Numeric;
-                cd2d8b25e4c7bfa48f9c661c88c7cb032.DisplayFormat.FormatString = currencyFormat;
+                colTax2.DisplayFormat.FormatType = FormatType.Numeric;
+                colTax2.DisplayFormat.FormatString = currencyFormat;
 
                 c5209471fcb4b1debfabe85e30ffc2683.DisplayFormat.FormatType = FormatType.Numeric;
                 c5209471fcb4b1debfabe85e30ffc2683.DisplayFormat.FormatString = GlobalVariable.AmountFormat;

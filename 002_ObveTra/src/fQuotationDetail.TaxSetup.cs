@@ -38,9 +38,9 @@ namespace ObveTra
 				// label and amount box, and adds a lookup row whose ID matches its slot number.
 				if (_SettingInfo.HasTax1)
 				{
-					cc92501801f0fc4b0107d99248989c307 = _SettingInfo.TaxPercent1;
-                    c5a120e4ba3525e2fd7fba1b1127ef754 = _SettingInfo.TaxName1;
-					cf82b37f6f649ae62560138e85bf7a536.Text = _SettingInfo.TaxName1 + ":";
+					TaxPercent1 = _SettingInfo.TaxPercent1;
+                    TaxName1 = _SettingInfo.TaxName1;
+					lblTaxCaption1.Text = _SettingInfo.TaxName1 + ":";
                     _blnStatus = true;
 
                     DataRow _Tax1 = _Table.NewRow();
@@ -49,22 +49,22 @@ namespace ObveTra
 
                     _Table.Rows.Add(_Tax1);
 
-					cf82b37f6f649ae62560138e85bf7a536.Visible = true;
-					c87d50d9e3050045f31bc7926686d97af.Visible = true;
+					lblTaxCaption1.Visible = true;
+					txtTaxTotal1.Visible = true;
 				}
 				else
 				{
 					// A disabled tax keeps its stored percent and name from any earlier call; only
 					// its label and amount box are hidden.
-					cf82b37f6f649ae62560138e85bf7a536.Visible = false;
-					c87d50d9e3050045f31bc7926686d97af.Visible = false;
+					lblTaxCaption1.Visible = false;
+					txtTaxTotal1.Visible = false;
 				}
 
 				if (_SettingInfo.HasTax2)
 				{
-					c4e2bbd92286743dbba87094fc2466ff3 = _SettingInfo.TaxPercent2;
-                    cb217dad47d4dd5ad39ccf5f34364c604 = _SettingInfo.TaxName2;
-					c6980bc3c6775ebda1a6ad8d211fff314.Text = _SettingInfo.TaxName2 + ":";
+					TaxPercent2 = _SettingInfo.TaxPercent2;
+                    TaxName2 = _SettingInfo.TaxName2;
+					lblTaxCaption2.Text = _SettingInfo.TaxName2 + ":";
                     _blnStatus = true;
 
                     DataRow _Tax2 = _Table.NewRow();
@@ -73,20 +73,20 @@ namespace ObveTra
 
                     _Table.Rows.Add(_Tax2);
 
-					c6980bc3c6775ebda1a6ad8d211fff314.Visible = true;
-					c1c9ae2b9c510af5fee412d1d86ac2b88.Visible = true;
+					lblTaxCaption2.Visible = true;
+					txtTaxTotal2.Visible = true;
 				}
 				else
 				{
-					c6980bc3c6775ebda1a6ad8d211fff314.Visible = false;
-					c1c9ae2b9c510af5fee412d1d86ac2b88.Visible = false;
+					lblTaxCaption2.Visible = false;
+					txtTaxTotal2.Visible = false;
 				}
 
 				if (_SettingInfo.HasTax3)
 				{
-					c891a946b7335d7f1b2b6f55d3a60a314 = _SettingInfo.TaxPercent3;
-                    cd0046d34026075b90108e706a0e18d5b = _SettingInfo.TaxName3;
-					c81f043ec6e41a52d4ade4629fd0cabd9.Text = _SettingInfo.TaxName3 + ":";
+					TaxPercent3 = _SettingInfo.TaxPercent3;
+                    TaxName3 = _SettingInfo.TaxName3;
+					lblTaxCaption3.Text = _SettingInfo.TaxName3 + ":";
                     _blnStatus = true;
 
                     DataRow _Tax3 = _Table.NewRow();
@@ -95,20 +95,20 @@ namespace ObveTra
 
                     _Table.Rows.Add(_Tax3);
 
-					c81f043ec6e41a52d4ade4629fd0cabd9.Visible = true;
-					caa88ac7f8eeaed11f1d2950bf176ad00.Visible = true;
+					lblTaxCaption3.Visible = true;
+					txtTaxTotal3.Visible = true;
 				}
 				else
 				{
-					c81f043ec6e41a52d4ade4629fd0cabd9.Visible = false;
-					caa88ac7f8eeaed11f1d2950bf176ad00.Visible = false;
+					lblTaxCaption3.Visible = false;
+					txtTaxTotal3.Visible = false;
 				}
 
 				if (_SettingInfo.HasTax4)
 				{
-					cb065566956685fbe78bba2bfcfac8a35 = _SettingInfo.TaxPercent4;
-                    c7726d4d4af74f41bd7a206e2c53c6164 = _SettingInfo.TaxName4;
-					c1f014157068d9d4b357f347a4dc74f40.Text = _SettingInfo.TaxName4 + ":";
+					TaxPercent4 = _SettingInfo.TaxPercent4;
+                    TaxName4 = _SettingInfo.TaxName4;
+					lblTaxCaption4.Text = _SettingInfo.TaxName4 + ":";
                     _blnStatus = true;
 
                     DataRow _Tax4 = _Table.NewRow();
@@ -117,20 +117,20 @@ namespace ObveTra
 
                     _Table.Rows.Add(_Tax4);
 
-					c1f014157068d9d4b357f347a4dc74f40.Visible = true;
-					c6cc718fc76fb08e512e0ab0d39d4bd0c.Visible = true;
+					lblTaxCaption4.Visible = true;
+					txtTaxTotal4.Visible = true;
 				}
 				else
 				{
-					c1f014157068d9d4b357f347a4dc74f40.Visible = false;
-					c6cc718fc76fb08e512e0ab0d39d4bd0c.Visible = false;
+					lblTaxCaption4.Visible = false;
+					txtTaxTotal4.Visible = false;
 				}
 
 				if (_SettingInfo.HasTax5)
 				{
-					cbfac5425a3852e63adf7d1a743a0770b = _SettingInfo.TaxPercent5;
-                    cfcb17295b1715a66cc468ad157cd9530 = _SettingInfo.TaxName5;
-					c487c62f866cea54fb8c677e4bf785be8.Text = _SettingInfo.TaxName5 + ":";
+					TaxPercent5 = _SettingInfo.TaxPercent5;
+                    TaxName5 = _SettingInfo.TaxName5;
+					lblTaxCaption5.Text = _SettingInfo.TaxName5 + ":";
                     _blnStatus = true;
 
                     DataRow _Tax5 = _Table.NewRow();
@@ -140,13 +140,13 @@ namespace ObveTra
                     _Table.Rows.Add(_Tax5);
 
 
-					c487c62f866cea54fb8c677e4bf785be8.Visible = true;
-					c96c76ee7505e5c4af2a369a623076daa.Visible = true;
+					lblTaxCaption5.Visible = true;
+					txtTaxTotal5.Visible = true;
 				}
 				else
 				{
-					c487c62f866cea54fb8c677e4bf785be8.Visible = false;
-					c96c76ee7505e5c4af2a369a623076daa.Visible = false;
+					lblTaxCaption5.Visible = false;
+					txtTaxTotal5.Visible = false;
 				}
 
                 // True when at least one of the five taxes is enabled.
@@ -154,15 +154,15 @@ namespace ObveTra
                 {
 
                     // Tax ในส่วนของสินค้าจะให้เลือก Tax ได้ต้องภาษีการคิดภาษีเป็นแบบตอนท้ายบิลเท่านั้น
-                    this.c99f759854031c766345eabc8c9769d89.DataSource = _Table;
-                    this.c99f759854031c766345eabc8c9769d89.PopulateColumns();
+                    this.lueTax1.DataSource = _Table;
+                    this.lueTax1.PopulateColumns();
                     // The editor shows the numeric ID, and the popup lists the name beside it.
-                    this.c99f759854031c766345eabc8c9769d89.DisplayMember = "ProductID";
-                    this.c99f759854031c766345eabc8c9769d89.ValueMember = "ProductID";
+                    this.lueTax1.DisplayMember = "ProductID";
+                    this.lueTax1.ValueMember = "ProductID";
 
-                    this.c99f759854031c766345eabc8c9769d89.NullText = "";
+                    this.lueTax1.NullText = "";
 
-                    DevExpress.XtraEditors.Controls.LookUpColumnInfoCollection coll = this.c99f759854031c766345eabc8c9769d89.Properties.Columns;
+                    DevExpress.XtraEditors.Controls.LookUpColumnInfoCollection coll = this.lueTax1.Properties.Columns;
                     // Columns are added only when none exist, so calling InitTax again does not
                     // duplicate them.
                     if (coll.Count == 0)
@@ -171,49 +171,49 @@ namespace ObveTra
                         coll.Add(new DevExpress.XtraEditors.Controls.LookUpColumnInfo("ProductName", 0));
                     }
 
-                    this.c99f759854031c766345eabc8c9769d89.Properties.BestFitMode = DevExpress.XtraEditors.Controls.BestFitMode.BestFitResizePopup;
-                    this.c99f759854031c766345eabc8c9769d89.Properties.SearchMode = DevExpress.XtraEditors.Controls.SearchMode.AutoComplete;
+                    this.lueTax1.Properties.BestFitMode = DevExpress.XtraEditors.Controls.BestFitMode.BestFitResizePopup;
+                    this.lueTax1.Properties.SearchMode = DevExpress.XtraEditors.Controls.SearchMode.AutoComplete;
                     // Typing searches column 1, the name, not the numeric ID.
-                    this.c99f759854031c766345eabc8c9769d89.Properties.AutoSearchColumnIndex = 1;
+                    this.lueTax1.Properties.AutoSearchColumnIndex = 1;
 
 
 
 
                     // Same setup as the first lookup, bound to the same table, so both list the
                     // same tax choices.
-                    this.c21388a6d2e9af801ef88d64bf33d5f5b.DataSource = _Table;
-                    this.c21388a6d2e9af801ef88d64bf33d5f5b.PopulateColumns();
-                    this.c21388a6d2e9af801ef88d64bf33d5f5b.DisplayMember = "ProductID";
-                    this.c21388a6d2e9af801ef88d64bf33d5f5b.ValueMember = "ProductID";
+                    this.lueTax2.DataSource = _Table;
+                    this.lueTax2.PopulateColumns();
+                    this.lueTax2.DisplayMember = "ProductID";
+                    this.lueTax2.ValueMember = "ProductID";
 
-                    this.c21388a6d2e9af801ef88d64bf33d5f5b.NullText = "";
+                    this.lueTax2.NullText = "";
 
-                    DevExpress.XtraEditors.Controls.LookUpColumnInfoCollection coll1 = this.c21388a6d2e9af801ef88d64bf33d5f5b.Properties.Columns;
+                    DevExpress.XtraEditors.Controls.LookUpColumnInfoCollection coll1 = this.lueTax2.Properties.Columns;
                     if (coll1.Count == 0)
                     {
                         coll1.Add(new DevExpress.XtraEditors.Controls.LookUpColumnInfo("ProductID", 0));
                         coll1.Add(new DevExpress.XtraEditors.Controls.LookUpColumnInfo("ProductName", 0));
                     }
 
-                    this.c21388a6d2e9af801ef88d64bf33d5f5b.Properties.BestFitMode = DevExpress.XtraEditors.Controls.BestFitMode.BestFitResizePopup;
-                    this.c21388a6d2e9af801ef88d64bf33d5f5b.Properties.SearchMode = DevExpress.XtraEditors.Controls.SearchMode.AutoComplete;
-                    this.c21388a6d2e9af801ef88d64bf33d5f5b.Properties.AutoSearchColumnIndex = 1;
+                    this.lueTax2.Properties.BestFitMode = DevExpress.XtraEditors.Controls.BestFitMode.BestFitResizePopup;
+                    this.lueTax2.Properties.SearchMode = DevExpress.XtraEditors.Controls.SearchMode.AutoComplete;
+                    this.lueTax2.Properties.AutoSearchColumnIndex = 1;
 
                     // With taxation method 1, two of the four tax grid columns stay hidden; any
                     // other method shows all four.
                     if (_SettingInfo.TaxationMethod == 1)
                     {
-                        c908d73738e1c494ec643cbe59791e09c.Visible = true;
-                        c678bb7e51c7e2b00c0aa72a4a41ea2fb.Visible = false;
-                        c3856c88bc2578793b88c7ff0fd450bf0.Visible = true;
-                        cd2d8b25e4c7bfa48f9c661c88c7cb032.Visible = false;
+                        pnlTax1.Visible = true;
+                        pnlTax2.Visible = false;
+                        colTax1.Visible = true;
+                        colTax2.Visible = false;
                     }
                     else
                     {
-                        c908d73738e1c494ec643cbe59791e09c.Visible = true;
-                        c678bb7e51c7e2b00c0aa72a4a41ea2fb.Visible = true;
-                        c3856c88bc2578793b88c7ff0fd450bf0.Visible = true;
-                        cd2d8b25e4c7bfa48f9c661c88c7cb032.Visible = true;
+                        pnlTax1.Visible = true;
+                        pnlTax2.Visible = true;
+                        colTax1.Visible = true;
+                        colTax2.Visible = true;
                     }
                 }
                 else
@@ -221,10 +221,10 @@ namespace ObveTra
                     // With no tax enabled, this control and all four tax grid columns are hidden.
                     this.c7a38df9ef22826443a47b38bcf673c19.Visible = false;
 
-                    c908d73738e1c494ec643cbe59791e09c.Visible = false;
-                    c678bb7e51c7e2b00c0aa72a4a41ea2fb.Visible = false;
-                    c3856c88bc2578793b88c7ff0fd450bf0.Visible = false;
-                    cd2d8b25e4c7bfa48f9c661c88c7cb032.Visible = false;
+                    pnlTax1.Visible = false;
+                    pnlTax2.Visible = false;
+                    colTax1.Visible = false;
+                    colTax2.Visible = false;
                 }
 				
 			}

@@ -86,8 +86,8 @@ namespace ObveTra
 						}
 						else
 						{
-							grvQuotationDetail.SetFocusedRowCellValue("COLUMN_TAX_1", c1afb8628ee9fe96eac889c8a6d54163b.ToString());
-							grvQuotationDetail.SetFocusedRowCellValue("COLUMN_TAX_2", c8b0d29f409c41c48c4870ca42a898f47.ToString());
+							grvQuotationDetail.SetFocusedRowCellValue("COLUMN_TAX_1", DefaultTaxID.ToString());
+							grvQuotationDetail.SetFocusedRowCellValue("COLUMN_TAX_2", DefaultTaxID2.ToString());
 						}
 						// Called once with 1 and once with 2 for the same row and values.
 						SetColumnValues(grvQuotationDetail.FocusedRowHandle , 1 , txtColumnValue1[xRun] , txtColumnValue2[xRun] , txtColumnValue3[xRun] , txtColumnValue4[xRun] , txtColumnValue5[xRun]);
@@ -121,8 +121,8 @@ namespace ObveTra
 						}
 						else
 						{
-							grvQuotationDetail.SetRowCellValue(inJourRow,"COLUMN_TAX_1", c1afb8628ee9fe96eac889c8a6d54163b.ToString());
-							grvQuotationDetail.SetRowCellValue(inJourRow,"COLUMN_TAX_2", c8b0d29f409c41c48c4870ca42a898f47.ToString());
+							grvQuotationDetail.SetRowCellValue(inJourRow,"COLUMN_TAX_1", DefaultTaxID.ToString());
+							grvQuotationDetail.SetRowCellValue(inJourRow,"COLUMN_TAX_2", DefaultTaxID2.ToString());
 						}
 						SetColumnValues(inJourRow , 1, txtColumnValue1[xRun], txtColumnValue2[xRun], txtColumnValue3[xRun], txtColumnValue4[xRun], txtColumnValue5[xRun]);
 						SetColumnValues(inJourRow, 2, txtColumnValue1[xRun], txtColumnValue2[xRun], txtColumnValue3[xRun], txtColumnValue4[xRun], txtColumnValue5[xRun]);
@@ -163,7 +163,7 @@ namespace ObveTra
 					totalAmount  += myCommonFunction.GetDecimal(dataRow["DISCOUNT_AMOUNT"].ToString());
 				}
 
-				ccec77c06dc89bd7d1488ff867db5fa17.Text = totalAmount.ToString(GlobalVariable.AmountFormat);
+				txtDiscountTotal.Text = totalAmount.ToString(GlobalVariable.AmountFormat);
 				SumTotalQuantity();
 				CalculateTax();
 				ShowTextMoney();
@@ -191,8 +191,8 @@ namespace ObveTra
                     totalQuantity += myCommonFunction.GetDecimalQuantity(dataRow["QUANTITY"].ToString());
 				}
 
-                c5d601ca8623593a29925891272d8cfa2.Text = total.ToString(GlobalVariable.AmountFormat);
-                ce032e3ca20ad06d5ebd5c8c5c50502c7.Text = totalQuantity.ToString(GlobalVariable.QtyFormat);
+                txtSubTotalAmount.Text = total.ToString(GlobalVariable.AmountFormat);
+                txtQtyTotal.Text = totalQuantity.ToString(GlobalVariable.QtyFormat);
 				
 			}
 			catch(Exception ex)
@@ -249,15 +249,15 @@ namespace ObveTra
 
 
 				}
-				c87d50d9e3050045f31bc7926686d97af.Text = totalNoTax.ToString(GlobalVariable.AmountFormat);
+				txtTaxTotal1.Text = totalNoTax.ToString(GlobalVariable.AmountFormat);
 				
 				//tax rate 0
-				c1c9ae2b9c510af5fee412d1d86ac2b88.Text = totalTax0.ToString(GlobalVariable.AmountFormat);
+				txtTaxTotal2.Text = totalTax0.ToString(GlobalVariable.AmountFormat);
 				//tax rate 1
-				caa88ac7f8eeaed11f1d2950bf176ad00.Text = totalTax1.ToString(GlobalVariable.AmountFormat);
+				txtTaxTotal3.Text = totalTax1.ToString(GlobalVariable.AmountFormat);
 				//other tax
-				c6cc718fc76fb08e512e0ab0d39d4bd0c.Text = totalTax2.ToString(GlobalVariable.AmountFormat);
-				c96c76ee7505e5c4af2a369a623076daa.Text = totalTax3.ToString(GlobalVariable.AmountFormat);
+				txtTaxTotal4.Text = totalTax2.ToString(GlobalVariable.AmountFormat);
+				txtTaxTotal5.Text = totalTax3.ToString(GlobalVariable.AmountFormat);
 			}
 			catch(Exception ex)
 			{
@@ -338,12 +338,12 @@ namespace ObveTra
 		{
 			try
 			{
-				decimal dTotalAmount = myCommonFunction.GetDecimal(c5d601ca8623593a29925891272d8cfa2.Text);
-				decimal dTotalNoTax = myCommonFunction.GetDecimal(c87d50d9e3050045f31bc7926686d97af.Text);
-				decimal dTotalTaxRate0 = myCommonFunction.GetDecimal(c1c9ae2b9c510af5fee412d1d86ac2b88.Text);
-				decimal dTotalTaxRate1 = myCommonFunction.GetDecimal(caa88ac7f8eeaed11f1d2950bf176ad00.Text);
-				decimal dTotalTaxAmountOther1 = myCommonFunction.GetDecimal(c6cc718fc76fb08e512e0ab0d39d4bd0c.Text);
-				decimal dTotalTaxAmountOther2 = myCommonFunction.GetDecimal(c96c76ee7505e5c4af2a369a623076daa.Text);
+				decimal dTotalAmount = myCommonFunction.GetDecimal(txtSubTotalAmount.Text);
+				decimal dTotalNoTax = myCommonFunction.GetDecimal(txtTaxTotal1.Text);
+				decimal dTotalTaxRate0 = myCommonFunction.GetDecimal(txtTaxTotal2.Text);
+				decimal dTotalTaxRate1 = myCommonFunction.GetDecimal(txtTaxTotal3.Text);
+				decimal dTotalTaxAmountOther1 = myCommonFunction.GetDecimal(txtTaxTotal4.Text);
+				decimal dTotalTaxAmountOther2 = myCommonFunction.GetDecimal(txtTaxTotal5.Text);
 				decimal dTotalDiscountAmount = myCommonFunction.GetDecimal(txtCurrencyRate.Text);
 				decimal dTotalReceiveAmount = myCommonFunction.GetDecimal(txtExchangeRate.Text);
 
@@ -355,14 +355,14 @@ namespace ObveTra
 				// The percentage charge is taken on the total including tax, so a rate of 2 on
 				// 1020 gives 20.40, and the grand total becomes 1040.40. The rate is divided by
 				// 100 before multiplying.
-				decimal debtAmount = (caada19a63aac1e196885bea36652d128 / 100) * dTotalIncludeTax;
-				c850303f23681f12140a1f4f68f65e2ae.Text = debtAmount.ToString(GlobalVariable.AmountFormat);
+				decimal debtAmount = (TaxPercentTotal / 100) * dTotalIncludeTax;
+				txtStandardTax.Text = debtAmount.ToString(GlobalVariable.AmountFormat);
 
 				// This repeats the sum above plus the charge; if a term is added to one expression
 				// it must be added to the other, or the charge is taken on a different base than
 				// the one shown.
 				decimal totalAmount = dTotalAmount + dTotalNoTax + dTotalTaxRate0 + dTotalTaxRate1 + dTotalTaxAmountOther1 + dTotalTaxAmountOther2 - dTotalDiscountAmount + dTotalReceiveAmount + debtAmount;
-				cec114944b5d2ffe2a25efbcd31faec04.Text = totalAmount.ToString(GlobalVariable.AmountFormat);
+				txtFinalTotal.Text = totalAmount.ToString(GlobalVariable.AmountFormat);
 
 
 				// When enabled, the grand total is also written in words, with the configured

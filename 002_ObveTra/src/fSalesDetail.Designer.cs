@@ -34,8 +34,8 @@ namespace ObveTra
             this.Controls.Add(this.lblPhotoPath);
             this.c11f30698cf78945e3772013ee50a932f = new DevExpress.XtraEditors.LabelControl();
             this.Controls.Add(this.c11f30698cf78945e3772013ee50a932f);
-            this.c79cb389089172b8db5170530e9c5c9d2 = new DevExpress.XtraEditors.LabelControl();
-            this.Controls.Add(this.c79cb389089172b8db5170530e9c5c9d2);
+            this.lblSignaturePath = new DevExpress.XtraEditors.LabelControl();
+            this.Controls.Add(this.lblSignaturePath);
             this.cb4802805e1b5c6f424093ba93c886d47 = new DevExpress.XtraEditors.LabelControl();
             this.Controls.Add(this.cb4802805e1b5c6f424093ba93c886d47);
             this.cboStatus = new DevExpress.XtraEditors.RadioGroup();
@@ -1241,7 +1241,7 @@ namespace ObveTra
         private DevExpress.XtraEditors.LabelControl lblPhotoPath;
         private DevExpress.XtraEditors.LabelControl c11f30698cf78945e3772013ee50a932f;
         private string msgSaveSuccess;
-        private DevExpress.XtraEditors.LabelControl c79cb389089172b8db5170530e9c5c9d2;
+        private DevExpress.XtraEditors.LabelControl lblSignaturePath;
         private DevExpress.XtraEditors.LabelControl cb4802805e1b5c6f424093ba93c886d47;
         private DevExpress.XtraEditors.RadioGroup cboStatus;
         private string msgInformation;

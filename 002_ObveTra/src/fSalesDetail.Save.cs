@@ -112,11 +112,11 @@ namespace ObveTra
                 // empty extension set above.
                 if (chkSignature.Checked)
                 {
-                    if (c79cb389089172b8db5170530e9c5c9d2.Text.Trim() != "")
+                    if (lblSignaturePath.Text.Trim() != "")
                     {
                         if (chkSignature.Checked)
                         {
-                            String ext = myCommonFunction.GetFileExtension(c79cb389089172b8db5170530e9c5c9d2.Text);
+                            String ext = myCommonFunction.GetFileExtension(lblSignaturePath.Text);
                             filePath = filePath + SalesID.ToString() + ext;
 
                             info.SignatureExtension = ext;
@@ -130,7 +130,7 @@ namespace ObveTra
                         {
                             // The third argument lets Copy replace an existing file of the same
                             // name.
-                            System.IO.File.Copy(c79cb389089172b8db5170530e9c5c9d2.Text, filePath, true);
+                            System.IO.File.Copy(lblSignaturePath.Text, filePath, true);
                         }
                     }
                 }
@@ -220,7 +220,7 @@ namespace ObveTra
 
                 if (openFileDialog1.ShowDialog() == DialogResult.OK)
                 {
-                    c79cb389089172b8db5170530e9c5c9d2.Text = openFileDialog1.FileName;
+                    lblSignaturePath.Text = openFileDialog1.FileName;
 
                     // The preview loads from the chosen path. Save copies from the path in the
                     // text box, not from this preview.
@@ -247,7 +247,7 @@ namespace ObveTra
                     c11f30698cf78945e3772013ee50a932f.Enabled = false;
                     // Clearing the path and preview means a later Save, with the box unchecked,
                     // writes the empty signature extension.
-                    c79cb389089172b8db5170530e9c5c9d2.Text = "";
+                    lblSignaturePath.Text = "";
                     picSignature.ImageLocation = "";
                 }
             }

@@ -277,7 +277,7 @@ namespace ObveTra
 
 					this.c437936d2fc7ec5ea4467f0f16002233a.PageVisible = false;
 
-					this.c77b9c913c62d66e7cadfbee37d2ca11a.PageVisible = false;
+					this.tabActivityLog.PageVisible = false;
 				}
 
 				this.c191d497e85354980075c55623b690644.Left = this.c4b6807f5d876fefde67c333b28069f83.Width - this.c191d497e85354980075c55623b690644.Width - 7;

@@ -121,10 +121,10 @@ namespace ObveTra.Tests
 
                     Click(main, "barButtonItem54", "fCustomer");
                     Form detail = Click(main, "barButtonItem4", "fCustomerDetail");
-                    Assert.Equal("Region", Field<LabelControl>(detail, "c2af93961c80e20506fb4141cc02a18aa").Text);
+                    Assert.Equal("Region", Field<LabelControl>(detail, "lblCustomField1").Text);
                     Assert.True(Field<TextEdit>(detail, "cfba5af21bdb6928828b07a5db12913cd").Visible);
                     Assert.False(Field<LookUpEdit>(detail, "cboColumnValue1").Visible);
-                    Assert.Equal("Tier", Field<LabelControl>(detail, "c9ff229358d5d47f846ec787f4f933bf3").Text);
+                    Assert.Equal("Tier", Field<LabelControl>(detail, "lblCustomField2").Text);
                     LookUpEdit tier = Field<LookUpEdit>(detail, "cboColumnValue2");
                     Assert.True(tier.Visible);
                     Assert.Equal(new[] { "Gold", "Silver" }, ((DataTable)tier.Properties.DataSource).Rows.Cast<DataRow>().Select(r => r["Description"].ToString()));
