@@ -15,9 +15,7 @@ namespace ObveTra
 	using System.Data.OleDb;
 	using System.Data.SqlClient;
 
-    using XtraBase = DevExpress.XtraReports.UI.XtraReport;
-
-    public partial class InvoiceReport7 : XtraBase
+    public partial class InvoiceReport7 : XtraReport
 	{
         /// <summary>
         /// Required method for Designer support - do not modify

@@ -5,7 +5,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-using I = System.IO;
+using System.IO;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
@@ -215,9 +215,9 @@ namespace ObveTra
                 // application path. For example, customer 42 with a .png source becomes "42.png".
                 string sPath = GlobalVariable.AppPath + "\\CustomerImages\\";
 
-                if (!I.Directory.Exists(sPath))
+                if (!Directory.Exists(sPath))
                 {
-                    I.DirectoryInfo di = I.Directory.CreateDirectory(sPath);
+                    DirectoryInfo di = Directory.CreateDirectory(sPath);
                 }
 
                 if (cbPhoto.Checked)
@@ -235,7 +235,7 @@ namespace ObveTra
                         if (cbPhoto.Checked)
                         {
                             // The overwrite flag replaces an earlier photo with the same name.
-                            I.File.Copy(txtPhoto.Text, sPath, true);
+                            File.Copy(txtPhoto.Text, sPath, true);
                         }
                     }
                 }

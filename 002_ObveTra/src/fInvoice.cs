@@ -1,15 +1,12 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using EResourceManager = System.Resources.ResourceManager;
-using ECultureInfo = System.Globalization.CultureInfo;
+using System.Resources;
+using System.Globalization;
 using Assembly = System.Reflection.Assembly;
 using DevExpress.XtraBars;
 using DataTable = System.Data.DataTable;
 using DataRow = System.Data.DataRow;
-using DDecimal = System.Decimal;
-using Binary = System.Data.SqlTypes.SqlBinary;
-using Xml = System.Xml.XmlDocument;
 using System.Web.Services.Protocols;
 using System.Reflection;
 using System.Media;
@@ -167,15 +164,15 @@ namespace ObveTra
                 bool chkShipTo = oAdditionalInfo.ColumnSelected;
 
                 //language
-                ECultureInfo ci = ECultureInfo.CurrentCulture;
+                CultureInfo ci = CultureInfo.CurrentCulture;
                 // The current culture read just above is overwritten right away. Every lookup
                 // below uses en-US whatever the machine's language, and ResourceManager falls back
                 // to the neutral resources when en-US has no entry.
-                ci = ECultureInfo.CreateSpecificCulture("en-US");
+                ci = CultureInfo.CreateSpecificCulture("en-US");
                 // The base name must match the embedded resource name in this assembly. If it does
                 // not, each GetString call throws MissingManifestResourceException, and the catch
                 // then ends the method before any caption is set.
-                EResourceManager LangResource = new EResourceManager("ObveTra.Language", Assembly.GetExecutingAssembly());
+                ResourceManager LangResource = new ResourceManager("ObveTra.Language", Assembly.GetExecutingAssembly());
                 this.Text = LangResource.GetString("LangInvoice", ci);
                 this.chkReference.Text = LangResource.GetString("LangReferenceOrder", ci);
                 this.txtTax.Text = LangResource.GetString("LangTax", ci);
@@ -254,7 +251,7 @@ namespace ObveTra
                 // A second resource set is used only for gridColumn43, gridColumn82 and
                 // gridColumn83. It is created up front, so an error here stops every caption
                 // below, including ones that only use LangResource.
-                EResourceManager r = new EResourceManager(EmbeddedStrings.StringTable.GetString(1898), Assembly.GetExecutingAssembly());
+                ResourceManager r = new ResourceManager(EmbeddedStrings.StringTable.GetString(1898), Assembly.GetExecutingAssembly());
                 this.colParentCompany1.Caption = LCompanyLocation;
                 this.gridColumn2.Caption = LangResource.GetString(EmbeddedStrings.StringTable.GetString(119341), ci);
                 this.gridColumn3.Caption = LangResource.GetString(EmbeddedStrings.StringTable.GetString(6460), ci);
@@ -369,7 +366,7 @@ namespace ObveTra
                 this.gridColumn83.Caption = r.GetString(EmbeddedStrings.StringTable.GetString(6899), ci) + EmbeddedStrings.StringTable.GetString(7006);
                 // A third resource set supplies the layout item and label texts. These come last,
                 // so an error anywhere above leaves them with their designer text.
-                EResourceManager r2 = new EResourceManager(EmbeddedStrings.StringTable.GetString(2714), Assembly.GetExecutingAssembly());
+                ResourceManager r2 = new ResourceManager(EmbeddedStrings.StringTable.GetString(2714), Assembly.GetExecutingAssembly());
                 // The same resource text is used twice: with a suffix for layoutControlItem1, and
                 // without one for labelControl2.
                 this.layoutControlItem1.Text = r2.GetString(EmbeddedStrings.StringTable.GetString(28239), ci) + EmbeddedStrings.StringTable.GetString(2021);

@@ -11,7 +11,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPreview;
+using DevExpress.XtraPrinting.Preview;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
 

@@ -401,4 +401,3 @@ namespace DevExpress.XtraGrid.Views.Layout.Customization { internal static class
 namespace DevExpress.XtraGrid.Views.Layout.Drawing { internal static class NamespaceHolder { } }
 namespace DevExpress.XtraGrid.Views.Layout.ViewInfo { internal static class NamespaceHolder { } }
 namespace DevExpress.XtraExport { internal static class NamespaceHolder { } }
-namespace DevExpress.XtraPreview { internal static class NamespaceHolder { } }
