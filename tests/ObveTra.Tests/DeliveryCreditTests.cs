@@ -46,7 +46,7 @@ namespace ObveTra.Tests
             return new Customer().Add(customer);
         }
 
-        // Job 13. fDeliveryNoteDetail can't be built (its InitializeComponent reads hidden
+        // fDeliveryNoteDetail can't be built (its InitializeComponent reads hidden
         // strings), so the steps of its Save (fDeliveryNoteDetail.Save.cs) run here on the data
         // classes it calls, in its order: draft header, lines, totals; edit; final code; delete.
         // The note keeps its customer's name (List's customer column and search, and Get, which
@@ -110,7 +110,7 @@ namespace ObveTra.Tests
             return new DeliveryNote().Add(info);
         }
 
-        // Job 13, list window: the ribbon item opens fDeliveryNote, whose BindData lists the
+        // List window: the ribbon item opens fDeliveryNote, whose BindData lists the
         // notes entered. Its other load step (fTransactionPayment_Load) stops at
         // fDeliveryNote.cs:706, gcPayment, a control of another version that no designer
         // creates, before BindLanguage (which reads ObveTra.Language and then sets that
@@ -141,7 +141,7 @@ namespace ObveTra.Tests
             });
         }
 
-        // Job 13, find: fDeliveryNoteFind (opened as a dialog by the ribbon's copy and
+        // Find: fDeliveryNoteFind (opened as a dialog by the ribbon's copy and
         // invoice-from-delivery-note items) lists the month's notes, searches by customer and
         // hands the picked note's ID back in txtDeliveryNoteID.
         [Fact]
@@ -165,7 +165,7 @@ namespace ObveTra.Tests
             }
         }
 
-        // Job 13, stock: a final note posts each stock line as a negative Transaction row.
+        // Stock: a final note posts each stock line as a negative Transaction row.
         [Fact]
         public void FinalDeliveryNoteLineTakesStockOut()
         {
@@ -183,7 +183,7 @@ namespace ObveTra.Tests
             Assert.Equal(0, s.Count("SELECT COUNT(*) FROM [Transaction] WHERE IsDelete = 0 AND ModuleName = 'DeliveryNote' AND ID = 9001"));
         }
 
-        // Job 14. fCreditNoteDetail.Save (fCreditNoteDetail.Save.cs) needs the time lists, which
+        // fCreditNoteDetail.Save (fCreditNoteDetail.Save.cs) needs the time lists, which
         // are hidden strings; its data steps run here: header, lines, customer total, code, delete.
         [Fact]
         public void CreditNoteIsSavedWithLinesFinalizedAndDeleted()
@@ -242,7 +242,7 @@ namespace ObveTra.Tests
             Assert.Equal(0, s.Count("SELECT COUNT(*) FROM CreditNoteItem WHERE CreditNoteID = " + id));
         }
 
-        // Job 14, from the ribbon: a new credit note (barButtonItem11) takes a customer, which
+        // From the ribbon: a new credit note (barButtonItem11) takes a customer, which
         // fills its contacts and price level. The ribbon's Save (biSave), "Final" in its
         // draft/final choice, goes past the code, price level, customer and contacts and stops
         // at the date's time (fCreditNoteDetail.Save.cs:66): the time lists stay empty, their
@@ -281,7 +281,7 @@ namespace ObveTra.Tests
             Assert.Empty(escaped);
         }
 
-        // Job 14, list and find: fCreditNote's grid is filled from CreditNote.List, which joins
+        // List and find: fCreditNote's grid is filled from CreditNote.List, which joins
         // the customer's name, the salesperson and the layout the note was printed with. A note
         // saved with no salesperson and never printed (SalesID 0, template 0) is listed too.
         [Fact]
@@ -320,7 +320,7 @@ namespace ObveTra.Tests
             }
         }
 
-        // Job 14, list window: the ribbon item builds fCreditNote, whose InitializeComponent
+        // List window: the ribbon item builds fCreditNote, whose InitializeComponent
         // names its controls from the hidden table (fCreditNote.InitializeComponent.cs:201, hidden string 28627):
         // the expected stop, before its BindLanguage reads ObveTra.iCreditNote.
         [Fact]
@@ -333,7 +333,7 @@ namespace ObveTra.Tests
             });
         }
 
-        // Job 12: an invoice made from a delivery note (fInvoiceDetail.BindDeliveryNote) takes
+        // An invoice made from a delivery note (fInvoiceDetail.BindDeliveryNote) takes
         // the note's lines through DeliveryNoteInvoiceItem, priced at the customer's price level.
         // The other way, fCreditNoteDetail.BindInvoice and fDeliveryNoteDetail.BindInvoice, stop
         // where their forms are built (see the report).
@@ -359,7 +359,7 @@ namespace ObveTra.Tests
             Assert.Equal(0m, Convert.ToDecimal(lines.Rows[1]["UnitPrice"]));
         }
 
-        // Job 20: the statement dialog keeps the type and date range under "STAT" and brings
+        // The statement dialog keeps the type and date range under "STAT" and brings
         // them back the next time it opens.
         [Fact]
         public void StatementDialogRemembersTheDateRange()

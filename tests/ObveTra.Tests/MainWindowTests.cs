@@ -50,7 +50,7 @@ namespace ObveTra.Tests
                 main.Show();
                 Application.DoEvents();
                 Assert.NotNull(Click(main, "barButtonItem21", "ReportManage"));   // btnOpenReport_ItemClick
-                Assert.NotNull(Click(main, "barButtonItem91", "fActivityLog"));    // job 53
+                Assert.NotNull(Click(main, "barButtonItem91", "fActivityLog"));
                 // The report items that had no ribbon item before (RibbonForm.ReportMenu.Designer.cs).
                 Assert.NotNull(Click(main, "brptreport27", "Report27"));
                 Assert.NotNull(Click(main, "brptorders", "Report22"));

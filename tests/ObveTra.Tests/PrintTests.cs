@@ -40,7 +40,7 @@ namespace ObveTra.Tests
             return new CustomerContact().Add(contact);
         }
 
-        // Job 21, delivery note from its list (biPrintDeliveryNote, fDeliveryNote active):
+        // Delivery note from its list (biPrintDeliveryNote, fDeliveryNote active):
         // fDeliveryNote.Print opens DeliveryNoteForm for the focused note, whose load binds
         // DeliveryNote.Print's table (customer, contacts, salesperson, company, a row per line)
         // to the layout and previews it (print method 1).
@@ -136,7 +136,7 @@ namespace ObveTra.Tests
             Assert.Equal(0, printed.Rows.Count);
         }
 
-        // Job 20, statement: StatementForm_Load reads the customer's rows from
+        // Statement: StatementForm_Load reads the customer's rows from
         // Customer.PrintMonthly (past ObveTra.ReportValue), then stops at
         // StatementForm.cs:1157, sorting them by TxnDate, a column of another version's
         // statement rows that PrintMonthly doesn't give.
@@ -157,7 +157,7 @@ namespace ObveTra.Tests
             }
         }
 
-        // Job 21, invoice print from the invoice window: the first built-in layout of the print
+        // Invoice print from the invoice window: the first built-in layout of the print
         // item's template list (biPrintInvoice's popup, INVOICE_ACQUIRED) opens InvoiceForm on an
         // invoice with a customer and a contact. Invoice.Print gives its row with the customer's
         // name; the preview then stops at the product-photo loop (InvoiceForm.cs:72), which reads

@@ -145,7 +145,7 @@ namespace ObveTra.Tests
             return s.Db.Scalar("NTR", "SELECT [" + column + "] FROM [Invoice] WHERE [InvoiceID] = " + id);
         }
 
-        // Job 9: new, save, find, edit, copy, delete. fQuotationDetail's Load stops at a hidden
+        // New, save, find, edit, copy, delete. fQuotationDetail's Load stops at a hidden
         // string (BindCustomer, fQuotationDetail.DataBinding.cs:188) and its Save reads the combos that Load
         // and BindPriceLevel would have filled, so this goes through the data class the form's
         // Save calls: Add (id read back with IDENT_CURRENT), List (the grid of fQuotation), Update.
@@ -180,7 +180,7 @@ namespace ObveTra.Tests
             Assert.Equal(0, new CommonFunction().GetInteger(row["INVAccountSchemeItemID"].ToString()));
         }
 
-        // Job 10: btnFinalize_ItemClick (RibbonForm.InventoryQuotation.cs:436) stops at its confirmation box
+        // btnFinalize_ItemClick (RibbonForm.InventoryQuotation.cs:436) stops at its confirmation box
         // (FinalizeConfirm); what its Yes branch runs follows.
         [Fact]
         public void FinalizingADraftQuotationGivesItTheNextNumber()
@@ -197,7 +197,7 @@ namespace ObveTra.Tests
             Assert.NotEqual(next, refCode.Generate(1, true));
         }
 
-        // Job 11, from the ribbon: a new invoice (barButtonItem9) with a customer and its billing
+        // From the ribbon: a new invoice (barButtonItem9) with a customer and its billing
         // contact picked and a line entered, saved with the ribbon's Save (biSave), "Final" in its
         // draft/final choice. Save writes the header under the next invoice number, then stops at
         // the activity entry's module name (R["m4939..."], fInvoiceDetail.Save.cs:179, a GUID-like
@@ -227,7 +227,7 @@ namespace ObveTra.Tests
             Assert.Equal(0, s.Count("SELECT COUNT(*) FROM INVOICE_ITEM WHERE INVOICE_ID = " + id));
         }
 
-        // Job 16: biVoid / biUnVoid (RibbonForm.InvoiceVoid.cs) stop at their message boxes; ProcessDBVoid
+        // biVoid / biUnVoid (RibbonForm.InvoiceVoid.cs) stop at their message boxes; ProcessDBVoid
         // and ProcessDBUnVoid set the status and mark the stock movements of the invoice's lines,
         // found through InvoiceItem.List (read as InvoiceItemID in RibbonForm.16, ID in .17).
         [Fact]
@@ -256,7 +256,7 @@ namespace ObveTra.Tests
             Assert.Equal(0, s.Count("SELECT IsDelete FROM [Transaction] WHERE ModuleName = 'Invoice' AND ID = " + lineId));
         }
 
-        // Job 12, both entries: the ribbon's import (barButtonItem41, its find dialog answered with
+        // Both entries: the ribbon's import (barButtonItem41, its find dialog answered with
         // the quotation) and the quotation window's "to invoice" (pic2Quotation) open a new invoice
         // holding the quotation's customer and its lines as new lines, and a blank line; its
         // Save ("Final") goes as far as a new invoice's (see above).
@@ -298,7 +298,7 @@ namespace ObveTra.Tests
             Assert.Equal(quotation.CustomerID, s.Count("SELECT CustomerID FROM Invoice WHERE Code = '" + code + "'"));
         }
 
-        // Job 17: fRecurringSet.sbtOK_Click (fRecurringSet.cs:536) stops at its confirmation box;
+        // fRecurringSet.sbtOK_Click (fRecurringSet.cs:536) stops at its confirmation box;
         // its Yes branch stores the schedule with Invoice.UpdateRecurring.
         [Fact]
         public void RecurringScheduleIsStoredOnTheInvoice()
@@ -319,7 +319,7 @@ namespace ObveTra.Tests
             Assert.Equal(5, stored.RecurringStopAfter);
         }
 
-        // Job 18, the recurring run (barButtonItem25, RecurringCheck; the start runs it too): each
+        // The recurring run (barButtonItem25, RecurringCheck; the start runs it too): each
         // recurring invoice lands in the RecurringInvoice queue under its customer's name, for its
         // date and for each next date up to today. fRecurringShow, which would make the invoices,
         // stays behind GlobalVariable.IsFormDisplay (false; its grid reads another version's
