@@ -105,8 +105,8 @@ namespace ObveTra
                 // ExtraFeeSession 3.
                 foreach (DataRow rws in dtData.Rows)
                 {
-                    rServiceID = myCommonFunction.GetInteger(rws["ServiceID"].ToString().ToString());
-                    rExtraFeeSession = myCommonFunction.GetInteger(rws["ExtraFeeSession"].ToString().ToString());
+                    rServiceID = myCommonFunction.GetInteger(rws["ServiceID"].ToString());
+                    rExtraFeeSession = myCommonFunction.GetInteger(rws["ExtraFeeSession"].ToString());
                     rServiceName = rws["ServiceName"].ToString().Trim();
                     rExtraFeeShortName = rws["ExtraFeeShortName"].ToString().Trim();
                     rExtraFeeLongName = rws["ExtraFeeLongName"].ToString().Trim();
