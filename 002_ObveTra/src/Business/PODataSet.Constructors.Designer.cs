@@ -712,13 +712,13 @@ namespace ObveTra.Business {
                 }
             }
             
-            private PORowChangeEventHandler ar;
+            private PORowChangeEventHandler poRowChangingHandler;
             
-            private PORowChangeEventHandler at;
+            private PORowChangeEventHandler poRowChangedHandler;
             
-            private PORowChangeEventHandler au;
+            private PORowChangeEventHandler poRowDeletingHandler;
             
-            private PORowChangeEventHandler av;
+            private PORowChangeEventHandler poRowDeletedHandler;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PORow NewPORow() {
@@ -738,32 +738,32 @@ namespace ObveTra.Business {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.at != null)) {
-                    this.at(this, new PORowChangeEvent(((PORow)(e.Row)), e.Action));
+                if ((this.poRowChangedHandler != null)) {
+                    this.poRowChangedHandler(this, new PORowChangeEvent(((PORow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.ar != null)) {
-                    this.ar(this, new PORowChangeEvent(((PORow)(e.Row)), e.Action));
+                if ((this.poRowChangingHandler != null)) {
+                    this.poRowChangingHandler(this, new PORowChangeEvent(((PORow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.av != null)) {
-                    this.av(this, new PORowChangeEvent(((PORow)(e.Row)), e.Action));
+                if ((this.poRowDeletedHandler != null)) {
+                    this.poRowDeletedHandler(this, new PORowChangeEvent(((PORow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.au != null)) {
-                    this.au(this, new PORowChangeEvent(((PORow)(e.Row)), e.Action));
+                if ((this.poRowDeletingHandler != null)) {
+                    this.poRowDeletingHandler(this, new PORowChangeEvent(((PORow)(e.Row)), e.Action));
                 }
             }
             

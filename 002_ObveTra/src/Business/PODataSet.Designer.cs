@@ -736,44 +736,44 @@ namespace ObveTra.Business {
             public event PORowChangeEventHandler PORowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ar = ((PORowChangeEventHandler)(global::System.Delegate.Combine(this.ar, value)));
+                    this.poRowChangingHandler = ((PORowChangeEventHandler)(global::System.Delegate.Combine(this.poRowChangingHandler, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ar = ((PORowChangeEventHandler)(global::System.Delegate.Remove(this.ar, value)));
+                    this.poRowChangingHandler = ((PORowChangeEventHandler)(global::System.Delegate.Remove(this.poRowChangingHandler, value)));
                 }
             }
             
             public event PORowChangeEventHandler PORowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.at = ((PORowChangeEventHandler)(global::System.Delegate.Combine(this.at, value)));
+                    this.poRowChangedHandler = ((PORowChangeEventHandler)(global::System.Delegate.Combine(this.poRowChangedHandler, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.at = ((PORowChangeEventHandler)(global::System.Delegate.Remove(this.at, value)));
+                    this.poRowChangedHandler = ((PORowChangeEventHandler)(global::System.Delegate.Remove(this.poRowChangedHandler, value)));
                 }
             }
             
             public event PORowChangeEventHandler PORowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.au = ((PORowChangeEventHandler)(global::System.Delegate.Combine(this.au, value)));
+                    this.poRowDeletingHandler = ((PORowChangeEventHandler)(global::System.Delegate.Combine(this.poRowDeletingHandler, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.au = ((PORowChangeEventHandler)(global::System.Delegate.Remove(this.au, value)));
+                    this.poRowDeletingHandler = ((PORowChangeEventHandler)(global::System.Delegate.Remove(this.poRowDeletingHandler, value)));
                 }
             }
             
             public event PORowChangeEventHandler PORowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.av = ((PORowChangeEventHandler)(global::System.Delegate.Combine(this.av, value)));
+                    this.poRowDeletedHandler = ((PORowChangeEventHandler)(global::System.Delegate.Combine(this.poRowDeletedHandler, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.av = ((PORowChangeEventHandler)(global::System.Delegate.Remove(this.av, value)));
+                    this.poRowDeletedHandler = ((PORowChangeEventHandler)(global::System.Delegate.Remove(this.poRowDeletedHandler, value)));
                 }
             }
             
