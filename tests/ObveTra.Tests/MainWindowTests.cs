@@ -83,7 +83,7 @@ namespace ObveTra.Tests
         [Fact]
         public void TemplateMenusOfTheRibbonAreNamedAndNumbered()
         {
-            // RibbonForm_Load builds the print menus (RibbonForm.17/18/19); custom templates are
+            // RibbonForm_Load builds the print menus (RibbonForm.ProcessVoid/NoteMenus/MasterMenus); custom templates are
             // added behind the built-in ones when their layout file exists.
             using (RibbonForm main = new RibbonForm())
             {

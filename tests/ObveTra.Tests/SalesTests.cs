@@ -229,7 +229,7 @@ namespace ObveTra.Tests
 
         // biVoid / biUnVoid (RibbonForm.InvoiceVoid.cs) stop at their message boxes; ProcessDBVoid
         // and ProcessDBUnVoid set the status and mark the stock movements of the invoice's lines,
-        // found through InvoiceItem.List (read as InvoiceItemID in RibbonForm.16, ID in .17).
+        // found through InvoiceItem.List (read as InvoiceItemID in RibbonForm.InvoiceVoid, ID in RibbonForm.ProcessVoid).
         [Fact]
         public void VoidAndUnvoidSwitchStatusAndStockMovements()
         {
