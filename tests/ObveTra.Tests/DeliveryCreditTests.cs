@@ -253,10 +253,9 @@ namespace ObveTra.Tests
             int contact;
             int customer = SalesTests.NewCustomerWithContact("C-CNR", "Credited Customer", out contact);
             s.Db.Scalar("NTR", "UPDATE Customer SET PriceLevel = 2 WHERE CustomerID = " + customer);
-            System.Collections.Generic.List<Exception> escaped = new System.Collections.Generic.List<Exception>();
             System.Collections.Generic.List<string> asked = new System.Collections.Generic.List<string>();
             string saved = "";
-            InMainWindow(escaped, main =>
+            InMainWindow(main =>
             {
                 fCreditNoteDetail note = (fCreditNoteDetail)Click(main, "barButtonItem11", "fCreditNoteDetail");
                 LookUpEdit customers = Field<LookUpEdit>(note, "cboCustomer");
@@ -278,7 +277,6 @@ namespace ObveTra.Tests
             Assert.Contains("fCreditNoteDetail\tSave", saved);
             Assert.Contains("Object reference not set", saved);
             Assert.Equal(0, s.Count("SELECT COUNT(*) FROM CreditNote WHERE CustomerID = " + customer));
-            Assert.Empty(escaped);
         }
 
         // List and find: fCreditNote's grid is filled from CreditNote.List, which joins

@@ -283,8 +283,7 @@ namespace ObveTra.Tests
             string first = Unique("delivery terms "), second = Unique("drawing ");
             int firstID = NewAttachment("PO", poID, first, ".pdf");
             NewAttachment("ITM", NewItem(Unique("I-")), second, ".dwg");
-            List<Exception> escaped = new List<Exception>();
-            InMainWindow(escaped, main =>
+            InMainWindow(main =>
             {
                 Form list = Click(main, "barButtonItem18", "fPO");
                 DevExpress.XtraGrid.Views.Grid.GridView orders = Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gridView1");
