@@ -195,12 +195,13 @@ namespace DBCustomAction
           }            
 
           // Services are restarted after setting properties          
+          Microsoft.SqlServer.Management.Smo.Wmi.Service oSQLServer = null;
           try
           {
               // The WMI service name is "MSSQL$" plus the part after the backslash; for
               // "PC1\SQLEXPRESS" that is "MSSQL$SQLEXPRESS". The instance is always addressed on
               // this machine, whatever server name was chosen.
-              Microsoft.SqlServer.Management.Smo.Wmi.Service oSQLServer = c.Services["MSSQL$" + ServerInstance.Split(new char[] { '\\' })[1]];
+              oSQLServer = c.Services["MSSQL$" + ServerInstance.Split(new char[] { '\\' })[1]];
               // The service is stopped before the protocol changes and started again below, so the
               // new protocol settings and the mixed login mode apply on that start. The waits are
               // fixed pauses; the state is never polled.
@@ -259,7 +260,20 @@ namespace DBCustomAction
           }
           catch (Exception)
           {
-              //do nothing
+              // Bring the SQL service back up if it was left stopped; setup goes on without the WMI settings.
+              if (oSQLServer != null)
+              {
+                  try
+                  {
+                      oSQLServer.Refresh();
+                      if (oSQLServer.ServiceState == Microsoft.SqlServer.Management.Smo.Wmi.ServiceState.Stopped)
+                      {
+                          oSQLServer.Start();
+                      }
+                  }
+                  catch (Exception)
+                  { }
+              }
           }
        }
 
@@ -478,9 +492,16 @@ namespace DBCustomAction
               SqlConnection myConnection = new SqlConnection();
 
               SqlCommand myCommand = new SqlCommand(SQLText, myConnection);
-              // This connection always uses Windows authentication, even when master was reached
-              // with a SQL login.
-              myCommand.Connection.ConnectionString = "Server=" + m_ServerName + "\\" + m_InstanceName + "; Database = " + m_DatabseName + "; Trusted_Connection = True;";
+              // This connection uses the same authentication that was used to reach master.
+              if (m_IsWindowsLogin)
+              {
+                  myCommand.Connection.ConnectionString = "Server=" + m_ServerName + "\\" + m_InstanceName + "; Database = " + m_DatabseName + "; Trusted_Connection = True;";
+              }
+              else
+              {
+                  myCommand.Connection.ConnectionString = "Server=" + m_ServerName + "\\" + m_InstanceName + "; Database = " + m_DatabseName + "; " +
+                                                          "Uid=" + m_MasterUserID + ";Pwd=" + m_MasterPassword + ";";
+              }
               myCommand.Connection.Open();
               myCommand.Connection.ChangeDatabase(m_DatabseName);
 

@@ -98,6 +98,7 @@ namespace Microsoft.SqlServer.Management.Smo.Wmi
         public void Start() { throw NoWmi(); }
         public void Stop() { throw NoWmi(); }
         public void Alter() { throw NoWmi(); }
+        public void Refresh() { throw NoWmi(); }
 
         internal static Exception NoWmi()
         {
