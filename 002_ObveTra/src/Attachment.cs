@@ -38,13 +38,9 @@ namespace ObveTra
                        CommonUI.Option + "," +
                        CommonUI.UserID + "," +
                       "GETDATE())";
+            //insert and return the new attachment ID in the same batch
+            strSQL = strSQL + "; SELECT SCOPE_IDENTITY() AS AttachmentID";
             dbAdapter = new DbAdapter();
-            dbAdapter.ExecuteNonQuery(strSQL);
-
-            //return latest attachment ID
-            dbAdapter = new DbAdapter();
-
-            strSQL = "SELECT AttachmentID FROM tbl_Attachment WHERE AttachmentID IN (SELECT MAX(AttachmentID) FROM tbl_Attachment)";
             dtrData = dbAdapter.GetDataReader(strSQL);
             dtrData.Read();
             iValue = cFunction.GetInteger(dtrData["AttachmentID"].ToString());
