@@ -269,7 +269,7 @@ namespace ObveTra
 			DbAdapter lcDbAdapter ;
 			DataSet lcDataSet ; 
 
-			lcSQL = "SELECT * FROM Company WHERE NOT IsDeleted = 0" ;
+			lcSQL = "SELECT * FROM Company WHERE IsDeleted = 0" ;
 
 			lcDbAdapter = new DbAdapter() ;
 			lcDataSet = lcDbAdapter.GetDataSet(lcSQL) ;
