@@ -300,8 +300,6 @@ new DevExpress.XtraReports.UI.XRBinding("Text", null, "Header.SalesPerson")});
             // xrLabel10
             // 
             this.xrLabel10.CanGrow = false;
-            this.xrLabel10.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-new DevExpress.XtraReports.UI.XRBinding("Text", null, "Header.SalesPerson")});
             this.xrLabel10.Font = new System.Drawing.Font("Arial", 8.25F);
             this.xrLabel10.LocationFloat = new DevExpress.Utils.PointFloat(143.1172F, 213.25F);
             this.xrLabel10.Name = "xrLabel10";
