@@ -31,7 +31,9 @@ namespace ObveTra
             dba=new DbAdapter();
 			dba.ExecuteNonQuery(processSql);
 
-			processSql = "SELECT max(custom_report_id) as custom_report_id From tb_custom_report";
+			processSql = "SELECT max(custom_report_id) as custom_report_id From tb_custom_report"
+                       + " Where session_id=" + GlobalVal.cModule.SessionID.ToString()
+                       + " And audit_user=" + GlobalVal.cModule.iCurrentUser.ToString();
             dba=new DbAdapter();
 			sqlReader = dba.GetDataReader(processSql);
 			sqlReader.Read();
