@@ -17,12 +17,9 @@ namespace ObveTra
 					"'" + oCommonFunction.HandleSingleQuote(pInfo.Name) + "', "+
 					"'" + oCommonFunction.HandleSingleQuote(pInfo.Email) + "', "+
 					"'" + oCommonFunction.HandleSingleQuote(pInfo.Phone) + "', "+
-					"'" + oCommonFunction.HandleSingleQuote(pInfo.Fax)+ "')";
+					"'" + oCommonFunction.HandleSingleQuote(pInfo.Fax)+ "'); " +
+					"SELECT CAST(SCOPE_IDENTITY() AS int) AS CustomerContactID";
 			DbAdapter oDbAdapter = new DbAdapter();
-			oDbAdapter.ExecuteNonQuery(strSql);
-
-			oDbAdapter = new DbAdapter();
-			strSql = "SELECT MAX(CustomerContactID) AS CustomerContactID FROM CustomerContact";
 			SqlDataReader oReader=oDbAdapter.GetDataReader(strSql);
 
 			oReader.Read();
