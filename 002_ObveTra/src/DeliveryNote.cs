@@ -188,11 +188,10 @@ namespace ObveTra
 				}
 			}
 			
-			// Both ends are inclusive and use FormatDate, which carries no time part. Whether a
-			// note timed later on pDateTo is included depends on how that literal compares with
-			// the stored DateTime.
+			// Both ends use FormatDate, which carries no time part. The upper end is the day after
+			// pDateTo and is exclusive, so a note at any time on pDateTo is included.
 			if (pIsFilterDate == true)
-				vWhere = vWhere + " AND (DateTime >= '" + vCommonFunction.FormatDate(pDateFrom) + "' AND DateTime <= '" + vCommonFunction.FormatDate(pDateTo) + "')";
+				vWhere = vWhere + " AND (DateTime >= '" + vCommonFunction.FormatDate(pDateFrom) + "' AND DateTime < '" + vCommonFunction.FormatDate(pDateTo.AddDays(1)) + "')";
 			
 			// The current culture is replaced at once by the culture named in
 			// Invariable.LanguageCode. Resource strings therefore follow the application language,
