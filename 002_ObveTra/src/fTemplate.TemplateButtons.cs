@@ -234,7 +234,7 @@ namespace ObveTra {
                         if ((childForm.Name == "fCustomerDetail")) {
                             fCustomerDetail frmCustomerDetail = ((fCustomerDetail)(childForm));
                             strStatementSelectedBeforeBinding = frmCustomerDetail.cboStatementTemplate.EditValue.ToString();
-                            frmCustomerDetail.BindCreditNoteTemplate();
+                            frmCustomerDetail.BindStatementTemplate();
                             frmCustomerDetail.cboStatementTemplate.EditValue = strStatementSelectedBeforeBinding;
                         }
                     }
