@@ -39,8 +39,8 @@ namespace ObveTra
                 lblDiscount.Text = LocRM.GetString("str11", NewCultureInfo) + ":";
                 lblNote.Text = LocRM.GetString("str8", NewCultureInfo) + ":";
                 lblComAmount.Text = LocRM.GetString("str12", NewCultureInfo) + ":";
-                // The same "str12" key is used for both the commission amount and percent labels.
-                lblComPercent.Text = LocRM.GetString("str12", NewCultureInfo) + ":";
+                // The commission percent label uses its own "str13" key, separate from the amount label.
+                lblComPercent.Text = LocRM.GetString("str13", NewCultureInfo) + ":";
                 lblInventoryType.Text = LocRM.GetString("str14", NewCultureInfo) + ":";
                 // The Items indexes assume the designer has already created at least three items.
                 // With fewer items this throws, and every caption after it is skipped.
