@@ -193,10 +193,10 @@ namespace ObveTra {
             // barItem1
             // 
             this.barItem1.ButtonStyle = BarButtonStyle.Check;
-            this.barItem1.Caption = "&Color";
+            this.barItem1.Caption = "&Print...";
             this.barItem1.Command = DevExpress.XtraPrinting.PrintingSystemCommand.Print;
             this.barItem1.Enabled = false;
-            this.barItem1.Hint = "Color";
+            this.barItem1.Hint = "Print";
             this.barItem1.Id = 12;
             this.barItem1.ImageIndex = 0;
             this.barItem1.Name = "barItem1";
@@ -383,30 +383,30 @@ namespace ObveTra {
             // 
             // barItem8
             // 
-            this.barItem8.Caption = "&Previous Page";
+            this.barItem8.Caption = "Zoom In";
             this.barItem8.Command = DevExpress.XtraPrinting.PrintingSystemCommand.ZoomIn;
             this.barItem8.Enabled = false;
-            this.barItem8.Hint = "&Previous Page";
+            this.barItem8.Hint = "Zoom In";
             this.barItem8.Id = 21;
             this.barItem8.ImageIndex = 4;
             this.barItem8.Name = "barItem8";
             // 
             // barItem23_1
             // 
-            this.barItem23_1.Caption = "Print Current Page";
+            this.barItem23_1.Caption = "First Page";
             this.barItem23_1.Command = DevExpress.XtraPrinting.PrintingSystemCommand.ShowFirstPage;
             this.barItem23_1.Enabled = false;
-            this.barItem23_1.Hint = "Print Current Page";
+            this.barItem23_1.Hint = "First Page";
             this.barItem23_1.Id = 22;
             this.barItem23_1.ImageIndex = 7;
             this.barItem23_1.Name = "barItem23_1";
             // 
             // barItem25_1
             // 
-            this.barItem25_1.Caption = "Thumbnails";
+            this.barItem25_1.Caption = "Zoom Out";
             this.barItem25_1.Command = DevExpress.XtraPrinting.PrintingSystemCommand.ZoomOut;
             this.barItem25_1.Enabled = false;
-            this.barItem25_1.Hint = "Thumbnails";
+            this.barItem25_1.Hint = "Zoom Out";
             this.barItem25_1.Id = 19;
             this.barItem25_1.ImageIndex = 5;
             this.barItem25_1.Name = "barItem25_1";
@@ -511,40 +511,40 @@ namespace ObveTra {
             // 
             // barItem19_1
             // 
-            this.barItem19_1.Caption = "Back";
+            this.barItem19_1.Caption = "Document Map";
             this.barItem19_1.Command = DevExpress.XtraPrinting.PrintingSystemCommand.DocumentMap;
             this.barItem19_1.Enabled = false;
-            this.barItem19_1.Hint = "Back";
+            this.barItem19_1.Hint = "Document Map";
             this.barItem19_1.Id = 8;
             this.barItem19_1.ImageIndex = 20;
             this.barItem19_1.Name = "barItem19_1";
             // 
             // barItem21_1
             // 
-            this.barItem21_1.Caption = "First Page";
+            this.barItem21_1.Caption = "Previous Page";
             this.barItem21_1.Command = DevExpress.XtraPrinting.PrintingSystemCommand.ShowPrevPage;
             this.barItem21_1.Enabled = false;
-            this.barItem21_1.Hint = "First Page";
+            this.barItem21_1.Hint = "Previous Page";
             this.barItem21_1.Id = 23;
             this.barItem21_1.ImageIndex = 8;
             this.barItem21_1.Name = "barItem21_1";
             // 
             // barItem22_1
             // 
-            this.barItem22_1.Caption = "Zoom Out";
+            this.barItem22_1.Caption = "Next Page";
             this.barItem22_1.Command = DevExpress.XtraPrinting.PrintingSystemCommand.ShowNextPage;
             this.barItem22_1.Enabled = false;
-            this.barItem22_1.Hint = "Zoom Out";
+            this.barItem22_1.Hint = "Next Page";
             this.barItem22_1.Id = 24;
             this.barItem22_1.ImageIndex = 9;
             this.barItem22_1.Name = "barItem22_1";
             // 
             // barItem24_1
             // 
-            this.barItem24_1.Caption = "Multiple Pages";
+            this.barItem24_1.Caption = "Last Page";
             this.barItem24_1.Command = DevExpress.XtraPrinting.PrintingSystemCommand.ShowLastPage;
             this.barItem24_1.Enabled = false;
-            this.barItem24_1.Hint = "Multiple Pages";
+            this.barItem24_1.Hint = "Last Page";
             this.barItem24_1.Id = 25;
             this.barItem24_1.ImageIndex = 10;
             this.barItem24_1.Name = "barItem24_1";
@@ -552,10 +552,10 @@ namespace ObveTra {
             // barItem26_1
             // 
             this.barItem26_1.ButtonStyle = BarButtonStyle.DropDown;
-            this.barItem26_1.Caption = "Export";
+            this.barItem26_1.Caption = "Multiple Pages";
             this.barItem26_1.Command = DevExpress.XtraPrinting.PrintingSystemCommand.MultiplePages;
             this.barItem26_1.Enabled = false;
-            this.barItem26_1.Hint = "Export";
+            this.barItem26_1.Hint = "Multiple Pages";
             this.barItem26_1.Id = 26;
             this.barItem26_1.ImageIndex = 11;
             this.barItem26_1.Name = "barItem26_1";
