@@ -154,6 +154,7 @@ namespace ObveTra
                     public static string CS00032 = "CS00032";
                     public static string CS00033 = "CS00033";
                     public static string CS00034 = "CS00034";
+                    public static string CS00035 = "CS00035";
                     public static string CS00036 = "CS00036";
                     public static string CS00037 = "CS00037";
                     public static string CS00038 = "CS00038";

@@ -331,7 +331,7 @@ namespace ObveTra {
                     DevExpress.XtraReports.UI.XRLabel lblInvoice = (DevExpress.XtraReports.UI.XRLabel)report1.FindControl(Global.Const.FormatConstant.InvoiceForm.LblInvoice, false);
                     if (lblInvoice != null) lblInvoice.Text = resManager.GetString(Global.Const.FormatConstant.ResxString.CS00034, currentCultureInfo) + fStatus;
                     DevExpress.XtraReports.UI.XRLabel lblAmount = (DevExpress.XtraReports.UI.XRLabel)report1.FindControl(Global.Const.FormatConstant.InvoiceForm.LblAmount, false);
-                    if (lblAmount != null) lblAmount.Text = resManager.GetString(Global.Const.FormatConstant.ResxString.CS00031, currentCultureInfo) + fStatus;
+                    if (lblAmount != null) lblAmount.Text = resManager.GetString(Global.Const.FormatConstant.ResxString.CS00035, currentCultureInfo) + fStatus;
                     DevExpress.XtraReports.UI.XRLabel lblPO = (DevExpress.XtraReports.UI.XRLabel)report1.FindControl(Global.Const.FormatConstant.InvoiceForm.LblPO, false);
                     if (lblPO != null) lblPO.Text = resManager.GetString(Global.Const.FormatConstant.ResxString.CS00036, currentCultureInfo) + fStatus;
                     DevExpress.XtraReports.UI.XRLabel lblPR = (DevExpress.XtraReports.UI.XRLabel)report1.FindControl(Global.Const.FormatConstant.InvoiceForm.LblPR, false);
@@ -662,7 +662,8 @@ namespace ObveTra {
         /// <summary>
         /// This exports to the invoice folder and then emails the file. The invoice is reread here,
         /// so the code comes from current data rather than from the load. In preview the file name
-        /// follows the document name; in direct-email mode it follows the raw invoice code.
+        /// follows the document name; in direct-email mode it follows the invoice code, with
+        /// characters a file name cannot hold replaced.
         /// </summary>
         private void barButtonItem3_ItemClick(object sender, ItemClickEventArgs e) {
             try {
@@ -674,7 +675,7 @@ namespace ObveTra {
                 if (!ToEmailDirectly) {
                     exportFile = exportPath + printControl1.PrintingSystem.Document.Name + Global.Const.FormatConstant.Dot + exportType;
                 } else {
-                    exportFile = exportPath + invoiceInfo.Code + Global.Const.FormatConstant.Dot + exportType;
+                    exportFile = exportPath + common.ReplaceFileCharacter(invoiceInfo.Code) + Global.Const.FormatConstant.Dot + exportType;
                 }
                 if (!Directory.Exists(exportPath)) {
                     Directory.CreateDirectory(exportPath);
