@@ -53,10 +53,7 @@ namespace ObveTra
 			sSQLQuery = sSQLQuery + ")"; 
 
 			dbAdapter = new DbAdapter();
-			dbAdapter.ExecuteNonQuery(sSQLQuery);   
-
-			dbAdapter = new DbAdapter();
-			sSQLQuery = "SELECT MAX(INVOICE_ITEM_ID) AS INVOICE_ITEM_ID FROM INVOICE_ITEM";
+			sSQLQuery = sSQLQuery + "; SELECT CAST(SCOPE_IDENTITY() AS INT) AS INVOICE_ITEM_ID";
 			sqlDR = dbAdapter.GetDataReader(sSQLQuery);
 			sqlDR.Read();
 			iNewID = cm.GetInteger(sqlDR["INVOICE_ITEM_ID"].ToString());
