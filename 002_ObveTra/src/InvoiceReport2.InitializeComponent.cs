@@ -311,7 +311,7 @@ namespace ObveTra
 			this.lblCompanyRegNo.SizeF = new System.Drawing.SizeF(102.0782F, 17.79F);
 			this.lblCompanyRegNo.StylePriority.UseFont = false;
 			this.lblCompanyRegNo.StylePriority.UseTextAlignment = false;
-			this.lblCompanyRegNo.Text = "P.O. Date";
+			this.lblCompanyRegNo.Text = "P.O. No";
 			this.lblCompanyRegNo.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
 			// 
 			// xrLabel2
@@ -556,7 +556,7 @@ namespace ObveTra
 			this.lblHeaderTerms.StylePriority.UseBackColor = false;
 			this.lblHeaderTerms.StylePriority.UseFont = false;
 			this.lblHeaderTerms.StylePriority.UseTextAlignment = false;
-			this.lblHeaderTerms.Text = "Shipping Date";
+			this.lblHeaderTerms.Text = "Terms";
 			this.lblHeaderTerms.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
 			this.lblHeaderTerms.Weight = 0.4993342261601176;
 			// 
