@@ -153,8 +153,8 @@ namespace ObveTra
             }
             if (pIsFilterDate)
             {
-                // BETWEEN includes both ends; only the date part from FormatDate is compared.
-                cmdText = cmdText + " AND (Date BETWEEN '" + function.FormatDate(pDateFrom) + "' AND '" + function.FormatDate(pDateTo) + "')";
+                // Both ends are included; any time of day on the end date from FormatDate counts.
+                cmdText = cmdText + " AND (Date >= '" + function.FormatDate(pDateFrom) + "' AND Date < DATEADD(day, 1, '" + function.FormatDate(pDateTo) + "'))";
             }
             string str2 = "";
             // Status filtering is skipped when all four flags are set or all four are clear. In
