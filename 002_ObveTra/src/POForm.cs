@@ -1014,7 +1014,7 @@ namespace ObveTra {
                     // height are applied only when that name is "Custom".
                     report.PaperKind = commonFunction.GetPaperKind(oCustomTemplateInfo.PageSize);
                     if ((oCustomTemplateInfo.PageSize == "Custom")) {
-                        decimal _ToDec = decimal.Parse("1 in");
+                        decimal _ToDec = new decimal(1);
                         decimal dblWidth = (System.Convert.ToDecimal(oCustomTemplateInfo.CustomWidth) / _ToDec) * new decimal(100);
                         decimal dblHeight = (System.Convert.ToDecimal(oCustomTemplateInfo.CustomHeight) / _ToDec) * new decimal(100);
                         // Report page sizes are whole numbers in hundredths of an inch, hence the
@@ -1555,12 +1555,12 @@ namespace ObveTra {
                 string sFilePath = "";
                 // On the direct path the file is named after the order code. Otherwise it is named
                 // after the document name, which Load sets to the sanitized code. The directory
-                // and the name are joined with no separator.
+                // and the name are joined with a backslash.
                 if (!ToEmailDirectly) {
-                    sFilePath = ((sDirectory + (this.printControl1.PrintingSystem.Document.Name + ".")) + extension);
+                    sFilePath = ((sDirectory + ("\\" + this.printControl1.PrintingSystem.Document.Name + ".")) + extension);
                 }
                 else {
-                    sFilePath = ((sDirectory + (oPOInfo.Code + ".")) + extension);
+                    sFilePath = ((sDirectory + ("\\" + commonFunction.ReplaceFileCharacter(oPOInfo.Code) + ".")) + extension);
                 }
                 if (!System.IO.Directory.Exists(sDirectory)) {
                     System.IO.Directory.CreateDirectory(sDirectory);
