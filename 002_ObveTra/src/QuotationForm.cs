@@ -649,10 +649,10 @@ namespace ObveTra
                 this.printPreviewBarItem20.Hint = resSource.GetString("LastPage", oCultureInfo);
                 this.printPreviewBarItem21.Caption = resSource.GetString("CloseOnly", oCultureInfo);
                 this.printPreviewBarItem21.Hint = resSource.GetString("CloseOnly", oCultureInfo);
-                this.barButtonItem5.Caption = Email;
-                this.barButtonItem5.Hint = Email;
-                this.barButtonItem19.Caption = Fax;
-                this.barButtonItem19.Hint = Fax;
+                this.barButtonItem5.Caption = Export;
+                this.barButtonItem5.Hint = Export;
+                this.barButtonItem19.Caption = Email;
+                this.barButtonItem19.Hint = Email;
                 // barButtonItem1 runs the fax handler but takes the "Tel" caption.
                 this.barButtonItem1.Caption = Tel;
                 this.barButtonItem1.Hint = Tel;
