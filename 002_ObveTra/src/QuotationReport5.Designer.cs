@@ -1356,7 +1356,7 @@ namespace ObveTra
             // 
             // ReportFooter
             // 
-            ReportFooter.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { xrLabel1, dataSummaryTaxAmount, lblSummaryTaxAmount, pnSignature, lblSummaryShipping, dataSummaryTaxName3, dataSummaryTaxName2, dataSummaryTaxName1, lblSummaryPreparedBy, xrLine5, picSalesPersonSignature, dataSummarySalesPerson, lblSummaryApprovedBy, xrLine6, lblSummaryDiscount, lblSummarySubTotal, xrLine4, dataSummaryShipping, dataSummarySubTotal, dataSummaryDiscount, dataSummaryTotalTax1, dataSummaryTotalTax2, dataSummaryTotalTax3, lblSummaryTotal, dataSummaryTotal });
+            ReportFooter.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { xrLabel1, dataSummaryTaxAmount, lblSummaryTaxAmount, pnSignature, lblSummaryShipping, dataSummaryTaxName3, dataSummaryTaxName2, dataSummaryTaxName1, lblSummaryPreparedBy, xrLine5, picSalesPersonSignature, dataSummarySalesPerson, lblSummaryApprovedBy, xrLine6, lblSummaryDiscount, lblSummarySubTotal, xrLine4, dataSummaryShipping, dataSummarySubTotal, dataSummaryDiscount, dataSummaryTotalTax1, dataSummaryTotalTax2, dataSummaryTotalTax3, lblSummaryTotal, dataSummaryTotal, lblSummaryAdditionalDiscount, dataSummaryAdditionalDiscount, lblNoteTitle, dataSummaryNote });
             ReportFooter.HeightF = 349.4999F;
             ReportFooter.Name = "ReportFooter";
             ReportFooter.PageBreak = DevExpress.XtraReports.UI.PageBreak.AfterBand;
@@ -1619,7 +1619,6 @@ namespace ObveTra
             // lblSummaryAdditionalDiscount
             // 
             lblSummaryAdditionalDiscount.CanGrow = false;
-            lblSummaryAdditionalDiscount.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "") });
             lblSummaryAdditionalDiscount.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             lblSummaryAdditionalDiscount.LocationFloat = new DevExpress.Utils.PointFloat(3.991389F, 68.66674F);
             lblSummaryAdditionalDiscount.Name = "lblSummaryAdditionalDiscount";
