@@ -387,7 +387,7 @@ namespace ObveTra {
 			// 
 			this.cf0ec937b50c177d1466705d4f84bbe0f.CanGrow = false;
 			this.cf0ec937b50c177d1466705d4f84bbe0f.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Debtor.BillAddress1")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Debtor.BillAddress4")});
 			this.cf0ec937b50c177d1466705d4f84bbe0f.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
 			this.cf0ec937b50c177d1466705d4f84bbe0f.LocationFloat = new DevExpress.Utils.PointFloat(51.03849F, 242.74F);
 			this.cf0ec937b50c177d1466705d4f84bbe0f.Name = "cf0ec937b50c177d1466705d4f84bbe0f";
@@ -926,7 +926,7 @@ namespace ObveTra {
 			this.xrRowNumber.StylePriority.UseTextAlignment = false;
 			// Running summary that restarts on every page, so the "#" column counts 1, 2, 3 …
 			// afresh on each new page rather than across the whole receipt.
-			e.Func = DevExpress.XtraReports.UI.SummaryFunc.RunningSum;
+			e.Func = DevExpress.XtraReports.UI.SummaryFunc.RecordNumber;
 			e.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
 			// Assigning the summary makes the label show the computed count instead of bound text,
 			// which is why this label has no data binding.
