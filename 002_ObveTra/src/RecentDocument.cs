@@ -31,13 +31,13 @@ namespace ObveTra
 
 			string strSQL;
 
-			// Date is written as text in the current culture's format, so it is read back
-			// correctly only where the database parses that format the same way.
+			// Date is written as text in an ISO 8601 format that does not depend on the
+			// current culture or the database's date settings.
 			strSQL = "INSERT INTO RecentDocument(ModuleName,ID,Description,[Date],AddedBy) VALUES(" + 
                      "'" +  oComFunction.HandleSingleQuote(pInfo.ModuleName) + "'," + 
 				     "" +  pInfo.ID + "," + 
                      "'" +  oComFunction.HandleSingleQuote(pInfo.Description) + "'," + 
-                     "'" + DateTime.Now.ToString() + "'," + 
+                     "'" + DateTime.Now.ToString("yyyy-MM-dd'T'HH:mm:ss.fff", CultureInfo.InvariantCulture) + "'," + 
                      "" +  GlobalVariable.UserID + ")";
 		
 			DbAdapter oDB	= new DbAdapter();
