@@ -332,7 +332,7 @@ namespace ObveTra
             this.taxidLabel.SizeF = new System.Drawing.SizeF(106.2501f, 22.99999f);
             this.taxidLabel.StylePriority.UseFont = false;
             this.taxidLabel.StylePriority.UseTextAlignment = false;
-            this.taxidLabel.Text = "Line2";
+            this.taxidLabel.Text = "Total Amount";
             this.taxidLabel.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             // 
             // taxid2Label
@@ -344,7 +344,7 @@ namespace ObveTra
             this.taxid2Label.SizeF = new System.Drawing.SizeF(109.375f, 23f);
             this.taxid2Label.StylePriority.UseFont = false;
             this.taxid2Label.StylePriority.UseTextAlignment = false;
-            this.taxid2Label.Text = "Total Amount";
+            this.taxid2Label.Text = "Line2";
             this.taxid2Label.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             // 
             // taxid1Label
