@@ -90,6 +90,7 @@ namespace ObveTra
                         // This catches up on every period missed since the last run, not just one.
                         while (dtNextDate < TodayDate)
                         {
+                            DateTime dtPrevDate = dtNextDate;
                             switch (RecurringFrequency)
                             {
                                 case "0":
@@ -116,6 +117,8 @@ namespace ObveTra
                                     dtNextDate = dtNextDate.AddYears(RecurringYear);
                                     break;
                             }
+                            if (dtNextDate <= dtPrevDate)
+                                break;
                             // Only dates up to today produce a copy, and only while copies remain
                             // or the limit is 0. A date that moves past today ends the loop
                             // without making a copy.
