@@ -158,6 +158,7 @@ namespace ObveTra
                     barItem24.Visibility = BarItemVisibility.Never;
                     barItem25.Visibility = BarItemVisibility.Never;
                     barItem26.Visibility = BarItemVisibility.Never;
+                    barItem27.Visibility = BarItemVisibility.Never;
                     barItem28.Visibility = BarItemVisibility.Never;
                     barItem29.Visibility = BarItemVisibility.Never;
                     barItem30.Visibility = BarItemVisibility.Never;
