@@ -102,7 +102,7 @@ namespace SMInventory
                 // Style 103 formats the update date as dd/mm/yyyy text, so the StocktakeDate
                 // column in this set is a string and not a date, and sorting on it will not be in
                 // date order.
-                return _GDevice.AdapterDevice("SELECT StocktakeBranch.StocktakeID,StocktakeBranch.StocktakeTermID,StocktakeBranch.StocktakeProductCount,ProductCode,ProductTitle,CONVERT(CHAR(10),StocktakeUpdateDate,103) AS StocktakeDate FROM StocktakeBranch INNER JOIN Term ON StocktakeBranch.StocktakeTermID=Term.TermID INNER JOIN Product ON Term.ProductCode=Product.ProductCode WHERE StocktakeID=" + sID + "", "Stocktake");
+                return _GDevice.AdapterDevice("SELECT StocktakeBranch.StocktakeID,StocktakeBranch.StocktakeTermID,StocktakeBranch.StocktakeProductCount,Product.ProductCode,ProductTitle,CONVERT(CHAR(10),StocktakeUpdateDate,103) AS StocktakeDate FROM StocktakeBranch INNER JOIN Term ON StocktakeBranch.StocktakeTermID=Term.TermID INNER JOIN Product ON Term.ProductCode=Product.ProductCode WHERE StocktakeID=" + sID + "", "Stocktake");
             }
             catch (Exception ex)
             {
@@ -125,7 +125,7 @@ namespace SMInventory
                 _StringBuilder.Append("SELECT Term.ProductCode,ProductTitle,CAST(StocktakeListOrderNo AS DECIMAL(60,5)) AS StocktakeListOrderNo,Term.TermEra,CONVERT(CHAR(10),TermManufacturingDate,103) AS TermManufacturingDate,");
                 // ShopProductCount is a row count of active shop entries for the same era and
                 // product, not a sum of quantities.
-                _StringBuilder.Append("StocktakeBranch.StocktakeTermID,StocktakeProductCount,(SELECT COUNT(*) FROM ShopList INNER JOIN Shop ON ShopList.ShopID=Shop.ShopID WHERE TermEra=Term.TermEra AND Term.ProductCode=ProductCode AND ShopStatus=1 LIMIT 1) AS ShopProductCount,L.Count AS OrderProductCount ");
+                _StringBuilder.Append("StocktakeBranch.StocktakeTermID,StocktakeProductCount,(SELECT COUNT(*) FROM ShopList INNER JOIN Shop ON ShopList.ShopID=Shop.ShopID WHERE TermEra=Term.TermEra AND Term.ProductCode=ProductCode AND ShopStatus=1) AS ShopProductCount,L.Count AS OrderProductCount ");
                 _StringBuilder.Append("FROM StocktakeBranch LEFT OUTER JOIN Term ON StocktakeBranch.StocktakeTermID=Term.TermID INNER JOIN Product ON Term.ProductCode=Product.ProductCode ");
                 // Each joined subquery L to V sums one kind of movement for the same supplier, and
                 // keeps only rows whose date has the same yyyy-mm-dd as the stocktake date. Style
