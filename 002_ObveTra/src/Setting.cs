@@ -34,6 +34,12 @@ namespace ObveTra
                 DbAdapter dba = new DbAdapter();
                 SqlDataReader drData = dba.GetDataReader(newString);
                 bool have = drData.Read();
+                if (!have)
+                {
+                    drData.Close();
+                    dba.Dispose();
+                    return null;
+                }
                 SettingInfo info = new SettingInfo(
                     drData["DefaultPaymentMethod"].ToString(),
                     drData["DefaultShippingMethod"].ToString(),
