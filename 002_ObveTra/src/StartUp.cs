@@ -76,9 +76,11 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                // A failure is only logged; the timer is then never enabled, so the splash stays
-                // open without going further.
+                // A failure is logged and shown, and the program then exits, since the timer is
+                // never enabled.
                 commonFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "StartUp_Load");
+                MessageBox.Show(ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                Application.Exit();
             }
         }
         /// <summary>
