@@ -319,7 +319,7 @@ namespace ObveTra
                 drNewRow["Name"] = "AR";
                 dtTable.Rows.Add(drNewRow);
                 drNewRow = dtTable.NewRow();
-                drNewRow["Code"] = "ge";
+                drNewRow["Code"] = "de";
                 drNewRow["Name"] = "GE";
                 dtTable.Rows.Add(drNewRow);
                 drNewRow = dtTable.NewRow();
