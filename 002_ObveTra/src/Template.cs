@@ -16,7 +16,12 @@ namespace ObveTra
             string cmdText = "SELECT [IsShow], [Value] FROM [Template] WHERE [TemplateID] = '" + func.HandleSingleQuote(pTemplateID) + "' AND [Type] = '" + func.HandleSingleQuote(pType) + "'";
             DbAdapter adapter = new DbAdapter();
             SqlDataReader dataReader = adapter.GetDataReader(cmdText);
-            dataReader.Read();
+            if (!dataReader.Read())
+            {
+                if (!dataReader.IsClosed) dataReader.Close();
+                adapter.Dispose();
+                return null;
+            }
             TemplateInfo info = new TemplateInfo(pTemplateID, pType, bool.Parse(dataReader["IsShow"].ToString()), dataReader["Value"].ToString());
 
             if (!dataReader.IsClosed) dataReader.Close();
