@@ -35,12 +35,8 @@ namespace ObveTra
       sSQLQuery = sSQLQuery + pCompanyID.ToString() + ",";
       sSQLQuery = sSQLQuery + GlobalVariable.UserID.ToString(); 
       
-			sSQLQuery = sSQLQuery + ")";
+			sSQLQuery = sSQLQuery + "); SELECT SCOPE_IDENTITY() AS USER_GROUP_ID";
 			dbAdapter = new DbAdapter();
-			dbAdapter.ExecuteNonQuery(sSQLQuery);   
-			
-			dbAdapter = new DbAdapter();
-			sSQLQuery = "SELECT MAX(USER_GROUP_ID) AS USER_GROUP_ID FROM USER_GROUP";
 			sqlDR = dbAdapter.GetDataReader(sSQLQuery);
 			sqlDR.Read();
 			iNewID = cm.GetInteger(sqlDR["USER_GROUP_ID"].ToString());
@@ -112,7 +108,7 @@ namespace ObveTra
       string stitle_UserGroup = res.GetString("title_UserGroup", thisCulture);
 
       sInnerQuery = sSQLQuery;
-      sSQLQuery = "SELECT USER_GROUP_ID AS "+sTitle_Status+", USER_GROUP_NAME AS "+stitle_UserGroup+", ";
+      sSQLQuery = "SELECT USER_GROUP_ID AS ["+sTitle_Status+"], USER_GROUP_NAME AS ["+stitle_UserGroup+"], ";
       sSQLQuery = sSQLQuery + "CASE WHEN STATUS='False' THEN 'Disable'";
       sSQLQuery = sSQLQuery + " ELSE 'Active' END AS STATUS ";
       sSQLQuery = sSQLQuery + "FROM (" + sInnerQuery;
