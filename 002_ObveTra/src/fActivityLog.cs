@@ -474,8 +474,8 @@ namespace ObveTra
             try
             {
                 OrdDate.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-                // Timestamps show the application date format followed by hh:mm:ss.
-                OrdDate.DisplayFormat.FormatString = GlobalVariable.DateTimeFormat + " hh:mm:ss";
+                // Timestamps show the application date format followed by HH:mm:ss.
+                OrdDate.DisplayFormat.FormatString = GlobalVariable.DateTimeFormat + " HH:mm:ss";
             }
             catch (Exception ex)
             {
@@ -891,7 +891,7 @@ namespace ObveTra
                 // The suggested name carries a day-month-year-hour-minute-second stamp, so
                 // repeated exports get distinct names by default.
                 saveFileDialog1.FileName = "ActivityLog_" + DateTime.Now.ToString("ddMMyyyyhhmmss");
-                saveFileDialog1.Filter = "XML Files (*.xml)|*.xml|All files (*.*)|*.*";
+                saveFileDialog1.Filter = "Excel Files (*.xls)|*.xls|All files (*.*)|*.*";
                 saveFileDialog1.FilterIndex = 0;
                 saveFileDialog1.RestoreDirectory = true;
 
@@ -945,7 +945,7 @@ namespace ObveTra
             {
                 SaveFileDialog saveFileDialog1 = new SaveFileDialog();
                 saveFileDialog1.FileName = "ActivityLogList_" + DateTime.Now.ToString("ddMMyyyyhhmmss");
-                saveFileDialog1.Filter = "XML Files (*.xml)|*.xml|All files (*.*)|*.*";
+                saveFileDialog1.Filter = "Excel Files (*.xls)|*.xls|All files (*.*)|*.*";
                 saveFileDialog1.FilterIndex = 0;
                 saveFileDialog1.RestoreDirectory = true;
 
