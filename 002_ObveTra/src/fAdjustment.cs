@@ -260,6 +260,10 @@ namespace ObveTra
                         // adjustment ID and InventoryID. ricDelete_Click finds it by the same
                         // three values, so they must stay in step.
                         tInfo.ID = id;
+                        if (txtAdjustmentID.Text != "0")
+                        {
+                            transaction.Delete(tInfo);
+                        }
                         // The description stores the reason name as shown, not its ID.
                         tInfo.Description = cboAdjustmentReason.Text;
                         // The quantity is parsed again from the text box, the same way as for
