@@ -451,9 +451,9 @@ namespace ObveTra
             {
                 // The grid fills the form below the search panel. The restore icon stays 20 pixels
                 // from the right edge.
-                gridControl3.Width = this.Width;
-                gridControl3.Height = this.Height - gridControl3.Top;
-                panel2.Width = this.Width;
+                gridControl3.Width = this.ClientSize.Width;
+                gridControl3.Height = this.ClientSize.Height - gridControl3.Top;
+                panel2.Width = this.ClientSize.Width;
                 this.pctRestoreOriginal.Left = this.Width - this.pctRestoreOriginal.Width - 20;
             }
             catch (Exception ex)
