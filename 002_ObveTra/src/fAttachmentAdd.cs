@@ -40,6 +40,7 @@ namespace ObveTra
         private string msgAdded = "";
         private string msgUpdated = "";
         private string updateText = "";
+        private int addedAttachmentID;
 
         public fAttachmentAdd()
         {
@@ -301,7 +302,17 @@ namespace ObveTra
                         // The record is added before the file is copied, since the stored file
                         // name depends on the number this call returns; if the copy fails
                         // afterwards, the record stays registered without a file.
-                        int num = _Attachment.Add(info);
+                        int num = this.addedAttachmentID;
+                        if (num == 0)
+                        {
+                            num = _Attachment.Add(info);
+                            this.addedAttachmentID = num;
+                        }
+                        else
+                        {
+                            info.AttachmentID = num;
+                            _Attachment.Update(info);
+                        }
                         string fileExtension = this.commonFunction.GetFileExtension(this.txtFile.Text);
                         string path = GlobalVariable.AppPath + @"MODULES\ATM\ATTACHMENT";
                         if (!Directory.Exists(path))
@@ -357,6 +368,7 @@ namespace ObveTra
             catch (Exception exception)
             {
                 this.commonFunction.ErrorLog(exception.Message, exception.StackTrace, base.GetType().Name, "function_Save");
+                XtraMessageBox.Show(exception.Message, this.msgTitle, MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
     }
