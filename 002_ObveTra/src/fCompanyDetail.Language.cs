@@ -31,7 +31,6 @@ namespace ObveTra
                 lblStreetEn.Text = resrm.GetString("cSTREET_EN", cultureInfo);
                 lblCityEn.Text = resrm.GetString("cCITY_EN", cultureInfo) + ClassCommon.COLON;
                 lblCountryEn.Text = resrm.GetString("cSTREET_EN", cultureInfo) + ClassCommon.COLON;
-                txtContactPersonEn.Text = lblCountryEn.Text;
                 lblTaxEn.Text = resrm.GetString("cTAX_NUMBER_EN", cultureInfo);
                 lblPhoneNumberEn.Text = resrm.GetString("cPHONE_EN", cultureInfo) + ClassCommon.COLON;
                 lblStreetKh.Text = resrm.GetString("cSTREET", cultureInfo);
