@@ -253,9 +253,9 @@ namespace ObveTra
                     this.dtDate.DateTime = info.Date;
                     // The time part of each date goes into a separate combo box as text.
                     // SetComboBoxValue matches that text against the combo's entries.
-                    this.commonFunction.SetComboBoxValue(this.cboDateTime, info.Date.ToString("HH:mm tt"));
+                    this.commonFunction.SetComboBoxValue(this.cboDateTime, info.Date.ToString("hh:mm tt"));
                     this.dtShippingDate.DateTime = info.ShippingDate;
-                    this.commonFunction.SetComboBoxValue(this.cboShippingDateTime, info.ShippingDate.ToString("HH:mm tt"));
+                    this.commonFunction.SetComboBoxValue(this.cboShippingDateTime, info.ShippingDate.ToString("hh:mm tt"));
                     this.txtRemark.Text = info.Remark;
                 }
                 this.txtCurrencyCode.Text = info.CurrencyCode;
