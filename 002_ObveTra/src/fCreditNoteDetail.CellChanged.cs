@@ -70,10 +70,9 @@ namespace ObveTra
                             grvData.SetFocusedRowCellValue("colTaxCode", infoInventory.DefaultTax.ToString());
                             grvData.SetFocusedRowCellValue("colTaxCode2", infoInventory.DefaultTax2.ToString());
 
-                            // The amount here is priced for a quantity of GlobalValue.VALUE_1, not
-                            // for the row's colQuantity. A row that already held a quantity keeps
-                            // it while colAmount reflects the single-unit value.
-                            decimal lQuantity = cf.GetDecimalQuantity(GlobalValue.VALUE_1);
+                            // The amount here is priced for the row's colQuantity, which is
+                            // forced to at least 1 just above.
+                            decimal lQuantity = cf.GetDecimalQuantity(grvData.GetFocusedRowCellValue("colQuantity").ToString());
                             // Rounding goes through a MONEY_FORMAT string and back to decimal.
                             // With two decimals, 3.335 * 3 = 10.005 is stored as the formatted
                             // value rather than the raw product.
@@ -325,8 +324,8 @@ namespace ObveTra
             }
             catch (Exception ex)
             {
-                // Errors are logged and swallowed, so a failed edit can leave isBusy set to true.
-                // Later edits would then be ignored until something resets it.
+                // Errors are logged and swallowed, and isBusy is cleared so later edits still run.
+                this.isBusy = false;
                 cf.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "grdData_CellValueChanged Error!");
             }
         }
