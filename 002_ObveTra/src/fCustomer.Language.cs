@@ -57,9 +57,9 @@ namespace ObveTra
                 _additionalSelected5 = additionalInfo.ColumnSelected;
 
                 CultureInfo ci = CultureInfo.CurrentCulture;
-                // The culture from the line above is always replaced here, so every text below is
-                // looked up for en-US whatever the user's culture is.
-                ci = CultureInfo.CreateSpecificCulture("en-US");
+                // The culture from the line above is replaced by the language the user picked, so
+                // every text below is looked up for that language.
+                ci = CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
 
                 // GetString returns null for a key that is missing from a set that does exist, so
                 // a caption can end up empty rather than the method failing.
