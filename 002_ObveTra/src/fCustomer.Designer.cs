@@ -1161,6 +1161,7 @@ namespace ObveTra {
             // colGFIELD6
             // 
             this.colGFIELD6.Caption = "FIELD6";
+            this.colGFIELD6.FieldName = "FIELD6";
             this.colGFIELD6.FieldNameSortGroup = "FIELD6";
             this.colGFIELD6.Name = "colGFIELD6";
             this.colGFIELD6.Visible = true;
