@@ -375,7 +375,7 @@ namespace ObveTra
                 this.colCreditBalance.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
                 this.colCreditBalance.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 
-                this.colCreditPercentage.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+                this.colCreditPercentage.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
                 this.colCreditPercentage.DisplayFormat.FormatString = GlobalVariable.PercentageFormat;
 
                 this.colPaymentTerm.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
@@ -387,7 +387,7 @@ namespace ObveTra
                 this.colDiscount.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
                 this.colDiscount.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 
-                this.colDiscountPercent.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+                this.colDiscountPercent.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
                 this.colDiscountPercent.DisplayFormat.FormatString = GlobalVariable.PercentageFormat;
             }
             catch (System.Exception ex)
