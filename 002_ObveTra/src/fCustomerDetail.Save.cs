@@ -433,6 +433,10 @@ namespace ObveTra
 
                     bNewRow = true;
                 }
+                else
+                {
+                    e.Cancel = true;
+                }
             }
             catch (Exception ex)
             {
