@@ -183,12 +183,12 @@ namespace ObveTra
 		{
 			try
 			{
-				c36abe1f25fa48dc0817896a0bb6e9103.DisplayFormat.FormatType = FormatType.DateTime;
+				c36abe1f25fa48dc0817896a0bb6e9103.DisplayFormat.FormatType = FormatType.Numeric;
 				c36abe1f25fa48dc0817896a0bb6e9103.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 
-				// Both date-typed columns here take the currency format string, so they display
-				// like amounts; changing FormatType alone changes how the values render.
-				cfe07f2bc99f429147af4295fa6c8ddc6.DisplayFormat.FormatType = FormatType.DateTime;
+				// Both numeric columns here take the currency format string, so they display
+				// as amounts; changing FormatType alone changes how the values render.
+				cfe07f2bc99f429147af4295fa6c8ddc6.DisplayFormat.FormatType = FormatType.Numeric;
 				cfe07f2bc99f429147af4295fa6c8ddc6.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 
 				c1a06488334eccbeb13ac749dc02833c6.DisplayFormat.FormatType = FormatType.Numeric;
@@ -197,13 +197,13 @@ namespace ObveTra
 				c64bbf4b0ddb81b3b800ba81531613dca.DisplayFormat.FormatType = FormatType.Numeric;
 				c64bbf4b0ddb81b3b800ba81531613dca.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 
-				ccf75cc827200fe929fc2b8009808eb12.DisplayFormat.FormatType = FormatType.DateTime;
+				ccf75cc827200fe929fc2b8009808eb12.DisplayFormat.FormatType = FormatType.Numeric;
 				ccf75cc827200fe929fc2b8009808eb12.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 
 				c0d72de95d24891c84fca441bd7b0c069.DisplayFormat.FormatType = FormatType.Numeric;
 				c0d72de95d24891c84fca441bd7b0c069.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 
-				c1c28c0c7768cc345abfee74c6aad4063.DisplayFormat.FormatType = FormatType.DateTime;
+				c1c28c0c7768cc345abfee74c6aad4063.DisplayFormat.FormatType = FormatType.Numeric;
 				c1c28c0c7768cc345abfee74c6aad4063.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 
 				cd66d09e08c00eac857c041e74493f57f.DisplayFormat.FormatType = FormatType.Numeric;
