@@ -120,13 +120,13 @@ namespace ObveTra
 
                 string Label115_Text = resources.GetString("Label115.Text", ci);
                 lblSize.Caption = Label115_Text;
-                lblSizeVat.Caption = resources.GetString("LabelProduct2.Text", ci) + "/" + Label113_Text + ":";
-                lblSizeNoVat.Caption = resources.GetString("LabelProduct15.Text", ci) + "/" + Label113_Text + ":";
-                lblSizeGrand.Caption = resources.GetString("Label97.Text", ci) + "/" + Label113_Text + ":";
-                lblSizeOption1.Caption = resources.GetString("Label95.Text", ci) + "/1/" + Label113_Text + ":";
-                lblSizeOption2.Caption = resources.GetString("Label95.Text", ci) + "/2/" + Label113_Text + ":";
-                lblSizeOption3.Caption = resources.GetString("Label95.Text", ci) + "/3/" + Label113_Text + ":";
-                lblSizeOption4.Caption = resources.GetString("Label95.Text", ci) + "/4/" + Label113_Text + ":";
+                lblSizeVat.Caption = resources.GetString("LabelProduct2.Text", ci) + "/" + Label115_Text + ":";
+                lblSizeNoVat.Caption = resources.GetString("LabelProduct15.Text", ci) + "/" + Label115_Text + ":";
+                lblSizeGrand.Caption = resources.GetString("Label97.Text", ci) + "/" + Label115_Text + ":";
+                lblSizeOption1.Caption = resources.GetString("Label95.Text", ci) + "/1/" + Label115_Text + ":";
+                lblSizeOption2.Caption = resources.GetString("Label95.Text", ci) + "/2/" + Label115_Text + ":";
+                lblSizeOption3.Caption = resources.GetString("Label95.Text", ci) + "/3/" + Label115_Text + ":";
+                lblSizeOption4.Caption = resources.GetString("Label95.Text", ci) + "/4/" + Label115_Text + ":";
 
                 lblTitle.Caption = resources.GetString("fDeliveryNote.Text", ci) + " - " + resources.GetString("Label166.Text", ci);
                 lblSize2.Caption = resources.GetString("LabelProduct16.Text", ci);
