@@ -45,11 +45,11 @@ namespace ObveTra
                     {
                         vStrTime = ":00";
                     }
-                    cboDateTime.EditValue = vStrDate + " " + vStrTime;
+                    cboDateTime.EditValue = vStrDate + " " + vStrHr + vStrTime;
                 }
                 else
                 {
-                    cboDateTime.EditValue = "dd MMM yyyy hh:mm tt";
+                    cboDateTime.EditValue = DateTime.Now.ToString("dd MMM yyyy hh:mm tt");
                 }
 
 
@@ -60,7 +60,7 @@ namespace ObveTra
                 cboShippingDateTime.Properties.Columns[0].Visible = false;
                 cboShippingDateTime.Properties.DisplayMember = "TimeDescription";
                 cboShippingDateTime.Properties.ValueMember = "TimeValue";
-                cboShippingDateTime.EditValue = "dd MMM yyyy hh:mm tt";
+                cboShippingDateTime.EditValue = DateTime.Now.ToString("dd MMM yyyy hh:mm tt");
 
 
             }
