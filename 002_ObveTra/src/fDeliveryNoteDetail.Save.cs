@@ -191,9 +191,9 @@ namespace ObveTra
 
                     foreach (DataRow row in dtData.Rows)
                     {
-                        // A nonzero DeliveryNoteItemID goes to Update, even though the lines were
-                        // just deleted by note ID, while a zero ID makes Add return a new one.
-                        // Either way the resulting ID keys the stock movement.
+                        // Every stored row goes to Add, since the lines were just deleted by
+                        // note ID, and Add returns a new ID whether or not the row had one.
+                        // The resulting ID keys the stock movement.
                         int deliveryNoteItemID = myCommonFunction.GetInteger(row["DeliveryNoteItemID"].ToString());
 
                         // A single info object is reused for every row, so every field must be set
@@ -230,7 +230,7 @@ namespace ObveTra
                             else
                             {
                                 deliveryNoteItemInfo.DeliveryNoteItemID = deliveryNoteItemID;
-                                deliveryNoteItem.Update(deliveryNoteItemInfo);
+                                deliveryNoteItemID = deliveryNoteItem.Add(deliveryNoteItemInfo);
                             }
 
                             if (GlobalVariable.InventoryMode == 2)
