@@ -172,9 +172,9 @@ namespace ObveTra
 		}
 
 		/// <summary>
-		/// Returns true when the caller may go on (nothing changed, or the user chose Yes or No)
-		/// and false only on Cancel. UserChooseCancel is set only when the dialog is shown; with no
-		/// changes it keeps its earlier value.
+		/// Returns true when the caller may go on (nothing changed, the user chose No, or chose Yes
+		/// and the save succeeded) and false on Cancel or a failed save. UserChooseCancel is set
+		/// only when the dialog is shown; with no changes it keeps its earlier value.
 		/// </summary>
 		public bool CheckFormHasChanged()
 		{
@@ -186,10 +186,10 @@ namespace ObveTra
 				switch (dialogResult2)
 				{
 				case DialogResult.Yes:
-					// Save catches and logs its own errors, so this branch returns true even when
-					// the save failed.
+					// Save catches and logs its own errors and refreshes the baseline only on
+					// success, so any remaining change means the save failed.
 					Save();
-					result = true;
+					result = !HasChanged();
 					UserChooseCancel = false;
 					break;
 				case DialogResult.No:
