@@ -428,15 +428,15 @@ namespace ObveTra
                     }
                     else
                     {
-                        connectionString = @"provider=Microsoft.Jet.OledDB.4.0;Data Source=" + txtFilePath.Text + ";Extended Properties=Text;HDR=Yes;FMT=Delimited";
+                        connectionString = @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Path.GetDirectoryName(txtFilePath.Text) + @";Extended Properties=""text;HDR=Yes;FMT=Delimited""";
                     }
 
 
                     System.Data.OleDb.OleDbConnection cnXL = new System.Data.OleDb.OleDbConnection(connectionString);
-                    // The query always names the sheet "~Sheet1$", whatever the file type. A
-                    // workbook without a sheet by that name makes Fill throw, and the catch shows
-                    // the general processing error.
-                    System.Data.OleDb.OleDbDataAdapter prcOleDb = new System.Data.OleDb.OleDbDataAdapter("SELECT * FROM [~Sheet1$]", cnXL);
+                    // For a workbook the query names the sheet "~Sheet1$", and for a text file it
+                    // names the file. A workbook without a sheet by that name makes Fill throw,
+                    // and the catch shows the general processing error.
+                    System.Data.OleDb.OleDbDataAdapter prcOleDb = new System.Data.OleDb.OleDbDataAdapter(ExcelFileExtension == ".xls" ? "SELECT * FROM [~Sheet1$]" : "SELECT * FROM [" + Path.GetFileName(txtFilePath.Text) + "]", cnXL);
 
                     System.Data.DataTable dt = new System.Data.DataTable();
 
@@ -468,6 +468,7 @@ namespace ObveTra
                                     // reports.
                                     if (dr[1].ToString().Trim() != "")
                                     {
+                                        oInventoryInfo = new InventoryInfo();
                                         // Layout columns, by zero-based position: 0 code, 1 name,
                                         // 2 description, 3 category, 4 type, 5 unit, 6 opening
                                         // quantity, 7 reorder quantity, 8 and 9 tax, 10 inactive
@@ -681,6 +682,7 @@ namespace ObveTra
                                     // Here the skip test is on the ID column, not the name.
                                     if (dr[0].ToString().Trim() != "")
                                     {
+                                        oInventoryInfo = new InventoryInfo();
                                         Decimal dCost = cFun.GetDecimal(dr[7].ToString());
                                         Decimal dUnitPrice = cFun.GetDecimal(dr[8].ToString());
                                         Decimal dCalPercen = 0;
@@ -1040,7 +1042,7 @@ namespace ObveTra
                                 ObveTra.Setting osetting = new Setting();
                                 SettingInfo osettingInfo = osetting.Get();
                                 // Vendor columns: 0 code, 1 name, 2 phone, 3 fax, 4 email, 5 to 8
-                                // address, 10 tax label, 11 tax number, 12 payment terms, 13 to 17
+                                // address, 9 inactive flag, 10 tax label, 11 tax number, 12 payment terms, 13 to 17
                                 // custom columns, 18 to 21 contact name, phone, fax and email, 22
                                 // purchase order template, 23 and 24 tax.
                                 foreach (DataRow dr in dt.Rows)
@@ -1102,9 +1104,8 @@ namespace ObveTra
                                         oVendorInfo.POTemplateID = getCustomTemplate(dr[22].ToString().Trim(), CommonData.PurchaseOrderTemplate);
                                         oVendorInfo.DefaultTax = cFun.GetInteger(dr[23].ToString().Trim());
                                         oVendorInfo.DefaultTax2 = cFun.GetInteger(dr[24].ToString().Trim());
-                                        // The inactive flag is read from column 10, the same
-                                        // column that supplies the tax label.
-                                        oVendorInfo.Status = (dr[10].ToString().Trim() == "Y" ? false : true);
+                                        // The inactive flag is read from column 9.
+                                        oVendorInfo.Status = (dr[9].ToString().Trim() == "Y" ? false : true);
 
                                         intTemp = intTemp + 1;
 
