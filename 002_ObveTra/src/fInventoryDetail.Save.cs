@@ -284,10 +284,14 @@ namespace ObveTra
                 // The transaction is described by the code, or by the name when the code is blank.
                 // This follows the same rule as the recent-documents label.
                 objTransactionInfo.Description = this.txtCode.Text.Trim() == "" ? this.txtInventoryName.Text : this.txtCode.Text;
-                // A transaction carrying the opening quantity is added on every save, whether the
-                // item is new or updated.
+                // A transaction carrying the opening quantity is added on every save; on an update
+                // the one booked before is taken back first, so stock counts it once.
                 objTransactionInfo.Quantity = new CommonFunction().GetDecimalQuantity(this.txtOpeningQuantity.Text); 
 
+                if (QuickAdd == false)
+                {
+                    objTransaction.Delete(objTransactionInfo);
+                }
                 objTransaction.Add(objTransactionInfo);
 
                 // The activity log is rebound before the confirmation appears, so the grid already
