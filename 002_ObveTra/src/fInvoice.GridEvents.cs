@@ -43,7 +43,7 @@ namespace ObveTra
             {
 
                 SaveFileDialog s = new SaveFileDialog();
-                s.FileName = "" + DateTime.Now.ToString("MM-dd-yyyy hh:mm:ss");
+                s.FileName = "" + DateTime.Now.ToString("MM-dd-yyyy hh-mm-ss");
                 s.Filter = "Microsoft Office Excel Files|*.xls"; s.FilterIndex = 0; s.RestoreDirectory = true;
                 if (s.ShowDialog() == DialogResult.OK)
                 {
@@ -113,30 +113,30 @@ namespace ObveTra
                             // gridView2's column visibility follows the list's column chooser
                             // checkboxes, so the export file matches the columns the user chose to
                             // show.
-                            vConnDev.Visible = cbConnDevelopCode.Visible;
-                            vCustomer.Visible = cbCustomer.Visible;
-                            vBTName.Visible = cbBTName.Visible;
-                            vBTShade.Visible = cbBTShade.Visible;
-                            vSalesDate.Visible = cbSalesDate.Visible;
-                            vInvNo.Visible = cbInvDate.Visible;
-                            vShipDate.Visible = cbShipDate.Visible;
-                            vShipTime.Visible = cbShipTime.Visible;
-                            vMisc.Visible = cbMice.Visible;
-                            vTerms.Visible = cbTerms.Visible;
-                            vCarton.Visible = cbCarton.Visible;
-                            vBTLength.Visible = cbBTLengthM.Visible;
-                            vPOScannedRef.Visible = cbTotalQtyOZ.Visible;
-                            vCustNo.Visible = cbCustomerOrderNo.Visible;
-                            vInvType.Visible = cbInvType.Visible;
-                            vQTY.Visible = cbTotalQtyLbs.Visible;
-                            vLoadFee.Visible = cbLoadFee.Visible;
-                            vDueAmt.Visible = cbDueAmt.Visible;
-                            vAmt.Visible = cbAmt.Visible;
-                            vLastModifiedBy.Visible = cbLastModifiedBy.Visible;
-                            vCreatedOn.Visible = cbCreatedOn.Visible;
-                            vCreatedBy.Visible = cbCreatedBy.Visible;
-                            vPOnumber.Visible = cbPONo.Visible;
-                            vProdOrderNo.Visible = cbProductionOrderNo.Visible;
+                            vConnDev.Visible = cbConnDevelopCode.Checked;
+                            vCustomer.Visible = cbCustomer.Checked;
+                            vBTName.Visible = cbBTName.Checked;
+                            vBTShade.Visible = cbBTShade.Checked;
+                            vSalesDate.Visible = cbSalesDate.Checked;
+                            vInvNo.Visible = cbInvDate.Checked;
+                            vShipDate.Visible = cbShipDate.Checked;
+                            vShipTime.Visible = cbShipTime.Checked;
+                            vMisc.Visible = cbMice.Checked;
+                            vTerms.Visible = cbTerms.Checked;
+                            vCarton.Visible = cbCarton.Checked;
+                            vBTLength.Visible = cbBTLengthM.Checked;
+                            vPOScannedRef.Visible = cbTotalQtyOZ.Checked;
+                            vCustNo.Visible = cbCustomerOrderNo.Checked;
+                            vInvType.Visible = cbInvType.Checked;
+                            vQTY.Visible = cbTotalQtyLbs.Checked;
+                            vLoadFee.Visible = cbLoadFee.Checked;
+                            vDueAmt.Visible = cbDueAmt.Checked;
+                            vAmt.Visible = cbAmt.Checked;
+                            vLastModifiedBy.Visible = cbLastModifiedBy.Checked;
+                            vCreatedOn.Visible = cbCreatedOn.Checked;
+                            vCreatedBy.Visible = cbCreatedBy.Checked;
+                            vPOnumber.Visible = cbPONo.Checked;
+                            vProdOrderNo.Visible = cbProductionOrderNo.Checked;
 
                             // gridView2 is bound to the new table just before export, so the file
                             // holds only the rows copied above. With no ticked rows it gets
