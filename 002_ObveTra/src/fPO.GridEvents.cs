@@ -261,11 +261,12 @@ namespace ObveTra
                                     frmMain.biUnVoid.Enabled = false;
                                 } break;
 
-                            // Void leaves biGeneratePO in whatever state the previous order set.
+                            // Void disables biGeneratePO along with the other actions except UnVoid.
                             // Any status other than the three named ones changes none of the
                             // buttons.
                             case "Void":
                                 {
+                                    frmMain.biGeneratePO.Enabled = false;
                                     frmMain.biVoid.Enabled = false;
                                     frmMain.biUnVoid.Enabled = true;
                                     frmMain.biReceive.Enabled = false;
