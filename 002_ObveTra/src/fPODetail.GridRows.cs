@@ -118,9 +118,9 @@ namespace ObveTra
 				grvDetail.SetRowCellValue(RowHandle,"curTAXAmt",dcTaxAmt);
 				grvDetail.SetRowCellValue(RowHandle,"dcTaxRat",dcTaxPr);
 
-				// Both values are reset here, so the first tax computed above never feeds the
+				// Only the rate is reset here, so the first tax computed above feeds the
 				// second tax below.
-				dcTaxAmt=0;dcTaxPr=0;
+				dcTaxPr=0;
 
                     // iTaxDefination picks the rate for the second tax the same way; values
                     // outside 0 to 5 leave it at 0.
@@ -138,8 +138,8 @@ namespace ObveTra
 						}
 						else
 						{
-							// Because dcTaxAmt was just set to 0, this base is the cost alone, so
-							// this branch yields the same result as the iColType 1 branch.
+							// dcTaxAmt still holds the first tax here, so this base is the cost
+							// plus the first tax.
 							dc = ((dcCost + dcTaxAmt) * dcTaxOne/100);
 							dcTaxAmt = decimal.Parse(dc.ToString(GlobalVariable.AmountFormat));
 						}
@@ -193,6 +193,9 @@ namespace ObveTra
                                 dcTaxAmt = decimal.Parse(((dcCost + dcTaxAmt) * dcTaxFive / 100).ToString(GlobalVariable.AmountFormat));
                             }
 						dcTaxPr = dcTaxFive;
+                            break;
+                        default:
+                                dcTaxAmt = 0;
                             break;
                     }
 
