@@ -113,6 +113,7 @@ namespace ObveTra
                     if (POID == 0)
                     {
                         POID = po.Add(poInfo);
+                        poInfo.POID = POID;
 
                         ActivityLog activityLog = new ActivityLog();
                         ActivityLogInfo activityLogInfo = new ActivityLogInfo();
