@@ -40,8 +40,8 @@ namespace ObveTra
 			{
 				CultureInfo _culture = System.Globalization.CultureInfo.CurrentCulture;
 				// All lookups below pass this culture explicitly, so the strings resolve for
-				// "en-US" and its fallbacks.
-				_culture = System.Globalization.CultureInfo.CreateSpecificCulture("en-US");
+				// the language the user chose and its fallbacks.
+				_culture = System.Globalization.CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
 				ResourceManager _resxManager = new ResourceManager("ObveTra.Resources.strPOHeader", Assembly.GetExecutingAssembly());
 				
 				this.Text = _resxManager.GetString("title", _culture);
