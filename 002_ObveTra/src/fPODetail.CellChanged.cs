@@ -86,7 +86,7 @@ namespace ObveTra
 
                             //Cal Amount
                             decimal DecUnitPrice = pInventoryInfo.Cost;
-                            decimal DecQuantity = Function.GetDecimalQuantity(A.BLL.clsINVENTORYSALETRANS.QUANTITY);
+                            decimal DecQuantity = Function.GetDecimalQuantity(gridView3.GetFocusedRowCellValue(A.BLL.clsINVENTORYSALETRANS.QUANTITY).ToString());
                             decimal decPriceAmount = DecUnitPrice * DecQuantity;
                             // Formatting with DecimalFormatString and parsing back rounds the
                             // product to the display precision. For example, 3 × 1.255 = 3.765 is
@@ -421,6 +421,7 @@ namespace ObveTra
             catch (Exception ex)
             {
                 // Errors are logged under this handler's name and not shown to the user.
+                IsLoading = false;
                 Function.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, "gridView1_CellValueChanged");
             }
         }
