@@ -217,8 +217,7 @@ namespace ObveTra
                         if (row["ItemCode"].ToString() == "" && row["ItemDescription"].ToString() == "" && row["Unit"].ToString() == "" && new CommonFunction().GetDecimal(row["UnitPrice"].ToString()) == 0 && new CommonFunction().GetDecimalQuantity(row["Quantity"].ToString()) == 0 && new CommonFunction().GetDecimal(row["Amount"].ToString()) == 0)
                             continue;
 
-                        // A row with no existing item ID is inserted; a row that has one keeps
-                        // that ID.
+                        // Every kept row is inserted again, since all items were removed above.
                         if (QuotationItemID == 0)
                         {
                             si.Add(sii); //Insert QuotationItem
@@ -226,7 +225,7 @@ namespace ObveTra
                         else
                         {
                             sii.QuotationItemID = QuotationItemID;
-                            si.Update(sii); //Update QuotationItem
+                            si.Add(sii); //Insert QuotationItem
                         }
                     }
                     // The column-item totals are only known after the loop, so the header
