@@ -242,7 +242,7 @@ namespace ObveTra
             try
             {
                 this.gridHistory.Width = this.Width - 25;
-                this.gridHistory.Height = this.Height - this.gridHistory.Top; ;
+                this.gridHistory.Height = this.ClientSize.Height - this.gridHistory.Top - this.btnHistory.Height - 10;
                 this.gbInfo.Width = this.gridHistory.Width;
                 this.gbDetail.Width = this.gridHistory.Width;
 
@@ -1125,6 +1125,10 @@ namespace ObveTra
 
                     Receive mReceive = new Receive();
                     mReceive.Delete(mReceiveID);
+                    if (txtReceiveID.Text == mReceiveID.ToString())
+                    {
+                        txtReceiveID.Text = "0";
+                    }
 
                     Invoice mInvoice = new Invoice();
 
