@@ -402,7 +402,7 @@ namespace ObveTra
                 sc_delete = res_man1.GetString("cCommon_Delete", ci);
                 sc_confirm = res_man1.GetString("cCommon_Confirm", ci);
                 sc_deleteSuccess = res_man1.GetString("cCommon_DeleteSuccess", ci);
-                simpleButton1.Text = res_man1.GetString("cCommon_Close", ci);
+                simpleButton1.Text = res_man1.GetString("cCommon_Delete", ci);
             }
             catch (System.Exception ex)
             {
@@ -654,8 +654,8 @@ namespace ObveTra
         /// <summary>
         /// Copies a source invoice into a new invoice dated nextDate, keeping the same gaps to due
         /// and shipping dates. Example: source dated 1 Mar, due 31 Mar, shipped 5 Mar, with
-        /// nextDate 1 Apr gives due 1 May and shipping 5 Apr. Any exception is only logged, so the
-        /// caller carries on and still advances the schedule even when nothing was added.
+        /// nextDate 1 Apr gives due 1 May and shipping 5 Apr. Any exception is logged and passed on
+        /// to the caller, so the schedule is not advanced for that row.
         /// </summary>
         private void GenerateInvoice(InvoiceInfo item, DateTime nextDate)
         {
@@ -801,6 +801,7 @@ namespace ObveTra
             catch (Exception ex)
             {
                 com.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "generateInvoice");
+                throw;
             }
         }
 
