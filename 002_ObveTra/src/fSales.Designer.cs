@@ -605,12 +605,18 @@ namespace ObveTra
                             colExpSalesTarget.Visible = colSalesTarget.Visible;
 
                             gcExport.DataSource = dtExport;
-                            gvExport.ExportToXls(sdlg.FileName);
+                            if (string.Equals(System.IO.Path.GetExtension(sdlg.FileName), ".xlsx", StringComparison.OrdinalIgnoreCase))
+                                gvExport.ExportToXlsx(sdlg.FileName);
+                            else
+                                gvExport.ExportToXls(sdlg.FileName);
                             break;
 
                         case "DETAIL":
                             
-                            gvMain.ExportToXls(sdlg.FileName);
+                            if (string.Equals(System.IO.Path.GetExtension(sdlg.FileName), ".xlsx", StringComparison.OrdinalIgnoreCase))
+                                gvMain.ExportToXlsx(sdlg.FileName);
+                            else
+                                gvMain.ExportToXls(sdlg.FileName);
                             break;
 
                         case "CARD":
@@ -618,7 +624,10 @@ namespace ObveTra
                             Sales s = new Sales();
                             gcExport2.DataSource = s.ListRawData().Tables[0];
 
-                            gvExport2.ExportToXls(sdlg.FileName);
+                            if (string.Equals(System.IO.Path.GetExtension(sdlg.FileName), ".xlsx", StringComparison.OrdinalIgnoreCase))
+                                gvExport2.ExportToXlsx(sdlg.FileName);
+                            else
+                                gvExport2.ExportToXls(sdlg.FileName);
 
                             break;
                     }
