@@ -70,7 +70,14 @@ namespace ObveTra
         private void fSendEmail_FormClosing(object sender, FormClosingEventArgs e)
         {
             // The message is reused for every send attempt and disposed only here. Disposing it
-            // also disposes its attachments, which releases the files they opened.
+            // also disposes its attachments, which releases the files they opened. While a send
+            // is pending, closing is refused and the send is cancelled instead.
+            if (progressBarControl1.Visible)
+            {
+                e.Cancel = true;
+                mySmtpClient.SendAsyncCancel();
+                return;
+            }
             myMailMessage.Dispose();
         }
 
@@ -181,7 +188,7 @@ namespace ObveTra
                 myMailMessage.CC.Clear();
                 if (txtCC.Text.Trim() != "")
                 {
-                    myMailMessage.CC.Add(txtCC.Text);
+                    myMailMessage.CC.Add(txtCC.Text.Replace(EmbeddedStrings.StringTable.GetString(53557), EmbeddedStrings.StringTable.GetString(2692)));
                 }
 
                 // Create  the file attachment for this e-mail message.
