@@ -115,7 +115,7 @@ namespace ObveTra
             // lblIncreaseStockAt
             // 
             this.lblIncreaseStockAt.AutoSize = true;
-            this.lblIncreaseStockAt.Location = new System.Drawing.Point(20, 49);
+            this.lblIncreaseStockAt.Location = new System.Drawing.Point(20, 28);
             this.lblIncreaseStockAt.Name = "lblIncreaseStockAt";
             this.lblIncreaseStockAt.Size = new System.Drawing.Size(95, 13);
             this.lblIncreaseStockAt.TabIndex = 26;
@@ -124,7 +124,7 @@ namespace ObveTra
             // lblDecreaseStockAt
             // 
             this.lblDecreaseStockAt.AutoSize = true;
-            this.lblDecreaseStockAt.Location = new System.Drawing.Point(20, 28);
+            this.lblDecreaseStockAt.Location = new System.Drawing.Point(20, 49);
             this.lblDecreaseStockAt.Name = "lblDecreaseStockAt";
             this.lblDecreaseStockAt.Size = new System.Drawing.Size(96, 13);
             this.lblDecreaseStockAt.TabIndex = 25;
