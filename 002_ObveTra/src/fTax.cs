@@ -502,6 +502,10 @@ namespace ObveTra
                     case DialogResult.Yes:
                         // Save
                         this.Save();
+                        if (IsEntryChange())
+                        {
+                            break;
+                        }
 
                         // After a save from the close prompt, the MDI parent is asked to refresh
                         // its child forms so they pick up the new tax setting.
@@ -687,6 +691,7 @@ namespace ObveTra
                             XtraMessageBox.Show(str_TaxRate + " 1 " + str_TaxRateCanOnlyBeNumbers, str_Warning, MessageBoxButtons.OK, MessageBoxIcon.Error);
                             txtTaxPercent1.Text = "";
                             txtTaxPercent1.Focus();
+                            return;
                         }
                     }
 
@@ -724,6 +729,7 @@ namespace ObveTra
                             XtraMessageBox.Show(str_TaxRate + " 2 " + str_TaxRateCanOnlyBeNumbers, str_Warning, MessageBoxButtons.OK, MessageBoxIcon.Error);
                             txtTaxPercent2.Text = "";
                             txtTaxPercent2.Focus();
+                            return;
                         }
                     }
 
@@ -759,6 +765,7 @@ namespace ObveTra
                             XtraMessageBox.Show(str_TaxRate + " 3 " + str_TaxRateCanOnlyBeNumbers, str_Warning, MessageBoxButtons.OK, MessageBoxIcon.Error);
                             txtTaxPercent3.Text = "";
                             txtTaxPercent3.Focus();
+                            return;
                         }
                     }
 
@@ -794,6 +801,7 @@ namespace ObveTra
                             XtraMessageBox.Show(str_TaxRate + " 4 " + str_TaxRateCanOnlyBeNumbers, str_Warning, MessageBoxButtons.OK, MessageBoxIcon.Error);
                             txtTaxPercent4.Text = "";
                             txtTaxPercent4.Focus();
+                            return;
                         }
                     }
 
@@ -829,6 +837,7 @@ namespace ObveTra
                             XtraMessageBox.Show(str_TaxRate + " 5 " + str_TaxRateCanOnlyBeNumbers, str_Warning, MessageBoxButtons.OK, MessageBoxIcon.Error);
                             txtTaxPercent5.Text = "";
                             txtTaxPercent5.Focus();
+                            return;
                         }
                     }
 
@@ -839,8 +848,8 @@ namespace ObveTra
 
 
 
-                // The total rate has no blank check. Only non-numeric text is cleared, and an
-                // empty box still reaches GetDecimalPercentage.
+                // The total rate has no blank check. Non-numeric text is cleared and stops the
+                // save, and an empty box still reaches GetDecimalPercentage.
                 if (!cFunction.IsCurrency(txtTaxPercentTotal.Text))
                 {
                     if (txtTaxPercentTotal.Text != "")
@@ -848,6 +857,7 @@ namespace ObveTra
                         XtraMessageBox.Show(str_TaxRate + " " + str_TaxRateCanOnlyBeNumbers, str_Warning, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         txtTaxPercentTotal.Text = "";
                         txtTaxPercentTotal.Focus();
+                        return;
                     }
                 }
                 
@@ -910,6 +920,7 @@ namespace ObveTra
             catch (Exception ex)
             {
                 cFunction.ErrorLog(ex.Message, ex.StackTrace, this.GetType().Name, MethodBase.GetCurrentMethod().Name);
+                XtraMessageBox.Show(ex.Message, str_Warning, MessageBoxButtons.OK, MessageBoxIcon.Error);
 
             }
         }
