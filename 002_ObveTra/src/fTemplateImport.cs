@@ -92,13 +92,14 @@ namespace ObveTra {
 
 				infoCT.FileName = this.txt_TempName.Text;
 				infoCT.Type = OptionType;
+				byte[] fileData = global::System.IO.File.ReadAllBytes(FilePath);
 				int num = CTBO.Add(infoCT);
 
 				//Copy file
 				string RPTPath = commonfunction.GetReportPath2(num.ToString(),"CT",PROGRAM_NAME);
 				// Overwrite is on, so a file already at the report path for this number is
 				// replaced without a prompt.
-				global::System.IO.File.Copy(FilePath, RPTPath, true);
+				global::System.IO.File.WriteAllBytes(RPTPath, fileData);
 
 				infoCT.CustomTemplateID = num;
 				infoCT.FileName = this.txt_TempName.Text;
