@@ -174,6 +174,9 @@ namespace ObveTra
                 cusInfo.FileName = this.txtName.Text;
 				cusInfo.Type = OptionType;
 
+				if (this.cboTemplate.EditValue == null || this.cboTemplate.EditValue == DBNull.Value)
+					return;
+
 				// The record is added before the designer opens, so its ID can name the output
 				// file. If the user closes the designer without saving, this record stays.
 				int ID = cus.Add(cusInfo);
