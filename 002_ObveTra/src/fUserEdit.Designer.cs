@@ -278,6 +278,7 @@ namespace ObveTra
 			catch (Exception ex)
 			{
 				commonFunction.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "btnSave_Click");
+				XtraMessageBox.Show(ex.Message, _caption, MessageBoxButtons.OK, MessageBoxIcon.Hand);
 			}
 		}
 
