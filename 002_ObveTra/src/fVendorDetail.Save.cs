@@ -119,8 +119,8 @@ using DevExpress.XtraEditors;
                 VendorContactInfo objContactInfo = new VendorContactInfo();
                 //Add Contact
                 objContact.DeleteAll(VendorID);
-                // After DeleteAll, rows with ContactID 0 are added and rows with a nonzero
-                // ContactID go to Update. Rows that held an empty ContactID also read as 0 through
+                // After DeleteAll, every row is added again, whether its ContactID is 0 or
+                // nonzero. Rows that held an empty ContactID also read as 0 through
                 // GetInteger.
                 foreach (DataRow r in this.dtData.Rows)
                 {
@@ -142,7 +142,7 @@ using DevExpress.XtraEditors;
                     else
                     {
                         objContactInfo.VendorContactID = contactid;
-                        objContact.Update(objContactInfo);
+                        objContact.Add(objContactInfo);
                     }
                 }
 
@@ -329,8 +329,8 @@ using DevExpress.XtraEditors;
                     // contacts go to the database delete.
                     if (contactid != 0)
                     {
-                        CustomerContact objCustomerContact = new CustomerContact();
-                        objCustomerContact.Delete(contactid);
+                        VendorContact objVendorContact = new VendorContact();
+                        objVendorContact.Delete(contactid);
                     }
 
                     isFormReady = true;
