@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Data.SqlClient;
 
 namespace ObveTra
@@ -6,8 +7,8 @@ namespace ObveTra
     class modDatabase
     {
         /// <summary>
-        /// Returns a reader on a connection that is left open, so the caller must close the reader
-        /// and connection when done.
+        /// Returns a reader on a connection that is left open; closing the reader also closes
+        /// the connection, so the caller must close the reader when done.
         /// </summary>
         public static SqlDataReader SelectQuery(string query)
         {
@@ -18,7 +19,7 @@ namespace ObveTra
             {
                 conn.Open();
                 SqlCommand comm = new SqlCommand(query, conn);
-                SqlDataReader reader = comm.ExecuteReader();
+                SqlDataReader reader = comm.ExecuteReader(CommandBehavior.CloseConnection);
                 return reader;
             }
             catch (Exception ex)
