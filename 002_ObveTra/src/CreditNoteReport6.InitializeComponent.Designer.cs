@@ -1361,7 +1361,7 @@ namespace ObveTra
             //
             this.xrLabel9.CanGrow = false;
             this.xrLabel9.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                new DevExpress.XtraReports.UI.XRBinding("Text", null, "Quotation.TaxReferenceCaption")});
+                new DevExpress.XtraReports.UI.XRBinding("Text", null, "Quotation.TaxReference")});
             this.xrLabel9.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.xrLabel9.LocationFloat = new DevExpress.Utils.PointFloat(572.6249F, 38.62502F);
             this.xrLabel9.Name = "xrLabel9";
