@@ -967,7 +967,7 @@ namespace ObveTra
                 }
                 else
                 {
-                    TempFile = DocumentFolder + oInventoryInfo.Code + "." + FileExtensionExport;
+                    TempFile = DocumentFolder + oCommon.ReplaceFileCharacter(oInventoryInfo.Code) + "." + FileExtensionExport;
                 }
 
                 if (!Directory.Exists(DocumentFolder))
