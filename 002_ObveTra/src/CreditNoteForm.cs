@@ -927,7 +927,7 @@ namespace ObveTra
                 }
                 else
                 {
-                    strEMAttachment = strEMAttachmentFolder + creditnoteinfo.Code + EmbeddedStrings.StringTable.GetString(132347) + strExportType;
+                    strEMAttachment = strEMAttachmentFolder + cFunction.ReplaceFileCharacter(creditnoteinfo.Code) + EmbeddedStrings.StringTable.GetString(132347) + strExportType;
                 }
 
                 if (!Directory.Exists(strEMAttachmentFolder))
