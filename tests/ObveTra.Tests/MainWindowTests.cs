@@ -151,9 +151,10 @@ namespace ObveTra.Tests
                 Field<Control>(edit, "txtPassword").Text = "pw";
                 Field<Control>(edit, "txtConfirmPassword").Text = "pw";
                 // btnSave_Click: an active user is first counted by User.GetActiveCount, whose SQL
-                // is hidden (User.cs:162); the editor stays open and nothing is written.
+                // is hidden (User.cs:162); the failure is shown, the editor stays open and nothing
+                // is written.
                 int users = s.Count("SELECT COUNT(*) FROM txtUserUserGroup");
-                SignedIn.Call(edit, "btnSave_Click", null, EventArgs.Empty);
+                Assert.Single(Modal.Close(() => SignedIn.Call(edit, "btnSave_Click", null, EventArgs.Empty)));
                 Assert.Equal(DialogResult.None, edit.DialogResult);
                 Assert.Equal(users, s.Count("SELECT COUNT(*) FROM txtUserUserGroup"));
             }

@@ -63,9 +63,14 @@ namespace ObveTra.Tests
             {
                 // StartUp_Load stops at its first local-config read (DbAdapterLocal.cs:19, the SQL
                 // CE password CommonValue.Setup.SecurityCode, hidden string 495091): the timer that
-                // leads to the login is never started.
-                splash.Show();
-                Application.DoEvents();
+                // leads to the login is never started; the failure is shown and the start ends.
+                List<string> shown = Modal.Close(() =>
+                {
+                    splash.Show();
+                    Application.DoEvents();
+                });
+                Assert.Single(shown);
+                Assert.True(splash.IsDisposed);
                 Assert.False(Field<Timer>(splash, "tmrWaitNStart").Enabled);
                 // Behind that stop, its language step labels the splash.
                 SignedIn.Call(splash, "LoadLanguage");
