@@ -323,7 +323,8 @@ namespace ObveTra.Tests
         // recurring invoice lands in the RecurringInvoice queue under its customer's name, for its
         // date and for each next date up to today. fRecurringShow, which would make the invoices,
         // stays behind GlobalVariable.IsFormDisplay (false; its grid reads another version's
-        // columns, InvoiceRecurringID, COL_State, RepeatEvery).
+        // columns, InvoiceRecurringID, COL_State, RepeatEvery). A yearly schedule kept at
+        // fRecurringSet's default of 0 years has no next date; the run still ends.
         [Fact]
         public void RecurringRunQueuesTheDueInvoicesOfTwoSources()
         {
@@ -332,9 +333,11 @@ namespace ObveTra.Tests
             {
                 int weekly = NewRecurringInvoice("INV-RW", "Weekly Customer", 1, weeklyNext);
                 int monthly = NewRecurringInvoice("INV-RM", "Monthly Customer", 2, monthlyNext);
+                int yearly = NewRecurringInvoice("INV-RY", "Yearly Customer", 6, DateTime.Today.AddDays(-3));
                 Click(main, "barButtonItem25", null);
                 Assert.Equal(new[] { new DateTime(2024, 3, 1), weeklyNext.AddDays(7) }, Queued(weekly, "Weekly Customer"));
                 Assert.Equal(new[] { new DateTime(2024, 3, 1), monthlyNext.AddMonths(1) }, Queued(monthly, "Monthly Customer"));
+                Assert.Equal(new[] { new DateTime(2024, 3, 1) }, Queued(yearly, "Yearly Customer"));
             });
         }
 
