@@ -222,8 +222,8 @@ namespace ObveTra
                             continue;
                         }
 
-                        // A row without an ID is inserted and takes the new ID. A row that already
-                        // has one is written with that ID, so it stays the same across saves.
+                        // Every row is inserted and takes a new ID, since DeleteAll above removed
+                        // the stored items, those with an ID too.
                         if (id == 0)
                         {
                             id = poItem.Add(poItemInfo);
@@ -231,7 +231,7 @@ namespace ObveTra
                         else
                         {
                             poItemInfo.POItemID = id;
-                            poItem.Update(poItemInfo);
+                            id = poItem.Add(poItemInfo);
                         }
 
                         // Stock is booked only when tracking is on, the order is not a draft, and
