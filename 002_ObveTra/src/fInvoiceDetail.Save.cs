@@ -246,8 +246,8 @@ namespace ObveTra
 						}
 					}
 					
-					// All stored lines are deleted; rows that keep a nonzero InvoiceItemID are
-					// then written back through Update, not Add.
+					// All stored lines are deleted; every row, also one that keeps a nonzero
+					// InvoiceItemID, is then written back through Add.
 					invItem.DeleteAll(InvoiceID);
 					
 					#region calculate cost & profit
@@ -327,7 +327,7 @@ namespace ObveTra
 							else
 							{
 								invItemInfo.InvoiceItemID = localInvoiceItemID;
-								invItem.Update(invItemInfo);
+								localInvoiceItemID = invItem.Add(invItemInfo);
 							}
 							
 								// Drafts book no stock. inveInfo comes from the inventory lookup
