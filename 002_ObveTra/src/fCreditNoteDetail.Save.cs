@@ -167,9 +167,8 @@ namespace ObveTra
                         lgTransaction.Delete(lgTransactionInfo);
                     }
 
-                    // Existing item rows are deleted here. Rows with a nonzero CreditNoteItemID
-                    // are still sent to Update below rather than Add, so this depends on how
-                    // DeleteAll and Update treat those IDs.
+                    // Existing item rows are deleted here, so every row below goes to Add, also
+                    // one with a nonzero CreditNoteItemID.
                     lgCreditNoteItem.DeleteAll(CreditNoteID);
 
                     Inventory lgInventory = new Inventory();
@@ -250,7 +249,7 @@ namespace ObveTra
                         else
                         {
                             lgCreditNoteItemInfo.CreditNoteItemID = lgCreditNoteItemID;
-                            lgCreditNoteItem.Update(lgCreditNoteItemInfo);
+                            lgCreditNoteItemID = lgCreditNoteItem.Add(lgCreditNoteItemInfo);
                         }
 
                         // Drafts never move stock. Their transactions were already deleted above,
