@@ -127,6 +127,7 @@ namespace ObveTra
                     if (QuotationID == 0)
                     {
                         QuotationID = q.Add(sq); //Insert Quotation
+                        sq.QuotationID = QuotationID;
 
                         ActivityLog log = new ActivityLog();
                         ActivityLogInfo di = new ActivityLogInfo();
