@@ -84,7 +84,7 @@ namespace ObveTra
                             grvInvoice.SetFocusedRowCellValue("UnitPrice", unitPrice.ToString());
                             grvInvoice.SetFocusedRowCellValue("Tax1Id", inventoryInfo.DefaultTax.ToString());
                             grvInvoice.SetFocusedRowCellValue("Tax2Id", inventoryInfo.DefaultTax2.ToString());
-                            decimal quantity = commonFunction.GetDecimalQuantity("Quantity");
+                            decimal quantity = commonFunction.GetDecimalQuantity(grvInvoice.GetFocusedRowCellValue("Quantity").ToString());
                             
                             // Rounds by formatting and parsing back. E.g. price 2.345 × quantity 3
                             // = 7.035, which becomes 7.04 with a two-decimal AmountFormat.
@@ -372,7 +372,8 @@ namespace ObveTra
             catch (Exception ex)
             {
                 // Exceptions are logged and swallowed. Whatever cell values were already written
-                // stay in the grid.
+                // stay in the grid, and the guard is cleared so later edits still run.
+                suppressCellValueChanged = false;
                 commonFunction.ErrorLog(ex.Message, ex.StackTrace, GetType().Name, "Grid 1 - Cell Value Change, fInvoiceDetail");
             }
         }
