@@ -312,7 +312,9 @@ namespace ObveTra
             catch (Exception exception1)
             {
                 // Every error is logged and swallowed, so a failed recalculation leaves the row
-                // partly updated without telling the user.
+                // partly updated without telling the user; the guard is cleared so later edits
+                // still run.
+                isUpdating = false;
                 commonFunction.ErrorLog(exception1.Message, exception1.StackTrace, base.GetType().Name, EmbeddedStrings.StringTable.GetString(117974));
             }
         }
