@@ -165,10 +165,9 @@ namespace ObveTra
 
                 //language
                 CultureInfo ci = CultureInfo.CurrentCulture;
-                // The current culture read just above is overwritten right away. Every lookup
-                // below uses en-US whatever the machine's language, and ResourceManager falls back
-                // to the neutral resources when en-US has no entry.
-                ci = CultureInfo.CreateSpecificCulture("en-US");
+                // The current culture read just above is replaced by the language the user chose,
+                // and ResourceManager falls back to the neutral resources when it has no entry.
+                ci = CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
                 // The base name must match the embedded resource name in this assembly. If it does
                 // not, each GetString call throws MissingManifestResourceException, and the catch
                 // then ends the method before any caption is set.
