@@ -41,9 +41,9 @@ namespace ObveTra
                 this.ColumnLabel5 = info.ColumnLabel;
                 this.ColumnSelected5 = info.ColumnSelected;
                 // The first assignment is replaced on the next line. Every lookup below passes the
-                // en-US culture.
+                // language the user chose.
                 CultureInfo currentCulture = CultureInfo.CurrentCulture;
-                currentCulture = CultureInfo.CreateSpecificCulture("en-US");
+                currentCulture = CultureInfo.CreateSpecificCulture(GlobalVariable.LanguageCode);
                 // Captions come from three resource sets: this form's own, Global (for currency),
                 // and RibbonForm (for the search and "All" texts).
                 ResourceManager manager = new ResourceManager("ObveTra.fVendor", Assembly.GetExecutingAssembly());
