@@ -820,8 +820,8 @@ namespace ObveTra
                                         intTemp = intTemp + 1;
 
                                         // An "Opening" transaction with the file's opening
-                                        // quantity is added on every import of the row, including
-                                        // when the item already had one.
+                                        // quantity is added on every import of the row; the one an
+                                        // earlier import added is taken back first.
                                         Transaction oTransaction = new Transaction();
                                         TransactionInfo otransactionInfo = new TransactionInfo();
                                         otransactionInfo.InventoryID = InvId;
@@ -829,6 +829,7 @@ namespace ObveTra
                                         otransactionInfo.ID = InvId;
                                         otransactionInfo.Description = (oInventoryInfo.Code.Trim() == "" ? oInventoryInfo.InventoryName : oInventoryInfo.Code);
                                         otransactionInfo.Quantity = oInventoryInfo.OpeningQuantity;
+                                        oTransaction.Delete(otransactionInfo);
                                         oTransaction.Add(otransactionInfo);
 
 
