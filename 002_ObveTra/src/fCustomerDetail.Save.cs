@@ -181,8 +181,8 @@ namespace ObveTra
                 CustomerContactInfo i = new CustomerContactInfo();
 
                 // The stored contact list is rewritten from the grid: all contacts for this
-                // customer are deleted, then grid rows with ID 0 are added and the rest are passed
-                // to Update.
+                // customer are deleted, then every grid row is added again, whether its ID is 0
+                // or not.
                 c.DeleteAll(CustomerID);
 
                 foreach (DataRow dr in ds.Tables[0].Rows)
@@ -207,7 +207,7 @@ namespace ObveTra
                     else
                     {
                         i.CustomerContactID = ContactID;
-                        c.Update(i);
+                        c.Add(i);
                     }
                 }
 
