@@ -98,6 +98,37 @@ namespace ObveTra.Tests
             });
         }
 
+        // The window's Save (the ribbon's Save runs it) on a customer it saved before, whose
+        // grid then holds the stored contacts again, keeps those contacts.
+        [Fact]
+        public void CustomerSavedAgainKeepsItsContacts()
+        {
+            LookupInfo term = new LookupInfo();
+            term.LookupName = "Net " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            term.LookupTypeID = 3;
+            term.Value1 = "14";
+            term.Value2 = "";
+            term.Status = true;
+            int termID = new Lookup().Add(term, GlobalVariable.CompanyID);
+            InMainWindow(main =>
+            {
+                Click(main, "barButtonItem54", "fCustomer");
+                fCustomerDetail detail = (fCustomerDetail)Click(main, "barButtonItem4", "fCustomerDetail");
+                Field<LookUpEdit>(detail, "cboPaymentTerms").EditValue = termID;
+                Field<TextEdit>(detail, "txtName").Text = "Resaved Customer " + termID;
+                GridView contacts = (GridView)Field<GridControl>(detail, "grdContact").MainView;
+                foreach (string contact in new[] { "Anna", "Bob" })
+                {
+                    contacts.AddNewRow();
+                    contacts.SetFocusedRowCellValue("Name", contact);
+                    contacts.UpdateCurrentRow();
+                }
+                int id = detail.Save();
+                Assert.Equal(id, detail.Save());
+                Assert.Equal(new[] { "Anna", "Bob" }, new CustomerContact().List(id).Tables[0].Rows.Cast<DataRow>().Select(r => r["Name"].ToString()));
+            });
+        }
+
         // biAdditionalInfo → fSettingAdditionalInfo, Save: a text field and a list field defined
         // for customers show on a new customer's detail (New on the customer list), and the
         // settings opened again show them.

@@ -140,6 +140,39 @@ namespace ObveTra.Tests
             });
         }
 
+        // A receipt taken into the entry fields (its Edit button) and then deleted (its Delete
+        // button): the next Save records the payment entered as a new receipt.
+        [Fact]
+        public void PaymentSavedAfterItsEditedReceiptWasDeletedIsRecorded()
+        {
+            AsAdministratorPastTheWizard();
+            InvoiceInfo info = new InvoiceInfo();
+            info.Code = Unique("INV-");
+            info.Date = info.DueBy = info.ShippingDate = new DateTime(2024, 3, 1);
+            info.CurrencyCode = "EUR";
+            info.Status = 2;
+            info.SubTotal = info.Total = 100m;
+            int id = new Invoice().Add(info);
+            InMainWindow(main =>
+            {
+                fInvoiceDetail invoice = new fInvoiceDetail();
+                invoice.InvoiceID = id;
+                invoice.MdiParent = main;
+                invoice.Show();
+                Application.DoEvents();
+                Click(main, "biPayment", null);
+                fReceive receive = main.MdiChildren.OfType<fReceive>().Single();
+                Pay(main, receive, "Cheque", "40");
+
+                SignedIn.Call(receive, "btnEdit_Click", null, EventArgs.Empty);
+                Answering(() => SignedIn.Call(receive, "btnDelete_Click", null, EventArgs.Empty), null);
+                Pay(main, receive, "Bank Transfer", "25");
+                DataTable history = (DataTable)Field<GridControl>(receive, "gridHistory").DataSource;
+                Assert.Equal(new[] { "Bank Transfer 25" },
+                    history.Rows.Cast<DataRow>().Select(r => r["ReceiveType"] + " " + Convert.ToDecimal(r["Amount"]).ToString("0")));
+            });
+        }
+
         static void Pay(RibbonForm main, fReceive receive, string type, string amount)
         {
             receive.cboReceiveType.Text = type;
