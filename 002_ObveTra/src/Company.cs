@@ -67,12 +67,10 @@ namespace ObveTra
 			lcSQL += lcCommonFunction.HandleSingleQuote(pInfo.ColumnValue5) + "', " ;
 			lcSQL += 0.ToString() + ", '" ;
 			lcSQL += lcCommonFunction.HandleSingleQuote(pInfo.Remark) + "')" ;
-			lcDbAdapter = new DbAdapter() ;
-			lcDbAdapter.ExecuteNonQuery(lcSQL) ;
 
 			//获得此次插入的CompanyID
+			lcSQL += "; SELECT SCOPE_IDENTITY() AS CompanyID" ;
 			lcDbAdapter = new DbAdapter() ;
-			lcSQL = "SELECT MAX(CompanyID) AS CompanyID FROM Company" ;
 			lcSqlDataReader = lcDbAdapter.GetDataReader(lcSQL) ;
 			lcSqlDataReader.Read() ;
 			lnCompanyID = lcCommonFunction.GetInteger(lcSqlDataReader["CompanyID"].ToString()) ;
