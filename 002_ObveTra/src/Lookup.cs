@@ -31,10 +31,8 @@ namespace ObveTra
 				+",'"+pCompanyID.ToString()+"'"					
 				+",'"+GlobalVariable.UserID.ToString()+"'"					
 				+") ";
-			dbAdap = new DbAdapter();
-			dbAdap.ExecuteNonQuery(sQuery);
 			dbAdap=new DbAdapter();
-			sQuery2="select Max(LookupID) as LookupID from tblCommonLookup";
+			sQuery2=sQuery+"; select SCOPE_IDENTITY() as LookupID";
 			dr=dbAdap.GetDataReader(sQuery2);
 			dr.Read();
 			int iMax=HandleStr.GetInteger(dr["LookupID"].ToString());
