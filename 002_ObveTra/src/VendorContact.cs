@@ -24,10 +24,7 @@ namespace ObveTra
 				lObjCommonFunction.HandleSingleQuote(pInfo.Fax) + "')";
 
 			DbAdapter lObjDbAdapter = new DbAdapter();
-			lObjDbAdapter.ExecuteNonQuery(lStrSQLQuery);
-			
-			lObjDbAdapter = new DbAdapter();
-			lStrSQLQuery = "Select Max(vendorcontactid) as MaxID From vendorcontact";
+			lStrSQLQuery = lStrSQLQuery + "; Select SCOPE_IDENTITY() as MaxID";
 			System.Data.SqlClient.SqlDataReader lSdrVendorContact = lObjDbAdapter.GetDataReader(lStrSQLQuery);
 			lSdrVendorContact.Read();
 			int lIVendorContactID = lObjCommonFunction.GetInteger(lSdrVendorContact["MaxID"].ToString());
