@@ -376,7 +376,7 @@ namespace ObveTra
                 + " INNER JOIN [CustomerContact] As [CustomerContact] ON [Invoice].[BillingCustomerContactID] = [CustomerContact].[CustomerContactID] LEFT OUTER JOIN [PaymentTerms] As [PaymentTerms] on [Invoice].[PaymentTermsID] = [PaymentTerms].[PaymentTermsID] LEFT OUTER JOIN [Sales] As [Sales] on [Invoice].[SalesID] = [Sales].[SalesID] LEFT OUTER JOIN  [CustomerCategory] As [CustomerCategory] ON [Customer].[CustomerCategoryID] = [CustomerCategory].[CustomerCategoryID]"
                 + " WHERE [Invoice].[CompanyID] = " + GlobalVariable.CompanyID
                 + " AND [Invoice].[InvoiceID] IN (" + invoiceIDList + ")"
-                + " AND [Invoice].[Date] BETWEEN '" + cf.FormatDate(pDateFrom) + "' AND '" + cf.FormatDate(pDateTo) + "' ORDER BY [Invoice].[Date] DESC, [Invoice].[Code]";
+                + " AND [Invoice].[Date] >= '" + cf.FormatDate(pDateFrom) + "' AND [Invoice].[Date] < '" + cf.FormatDate(pDateTo.AddDays(1)) + "' ORDER BY [Invoice].[Date] DESC, [Invoice].[Code]";
 
             DbAdapter dba = new DbAdapter();
             DataSet objDS = dba.GetDataSet(strSQL);
@@ -453,7 +453,7 @@ namespace ObveTra
             }
 
             if (pIsFilterDate)
-                strSQL = strSQL + " AND ([Invoice].[Date] BETWEEN '" + cf.FormatDate(pDateFrom) + "' AND '" + cf.FormatDate(pDateTo) + "')";
+                strSQL = strSQL + " AND ([Invoice].[Date] >= '" + cf.FormatDate(pDateFrom) + "' AND [Invoice].[Date] < '" + cf.FormatDate(pDateTo.AddDays(1)) + "')";
 
             string strParam = "";
 
