@@ -307,11 +307,11 @@ namespace ObveTra
                 }
             }
 
-            // Both bounds are inclusive. FormatDate is used instead of FormatDateTime here, so how
-            // a time of day on pDateTo compares depends on the text FormatDate produces.
+            // Both bounds use FormatDate, which carries no time part. The upper bound is the day
+            // after pDateTo and is exclusive, so a credit note at any time on pDateTo is included.
             if (pIsFilterDate)
             {
-                strSQL = strSQL + " AND CreditNote.Date >= '" + cm.FormatDate(pDateFrom) + "' AND CreditNote.Date <= '" + cm.FormatDate(pDateTo) + "' ";
+                strSQL = strSQL + " AND CreditNote.Date >= '" + cm.FormatDate(pDateFrom) + "' AND CreditNote.Date < '" + cm.FormatDate(pDateTo.AddDays(1)) + "' ";
             }
 
 
