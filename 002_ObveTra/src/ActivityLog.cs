@@ -136,7 +136,7 @@ namespace ObveTra
 				strSQL = strSQL + " AND AL.DataID=" + pID.ToString();
 			
 			if(pIsFilterDate)
-				strSQL = strSQL + " AND AL.Timestamp BETWEEN '" + cf.FormatDate(pDateFrom) + "' AND '" + cf.FormatDate(pDateTo) + "'";
+				strSQL = strSQL + " AND AL.Timestamp >= '" + cf.FormatDate(pDateFrom) + "' AND AL.Timestamp < '" + cf.FormatDate(pDateTo.AddDays(1)) + "'";
 
 			string strSQLMain = "SELECT ROW_NUMBER() OVER(ORDER BY [ текС±_No] DESC) AS Row," 
 				+ "[текС±_No] AS [" + No
