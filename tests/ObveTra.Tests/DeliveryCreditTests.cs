@@ -97,12 +97,12 @@ namespace ObveTra.Tests
             Assert.Equal(0, s.Count("SELECT COUNT(*) FROM InventoryDeliveryNote WHERE DeliveryNoteID = " + id));
         }
 
-        static int NewDeliveryNote(string code, int customerID)
+        static int NewDeliveryNote(string code, int customerID, int hour = 0)
         {
             DeliveryNoteInfo info = new DeliveryNoteInfo();
             info.Code = code;
             info.CustomerID = customerID;
-            info.Date = DateTime.Today;
+            info.Date = DateTime.Today.AddHours(hour);
             info.ShippingDate = DateTime.Today;
             info.OrderNo = "";
             info.Note = "";
@@ -117,12 +117,13 @@ namespace ObveTra.Tests
         // version's columns, txtBarcode ...). The ribbon's Edit (biEdit) opens the focused note
         // (CommonFunction.OpenFile "RepDevDeliveryNote") in fDeliveryNoteDetail, whose
         // InitializeComponent reads hidden string 1002 (fDeliveryNoteDetail.InitializeComponent.cs:204): the
-        // expected stop, which Edit's catch logs.
+        // expected stop, which Edit's catch logs. Searching with the date filter from today to
+        // today keeps the note entered at 10:00 today.
         [Fact]
         public void DeliveryNoteListWindowShowsTheNotesEntered()
         {
             string code = "DN-W" + Guid.NewGuid().ToString("N").Substring(0, 6);
-            int id = NewDeliveryNote(code, NewCustomer("C-DNW", "Window Customer"));
+            int id = NewDeliveryNote(code, NewCustomer("C-DNW", "Window Customer"), 10);
             InMainWindow(main =>
             {
                 fDeliveryNote list = (fDeliveryNote)Click(main, "barButtonItem16", "fDeliveryNote");   // barButtonItemDeliveryNote_ItemClick
@@ -138,6 +139,12 @@ namespace ObveTra.Tests
                 string log = Logged(() => Click(main, "biEdit", null));
                 Assert.Contains("fDeliveryNote\tRepDeliveryForm_Call", log);
                 Assert.Matches(@"(?s)EmbeddedStrings\.StringTable' threw an exception\.\s+at ObveTra\.fDeliveryNoteDetail\.InitializeComponent \(\).+?fDeliveryNoteDetail\.\.ctor \(\).+?at ObveTra\.CommonFunction\.OpenFile .+?at ObveTra\.fDeliveryNote\.Edit \(\)", log);
+
+                Field<CheckEdit>(list, "chkDate").Checked = true;
+                Field<DateEdit>(list, "dtFrom").DateTime = Field<DateEdit>(list, "dtTo").DateTime = DateTime.Today;
+                Call(list, "txtSearchString_ButtonClick", null, EventArgs.Empty);
+                rows = (DataTable)Field<GridControl>(list, "gridControl1").DataSource;
+                Assert.Single(rows.Select("ID = " + id));
             });
         }
 
