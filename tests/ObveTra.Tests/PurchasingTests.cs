@@ -251,6 +251,15 @@ namespace ObveTra.Tests
                 Assert.Equal("Purchase Orders", list.Text);
                 DataTable rows = (DataTable)Field<GridControl>(list, "gridData").DataSource;
                 Assert.Contains(rows.Rows.Cast<DataRow>(), r => r["POCode"].ToString() == code);
+                // Searched with the date filter from today to today, an order timed 10:00 today stays.
+                s.Db.Scalar("NTR", "UPDATE POs SET Date = '" + DateTime.Today.ToString("yyyy-MM-dd") + " 10:00:00' WHERE POCode = '" + code + "'");
+                Field<CheckEdit>(list, "chkDate").Checked = true;
+                Field<DateEdit>(list, "dtFrom").DateTime = Field<DateEdit>(list, "dtTo").DateTime = DateTime.Today;
+                Call(list, "No_KeyDown", null, new KeyEventArgs(Keys.Enter));
+                rows = (DataTable)Field<GridControl>(list, "gridData").DataSource;
+                Assert.Contains(rows.Rows.Cast<DataRow>(), r => r["POCode"].ToString() == code);
+                Field<CheckEdit>(list, "chkDate").Checked = false;
+                Call(list, "No_KeyDown", null, new KeyEventArgs(Keys.Enter));
             });
         }
 
