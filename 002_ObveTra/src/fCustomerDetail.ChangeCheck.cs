@@ -31,11 +31,11 @@ namespace ObveTra
             {
                 vCodeOld = txtCode.Text;
                 valName = txtName.Text;
-                valTaxNumberLabel = c76d742dcdbc0cbb72abd3e321789a704.Text;
-                valTaxNumber = c229031c6ad2f90965d5979d59552ed59.Text;
+                valTaxNumberLabel = teTaxNumberLabel.Text;
+                valTaxNumber = teTaxNumber.Text;
                 valEmail = txtEmail.Text;
                 valPhone = txtPhone.Text;
-                valFax = c9bde72318043fc49c97bb803ae878ab7.Text;
+                valFax = teFax.Text;
                 c9645909677eb5fd13f3f7d6c3c1c3a15 = caf95c0b69f9b62feca4a108dc8c6f9c0.Text;
                 c0932706742b62dd835543d59371b9cfa = c0e69820fa56619c2c235d6f9b49ab033.Text;
                 ca4df00cf57a0beb83c96182dec863060 = ceae6b566b16873e666ac410495908f28.Text;
@@ -58,7 +58,7 @@ namespace ObveTra
                 valStatementTemplate = myCommonFunction.GetInteger(cboStatementTemplate.EditValue.ToString());
                 valReceiptTemplate = myCommonFunction.GetInteger(cboReceiptTemplate.EditValue.ToString());
                 valPhoto = chkGeneratePhoto.Checked;
-                valImageLocation = c0f1e973f5da42d9147b1d062678d258f.ImageLocation;
+                valImageLocation = picPhotoPreview.ImageLocation;
 
                 // Each of these five fields stores three editor values joined together, and
                 // CheckFieldHasChange rebuilds exactly the same concatenation, so the two must
@@ -147,11 +147,11 @@ namespace ObveTra
             {
                 return true;
             }
-            if (valTaxNumberLabel != c76d742dcdbc0cbb72abd3e321789a704.Text)
+            if (valTaxNumberLabel != teTaxNumberLabel.Text)
             {
                 return true;
             }
-            if (valTaxNumber != c229031c6ad2f90965d5979d59552ed59.Text)
+            if (valTaxNumber != teTaxNumber.Text)
             {
                 return true;
             }
@@ -163,7 +163,7 @@ namespace ObveTra
             {
                 return true;
             }
-            if (valFax != c9bde72318043fc49c97bb803ae878ab7.Text)
+            if (valFax != teFax.Text)
             {
                 return true;
             }
@@ -244,7 +244,7 @@ namespace ObveTra
             {
                 return true;
             }
-            if (valImageLocation != c0f1e973f5da42d9147b1d062678d258f.ImageLocation)
+            if (valImageLocation != picPhotoPreview.ImageLocation)
             {
                 return true;
             }

@@ -16,14 +16,14 @@ namespace ObveTra
             {
                 // The left panel takes half the form width; with a 1000 px form it is 500 px wide
                 // and the right panel starts 5 px past its right edge.
-                cd056bd8c1947331e31790957951117b3.Width = Width / 2;
-                c4b6807f5d876fefde67c333b28069f83.Left = cd056bd8c1947331e31790957951117b3.Left + cd056bd8c1947331e31790957951117b3.Width + 5;
+                pnlLeft.Width = Width / 2;
+                c4b6807f5d876fefde67c333b28069f83.Left = pnlLeft.Left + pnlLeft.Width + 5;
                 // The right panel fills what remains, leaving a 5 px margin; at Width 1000 with
                 // the left panel at Left 0 it starts at 505 and is 490 wide.
                 c4b6807f5d876fefde67c333b28069f83.Width = Width - c4b6807f5d876fefde67c333b28069f83.Left - 5;
 
-                cd2d33fb674cc89d419878005810e7f9c.Width = c4b6807f5d876fefde67c333b28069f83.Width - 5;
-                cd2d33fb674cc89d419878005810e7f9c.Height = c4b6807f5d876fefde67c333b28069f83.Height - 30;
+                activityLog.Width = c4b6807f5d876fefde67c333b28069f83.Width - 5;
+                activityLog.Height = c4b6807f5d876fefde67c333b28069f83.Height - 30;
 
                 objAttachment.Width = c4b6807f5d876fefde67c333b28069f83.Width - 5;
                 objAttachment.Height = c4b6807f5d876fefde67c333b28069f83.Height - 30;
@@ -31,20 +31,20 @@ namespace ObveTra
                 // contents once at the final size.
                 objAttachment.Resize();
 
-                c8420f445d6f024e7f45324267e066736.Width = cd056bd8c1947331e31790957951117b3.Width;
+                c8420f445d6f024e7f45324267e066736.Width = pnlLeft.Width;
 
                 // This control is given half the right panel's width and its left edge, and the
                 // control beside it fills the rest up to a 5 px margin.
                 c7a38df9ef22826443a47b38bcf673c19.Width = c4b6807f5d876fefde67c333b28069f83.Width / 2;
                 c7a38df9ef22826443a47b38bcf673c19.Left = c4b6807f5d876fefde67c333b28069f83.Left;
 
-                c1bce2c6cb0b2eeec492d79da59aa21e4.Left = c7a38df9ef22826443a47b38bcf673c19.Left + c7a38df9ef22826443a47b38bcf673c19.Width + 5;
-                c1bce2c6cb0b2eeec492d79da59aa21e4.Width = Width - c1bce2c6cb0b2eeec492d79da59aa21e4.Left - 5;
+                pnlTemplates.Left = c7a38df9ef22826443a47b38bcf673c19.Left + c7a38df9ef22826443a47b38bcf673c19.Width + 5;
+                pnlTemplates.Width = Width - pnlTemplates.Left - 5;
 
-                c6f276c5f587942fb9127df566223ca24.Width = Width - c6f276c5f587942fb9127df566223ca24.Left - 5;
+                pnlDocumentTabs.Width = Width - pnlDocumentTabs.Left - 5;
                 // The height runs to the form's bottom edge, so this control has to sit lowest on
                 // the form.
-                c6f276c5f587942fb9127df566223ca24.Height = Height - c6f276c5f587942fb9127df566223ca24.Top;
+                pnlDocumentTabs.Height = Height - pnlDocumentTabs.Top;
 
                 // A CustomerID of 0 is the unsaved customer; two tab pages are hidden and this
                 // control is stretched to nearly the full height of the control beside it, 6 px
@@ -60,7 +60,7 @@ namespace ObveTra
                 // own coordinates.
                 c191d497e85354980075c55623b690644.Left = c4b6807f5d876fefde67c333b28069f83.Width - c191d497e85354980075c55623b690644.Width - 7;
 
-                txtCode.Width = cd056bd8c1947331e31790957951117b3.Width - txtCode.Left - 30;
+                txtCode.Width = pnlLeft.Width - txtCode.Left - 30;
                 c8354f39ffbb080a2bb4ad04910659ac4.Left = txtCode.Left + txtCode.Width + 2;
 
                 txtName.Width = txtCode.Width;
@@ -88,8 +88,8 @@ namespace ObveTra
                 cf056b70666712aa30e9fc81ba54e15cb.Width = cab1f634b1675386a975d371e621835cf.Width;
                 cb2aff76ba3b144dcfbcf25900fbb1654.Width = cab1f634b1675386a975d371e621835cf.Width;
                 txtPhone.Width = caf95c0b69f9b62feca4a108dc8c6f9c0.Width;
-                c9bde72318043fc49c97bb803ae878ab7.Width = cab1f634b1675386a975d371e621835cf.Width;
-                c9bde72318043fc49c97bb803ae878ab7.Left = cab1f634b1675386a975d371e621835cf.Left;
+                teFax.Width = cab1f634b1675386a975d371e621835cf.Width;
+                teFax.Left = cab1f634b1675386a975d371e621835cf.Left;
 
                 c3a9e57c9569999a37570797167e40455.Left = c40600c5aef675a71f8eda58bd6187189.Left;
                 // Centres this control over the column: for a column at Left 10 and Width 110 with
@@ -97,20 +97,20 @@ namespace ObveTra
                 c8f659947a1ad05ce513cdb05ee0001c7.Left = caf95c0b69f9b62feca4a108dc8c6f9c0.Left + caf95c0b69f9b62feca4a108dc8c6f9c0.Width / 2 - c8f659947a1ad05ce513cdb05ee0001c7.Width / 2;
                 ca605b5852fb2c804752b34435c225829.Left = cab1f634b1675386a975d371e621835cf.Left + cab1f634b1675386a975d371e621835cf.Width / 2 - ca605b5852fb2c804752b34435c225829.Width / 2;
 
-                c76d742dcdbc0cbb72abd3e321789a704.Width = c7a38df9ef22826443a47b38bcf673c19.Width - c76d742dcdbc0cbb72abd3e321789a704.Left - 30;
-                c229031c6ad2f90965d5979d59552ed59.Width = c76d742dcdbc0cbb72abd3e321789a704.Width;
-                cboPaymentTerms.Width = c76d742dcdbc0cbb72abd3e321789a704.Width;
+                teTaxNumberLabel.Width = c7a38df9ef22826443a47b38bcf673c19.Width - teTaxNumberLabel.Left - 30;
+                teTaxNumber.Width = teTaxNumberLabel.Width;
+                cboPaymentTerms.Width = teTaxNumberLabel.Width;
 
                 // Placed 3 px past the payment terms box, so that box's width must already be set
                 // here.
                 cd4afd050480b8ba349297f25956b8912.Left = cboPaymentTerms.Left + cboPaymentTerms.Width + 3;
-                cboPriceLevel.Width = c76d742dcdbc0cbb72abd3e321789a704.Width;
-                cboDefaultTax.Width = c76d742dcdbc0cbb72abd3e321789a704.Width;
-                cboDefaultTax2.Width = c76d742dcdbc0cbb72abd3e321789a704.Width;
+                cboPriceLevel.Width = teTaxNumberLabel.Width;
+                cboDefaultTax.Width = teTaxNumberLabel.Width;
+                cboDefaultTax2.Width = teTaxNumberLabel.Width;
 
                 // All six template choosers share the quotation chooser's width and end 20 px
                 // short of their container's right edge.
-                cboQuotationTemplate.Width = c1bce2c6cb0b2eeec492d79da59aa21e4.Width - cboQuotationTemplate.Left - 20;
+                cboQuotationTemplate.Width = pnlTemplates.Width - cboQuotationTemplate.Left - 20;
                 cboInvoiceTemplate.Width = cboQuotationTemplate.Width;
                 cboDeliveryNoteTemplate.Width = cboQuotationTemplate.Width;
                 cboCreditNoteTemplate.Width = cboQuotationTemplate.Width;

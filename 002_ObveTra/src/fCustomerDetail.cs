@@ -73,7 +73,7 @@ namespace ObveTra
 				{
 					if (!systemConfiguration.InvoiceModule && !systemConfiguration.MultipleReceiptsModule)
 					{
-						c6f276c5f587942fb9127df566223ca24.Visible = false;
+						pnlDocumentTabs.Visible = false;
 						// Height is kept 6 pixels smaller than the reference control's height.
 						c8420f445d6f024e7f45324267e066736.Height = c7a38df9ef22826443a47b38bcf673c19.Height - 6;
 					}
@@ -127,7 +127,7 @@ namespace ObveTra
 					BindContact(-1);
 					this.Text = titleNew;
 					var customer = new Customer();
-					c76d742dcdbc0cbb72abd3e321789a704.Text = customer.GetLastTaxLabel();
+					teTaxNumberLabel.Text = customer.GetLastTaxLabel();
 				}
 				else
 				{
@@ -318,8 +318,8 @@ namespace ObveTra
 				// the fixed rows still exist.
 				if (!hasTax)
 				{
-					c1630ff3a44daeb74f09a20a72581d184.Visible = false;
-					c73fabff5064c5eecff8cfa5deefa7f06.Visible = false;
+					lblTax1.Visible = false;
+					lblTax2.Visible = false;
 					cboDefaultTax.Visible = false;
 					cboDefaultTax2.Visible = false;
 				}
@@ -329,15 +329,15 @@ namespace ObveTra
 					// hidden; any other method shows both.
 					if (settingInfo.TaxationMethod == 1)
 					{
-						c1630ff3a44daeb74f09a20a72581d184.Visible = true;
-						c73fabff5064c5eecff8cfa5deefa7f06.Visible = false;
+						lblTax1.Visible = true;
+						lblTax2.Visible = false;
 						cboDefaultTax.Visible = true;
 						cboDefaultTax2.Visible = false;
 					}
 					else
 					{
-						c1630ff3a44daeb74f09a20a72581d184.Visible = true;
-						c73fabff5064c5eecff8cfa5deefa7f06.Visible = true;
+						lblTax1.Visible = true;
+						lblTax2.Visible = true;
 						cboDefaultTax.Visible = true;
 						cboDefaultTax2.Visible = true;
 					}

@@ -26,22 +26,22 @@ namespace ObveTra
 				// The left block takes half the form width and the right block takes the rest,
 				// less two 5-pixel gaps. For example, a 1000-pixel form gives a left block 500
 				// wide; if its Left is 10, the right block starts at 515 and is 480 wide.
-				this.cd056bd8c1947331e31790957951117b3.Width = base.Width / 2;
-				this.c4b6807f5d876fefde67c333b28069f83.Left = this.cd056bd8c1947331e31790957951117b3.Left + this.cd056bd8c1947331e31790957951117b3.Width + 5;
+				this.pnlLeft.Width = base.Width / 2;
+				this.c4b6807f5d876fefde67c333b28069f83.Left = this.pnlLeft.Left + this.pnlLeft.Width + 5;
 				this.c4b6807f5d876fefde67c333b28069f83.Width = base.Width - this.c4b6807f5d876fefde67c333b28069f83.Left - 5;
-				this.cd2d33fb674cc89d419878005810e7f9c.Width = this.c4b6807f5d876fefde67c333b28069f83.Width - 5;
-				this.cd2d33fb674cc89d419878005810e7f9c.Height = this.c4b6807f5d876fefde67c333b28069f83.Height - 30;
-				this.c37d028416783f146923897778a55849b.Width = this.c4b6807f5d876fefde67c333b28069f83.Width - 5;
-				this.c37d028416783f146923897778a55849b.Height = this.c4b6807f5d876fefde67c333b28069f83.Height - 30;
+				this.activityLog.Width = this.c4b6807f5d876fefde67c333b28069f83.Width - 5;
+				this.activityLog.Height = this.c4b6807f5d876fefde67c333b28069f83.Height - 30;
+				this.attachment.Width = this.c4b6807f5d876fefde67c333b28069f83.Width - 5;
+				this.attachment.Height = this.c4b6807f5d876fefde67c333b28069f83.Height - 30;
 				// Called after the new Width and Height are set so the control can lay out its
 				// contents at the new size.
-				this.c37d028416783f146923897778a55849b.Resize();
-				this.c4e06753bebd3d009cfbd65f54f6f074d.Width = this.cd056bd8c1947331e31790957951117b3.Width / 2;
+				this.attachment.Resize();
+				this.c4e06753bebd3d009cfbd65f54f6f074d.Width = this.pnlLeft.Width / 2;
 				this.c4e06753bebd3d009cfbd65f54f6f074d.Height = base.Height - this.c4e06753bebd3d009cfbd65f54f6f074d.Top - 10;
 				this.cfa6b025d339f17abb93572e75c16bcb5.Left = this.c4e06753bebd3d009cfbd65f54f6f074d.Left + this.c4e06753bebd3d009cfbd65f54f6f074d.Width + 5;
 				// The second column reaches exactly to the right edge of the left block, so the
 				// two columns together never overflow it.
-				this.cfa6b025d339f17abb93572e75c16bcb5.Width = this.cd056bd8c1947331e31790957951117b3.Left + this.cd056bd8c1947331e31790957951117b3.Width - this.cfa6b025d339f17abb93572e75c16bcb5.Left;
+				this.cfa6b025d339f17abb93572e75c16bcb5.Width = this.pnlLeft.Left + this.pnlLeft.Width - this.cfa6b025d339f17abb93572e75c16bcb5.Left;
 				this.cfa6b025d339f17abb93572e75c16bcb5.Height = this.c4e06753bebd3d009cfbd65f54f6f074d.Height;
 				this.c8d1397b16873d44c77171941abe5470f.Left = this.c4b6807f5d876fefde67c333b28069f83.Left;
 				this.ca1462b66bb23357bbf4f5e2214491d33.Width = this.c4b6807f5d876fefde67c333b28069f83.Width;
@@ -78,43 +78,43 @@ namespace ObveTra
 				// Measured from the right block's own Width, not the form's, so this value is
 				// relative to that block.
 				this.c191d497e85354980075c55623b690644.Left = this.c4b6807f5d876fefde67c333b28069f83.Width - this.c191d497e85354980075c55623b690644.Width - 7;
-				this.c0b75e73c721954c04f9e13b9b2110963.Width = this.cd056bd8c1947331e31790957951117b3.Width - this.c0b75e73c721954c04f9e13b9b2110963.Left - 30;
-				this.c8354f39ffbb080a2bb4ad04910659ac4.Left = this.c0b75e73c721954c04f9e13b9b2110963.Left + this.c0b75e73c721954c04f9e13b9b2110963.Width + 2;
-				this.c3fbeb832945ff7a2b0676cc9f419d7a3.Width = this.c0b75e73c721954c04f9e13b9b2110963.Width;
-				this.c7abcb6610db539b67c6108f23dbda22e.Width = this.c0b75e73c721954c04f9e13b9b2110963.Width;
-				this.cboCategory.Width = this.c0b75e73c721954c04f9e13b9b2110963.Width;
-				this.cboUOM.Width = this.c0b75e73c721954c04f9e13b9b2110963.Width;
-				this.cboDefaultTax.Width = this.c0b75e73c721954c04f9e13b9b2110963.Width;
-				this.cboDefaultTax2.Width = this.c0b75e73c721954c04f9e13b9b2110963.Width;
+				this.teCode.Width = this.pnlLeft.Width - this.teCode.Left - 30;
+				this.c8354f39ffbb080a2bb4ad04910659ac4.Left = this.teCode.Left + this.teCode.Width + 2;
+				this.c3fbeb832945ff7a2b0676cc9f419d7a3.Width = this.teCode.Width;
+				this.c7abcb6610db539b67c6108f23dbda22e.Width = this.teCode.Width;
+				this.cboCategory.Width = this.teCode.Width;
+				this.cboUOM.Width = this.teCode.Width;
+				this.cboDefaultTax.Width = this.teCode.Width;
+				this.cboDefaultTax2.Width = this.teCode.Width;
 				this.c521a4fdede5308dad8ff8a15e9423db9.Width = this.c4e06753bebd3d009cfbd65f54f6f074d.Width - this.c521a4fdede5308dad8ff8a15e9423db9.Left - 20;
 				this.c401c931598077e70790f48394cb06703.Width = this.c521a4fdede5308dad8ff8a15e9423db9.Width;
 				this.c49a5b403a62afb61a4d9c6c96ae8aa20.Width = this.c521a4fdede5308dad8ff8a15e9423db9.Width;
-				this.cafa30991c7d96eec44a3f6b9e2ac211c.Width = this.c521a4fdede5308dad8ff8a15e9423db9.Width / 2;
-				this.c156aaf3a64ff79d13465e7c3ee5433ba.Width = this.cafa30991c7d96eec44a3f6b9e2ac211c.Width;
-				this.c91f8637ede90d6b0b656ebf7c7d1c02a.Width = this.cafa30991c7d96eec44a3f6b9e2ac211c.Width;
-				this.ca52ee4d214eaa2ec5a67e78314aea8c3.Width = this.cafa30991c7d96eec44a3f6b9e2ac211c.Width;
-				this.c691ba617501eea7e9225617052a0dfaf.Width = this.cafa30991c7d96eec44a3f6b9e2ac211c.Width;
+				this.txtDiscountedPrice1.Width = this.c521a4fdede5308dad8ff8a15e9423db9.Width / 2;
+				this.txtDiscountedPrice2.Width = this.txtDiscountedPrice1.Width;
+				this.txtDiscountedPrice3.Width = this.txtDiscountedPrice1.Width;
+				this.txtDiscountedPrice4.Width = this.txtDiscountedPrice1.Width;
+				this.txtDiscountedPrice5.Width = this.txtDiscountedPrice1.Width;
 				// These fields sit 3 pixels right of the half-width column, and their width runs
 				// to the right edge of the full-width field beside them, so both columns end on
 				// the same line.
-				this.ce5608c73882e3e95f0b29b691aaa33df.Left = this.cafa30991c7d96eec44a3f6b9e2ac211c.Left + this.cafa30991c7d96eec44a3f6b9e2ac211c.Width + 3;
-				this.c017e8f02d2cd5d42f834ab6f4222e1a7.Left = this.ce5608c73882e3e95f0b29b691aaa33df.Left;
-				this.cc9cb4749e9f87177139d5e4ac9897c57.Left = this.ce5608c73882e3e95f0b29b691aaa33df.Left;
-				this.caf0d4b734df8435f8ad982e186d8ac25.Left = this.ce5608c73882e3e95f0b29b691aaa33df.Left;
-				this.c02c5998733e66865648d1e4e806143bb.Left = this.ce5608c73882e3e95f0b29b691aaa33df.Left;
-				this.ce5608c73882e3e95f0b29b691aaa33df.Width = this.c49a5b403a62afb61a4d9c6c96ae8aa20.Width + this.c49a5b403a62afb61a4d9c6c96ae8aa20.Left - this.ce5608c73882e3e95f0b29b691aaa33df.Left;
-				this.c017e8f02d2cd5d42f834ab6f4222e1a7.Width = this.ce5608c73882e3e95f0b29b691aaa33df.Width;
-				this.cc9cb4749e9f87177139d5e4ac9897c57.Width = this.ce5608c73882e3e95f0b29b691aaa33df.Width;
-				this.caf0d4b734df8435f8ad982e186d8ac25.Width = this.ce5608c73882e3e95f0b29b691aaa33df.Width;
-				this.c02c5998733e66865648d1e4e806143bb.Width = this.ce5608c73882e3e95f0b29b691aaa33df.Width;
-				this.cc3b16126aee60a6f2def600149a5fd3e.Left = this.ce5608c73882e3e95f0b29b691aaa33df.Left;
+				this.txtDiscountLevel1.Left = this.txtDiscountedPrice1.Left + this.txtDiscountedPrice1.Width + 3;
+				this.txtDiscountLevel2.Left = this.txtDiscountLevel1.Left;
+				this.txtDiscountLevel3.Left = this.txtDiscountLevel1.Left;
+				this.txtDiscountLevel4.Left = this.txtDiscountLevel1.Left;
+				this.txtDiscountLevel5.Left = this.txtDiscountLevel1.Left;
+				this.txtDiscountLevel1.Width = this.c49a5b403a62afb61a4d9c6c96ae8aa20.Width + this.c49a5b403a62afb61a4d9c6c96ae8aa20.Left - this.txtDiscountLevel1.Left;
+				this.txtDiscountLevel2.Width = this.txtDiscountLevel1.Width;
+				this.txtDiscountLevel3.Width = this.txtDiscountLevel1.Width;
+				this.txtDiscountLevel4.Width = this.txtDiscountLevel1.Width;
+				this.txtDiscountLevel5.Width = this.txtDiscountLevel1.Width;
+				this.cc3b16126aee60a6f2def600149a5fd3e.Left = this.txtDiscountLevel1.Left;
 				// Right-aligns this control to the end of the field above.
-				this.cab329b48cae42a62e7ddfa0e60f71bee.Left = this.ce5608c73882e3e95f0b29b691aaa33df.Left + this.ce5608c73882e3e95f0b29b691aaa33df.Width - this.cab329b48cae42a62e7ddfa0e60f71bee.Width;
+				this.cab329b48cae42a62e7ddfa0e60f71bee.Left = this.txtDiscountLevel1.Left + this.txtDiscountLevel1.Width - this.cab329b48cae42a62e7ddfa0e60f71bee.Width;
 				// This uses the Left of a field in the other column as its inset. The result only
 				// matches when both columns start their fields at the same offset.
-				this.c435f647f99579b38906ae1fd7b14cf72.Width = this.cfa6b025d339f17abb93572e75c16bcb5.Width - this.c0b75e73c721954c04f9e13b9b2110963.Left - 20;
+				this.c435f647f99579b38906ae1fd7b14cf72.Width = this.cfa6b025d339f17abb93572e75c16bcb5.Width - this.teCode.Left - 20;
 				this.c82c23b814e93a16219f1848a093f053e.Width = this.c435f647f99579b38906ae1fd7b14cf72.Width;
-				this.caf63ee360c4a197d61eec6fd47393184.Width = this.c435f647f99579b38906ae1fd7b14cf72.Width;
+				this.txtUnitQuantity.Width = this.c435f647f99579b38906ae1fd7b14cf72.Width;
 				this.c14bd43700d179c6028874e58681d5016.Width = this.c435f647f99579b38906ae1fd7b14cf72.Width;
 				this.ce8895bfe5eb7ae7507f84c08411d0b82.Width = this.c435f647f99579b38906ae1fd7b14cf72.Width;
 				this.cfba5af21bdb6928828b07a5db12913cd.Width = this.c93fc1448523249ee0b58c80d241bcdf4.Width - this.cfba5af21bdb6928828b07a5db12913cd.Left - 20;

@@ -81,13 +81,13 @@ namespace ObveTra
 				{
 					if (InventoryID == 0)
 					{
-						c0b75e73c721954c04f9e13b9b2110963.Text = rf.Generate((int)EAutoRefCode.ItemCode, true);
+						teCode.Text = rf.Generate((int)EAutoRefCode.ItemCode, true);
 					}
-					c0b75e73c721954c04f9e13b9b2110963.Properties.ReadOnly = true;
+					teCode.Properties.ReadOnly = true;
 				}
 				else
 				{
-					c0b75e73c721954c04f9e13b9b2110963.Properties.ReadOnly = false;
+					teCode.Properties.ReadOnly = false;
 				}
 
 				//Set Column Value
@@ -112,14 +112,14 @@ namespace ObveTra
 					c521a4fdede5308dad8ff8a15e9423db9.Text = defaultAmount;
 					c401c931598077e70790f48394cb06703.Text = defaultPercent;
 					c49a5b403a62afb61a4d9c6c96ae8aa20.Text = defaultAmount;
-					cafa30991c7d96eec44a3f6b9e2ac211c.Text = defaultAmount;
-					c156aaf3a64ff79d13465e7c3ee5433ba.Text = defaultAmount;
-					c91f8637ede90d6b0b656ebf7c7d1c02a.Text = defaultAmount;
-					ca52ee4d214eaa2ec5a67e78314aea8c3.Text = defaultAmount;
-					c691ba617501eea7e9225617052a0dfaf.Text = defaultAmount;
+					txtDiscountedPrice1.Text = defaultAmount;
+					txtDiscountedPrice2.Text = defaultAmount;
+					txtDiscountedPrice3.Text = defaultAmount;
+					txtDiscountedPrice4.Text = defaultAmount;
+					txtDiscountedPrice5.Text = defaultAmount;
 					c435f647f99579b38906ae1fd7b14cf72.Text = defaultQuantity;
 					c82c23b814e93a16219f1848a093f053e.Text = defaultQuantity;
-					caf63ee360c4a197d61eec6fd47393184.Text = defaultUnitQuantity;
+					txtUnitQuantity.Text = defaultUnitQuantity;
 					c14bd43700d179c6028874e58681d5016.Text = defaultNumber;
 					ce8895bfe5eb7ae7507f84c08411d0b82.Text = defaultNumber;
 
@@ -149,10 +149,10 @@ namespace ObveTra
 					BindPendingQuantity();
 
 					//Init dialog box title
-					Text = titleEdit + EmbeddedStrings.StringTable.GetString(7564) + c0b75e73c721954c04f9e13b9b2110963.Text;
+					Text = titleEdit + EmbeddedStrings.StringTable.GetString(7564) + teCode.Text;
 					// When the item code is blank, the text of the other field is used as the
 					// recent-document caption instead.
-					myCommonFunction.AddRecentDocument(EmbeddedStrings.StringTable.GetString(6236), InventoryID, c0b75e73c721954c04f9e13b9b2110963.Text.Trim() == "" ? c3fbeb832945ff7a2b0676cc9f419d7a3.Text : c0b75e73c721954c04f9e13b9b2110963.Text, (RibbonForm) MdiParent);
+					myCommonFunction.AddRecentDocument(EmbeddedStrings.StringTable.GetString(6236), InventoryID, teCode.Text.Trim() == "" ? c3fbeb832945ff7a2b0676cc9f419d7a3.Text : teCode.Text, (RibbonForm) MdiParent);
 				}
 			}
 			catch (Exception er)
@@ -194,17 +194,17 @@ namespace ObveTra
 				Setting setting = new Setting();
 				SettingInfo settingInfo = setting.Get();
 
-				ce5608c73882e3e95f0b29b691aaa33df.Text = settingInfo.DefaultDiscountLevel1.ToString(GlobalVariable.PercentageFormat);
-				c017e8f02d2cd5d42f834ab6f4222e1a7.Text = settingInfo.DefaultDiscountLevel2.ToString(GlobalVariable.PercentageFormat);
-				cc9cb4749e9f87177139d5e4ac9897c57.Text = settingInfo.DefaultDiscountLevel3.ToString(GlobalVariable.PercentageFormat);
-				caf0d4b734df8435f8ad982e186d8ac25.Text = settingInfo.DefaultDiscountLevel4.ToString(GlobalVariable.PercentageFormat);
-				c02c5998733e66865648d1e4e806143bb.Text = settingInfo.DefaultDiscountLevel5.ToString(GlobalVariable.PercentageFormat);
+				txtDiscountLevel1.Text = settingInfo.DefaultDiscountLevel1.ToString(GlobalVariable.PercentageFormat);
+				txtDiscountLevel2.Text = settingInfo.DefaultDiscountLevel2.ToString(GlobalVariable.PercentageFormat);
+				txtDiscountLevel3.Text = settingInfo.DefaultDiscountLevel3.ToString(GlobalVariable.PercentageFormat);
+				txtDiscountLevel4.Text = settingInfo.DefaultDiscountLevel4.ToString(GlobalVariable.PercentageFormat);
+				txtDiscountLevel5.Text = settingInfo.DefaultDiscountLevel5.ToString(GlobalVariable.PercentageFormat);
 
-				Calculate(cafa30991c7d96eec44a3f6b9e2ac211c, ce5608c73882e3e95f0b29b691aaa33df, 1);
-				Calculate(c156aaf3a64ff79d13465e7c3ee5433ba, c017e8f02d2cd5d42f834ab6f4222e1a7, 2);
-				Calculate(c91f8637ede90d6b0b656ebf7c7d1c02a, cc9cb4749e9f87177139d5e4ac9897c57, 3);
-				Calculate(ca52ee4d214eaa2ec5a67e78314aea8c3, caf0d4b734df8435f8ad982e186d8ac25, 4);
-				Calculate(c691ba617501eea7e9225617052a0dfaf, c02c5998733e66865648d1e4e806143bb, 5);
+				Calculate(txtDiscountedPrice1, txtDiscountLevel1, 1);
+				Calculate(txtDiscountedPrice2, txtDiscountLevel2, 2);
+				Calculate(txtDiscountedPrice3, txtDiscountLevel3, 3);
+				Calculate(txtDiscountedPrice4, txtDiscountLevel4, 4);
+				Calculate(txtDiscountedPrice5, txtDiscountLevel5, 5);
 			}
 			catch (Exception e)
 			{
@@ -351,12 +351,12 @@ namespace ObveTra
 				// below move up into the first tax row's position to close the gap.
 				if (!isBind)
 				{
-					c1630ff3a44daeb74f09a20a72581d184.Visible = false;
-					c73fabff5064c5eecff8cfa5deefa7f06.Visible = false;
+					lblTax1.Visible = false;
+					lblTax2.Visible = false;
 					cboDefaultTax.Visible = false;
 					cboDefaultTax2.Visible = false;
-					c9f3efdf79ca36323e78b6fddca5a8cf5.Top = c1630ff3a44daeb74f09a20a72581d184.Top;
-					cd27c2440d8b15f41583ea5eff1dec70e.Top = cboDefaultTax.Top;
+					lblStatus.Top = lblTax1.Top;
+					teStatus.Top = cboDefaultTax.Top;
 				}
 				else
 				{
@@ -364,17 +364,17 @@ namespace ObveTra
 					// controls below move up into its row. Any other method shows both combos.
 					if (settingInfo.TaxationMethod == (int)ETaxAmountCalculationMethod.Tax1)
 					{
-						c1630ff3a44daeb74f09a20a72581d184.Visible = true;
-						c73fabff5064c5eecff8cfa5deefa7f06.Visible = false;
+						lblTax1.Visible = true;
+						lblTax2.Visible = false;
 						cboDefaultTax.Visible = true;
 						cboDefaultTax2.Visible = false;
-						c9f3efdf79ca36323e78b6fddca5a8cf5.Top = c73fabff5064c5eecff8cfa5deefa7f06.Top;
-						cd27c2440d8b15f41583ea5eff1dec70e.Top = cboDefaultTax2.Top;
+						lblStatus.Top = lblTax2.Top;
+						teStatus.Top = cboDefaultTax2.Top;
 					}
 					else
 					{
-						c1630ff3a44daeb74f09a20a72581d184.Visible = true;
-						c73fabff5064c5eecff8cfa5deefa7f06.Visible = true;
+						lblTax1.Visible = true;
+						lblTax2.Visible = true;
 						cboDefaultTax.Visible = true;
 						cboDefaultTax2.Visible = true;
 					}

@@ -31,27 +31,27 @@ using DevExpress.XtraEditors;
                 // read-only; an editable code box keeps whatever the user typed.
                 if (VendorID == 0)
                 {
-                    if (c0b75e73c721954c04f9e13b9b2110963.Properties.ReadOnly)
+                    if (teCode.Properties.ReadOnly)
                     {
                         RefCode objRefCode = new RefCode();
-                        c0b75e73c721954c04f9e13b9b2110963.Text = objRefCode.Generate(9, false);
+                        teCode.Text = objRefCode.Generate(9, false);
                     }
                 }
 
                 this.txtRefresh.Text = EmbeddedStrings.StringTable.GetString(931);
 
-                B.Code = c0b75e73c721954c04f9e13b9b2110963.Text;
-                B.VendorName = c7a7036b9420a8ab96f9bdcb31b752bf3.Text;
-                B.TaxNumberLabel = c76d742dcdbc0cbb72abd3e321789a704.Text;
-                B.TaxNumber = c229031c6ad2f90965d5979d59552ed59.Text;
-                B.Phone = cbfdfe656e7a7a7c4d5110e4d39378dbb.Text;
-                B.Fax = c9bde72318043fc49c97bb803ae878ab7.Text;
-                B.Email = c5a91f1260440cf601a0878da5b9fb9f0.Text;
-                B.Address1 = c979762f1f6e2d9ee6c29a20c5aaa90db.Text;
-                B.Address2 = cfb20fd0987098eae6dba0323e253d90d.Text;
-                B.Address3 = c5dcf4399ec457f270abdcf4a99e5348c.Text;
-                B.Address4 = ceb2084351ba818f12a2461e93316e8a3.Text;
-                B.Status = (bool)cd27c2440d8b15f41583ea5eff1dec70e.EditValue;
+                B.Code = teCode.Text;
+                B.VendorName = teVendorName.Text;
+                B.TaxNumberLabel = teTaxNumberLabel.Text;
+                B.TaxNumber = teTaxNumber.Text;
+                B.Phone = tePhone.Text;
+                B.Fax = teFax.Text;
+                B.Email = teEmail.Text;
+                B.Address1 = teAddress1.Text;
+                B.Address2 = teAddress2.Text;
+                B.Address3 = teAddress3.Text;
+                B.Address4 = teAddress4.Text;
+                B.Status = (bool)teStatus.EditValue;
                 B.POTemplateID = myCommonFunction.GetInteger(cboPOTemplate.EditValue.ToString());
                 B.PaymentTermsID = myCommonFunction.GetInteger(cboPaymentTerms.EditValue.ToString());
                 B.ColumnValue1 = myCommonFunction.GetColumnValue(cfba5af21bdb6928828b07a5db12913cd, cboColumnValue1, rgCustomField1);
@@ -77,7 +77,7 @@ using DevExpress.XtraEditors;
 
                     objActivityLogInfo.ModuleName = "VENDOR";
                     objActivityLogInfo.ID = VendorID;
-                    objActivityLogInfo.Reference = c7a7036b9420a8ab96f9bdcb31b752bf3.Text;
+                    objActivityLogInfo.Reference = teVendorName.Text;
                     // Activity 2 is logged for a new vendor and activity 3 for an update.
                     objActivityLogInfo.ActivityID = 2;
                     objActivityLog.Add(objActivityLogInfo);
@@ -92,7 +92,7 @@ using DevExpress.XtraEditors;
                     Attachment objAttachment = new Attachment();
                     AttachmentInfo objAttachmentInfo = new AttachmentInfo();
 
-                    objAttachmentInfo.Reference = c7a7036b9420a8ab96f9bdcb31b752bf3.Text;
+                    objAttachmentInfo.Reference = teVendorName.Text;
                     objAttachmentInfo.ModuleName = "VENDOR";
                     objAttachmentInfo.ID = VendorID;
                     objAttachment.UpdateReference(objAttachmentInfo);
@@ -102,7 +102,7 @@ using DevExpress.XtraEditors;
 
                     objActivityLogInfo.ModuleName = "VENDOR";
                     objActivityLogInfo.ID = VendorID;
-                    objActivityLogInfo.Reference = c7a7036b9420a8ab96f9bdcb31b752bf3.Text;
+                    objActivityLogInfo.Reference = teVendorName.Text;
                     objActivityLogInfo.ActivityID = 3; //3 Update
                     objActivityLog.Add(objActivityLogInfo);
                 }
@@ -110,7 +110,7 @@ using DevExpress.XtraEditors;
                 // The recent-document entry is added on every save, for both new and existing
                 // vendors, and casts MdiParent to RibbonForm, so the form has to be opened as an
                 // MDI child of that ribbon form.
-                myCommonFunction.AddRecentDocument("frmVendorDetail", VendorID, c7a7036b9420a8ab96f9bdcb31b752bf3.Text, (RibbonForm)MdiParent);
+                myCommonFunction.AddRecentDocument("frmVendorDetail", VendorID, teVendorName.Text, (RibbonForm)MdiParent);
 
                 // One info object is reused for every row. VendorContactID is set only on the
                 // update path, so it keeps the value from an earlier updated row when a later row
@@ -245,7 +245,7 @@ using DevExpress.XtraEditors;
                         e.Appearance.BackColor = Color.White;
                 }
 
-                if (c52eb5bb2f3b12407eeb3b6652638bf43.IsRowSelected(e.RowHandle) == true)
+                if (gvVendorContacts.IsRowSelected(e.RowHandle) == true)
                 {
                     // In selected rows every cell except the contact-ID column is drawn in bold.
                     if (e.Column.Name != "colVendorContactID")
@@ -299,10 +299,10 @@ using DevExpress.XtraEditors;
                 // No focused row, or a row with no ContactID, means there is nothing to delete. A
                 // row whose ContactID is still empty makes int.Parse throw, and that is caught
                 // below.
-                if (((object)c52eb5bb2f3b12407eeb3b6652638bf43.GetFocusedRowCellValue("ContactID")) == null) return;
-                int contactid = int.Parse(((object)c52eb5bb2f3b12407eeb3b6652638bf43.GetFocusedRowCellValue("ContactID")).ToString());
-                string name = ((object)c52eb5bb2f3b12407eeb3b6652638bf43.GetFocusedRowCellValue("Name")).ToString();
-                int rowid = int.Parse(((object)c52eb5bb2f3b12407eeb3b6652638bf43.GetFocusedRowCellValue("RowID")).ToString());
+                if (((object)gvVendorContacts.GetFocusedRowCellValue("ContactID")) == null) return;
+                int contactid = int.Parse(((object)gvVendorContacts.GetFocusedRowCellValue("ContactID")).ToString());
+                string name = ((object)gvVendorContacts.GetFocusedRowCellValue("Name")).ToString();
+                int rowid = int.Parse(((object)gvVendorContacts.GetFocusedRowCellValue("RowID")).ToString());
 
                 DialogResult drDelete;
                 drDelete = DevExpress.XtraEditors.XtraMessageBox.Show(msgDeleteConfirm + " : " + name + "?", this.msgQuestionCaption, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
@@ -358,7 +358,7 @@ using DevExpress.XtraEditors;
                     return;
                 }
                 lblPhotoPath.Text = openFileDialog1.FileName;
-                c0f1e973f5da42d9147b1d062678d258f.ImageLocation = openFileDialog1.FileName;
+                picPhotoPreview.ImageLocation = openFileDialog1.FileName;
             }
             catch (Exception ex)
             {
@@ -380,7 +380,7 @@ using DevExpress.XtraEditors;
                     // Unchecking clears the chosen file and its preview, so a later Save with the
                     // box unchecked does not copy a photo.
                     lblPhotoPath.Text = "";
-                    c0f1e973f5da42d9147b1d062678d258f.ImageLocation = "";
+                    picPhotoPreview.ImageLocation = "";
                 }
             }
             catch (Exception ex)
@@ -400,7 +400,7 @@ using DevExpress.XtraEditors;
                 attachment.ModuleName = "VENDOR";
                 attachment.ModuleFullName = "frmVendorDetail";
                 attachment.ID = VendorID;
-                attachment.Reference = c0b75e73c721954c04f9e13b9b2110963.Text;
+                attachment.Reference = teCode.Text;
                 attachment.BindLanguage();
                 attachment.BindData();
             }

@@ -185,9 +185,9 @@ namespace ObveTra
 				if (_hastax == false)
 				{
 
-					this.c1630ff3a44daeb74f09a20a72581d184.Visible = false;
+					this.lblTax1.Visible = false;
 
-					this.c73fabff5064c5eecff8cfa5deefa7f06.Visible = false;
+					this.lblTax2.Visible = false;
 
 					this.cboDefaultTax.Visible = false;
 
@@ -201,9 +201,9 @@ namespace ObveTra
 				if (_SettingInfo.TaxationMethod == 1)
 				{
 
-					this.c1630ff3a44daeb74f09a20a72581d184.Visible = true;
+					this.lblTax1.Visible = true;
 
-					this.c73fabff5064c5eecff8cfa5deefa7f06.Visible = false;
+					this.lblTax2.Visible = false;
 
 					this.cboDefaultTax.Visible = true;
 
@@ -212,9 +212,9 @@ namespace ObveTra
 					return;
 				}
 
-				this.c1630ff3a44daeb74f09a20a72581d184.Visible = true;
+				this.lblTax1.Visible = true;
 
-				this.c73fabff5064c5eecff8cfa5deefa7f06.Visible = true;
+				this.lblTax2.Visible = true;
 
 				this.cboDefaultTax.Visible = true;
 
@@ -236,9 +236,9 @@ namespace ObveTra
 		{
 			try
 			{
-				this.cd056bd8c1947331e31790957951117b3.Width = base.Width / 2;
+				this.pnlLeft.Width = base.Width / 2;
 
-				this.c4b6807f5d876fefde67c333b28069f83.Left = this.cd056bd8c1947331e31790957951117b3.Left + this.cd056bd8c1947331e31790957951117b3.Width + 5;
+				this.c4b6807f5d876fefde67c333b28069f83.Left = this.pnlLeft.Left + this.pnlLeft.Width + 5;
 
 				this.c4b6807f5d876fefde67c333b28069f83.Width = base.Width - this.c4b6807f5d876fefde67c333b28069f83.Left - 5;
 
@@ -256,19 +256,19 @@ namespace ObveTra
 				// content at the new size.
 				this.attachment.Resize();
 
-				this.c8420f445d6f024e7f45324267e066736.Width = this.cd056bd8c1947331e31790957951117b3.Width;
+				this.c8420f445d6f024e7f45324267e066736.Width = this.pnlLeft.Width;
 
 				this.c7a38df9ef22826443a47b38bcf673c19.Width = this.c4b6807f5d876fefde67c333b28069f83.Width / 2;
 
 				this.c7a38df9ef22826443a47b38bcf673c19.Left = this.c4b6807f5d876fefde67c333b28069f83.Left;
 
-				this.c1bce2c6cb0b2eeec492d79da59aa21e4.Left = this.c7a38df9ef22826443a47b38bcf673c19.Left + this.c7a38df9ef22826443a47b38bcf673c19.Width + 5;
+				this.pnlTemplates.Left = this.c7a38df9ef22826443a47b38bcf673c19.Left + this.c7a38df9ef22826443a47b38bcf673c19.Width + 5;
 
-				this.c1bce2c6cb0b2eeec492d79da59aa21e4.Width = base.Width - this.c1bce2c6cb0b2eeec492d79da59aa21e4.Left - 5;
+				this.pnlTemplates.Width = base.Width - this.pnlTemplates.Left - 5;
 
-				this.c6f276c5f587942fb9127df566223ca24.Width = base.Width - this.c6f276c5f587942fb9127df566223ca24.Left - 5;
+				this.pnlDocumentTabs.Width = base.Width - this.pnlDocumentTabs.Left - 5;
 
-				this.c6f276c5f587942fb9127df566223ca24.Height = base.Height - this.c6f276c5f587942fb9127df566223ca24.Top;
+				this.pnlDocumentTabs.Height = base.Height - this.pnlDocumentTabs.Top;
 
 				// New suppliers have no saved record yet, so these two tabs are hidden. They are
 				// never shown again here, so a form that later gets an ID keeps them hidden.
@@ -282,50 +282,50 @@ namespace ObveTra
 
 				this.c191d497e85354980075c55623b690644.Left = this.c4b6807f5d876fefde67c333b28069f83.Width - this.c191d497e85354980075c55623b690644.Width - 7;
 
-				this.c0b75e73c721954c04f9e13b9b2110963.Width = this.cd056bd8c1947331e31790957951117b3.Width - this.c0b75e73c721954c04f9e13b9b2110963.Left - 30;
+				this.teCode.Width = this.pnlLeft.Width - this.teCode.Left - 30;
 
-				this.c8354f39ffbb080a2bb4ad04910659ac4.Left = this.c0b75e73c721954c04f9e13b9b2110963.Left + this.c0b75e73c721954c04f9e13b9b2110963.Width + 2;
+				this.c8354f39ffbb080a2bb4ad04910659ac4.Left = this.teCode.Left + this.teCode.Width + 2;
 
-				this.c7a7036b9420a8ab96f9bdcb31b752bf3.Width = this.c0b75e73c721954c04f9e13b9b2110963.Width;
+				this.teVendorName.Width = this.teCode.Width;
 
-				this.c5a91f1260440cf601a0878da5b9fb9f0.Width = this.c7a7036b9420a8ab96f9bdcb31b752bf3.Width;
+				this.teEmail.Width = this.teVendorName.Width;
 
-				this.c979762f1f6e2d9ee6c29a20c5aaa90db.Width = this.c7a7036b9420a8ab96f9bdcb31b752bf3.Width;
+				this.teAddress1.Width = this.teVendorName.Width;
 
-				this.cfb20fd0987098eae6dba0323e253d90d.Width = this.c7a7036b9420a8ab96f9bdcb31b752bf3.Width;
+				this.teAddress2.Width = this.teVendorName.Width;
 
-				this.c5dcf4399ec457f270abdcf4a99e5348c.Width = this.c7a7036b9420a8ab96f9bdcb31b752bf3.Width;
+				this.teAddress3.Width = this.teVendorName.Width;
 
-				this.ceb2084351ba818f12a2461e93316e8a3.Width = this.c7a7036b9420a8ab96f9bdcb31b752bf3.Width;
+				this.teAddress4.Width = this.teVendorName.Width;
 
 				// Half the reference width less 40 leaves room for the control placed 2 after it
 				// and the one placed 5 after that, which stretches to end at the reference
 				// control's right edge.
-				this.cbfdfe656e7a7a7c4d5110e4d39378dbb.Width = this.c7a7036b9420a8ab96f9bdcb31b752bf3.Width / 2 - 40;
+				this.tePhone.Width = this.teVendorName.Width / 2 - 40;
 
-				this.c3a9e57c9569999a37570797167e40455.Left = this.cbfdfe656e7a7a7c4d5110e4d39378dbb.Left + this.cbfdfe656e7a7a7c4d5110e4d39378dbb.Width + 2;
+				this.c3a9e57c9569999a37570797167e40455.Left = this.tePhone.Left + this.tePhone.Width + 2;
 
-				this.c9bde72318043fc49c97bb803ae878ab7.Left = this.c3a9e57c9569999a37570797167e40455.Left + this.c3a9e57c9569999a37570797167e40455.Width + 5;
+				this.teFax.Left = this.c3a9e57c9569999a37570797167e40455.Left + this.c3a9e57c9569999a37570797167e40455.Width + 5;
 
-				this.c9bde72318043fc49c97bb803ae878ab7.Width = this.c7a7036b9420a8ab96f9bdcb31b752bf3.Left + this.c7a7036b9420a8ab96f9bdcb31b752bf3.Width - this.c9bde72318043fc49c97bb803ae878ab7.Left;
+				this.teFax.Width = this.teVendorName.Left + this.teVendorName.Width - this.teFax.Left;
 
-				this.c76d742dcdbc0cbb72abd3e321789a704.Width = this.c7a38df9ef22826443a47b38bcf673c19.Width - this.c76d742dcdbc0cbb72abd3e321789a704.Left - 30;
+				this.teTaxNumberLabel.Width = this.c7a38df9ef22826443a47b38bcf673c19.Width - this.teTaxNumberLabel.Left - 30;
 
-				this.c229031c6ad2f90965d5979d59552ed59.Width = this.c76d742dcdbc0cbb72abd3e321789a704.Width;
+				this.teTaxNumber.Width = this.teTaxNumberLabel.Width;
 
-				this.cboPaymentTerms.Width = this.c76d742dcdbc0cbb72abd3e321789a704.Width;
+				this.cboPaymentTerms.Width = this.teTaxNumberLabel.Width;
 
 				this.cd4afd050480b8ba349297f25956b8912.Left = this.cboPaymentTerms.Left + this.cboPaymentTerms.Width + 3;
 
 
 				// Both tax lookups follow the same width even when hidden, so showing them later
 				// needs no extra layout.
-				this.cboDefaultTax.Width = this.c76d742dcdbc0cbb72abd3e321789a704.Width;
+				this.cboDefaultTax.Width = this.teTaxNumberLabel.Width;
 
-				this.cboDefaultTax2.Width = this.c76d742dcdbc0cbb72abd3e321789a704.Width;
+				this.cboDefaultTax2.Width = this.teTaxNumberLabel.Width;
 
 
-				this.cboPOTemplate.Width = this.c1bce2c6cb0b2eeec492d79da59aa21e4.Width - this.cboPOTemplate.Left - 20;
+				this.cboPOTemplate.Width = this.pnlTemplates.Width - this.cboPOTemplate.Left - 20;
 
 				this.cfba5af21bdb6928828b07a5db12913cd.Width = this.c93fc1448523249ee0b58c80d241bcdf4.Width - this.cfba5af21bdb6928828b07a5db12913cd.Left - 20;
 
