@@ -17,7 +17,7 @@ namespace ObveTra
             this.btnLayout_Save = new DevExpress.XtraEditors.SimpleButton();
             this.btnSaveGridLayout = new DevExpress.XtraEditors.SimpleButton();
             this.btnSetariApl = new DevExpress.XtraEditors.SimpleButton();
-            this.cd62fb550a1a9d518966c45aec94e383b = new DevExpress.XtraEditors.CheckedListBoxControl();
+            this.lstReports = new DevExpress.XtraEditors.CheckedListBoxControl();
             this.chkRight01 = new DevExpress.XtraEditors.CheckEdit();
             this.chkRight02 = new DevExpress.XtraEditors.CheckEdit();
             this.chkRight03 = new DevExpress.XtraEditors.CheckEdit();
@@ -314,9 +314,9 @@ namespace ObveTra
             this.btnSetariApl.Name = "btnSetariApl";
             this.btnSetariApl.Size = new System.Drawing.Size(200, 22);
             this.btnSetariApl.Text = "btnSetariApl";
-            this.cd62fb550a1a9d518966c45aec94e383b.Location = new System.Drawing.Point(12, 548);
-            this.cd62fb550a1a9d518966c45aec94e383b.Name = "cd62fb550a1a9d518966c45aec94e383b";
-            this.cd62fb550a1a9d518966c45aec94e383b.Size = new System.Drawing.Size(200, 22);
+            this.lstReports.Location = new System.Drawing.Point(12, 548);
+            this.lstReports.Name = "cd62fb550a1a9d518966c45aec94e383b";
+            this.lstReports.Size = new System.Drawing.Size(200, 22);
             this.chkRight01.Location = new System.Drawing.Point(222, 548);
             this.chkRight01.Name = "chkRight01";
             this.chkRight01.Size = new System.Drawing.Size(200, 22);
@@ -1120,7 +1120,7 @@ namespace ObveTra
             this.Controls.Add(this.btnLayout_Save);
             this.Controls.Add(this.btnSaveGridLayout);
             this.Controls.Add(this.btnSetariApl);
-            this.Controls.Add(this.cd62fb550a1a9d518966c45aec94e383b);
+            this.Controls.Add(this.lstReports);
             this.Controls.Add(this.chkRight01);
             this.Controls.Add(this.chkRight02);
             this.Controls.Add(this.chkRight03);
@@ -1395,7 +1395,7 @@ namespace ObveTra
         private DevExpress.XtraEditors.SimpleButton btnLayout_Save;
         private DevExpress.XtraEditors.SimpleButton btnSaveGridLayout;
         private DevExpress.XtraEditors.SimpleButton btnSetariApl;
-        private DevExpress.XtraEditors.CheckedListBoxControl cd62fb550a1a9d518966c45aec94e383b;
+        private DevExpress.XtraEditors.CheckedListBoxControl lstReports;
         private DevExpress.XtraEditors.CheckEdit chkRight01;
         private DevExpress.XtraEditors.CheckEdit chkRight02;
         private DevExpress.XtraEditors.CheckEdit chkRight03;

@@ -23,27 +23,27 @@ namespace ObveTra
 
                 // Members are set before DataSource so the binding picks up the "Value" and "Name"
                 // columns at once.
-                this.cd62fb550a1a9d518966c45aec94e383b.ValueMember = "Value";
-                this.cd62fb550a1a9d518966c45aec94e383b.DisplayMember = "Name";
-                this.cd62fb550a1a9d518966c45aec94e383b.DataSource = Dataset.Tables[0].DefaultView;
+                this.lstReports.ValueMember = "Value";
+                this.lstReports.DisplayMember = "Name";
+                this.lstReports.DataSource = Dataset.Tables[0].DefaultView;
                 Accessibility Accessible = new Accessibility();
 
-                for(int Counter = 0; Counter < this.cd62fb550a1a9d518966c45aec94e383b.ItemCount; Counter++)
+                for(int Counter = 0; Counter < this.lstReports.ItemCount; Counter++)
                 {
                     // Each item's value must parse as an integer; a non-numeric value throws and
                     // stops the remaining ticks.
-                    ReportID = int.Parse(this.cd62fb550a1a9d518966c45aec94e383b.GetItemValue(Counter).ToString());
+                    ReportID = int.Parse(this.lstReports.GetItemValue(Counter).ToString());
                     IsAccessible = Accessible.Get(UserGroupID, ReportID.ToString());
 
                     if(IsAccessible)
                     {
-                        this.cd62fb550a1a9d518966c45aec94e383b.SetItemChecked(Counter, true);
+                        this.lstReports.SetItemChecked(Counter, true);
                     }
                 }
 
-                if(this.cd62fb550a1a9d518966c45aec94e383b.ItemCount == 0) 
+                if(this.lstReports.ItemCount == 0) 
                 {
-                    this.cd62fb550a1a9d518966c45aec94e383b.Visible = false;
+                    this.lstReports.Visible = false;
                 }
             }
             catch (Exception Ex)

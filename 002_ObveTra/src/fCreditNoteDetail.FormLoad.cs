@@ -31,11 +31,11 @@ namespace ObveTra
                 // but is never seen.
                 btnDummyFocus.Left = -2000;
                 BindLanguage();
-                c4a8031f256c1081e6cf5ced78abebb01.Visible = FormSetting.ShowPicture1;
-                c8a9c79943d630e23194dac7499760378.Visible = FormSetting.ShowPicture2;
+                picPicture1.Visible = FormSetting.ShowPicture1;
+                picPicture2.Visible = FormSetting.ShowPicture2;
                 cd4afd050480b8ba349297f25956b8912.Visible = FormSetting.ShowPicture3;
                 c8354f39ffbb080a2bb4ad04910659ac4.Visible = FormSetting.ShowPicture4;
-                c72221bd378e42c59f82cdc0f06e85b37.Visible = FormSetting.ShowPicture5;
+                picPicture5.Visible = FormSetting.ShowPicture5;
                 c191d497e85354980075c55623b690644.Visible = FormSetting.ShowPicture6;
 
 
@@ -80,7 +80,7 @@ namespace ObveTra
                 // with its own editor. Any other value binds the inventory dropdown instead.
                 if (objSetting.SelectInventoryMethod == 1)
                 {
-                    colInventory.ColumnEdit = ca40e7f196d03ea83c05aea0262a43a86;
+                    colInventory.ColumnEdit = repItemInventoryNoDropdown;
                     colInventory.Caption = EmbeddedStrings.StringTable.GetString(8209);
                     colInventory.FieldName = Constant.ItemNoField;
                     colInventory.AppearanceCell.TextOptions.HAlignment = HorzAlignment.Center;
@@ -122,10 +122,10 @@ namespace ObveTra
                 // Only today's date is kept (time is midnight). Both date editors start from the
                 // same value.
                 DateTime objDate = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
-                c28b1c868dfdf31bc9451848ed3725836.Properties.EditMask = GlobalVariable.DateFormat;
+                edtDate.Properties.EditMask = GlobalVariable.DateFormat;
                 // The mask is set before the value so the date shows in the configured format
                 // straight away.
-                c28b1c868dfdf31bc9451848ed3725836.DateTime = objDate;
+                edtDate.DateTime = objDate;
 
                 edtShippingDate.Properties.EditMask = GlobalVariable.DateFormat;
                 edtShippingDate.DateTime = objDate;

@@ -24,7 +24,7 @@ namespace ObveTra
             {
                 return true;
             }
-            if (vDateOld != c28b1c868dfdf31bc9451848ed3725836.DateTime)
+            if (vDateOld != edtDate.DateTime)
             {
                 return true;
             }

@@ -285,12 +285,12 @@ namespace ObveTra
                 // Only the first table of the returned DataSet is used.
                 DataTable dstInventory = objInventory.List("", "", 0, 0, 1).Tables[0];
                 (dstInventory.Columns["InventoryColumnID"]).Caption = "InventoryColumnID";
-                (dstInventory.Columns["ColumnLabel"]).Caption = c73fd3665a13d0643d362b25a5c2c6211;
-                (dstInventory.Columns["SalesAgent"]).Caption = ccdf344bfdda7ad81d44074545bb2d8f6;
-                (dstInventory.Columns["DeliveryDate"]).Caption = c1b61153e1774d020c5f64737f6231377;
-                (dstInventory.Columns["ModifiedUserName"]).Caption = cabeece2dfb52439ea1d177c30ab898e5;
-                (dstInventory.Columns["Status"]).Caption = c27028ff99197177bf84a572b2681796b;
-                (dstInventory.Columns["ModifiedDate"]).Caption = c838a864835236e343484d37fe48cf00d;
+                (dstInventory.Columns["ColumnLabel"]).Caption = strColumnLabel;
+                (dstInventory.Columns["SalesAgent"]).Caption = strSalesAgent;
+                (dstInventory.Columns["DeliveryDate"]).Caption = strDeliveryDate;
+                (dstInventory.Columns["ModifiedUserName"]).Caption = strModifiedUserName;
+                (dstInventory.Columns["Status"]).Caption = strStatus;
+                (dstInventory.Columns["ModifiedDate"]).Caption = strModifiedDate;
                 (dstInventory.Columns["ModifiedTime"]).Caption = strModifiedTime;
                 (dstInventory.Columns["OriginalDocGDR"]).Caption = strOriginalDocGDR;
 
@@ -365,7 +365,7 @@ namespace ObveTra
                 if (pRefreshOnly == false)
                 {
                     colInventory.ColumnEdit = repItemInventory;
-                    colInventory.Caption = c5cfdf39900efef25bcdd2bc9000568bb;
+                    colInventory.Caption = strInventory;
                     // The grid column stores InventoryColumnID, which matches ValueMember, so the
                     // cell shows the ColumnLabel text.
                     colInventory.FieldName = "InventoryColumnID";

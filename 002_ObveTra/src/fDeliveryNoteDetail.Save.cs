@@ -102,7 +102,7 @@ namespace ObveTra
                     deliveryNoteInfo.ShippingCustomerContactID = cboShippingCustomerContact.EditValue == null ? 0 : myCommonFunction.GetInteger(cboShippingCustomerContact.EditValue.ToString());
                     // Unlike the combos above, the time combos have no null guard, so a null
                     // EditValue throws and is caught below, returning 0.
-                    deliveryNoteInfo.Date = myCommonFunction.GenerateDateTimeValue(c28b1c868dfdf31bc9451848ed3725836.DateTime, cboDateTime.EditValue.ToString());
+                    deliveryNoteInfo.Date = myCommonFunction.GenerateDateTimeValue(edtDate.DateTime, cboDateTime.EditValue.ToString());
                     deliveryNoteInfo.ShippingDate = myCommonFunction.GenerateDateTimeValue(edtShippingDate.DateTime, cboShippingDateTime.EditValue.ToString());
                     deliveryNoteInfo.ShippingTerms = edtShippingTerms.Text;
                     deliveryNoteInfo.ShippingMethod = edtShippingMethod.Text;
@@ -298,7 +298,7 @@ namespace ObveTra
             try
             {
                 vCodeOld = txtCode.Text;
-                vDateOld = c28b1c868dfdf31bc9451848ed3725836.DateTime;
+                vDateOld = edtDate.DateTime;
                 vDateTimeOld = cboDateTime.EditValue.ToString();
                 vCustomerIDOld = myCommonFunction.GetInteger(cboCustomer.EditValue.ToString());
                 vOrderNoOld = edtOrderNo.Text;

@@ -279,11 +279,11 @@ namespace ObveTra
         private string vDetailDataOld = "";
         private DevExpress.XtraEditors.TextEdit txtCustomField5;
         private System.Windows.Forms.Control c191d497e85354980075c55623b690644;
-        private string c1b61153e1774d020c5f64737f6231377 = "";
+        private string strDeliveryDate = "";
         private string msgSaveSuccess = "";
         private string msgFormChanged = "";
-        private string c27028ff99197177bf84a572b2681796b = "";
-        private DevExpress.XtraEditors.DateEdit c28b1c868dfdf31bc9451848ed3725836;
+        private string strStatus = "";
+        private DevExpress.XtraEditors.DateEdit edtDate;
         private string vColumnValue2Old = "";
         private System.Windows.Forms.Label lblCustomField1;
         private System.Windows.Forms.Label lblCustomField3;
@@ -299,11 +299,11 @@ namespace ObveTra
         private int vBillingCustomerContactIDOld;
         private string vShippingDateTimeOld = "";
         private string vRemarkOld = "";
-        private string c5cfdf39900efef25bcdd2bc9000568bb = "";
+        private string strInventory = "";
         private System.Windows.Forms.Control c5eaf01c2a19f5dd13e269112b88414ae;
         private System.Windows.Forms.Control c6a444c2252c1c965ac59962c1f35f797;
         private System.Windows.Forms.Control pnlLeft;
-        private string c73fd3665a13d0643d362b25a5c2c6211 = "";
+        private string strColumnLabel = "";
         private string vNoteOld = "";
         private DevExpress.XtraTab.XtraTabPage tabActivityLog;
         private string vCodeOld = "";
@@ -311,7 +311,7 @@ namespace ObveTra
         private System.Windows.Forms.Control edtShippingMethod;
         private string vColumnValue3Old = "";
         private System.Windows.Forms.Control c8354f39ffbb080a2bb4ad04910659ac4;
-        private string c838a864835236e343484d37fe48cf00d = "";
+        private string strModifiedDate = "";
         private System.Windows.Forms.Control pnlMiddle;
         private System.Windows.Forms.Control edtTotalNetWeight;
         private System.Windows.Forms.Control c89775e37ea04792668f2d06d7e075936;
@@ -325,7 +325,7 @@ namespace ObveTra
         private DevExpress.XtraEditors.RadioGroup rgCustomField5;
         private string msgContinue = "";
         private System.Windows.Forms.Label lblCustomField4;
-        private string cabeece2dfb52439ea1d177c30ab898e5 = "";
+        private string strModifiedUserName = "";
         private System.Windows.Forms.Label lblCustomField5;
         private string msgConfirmSave = "";
         private DevExpress.XtraEditors.RadioGroup rgCustomField4;
@@ -340,7 +340,7 @@ namespace ObveTra
         private System.Windows.Forms.Control cc35b76c6a5211a91b05d83002ff934dc;
         private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repItemInventory;
         private DevExpress.XtraEditors.TextEdit txtCustomField3;
-        private string ccdf344bfdda7ad81d44074545bb2d8f6 = "";
+        private string strSalesAgent = "";
         private string vShippingTermsOld = "";
         private string vColumnValue5Old = "";
         private CommonFunction myCommonFunction = new CommonFunction();

@@ -13,7 +13,7 @@ namespace ObveTra
         private DateTime oldDate;
         private DevExpress.XtraBars.BarButtonItem bbtnAmountString, bbtnAmountSummary, bbtnClear, bbtnCustomerType1, bbtnCustomerType2, bbtnDelete, bbtnEdit, bbtnFindInvoice, bbtnHelp, bbtnInvoiceDetailByInsertedTime, bbtnListOfSale, bbtnNewInvoice;
         private DevExpress.XtraBars.BarButtonItem bbtnPrint1, bbtnPrint2, bbtnSave, bbtnSetting, bbtnSource1, bbtnSource2;
-        private DevExpress.XtraEditors.DateEdit c0992705c3d73aada94d103335ad1f629, c28b1c868dfdf31bc9451848ed3725836, cboDate, cboDueBy, cboShippingDate, edtShippingDate, dteDueByFrom, dteInvoice, dteShippingDate, dtpDate, dtpDueByDate, dtpShippingDate;
+        private DevExpress.XtraEditors.DateEdit c0992705c3d73aada94d103335ad1f629, edtDate, cboDate, cboDueBy, cboShippingDate, edtShippingDate, dteDueByFrom, dteInvoice, dteShippingDate, dtpDate, dtpDueByDate, dtpShippingDate;
         private DevExpress.XtraEditors.DateEdit txtlblShippingDate;
         private DevExpress.XtraEditors.GroupControl grpPayment;
         private DevExpress.XtraEditors.LabelControl txtDownPayment, txtTaxTotal2, lblTaxCaption4, lblTaxCaption5, lblTotalInWords, txtSubTotalAmount, lblTaxCaption2, txtTaxTotal4, lblTaxCaption3, txtStandardTax, txtTaxTotal1, cboPaymentMethodName;
@@ -25,7 +25,7 @@ namespace ObveTra
         private DevExpress.XtraEditors.LookUpEdit lueTax2, lueTax1, cboColumnName1, cboColumnName2, cboColumnName3, cboColumnName4, cboColumnName5, cboColumnSelect, cboCurrency, cboOrderNo, cboPONo, cboPaymentMethod;
         private DevExpress.XtraEditors.LookUpEdit cboShippingTerms, cboVIA;
         private DevExpress.XtraEditors.MemoEdit memItemValue1, memItemValue2, memItemValue3, memItemValue4, memItemValue5, memNote, memRemark;
-        private DevExpress.XtraEditors.PanelControl c191d497e85354980075c55623b690644, DefaultTaxID, c437936d2fc7ec5ea4467f0f16002233a, c4a8031f256c1081e6cf5ced78abebb01, pnlTax2, c72221bd378e42c59f82cdc0f06e85b37, tabActivityLog, c7a38df9ef22826443a47b38bcf673c19, c8354f39ffbb080a2bb4ad04910659ac4, c8a9c79943d630e23194dac7499760378, DefaultTaxID2, pnlTax1;
+        private DevExpress.XtraEditors.PanelControl c191d497e85354980075c55623b690644, DefaultTaxID, c437936d2fc7ec5ea4467f0f16002233a, pnlVATInclusive, pnlTax2, pnlWithholdingTax, tabActivityLog, c7a38df9ef22826443a47b38bcf673c19, c8354f39ffbb080a2bb4ad04910659ac4, pnlDiscount, DefaultTaxID2, pnlTax1;
         private DevExpress.XtraEditors.PanelControl cd4afd050480b8ba349297f25956b8912, pVoidStamp, pnlInfo, wVoidStamp1, wVoidStamp2, wVoidStamp3;
         private DevExpress.XtraEditors.RadioGroup rgCustomField3, rgCustomField5, rgCustomField4, rgCustomField1, rgCustomField2;
         private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repItemInventory, repItemCodeLookUp;
@@ -46,21 +46,21 @@ namespace ObveTra
         private decimal TaxPercent2, TaxPercent3, TaxPercentTotal, TaxPercent4, TaxPercent5, TaxPercent1;
         private int TaxationFormula, rowCounter, defaultTaxSetting, dDefaultTax, dDefaultTax2, iInvoiceNo, iRowDragStatus, oldBillingCustomerConsignee_ContactID, oldCustomerID, oldPaymentTermsID, oldSalesID, oldShippingCustomerConsignee_ContactID;
         private int priorCustomerID;
-        private object ce8d19aa1786adcf57f96b86351c97f86;
+        private object standardPriceLevelName;
         private string Caption, TermErrorChoice, TermErrorChoiceCaption, _Amount, _AmountString, _AmountSummary, _Attention, _Confirm, _ConfirmDelete, _Delete, _Error, _Found;
         private string _Help, _Information, _Invoice, _InvoiceDetailByInsertedTime, _InvoiceNo, _Item, _NoCustomer, _NoItem, _Order, _Percent, _Price, _Quantity;
-        private string _Question, _SaveSuccessful, _Seller, _Source, _Staff, _Update, _UpdateSuccessful, _Warning, c1b61153e1774d020c5f64737f6231377, c27028ff99197177bf84a572b2681796b, titleNew;
-        private string c73fd3665a13d0643d362b25a5c2c6211, _TaxTotal, msgErrorCaption, c838a864835236e343484d37fe48cf00d, c9f5c1bdfe82bf023e06499abd889d3f0, titleEdit, cabeece2dfb52439ea1d177c30ab898e5, msgDeposit, ccdf344bfdda7ad81d44074545bb2d8f6;
+        private string _Question, _SaveSuccessful, _Seller, _Source, _Staff, _Update, _UpdateSuccessful, _Warning, strPurchasePrice, strXorder, titleNew;
+        private string strDescription, _TaxTotal, msgErrorCaption, strVat, strPriceLevel, titleEdit, strToolID, msgDeposit, strBarCode;
         private string noTaxText, msgInvalidAmount, msgFreight, msgConfirmCaption, msgConfirmSave, msgNotEnoughStock, msgSaved, msgSavedCaption, oldCode, oldColumnName1, oldColumnName2;
         private string oldColumnName3, oldColumnName4, oldColumnName5, oldDate2, oldDescription, oldDiscountAmount, oldDiscountRates, oldDueDate2, oldGroup1Note, oldGroup1Title, oldGroup2Note, oldGroup2Title;
         private string oldGroup3Note, oldGroup3Title, oldGroup4Note, oldGroup4Title, oldGroup5Note, oldGroup5Title, oldInvoiceDetails, oldPONo, oldPriceLevelID, oldRefCode, oldShippingDate2, oldShippingVia;
         private string oldTaxRates, oldTotalAmountBeforeDiscount, txtTax1Name = "", txtTax2Name = "", txtTax3Name = "", txtTax4Name = "", txtTax5Name = "";
 
         private DevExpress.XtraEditors.RadioGroup rbtnEditCashReceive, rbtnEditHaveTaxForSale, rbtnHaveTaxForSale, rbtnNewCashReceive, rbtnNewHaveTaxForSale;
-        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit ca40e7f196d03ea83c05aea0262a43a86;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repItemInventoryNoDropdown;
         private ObveTra.ucAttachment grdInfoLine;
         private System.Windows.Forms.BindingSource gridControlDropdownInventory;
-        private string c5cfdf39900efef25bcdd2bc9000568bb;
+        private string strInventory;
         // R holds the form's keyed strings; that table is not here, so a lookup stops the step
         // that reads it (hidden strings).
         private System.Collections.Generic.Dictionary<string, string> R = new System.Collections.Generic.Dictionary<string, string>();
@@ -224,14 +224,14 @@ namespace ObveTra
             this.txtTaxTotal2 = new DevExpress.XtraEditors.LabelControl();
             this.lblTaxCaption4 = new DevExpress.XtraEditors.LabelControl();
             this.lueTax2 = new DevExpress.XtraEditors.LookUpEdit();
-            this.c28b1c868dfdf31bc9451848ed3725836 = new DevExpress.XtraEditors.DateEdit();
+            this.edtDate = new DevExpress.XtraEditors.DateEdit();
             this.lblCustomField1 = new System.Windows.Forms.Label();
             this.c2e10d5df868c18348fb2a57eda4e32c8 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.lblCustomField3 = new System.Windows.Forms.Label();
             this.colTax1 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.c437936d2fc7ec5ea4467f0f16002233a = new DevExpress.XtraEditors.PanelControl();
             this.lblTaxCaption5 = new DevExpress.XtraEditors.LabelControl();
-            this.c4a8031f256c1081e6cf5ced78abebb01 = new DevExpress.XtraEditors.PanelControl();
+            this.pnlVATInclusive = new DevExpress.XtraEditors.PanelControl();
             this.c5209471fcb4b1debfabe85e30ffc2683 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.c5a8a1110e724a7f2af69fef6b4fc767d = new DevExpress.XtraGrid.Columns.GridColumn();
             this.lblTotalInWords = new DevExpress.XtraEditors.LabelControl();
@@ -239,7 +239,7 @@ namespace ObveTra
             this.pnlTax2 = new DevExpress.XtraEditors.PanelControl();
             this.lblTaxCaption2 = new DevExpress.XtraEditors.LabelControl();
             this.txtTaxTotal4 = new DevExpress.XtraEditors.LabelControl();
-            this.c72221bd378e42c59f82cdc0f06e85b37 = new DevExpress.XtraEditors.PanelControl();
+            this.pnlWithholdingTax = new DevExpress.XtraEditors.PanelControl();
             this.tabActivityLog = new DevExpress.XtraEditors.PanelControl();
             this.c7a38df9ef22826443a47b38bcf673c19 = new DevExpress.XtraEditors.PanelControl();
             this.lblTaxCaption3 = new DevExpress.XtraEditors.LabelControl();
@@ -247,7 +247,7 @@ namespace ObveTra
             this.txtStandardTax = new DevExpress.XtraEditors.LabelControl();
             this.txtTaxTotal1 = new DevExpress.XtraEditors.LabelControl();
             this.cboPaymentMethodName = new DevExpress.XtraEditors.LabelControl();
-            this.c8a9c79943d630e23194dac7499760378 = new DevExpress.XtraEditors.PanelControl();
+            this.pnlDiscount = new DevExpress.XtraEditors.PanelControl();
             this.DefaultTaxID2 = new DevExpress.XtraEditors.PanelControl();
             this.pnlTax1 = new DevExpress.XtraEditors.PanelControl();
             this.rgCustomField3 = new DevExpress.XtraEditors.RadioGroup();
@@ -255,7 +255,7 @@ namespace ObveTra
             this.lueTax1 = new DevExpress.XtraEditors.LookUpEdit();
             this.colInventory = new DevExpress.XtraGrid.Columns.GridColumn();
             this.lblCustomField2 = new System.Windows.Forms.Label();
-            this.ca40e7f196d03ea83c05aea0262a43a86 = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
+            this.repItemInventoryNoDropdown = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
             this.rgCustomField5 = new DevExpress.XtraEditors.RadioGroup();
             this.txtTaxTotal3 = new DevExpress.XtraEditors.LabelControl();
             this.lblCustomField4 = new System.Windows.Forms.Label();
@@ -741,9 +741,9 @@ namespace ObveTra
             this.lueTax2.Location = new System.Drawing.Point(233, 528);
             this.lueTax2.Size = new System.Drawing.Size(215, 22);
             this.Controls.Add(this.lueTax2);
-            this.c28b1c868dfdf31bc9451848ed3725836.Location = new System.Drawing.Point(458, 528);
-            this.c28b1c868dfdf31bc9451848ed3725836.Size = new System.Drawing.Size(215, 22);
-            this.Controls.Add(this.c28b1c868dfdf31bc9451848ed3725836);
+            this.edtDate.Location = new System.Drawing.Point(458, 528);
+            this.edtDate.Size = new System.Drawing.Size(215, 22);
+            this.Controls.Add(this.edtDate);
             this.lblCustomField1.Location = new System.Drawing.Point(683, 528);
             this.lblCustomField1.Size = new System.Drawing.Size(215, 22);
             this.Controls.Add(this.lblCustomField1);
@@ -758,9 +758,9 @@ namespace ObveTra
             this.lblTaxCaption5.Location = new System.Drawing.Point(458, 554);
             this.lblTaxCaption5.Size = new System.Drawing.Size(215, 22);
             this.Controls.Add(this.lblTaxCaption5);
-            this.c4a8031f256c1081e6cf5ced78abebb01.Location = new System.Drawing.Point(683, 554);
-            this.c4a8031f256c1081e6cf5ced78abebb01.Size = new System.Drawing.Size(215, 22);
-            this.Controls.Add(this.c4a8031f256c1081e6cf5ced78abebb01);
+            this.pnlVATInclusive.Location = new System.Drawing.Point(683, 554);
+            this.pnlVATInclusive.Size = new System.Drawing.Size(215, 22);
+            this.Controls.Add(this.pnlVATInclusive);
             this.grvInvoice.Columns.Add(this.c5209471fcb4b1debfabe85e30ffc2683);
             this.grvInvoice.Columns.Add(this.c5a8a1110e724a7f2af69fef6b4fc767d);
             this.lblTotalInWords.Location = new System.Drawing.Point(8, 580);
@@ -778,9 +778,9 @@ namespace ObveTra
             this.txtTaxTotal4.Location = new System.Drawing.Point(8, 606);
             this.txtTaxTotal4.Size = new System.Drawing.Size(215, 22);
             this.Controls.Add(this.txtTaxTotal4);
-            this.c72221bd378e42c59f82cdc0f06e85b37.Location = new System.Drawing.Point(233, 606);
-            this.c72221bd378e42c59f82cdc0f06e85b37.Size = new System.Drawing.Size(215, 22);
-            this.Controls.Add(this.c72221bd378e42c59f82cdc0f06e85b37);
+            this.pnlWithholdingTax.Location = new System.Drawing.Point(233, 606);
+            this.pnlWithholdingTax.Size = new System.Drawing.Size(215, 22);
+            this.Controls.Add(this.pnlWithholdingTax);
             this.tabActivityLog.Location = new System.Drawing.Point(458, 606);
             this.tabActivityLog.Size = new System.Drawing.Size(215, 22);
             this.Controls.Add(this.tabActivityLog);
@@ -802,9 +802,9 @@ namespace ObveTra
             this.cboPaymentMethodName.Location = new System.Drawing.Point(8, 658);
             this.cboPaymentMethodName.Size = new System.Drawing.Size(215, 22);
             this.Controls.Add(this.cboPaymentMethodName);
-            this.c8a9c79943d630e23194dac7499760378.Location = new System.Drawing.Point(233, 658);
-            this.c8a9c79943d630e23194dac7499760378.Size = new System.Drawing.Size(215, 22);
-            this.Controls.Add(this.c8a9c79943d630e23194dac7499760378);
+            this.pnlDiscount.Location = new System.Drawing.Point(233, 658);
+            this.pnlDiscount.Size = new System.Drawing.Size(215, 22);
+            this.Controls.Add(this.pnlDiscount);
             this.DefaultTaxID2.Location = new System.Drawing.Point(458, 658);
             this.DefaultTaxID2.Size = new System.Drawing.Size(215, 22);
             this.Controls.Add(this.DefaultTaxID2);

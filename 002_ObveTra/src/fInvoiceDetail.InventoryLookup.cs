@@ -19,18 +19,18 @@ namespace ObveTra
                 dtInventory = inventory.List("", "", 0, 0, 1).Tables[0] ;
 
                 dtInventory.Columns["InventoryID"].Caption = "Item Code";
-                dtInventory.Columns["Description"].Caption = c73fd3665a13d0643d362b25a5c2c6211;
-                dtInventory.Columns["BarCode"].Caption = ccdf344bfdda7ad81d44074545bb2d8f6;
-                dtInventory.Columns["PurchasePrice"].Caption = c1b61153e1774d020c5f64737f6231377;
-                dtInventory.Columns["ToolID"].Caption = cabeece2dfb52439ea1d177c30ab898e5;
-                dtInventory.Columns["PriceLevel1Markup"].Caption = c9f5c1bdfe82bf023e06499abd889d3f0;
-                dtInventory.Columns["PriceLevel1d"].Caption = c9f5c1bdfe82bf023e06499abd889d3f0;
-                dtInventory.Columns["PriceLevel1dd"].Caption = c9f5c1bdfe82bf023e06499abd889d3f0;
-                dtInventory.Columns["PriceLevel1ddd"].Caption = c9f5c1bdfe82bf023e06499abd889d3f0;
-                dtInventory.Columns["PriceLevel1dddd"].Caption = c9f5c1bdfe82bf023e06499abd889d3f0;
-                dtInventory.Columns["PriceLevel1ddddd"].Caption = c9f5c1bdfe82bf023e06499abd889d3f0;
-                dtInventory.Columns["Xorder"].Caption = c27028ff99197177bf84a572b2681796b;
-                dtInventory.Columns["Vat"].Caption = c838a864835236e343484d37fe48cf00d;
+                dtInventory.Columns["Description"].Caption = strDescription;
+                dtInventory.Columns["BarCode"].Caption = strBarCode;
+                dtInventory.Columns["PurchasePrice"].Caption = strPurchasePrice;
+                dtInventory.Columns["ToolID"].Caption = strToolID;
+                dtInventory.Columns["PriceLevel1Markup"].Caption = strPriceLevel;
+                dtInventory.Columns["PriceLevel1d"].Caption = strPriceLevel;
+                dtInventory.Columns["PriceLevel1dd"].Caption = strPriceLevel;
+                dtInventory.Columns["PriceLevel1ddd"].Caption = strPriceLevel;
+                dtInventory.Columns["PriceLevel1dddd"].Caption = strPriceLevel;
+                dtInventory.Columns["PriceLevel1ddddd"].Caption = strPriceLevel;
+                dtInventory.Columns["Xorder"].Caption = strXorder;
+                dtInventory.Columns["Vat"].Caption = strVat;
                 
                 // These columns are dropped from the table before binding, so PopulateColumns
                 // never creates them; Remove throws if the stock list stops returning any of them,
@@ -133,7 +133,7 @@ namespace ObveTra
                 if (pRefreshOnly == false)
                 {
                     colInventory.ColumnEdit = repItemInventory;
-                    colInventory.Caption = c5cfdf39900efef25bcdd2bc9000568bb;
+                    colInventory.Caption = strInventory;
                     colInventory.FieldName = "InventoryID";
                     colInventory.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
                 }
@@ -162,7 +162,7 @@ namespace ObveTra
 
                 myDataRow = dtble.NewRow();
                 myDataRow["Id"] = "Standard"; ;
-                myDataRow["Name"] = ce8d19aa1786adcf57f96b86351c97f86; ;
+                myDataRow["Name"] = standardPriceLevelName; ;
                 dtble.Rows.Add(myDataRow);
 
                 myDataRow = dtble.NewRow();

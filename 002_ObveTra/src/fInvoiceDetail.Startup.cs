@@ -79,11 +79,11 @@ namespace ObveTra {
                 this.btnDummyFocus.Left = -2000;//Place dummy to 2000 pixel from left
                 this.BindLanguage();
                 //Visibility Setting
-                c4a8031f256c1081e6cf5ced78abebb01.Visible = Config.ControlVisibility.VATInclusive;
-                c8a9c79943d630e23194dac7499760378.Visible = Config.ControlVisibility.Discount;
+                pnlVATInclusive.Visible = Config.ControlVisibility.VATInclusive;
+                pnlDiscount.Visible = Config.ControlVisibility.Discount;
                 cd4afd050480b8ba349297f25956b8912.Visible = Config.ControlVisibility.AmountDiscountPerUnit;
                 c8354f39ffbb080a2bb4ad04910659ac4.Visible = Config.ControlVisibility.AmountDiscount;
-                c72221bd378e42c59f82cdc0f06e85b37.Visible = Config.ControlVisibility.WithholdingTax;
+                pnlWithholdingTax.Visible = Config.ControlVisibility.WithholdingTax;
                 c191d497e85354980075c55623b690644.Visible = Config.ControlVisibility.AdditionalField;
                 //Reference Code Setting
                 RefCode refCode = new RefCode();
@@ -109,7 +109,7 @@ namespace ObveTra {
                 }
                 //Bind Inventory Information
                 if (settingInfo.SelectInventoryMethod == 1) { /// (1)No Dropdown
-                    colInventory.ColumnEdit = ca40e7f196d03ea83c05aea0262a43a86;
+                    colInventory.ColumnEdit = repItemInventoryNoDropdown;
                     colInventory.Caption = Language.msgNumber;
                     colInventory.FieldName = "_No";
                     colInventory.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
@@ -134,8 +134,8 @@ namespace ObveTra {
                 this.BindPriceLevel();
                 //DateTimePicker
                 DateTime dtt = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);//Ignore time
-                this.c28b1c868dfdf31bc9451848ed3725836.Properties.EditMask = GlobalVariable.DateFormat;
-                this.c28b1c868dfdf31bc9451848ed3725836.DateTime = dtt;
+                this.edtDate.Properties.EditMask = GlobalVariable.DateFormat;
+                this.edtDate.DateTime = dtt;
                 this.c0992705c3d73aada94d103335ad1f629.Properties.EditMask = GlobalVariable.DateFormat;
                 this.c0992705c3d73aada94d103335ad1f629.DateTime = dtt;
                 this.edtShippingDate.Properties.EditMask = GlobalVariable.DateFormat;

@@ -99,7 +99,7 @@ namespace ObveTra
                             // Rows after the first are written to RowCount - 2, taken to be the
                             // last data row sitting above the grid's new-item row. This depends on
                             // the grid adding a row each time a row is filled, which the call to
-                            // c7be5a890431c7244ca81b62cc4c382e6 at the end of this branch appears
+                            // CalculateTotal at the end of this branch appears
                             // to rely on.
                             int rowHandle = grvInvoice.RowCount - 2;
                             grvInvoice.SetRowCellValue(rowHandle, "id", (object)str);

@@ -123,7 +123,7 @@ namespace ObveTra
 					}
 
 
-					c28b1c868dfdf31bc9451848ed3725836.DateTime = poInfo.Date;
+					edtDate.DateTime = poInfo.Date;
 					myCommonFunction.SetComboBoxValue(cboDateTime, poInfo.Date.ToString(EmbeddedStrings.StringTable.GetString(117406)));
 
 					edtShippingDate.DateTime = poInfo.ShippingDate;

@@ -121,7 +121,7 @@ namespace ObveTra
         private bool isFormReady;
         private DevExpress.XtraEditors.TextEdit txtTaxTotal2 { get { return txtTotalTax2; } }
         private System.Windows.Forms.BindingSource bsItems { get { return m_objViewTable; } }
-        private DevExpress.XtraEditors.DateEdit c28b1c868dfdf31bc9451848ed3725836 { get { return dateTimeDate; } }
+        private DevExpress.XtraEditors.DateEdit edtDate { get { return dateTimeDate; } }
         private bool isUpdatingRows;
         private decimal TaxPercent2;
         private DevExpress.XtraEditors.TextEdit lblTotalInWords { get { return txtTotalInWord; } }

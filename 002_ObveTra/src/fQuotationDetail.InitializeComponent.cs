@@ -12,7 +12,7 @@ namespace ObveTra
         private CommonFunction _commonFunction = new CommonFunction(), myCommonFunction = new CommonFunction(), cf = new CommonFunction(), commonFunction = new CommonFunction(), oCommonFunction = new CommonFunction();
         private DateTime Date, FormLoadedDueDate, FormLoadedQuotationDate, ShippingDate;
         private DevExpress.XtraEditors.CheckEdit chkIsTaxable;
-        private DevExpress.XtraEditors.DateEdit c28b1c868dfdf31bc9451848ed3725836, cboDate, cboShippingDate, edtShippingDate, deDueDate, deQuotationDate, dtpDate, dtpShippingDate;
+        private DevExpress.XtraEditors.DateEdit edtDate, cboDate, cboShippingDate, edtShippingDate, deDueDate, deQuotationDate, dtpDate, dtpShippingDate;
         private DevExpress.XtraEditors.GroupControl grpDetail;
         private DevExpress.XtraEditors.LabelControl txtTaxTotal2, lblTaxCaption4, lblTaxCaption5, lblTotalInWords, txtSubTotalAmount, lblTaxCaption2, txtTaxTotal4, lblTaxCaption3, txtStandardTax, txtTaxTotal1, cboPaymentMethodName, txtTaxTotal5;
         private DevExpress.XtraEditors.LabelControl txtTaxTotal3, memoNote, txtDiscountTotal, cboCurrencyCode, txtQtyTotal, lblTaxTotal, txtFinalTotal, lblTaxCaption1, labelControlNote, lblAttention, lblCellPhone, lblComment;
@@ -23,7 +23,7 @@ namespace ObveTra
         private DevExpress.XtraEditors.LookUpEdit lkpQT_FastAdd, lookUpEdit1, lookUpEdit12, lookUpEdit2, lookUpEdit21, lookUpEdit22, lookUpEdit23, lookUpEdit24, lookUpEdit25, lookUpEdit26;
         private DevExpress.XtraEditors.LookUpEdit lookUpEdit27, lookUpEdit3, lookUpEdit7, lookUpEdit8, lookUpEdit9;
         private DevExpress.XtraEditors.MemoEdit memoEdit1;
-        private DevExpress.XtraEditors.PanelControl c191d497e85354980075c55623b690644, DefaultTaxID, c1bf2381141cdee21c0ab93a6d68209d5, c4a8031f256c1081e6cf5ced78abebb01, pnlTax2, c72221bd378e42c59f82cdc0f06e85b37, tabActivityLog, c7a38df9ef22826443a47b38bcf673c19, c8354f39ffbb080a2bb4ad04910659ac4, c8a9c79943d630e23194dac7499760378, DefaultTaxID2, pnlTax1;
+        private DevExpress.XtraEditors.PanelControl c191d497e85354980075c55623b690644, DefaultTaxID, c1bf2381141cdee21c0ab93a6d68209d5, pnlEditUnitPrice, pnlTax2, pnlPreview, tabActivityLog, c7a38df9ef22826443a47b38bcf673c19, c8354f39ffbb080a2bb4ad04910659ac4, pnlEditDiscount1, DefaultTaxID2, pnlTax1;
         private DevExpress.XtraEditors.PanelControl cd4afd050480b8ba349297f25956b8912, groupBox1, groupBox2, panel1, panel2, tbcAdditional, treeMainMenu;
         private DevExpress.XtraEditors.PictureEdit picStatus;
         private DevExpress.XtraEditors.RadioGroup rgCustomField3, rgCustomField5, rgCustomField4, rgCustomField1, rgCustomField2;
@@ -63,7 +63,7 @@ namespace ObveTra
         private string strManualPrice2, strMargin, strName, strNoTax, strProduct, strQty, strTaxRounding, strTotal, strTotalWithoutTax, strUnit, strUnitPrice;
 
         private DevExpress.XtraEditors.RadioGroup lkColumnValue1, lkColumnValue2, lkColumnValue3, lkColumnValue4, lkColumnValue5, lkpCusCode, lkpCusCode2, RepositoryItemLookUpEdit1, RepositoryItemLookUpEdit2, RepositoryItemLookUpEdit3;
-        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit ca40e7f196d03ea83c05aea0262a43a86;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repItemInventoryNoDropdown;
         private ObveTra.ucAttachment m_uc;
         private string gridHeaderDescription, ItemListHash, DateTimeValue;
         private int _itemNo;
@@ -234,13 +234,13 @@ namespace ObveTra
             this.txtTaxTotal2 = new DevExpress.XtraEditors.LabelControl();
             this.lblTaxCaption4 = new DevExpress.XtraEditors.LabelControl();
             this.lueTax2 = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
-            this.c28b1c868dfdf31bc9451848ed3725836 = new DevExpress.XtraEditors.DateEdit();
+            this.edtDate = new DevExpress.XtraEditors.DateEdit();
             this.lblCustomField1 = new System.Windows.Forms.Label();
             this.c2e10d5df868c18348fb2a57eda4e32c8 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.lblCustomField3 = new System.Windows.Forms.Label();
             this.colTax1 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.lblTaxCaption5 = new DevExpress.XtraEditors.LabelControl();
-            this.c4a8031f256c1081e6cf5ced78abebb01 = new DevExpress.XtraEditors.PanelControl();
+            this.pnlEditUnitPrice = new DevExpress.XtraEditors.PanelControl();
             this.c5209471fcb4b1debfabe85e30ffc2683 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.c5a8a1110e724a7f2af69fef6b4fc767d = new DevExpress.XtraGrid.Columns.GridColumn();
             this.lblTotalInWords = new DevExpress.XtraEditors.LabelControl();
@@ -248,7 +248,7 @@ namespace ObveTra
             this.pnlTax2 = new DevExpress.XtraEditors.PanelControl();
             this.lblTaxCaption2 = new DevExpress.XtraEditors.LabelControl();
             this.txtTaxTotal4 = new DevExpress.XtraEditors.LabelControl();
-            this.c72221bd378e42c59f82cdc0f06e85b37 = new DevExpress.XtraEditors.PanelControl();
+            this.pnlPreview = new DevExpress.XtraEditors.PanelControl();
             this.tabActivityLog = new DevExpress.XtraEditors.PanelControl();
             this.c7a38df9ef22826443a47b38bcf673c19 = new DevExpress.XtraEditors.PanelControl();
             this.lblTaxCaption3 = new DevExpress.XtraEditors.LabelControl();
@@ -256,7 +256,7 @@ namespace ObveTra
             this.txtStandardTax = new DevExpress.XtraEditors.LabelControl();
             this.txtTaxTotal1 = new DevExpress.XtraEditors.LabelControl();
             this.cboPaymentMethodName = new DevExpress.XtraEditors.LabelControl();
-            this.c8a9c79943d630e23194dac7499760378 = new DevExpress.XtraEditors.PanelControl();
+            this.pnlEditDiscount1 = new DevExpress.XtraEditors.PanelControl();
             this.DefaultTaxID2 = new DevExpress.XtraEditors.PanelControl();
             this.pnlTax1 = new DevExpress.XtraEditors.PanelControl();
             this.rgCustomField3 = new DevExpress.XtraEditors.RadioGroup();
@@ -264,7 +264,7 @@ namespace ObveTra
             this.lueTax1 = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
             this.colInventory = new DevExpress.XtraGrid.Columns.GridColumn();
             this.lblCustomField2 = new System.Windows.Forms.Label();
-            this.ca40e7f196d03ea83c05aea0262a43a86 = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
+            this.repItemInventoryNoDropdown = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
             this.rgCustomField5 = new DevExpress.XtraEditors.RadioGroup();
             this.txtTaxTotal3 = new DevExpress.XtraEditors.LabelControl();
             this.lblCustomField4 = new System.Windows.Forms.Label();
@@ -824,9 +824,9 @@ namespace ObveTra
             this.lblTaxCaption4.Location = new System.Drawing.Point(8, 736);
             this.lblTaxCaption4.Size = new System.Drawing.Size(215, 22);
             this.Controls.Add(this.lblTaxCaption4);
-            this.c28b1c868dfdf31bc9451848ed3725836.Location = new System.Drawing.Point(233, 736);
-            this.c28b1c868dfdf31bc9451848ed3725836.Size = new System.Drawing.Size(215, 22);
-            this.Controls.Add(this.c28b1c868dfdf31bc9451848ed3725836);
+            this.edtDate.Location = new System.Drawing.Point(233, 736);
+            this.edtDate.Size = new System.Drawing.Size(215, 22);
+            this.Controls.Add(this.edtDate);
             this.lblCustomField1.Location = new System.Drawing.Point(458, 736);
             this.lblCustomField1.Size = new System.Drawing.Size(215, 22);
             this.Controls.Add(this.lblCustomField1);
@@ -838,9 +838,9 @@ namespace ObveTra
             this.lblTaxCaption5.Location = new System.Drawing.Point(8, 762);
             this.lblTaxCaption5.Size = new System.Drawing.Size(215, 22);
             this.Controls.Add(this.lblTaxCaption5);
-            this.c4a8031f256c1081e6cf5ced78abebb01.Location = new System.Drawing.Point(233, 762);
-            this.c4a8031f256c1081e6cf5ced78abebb01.Size = new System.Drawing.Size(215, 22);
-            this.Controls.Add(this.c4a8031f256c1081e6cf5ced78abebb01);
+            this.pnlEditUnitPrice.Location = new System.Drawing.Point(233, 762);
+            this.pnlEditUnitPrice.Size = new System.Drawing.Size(215, 22);
+            this.Controls.Add(this.pnlEditUnitPrice);
             this.grvQuotationDetail.Columns.Add(this.c5209471fcb4b1debfabe85e30ffc2683);
             this.grvQuotationDetail.Columns.Add(this.c5a8a1110e724a7f2af69fef6b4fc767d);
             this.lblTotalInWords.Location = new System.Drawing.Point(458, 762);
@@ -858,9 +858,9 @@ namespace ObveTra
             this.txtTaxTotal4.Location = new System.Drawing.Point(458, 788);
             this.txtTaxTotal4.Size = new System.Drawing.Size(215, 22);
             this.Controls.Add(this.txtTaxTotal4);
-            this.c72221bd378e42c59f82cdc0f06e85b37.Location = new System.Drawing.Point(683, 788);
-            this.c72221bd378e42c59f82cdc0f06e85b37.Size = new System.Drawing.Size(215, 22);
-            this.Controls.Add(this.c72221bd378e42c59f82cdc0f06e85b37);
+            this.pnlPreview.Location = new System.Drawing.Point(683, 788);
+            this.pnlPreview.Size = new System.Drawing.Size(215, 22);
+            this.Controls.Add(this.pnlPreview);
             this.tabActivityLog.Location = new System.Drawing.Point(8, 814);
             this.tabActivityLog.Size = new System.Drawing.Size(215, 22);
             this.Controls.Add(this.tabActivityLog);
@@ -882,9 +882,9 @@ namespace ObveTra
             this.cboPaymentMethodName.Location = new System.Drawing.Point(458, 840);
             this.cboPaymentMethodName.Size = new System.Drawing.Size(215, 22);
             this.Controls.Add(this.cboPaymentMethodName);
-            this.c8a9c79943d630e23194dac7499760378.Location = new System.Drawing.Point(683, 840);
-            this.c8a9c79943d630e23194dac7499760378.Size = new System.Drawing.Size(215, 22);
-            this.Controls.Add(this.c8a9c79943d630e23194dac7499760378);
+            this.pnlEditDiscount1.Location = new System.Drawing.Point(683, 840);
+            this.pnlEditDiscount1.Size = new System.Drawing.Size(215, 22);
+            this.Controls.Add(this.pnlEditDiscount1);
             this.DefaultTaxID2.Location = new System.Drawing.Point(8, 866);
             this.DefaultTaxID2.Size = new System.Drawing.Size(215, 22);
             this.Controls.Add(this.DefaultTaxID2);

@@ -17,11 +17,11 @@ namespace ObveTra
                 // visible area.
                 btnDummyFocus.Left = -2000;
                 BindLanguage();
-                c4a8031f256c1081e6cf5ced78abebb01.Visible = UserPermission.PermissionToEditUnitPrice;
-                c8a9c79943d630e23194dac7499760378.Visible = UserPermission.PermissionToEditDiscount1;
+                pnlEditUnitPrice.Visible = UserPermission.PermissionToEditUnitPrice;
+                pnlEditDiscount1.Visible = UserPermission.PermissionToEditDiscount1;
                 cd4afd050480b8ba349297f25956b8912.Visible = UserPermission.PermissionToEditDiscount2;
                 c8354f39ffbb080a2bb4ad04910659ac4.Visible = UserPermission.PermissionToShowCost;
-                c72221bd378e42c59f82cdc0f06e85b37.Visible = UserPermission.PermissionToPreview;
+                pnlPreview.Visible = UserPermission.PermissionToPreview;
                 c191d497e85354980075c55623b690644.Visible = UserPermission.PermissionToPrint;
 
                 RefCode rfc = new RefCode();
@@ -58,7 +58,7 @@ namespace ObveTra
                 // InventoryCode; any other value keeps the dropdown list instead.
                 if (settingInfo.SelectInventoryMethod == 1)
                 {
-                    colInventory.ColumnEdit = ca40e7f196d03ea83c05aea0262a43a86;
+                    colInventory.ColumnEdit = repItemInventoryNoDropdown;
                     colInventory.Caption = "inventory_code";
                     colInventory.FieldName = "InventoryCode";
                     colInventory.AppearanceCell.TextOptions.HAlignment = HorzAlignment.Center;
@@ -87,8 +87,8 @@ namespace ObveTra
                 // Only the date part is kept, so both date fields start at midnight of the same
                 // day.
                 DateTime d = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
-                c28b1c868dfdf31bc9451848ed3725836.Properties.EditMask = GlobalVariable.DateFormat;
-                c28b1c868dfdf31bc9451848ed3725836.DateTime = d;
+                edtDate.Properties.EditMask = GlobalVariable.DateFormat;
+                edtDate.DateTime = d;
                 edtShippingDate.Properties.EditMask = GlobalVariable.DateFormat;
                 edtShippingDate.DateTime = d;
                 GetDetailDataSet(QuotationID);

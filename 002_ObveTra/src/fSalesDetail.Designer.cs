@@ -36,8 +36,8 @@ namespace ObveTra
             this.Controls.Add(this.c11f30698cf78945e3772013ee50a932f);
             this.lblSignaturePath = new DevExpress.XtraEditors.LabelControl();
             this.Controls.Add(this.lblSignaturePath);
-            this.cb4802805e1b5c6f424093ba93c886d47 = new DevExpress.XtraEditors.LabelControl();
-            this.Controls.Add(this.cb4802805e1b5c6f424093ba93c886d47);
+            this.lblBrowsePhoto = new DevExpress.XtraEditors.LabelControl();
+            this.Controls.Add(this.lblBrowsePhoto);
             this.cboStatus = new DevExpress.XtraEditors.RadioGroup();
             this.Controls.Add(this.cboStatus);
             this.chkPogo = new DevExpress.XtraEditors.CheckEdit();
@@ -1242,7 +1242,7 @@ namespace ObveTra
         private DevExpress.XtraEditors.LabelControl c11f30698cf78945e3772013ee50a932f;
         private string msgSaveSuccess;
         private DevExpress.XtraEditors.LabelControl lblSignaturePath;
-        private DevExpress.XtraEditors.LabelControl cb4802805e1b5c6f424093ba93c886d47;
+        private DevExpress.XtraEditors.LabelControl lblBrowsePhoto;
         private DevExpress.XtraEditors.RadioGroup cboStatus;
         private string msgInformation;
         private CommonFunction myCommonFunction = new CommonFunction();

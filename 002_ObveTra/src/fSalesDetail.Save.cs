@@ -288,11 +288,11 @@ namespace ObveTra
             {
                 if (chkPogo.Checked)
                 {
-                    cb4802805e1b5c6f424093ba93c886d47.Enabled = true;
+                    lblBrowsePhoto.Enabled = true;
                 }
                 else
                 {
-                    cb4802805e1b5c6f424093ba93c886d47.Enabled = false;
+                    lblBrowsePhoto.Enabled = false;
                     // Same as the signature: clearing here makes Save write no photo file.
                     lblPhotoPath.Text = "";
                     picPogo.ImageLocation = "";
