@@ -62,14 +62,14 @@ namespace ObveTra
                         // into a fresh row at the end of the grid.
                         if (index1 == 0)
                         {
-                            grvInvoice.SetFocusedRowCellValue("id", (object)str);
-                            grvInvoice.SetFocusedRowCellValue("code", (object)strArray2[index1]);
-                            grvInvoice.SetFocusedRowCellValue("name", (object)strArray3[index1]);
-                            grvInvoice.SetFocusedRowCellValue("quantity", (object)1.ToString(GlobalVariable.QtyFormat));
-                            grvInvoice.SetFocusedRowCellValue("unit", (object)strArray4[index1]);
-                            grvInvoice.SetFocusedRowCellValue("price", (object)strArray5[index1]);
-                            grvInvoice.SetFocusedRowCellValue("promotion", (object)0.ToString(GlobalVariable.PercentageFormat));
-                            grvInvoice.SetFocusedRowCellValue("incentive", (object)0.ToString(GlobalVariable.AmountFormat));
+                            grvInvoice.SetFocusedRowCellValue("id", str);
+                            grvInvoice.SetFocusedRowCellValue("code", strArray2[index1]);
+                            grvInvoice.SetFocusedRowCellValue("name", strArray3[index1]);
+                            grvInvoice.SetFocusedRowCellValue("quantity", 1.ToString(GlobalVariable.QtyFormat));
+                            grvInvoice.SetFocusedRowCellValue("unit", strArray4[index1]);
+                            grvInvoice.SetFocusedRowCellValue("price", strArray5[index1]);
+                            grvInvoice.SetFocusedRowCellValue("promotion", 0.ToString(GlobalVariable.PercentageFormat));
+                            grvInvoice.SetFocusedRowCellValue("incentive", 0.ToString(GlobalVariable.AmountFormat));
                             // When the flag is 1, each item's own default taxes are used, and an
                             // empty value leaves the cell as it was. Any other value puts the two
                             // form-level tax values on every line.
@@ -77,17 +77,17 @@ namespace ObveTra
                             {
                                 if (strArray6[index1] != "")
                                 {
-                                    grvInvoice.SetFocusedRowCellValue("tax", (object)strArray6[index1]);
+                                    grvInvoice.SetFocusedRowCellValue("tax", strArray6[index1]);
                                 }
                                 if (strArray7[index1] != "")
                                 {
-                                    grvInvoice.SetFocusedRowCellValue("tax2", (object)strArray7[index1]);
+                                    grvInvoice.SetFocusedRowCellValue("tax2", strArray7[index1]);
                                 }
                             }
                             else
                             {
-                                grvInvoice.SetFocusedRowCellValue("tax", (object)DefaultTaxID.ToString());
-                                grvInvoice.SetFocusedRowCellValue("tax2", (object)DefaultTaxID2.ToString());
+                                grvInvoice.SetFocusedRowCellValue("tax", DefaultTaxID.ToString());
+                                grvInvoice.SetFocusedRowCellValue("tax2", DefaultTaxID2.ToString());
                             }
                             // Called once with 1 and once with 2 for the same row, each time
                             // passing all five extra column values.
@@ -102,29 +102,29 @@ namespace ObveTra
                             // CalculateTotal at the end of this branch appears
                             // to rely on.
                             int rowHandle = grvInvoice.RowCount - 2;
-                            grvInvoice.SetRowCellValue(rowHandle, "id", (object)str);
-                            grvInvoice.SetRowCellValue(rowHandle, "code", (object)strArray2[index1]);
-                            grvInvoice.SetRowCellValue(rowHandle, "name", (object)strArray3[index1]);
-                            grvInvoice.SetRowCellValue(rowHandle, "quantity", (object)1.ToString(GlobalVariable.QtyFormat));
-                            grvInvoice.SetRowCellValue(rowHandle, "unit", (object)strArray4[index1]);
-                            grvInvoice.SetRowCellValue(rowHandle, "price", (object)strArray5[index1]);
-                            grvInvoice.SetRowCellValue(rowHandle, "promotion", (object)0.ToString(GlobalVariable.PercentageFormat));
-                            grvInvoice.SetRowCellValue(rowHandle, "incentive", (object)0.ToString(GlobalVariable.AmountFormat));
+                            grvInvoice.SetRowCellValue(rowHandle, "id", str);
+                            grvInvoice.SetRowCellValue(rowHandle, "code", strArray2[index1]);
+                            grvInvoice.SetRowCellValue(rowHandle, "name", strArray3[index1]);
+                            grvInvoice.SetRowCellValue(rowHandle, "quantity", 1.ToString(GlobalVariable.QtyFormat));
+                            grvInvoice.SetRowCellValue(rowHandle, "unit", strArray4[index1]);
+                            grvInvoice.SetRowCellValue(rowHandle, "price", strArray5[index1]);
+                            grvInvoice.SetRowCellValue(rowHandle, "promotion", 0.ToString(GlobalVariable.PercentageFormat));
+                            grvInvoice.SetRowCellValue(rowHandle, "incentive", 0.ToString(GlobalVariable.AmountFormat));
                             if (defaultTaxSetting == 1)
                             {
                                 if (strArray6[index1] != "")
                                 {
-                                    grvInvoice.SetRowCellValue(rowHandle, "tax", (object)strArray6[index1]);
+                                    grvInvoice.SetRowCellValue(rowHandle, "tax", strArray6[index1]);
                                 }
                                 if (strArray7[index1] != "")
                                 {
-                                    grvInvoice.SetRowCellValue(rowHandle, "tax2", (object)strArray7[index1]);
+                                    grvInvoice.SetRowCellValue(rowHandle, "tax2", strArray7[index1]);
                                 }
                             }
                             else
                             {
-                                grvInvoice.SetRowCellValue(rowHandle, "tax", (object)DefaultTaxID.ToString());
-                                grvInvoice.SetRowCellValue(rowHandle, "tax2", (object)DefaultTaxID2.ToString());
+                                grvInvoice.SetRowCellValue(rowHandle, "tax", DefaultTaxID.ToString());
+                                grvInvoice.SetRowCellValue(rowHandle, "tax2", DefaultTaxID2.ToString());
                             }
                             this.SetCustomColumnValues(rowHandle, 1, strArray8[index1], strArray9[index1], strArray10[index1], strArray11[index1], strArray12[index1]);
                             this.SetCustomColumnValues(rowHandle, 2, strArray8[index1], strArray9[index1], strArray10[index1], strArray11[index1], strArray12[index1]);
