@@ -299,10 +299,10 @@ using DevExpress.XtraEditors;
                 // No focused row, or a row with no ContactID, means there is nothing to delete. A
                 // row whose ContactID is still empty makes int.Parse throw, and that is caught
                 // below.
-                if (((object)gvVendorContacts.GetFocusedRowCellValue("ContactID")) == null) return;
-                int contactid = int.Parse(((object)gvVendorContacts.GetFocusedRowCellValue("ContactID")).ToString());
-                string name = ((object)gvVendorContacts.GetFocusedRowCellValue("Name")).ToString();
-                int rowid = int.Parse(((object)gvVendorContacts.GetFocusedRowCellValue("RowID")).ToString());
+                if (gvVendorContacts.GetFocusedRowCellValue("ContactID") == null) return;
+                int contactid = int.Parse(gvVendorContacts.GetFocusedRowCellValue("ContactID").ToString());
+                string name = gvVendorContacts.GetFocusedRowCellValue("Name").ToString();
+                int rowid = int.Parse(gvVendorContacts.GetFocusedRowCellValue("RowID").ToString());
 
                 DialogResult drDelete;
                 drDelete = DevExpress.XtraEditors.XtraMessageBox.Show(msgDeleteConfirm + " : " + name + "?", this.msgQuestionCaption, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
