@@ -215,7 +215,7 @@ namespace ObveTra
 						// One info object is reused for every checked vendor. Its fields are
 						// overwritten before each Add or Update.
 						objInventoryVendorinfo.InventoryID = this.InventoryID;
-						objInventoryVendorinfo.VendorID =  new CommonFunction().GetInteger(((object)this.chkLstVendor.Items[i].Value).ToString());;
+						objInventoryVendorinfo.VendorID =  new CommonFunction().GetInteger(this.chkLstVendor.Items[i].Value.ToString());;
 						if (QuickAdd == true)
 						{
 							int result = objInvetoryVendor.Add(objInventoryVendorinfo);
