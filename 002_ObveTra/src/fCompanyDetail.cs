@@ -255,7 +255,7 @@ namespace ObveTra
                     // Only existing accounts are recorded as recent documents, because a new or
                     // copied account has no ID yet. The cast assumes the form is hosted as an MDI
                     // child of a RibbonForm.
-                    m_CommonFunction.AddRecentDocument("Account", CompanyID, txtCompanyName.Text, (RibbonForm)(object)this.MdiParent);
+                    m_CommonFunction.AddRecentDocument("Account", CompanyID, txtCompanyName.Text, (RibbonForm)this.MdiParent);
                 }
             }
             catch (Exception ex)
