@@ -23,9 +23,9 @@ namespace ObveTra
                 + "VALUES (@InventoryID, @ModuleName, @ID, @Description, @Quantity, GETDATE(), 0)";
             SqlParameter[] lParameters = {
                 new SqlParameter("@InventoryID", pInfo.InventoryID),
-                new SqlParameter("@ModuleName", (object)pInfo.ModuleName ?? ""),
+                new SqlParameter("@ModuleName", pInfo.ModuleName ?? ""),
                 new SqlParameter("@ID", pInfo.ID),
-                new SqlParameter("@Description", (object)pInfo.Description ?? ""),
+                new SqlParameter("@Description", pInfo.Description ?? ""),
                 new SqlParameter("@Quantity", pInfo.Quantity) };
 
             DbAdapter lObjDbAdapter = new DbAdapter();
@@ -56,7 +56,7 @@ namespace ObveTra
             }
             SqlParameter[] lParameters = {
                 new SqlParameter("@IsDelete", pIsDelete),
-                new SqlParameter("@ModuleName", (object)pInfo.ModuleName ?? ""),
+                new SqlParameter("@ModuleName", pInfo.ModuleName ?? ""),
                 new SqlParameter("@ID", pInfo.ID),
                 new SqlParameter("@InventoryID", pInfo.InventoryID) };
 
