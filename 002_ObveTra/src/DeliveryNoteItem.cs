@@ -212,11 +212,11 @@ namespace ObveTra
         {
             return new SqlParameter[]
             {
-                new SqlParameter("@ItemCode", (object)(itemInfo.ItemCode ?? "")),
-                new SqlParameter("@ItemDescription", (object)(itemInfo.ItemDescription ?? "")),
-                new SqlParameter("@Unit", (object)(itemInfo.Unit ?? "")),
-                new SqlParameter("@ColumnItemValue1", (object)(itemInfo.ColumnItemValue1 ?? "")),
-                new SqlParameter("@ColumnItemValue2", (object)(itemInfo.ColumnItemValue2 ?? ""))
+                new SqlParameter("@ItemCode", itemInfo.ItemCode ?? ""),
+                new SqlParameter("@ItemDescription", itemInfo.ItemDescription ?? ""),
+                new SqlParameter("@Unit", itemInfo.Unit ?? ""),
+                new SqlParameter("@ColumnItemValue1", itemInfo.ColumnItemValue1 ?? ""),
+                new SqlParameter("@ColumnItemValue2", itemInfo.ColumnItemValue2 ?? "")
             };
         }
     }
