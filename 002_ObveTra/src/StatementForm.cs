@@ -1458,7 +1458,7 @@ namespace ObveTra
                 ActivityRecord.ModuleName = Constant.CUSTOMER_MODULE;
                 ActivityRecord.ID = CustomerID;
                 ActivityRecord.Reference = CustomerRecord.CustomerName;
-                ActivityRecord.ActivityID = (int)Constant.StatementPrint;
+                ActivityRecord.ActivityID = Constant.StatementPrint;
 
                 /* Function Calls */
                 oActivity.Add(ActivityRecord);
