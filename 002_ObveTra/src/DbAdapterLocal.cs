@@ -57,8 +57,7 @@ namespace ObveTra
             cmd.CommandType = CommandType.Text;            
             // The reader uses the open connection; it has to be read and closed before another
             // command runs on this instance.
-            SqlCeDataReader dr = cmd.ExecuteReader(); 
-            return dr;
+            return cmd.ExecuteReader();
 		}
 
 		public void Dispose()
