@@ -65,8 +65,7 @@ namespace ObveTra
             cmdCommand.CommandType = CommandType.Text;            
             // The reader keeps the connection busy until the caller closes it; Dispose also closes
             // the connection under it.
-            System.Data.SqlClient.SqlDataReader dr = cmdCommand.ExecuteReader();
-            return dr;
+            return cmdCommand.ExecuteReader();
         }
         public void Dispose()
         {
