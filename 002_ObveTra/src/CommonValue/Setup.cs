@@ -81,8 +81,7 @@ namespace CommonValue
             {
                 ObveTra.Setting setting = new ObveTra.Setting();
                 ObveTra.SettingInfo info = setting.Get();
-                string format = info.DateFormat;
-                return format;
+                return info.DateFormat;
             }
         }
 
