@@ -82,8 +82,7 @@ namespace ObveTra
                 // For example "C:\img\logo.jpg" gives k = 6 and returns "logo.jpg". Forward
                 // slashes are not treated as separators.
                 k = sPath.LastIndexOf(@"\");
-                string st = sPath.Substring(k + 1);
-                return st;
+                return sPath.Substring(k + 1);
             }
             catch (Exception ex)
             {
