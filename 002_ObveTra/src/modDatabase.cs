@@ -19,8 +19,7 @@ namespace ObveTra
             {
                 conn.Open();
                 SqlCommand comm = new SqlCommand(query, conn);
-                SqlDataReader reader = comm.ExecuteReader(CommandBehavior.CloseConnection);
-                return reader;
+                return comm.ExecuteReader(CommandBehavior.CloseConnection);
             }
             catch (Exception ex)
             {
