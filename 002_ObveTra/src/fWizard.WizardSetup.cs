@@ -246,8 +246,7 @@ namespace ObveTra
             try
             {
                 int Start = FileLocation.LastIndexOf(".");
-                string Extension = FileLocation.Substring(Start + 1);
-                return Extension;
+                return FileLocation.Substring(Start + 1);
             }
             catch (Exception _Exc)
             {
