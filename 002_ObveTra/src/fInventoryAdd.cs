@@ -1046,7 +1046,7 @@ namespace ObveTra
                 {
                     return;
                 }
-                else if (cboCategory.EditValue.ToString() == "0")
+                else if (cboCategory.EditValue.ToString() == GlobalValue.g_Select)
                 {
                     fLookupEdit _fLookupEdit = new fLookupEdit();
                     _fLookupEdit.LookupID = 0;
@@ -1084,7 +1084,7 @@ namespace ObveTra
                 {
                     return;
                 }
-                else if (cboUOM.EditValue.ToString() == "0")
+                else if (cboUOM.EditValue.ToString() == GlobalValue.g_Select)
                 {
                     fLookupEdit _fLookupEdit = new fLookupEdit();
                     _fLookupEdit.LookupID = 0;
