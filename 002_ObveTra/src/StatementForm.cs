@@ -957,7 +957,7 @@ namespace ObveTra
                     // that file is absent.
                     oReport.LoadLayout(GlobalVariable.AppPath + "\\report\\statement" + intCustomTemplateID.ToString() + ".repx");
 
-                    /* Enhance 297 --- Custom Paper*/
+                    /* Custom paper */
                     oReport.PaperKind = oCommonFunction.GetPaperKind(TemplateRecord.PageSize);
 
                     // The custom size is stored in units where 584 equals 100 report units. For
@@ -1450,7 +1450,7 @@ namespace ObveTra
                     this.Text = "";
                 }
 
-                /* Enhance 298 ---- Add Activity Log */
+                /* Activity log */
                 ActivityLog oActivity = new ActivityLog();
                 // Every opening of this form logs one statement-print activity, whether it is
                 // previewed or printed directly.
