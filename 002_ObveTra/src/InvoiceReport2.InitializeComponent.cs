@@ -186,7 +186,7 @@ namespace ObveTra
 			this.dataCompanyName.CanGrow = false;
 			this.dataCompanyName.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
 						new DevExpress.XtraReports.UI.XRBinding("Text", null, "TblSalesInvoice.CompanyName")});
-			this.dataCompanyName.Font = new System.Drawing.Font("Times New Roman", (float)8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.dataCompanyName.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.dataCompanyName.LocationFloat = new DevExpress.Utils.PointFloat(145.4166F, 0F);
 			this.dataCompanyName.Name = "dataCompanyName";
 			this.dataCompanyName.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
@@ -255,7 +255,7 @@ namespace ObveTra
 						this.lblHeaderBillTo,
 						this.xrLabel5,
 						this.xrLabel6});
-			this.PageHeader.Font = new System.Drawing.Font("Times New Roman", (float)9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.PageHeader.Font = new System.Drawing.Font("Times New Roman", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.PageHeader.HeightF = 351F;
 			this.PageHeader.Name = "PageHeader";
 			this.PageHeader.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 2, 2, 100F);
@@ -275,7 +275,7 @@ namespace ObveTra
 			this.xrLabel10.CanGrow = false;
 			this.xrLabel10.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
 						new DevExpress.XtraReports.UI.XRBinding("Text", null, "TblSalesInvoice.PONo")});
-			this.xrLabel10.Font = new System.Drawing.Font("Times New Roman", (float)8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.xrLabel10.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.xrLabel10.LocationFloat = new DevExpress.Utils.PointFloat(513.5418F, 76.37002F);
 			this.xrLabel10.Name = "xrLabel10";
 			this.xrLabel10.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
@@ -290,7 +290,7 @@ namespace ObveTra
 			this.xrLabel11.CanGrow = false;
 			this.xrLabel11.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
 						new DevExpress.XtraReports.UI.XRBinding("Text", null, "TblSalesInvoice.PODate")});
-			this.xrLabel11.Font = new System.Drawing.Font("Times New Roman", (float)8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.xrLabel11.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.xrLabel11.LocationFloat = new DevExpress.Utils.PointFloat(615.62F, 76.37002F);
 			this.xrLabel11.Name = "xrLabel11";
 			this.xrLabel11.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
@@ -304,7 +304,7 @@ namespace ObveTra
 			// 
 			this.lblCompanyRegNo.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
 			this.lblCompanyRegNo.CanGrow = false;
-			this.lblCompanyRegNo.Font = new System.Drawing.Font("Times New Roman", (float)8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.lblCompanyRegNo.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.lblCompanyRegNo.LocationFloat = new DevExpress.Utils.PointFloat(513.5418F, 58.58002F);
 			this.lblCompanyRegNo.Name = "lblCompanyRegNo";
 			this.lblCompanyRegNo.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
@@ -319,7 +319,7 @@ namespace ObveTra
 			this.xrLabel2.CanGrow = false;
 			this.xrLabel2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
 						new DevExpress.XtraReports.UI.XRBinding("Text", null, "TblSalesInvoice.PONo")});
-			this.xrLabel2.Font = new System.Drawing.Font("Times New Roman", (float)8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.xrLabel2.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.xrLabel2.LocationFloat = new DevExpress.Utils.PointFloat(615.62F, 58.58002F);
 			this.xrLabel2.Name = "xrLabel2";
 			this.xrLabel2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
@@ -332,7 +332,7 @@ namespace ObveTra
 			// lblDateFormat
 			// 
 			this.lblDateFormat.CanGrow = false;
-			this.lblDateFormat.Font = new System.Drawing.Font("Times New Roman", (float)8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.lblDateFormat.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.lblDateFormat.LocationFloat = new DevExpress.Utils.PointFloat(615.62F, 40.79002F);
 			this.lblDateFormat.Name = "lblDateFormat";
 			this.lblDateFormat.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
@@ -346,7 +346,7 @@ namespace ObveTra
 			// 
 			this.lblHeaderDate.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
 			this.lblHeaderDate.CanGrow = false;
-			this.lblHeaderDate.Font = new System.Drawing.Font("Times New Roman", (float)8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.lblHeaderDate.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.lblHeaderDate.LocationFloat = new DevExpress.Utils.PointFloat(513.5418F, 40.79002F);
 			this.lblHeaderDate.Name = "lblHeaderDate";
 			this.lblHeaderDate.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
@@ -361,7 +361,7 @@ namespace ObveTra
 			this.dataHeaderShipToContactPersonFax.CanGrow = false;
 			this.dataHeaderShipToContactPersonFax.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
 						new DevExpress.XtraReports.UI.XRBinding("Text", null, "TblSalesInvoice.ShipToFax")});
-			this.dataHeaderShipToContactPersonFax.Font = new System.Drawing.Font("Times New Roman", (float)8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.dataHeaderShipToContactPersonFax.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.dataHeaderShipToContactPersonFax.LocationFloat = new DevExpress.Utils.PointFloat(633.3319F, 260.53F);
 			this.dataHeaderShipToContactPersonFax.Name = "dataHeaderShipToContactPersonFax";
 			this.dataHeaderShipToContactPersonFax.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
@@ -375,7 +375,7 @@ namespace ObveTra
 			// 
 			this.lblHeaderShipToFax.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
 			this.lblHeaderShipToFax.CanGrow = false;
-			this.lblHeaderShipToFax.Font = new System.Drawing.Font("Times New Roman", (float)8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.lblHeaderShipToFax.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.lblHeaderShipToFax.LocationFloat = new DevExpress.Utils.PointFloat(587.4884F, 260.53F);
 			this.lblHeaderShipToFax.Name = "lblHeaderShipToFax";
 			this.lblHeaderShipToFax.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
@@ -390,7 +390,7 @@ namespace ObveTra
 			this.dataHeaderShipToContactPersonPhone.CanGrow = false;
 			this.dataHeaderShipToContactPersonPhone.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
 						new DevExpress.XtraReports.UI.XRBinding("Text", null, "TblSalesInvoice.ShipToPhone")});
-			this.dataHeaderShipToContactPersonPhone.Font = new System.Drawing.Font("Times New Roman", (float)8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.dataHeaderShipToContactPersonPhone.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.dataHeaderShipToContactPersonPhone.LocationFloat = new DevExpress.Utils.PointFloat(480.2001F, 260.53F);
 			this.dataHeaderShipToContactPersonPhone.Name = "dataHeaderShipToContactPersonPhone";
 			this.dataHeaderShipToContactPersonPhone.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
@@ -404,7 +404,7 @@ namespace ObveTra
 			// 
 			this.lblHeaderShipToPhone.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
 			this.lblHeaderShipToPhone.CanGrow = false;
-			this.lblHeaderShipToPhone.Font = new System.Drawing.Font("Times New Roman", (float)8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.lblHeaderShipToPhone.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.lblHeaderShipToPhone.LocationFloat = new DevExpress.Utils.PointFloat(429.1634F, 260.53F);
 			this.lblHeaderShipToPhone.Name = "lblHeaderShipToPhone";
 			this.lblHeaderShipToPhone.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
@@ -419,7 +419,7 @@ namespace ObveTra
 			this.dataHeaderBillToContactPersonFax.CanGrow = false;
 			this.dataHeaderBillToContactPersonFax.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
 						new DevExpress.XtraReports.UI.XRBinding("Text", null, "TblSalesInvoice.BillToFax")});
-			this.dataHeaderBillToContactPersonFax.Font = new System.Drawing.Font("Times New Roman", (float)8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.dataHeaderBillToContactPersonFax.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.dataHeaderBillToContactPersonFax.LocationFloat = new DevExpress.Utils.PointFloat(264.3751F, 260.53F);
 			this.dataHeaderBillToContactPersonFax.Name = "dataHeaderBillToContactPersonFax";
 			this.dataHeaderBillToContactPersonFax.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
@@ -433,7 +433,7 @@ namespace ObveTra
 			// 
 			this.lblHeaderBillToFax.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
 			this.lblHeaderBillToFax.CanGrow = false;
-			this.lblHeaderBillToFax.Font = new System.Drawing.Font("Times New Roman", (float)8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.lblHeaderBillToFax.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.lblHeaderBillToFax.LocationFloat = new DevExpress.Utils.PointFloat(219.3751F, 260.53F);
 			this.lblHeaderBillToFax.Name = "lblHeaderBillToFax";
 			this.lblHeaderBillToFax.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
@@ -447,7 +447,7 @@ namespace ObveTra
 			// 
 			this.lblHeaderBillToPhone.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
 			this.lblHeaderBillToPhone.CanGrow = false;
-			this.lblHeaderBillToPhone.Font = new System.Drawing.Font("Times New Roman", (float)8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.lblHeaderBillToPhone.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.lblHeaderBillToPhone.LocationFloat = new DevExpress.Utils.PointFloat(51.03839F, 260.53F);
 			this.lblHeaderBillToPhone.Name = "lblHeaderBillToPhone";
 			this.lblHeaderBillToPhone.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
@@ -462,7 +462,7 @@ namespace ObveTra
 			this.dataHeaderBillToContactPersonPhone.CanGrow = false;
 			this.dataHeaderBillToContactPersonPhone.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
 						new DevExpress.XtraReports.UI.XRBinding("Text", null, "TblSalesInvoice.BillToPhone")});
-			this.dataHeaderBillToContactPersonPhone.Font = new System.Drawing.Font("Times New Roman", (float)8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.dataHeaderBillToContactPersonPhone.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.dataHeaderBillToContactPersonPhone.LocationFloat = new DevExpress.Utils.PointFloat(113.5318F, 260.53F);
 			this.dataHeaderBillToContactPersonPhone.Name = "dataHeaderBillToContactPersonPhone";
 			this.dataHeaderBillToContactPersonPhone.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
@@ -477,7 +477,7 @@ namespace ObveTra
 			this.xrTable1.Borders = ((DevExpress.XtraPrinting.BorderSide)((((DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Right) 
 			| DevExpress.XtraPrinting.BorderSide.Top) 
 			| DevExpress.XtraPrinting.BorderSide.Bottom)));
-			this.xrTable1.Font = new System.Drawing.Font("Times New Roman", (float)8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.xrTable1.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.xrTable1.LocationFloat = new DevExpress.Utils.PointFloat(0F, 297.0867F);
 			this.xrTable1.Name = "xrTable1";
 			this.xrTable1.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
@@ -503,7 +503,7 @@ namespace ObveTra
 			// 
 			this.lblHeaderSalesPerson.BackColor = System.Drawing.Color.Transparent;
 			this.lblHeaderSalesPerson.CanGrow = false;
-			this.lblHeaderSalesPerson.Font = new System.Drawing.Font("Times New Roman", (float)8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.lblHeaderSalesPerson.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.lblHeaderSalesPerson.Name = "lblHeaderSalesPerson";
 			this.lblHeaderSalesPerson.StylePriority.UseBackColor = false;
 			this.lblHeaderSalesPerson.StylePriority.UseFont = false;
@@ -515,7 +515,7 @@ namespace ObveTra
 			// lblHeaderOrderNo
 			// 
 			this.lblHeaderOrderNo.CanGrow = false;
-			this.lblHeaderOrderNo.Font = new System.Drawing.Font("Times New Roman", (float)8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.lblHeaderOrderNo.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.lblHeaderOrderNo.Name = "lblHeaderOrderNo";
 			this.lblHeaderOrderNo.StylePriority.UseFont = false;
 			this.lblHeaderOrderNo.StylePriority.UseTextAlignment = false;
@@ -527,7 +527,7 @@ namespace ObveTra
 			// 
 			this.lblHeaderShippingDate.BackColor = System.Drawing.Color.Transparent;
 			this.lblHeaderShippingDate.CanGrow = false;
-			this.lblHeaderShippingDate.Font = new System.Drawing.Font("Times New Roman", (float)8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.lblHeaderShippingDate.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.lblHeaderShippingDate.Name = "lblHeaderShippingDate";
 			this.lblHeaderShippingDate.StylePriority.UseBackColor = false;
 			this.lblHeaderShippingDate.StylePriority.UseFont = false;
@@ -539,7 +539,7 @@ namespace ObveTra
 			// lblHeaderShippingTerms
 			// 
 			this.lblHeaderShippingTerms.CanGrow = false;
-			this.lblHeaderShippingTerms.Font = new System.Drawing.Font("Times New Roman", (float)8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.lblHeaderShippingTerms.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.lblHeaderShippingTerms.Name = "lblHeaderShippingTerms";
 			this.lblHeaderShippingTerms.StylePriority.UseFont = false;
 			this.lblHeaderShippingTerms.StylePriority.UseTextAlignment = false;
@@ -551,7 +551,7 @@ namespace ObveTra
 			// 
 			this.lblHeaderTerms.BackColor = System.Drawing.Color.Transparent;
 			this.lblHeaderTerms.CanGrow = false;
-			this.lblHeaderTerms.Font = new System.Drawing.Font("Times New Roman", (float)8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.lblHeaderTerms.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.lblHeaderTerms.Name = "lblHeaderTerms";
 			this.lblHeaderTerms.StylePriority.UseBackColor = false;
 			this.lblHeaderTerms.StylePriority.UseFont = false;
@@ -562,7 +562,7 @@ namespace ObveTra
 			// 
 			// lblHeaderCurrencyCode
 			// 
-			this.lblHeaderCurrencyCode.Font = new System.Drawing.Font("Times New Roman", (float)8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.lblHeaderCurrencyCode.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.lblHeaderCurrencyCode.Name = "lblHeaderCurrencyCode";
 			this.lblHeaderCurrencyCode.StylePriority.UseFont = false;
 			this.lblHeaderCurrencyCode.StylePriority.UseTextAlignment = false;

@@ -432,7 +432,7 @@ namespace ObveTra
             // lblHeaderOrderNo
             //
             this.lblHeaderOrderNo.CanGrow = false;
-            this.lblHeaderOrderNo.Font = new System.Drawing.Font("Times New Roman", (float)8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this.lblHeaderOrderNo.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
             this.lblHeaderOrderNo.Name = "lblHeaderOrderNo";
             this.lblHeaderOrderNo.StylePriority.UseFont = false;
             this.lblHeaderOrderNo.StylePriority.UseTextAlignment = false;
@@ -460,7 +460,7 @@ namespace ObveTra
             //
             // lblHeaderCurrencyCode
             //
-            this.lblHeaderCurrencyCode.Font = new System.Drawing.Font("Times New Roman", (float)8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this.lblHeaderCurrencyCode.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
             this.lblHeaderCurrencyCode.Name = "lblHeaderCurrencyCode";
             this.lblHeaderCurrencyCode.StylePriority.UseFont = false;
             this.lblHeaderCurrencyCode.StylePriority.UseTextAlignment = false;

@@ -177,7 +177,7 @@ namespace ObveTra
                 this.dataCompanyAddress1,
                 this.dataCompanyName,
                 this.lblHeaderBillTo});
-            this.PageHeader.Font = new System.Drawing.Font("Times New Roman", (float)9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this.PageHeader.Font = new System.Drawing.Font("Times New Roman", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
             this.PageHeader.HeightF = 351F;
             this.PageHeader.Name = "PageHeader";
             this.PageHeader.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 2, 2, 100F);
@@ -218,7 +218,7 @@ namespace ObveTra
             this.dataCompanyName.CanGrow = false;
             this.dataCompanyName.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
                 new DevExpress.XtraReports.UI.XRBinding("Text", null, "TblSalesInvoice.CompanyName")});
-            this.dataCompanyName.Font = new System.Drawing.Font("Times New Roman", (float)8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this.dataCompanyName.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
             this.dataCompanyName.LocationFloat = new DevExpress.Utils.PointFloat(145.4166F, 0F);
             this.dataCompanyName.Name = "dataCompanyName";
             this.dataCompanyName.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
@@ -563,7 +563,7 @@ namespace ObveTra
             this.dataHeaderBillToContactPersonPhone.CanGrow = false;
             this.dataHeaderBillToContactPersonPhone.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
                 new DevExpress.XtraReports.UI.XRBinding("Text", null, "TblSalesInvoice.BillToPhone")});
-            this.dataHeaderBillToContactPersonPhone.Font = new System.Drawing.Font("Times New Roman", (float)8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this.dataHeaderBillToContactPersonPhone.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
             this.dataHeaderBillToContactPersonPhone.LocationFloat = new DevExpress.Utils.PointFloat(113.5318F, 260.53F);
             this.dataHeaderBillToContactPersonPhone.Name = "dataHeaderBillToContactPersonPhone";
             this.dataHeaderBillToContactPersonPhone.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
@@ -578,7 +578,7 @@ namespace ObveTra
             this.dataHeaderBillToContactPersonFax.CanGrow = false;
             this.dataHeaderBillToContactPersonFax.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
                 new DevExpress.XtraReports.UI.XRBinding("Text", null, "TblSalesInvoice.BillToFax")});
-            this.dataHeaderBillToContactPersonFax.Font = new System.Drawing.Font("Times New Roman", (float)8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this.dataHeaderBillToContactPersonFax.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
             this.dataHeaderBillToContactPersonFax.LocationFloat = new DevExpress.Utils.PointFloat(264.3751F, 260.53F);
             this.dataHeaderBillToContactPersonFax.Name = "dataHeaderBillToContactPersonFax";
             this.dataHeaderBillToContactPersonFax.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
@@ -592,7 +592,7 @@ namespace ObveTra
             //
             this.lblHeaderBillToFax.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.lblHeaderBillToFax.CanGrow = false;
-            this.lblHeaderBillToFax.Font = new System.Drawing.Font("Times New Roman", (float)8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this.lblHeaderBillToFax.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
             this.lblHeaderBillToFax.LocationFloat = new DevExpress.Utils.PointFloat(219.3751F, 260.53F);
             this.lblHeaderBillToFax.Name = "lblHeaderBillToFax";
             this.lblHeaderBillToFax.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
@@ -606,7 +606,7 @@ namespace ObveTra
             //
             this.lblHeaderBillToPhone.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.lblHeaderBillToPhone.CanGrow = false;
-            this.lblHeaderBillToPhone.Font = new System.Drawing.Font("Times New Roman", (float)8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this.lblHeaderBillToPhone.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
             this.lblHeaderBillToPhone.LocationFloat = new DevExpress.Utils.PointFloat(51.03839F, 260.53F);
             this.lblHeaderBillToPhone.Name = "lblHeaderBillToPhone";
             this.lblHeaderBillToPhone.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
@@ -620,7 +620,7 @@ namespace ObveTra
             //
             this.lblHeaderDate.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.lblHeaderDate.CanGrow = false;
-            this.lblHeaderDate.Font = new System.Drawing.Font("Times New Roman", (float)8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this.lblHeaderDate.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
             this.lblHeaderDate.LocationFloat = new DevExpress.Utils.PointFloat(513.5418F, 40.79002F);
             this.lblHeaderDate.Name = "lblHeaderDate";
             this.lblHeaderDate.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
@@ -633,7 +633,7 @@ namespace ObveTra
             // lblDateFormat
             //
             this.lblDateFormat.CanGrow = false;
-            this.lblDateFormat.Font = new System.Drawing.Font("Times New Roman", (float)8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this.lblDateFormat.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
             this.lblDateFormat.LocationFloat = new DevExpress.Utils.PointFloat(615.62F, 40.79002F);
             this.lblDateFormat.Name = "lblDateFormat";
             this.lblDateFormat.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
@@ -754,7 +754,7 @@ namespace ObveTra
             this.xrLabel2.CanGrow = false;
             this.xrLabel2.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
                 new DevExpress.XtraReports.UI.XRBinding("Text", null, "TblSalesInvoice.PONo")});
-            this.xrLabel2.Font = new System.Drawing.Font("Times New Roman", (float)8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this.xrLabel2.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
             this.xrLabel2.LocationFloat = new DevExpress.Utils.PointFloat(615.62F, 58.58002F);
             this.xrLabel2.Name = "xrLabel2";
             this.xrLabel2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
@@ -822,7 +822,7 @@ namespace ObveTra
             //
             this.lblCompanyRegNo.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
             this.lblCompanyRegNo.CanGrow = false;
-            this.lblCompanyRegNo.Font = new System.Drawing.Font("Times New Roman", (float)8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this.lblCompanyRegNo.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
             this.lblCompanyRegNo.LocationFloat = new DevExpress.Utils.PointFloat(513.5418F, 58.58002F);
             this.lblCompanyRegNo.Name = "lblCompanyRegNo";
             this.lblCompanyRegNo.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
@@ -843,7 +843,7 @@ namespace ObveTra
             this.xrLabel11.CanGrow = false;
             this.xrLabel11.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
                 new DevExpress.XtraReports.UI.XRBinding("Text", null, "TblSalesInvoice.PODate")});
-            this.xrLabel11.Font = new System.Drawing.Font("Times New Roman", (float)8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this.xrLabel11.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
             this.xrLabel11.LocationFloat = new DevExpress.Utils.PointFloat(615.62F, 76.37002F);
             this.xrLabel11.Name = "xrLabel11";
             this.xrLabel11.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
