@@ -33,10 +33,10 @@ namespace ObveTra
                 BindLanguage();
                 picPicture1.Visible = FormSetting.ShowPicture1;
                 picPicture2.Visible = FormSetting.ShowPicture2;
-                cd4afd050480b8ba349297f25956b8912.Visible = FormSetting.ShowPicture3;
-                c8354f39ffbb080a2bb4ad04910659ac4.Visible = FormSetting.ShowPicture4;
+                picPicture3.Visible = FormSetting.ShowPicture3;
+                picPicture4.Visible = FormSetting.ShowPicture4;
                 picPicture5.Visible = FormSetting.ShowPicture5;
-                c191d497e85354980075c55623b690644.Visible = FormSetting.ShowPicture6;
+                picPicture6.Visible = FormSetting.ShowPicture6;
 
 
                 #region Code
@@ -156,7 +156,7 @@ namespace ObveTra
 
                 // Each call pairs an additional field number (1 to 5) with its controls. Keep the
                 // number matching its controls when reordering.
-                BindAdditionalInfo(1, lblCustomField1, cfba5af21bdb6928828b07a5db12913cd, cboColumnValue1, rgCustomField1);
+                BindAdditionalInfo(1, lblCustomField1, txtCustomField1, cboColumnValue1, rgCustomField1);
                 BindAdditionalInfo(2, lblCustomField2, txtCustomField2, cboColumnValue2, rgCustomField2);
                 BindAdditionalInfo(3, lblCustomField3, txtCustomField3, cboColumnValue3, rgCustomField3);
                 BindAdditionalInfo(4, lblCustomField4, txtCustomField4, cboColumnValue4, rgCustomField4);

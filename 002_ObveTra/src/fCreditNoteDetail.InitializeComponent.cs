@@ -184,7 +184,7 @@ namespace ObveTra
             this.colAdditionalInfo1 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.txtDownPayment = new DevExpress.XtraEditors.TextEdit();
             this.txtCustomField5 = new DevExpress.XtraEditors.TextEdit();
-            this.c191d497e85354980075c55623b690644 = new DevExpress.XtraEditors.PictureEdit();
+            this.picPicture6 = new DevExpress.XtraEditors.PictureEdit();
             this.c1bf2381141cdee21c0ab93a6d68209d5 = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.txtTaxTotal2 = new DevExpress.XtraEditors.TextEdit();
             this.bsItems = new System.Windows.Forms.BindingSource(this.components);
@@ -201,7 +201,7 @@ namespace ObveTra
             this.txtTaxTotal4 = new DevExpress.XtraEditors.TextEdit();
             this.picPicture5 = new DevExpress.XtraEditors.PictureEdit();
             this.tabActivityLog = new DevExpress.XtraTab.XtraTabPage();
-            this.c8354f39ffbb080a2bb4ad04910659ac4 = new DevExpress.XtraEditors.PictureEdit();
+            this.picPicture4 = new DevExpress.XtraEditors.PictureEdit();
             this.txtStandardTax = new DevExpress.XtraEditors.TextEdit();
             this.txtTaxTotal1 = new DevExpress.XtraEditors.TextEdit();
             this.cboPaymentMethodName = new DevExpress.XtraEditors.TextEdit();
@@ -230,7 +230,7 @@ namespace ObveTra
             this.cc974e1de8a6bf63ffc13399937b935f6 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.txtDiscountTotal = new DevExpress.XtraEditors.TextEdit();
             this.colTax2 = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.cd4afd050480b8ba349297f25956b8912 = new DevExpress.XtraEditors.PictureEdit();
+            this.picPicture3 = new DevExpress.XtraEditors.PictureEdit();
             this.txtCustomField2 = new DevExpress.XtraEditors.TextEdit();
             this.cboCurrencyCode = new DevExpress.XtraEditors.TextEdit();
             this.txtQtyTotal = new DevExpress.XtraEditors.TextEdit();
@@ -243,7 +243,7 @@ namespace ObveTra
             this.rgCustomField2 = new DevExpress.XtraEditors.RadioGroup();
             this.colAdditionalInfo2 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.cfa5d6385cb2c7130400edbf6a9733f41 = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.cfba5af21bdb6928828b07a5db12913cd = new DevExpress.XtraEditors.TextEdit();
+            this.txtCustomField1 = new DevExpress.XtraEditors.TextEdit();
             this.ChoiceCC = new DevExpress.XtraEditors.RadioGroup();
             this.ChoiceCD = new DevExpress.XtraEditors.RadioGroup();
             this.ChoiceCE = new DevExpress.XtraEditors.RadioGroup();
@@ -871,9 +871,9 @@ namespace ObveTra
             this.txtCustomField5.Name = "c11727fd8de3407c65b663ee1c4b8a590";
             this.txtCustomField5.SetBounds(798, 502, 150, 22);
             this.pnlFields.Controls.Add(this.txtCustomField5);
-            this.c191d497e85354980075c55623b690644.Name = "c191d497e85354980075c55623b690644";
-            this.c191d497e85354980075c55623b690644.SetBounds(8, 528, 150, 22);
-            this.pnlFields.Controls.Add(this.c191d497e85354980075c55623b690644);
+            this.picPicture6.Name = "c191d497e85354980075c55623b690644";
+            this.picPicture6.SetBounds(8, 528, 150, 22);
+            this.pnlFields.Controls.Add(this.picPicture6);
             this.txtTaxTotal2.Name = "c1c9ae2b9c510af5fee412d1d86ac2b88";
             this.txtTaxTotal2.SetBounds(166, 528, 150, 22);
             this.pnlFields.Controls.Add(this.txtTaxTotal2);
@@ -901,9 +901,9 @@ namespace ObveTra
             this.picPicture5.Name = "c72221bd378e42c59f82cdc0f06e85b37";
             this.picPicture5.SetBounds(482, 554, 150, 22);
             this.pnlFields.Controls.Add(this.picPicture5);
-            this.c8354f39ffbb080a2bb4ad04910659ac4.Name = "c8354f39ffbb080a2bb4ad04910659ac4";
-            this.c8354f39ffbb080a2bb4ad04910659ac4.SetBounds(640, 554, 150, 22);
-            this.pnlFields.Controls.Add(this.c8354f39ffbb080a2bb4ad04910659ac4);
+            this.picPicture4.Name = "c8354f39ffbb080a2bb4ad04910659ac4";
+            this.picPicture4.SetBounds(640, 554, 150, 22);
+            this.pnlFields.Controls.Add(this.picPicture4);
             this.txtStandardTax.Name = "c850303f23681f12140a1f4f68f65e2ae";
             this.txtStandardTax.SetBounds(798, 554, 150, 22);
             this.pnlFields.Controls.Add(this.txtStandardTax);
@@ -976,9 +976,9 @@ namespace ObveTra
             this.txtDiscountTotal.Name = "ccec77c06dc89bd7d1488ff867db5fa17";
             this.txtDiscountTotal.SetBounds(640, 658, 150, 22);
             this.pnlFields.Controls.Add(this.txtDiscountTotal);
-            this.cd4afd050480b8ba349297f25956b8912.Name = "cd4afd050480b8ba349297f25956b8912";
-            this.cd4afd050480b8ba349297f25956b8912.SetBounds(798, 658, 150, 22);
-            this.pnlFields.Controls.Add(this.cd4afd050480b8ba349297f25956b8912);
+            this.picPicture3.Name = "cd4afd050480b8ba349297f25956b8912";
+            this.picPicture3.SetBounds(798, 658, 150, 22);
+            this.pnlFields.Controls.Add(this.picPicture3);
             this.txtCustomField2.Name = "cd7a9ad64042b6a44f54acaca1c1a66e2";
             this.txtCustomField2.SetBounds(8, 684, 150, 22);
             this.pnlFields.Controls.Add(this.txtCustomField2);
@@ -1003,9 +1003,9 @@ namespace ObveTra
             this.rgCustomField2.Name = "cf22a68c5f03aa13430d0d2012686005f";
             this.rgCustomField2.SetBounds(166, 710, 150, 22);
             this.pnlFields.Controls.Add(this.rgCustomField2);
-            this.cfba5af21bdb6928828b07a5db12913cd.Name = "cfba5af21bdb6928828b07a5db12913cd";
-            this.cfba5af21bdb6928828b07a5db12913cd.SetBounds(324, 710, 150, 22);
-            this.pnlFields.Controls.Add(this.cfba5af21bdb6928828b07a5db12913cd);
+            this.txtCustomField1.Name = "cfba5af21bdb6928828b07a5db12913cd";
+            this.txtCustomField1.SetBounds(324, 710, 150, 22);
+            this.pnlFields.Controls.Add(this.txtCustomField1);
             this.ChoiceCC.Name = "ChoiceCC";
             this.ChoiceCC.SetBounds(482, 710, 150, 22);
             this.pnlFields.Controls.Add(this.ChoiceCC);
@@ -1444,7 +1444,7 @@ namespace ObveTra
         private DevExpress.XtraEditors.TextEdit txtDownPayment;
         private DevExpress.XtraEditors.TextEdit txtCustomField5;
         private bool isFormReady;
-        private DevExpress.XtraEditors.PictureEdit c191d497e85354980075c55623b690644;
+        private DevExpress.XtraEditors.PictureEdit picPicture6;
         private int DefaultTaxID;
         private DevExpress.XtraGrid.Views.Grid.GridView c1bf2381141cdee21c0ab93a6d68209d5;
         private DevExpress.XtraEditors.TextEdit txtTaxTotal2;
@@ -1466,7 +1466,7 @@ namespace ObveTra
         private DevExpress.XtraTab.XtraTabPage tabActivityLog;
         private string rowCounter = "";
         private string msgErrorCaption = "";
-        private DevExpress.XtraEditors.PictureEdit c8354f39ffbb080a2bb4ad04910659ac4;
+        private DevExpress.XtraEditors.PictureEdit picPicture4;
         private DevExpress.XtraEditors.TextEdit txtStandardTax;
         private DevExpress.XtraEditors.TextEdit txtTaxTotal1;
         private DevExpress.XtraEditors.TextEdit cboPaymentMethodName;
@@ -1500,7 +1500,7 @@ namespace ObveTra
         private DevExpress.XtraGrid.Views.Grid.GridView gvDetail;
         private DevExpress.XtraEditors.TextEdit txtDiscountTotal;
         private DevExpress.XtraGrid.Columns.GridColumn colTax2;
-        private DevExpress.XtraEditors.PictureEdit cd4afd050480b8ba349297f25956b8912;
+        private DevExpress.XtraEditors.PictureEdit picPicture3;
         private CommonFunction myCommonFunction = new CommonFunction();
         private DevExpress.XtraEditors.TextEdit txtCustomField2;
         private DevExpress.XtraGrid.GridControl gridData;
@@ -1519,7 +1519,7 @@ namespace ObveTra
         private DevExpress.XtraGrid.Columns.GridColumn colAdditionalInfo2;
         private string msgFreight = "";
         private DevExpress.XtraGrid.Columns.GridColumn cfa5d6385cb2c7130400edbf6a9733f41;
-        private DevExpress.XtraEditors.TextEdit cfba5af21bdb6928828b07a5db12913cd;
+        private DevExpress.XtraEditors.TextEdit txtCustomField1;
         private DevExpress.XtraEditors.RadioGroup ChoiceCC;
         private DevExpress.XtraEditors.RadioGroup ChoiceCD;
         private DevExpress.XtraEditors.RadioGroup ChoiceCE;

@@ -116,7 +116,7 @@ namespace ObveTra
                 {
                     if (oAdditionalInfoOriginal.ColumnType == oSettingInfo.ColumnType)
                     {
-                        myCommonFunction.BindColumnValue(oInvoiceInfo.ColumnValue1, cfba5af21bdb6928828b07a5db12913cd, cboColumnValue1, rgCustomField1);
+                        myCommonFunction.BindColumnValue(oInvoiceInfo.ColumnValue1, txtCustomField1, cboColumnValue1, rgCustomField1);
 
                     }
                 }

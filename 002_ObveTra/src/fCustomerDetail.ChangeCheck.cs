@@ -63,14 +63,14 @@ namespace ObveTra
                 // Each of these five fields stores three editor values joined together, and
                 // CheckFieldHasChange rebuilds exactly the same concatenation, so the two must
                 // change together.
-                vColumnValue1Old = rgCustomField1.EditValue.ToString() + cboColumnValue1.EditValue.ToString() + cfba5af21bdb6928828b07a5db12913cd.Text;
+                vColumnValue1Old = rgCustomField1.EditValue.ToString() + cboColumnValue1.EditValue.ToString() + txtCustomField1.Text;
                 vColumnValue2Old = rgCustomField2.EditValue.ToString() + cboColumnValue2.EditValue.ToString() + txtCustomField2.Text;
                 vColumnValue3Old = rgCustomField3.EditValue.ToString() + cboColumnValue3.EditValue.ToString() + txtCustomField3.Text;
                 vColumnValue4Old = rgCustomField4.EditValue.ToString() + cboColumnValue4.EditValue.ToString() + txtCustomField4.Text;
                 vColumnValue5Old = rgCustomField5.EditValue.ToString() + cboColumnValue5.EditValue.ToString() + txtCustomField5.Text;
                 valDefaultTax = cboDefaultTax.EditValue.ToString();
                 valDefaultTax2 = cboDefaultTax2.EditValue.ToString();
-                vRemarkOld = cffe58fcc28b4be98f93222a7c5caf45c.Text;
+                vRemarkOld = edtRemark.Text;
 
                 vDetailDataOld = CustomerJsonData();
 
@@ -249,7 +249,7 @@ namespace ObveTra
                 return true;
             }
 
-            if (vColumnValue1Old != rgCustomField1.EditValue.ToString() + cboColumnValue1.EditValue.ToString() + cfba5af21bdb6928828b07a5db12913cd.Text)
+            if (vColumnValue1Old != rgCustomField1.EditValue.ToString() + cboColumnValue1.EditValue.ToString() + txtCustomField1.Text)
             {
                 return true;
             }
@@ -277,7 +277,7 @@ namespace ObveTra
             {
                 return true;
             }
-            if (vRemarkOld != cffe58fcc28b4be98f93222a7c5caf45c.Text)
+            if (vRemarkOld != edtRemark.Text)
             {
                 return true;
             }

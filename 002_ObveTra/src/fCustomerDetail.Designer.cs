@@ -57,8 +57,8 @@ namespace ObveTra
             this.tpReceipt = new DevExpress.XtraTab.XtraTabPage();
             this.c40600c5aef675a71f8eda58bd6187189 = new DevExpress.XtraEditors.LabelControl();
             this.tpQuotation = new DevExpress.XtraTab.XtraTabPage();
-            this.c437936d2fc7ec5ea4467f0f16002233a = new DevExpress.XtraTab.XtraTabPage();
-            this.c4b6807f5d876fefde67c333b28069f83 = new DevExpress.XtraEditors.LabelControl();
+            this.tabAttachment = new DevExpress.XtraTab.XtraTabPage();
+            this.pnlRight = new DevExpress.XtraEditors.LabelControl();
             this.c5f1751e57f7b999a01304c7d70ddecba = new DevExpress.XtraEditors.LabelControl();
             this.c64bbf4b0ddb81b3b800ba81531613dca = new DevExpress.XtraGrid.Columns.GridColumn();
             this.c67aa84247472736aef0c13a850cb4a7a = new DevExpress.XtraEditors.LabelControl();
@@ -70,7 +70,7 @@ namespace ObveTra
             this.c8354f39ffbb080a2bb4ad04910659ac4 = new DevExpress.XtraEditors.LabelControl();
             this.c8420f445d6f024e7f45324267e066736 = new DevExpress.XtraEditors.LabelControl();
             this.c8f659947a1ad05ce513cdb05ee0001c7 = new DevExpress.XtraEditors.LabelControl();
-            this.c93fc1448523249ee0b58c80d241bcdf4 = new DevExpress.XtraEditors.LabelControl();
+            this.pnlCustomFields = new DevExpress.XtraEditors.LabelControl();
             this.rgCustomField3 = new DevExpress.XtraEditors.RadioGroup();
             this.teFax = new DevExpress.XtraEditors.LabelControl();
             this.lblCustomField2 = new DevExpress.XtraEditors.LabelControl();
@@ -115,10 +115,10 @@ namespace ObveTra
             this.ceUserID = new DevExpress.XtraEditors.LabelControl();
             this.cf056b70666712aa30e9fc81ba54e15cb = new DevExpress.XtraEditors.LabelControl();
             this.rgCustomField2 = new DevExpress.XtraEditors.RadioGroup();
-            this.cfba5af21bdb6928828b07a5db12913cd = new DevExpress.XtraEditors.TextEdit();
+            this.txtCustomField1 = new DevExpress.XtraEditors.TextEdit();
             this.tpInvoice = new DevExpress.XtraTab.XtraTabPage();
             this.cfe07f2bc99f429147af4295fa6c8ddc6 = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.cffe58fcc28b4be98f93222a7c5caf45c = new DevExpress.XtraEditors.LabelControl();
+            this.edtRemark = new DevExpress.XtraEditors.LabelControl();
             this.checkEditActive = new DevExpress.XtraEditors.CheckEdit();
             this.checkEditB2B = new DevExpress.XtraEditors.CheckEdit();
             this.checkEditCustomerInfo = new DevExpress.XtraEditors.CheckEdit();
@@ -249,7 +249,7 @@ namespace ObveTra
             this.grdQuotation.ViewCollection.Add(this.grvQuotation);
             this.tbCustomerActivity.TabPages.Add(this.tpReceipt);
             this.tbCustomerActivity.TabPages.Add(this.tpQuotation);
-            this.tbCustomerActivity.TabPages.Add(this.c437936d2fc7ec5ea4467f0f16002233a);
+            this.tbCustomerActivity.TabPages.Add(this.tabAttachment);
             this.tbCustomerActivity.TabPages.Add(this.tabActivityLog);
             this.tbCustomerActivity.TabPages.Add(this.tpInvoice);
             this.tbCustomerActivity.TabPages.Add(this.tpDeposit);
@@ -278,7 +278,7 @@ namespace ObveTra
             this.Controls.Add(this.c3a9e57c9569999a37570797167e40455);
             this.Controls.Add(this.chkGeneratePhoto);
             this.Controls.Add(this.c40600c5aef675a71f8eda58bd6187189);
-            this.Controls.Add(this.c4b6807f5d876fefde67c333b28069f83);
+            this.Controls.Add(this.pnlRight);
             this.Controls.Add(this.c5f1751e57f7b999a01304c7d70ddecba);
             this.Controls.Add(this.c67aa84247472736aef0c13a850cb4a7a);
             this.Controls.Add(this.pnlDocumentTabs);
@@ -288,7 +288,7 @@ namespace ObveTra
             this.Controls.Add(this.c8354f39ffbb080a2bb4ad04910659ac4);
             this.Controls.Add(this.c8420f445d6f024e7f45324267e066736);
             this.Controls.Add(this.c8f659947a1ad05ce513cdb05ee0001c7);
-            this.Controls.Add(this.c93fc1448523249ee0b58c80d241bcdf4);
+            this.Controls.Add(this.pnlCustomFields);
             this.Controls.Add(this.rgCustomField3);
             this.Controls.Add(this.teFax);
             this.Controls.Add(this.lblCustomField2);
@@ -331,8 +331,8 @@ namespace ObveTra
             this.Controls.Add(this.ceUserID);
             this.Controls.Add(this.cf056b70666712aa30e9fc81ba54e15cb);
             this.Controls.Add(this.rgCustomField2);
-            this.Controls.Add(this.cfba5af21bdb6928828b07a5db12913cd);
-            this.Controls.Add(this.cffe58fcc28b4be98f93222a7c5caf45c);
+            this.Controls.Add(this.txtCustomField1);
+            this.Controls.Add(this.edtRemark);
             this.Controls.Add(this.checkEditActive);
             this.Controls.Add(this.checkEditB2B);
             this.Controls.Add(this.checkEditCustomerInfo);
@@ -505,9 +505,9 @@ namespace ObveTra
         private DevExpress.XtraEditors.LabelControl c40600c5aef675a71f8eda58bd6187189;
         private DevExpress.XtraTab.XtraTabPage tpQuotation;
         private string vColumnValue4Old;
-        private DevExpress.XtraTab.XtraTabPage c437936d2fc7ec5ea4467f0f16002233a;
+        private DevExpress.XtraTab.XtraTabPage tabAttachment;
         private string titleNew;
-        private DevExpress.XtraEditors.LabelControl c4b6807f5d876fefde67c333b28069f83;
+        private DevExpress.XtraEditors.LabelControl pnlRight;
         private string vRemarkOld;
         private string valImageLocation;
         private DevExpress.XtraEditors.LabelControl c5f1751e57f7b999a01304c7d70ddecba;
@@ -528,7 +528,7 @@ namespace ObveTra
         private DevExpress.XtraEditors.LabelControl c8354f39ffbb080a2bb4ad04910659ac4;
         private DevExpress.XtraEditors.LabelControl c8420f445d6f024e7f45324267e066736;
         private DevExpress.XtraEditors.LabelControl c8f659947a1ad05ce513cdb05ee0001c7;
-        private DevExpress.XtraEditors.LabelControl c93fc1448523249ee0b58c80d241bcdf4;
+        private DevExpress.XtraEditors.LabelControl pnlCustomFields;
         private DevExpress.XtraEditors.RadioGroup rgCustomField3;
         private string c9645909677eb5fd13f3f7d6c3c1c3a15;
         private DevExpress.XtraEditors.LabelControl teFax;
@@ -606,11 +606,11 @@ namespace ObveTra
         private DevExpress.XtraEditors.LabelControl cf056b70666712aa30e9fc81ba54e15cb;
         private DevExpress.XtraEditors.RadioGroup rgCustomField2;
         private System.Data.DataTable dtData;
-        private DevExpress.XtraEditors.TextEdit cfba5af21bdb6928828b07a5db12913cd;
+        private DevExpress.XtraEditors.TextEdit txtCustomField1;
         private DevExpress.XtraTab.XtraTabPage tpInvoice;
         private string valDefaultTax;
         private DevExpress.XtraGrid.Columns.GridColumn cfe07f2bc99f429147af4295fa6c8ddc6;
-        private DevExpress.XtraEditors.LabelControl cffe58fcc28b4be98f93222a7c5caf45c;
+        private DevExpress.XtraEditors.LabelControl edtRemark;
         private CommonFunction cFunction = new CommonFunction();
         private DevExpress.XtraEditors.CheckEdit checkEditActive;
         private DevExpress.XtraEditors.CheckEdit checkEditB2B;

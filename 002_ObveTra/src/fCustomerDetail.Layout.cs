@@ -17,16 +17,16 @@ namespace ObveTra
                 // The left panel takes half the form width; with a 1000 px form it is 500 px wide
                 // and the right panel starts 5 px past its right edge.
                 pnlLeft.Width = Width / 2;
-                c4b6807f5d876fefde67c333b28069f83.Left = pnlLeft.Left + pnlLeft.Width + 5;
+                pnlRight.Left = pnlLeft.Left + pnlLeft.Width + 5;
                 // The right panel fills what remains, leaving a 5 px margin; at Width 1000 with
                 // the left panel at Left 0 it starts at 505 and is 490 wide.
-                c4b6807f5d876fefde67c333b28069f83.Width = Width - c4b6807f5d876fefde67c333b28069f83.Left - 5;
+                pnlRight.Width = Width - pnlRight.Left - 5;
 
-                activityLog.Width = c4b6807f5d876fefde67c333b28069f83.Width - 5;
-                activityLog.Height = c4b6807f5d876fefde67c333b28069f83.Height - 30;
+                activityLog.Width = pnlRight.Width - 5;
+                activityLog.Height = pnlRight.Height - 30;
 
-                objAttachment.Width = c4b6807f5d876fefde67c333b28069f83.Width - 5;
-                objAttachment.Height = c4b6807f5d876fefde67c333b28069f83.Height - 30;
+                objAttachment.Width = pnlRight.Width - 5;
+                objAttachment.Height = pnlRight.Height - 30;
                 // Resize is called after both dimensions are set so the control lays out its
                 // contents once at the final size.
                 objAttachment.Resize();
@@ -35,8 +35,8 @@ namespace ObveTra
 
                 // This control is given half the right panel's width and its left edge, and the
                 // control beside it fills the rest up to a 5 px margin.
-                c7a38df9ef22826443a47b38bcf673c19.Width = c4b6807f5d876fefde67c333b28069f83.Width / 2;
-                c7a38df9ef22826443a47b38bcf673c19.Left = c4b6807f5d876fefde67c333b28069f83.Left;
+                c7a38df9ef22826443a47b38bcf673c19.Width = pnlRight.Width / 2;
+                c7a38df9ef22826443a47b38bcf673c19.Left = pnlRight.Left;
 
                 pnlTemplates.Left = c7a38df9ef22826443a47b38bcf673c19.Left + c7a38df9ef22826443a47b38bcf673c19.Width + 5;
                 pnlTemplates.Width = Width - pnlTemplates.Left - 5;
@@ -51,14 +51,14 @@ namespace ObveTra
                 // short.
                 if (CustomerID == 0)
                 {
-                    this.c437936d2fc7ec5ea4467f0f16002233a.PageVisible = false;
+                    this.tabAttachment.PageVisible = false;
                     this.tabActivityLog.PageVisible = false;
                     this.c8420f445d6f024e7f45324267e066736.Height = c7a38df9ef22826443a47b38bcf673c19.Height - 6;
                 }
 
                 // Pinned 7 px in from the right edge of the right panel, measured in that panel's
                 // own coordinates.
-                c191d497e85354980075c55623b690644.Left = c4b6807f5d876fefde67c333b28069f83.Width - c191d497e85354980075c55623b690644.Width - 7;
+                c191d497e85354980075c55623b690644.Left = pnlRight.Width - c191d497e85354980075c55623b690644.Width - 7;
 
                 txtCode.Width = pnlLeft.Width - txtCode.Left - 30;
                 c8354f39ffbb080a2bb4ad04910659ac4.Left = txtCode.Left + txtCode.Width + 2;
@@ -117,17 +117,17 @@ namespace ObveTra
                 cboStatementTemplate.Width = cboQuotationTemplate.Width;
                 cboReceiptTemplate.Width = cboQuotationTemplate.Width;
 
-                cfba5af21bdb6928828b07a5db12913cd.Width = c93fc1448523249ee0b58c80d241bcdf4.Width - cfba5af21bdb6928828b07a5db12913cd.Left - 20;
-                txtCustomField2.Width = cfba5af21bdb6928828b07a5db12913cd.Width;
-                txtCustomField3.Width = cfba5af21bdb6928828b07a5db12913cd.Width;
-                txtCustomField4.Width = cfba5af21bdb6928828b07a5db12913cd.Width;
-                txtCustomField5.Width = cfba5af21bdb6928828b07a5db12913cd.Width;
+                txtCustomField1.Width = pnlCustomFields.Width - txtCustomField1.Left - 20;
+                txtCustomField2.Width = txtCustomField1.Width;
+                txtCustomField3.Width = txtCustomField1.Width;
+                txtCustomField4.Width = txtCustomField1.Width;
+                txtCustomField5.Width = txtCustomField1.Width;
 
-                cboColumnValue1.Width = cfba5af21bdb6928828b07a5db12913cd.Width;
-                cboColumnValue2.Width = cfba5af21bdb6928828b07a5db12913cd.Width;
-                cboColumnValue3.Width = cfba5af21bdb6928828b07a5db12913cd.Width;
-                cboColumnValue4.Width = cfba5af21bdb6928828b07a5db12913cd.Width;
-                cboColumnValue5.Width = cfba5af21bdb6928828b07a5db12913cd.Width;
+                cboColumnValue1.Width = txtCustomField1.Width;
+                cboColumnValue2.Width = txtCustomField1.Width;
+                cboColumnValue3.Width = txtCustomField1.Width;
+                cboColumnValue4.Width = txtCustomField1.Width;
+                cboColumnValue5.Width = txtCustomField1.Width;
             }
             catch (System.Exception ex)
             {

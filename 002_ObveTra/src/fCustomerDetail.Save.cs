@@ -516,7 +516,7 @@ namespace ObveTra
             {
                 // The five custom fields are rebound in order 1 to 5; each call gets its own
                 // caption, label, combo and text box.
-                BindCustomField(1, lblCustomField1, cfba5af21bdb6928828b07a5db12913cd, cboColumnValue1, rgCustomField1);
+                BindCustomField(1, lblCustomField1, txtCustomField1, cboColumnValue1, rgCustomField1);
                 BindCustomField(2, lblCustomField2, txtCustomField2, cboColumnValue2, rgCustomField2);
                 BindCustomField(3, lblCustomField3, txtCustomField3, cboColumnValue3, rgCustomField3);
                 BindCustomField(4, lblCustomField4, txtCustomField4, cboColumnValue4, rgCustomField4);

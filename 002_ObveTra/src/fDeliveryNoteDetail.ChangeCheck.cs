@@ -78,7 +78,7 @@ namespace ObveTra
 
             //Additional
             if (vColumnValue1Old !=
-                rgCustomField1.EditValue.ToString() + cboColumnValue1.EditValue.ToString() + cfba5af21bdb6928828b07a5db12913cd.Text)
+                rgCustomField1.EditValue.ToString() + cboColumnValue1.EditValue.ToString() + txtCustomField1.Text)
             {
                 return true;
             }
@@ -102,7 +102,7 @@ namespace ObveTra
             {
                 return true;
             }
-            if (vRemarkOld != cffe58fcc28b4be98f93222a7c5caf45c.Text)
+            if (vRemarkOld != edtRemark.Text)
             {
                 return true;
             }
@@ -298,7 +298,7 @@ namespace ObveTra
             {
                 // The attachment control is added to its container here instead of at design time.
                 // Calling this method again adds the same control again.
-                c437936d2fc7ec5ea4467f0f16002233a.Controls.Add(ucAttachment);
+                tpAttachment.Controls.Add(ucAttachment);
                 ucAttachment.ModuleName = "SE";
                 ucAttachment.ModuleFullName = "DeliveryNoteDetail";
                 // DeliveryNoteID must be set before this call, because the attachments are loaded
@@ -321,7 +321,7 @@ namespace ObveTra
             {
                 // The five extra fields are numbered 1 to 5 and must be passed with their own
                 // label, text box, lookup and radio group, in this order.
-                BindAdditionalColumn(1, lblCustomField1, cfba5af21bdb6928828b07a5db12913cd, cboColumnValue1, rgCustomField1);
+                BindAdditionalColumn(1, lblCustomField1, txtCustomField1, cboColumnValue1, rgCustomField1);
                 BindAdditionalColumn(2, lblCustomField2, txtCustomField2, cboColumnValue2, rgCustomField2);
                 BindAdditionalColumn(3, lblCustomField3, txtCustomField3, cboColumnValue3, rgCustomField3);
                 BindAdditionalColumn(4, lblCustomField4, txtCustomField4, cboColumnValue4, rgCustomField4);

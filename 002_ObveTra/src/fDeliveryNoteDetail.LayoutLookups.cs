@@ -95,18 +95,18 @@ namespace ObveTra
                 pnlMiddle.Left = pnlLeft.Left + pnlLeft.Width;
                 cc35b76c6a5211a91b05d83002ff934dc.Left = pnlMiddle.Left;
 
-                c4b6807f5d876fefde67c333b28069f83.Left = pnlMiddle.Left + pnlMiddle.Width;
+                pnlRight.Left = pnlMiddle.Left + pnlMiddle.Width;
                 // The last panel takes whatever width remains, so integer-division leftovers end
                 // up here instead of leaving a gap.
-                c4b6807f5d876fefde67c333b28069f83.Width = this.Width  - c4b6807f5d876fefde67c333b28069f83.Left;
+                pnlRight.Width = this.Width  - pnlRight.Left;
 
                 // The inner controls are inset 5 pixels from the panel width and 30 pixels from
                 // its height.
-                ucActivityLog.Width = c4b6807f5d876fefde67c333b28069f83.Width - 5;
-                ucActivityLog.Height = c4b6807f5d876fefde67c333b28069f83.Height - 30;
+                ucActivityLog.Width = pnlRight.Width - 5;
+                ucActivityLog.Height = pnlRight.Height - 30;
 
-                ucAttachment.Width = c4b6807f5d876fefde67c333b28069f83.Width - 5;
-                ucAttachment.Height = c4b6807f5d876fefde67c333b28069f83.Height - 30;
+                ucAttachment.Width = pnlRight.Width - 5;
+                ucAttachment.Height = pnlRight.Height - 30;
                 // Resize is called only after the new width and height are in place, so it works
                 // with the final size.
                 ucAttachment.Resize();
@@ -116,13 +116,13 @@ namespace ObveTra
                 // this method shows them again.
                 if (this.DeliveryNoteID==0)
                 {
-                    c437936d2fc7ec5ea4467f0f16002233a.PageVisible = false;
+                    tpAttachment.PageVisible = false;
                     tabActivityLog.PageVisible = false;
 
                 }
 
                 // Keeps this control right-aligned inside the third panel with a 7-pixel margin.
-                c191d497e85354980075c55623b690644.Left = c4b6807f5d876fefde67c333b28069f83.Width - c191d497e85354980075c55623b690644.Width - 7;
+                c191d497e85354980075c55623b690644.Left = pnlRight.Width - c191d497e85354980075c55623b690644.Width - 7;
 
                 
 
@@ -173,18 +173,18 @@ namespace ObveTra
 
                 // Width follows a container minus this field's Left and a 20-pixel margin. The
                 // fields below and the five column-value combos copy it.
-                cfba5af21bdb6928828b07a5db12913cd.Width = c93fc1448523249ee0b58c80d241bcdf4.Width - cfba5af21bdb6928828b07a5db12913cd.Left - 20;
-                txtCustomField2.Width = cfba5af21bdb6928828b07a5db12913cd.Width;
-                txtCustomField3.Width = cfba5af21bdb6928828b07a5db12913cd.Width;
-                txtCustomField4.Width = cfba5af21bdb6928828b07a5db12913cd.Width;
-                txtCustomField5.Width = cfba5af21bdb6928828b07a5db12913cd.Width;
+                txtCustomField1.Width = pnlCustomFields.Width - txtCustomField1.Left - 20;
+                txtCustomField2.Width = txtCustomField1.Width;
+                txtCustomField3.Width = txtCustomField1.Width;
+                txtCustomField4.Width = txtCustomField1.Width;
+                txtCustomField5.Width = txtCustomField1.Width;
 
 
-                cboColumnValue1.Width = cfba5af21bdb6928828b07a5db12913cd.Width;
-                cboColumnValue2.Width = cfba5af21bdb6928828b07a5db12913cd.Width;
-                cboColumnValue3.Width = cfba5af21bdb6928828b07a5db12913cd.Width;
-                cboColumnValue4.Width = cfba5af21bdb6928828b07a5db12913cd.Width;
-                cboColumnValue5.Width = cfba5af21bdb6928828b07a5db12913cd.Width;
+                cboColumnValue1.Width = txtCustomField1.Width;
+                cboColumnValue2.Width = txtCustomField1.Width;
+                cboColumnValue3.Width = txtCustomField1.Width;
+                cboColumnValue4.Width = txtCustomField1.Width;
+                cboColumnValue5.Width = txtCustomField1.Width;
             }
             catch (Exception ex)
             {

@@ -110,10 +110,10 @@ namespace ObveTra
                     deliveryNoteInfo.TotalGrossWeight = myCommonFunction.GetDecimalWeight(edtTotalGrossWeight.Text);
                     deliveryNoteInfo.TotalNetWeight = myCommonFunction.GetDecimalWeight(edtTotalNetWeight.Text);
                     deliveryNoteInfo.Note = memoNote.Text;
-                    deliveryNoteInfo.Remark = cffe58fcc28b4be98f93222a7c5caf45c.Text;
+                    deliveryNoteInfo.Remark = edtRemark.Text;
                     deliveryNoteInfo.IsDraft = pIsDraft;
                     deliveryNoteInfo.SalesID = cboSales.EditValue == null ? 0 : myCommonFunction.GetInteger(cboSales.EditValue.ToString());
-                    deliveryNoteInfo.ColumnValue1 = myCommonFunction.GetColumnValue(cfba5af21bdb6928828b07a5db12913cd, cboColumnValue1, rgCustomField1);
+                    deliveryNoteInfo.ColumnValue1 = myCommonFunction.GetColumnValue(txtCustomField1, cboColumnValue1, rgCustomField1);
                     deliveryNoteInfo.ColumnValue2 = myCommonFunction.GetColumnValue(txtCustomField2, cboColumnValue2, rgCustomField2);
                     deliveryNoteInfo.ColumnValue3 = myCommonFunction.GetColumnValue(txtCustomField3, cboColumnValue3, rgCustomField3);
                     deliveryNoteInfo.ColumnValue4 = myCommonFunction.GetColumnValue(txtCustomField4, cboColumnValue4, rgCustomField4);
@@ -311,12 +311,12 @@ namespace ObveTra
                 vBillingCustomerContactIDOld = myCommonFunction.GetInteger(cboBillingCustomerContact.EditValue.ToString());
                 // Each custom column is snapshotted as its three controls joined into one string,
                 // in a fixed order that must match whatever builds the comparison string.
-                vColumnValue1Old = rgCustomField1.EditValue.ToString() + cboColumnValue1.EditValue.ToString() + cfba5af21bdb6928828b07a5db12913cd.Text;
+                vColumnValue1Old = rgCustomField1.EditValue.ToString() + cboColumnValue1.EditValue.ToString() + txtCustomField1.Text;
                 vColumnValue2Old = rgCustomField2.EditValue.ToString() + cboColumnValue2.EditValue.ToString() + txtCustomField2.Text;
                 vColumnValue3Old = rgCustomField3.EditValue.ToString() + cboColumnValue3.EditValue.ToString() + txtCustomField3.Text;
                 vColumnValue4Old = rgCustomField4.EditValue.ToString() + cboColumnValue4.EditValue.ToString() + txtCustomField4.Text;
                 vColumnValue5Old = rgCustomField5.EditValue.ToString() + cboColumnValue5.EditValue.ToString() + txtCustomField5.Text;
-                vRemarkOld = cffe58fcc28b4be98f93222a7c5caf45c.Text;
+                vRemarkOld = edtRemark.Text;
                 vDetailDataOld = GetCurrentItemString();
                 vNoteOld = memoNote.Text;
             }

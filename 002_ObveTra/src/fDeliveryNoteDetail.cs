@@ -290,11 +290,11 @@ namespace ObveTra
         private string strOriginalDocGDR = "";
         private string vShippingMethodOld = "";
         private string vColumnValue4Old = "";
-        private DevExpress.XtraTab.XtraTabPage c437936d2fc7ec5ea4467f0f16002233a;
+        private DevExpress.XtraTab.XtraTabPage tpAttachment;
         private int vShippingCustomerContactIDOld;
         private DateTime vDateOld;
         private System.Windows.Forms.Control c4a8031f256c1081e6cf5ced78abebb01;
-        private System.Windows.Forms.Control c4b6807f5d876fefde67c333b28069f83;
+        private System.Windows.Forms.Control pnlRight;
         private System.Windows.Forms.Control edtTotalGrossWeight;
         private int vBillingCustomerContactIDOld;
         private string vShippingDateTimeOld = "";
@@ -316,7 +316,7 @@ namespace ObveTra
         private System.Windows.Forms.Control edtTotalNetWeight;
         private System.Windows.Forms.Control c89775e37ea04792668f2d06d7e075936;
         private System.Windows.Forms.Control c8a9c79943d630e23194dac7499760378;
-        private System.Windows.Forms.Control c93fc1448523249ee0b58c80d241bcdf4;
+        private System.Windows.Forms.Control pnlCustomFields;
         private DevExpress.XtraEditors.RadioGroup rgCustomField3;
         private int vSalesIDOld;
         private DevExpress.XtraGrid.Columns.GridColumn colInventory;
@@ -353,8 +353,8 @@ namespace ObveTra
         private DevExpress.XtraEditors.RadioGroup rgCustomField2;
         private System.Data.DataTable dtData;
         private string vDateTimeOld = "";
-        private DevExpress.XtraEditors.TextEdit cfba5af21bdb6928828b07a5db12913cd;
-        private System.Windows.Forms.Control cffe58fcc28b4be98f93222a7c5caf45c;
+        private DevExpress.XtraEditors.TextEdit txtCustomField1;
+        private System.Windows.Forms.Control edtRemark;
         private DevExpress.XtraEditors.RadioGroup chkAdditionalItemMandatory1;
         private DevExpress.XtraEditors.RadioGroup chkAdditionalItemMandatory2;
         private DevExpress.XtraEditors.RadioGroup chkAdditionalItemMandatory3;

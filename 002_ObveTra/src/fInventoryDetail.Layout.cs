@@ -27,12 +27,12 @@ namespace ObveTra
 				// less two 5-pixel gaps. For example, a 1000-pixel form gives a left block 500
 				// wide; if its Left is 10, the right block starts at 515 and is 480 wide.
 				this.pnlLeft.Width = base.Width / 2;
-				this.c4b6807f5d876fefde67c333b28069f83.Left = this.pnlLeft.Left + this.pnlLeft.Width + 5;
-				this.c4b6807f5d876fefde67c333b28069f83.Width = base.Width - this.c4b6807f5d876fefde67c333b28069f83.Left - 5;
-				this.activityLog.Width = this.c4b6807f5d876fefde67c333b28069f83.Width - 5;
-				this.activityLog.Height = this.c4b6807f5d876fefde67c333b28069f83.Height - 30;
-				this.attachment.Width = this.c4b6807f5d876fefde67c333b28069f83.Width - 5;
-				this.attachment.Height = this.c4b6807f5d876fefde67c333b28069f83.Height - 30;
+				this.pnlRight.Left = this.pnlLeft.Left + this.pnlLeft.Width + 5;
+				this.pnlRight.Width = base.Width - this.pnlRight.Left - 5;
+				this.activityLog.Width = this.pnlRight.Width - 5;
+				this.activityLog.Height = this.pnlRight.Height - 30;
+				this.attachment.Width = this.pnlRight.Width - 5;
+				this.attachment.Height = this.pnlRight.Height - 30;
 				// Called after the new Width and Height are set so the control can lay out its
 				// contents at the new size.
 				this.attachment.Resize();
@@ -43,9 +43,9 @@ namespace ObveTra
 				// two columns together never overflow it.
 				this.cfa6b025d339f17abb93572e75c16bcb5.Width = this.pnlLeft.Left + this.pnlLeft.Width - this.cfa6b025d339f17abb93572e75c16bcb5.Left;
 				this.cfa6b025d339f17abb93572e75c16bcb5.Height = this.c4e06753bebd3d009cfbd65f54f6f074d.Height;
-				this.c8d1397b16873d44c77171941abe5470f.Left = this.c4b6807f5d876fefde67c333b28069f83.Left;
-				this.ca1462b66bb23357bbf4f5e2214491d33.Width = this.c4b6807f5d876fefde67c333b28069f83.Width;
-				this.ca1462b66bb23357bbf4f5e2214491d33.Left = this.c4b6807f5d876fefde67c333b28069f83.Left;
+				this.c8d1397b16873d44c77171941abe5470f.Left = this.pnlRight.Left;
+				this.ca1462b66bb23357bbf4f5e2214491d33.Width = this.pnlRight.Width;
+				this.ca1462b66bb23357bbf4f5e2214491d33.Left = this.pnlRight.Left;
 				this.c2fa01e0401a67c80bc3c7fa662510c70.Left = this.c8d1397b16873d44c77171941abe5470f.Left;
 				// InventoryID 0 means the item has not been saved yet, so the history tabs and
 				// grid are hidden instead of sized.
@@ -77,7 +77,7 @@ namespace ObveTra
 				}
 				// Measured from the right block's own Width, not the form's, so this value is
 				// relative to that block.
-				this.c191d497e85354980075c55623b690644.Left = this.c4b6807f5d876fefde67c333b28069f83.Width - this.c191d497e85354980075c55623b690644.Width - 7;
+				this.c191d497e85354980075c55623b690644.Left = this.pnlRight.Width - this.c191d497e85354980075c55623b690644.Width - 7;
 				this.teCode.Width = this.pnlLeft.Width - this.teCode.Left - 30;
 				this.c8354f39ffbb080a2bb4ad04910659ac4.Left = this.teCode.Left + this.teCode.Width + 2;
 				this.c3fbeb832945ff7a2b0676cc9f419d7a3.Width = this.teCode.Width;
@@ -117,16 +117,16 @@ namespace ObveTra
 				this.txtUnitQuantity.Width = this.c435f647f99579b38906ae1fd7b14cf72.Width;
 				this.c14bd43700d179c6028874e58681d5016.Width = this.c435f647f99579b38906ae1fd7b14cf72.Width;
 				this.ce8895bfe5eb7ae7507f84c08411d0b82.Width = this.c435f647f99579b38906ae1fd7b14cf72.Width;
-				this.cfba5af21bdb6928828b07a5db12913cd.Width = this.c93fc1448523249ee0b58c80d241bcdf4.Width - this.cfba5af21bdb6928828b07a5db12913cd.Left - 20;
-				this.txtCustomField2.Width = this.cfba5af21bdb6928828b07a5db12913cd.Width;
-				this.txtCustomField3.Width = this.cfba5af21bdb6928828b07a5db12913cd.Width;
-				this.txtCustomField4.Width = this.cfba5af21bdb6928828b07a5db12913cd.Width;
-				this.txtCustomField5.Width = this.cfba5af21bdb6928828b07a5db12913cd.Width;
-				this.cboColumnValue1.Width = this.cfba5af21bdb6928828b07a5db12913cd.Width;
-				this.cboColumnValue2.Width = this.cfba5af21bdb6928828b07a5db12913cd.Width;
-				this.cboColumnValue3.Width = this.cfba5af21bdb6928828b07a5db12913cd.Width;
-				this.cboColumnValue4.Width = this.cfba5af21bdb6928828b07a5db12913cd.Width;
-				this.cboColumnValue5.Width = this.cfba5af21bdb6928828b07a5db12913cd.Width;
+				this.txtCustomField1.Width = this.pnlCustomFields.Width - this.txtCustomField1.Left - 20;
+				this.txtCustomField2.Width = this.txtCustomField1.Width;
+				this.txtCustomField3.Width = this.txtCustomField1.Width;
+				this.txtCustomField4.Width = this.txtCustomField1.Width;
+				this.txtCustomField5.Width = this.txtCustomField1.Width;
+				this.cboColumnValue1.Width = this.txtCustomField1.Width;
+				this.cboColumnValue2.Width = this.txtCustomField1.Width;
+				this.cboColumnValue3.Width = this.txtCustomField1.Width;
+				this.cboColumnValue4.Width = this.txtCustomField1.Width;
+				this.cboColumnValue5.Width = this.txtCustomField1.Width;
 			}
 			catch (Exception ex)
 			{

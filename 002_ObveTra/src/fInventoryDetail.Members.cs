@@ -114,7 +114,7 @@ namespace ObveTra
         private DevExpress.XtraEditors.TextEdit c435f647f99579b38906ae1fd7b14cf72 = new DevExpress.XtraEditors.TextEdit();
         private string titleNew;
         private DevExpress.XtraEditors.TextEdit c49a5b403a62afb61a4d9c6c96ae8aa20 = new DevExpress.XtraEditors.TextEdit();
-        private DevExpress.XtraEditors.TextEdit c4b6807f5d876fefde67c333b28069f83 = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit pnlRight = new DevExpress.XtraEditors.TextEdit();
         private DevExpress.XtraEditors.TextEdit c4e06753bebd3d009cfbd65f54f6f074d = new DevExpress.XtraEditors.TextEdit();
         private DevExpress.XtraEditors.TextEdit c521a4fdede5308dad8ff8a15e9423db9 = new DevExpress.XtraEditors.TextEdit();
         private DevExpress.XtraEditors.TextEdit txtDiscountedPrice5 = new DevExpress.XtraEditors.TextEdit();
@@ -124,7 +124,7 @@ namespace ObveTra
         private DevExpress.XtraEditors.TextEdit c8354f39ffbb080a2bb4ad04910659ac4 = new DevExpress.XtraEditors.TextEdit();
         private DevExpress.XtraEditors.TextEdit c8d1397b16873d44c77171941abe5470f = new DevExpress.XtraEditors.TextEdit();
         private DevExpress.XtraEditors.TextEdit txtDiscountedPrice3 = new DevExpress.XtraEditors.TextEdit();
-        private DevExpress.XtraEditors.TextEdit c93fc1448523249ee0b58c80d241bcdf4 = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit pnlCustomFields = new DevExpress.XtraEditors.TextEdit();
         private DevExpress.XtraEditors.RadioGroup rgCustomField3 = new DevExpress.XtraEditors.RadioGroup();
         private bool isBinding;
         private DevExpress.XtraEditors.TextEdit lblStatus = new DevExpress.XtraEditors.TextEdit();
@@ -163,7 +163,7 @@ namespace ObveTra
         private DevExpress.XtraEditors.TextEdit txtCustomField4 = new DevExpress.XtraEditors.TextEdit();
         private DevExpress.XtraEditors.RadioGroup rgCustomField2 = new DevExpress.XtraEditors.RadioGroup();
         private DevExpress.XtraEditors.TextEdit cfa6b025d339f17abb93572e75c16bcb5 = new DevExpress.XtraEditors.TextEdit();
-        private DevExpress.XtraEditors.TextEdit cfba5af21bdb6928828b07a5db12913cd = new DevExpress.XtraEditors.TextEdit();
+        private DevExpress.XtraEditors.TextEdit txtCustomField1 = new DevExpress.XtraEditors.TextEdit();
         private DevExpress.XtraEditors.CheckEdit chkImage = new DevExpress.XtraEditors.CheckEdit();
         private DevExpress.XtraEditors.CheckEdit chkImageLocation = new DevExpress.XtraEditors.CheckEdit();
         private DevExpress.XtraEditors.CheckEdit chkMarginType = new DevExpress.XtraEditors.CheckEdit();

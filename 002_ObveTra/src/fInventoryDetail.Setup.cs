@@ -91,7 +91,7 @@ namespace ObveTra
 				}
 
 				//Set Column Value
-				BindAdditional(1, lblCustomField1, cfba5af21bdb6928828b07a5db12913cd, cboColumnValue1, rgCustomField1);
+				BindAdditional(1, lblCustomField1, txtCustomField1, cboColumnValue1, rgCustomField1);
 				BindAdditional(2, lblCustomField2, txtCustomField2, cboColumnValue2, rgCustomField2);
 				BindAdditional(3, lblCustomField3, txtCustomField3, cboColumnValue3, rgCustomField3);
 				BindAdditional(4, lblCustomField4, txtCustomField4, cboColumnValue4, rgCustomField4);

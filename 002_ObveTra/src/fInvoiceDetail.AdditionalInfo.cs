@@ -170,7 +170,7 @@ namespace ObveTra
 		{
 			try
 			{	
-				BindAdditionalField(1, lblCustomField1, cfba5af21bdb6928828b07a5db12913cd, cboColumnValue1, rgCustomField1);
+				BindAdditionalField(1, lblCustomField1, txtCustomField1, cboColumnValue1, rgCustomField1);
 				BindAdditionalField(2, lblCustomField2, txtCustomField2, cboColumnValue2, rgCustomField2);
 				BindAdditionalField(3, lblCustomField3, txtCustomField3, cboColumnValue3, rgCustomField3);
 				BindAdditionalField(4, lblCustomField4, txtCustomField4, cboColumnValue4, rgCustomField4);
@@ -228,7 +228,7 @@ namespace ObveTra
 			{
 				// The attachment control must have ModuleName, ID and Reference set before
 				// BindLanguage and BindData run, because those calls come after the setup.
-				c437936d2fc7ec5ea4467f0f16002233a.Controls.Add(ucAttachment1);
+				pnlAttachment.Controls.Add(ucAttachment1);
 				ucAttachment1.ModuleName = "Invoice";
 				ucAttachment1.ModuleFullName = "Invoice";
 				ucAttachment1.ID = InvoiceID;

@@ -81,10 +81,10 @@ namespace ObveTra {
                 //Visibility Setting
                 pnlVATInclusive.Visible = Config.ControlVisibility.VATInclusive;
                 pnlDiscount.Visible = Config.ControlVisibility.Discount;
-                cd4afd050480b8ba349297f25956b8912.Visible = Config.ControlVisibility.AmountDiscountPerUnit;
-                c8354f39ffbb080a2bb4ad04910659ac4.Visible = Config.ControlVisibility.AmountDiscount;
+                pnlAmountDiscountPerUnit.Visible = Config.ControlVisibility.AmountDiscountPerUnit;
+                pnlAmountDiscount.Visible = Config.ControlVisibility.AmountDiscount;
                 pnlWithholdingTax.Visible = Config.ControlVisibility.WithholdingTax;
-                c191d497e85354980075c55623b690644.Visible = Config.ControlVisibility.AdditionalField;
+                pnlAdditionalField.Visible = Config.ControlVisibility.AdditionalField;
                 //Reference Code Setting
                 RefCode refCode = new RefCode();
                 RefCodeInfo refCodeInfo = refCode.Get(2); //2 = Invoice
@@ -159,7 +159,7 @@ namespace ObveTra {
                 this.txtTaxTotal5.Text = strZero;
                 // Slots 1 to 5 are additional fields, each with its own set of controls; slots 6
                 // and 7 below are item information with a single control.
-                this.BindAdditionalField(1, lblCustomField1, cfba5af21bdb6928828b07a5db12913cd, cboColumnValue1, rgCustomField1);
+                this.BindAdditionalField(1, lblCustomField1, txtCustomField1, cboColumnValue1, rgCustomField1);
                 this.BindAdditionalField(2, lblCustomField2, txtCustomField2, cboColumnValue2, rgCustomField2);
                 this.BindAdditionalField(3, lblCustomField3, txtCustomField3, cboColumnValue3, rgCustomField3);
                 this.BindAdditionalField(4, lblCustomField4, txtCustomField4, cboColumnValue4, rgCustomField4);

@@ -129,7 +129,7 @@ namespace ObveTra
 					edtShippingDate.DateTime = poInfo.ShippingDate;
 					myCommonFunction.SetComboBoxValue(cboShippingDateTime, poInfo.ShippingDate.ToString(EmbeddedStrings.StringTable.GetString(117406)));
 
-					cffe58fcc28b4be98f93222a7c5caf45c.Text = poInfo.Remark;                          
+					edtRemark.Text = poInfo.Remark;                          
 				}
 			
 				cboCurrencyCode.Text = poInfo.CurrencyCode;
@@ -158,7 +158,7 @@ namespace ObveTra
 				txtStandardTax.Text = poInfo.TaxAmount.ToString(GlobalVariable.AmountFormat);
 				txtFinalTotal.Text = poInfo.Total.ToString(GlobalVariable.AmountFormat);
 				memoNote.Text = poInfo.Note;
-                myCommonFunction.BindColumnValue(poInfo.ColumnValue1,cfba5af21bdb6928828b07a5db12913cd,cboColumnValue1,rgCustomField1);
+                myCommonFunction.BindColumnValue(poInfo.ColumnValue1,txtCustomField1,cboColumnValue1,rgCustomField1);
 				myCommonFunction.BindColumnValue(poInfo.ColumnValue2,txtCustomField2,cboColumnValue2,rgCustomField2);
 				myCommonFunction.BindColumnValue(poInfo.ColumnValue3,txtCustomField3,cboColumnValue3,rgCustomField3);
 				myCommonFunction.BindColumnValue(poInfo.ColumnValue4,txtCustomField4,cboColumnValue4,rgCustomField4);
@@ -276,7 +276,7 @@ namespace ObveTra
 				{
 					if(sourceColumn.ColumnType == targetColumn.ColumnType)
 					{
-						myCommonFunction.BindColumnValue(quotationInfo.ColumnValue1,cfba5af21bdb6928828b07a5db12913cd,cboColumnValue1,rgCustomField1);
+						myCommonFunction.BindColumnValue(quotationInfo.ColumnValue1,txtCustomField1,cboColumnValue1,rgCustomField1);
 					}
 				}
 				// The same check is repeated for each of the five custom columns, by position 1 to

@@ -183,8 +183,8 @@ namespace ObveTra
         private DevExpress.XtraEditors.RadioGroup rgCustomField2 { get { return rgbColumnValue2; } }
         private System.Data.DataTable dtData { get { return _itemTable; } set { _itemTable = value; } }
         private string msgFreight;
-        private DevExpress.XtraEditors.TextEdit cfba5af21bdb6928828b07a5db12913cd { get { return txtColumnValue1; } }
-        private DevExpress.XtraEditors.TextEdit cffe58fcc28b4be98f93222a7c5caf45c { get { return txtRemark; } }
+        private DevExpress.XtraEditors.TextEdit txtCustomField1 { get { return txtColumnValue1; } }
+        private DevExpress.XtraEditors.TextEdit edtRemark { get { return txtRemark; } }
         private ObveTra.CommonFunction cfunc = new ObveTra.CommonFunction();
         private DevExpress.XtraEditors.CheckEdit chkActive = new DevExpress.XtraEditors.CheckEdit();
         private DevExpress.XtraEditors.CheckEdit chkAutoClose = new DevExpress.XtraEditors.CheckEdit();

@@ -19,10 +19,10 @@ namespace ObveTra
                 BindLanguage();
                 pnlEditUnitPrice.Visible = UserPermission.PermissionToEditUnitPrice;
                 pnlEditDiscount1.Visible = UserPermission.PermissionToEditDiscount1;
-                cd4afd050480b8ba349297f25956b8912.Visible = UserPermission.PermissionToEditDiscount2;
-                c8354f39ffbb080a2bb4ad04910659ac4.Visible = UserPermission.PermissionToShowCost;
+                pnlEditDiscount2.Visible = UserPermission.PermissionToEditDiscount2;
+                pnlShowCost.Visible = UserPermission.PermissionToShowCost;
                 pnlPreview.Visible = UserPermission.PermissionToPreview;
-                c191d497e85354980075c55623b690644.Visible = UserPermission.PermissionToPrint;
+                pnlPrint.Visible = UserPermission.PermissionToPrint;
 
                 RefCode rfc = new RefCode();
                 RefCodeInfo rfcInfo = rfc.Get(1);
@@ -111,7 +111,7 @@ namespace ObveTra
 
                 // Custom columns are numbered 1 to 5 and the additional item info continues with 6
                 // and 7, so the numbers must not overlap.
-                BindCustomColumn(1, lblCustomField1, cfba5af21bdb6928828b07a5db12913cd, cboColumnValue1, rgCustomField1);
+                BindCustomColumn(1, lblCustomField1, txtCustomField1, cboColumnValue1, rgCustomField1);
                 BindCustomColumn(2, lblCustomField2, txtCustomField2, cboColumnValue2, rgCustomField2);
                 BindCustomColumn(3, lblCustomField3, txtCustomField3, cboColumnValue3, rgCustomField3);
                 BindCustomColumn(4, lblCustomField4, txtCustomField4, cboColumnValue4, rgCustomField4);

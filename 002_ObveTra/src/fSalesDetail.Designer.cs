@@ -32,8 +32,8 @@ namespace ObveTra
         {
             this.lblPhotoPath = new DevExpress.XtraEditors.LabelControl();
             this.Controls.Add(this.lblPhotoPath);
-            this.c11f30698cf78945e3772013ee50a932f = new DevExpress.XtraEditors.LabelControl();
-            this.Controls.Add(this.c11f30698cf78945e3772013ee50a932f);
+            this.lblBrowseSignature = new DevExpress.XtraEditors.LabelControl();
+            this.Controls.Add(this.lblBrowseSignature);
             this.lblSignaturePath = new DevExpress.XtraEditors.LabelControl();
             this.Controls.Add(this.lblSignaturePath);
             this.lblBrowsePhoto = new DevExpress.XtraEditors.LabelControl();
@@ -1239,7 +1239,7 @@ namespace ObveTra
         public Label Label1;
         public TextEdit txtCompany;
         private DevExpress.XtraEditors.LabelControl lblPhotoPath;
-        private DevExpress.XtraEditors.LabelControl c11f30698cf78945e3772013ee50a932f;
+        private DevExpress.XtraEditors.LabelControl lblBrowseSignature;
         private string msgSaveSuccess;
         private DevExpress.XtraEditors.LabelControl lblSignaturePath;
         private DevExpress.XtraEditors.LabelControl lblBrowsePhoto;

@@ -240,11 +240,11 @@ namespace ObveTra
             {
                 if (chkSignature.Checked)
                 {
-                    c11f30698cf78945e3772013ee50a932f.Enabled = true;
+                    lblBrowseSignature.Enabled = true;
                 }
                 else
                 {
-                    c11f30698cf78945e3772013ee50a932f.Enabled = false;
+                    lblBrowseSignature.Enabled = false;
                     // Clearing the path and preview means a later Save, with the box unchecked,
                     // writes the empty signature extension.
                     lblSignaturePath.Text = "";

@@ -54,14 +54,14 @@ using DevExpress.XtraEditors;
                 B.Status = (bool)teStatus.EditValue;
                 B.POTemplateID = myCommonFunction.GetInteger(cboPOTemplate.EditValue.ToString());
                 B.PaymentTermsID = myCommonFunction.GetInteger(cboPaymentTerms.EditValue.ToString());
-                B.ColumnValue1 = myCommonFunction.GetColumnValue(cfba5af21bdb6928828b07a5db12913cd, cboColumnValue1, rgCustomField1);
+                B.ColumnValue1 = myCommonFunction.GetColumnValue(txtCustomField1, cboColumnValue1, rgCustomField1);
                 B.ColumnValue2 = myCommonFunction.GetColumnValue(txtCustomField2, cboColumnValue2, rgCustomField2);
                 B.ColumnValue3 = myCommonFunction.GetColumnValue(txtCustomField3, cboColumnValue3, rgCustomField3);
                 B.ColumnValue4 = myCommonFunction.GetColumnValue(txtCustomField4, cboColumnValue4, rgCustomField4);
                 B.ColumnValue5 = myCommonFunction.GetColumnValue(txtCustomField5, cboColumnValue5, rgCustomField5);
                 B.DefaultTax = myCommonFunction.GetInteger(cboDefaultTax.EditValue.ToString());
                 B.DefaultTax2 = myCommonFunction.GetInteger(cboDefaultTax2.EditValue.ToString());
-                B.Remark = cffe58fcc28b4be98f93222a7c5caf45c.Text;
+                B.Remark = edtRemark.Text;
 
                 // VendorID is 0 until the first successful Add, so a second Save on the same form
                 // takes the update branch instead of inserting again.
@@ -372,11 +372,11 @@ using DevExpress.XtraEditors;
             {
                 if (chkGeneratePhoto.Checked)
                 {
-                    c11f30698cf78945e3772013ee50a932f.Enabled = true;
+                    lblBrowsePhoto.Enabled = true;
                 }
                 else
                 {
-                    c11f30698cf78945e3772013ee50a932f.Enabled = false;
+                    lblBrowsePhoto.Enabled = false;
                     // Unchecking clears the chosen file and its preview, so a later Save with the
                     // box unchecked does not copy a photo.
                     lblPhotoPath.Text = "";
@@ -396,7 +396,7 @@ using DevExpress.XtraEditors;
             {
                 // The attachment control is bound with this vendor's ID and code. When VendorID is
                 // still 0, as for a new vendor, it is bound to ID 0.
-                this.c437936d2fc7ec5ea4467f0f16002233a.Controls.Add(attachment);
+                this.tabAttachment.Controls.Add(attachment);
                 attachment.ModuleName = "VENDOR";
                 attachment.ModuleFullName = "frmVendorDetail";
                 attachment.ID = VendorID;

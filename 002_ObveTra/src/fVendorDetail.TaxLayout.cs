@@ -238,19 +238,19 @@ namespace ObveTra
 			{
 				this.pnlLeft.Width = base.Width / 2;
 
-				this.c4b6807f5d876fefde67c333b28069f83.Left = this.pnlLeft.Left + this.pnlLeft.Width + 5;
+				this.pnlRight.Left = this.pnlLeft.Left + this.pnlLeft.Width + 5;
 
-				this.c4b6807f5d876fefde67c333b28069f83.Width = base.Width - this.c4b6807f5d876fefde67c333b28069f83.Left - 5;
+				this.pnlRight.Width = base.Width - this.pnlRight.Left - 5;
 
-				this.activityLog.Width = this.c4b6807f5d876fefde67c333b28069f83.Width - 5;
+				this.activityLog.Width = this.pnlRight.Width - 5;
 
 				// The 30 subtracted from the height is kept on both inner controls so they stay
 				// inside their container.
-				this.activityLog.Height = this.c4b6807f5d876fefde67c333b28069f83.Height - 30;
+				this.activityLog.Height = this.pnlRight.Height - 30;
 
-				this.attachment.Width = this.c4b6807f5d876fefde67c333b28069f83.Width - 5;
+				this.attachment.Width = this.pnlRight.Width - 5;
 
-				this.attachment.Height = this.c4b6807f5d876fefde67c333b28069f83.Height - 30;
+				this.attachment.Height = this.pnlRight.Height - 30;
 
 				// Resize is called explicitly after the size is set so the control lays out its
 				// content at the new size.
@@ -258,9 +258,9 @@ namespace ObveTra
 
 				this.c8420f445d6f024e7f45324267e066736.Width = this.pnlLeft.Width;
 
-				this.c7a38df9ef22826443a47b38bcf673c19.Width = this.c4b6807f5d876fefde67c333b28069f83.Width / 2;
+				this.c7a38df9ef22826443a47b38bcf673c19.Width = this.pnlRight.Width / 2;
 
-				this.c7a38df9ef22826443a47b38bcf673c19.Left = this.c4b6807f5d876fefde67c333b28069f83.Left;
+				this.c7a38df9ef22826443a47b38bcf673c19.Left = this.pnlRight.Left;
 
 				this.pnlTemplates.Left = this.c7a38df9ef22826443a47b38bcf673c19.Left + this.c7a38df9ef22826443a47b38bcf673c19.Width + 5;
 
@@ -275,12 +275,12 @@ namespace ObveTra
 				if (this.VendorID == 0)
 				{
 
-					this.c437936d2fc7ec5ea4467f0f16002233a.PageVisible = false;
+					this.tabAttachment.PageVisible = false;
 
 					this.tabActivityLog.PageVisible = false;
 				}
 
-				this.c191d497e85354980075c55623b690644.Left = this.c4b6807f5d876fefde67c333b28069f83.Width - this.c191d497e85354980075c55623b690644.Width - 7;
+				this.c191d497e85354980075c55623b690644.Left = this.pnlRight.Width - this.c191d497e85354980075c55623b690644.Width - 7;
 
 				this.teCode.Width = this.pnlLeft.Width - this.teCode.Left - 30;
 
@@ -327,25 +327,25 @@ namespace ObveTra
 
 				this.cboPOTemplate.Width = this.pnlTemplates.Width - this.cboPOTemplate.Left - 20;
 
-				this.cfba5af21bdb6928828b07a5db12913cd.Width = this.c93fc1448523249ee0b58c80d241bcdf4.Width - this.cfba5af21bdb6928828b07a5db12913cd.Left - 20;
+				this.txtCustomField1.Width = this.pnlCustomFields.Width - this.txtCustomField1.Left - 20;
 
-				this.txtCustomField2.Width = this.cfba5af21bdb6928828b07a5db12913cd.Width;
+				this.txtCustomField2.Width = this.txtCustomField1.Width;
 
-				this.txtCustomField3.Width = this.cfba5af21bdb6928828b07a5db12913cd.Width;
+				this.txtCustomField3.Width = this.txtCustomField1.Width;
 
-				this.txtCustomField4.Width = this.cfba5af21bdb6928828b07a5db12913cd.Width;
+				this.txtCustomField4.Width = this.txtCustomField1.Width;
 
-				this.txtCustomField5.Width = this.cfba5af21bdb6928828b07a5db12913cd.Width;
+				this.txtCustomField5.Width = this.txtCustomField1.Width;
 
-				this.cboColumnValue1.Width = this.cfba5af21bdb6928828b07a5db12913cd.Width;
+				this.cboColumnValue1.Width = this.txtCustomField1.Width;
 
-				this.cboColumnValue2.Width = this.cfba5af21bdb6928828b07a5db12913cd.Width;
+				this.cboColumnValue2.Width = this.txtCustomField1.Width;
 
-				this.cboColumnValue3.Width = this.cfba5af21bdb6928828b07a5db12913cd.Width;
+				this.cboColumnValue3.Width = this.txtCustomField1.Width;
 
-				this.cboColumnValue4.Width = this.cfba5af21bdb6928828b07a5db12913cd.Width;
+				this.cboColumnValue4.Width = this.txtCustomField1.Width;
 
-				this.cboColumnValue5.Width = this.cfba5af21bdb6928828b07a5db12913cd.Width;
+				this.cboColumnValue5.Width = this.txtCustomField1.Width;
 			}
 			catch (Exception ex)
 			{

@@ -153,7 +153,7 @@ namespace ObveTra.Tests
                     Click(main, "barButtonItem54", "fCustomer");
                     Form detail = Click(main, "barButtonItem4", "fCustomerDetail");
                     Assert.Equal("Region", Field<LabelControl>(detail, "lblCustomField1").Text);
-                    Assert.True(Field<TextEdit>(detail, "cfba5af21bdb6928828b07a5db12913cd").Visible);
+                    Assert.True(Field<TextEdit>(detail, "txtCustomField1").Visible);
                     Assert.False(Field<LookUpEdit>(detail, "cboColumnValue1").Visible);
                     Assert.Equal("Tier", Field<LabelControl>(detail, "lblCustomField2").Text);
                     LookUpEdit tier = Field<LookUpEdit>(detail, "cboColumnValue2");
