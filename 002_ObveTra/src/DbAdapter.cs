@@ -96,6 +96,16 @@ namespace ObveTra
 
             return dr;
         }
+        public SqlDataReader GetDataReader(string pSQL, SqlParameter[] pParameters)
+        {
+            cmd = new SqlCommand(pSQL, conn);
+            cmd.CommandType = CommandType.Text;
+            if (pParameters != null)
+            {
+                cmd.Parameters.AddRange(pParameters);
+            }
+            return cmd.ExecuteReader();
+        }
 
         public void Dispose()
         {

@@ -61,17 +61,12 @@ namespace ObveTra
 				+ (pInfo.IsDraft ? "1" : "0") + ",'" 
 				+ vCommonFunction.HandleSingleQuote(pInfo.Remark) + "')";
 			
-			// The insert must run before the identity query, because the identity is read straight
-			// after it.
+			// The identity is read in the insert's own batch, straight after it, on its
+			// connection.
+			vSQL = vSQL + "; SELECT @@IDENTITY AS DeliveryNoteID";
+			
 			DbAdapter vDbAdapter = new DbAdapter();
-			vDbAdapter.ExecuteNonQuery(vSQL, new SqlParameter[] { new SqlParameter("@CustomerID", pInfo.CustomerID) });
-			
-			// The identity is read in a separate statement and on a new DbAdapter. The value
-			// returned is whatever @@IDENTITY reports on that connection.
-			vSQL = "SELECT @@IDENTITY AS DeliveryNoteID";
-			
-			vDbAdapter = new DbAdapter();
-			SqlDataReader vSqlDataReader = vDbAdapter.GetDataReader(vSQL);
+			SqlDataReader vSqlDataReader = vDbAdapter.GetDataReader(vSQL, new SqlParameter[] { new SqlParameter("@CustomerID", pInfo.CustomerID) });
 			// Read() is not checked. The query always yields one row, but its value is NULL when
 			// no identity is available in that scope, and GetInteger then receives an empty
 			// string.

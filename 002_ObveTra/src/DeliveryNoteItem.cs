@@ -38,14 +38,10 @@ namespace ObveTra
                 + itemInfo.Seq
                 + ");";
 
+            // The identity is read in the insert's own batch, on its connection.
+            sql = sql + " SELECT @@IDENTITY";
             DbAdapter db = new DbAdapter();
-            db.ExecuteNonQuery(sql, CreateTextParameters(itemInfo));
-
-            // A new DbAdapter is needed here because ExecuteNonQuery has already closed the
-            // previous connection.
-            sql = "SELECT @@IDENTITY";
-            db = new DbAdapter();
-            SqlDataReader dr = db.GetDataReader(sql);
+            SqlDataReader dr = db.GetDataReader(sql, CreateTextParameters(itemInfo));
 
             dr.Read();
             // Only the first row is read, and its value is converted with GetInteger before being
