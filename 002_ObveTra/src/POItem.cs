@@ -66,10 +66,7 @@ namespace ObveTra
 				pInfo.Seq.ToString() + "," +
 				"0,0,0)";
 			
-			lo_db = new DbAdapter();
-			lo_db.ExecuteNonQuery(ls_sql);
-
-			ls_sql = "SELECT SCOPE_IDENTITY() as pOItemID";
+			ls_sql = ls_sql + "; SELECT SCOPE_IDENTITY() as pOItemID";
 			lo_db = new DbAdapter();
 			lo_read = lo_db.GetDataReader(ls_sql);
 			lo_read.Read();
