@@ -28,6 +28,7 @@ namespace ObveTra
             System.Data.SqlClient.SqlDataReader dtrData;
             Int32 iValue;
 
+            //AttachmentInfo carries no file size, so FileSize is written as 0
             strSQL = "INSERT INTO tbl_Attachment(ModuleName, ModuleFullName, ID, Reference, Name, Description, Ext, FileSize, CreatedDate)" + 
                       "VALUES('" + cFunction.HandleSingleQuote(pInfo.ModuleName) + "'," + 
                       "'" + cFunction.HandleSingleQuote(pInfo.ModuleFullName) + "'," + 
@@ -35,8 +36,8 @@ namespace ObveTra
                       "'" + cFunction.HandleSingleQuote(pInfo.Reference) + "'," + 
                       "'" + cFunction.HandleSingleQuote(pInfo.Name) + "'," + 
                       "'" + cFunction.HandleSingleQuote(pInfo.Description) + "'," + 
-                       CommonUI.Option + "," +
-                       CommonUI.UserID + "," +
+                      "'" + cFunction.HandleSingleQuote(pInfo.Extension) + "'," + 
+                       "0," +
                       "GETDATE())";
             //insert and return the new attachment ID in the same batch
             strSQL = strSQL + "; SELECT SCOPE_IDENTITY() AS AttachmentID";

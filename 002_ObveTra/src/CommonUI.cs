@@ -2,8 +2,7 @@ namespace ObveTra
 {
     public static class CommonUI
     {
-        // Spliced into "WHERE 1 = " as the always-true condition the search terms follow, and
-        // into Attachment.Add as the first Ext, which UpdateFilePath then sets to the file's.
+        // Spliced into "WHERE 1 = " as the always-true condition the search terms follow.
         public static string Option = "1";
         public static string MaxLookupRow = "1000";
         // Prefix of the table names in Attachment's statements: the tables carry none.

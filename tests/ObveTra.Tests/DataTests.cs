@@ -44,6 +44,18 @@ namespace ObveTra.Tests
         }
 
         [Fact]
+        public void AttachmentIsStoredWithItsExtension()
+        {
+            AttachmentInfo info = new AttachmentInfo();
+            info.ModuleName = info.ModuleFullName = "PO";
+            info.Name = "terms";
+            info.Extension = ".pdf";
+            int id = new Attachment().Add(info);
+            Assert.Equal(".pdf", s.Db.Scalar("NTR", "SELECT Ext FROM tbl_Attachment WHERE AttachmentID = " + id));
+            Assert.Equal(0, s.Count("SELECT FileSize FROM tbl_Attachment WHERE AttachmentID = " + id));
+        }
+
+        [Fact]
         public void BackupWritesAFileThatTheRestoreStatementBringsBack()
         {
             string file = Path.Combine(Path.GetTempPath(), "obvetra-" + Guid.NewGuid().ToString("N") + ".bak");
