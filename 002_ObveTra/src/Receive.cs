@@ -39,7 +39,7 @@ namespace ObveTra
 			DbAdapter dbAdapter = new DbAdapter();
 			SqlDataReader dataReader = dbAdapter.GetDataReader(str);
 			dataReader.Read();
-			ReceiveInfo receiveInfo = new ReceiveInfo(commonFunction.GetInteger(dataReader["ReceiveID"].ToString()), commonFunction.GetInteger(dataReader["InvoiceID"].ToString()), dataReader["Number"].ToString(), (DateTime)dataReader["Date"], commonFunction.GetDecimal(dataReader["Amount"].ToString()), dataReader["Name"].ToString(), dataReader["Remark"].ToString(), commonFunction.GetInteger(dataReader["ReceiveTypeID"].ToString()));
+			ReceiveInfo receiveInfo = new ReceiveInfo(commonFunction.GetInteger(dataReader["ReceiveID"].ToString()), commonFunction.GetInteger(dataReader["InvoiceID"].ToString()), dataReader["Number"].ToString(), (DateTime)dataReader["Date"], commonFunction.GetDecimal(dataReader["Amount"].ToString()), dataReader["TotalInWord"].ToString(), dataReader["Remark"].ToString(), commonFunction.GetInteger(dataReader["ReceiveTypeID"].ToString()));
 			if (!dataReader.IsClosed)
 			{
 				dataReader.Close();

@@ -56,6 +56,19 @@ namespace ObveTra.Tests
         }
 
         [Fact]
+        public void ReceiveIsReadBackWithItsAmountInWords()
+        {
+            ReceiveInfo info = new ReceiveInfo();
+            info.Code = "RC-" + Guid.NewGuid().ToString("N");
+            info.Date = new DateTime(2024, 3, 1);
+            info.Amount = 40m;
+            info.TotalInWord = "Forty";
+            new Receive().Add(info);
+            int id = s.Count("SELECT ReceiveID FROM tbl_Receive WHERE Number = '" + info.Code + "'");
+            Assert.Equal("Forty", new Receive().Get(id).TotalInWord);
+        }
+
+        [Fact]
         public void BackupWritesAFileThatTheRestoreStatementBringsBack()
         {
             string file = Path.Combine(Path.GetTempPath(), "obvetra-" + Guid.NewGuid().ToString("N") + ".bak");
