@@ -45,7 +45,7 @@ namespace ObveTra
 
 			while (oReader.Read())
 			{
-				oReturn = true;
+				oReturn = oCF.GetInteger(oReader[0].ToString()) > 0;
 			}
 			if (oReader.IsClosed == false)
 			{

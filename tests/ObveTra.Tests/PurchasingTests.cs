@@ -170,7 +170,9 @@ namespace ObveTra.Tests
             link.InventoryID = item;
             link.VendorID = vendor;
             links.DeleteAll(item);
+            Assert.False(links.CheckExists(link));
             links.Add(link);
+            Assert.True(links.CheckExists(link));
             Assert.Equal(1, Selected(links.List(item), vendor));
             links.DeleteAll(item);
             Assert.Equal(0, Selected(links.List(item), vendor));
