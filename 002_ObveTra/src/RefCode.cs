@@ -39,8 +39,14 @@ namespace ObveTra
 			CommonFunction oCF = new CommonFunction();
 
 			string strSQL = @"EXEC uspRefCode_Get @RefCodeID=" + pRefCodeID + @", @CompanyID=" + GlobalVariable.CompanyID;
+			// A code that is taken locks its row until the new counter is written below, so no
+			// other user reads the same counter in between.
+			if (pDisplayOnly == false)
+			{
+				strSQL = @"BEGIN TRAN; UPDATE RefCode SET Counter = Counter WHERE RefCodeID = @RefCodeID AND CompanyID = @CompanyID; " + strSQL;
+			}
 			DbAdapter oDB = new DbAdapter();
-			SqlDataReader oReader = oDB.GetDataReader(strSQL);
+			SqlDataReader oReader = oDB.GetDataReader(strSQL, new SqlParameter[] { new SqlParameter("@RefCodeID", pRefCodeID), new SqlParameter("@CompanyID", GlobalVariable.CompanyID) });
 			oReader.Read();
 
 			string strResult = "";
@@ -94,11 +100,10 @@ namespace ObveTra
 				{
 					oReader.Close();
 				}
-				oDB.Dispose();
 
-				strSQL = @"EXEC uspRefCode_Reset @Counter = " + iCounter + @", @RefCodeID=" + pRefCodeID + @", @CompanyID=" + GlobalVariable.CompanyID;
+				// Written on the same connection, which then releases the lock.
+				strSQL = @"EXEC uspRefCode_Reset @Counter = " + iCounter + @", @RefCodeID=" + pRefCodeID + @", @CompanyID=" + GlobalVariable.CompanyID + "; COMMIT";
 
-				oDB = new DbAdapter();
 				oDB.ExecuteNonQuery(strSQL);
 			}
 

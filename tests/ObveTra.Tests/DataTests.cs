@@ -1,7 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.IO;
+using System.Linq;
+using System.Threading.Tasks;
 using Xunit;
 
 namespace ObveTra.Tests
@@ -66,6 +69,18 @@ namespace ObveTra.Tests
             new Receive().Add(info);
             int id = s.Count("SELECT ReceiveID FROM tbl_Receive WHERE Number = '" + info.Code + "'");
             Assert.Equal("Forty", new Receive().Get(id).TotalInWord);
+        }
+
+        // Two users taking receipt numbers at the same time.
+        [Fact]
+        public void RefCodesTakenAtOnceDiffer()
+        {
+            List<string> codes = new List<string>();
+            Action take = () => { for (int i = 0; i < 20; i++) { string code = new RefCode().Generate(6, false); lock (codes) codes.Add(code); } };
+            Task other = Task.Run(take);
+            take();
+            other.Wait();
+            Assert.Equal(40, codes.Distinct().Count());
         }
 
         [Fact]
