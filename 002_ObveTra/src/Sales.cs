@@ -39,7 +39,7 @@ namespace ObveTra
 			+c.HandleSingleQuote(pInfo.ColumnValue4) +"', '"
 			+c.HandleSingleQuote(pInfo.ColumnValue5) +"', getdate(), "
 			+GlobalVariable.UserID.ToString () +", getdate(), "
-			+GlobalVariable.CompanyID.ToString () +", '"
+			+GlobalVariable.UserID.ToString () +", '"
 			+ (  pInfo.Status ? "1" : "0" )  +"', "
 			+GlobalVariable.CompanyID.ToString () +", '"
 			+c.HandleSingleQuote(pInfo.Remark) +"'"

@@ -84,6 +84,24 @@ namespace ObveTra.Tests
         }
 
         [Fact]
+        public void SalespersonAddKeepsTheUserAndTheCompany()
+        {
+            GlobalVariable.UserID = 2;
+            try
+            {
+                SalesInfo info = new SalesInfo();
+                info.SalesName = "Agent";
+                int id = new Sales().Add(info);
+                Assert.Equal(2, s.Count("SELECT LastEditUserID FROM Sales WHERE SalesID = " + id));
+                Assert.Equal(1, s.Count("SELECT CompanyID FROM Sales WHERE SalesID = " + id));
+            }
+            finally
+            {
+                GlobalVariable.UserID = 1;
+            }
+        }
+
+        [Fact]
         public void BackupWritesAFileThatTheRestoreStatementBringsBack()
         {
             string file = Path.Combine(Path.GetTempPath(), "obvetra-" + Guid.NewGuid().ToString("N") + ".bak");
