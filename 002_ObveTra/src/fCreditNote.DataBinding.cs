@@ -298,31 +298,31 @@ namespace ObveTra
                             }
                             // Column visibility is set before binding and export so that the file
                             // holds only these columns.
-                            colExport0.Visible = chknexcelCreditNo.Visible;
-                            colExport1.Visible = chkexcelInvoiceLabel.Visible;
+                            colExport0.Visible = chknexcelCreditNo.Checked;
+                            colExport1.Visible = chkexcelInvoiceLabel.Checked;
 
-                            colExport2.Visible = chkexcelInvoiceNo.Visible;
-                            colExport3.Visible = chkexcelDate.Visible;
-                            colExport4.Visible = chkexcelProductCode.Visible;
+                            colExport2.Visible = chkexcelInvoiceNo.Checked;
+                            colExport3.Visible = chkexcelDate.Checked;
+                            colExport4.Visible = chkexcelProductCode.Checked;
 
-                            colExport5.Visible = chkexcelProductName.Visible;
-                            colExport6.Visible = chkexcelCustomerCode.Visible;
-                            colExport7.Visible = chkexcelCustomerName.Visible;
-                            colExport8.Visible = chkexcelProjectCode.Visible;
+                            colExport5.Visible = chkexcelProductName.Checked;
+                            colExport6.Visible = chkexcelCustomerCode.Checked;
+                            colExport7.Visible = chkexcelCustomerName.Checked;
+                            colExport8.Visible = chkexcelProjectCode.Checked;
 
-                            colExport9.Visible = chkexcelCustomerClass.Visible;
-                            colExport10.Visible = chkexcelQty1.Visible;
-                            colExport11.Visible = chkexcelQty2.Visible;
-                            colExport12.Visible = chkexcelQty3.Visible;
-                            colExport13.Visible = chkExcelExt1.Visible;
+                            colExport9.Visible = chkexcelCustomerClass.Checked;
+                            colExport10.Visible = chkexcelQty1.Checked;
+                            colExport11.Visible = chkexcelQty2.Checked;
+                            colExport12.Visible = chkexcelQty3.Checked;
+                            colExport13.Visible = chkExcelExt1.Checked;
 
-                            colExport14.Visible = chkexcelExt2.Visible;
-                            colExport15.Visible = chkexcelCost.Visible;
-                            colExport16.Visible = chkexcelAmount.Visible;
-                            colExport17.Visible = chkexcelstaffname.Visible;
-                            colExport18.Visible = chkexcelRemarks.Visible;
-                            colExport19.Visible = chkexcelExtraColumn1.Visible;
-                            colExport20.Visible = chkexcelExtraColumn2.Visible;
+                            colExport14.Visible = chkexcelExt2.Checked;
+                            colExport15.Visible = chkexcelCost.Checked;
+                            colExport16.Visible = chkexcelAmount.Checked;
+                            colExport17.Visible = chkexcelstaffname.Checked;
+                            colExport18.Visible = chkexcelRemarks.Checked;
+                            colExport19.Visible = chkexcelExtraColumn1.Checked;
+                            colExport20.Visible = chkexcelExtraColumn2.Checked;
 
 
                             // The hidden export grid is bound just before exporting, so the file
