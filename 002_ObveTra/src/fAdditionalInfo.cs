@@ -491,7 +491,7 @@ namespace ObveTra
             {
                 InitializeResource();
                 // LoadForm runs after the drop-downs are bound. This way the stored type replaces
-                // the "String" default that binding sets on each one.
+                // the text type ("1") that binding sets on each one.
                 LoadForm();
             }
             catch (Exception ex)
@@ -609,24 +609,25 @@ namespace ObveTra
             try
             {
                 // Each row pairs a fixed ID, which is what EditValue and the save use, with a
-                // translated display text. IDs must stay in English whatever the culture is.
+                // translated display text. The IDs are the stored column types the detail windows
+                // read: 1 text, 2 yes/no, 3 list.
                 DataTable dtb1 = new DataTable();
                 DataColumn dbCol1 = dtb1.Columns.Add("ID");
                 DataColumn dbCol2 = dtb1.Columns.Add("Type");
 
                 DataRow dr;
                 dr = dtb1.NewRow();
-                dr["ID"] = "String";
+                dr["ID"] = "1";
                 dr["Type"] = this.strColumnType1;
                 dtb1.Rows.Add(dr);
 
                 dr = dtb1.NewRow();
-                dr["ID"] = "Date";
+                dr["ID"] = "2";
                 dr["Type"] = this.strColumnType2;
                 dtb1.Rows.Add(dr);
 
                 dr = dtb1.NewRow();
-                dr["ID"] = "Option";
+                dr["ID"] = "3";
                 dr["Type"] = this.strColumnType3;
                 dtb1.Rows.Add(dr);
 
@@ -651,8 +652,8 @@ namespace ObveTra
                 pDropdown.Properties.Columns[0].Visible = false;
                 // Setting EditValue here raises EditValueChanged, because the constructor attached
                 // the handlers first. So binding already sets each option box's visibility for the
-                // "String" default.
-                pDropdown.EditValue = "String";
+                // text type ("1") default.
+                pDropdown.EditValue = "1";
             }
             catch (Exception ex)
             {
@@ -672,31 +673,31 @@ namespace ObveTra
                 switch (cboTemp.Tag.ToString())
                 { 
                     case "String":
-                        // The option text box is shown only when the row's type is "Option". Any
+                        // The option text box is shown only when the row's type is "3" (list). Any
                         // other value hides it.
-                        this.txtOptionText1.Visible = ((this.cboColumnType1.EditValue.ToString() == "Option") ? true : false); 
+                        this.txtOptionText1.Visible = ((this.cboColumnType1.EditValue.ToString() == "3") ? true : false); 
                         break;
 
                     case "Date":
-                        this.txtOptionText2.Visible = ((this.cboColumnType2.EditValue.ToString() == "Option") ? true : false); 
+                        this.txtOptionText2.Visible = ((this.cboColumnType2.EditValue.ToString() == "3") ? true : false); 
                         break;
 
                     case "Option":
-                        this.txtOptionText3.Visible = ((this.cboColumnType3.EditValue.ToString() == "Option") ? true : false); 
+                        this.txtOptionText3.Visible = ((this.cboColumnType3.EditValue.ToString() == "3") ? true : false); 
                         break;
 
                     case "Numeric":
-                        this.txtOptionText4.Visible = ((this.cboColumnType4.EditValue.ToString() == "Option") ? true : false); 
+                        this.txtOptionText4.Visible = ((this.cboColumnType4.EditValue.ToString() == "3") ? true : false); 
                         break;
 
                     case "SQL":
-                        this.txtOptionText5.Visible = ((this.cboColumnType5.EditValue.ToString() == "Option") ? true : false); 
+                        this.txtOptionText5.Visible = ((this.cboColumnType5.EditValue.ToString() == "3") ? true : false); 
                         break;
                     }
 
 
                 // label6 shows when at least one option box is visible and hides when all five are
-                // hidden. For example, with only row 3 set to "Option", the label stays visible.
+                // hidden. For example, with only row 3 set to a list ("3"), the label stays visible.
                 if (!this.txtOptionText1.Visible) 
                     if (!this.txtOptionText2.Visible) 
                         if (!this.txtOptionText3.Visible) 

@@ -176,5 +176,34 @@ namespace ObveTra.Tests
                 s.Db.Scalar("NTR", "DELETE FROM valvivanAdditional");
             }
         }
+
+        // fAdditionalInfo, the custom-field settings a detail window opens (Module "Customer"
+        // from fCustomerDetail): the type picked, OK, is stored as the number the detail windows
+        // read (3, a list) and shows again when the settings reopen.
+        [Fact]
+        public void CustomFieldTypePickedInTheDetailSettingsIsStoredAndShownAgain()
+        {
+            try
+            {
+                using (fAdditionalInfo settings = new fAdditionalInfo { Module = "Customer" })
+                {
+                    settings.Show();
+                    Field<CheckEdit>(settings, "chkOption1").Checked = true;
+                    Field<TextEdit>(settings, "txtColumnLabel1").Text = "Tier";
+                    settings.cboColumnType1.ItemIndex = 2;
+                    Field<SimpleButton>(settings, "btnOK").PerformClick();
+                }
+                Assert.Equal(3, new Additional().Get("Customer", 1).ColumnType);
+                using (fAdditionalInfo settings = new fAdditionalInfo { Module = "Customer" })
+                {
+                    settings.Show();
+                    Assert.Equal(2, settings.cboColumnType1.ItemIndex);
+                }
+            }
+            finally
+            {
+                s.Db.Scalar("NTR", "DELETE FROM valvivanAdditional");
+            }
+        }
     }
 }
