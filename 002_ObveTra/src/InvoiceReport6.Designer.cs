@@ -1655,7 +1655,7 @@ namespace ObveTra {
             // 
             this.dataSummaryAdditionalDiscount.CanGrow = false;
             this.dataSummaryAdditionalDiscount.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                    new DevExpress.XtraReports.UI.XRBinding("Text", null, "Invoice.LineDiscountTotalStringMyCurrecny")});
+                    new DevExpress.XtraReports.UI.XRBinding("Text", null, "Invoice.AdditionalDiscount")});
             this.dataSummaryAdditionalDiscount.Font = new System.Drawing.Font("Times New Roman", 8.25F);
             this.dataSummaryAdditionalDiscount.LocationFloat = new DevExpress.Utils.PointFloat(605.2083F, 44.99995F);
             this.dataSummaryAdditionalDiscount.Name = "dataSummaryAdditionalDiscount";

@@ -200,5 +200,28 @@ namespace ObveTra.Tests
             Assert.Contains("INV-00042", text);
             Assert.Contains("Müller's Shop", text);
         }
+
+        // A built-in layout printed as text from one row of the given columns and values, the
+        // way the print forms hand over their print table.
+        static string Printed(DevExpress.XtraReports.UI.XtraReport report, params string[] columnsAndValues)
+        {
+            DataTable data = new DataTable("Table");
+            for (int i = 0; i < columnsAndValues.Length; i += 2)
+                data.Columns.Add(columnsAndValues[i]);
+            data.Rows.Add(columnsAndValues.Where((v, i) => i % 2 == 1).ToArray());
+            report.DataSource = data;
+            using (MemoryStream text = new MemoryStream())
+            {
+                report.ExportToText(text);
+                return System.Text.Encoding.UTF8.GetString(text.ToArray());
+            }
+        }
+
+        // The Transaction discount row prints Invoice.Print's AdditionalDiscount.
+        [Fact]
+        public void InvoiceLayoutPrintsTheTransactionDiscount()
+        {
+            Assert.Contains("12.50", Printed(new InvoiceReport6(), "DiscountDirect", "3.00", "AdditionalDiscount", "12.50"));
+        }
     }
 }
