@@ -20,7 +20,7 @@ namespace ObveTra
             //
             this.dataHeaderCustomerName1.CanGrow = false;
             this.dataHeaderCustomerName1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                new DevExpress.XtraReports.UI.XRBinding("Text", null, "CustomerShipTo")});
+                new DevExpress.XtraReports.UI.XRBinding("Text", null, "CustomerName")});
             this.dataHeaderCustomerName1.Font = new System.Drawing.Font("Calibri", 8.25F, System.Drawing.FontStyle.Bold);
             this.dataHeaderCustomerName1.LocationFloat = new DevExpress.Utils.PointFloat(0F, 267.1584F);
             this.dataHeaderCustomerName1.Name = "dataHeaderCustomerName1";

@@ -272,7 +272,7 @@ public partial class InvoiceReport5 : DevExpress.XtraReports.UI.XtraReport
             // 
             this.dataHeaderCustomerName1.CanGrow = false;
             this.dataHeaderCustomerName1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CustomerShipTo")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CustomerName")});
             this.dataHeaderCustomerName1.Font = new System.Drawing.Font("Calibri", 8.25F, System.Drawing.FontStyle.Bold);
             this.dataHeaderCustomerName1.LocationFloat = new DevExpress.Utils.PointFloat(0F, 267.1584F);
             this.dataHeaderCustomerName1.Name = "dataHeaderCustomerName1";

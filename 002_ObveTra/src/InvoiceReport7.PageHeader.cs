@@ -134,7 +134,7 @@ namespace ObveTra {
 			((DevExpress.XtraReports.UI.XRControl)(this.dataHeaderCustomerName2)).TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
 			((DevExpress.XtraReports.UI.XRControl)(this.dataHeaderCustomerName1)).CanGrow = false;
 			this.dataHeaderCustomerName1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-																												  new DevExpress.XtraReports.UI.XRBinding("Text", null, "DataHeader.ShiptoCustomerName"),
+																												  new DevExpress.XtraReports.UI.XRBinding("Text", null, "DataHeader.CustomerName"),
 																											  });
 			((DevExpress.XtraReports.UI.XRControl)(this.dataHeaderCustomerName1)).Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			((DevExpress.XtraReports.UI.XRControl)(this.dataHeaderCustomerName1)).LocationFloat = new DevExpress.Utils.PointFloat(24.63827F, 164.0334F);

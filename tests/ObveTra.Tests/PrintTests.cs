@@ -223,5 +223,13 @@ namespace ObveTra.Tests
         {
             Assert.Contains("12.50", Printed(new InvoiceReport6(), "DiscountDirect", "3.00", "AdditionalDiscount", "12.50"));
         }
+
+        // The Bill To block names the billed customer: CustomerName of the print tables.
+        [Theory]
+        [InlineData(typeof(InvoiceReport7))]
+        public void LayoutNamesTheBilledCustomer(Type layout)
+        {
+            Assert.Contains("Billed Customer", Printed((DevExpress.XtraReports.UI.XtraReport)Activator.CreateInstance(layout), "CustomerName", "Billed Customer"));
+        }
     }
 }
