@@ -477,7 +477,7 @@ namespace ObveTra
             //
             this.dataHeaderCustomerName1.CanGrow = false;
             this.dataHeaderCustomerName1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                new DevExpress.XtraReports.UI.XRBinding("Text", null, "CreditNote.ShipToName")});
+                new DevExpress.XtraReports.UI.XRBinding("Text", null, "CreditNote.CustomerName")});
             this.dataHeaderCustomerName1.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
             this.dataHeaderCustomerName1.LocationFloat = new DevExpress.Utils.PointFloat(26.72161F, 159.1184F);
             this.dataHeaderCustomerName1.Name = "dataHeaderCustomerName1";

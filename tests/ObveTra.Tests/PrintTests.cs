@@ -227,6 +227,8 @@ namespace ObveTra.Tests
         // The Bill To block names the billed customer: CustomerName of the print tables.
         [Theory]
         [InlineData(typeof(InvoiceReport7))]
+        [InlineData(typeof(CreditNoteReport7))]
+        [InlineData(typeof(CreditNoteReport6))]
         public void LayoutNamesTheBilledCustomer(Type layout)
         {
             Assert.Contains("Billed Customer", Printed((DevExpress.XtraReports.UI.XtraReport)Activator.CreateInstance(layout), "CustomerName", "Billed Customer"));
