@@ -718,7 +718,7 @@ namespace ObveTra
 			// 
 			dataHeaderCustomerName1.CanGrow = false;
 			dataHeaderCustomerName1.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-																										new DevExpress.XtraReports.UI.XRBinding("Text", null, "RentetiaMerch.Invoice.invo_strShippingName")});
+																										new DevExpress.XtraReports.UI.XRBinding("Text", null, "RentetiaMerch.Invoice.CustomerName")});
 			dataHeaderCustomerName1.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			dataHeaderCustomerName1.LocationFloat = new DevExpress.Utils.PointFloat(0.007081032F, 296.3199F);
 			dataHeaderCustomerName1.Name = "dataHeaderCustomerName1";

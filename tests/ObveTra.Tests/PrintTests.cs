@@ -229,6 +229,7 @@ namespace ObveTra.Tests
         [InlineData(typeof(InvoiceReport7))]
         [InlineData(typeof(CreditNoteReport7))]
         [InlineData(typeof(CreditNoteReport6))]
+        [InlineData(typeof(DeliveryNoteReport3))]
         public void LayoutNamesTheBilledCustomer(Type layout)
         {
             Assert.Contains("Billed Customer", Printed((DevExpress.XtraReports.UI.XtraReport)Activator.CreateInstance(layout), "CustomerName", "Billed Customer"));
