@@ -254,7 +254,7 @@ namespace ObveTra {
          xrRowNumber.StylePriority.UseFont = false;
          xrRowNumber.StylePriority.UseTextAlignment = false;
          e.Func = DevExpress.XtraReports.UI.SummaryFunc.RecordNumber;
-         e.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+         e.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
          xrRowNumber.Summary = e;
          xrRowNumber.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
          dataDetailUOM.AnchorVertical = DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;

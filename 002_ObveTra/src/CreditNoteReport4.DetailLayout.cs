@@ -15,7 +15,7 @@ namespace ObveTra {
 	public partial class CreditNoteReport4 : DevExpress.XtraReports.UI.XtraReport {
 
         /// <summary>
-        /// Row numbers restart on every page because the record-number summary runs per page.
+        /// Row numbers run on across pages because the record-number summary runs over the whole report.
         /// </summary>
         private void InitializeComponentPart3() {
             DevExpress.XtraPrinting.Shape.ShapeRectangle shapeRectangle1 = new DevExpress.XtraPrinting.Shape.ShapeRectangle();
@@ -332,7 +332,7 @@ namespace ObveTra {
             this.xrRowNumber.StylePriority.UseFont = false;
             this.xrRowNumber.StylePriority.UseTextAlignment = false;
             xrSummary1.Func = DevExpress.XtraReports.UI.SummaryFunc.RecordNumber;
-            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.xrRowNumber.Summary = xrSummary1;
             this.xrRowNumber.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             // 

@@ -15,7 +15,7 @@ namespace ObveTra
 	{
 		/// <summary>
 		/// Only the band-level Detail is hidden; item rows print from DetailReport, whose
-		/// GroupHeader repeats every page and whose row number restarts on each page.
+		/// GroupHeader repeats every page and whose row number runs on across pages.
 		/// </summary>
 		private void InitializeComponent()
 		{
@@ -1108,7 +1108,7 @@ namespace ObveTra
 			xrRowNumber.Name = "xrRowNumber";
 			xrRowNumber.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
 			xrSummary1.Func = DevExpress.XtraReports.UI.SummaryFunc.RecordNumber;
-			xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+			xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
 			xrRowNumber.Summary = xrSummary1;
 			xrRowNumber.SizeF = new System.Drawing.SizeF(38.19F, 17.79003F);
 			xrRowNumber.StylePriority.UseFont = false;

@@ -6,7 +6,7 @@ namespace ObveTra {
     /// </summary>
     public partial class QuotationReport2 : DevExpress.XtraReports.UI.XtraReport {
         /// <summary>
-        /// Row numbers restart on each page; item rows print only when data exists.
+        /// Row numbers run on across pages; item rows print only when data exists.
         /// </summary>
         private void InitializeComponentPart3() {
             DevExpress.XtraReports.UI.XRSummary xrSummary4 = new DevExpress.XtraReports.UI.XRSummary();
@@ -257,7 +257,7 @@ namespace ObveTra {
             this.xrRowNumber.StylePriority.UseFont = false;
             this.xrRowNumber.StylePriority.UseTextAlignment = false;
             xrSummary4.Func = DevExpress.XtraReports.UI.SummaryFunc.RecordNumber;
-            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.xrRowNumber.Summary = xrSummary4;
             this.xrRowNumber.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.dataDetailUOM.AnchorVertical = ((DevExpress.XtraReports.UI.VerticalAnchorStyles)(DevExpress.XtraReports.UI.VerticalAnchorStyles.Top));

@@ -8,7 +8,7 @@ namespace ObveTra
     {
 
         /// <summary>
-        /// Row numbers restart on each page; column headers repeat every page.
+        /// Row numbers run on across pages; column headers repeat every page.
         /// </summary>
         private void InitializeComponentPart3()
         {
@@ -240,7 +240,7 @@ namespace ObveTra
                                     this.xrRowNumber.SizeF = new System.Drawing.SizeF(38.19f, 17.79003f);
                                     this.xrRowNumber.StylePriority.UseFont = false;
                                     this.xrRowNumber.StylePriority.UseTextAlignment = false;
-                                    this.xrRowNumber.Summary = new DevExpress.XtraReports.UI.XRSummary { Func = DevExpress.XtraReports.UI.SummaryFunc.RecordNumber, Running = DevExpress.XtraReports.UI.SummaryRunning.Page };
+                                    this.xrRowNumber.Summary = new DevExpress.XtraReports.UI.XRSummary { Func = DevExpress.XtraReports.UI.SummaryFunc.RecordNumber, Running = DevExpress.XtraReports.UI.SummaryRunning.Report };
                                     this.xrRowNumber.TextAlignment = global::DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
                                     this.dataDetailUOM.AnchorVertical = global::DevExpress.XtraReports.UI.VerticalAnchorStyles.Top;
                                     this.dataDetailUOM.CanGrow = false;

@@ -924,10 +924,10 @@ namespace ObveTra {
 			this.xrRowNumber.SizeF = new System.Drawing.SizeF(38.19F, 17.79003F);
 			this.xrRowNumber.StylePriority.UseFont = false;
 			this.xrRowNumber.StylePriority.UseTextAlignment = false;
-			// Running summary that restarts on every page, so the "#" column counts 1, 2, 3 …
-			// afresh on each new page rather than across the whole receipt.
+			// Running summary over the whole receipt, so the "#" column counts 1, 2, 3 …
+			// on across pages rather than afresh on each new page.
 			e.Func = DevExpress.XtraReports.UI.SummaryFunc.RecordNumber;
-			e.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+			e.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
 			// Assigning the summary makes the label show the computed count instead of bound text,
 			// which is why this label has no data binding.
 			this.xrRowNumber.Summary = e;

@@ -234,5 +234,21 @@ namespace ObveTra.Tests
         {
             Assert.Contains("Billed Customer", Printed((DevExpress.XtraReports.UI.XtraReport)Activator.CreateInstance(layout), "CustomerName", "Billed Customer"));
         }
+
+        // Lines that run over a page go on numbering 1 to 60 in the "No." column.
+        [Fact]
+        public void DeliveryNoteLayoutNumbersItsLinesAcrossPages()
+        {
+            DeliveryNoteReport1 report = new DeliveryNoteReport1();
+            DataTable lines = new DataTable("Table");
+            lines.Columns.Add("ItemCode");
+            for (int i = 0; i < 60; i++)
+                lines.Rows.Add("Item " + i);
+            SignedIn.Field<DevExpress.XtraReports.UI.DetailReportBand>(report, "DetailReport").DataSource = lines;
+            List<string> numbers = new List<string>();
+            SignedIn.Field<DevExpress.XtraReports.UI.XRLabel>(report, "xrRowNumber").BeforePrint += (s, e) => numbers.Add(((DevExpress.XtraReports.UI.XRLabel)s).Text);
+            Printed(report, "CustomerName", "Billed Customer");
+            Assert.Equal(Enumerable.Range(1, 60).Select(n => n.ToString()), numbers);
+        }
     }
 }
