@@ -1210,7 +1210,7 @@ namespace ObveTra {
             this.dataDetailGrossWeight.AnchorVertical = ((DevExpress.XtraReports.UI.VerticalAnchorStyles)(DevExpress.XtraReports.UI.VerticalAnchorStyles.Top));
             this.dataDetailGrossWeight.CanGrow = false;
             this.dataDetailGrossWeight.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "dtDeliveryNoteDetail.Quantity")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "dtDeliveryNoteDetail.GrossWeight")});
             this.dataDetailGrossWeight.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.dataDetailGrossWeight.LocationFloat = new DevExpress.Utils.PointFloat(475F, 5.209986F);
             this.dataDetailGrossWeight.Name = "dataDetailGrossWeight";
@@ -1226,7 +1226,7 @@ namespace ObveTra {
             this.dataDetailNetWeight.AnchorVertical = ((DevExpress.XtraReports.UI.VerticalAnchorStyles)(DevExpress.XtraReports.UI.VerticalAnchorStyles.Top));
             this.dataDetailNetWeight.CanGrow = false;
             this.dataDetailNetWeight.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "dtDeliveryNoteDetail.Quantity")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "dtDeliveryNoteDetail.NetWeight")});
             this.dataDetailNetWeight.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.dataDetailNetWeight.LocationFloat = new DevExpress.Utils.PointFloat(565.9999F, 5.209986F);
             this.dataDetailNetWeight.Name = "dataDetailNetWeight";

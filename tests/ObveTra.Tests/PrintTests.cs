@@ -235,6 +235,22 @@ namespace ObveTra.Tests
             Assert.Contains("Billed Customer", Printed((DevExpress.XtraReports.UI.XtraReport)Activator.CreateInstance(layout), "CustomerName", "Billed Customer"));
         }
 
+        // The line columns print what their captions say: DeliveryNoteReport5's weights are the
+        // lines' GrossWeight and NetWeight.
+        [Fact]
+        public void LayoutLineColumnsPrintWhatTheirCaptionsSay()
+        {
+            DeliveryNoteReport5 report = new DeliveryNoteReport5();
+            DataTable lines = new DataTable("Table");
+            foreach (string column in new[] { "Quantity", "GrossWeight", "NetWeight" })
+                lines.Columns.Add(column);
+            lines.Rows.Add("3", "12.5", "4.25");
+            SignedIn.Field<DevExpress.XtraReports.UI.DetailReportBand>(report, "DetailReport").DataSource = lines;
+            string text = Printed(report, "CustomerName", "Billed Customer");
+            Assert.Contains("12.500", text);
+            Assert.Contains("4.250", text);
+        }
+
         // Lines that run over a page go on numbering 1 to 60 in the "No." column.
         [Fact]
         public void DeliveryNoteLayoutNumbersItsLinesAcrossPages()
