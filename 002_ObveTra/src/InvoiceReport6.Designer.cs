@@ -1252,7 +1252,7 @@ namespace ObveTra {
             this.lblDetailDiscount.SizeF = new System.Drawing.SizeF(80F, 17.79004F);
             this.lblDetailDiscount.StylePriority.UseFont = false;
             this.lblDetailDiscount.StylePriority.UseTextAlignment = false;
-            this.lblDetailDiscount.Text = "Unit price";
+            this.lblDetailDiscount.Text = "Discount";
             this.lblDetailDiscount.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             // 
             // xrLine6

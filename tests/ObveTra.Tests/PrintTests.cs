@@ -236,7 +236,7 @@ namespace ObveTra.Tests
         }
 
         // The line columns print what their captions say: DeliveryNoteReport5's weights are the
-        // lines' GrossWeight and NetWeight.
+        // lines' GrossWeight and NetWeight; InvoiceReport6's discount column is captioned Discount.
         [Fact]
         public void LayoutLineColumnsPrintWhatTheirCaptionsSay()
         {
@@ -249,6 +249,9 @@ namespace ObveTra.Tests
             string text = Printed(report, "CustomerName", "Billed Customer");
             Assert.Contains("12.500", text);
             Assert.Contains("4.250", text);
+            InvoiceReport6 invoice = new InvoiceReport6();
+            SignedIn.Field<DevExpress.XtraReports.UI.DetailReportBand>(invoice, "DetailReport").DataSource = lines;
+            Assert.Matches("Unit price +Discount +Amount", Printed(invoice, "CustomerName", "Billed Customer"));
         }
 
         // Lines that run over a page go on numbering 1 to 60 in the "No." column.
