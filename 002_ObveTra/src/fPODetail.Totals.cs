@@ -97,8 +97,9 @@ namespace ObveTra
 						}
 						else
 						{  					
-							// Row is read again on each pass, so each later pick lands at
-							// RowCount-2 as it stands at that moment.
+							// A row is added first and Row is read again on each pass, so each
+							// later pick lands at RowCount-2, the blank row kept at the bottom.
+							NewRowDtl();
 							Row = gvDetail.RowCount-2;
 
 							gvDetail.SetRowCellValue(Row,"InventoryID",strID);

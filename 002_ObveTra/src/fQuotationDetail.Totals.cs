@@ -97,8 +97,9 @@ namespace ObveTra
 					else
 					{
 						// Extra picks after the first go to the row two above the grid's row
-						// count. This assumes the grid gains a fresh row after each previous pick,
-						// leaving one trailing row below the row to fill.
+						// count. A row is added first, so that row is the blank one kept at the
+						// bottom and the new row stays below it as the trailing row.
+						InsertNewRow();
 						inJourRow = grvQuotationDetail.RowCount-2;
 						grvQuotationDetail.SetRowCellValue(inJourRow,"INVENTORY_ID",key);
 						grvQuotationDetail.SetRowCellValue(inJourRow,"INVENTORY_CODE",txtInventoryCode[xRun]);
