@@ -272,10 +272,10 @@ namespace ObveTra
 				//! Panggil Method Add Language
 				AddLanguage();
 
-				ccAmount.DisplayFormat.FormatType = FormatType.DateTime;
-				ccAmount.DisplayFormat.FormatString = GlobalVariable.DateFormat;
-				cgEntryDate.DisplayFormat.FormatType = FormatType.Numeric;
-				cgEntryDate.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
+				cgEntryDate.DisplayFormat.FormatType = FormatType.DateTime;
+				cgEntryDate.DisplayFormat.FormatString = GlobalVariable.DateFormat;
+				ccAmount.DisplayFormat.FormatType = FormatType.Numeric;
+				ccAmount.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 				gcStatus.DisplayFormat.FormatType = FormatType.Numeric;
 				gcStatus.DisplayFormat.FormatString = GlobalVariable.AmountFormat;
 

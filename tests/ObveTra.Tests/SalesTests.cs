@@ -423,11 +423,13 @@ namespace ObveTra.Tests
         }
 
         // The invoice find window (barButtonItem37, copy an invoice) opens with its captions
-        // (ObveTra.Language.Salres, ObveTra.Language.MainLanguage) and lists the invoices entered.
+        // (ObveTra.Language.Salres, ObveTra.Language.MainLanguage) and lists the invoices entered;
+        // its Amount column shows amounts in the money format.
         [Fact]
         public void InvoiceFindWindowListsTheInvoices()
         {
             NewInvoiceWithCustomer("INV-FIND", "Find Customer");
+            GlobalVariable.AmountFormat = "c2"; // as the login sets it from the seeded setting
             using (fInvoiceFind find = new fInvoiceFind())
             {
                 find.Show();
@@ -435,6 +437,7 @@ namespace ObveTra.Tests
                 Assert.Equal("Find Invoice", find.Text);
                 DataTable listed = (DataTable)Field<BindingSource>(find, "bsDB").DataSource;
                 Assert.Contains(listed.Rows.Cast<DataRow>(), r => Convert.ToString(r["ID"]) == "INV-FIND");
+                Assert.Equal(12.5m.ToString("c2"), Field<DevExpress.XtraGrid.Columns.GridColumn>(find, "ccAmount").DisplayFormat.GetDisplayText(12.5m));
             }
         }
 
