@@ -128,8 +128,9 @@ namespace ObveTra
                 grvInvoice.SetRowCellValue(focusedRowHandle, "Discount", Disc);
                 grvInvoice.SetRowCellValue(focusedRowHandle, "DiscountRate", DiscPro);
 
-                // Both values are reset so the second calculation never starts from the first
-                // discount's result.
+                // Both values are reset so a second code outside 1 to 5 stores 0. FirstDisc keeps
+                // the first discount, which the compounding branches below add to the unit price.
+                decimal FirstDisc = Disc;
                 Disc = 0;
                 DiscPro = 0;
                 // The second discount or tax follows the same code-to-rate mapping as the first.
@@ -152,7 +153,7 @@ namespace ObveTra
                         }
                         else
                         {
-                            decimal t = (UnitPrice + Disc) * TaxPercent1 / 100;
+                            decimal t = (UnitPrice + FirstDisc) * TaxPercent1 / 100;
                             Disc = decimal.Parse(t.ToString(GlobalVariable.AmountFormat));
                         }
                         DiscPro = TaxPercent1;
@@ -165,7 +166,7 @@ namespace ObveTra
                         }
                         else
                         {
-                            decimal t = (UnitPrice + Disc) * TaxPercent2 / 100;
+                            decimal t = (UnitPrice + FirstDisc) * TaxPercent2 / 100;
                             Disc = decimal.Parse(t.ToString(GlobalVariable.AmountFormat));
                         }
                         DiscPro = TaxPercent2;
@@ -177,7 +178,7 @@ namespace ObveTra
                         }
                         else
                         {
-                            decimal t = (UnitPrice + Disc) * TaxPercent3 / 100;
+                            decimal t = (UnitPrice + FirstDisc) * TaxPercent3 / 100;
                             Disc = decimal.Parse(t.ToString(GlobalVariable.AmountFormat));
                         }
 
@@ -190,7 +191,7 @@ namespace ObveTra
                         }
                         else
                         {
-                            decimal t = (UnitPrice + Disc) * TaxPercent4 / 100;
+                            decimal t = (UnitPrice + FirstDisc) * TaxPercent4 / 100;
                             Disc = decimal.Parse(t.ToString(GlobalVariable.AmountFormat));
                         }
                         DiscPro = TaxPercent4;
@@ -202,7 +203,7 @@ namespace ObveTra
                         }
                         else
                         {
-                            decimal t = (UnitPrice + Disc) * TaxPercent5 / 100;
+                            decimal t = (UnitPrice + FirstDisc) * TaxPercent5 / 100;
                             Disc = decimal.Parse(t.ToString(GlobalVariable.AmountFormat));
                         }
                         DiscPro = TaxPercent5;
