@@ -71,6 +71,39 @@ namespace ObveTra.Tests
             Assert.Equal("Forty", new Receive().Get(id).TotalInWord);
         }
 
+        // Receive.Print under a comma-decimal culture; the additional sets name a real
+        // tbl_Invoice column so that the statement runs.
+        [Fact]
+        public void ReceiptPrintKeepsAFractionalPaidAmountUnderACommaCulture()
+        {
+            s.Db.Scalar("NTR", "INSERT INTO tbl_Invoice (Number, TotalAmount) VALUES ('INV-DE', 100)");
+            int invoiceId = s.Count("SELECT MAX(InvoiceID) FROM tbl_Invoice");
+            ReceiveInfo info = new ReceiveInfo();
+            info.InvoiceID = invoiceId;
+            info.Code = "RC-DE";
+            info.Date = new DateTime(2024, 3, 1);
+            info.Amount = 12.5m;
+            info.ReceiveTypeID = s.Count("SELECT MIN(ReceiveTypeID) FROM tbl_ReceiveType");
+            new Receive().Add(info);
+            int id = s.Count("SELECT MAX(ReceiveID) FROM tbl_Receive");
+            foreach (string set in new[] { "gCustomerAdditionalTablename", "gProductAdditionalTablename", "gInvoiceAdditionalTablename", "gSupplierAdditionalTablename" })
+                for (int i = 1; i <= 5; i++)
+                    s.Db.Scalar("NTR", "INSERT INTO valvivanAdditional (pModuleName, pIndex, pCompanyID, pColumnLabel) VALUES ('" + set + "', " + i + ", 1, 'Number')");
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            try
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+                DataRow row = new Receive().Print(id, invoiceId).Tables[0].Rows[0];
+                Assert.Equal(12.5m, Convert.ToDecimal(row["PaidAmt"]));
+                Assert.Equal(87.5m, Convert.ToDecimal(row["OutstandingAmt"]));
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+                s.Db.Scalar("NTR", "DELETE FROM valvivanAdditional");
+            }
+        }
+
         // Two users taking receipt numbers at the same time.
         [Fact]
         public void RefCodesTakenAtOnceDiffer()
