@@ -104,6 +104,16 @@ namespace ObveTra.Tests
             }
         }
 
+        [Fact]
+        public void StoreLookupByProductEraTermKeepsItsOwnSelfCount()
+        {
+            s.Db.Scalar("NTR", "INSERT INTO StoreBranch (StoreID, TermID, ProductCode, StoreEra, StoreProductCount, StoreSelfProductCount) VALUES (71, 71, 'P-71', 'E1', 8, 3)");
+            object branch = Activator.CreateInstance(typeof(Receive).Assembly.GetType("SMInventory.StoreBranch"));
+            SMInventory.StoreInfo info = (SMInventory.StoreInfo)SignedIn.Call(branch, "GetByProductEraTerm", "P-71", "E1", 71);
+            Assert.Equal(8m, info.StoreProductCount);
+            Assert.Equal(3m, info.StoreSelfProductCount);
+        }
+
         // Two users taking receipt numbers at the same time.
         [Fact]
         public void RefCodesTakenAtOnceDiffer()

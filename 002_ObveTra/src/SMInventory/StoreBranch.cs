@@ -105,9 +105,7 @@ namespace SMInventory
                 Int32 _Ordinal;
                 StoreInfo _StoreInformation = new StoreInfo();
                 GDevice _GDevice = new GDevice();
-                // StoreSelfProductCount is read here from the StoreProductCount column, so both
-                // properties hold the same value, unlike in GetByTerm.
-                using (IDataReader _Reader = _GDevice.QueryDevice("SELECT StoreID,TermID,StoreProductCount,StoreProductCount AS StoreSelfProductCount FROM StoreBranch WHERE ProductCode='" + EscapeValue(pProductCode) + "' AND StoreEra='" + EscapeValue(pEra) + "' AND TermID=" + tID + ""))
+                using (IDataReader _Reader = _GDevice.QueryDevice("SELECT StoreID,TermID,StoreProductCount,StoreSelfProductCount FROM StoreBranch WHERE ProductCode='" + EscapeValue(pProductCode) + "' AND StoreEra='" + EscapeValue(pEra) + "' AND TermID=" + tID + ""))
                 {
                     while (_Reader.Read())
                     {
