@@ -799,12 +799,12 @@ namespace ObveTra
 
                 Setting objSetting = new Setting();
                 SettingInfo objSettingInfo = objSetting.Get();
-                // Format strings are "c" followed by the decimal places, e.g. CurrencyDecimalPlace
-                // 2 gives "c2".
-                GlobalVariable.AmountFormat = "c" + objSettingInfo.CurrencyDecimalPlace.ToString();
-                GlobalVariable.QtyFormat = "c" + objSettingInfo.QuantityDecimalPlace.ToString();
-                GlobalVariable.PercentageFormat = "c" + objSettingInfo.PercentageDecimalPlace.ToString();
-                GlobalVariable.WeightFormat = "c" + objSettingInfo.WeightDecimalPlace.ToString();
+                // Format strings are "n" followed by the decimal places, e.g. CurrencyDecimalPlace
+                // 2 gives "n2".
+                GlobalVariable.AmountFormat = "n" + objSettingInfo.CurrencyDecimalPlace.ToString();
+                GlobalVariable.QtyFormat = "n" + objSettingInfo.QuantityDecimalPlace.ToString();
+                GlobalVariable.PercentageFormat = "n" + objSettingInfo.PercentageDecimalPlace.ToString();
+                GlobalVariable.WeightFormat = "n" + objSettingInfo.WeightDecimalPlace.ToString();
                 GlobalVariable.TotalInWordMethod = objSettingInfo.TotalInWordMethod;
                 GlobalVariable.PrintMode = objSettingInfo.PrintMethod;
                 GlobalVariable.IncreaseStockAt = objSettingInfo.IncreaseStockAt;
