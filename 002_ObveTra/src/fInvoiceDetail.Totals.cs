@@ -96,11 +96,9 @@ namespace ObveTra
                         }
                         else
                         {
-                            // Rows after the first are written to RowCount - 2, taken to be the
-                            // last data row sitting above the grid's new-item row. This depends on
-                            // the grid adding a row each time a row is filled, which the call to
-                            // CalculateTotal at the end of this branch appears
-                            // to rely on.
+                            // A row is added first, so RowCount - 2 is the blank row kept at the
+                            // bottom and the new row stays below it as the trailing row.
+                            AddNewRow();
                             int rowHandle = grvInvoice.RowCount - 2;
                             grvInvoice.SetRowCellValue(rowHandle, "id", str);
                             grvInvoice.SetRowCellValue(rowHandle, "code", strArray2[index1]);
