@@ -429,7 +429,7 @@ namespace ObveTra.Tests
         public void InvoiceFindWindowListsTheInvoices()
         {
             NewInvoiceWithCustomer("INV-FIND", "Find Customer");
-            GlobalVariable.AmountFormat = "c2"; // as the login sets it from the seeded setting
+            GlobalVariable.AmountFormat = "n2"; // as the login sets it from the seeded setting
             using (fInvoiceFind find = new fInvoiceFind())
             {
                 find.Show();
@@ -437,7 +437,7 @@ namespace ObveTra.Tests
                 Assert.Equal("Find Invoice", find.Text);
                 DataTable listed = (DataTable)Field<BindingSource>(find, "bsDB").DataSource;
                 Assert.Contains(listed.Rows.Cast<DataRow>(), r => Convert.ToString(r["ID"]) == "INV-FIND");
-                Assert.Equal(12.5m.ToString("c2"), Field<DevExpress.XtraGrid.Columns.GridColumn>(find, "ccAmount").DisplayFormat.GetDisplayText(12.5m));
+                Assert.Equal(12.5m.ToString("n2"), Field<DevExpress.XtraGrid.Columns.GridColumn>(find, "ccAmount").DisplayFormat.GetDisplayText(12.5m));
             }
         }
 
