@@ -242,14 +242,13 @@ namespace ObveTra
                                   {
                                       pRow[POItemTable.TaxPercentageD] = dDefaultTax;
                                       pRow[POItemTable.Tax2PercentageD] = dDefaultTax2;
-                                      // i counts only real item rows and is used as the grid row
-                                      // handle. This holds only if placeholder rows come after all
-                                      // item rows and the grid is not sorted or filtered.
+                                      // i counts every table row and is used as the grid row
+                                      // handle. This holds only if the grid is not sorted or filtered.
                                       grvInvoice.SetRowCellValue(i, POItemTable.POITEMIDInventoryInvoicedQuantityD, 1);
                                       CalculateRowTax(i);
-                                      i++;
                                   }
                               }
+                              i++;
                           }
                           isRowUpdate = false;
                           CalculateTotal();
