@@ -30,6 +30,7 @@ namespace ObveTra
         {
             InitializeComponent();
             this.Load += new EventHandler(fTemplate_Load);
+            this.optView.CheckedChanged += new EventHandler(rbTemplate_CheckedChanged);
             this.optQuotation.CheckedChanged += new EventHandler(rbTemplate_CheckedChanged);
             this.optInvoice.CheckedChanged += new EventHandler(rbTemplate_CheckedChanged);
             this.optDeliveryNote.CheckedChanged += new EventHandler(rbTemplate_CheckedChanged);

@@ -293,7 +293,7 @@ namespace ObveTra {
             this.optView.Size = new System.Drawing.Size(73, 17);
             this.optView.TabIndex = 0;
             this.optView.TabStop = true;
-            this.optView.Tag = "NONE";
+            this.optView.Tag = "Quotation";
             this.optView.Text = "Quotation";
             this.optView.UseVisualStyleBackColor = true;
             // 
@@ -305,7 +305,7 @@ namespace ObveTra {
             this.optQuotation.Size = new System.Drawing.Size(60, 17);
             this.optQuotation.TabIndex = 1;
             this.optQuotation.TabStop = true;
-            this.optQuotation.Tag = "Quotation";
+            this.optQuotation.Tag = "Invoice";
             this.optQuotation.Text = "Invoice";
             this.optQuotation.UseVisualStyleBackColor = true;
             // 
@@ -317,7 +317,7 @@ namespace ObveTra {
             this.optInvoice.Size = new System.Drawing.Size(90, 17);
             this.optInvoice.TabIndex = 2;
             this.optInvoice.TabStop = true;
-            this.optInvoice.Tag = "Invoice";
+            this.optInvoice.Tag = "DeliveryNote";
             this.optInvoice.Text = "Delivery note";
             this.optInvoice.UseVisualStyleBackColor = true;
             // 
@@ -329,7 +329,7 @@ namespace ObveTra {
             this.optDeliveryNote.Size = new System.Drawing.Size(80, 17);
             this.optDeliveryNote.TabIndex = 3;
             this.optDeliveryNote.TabStop = true;
-            this.optDeliveryNote.Tag = "DeliveryNote";
+            this.optDeliveryNote.Tag = "CreditNote";
             this.optDeliveryNote.Text = "Credit note";
             this.optDeliveryNote.UseVisualStyleBackColor = true;
             // 
@@ -341,7 +341,7 @@ namespace ObveTra {
             this.optPO.Size = new System.Drawing.Size(75, 17);
             this.optPO.TabIndex = 4;
             this.optPO.TabStop = true;
-            this.optPO.Tag = "PO";
+            this.optPO.Tag = "Statement";
             this.optPO.Text = "Statement";
             this.optPO.UseVisualStyleBackColor = true;
             // 
@@ -353,7 +353,7 @@ namespace ObveTra {
             this.optCreditNote.Size = new System.Drawing.Size(39, 17);
             this.optCreditNote.TabIndex = 5;
             this.optCreditNote.TabStop = true;
-            this.optCreditNote.Tag = "CreditNote";
+            this.optCreditNote.Tag = "PO";
             this.optCreditNote.Text = "PO";
             this.optCreditNote.UseVisualStyleBackColor = true;
             // 
@@ -365,7 +365,7 @@ namespace ObveTra {
             this.optStatement.Size = new System.Drawing.Size(61, 17);
             this.optStatement.TabIndex = 6;
             this.optStatement.TabStop = true;
-            this.optStatement.Tag = "Statement";
+            this.optStatement.Tag = "Receipt";
             this.optStatement.Text = "Receipt";
             this.optStatement.UseVisualStyleBackColor = true;
             // 

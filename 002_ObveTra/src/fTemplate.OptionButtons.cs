@@ -83,7 +83,7 @@ namespace ObveTra
                 // returned by ShowDialog.
                 if (frm.DialogResult == DialogResult.OK)
                 {
-                    if (optStatement.Checked)
+                    if (optPO.Checked) // the button captioned Statement
                     {
                         ShowExample(int.Parse(cboStatementTemplate.EditValue.ToString()), "Statement");
                     }

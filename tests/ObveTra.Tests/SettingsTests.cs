@@ -158,6 +158,21 @@ namespace ObveTra.Tests
             }
         }
 
+        // Checking the template window's button captioned for a document type previews that type
+        // with the layout of the list beside it (the preview then stops at the hidden type keys).
+        [Fact]
+        public void TemplateWindowButtonPreviewsTheDocumentTypeItIsCaptionedFor()
+        {
+            InMainWindow(main =>
+            {
+                Form f = Click(main, "biTemplate", "fTemplate");
+                Edit(f, "cboInvoiceTemplate", -2);
+                f.Controls.OfType<RadioButton>().Single(b => b.Text == "Invoice").Checked = true;
+                Assert.Equal("Invoice", Field<string>(f, "iTemplateType"));
+                Assert.Equal(-2, Field<int>(f, "iTemplateID"));
+            });
+        }
+
         // A new invoice layout made from built-in layout 8 (InvoiceReport1, as the invoice print
         // reads -8) in the template window: fTemplateOption adds the template, opens the layout in
         // the designer, and records it once the designer has saved its file. The invoice's copy
