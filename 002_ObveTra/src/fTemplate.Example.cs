@@ -282,11 +282,11 @@ namespace ObveTra
 
                     lnWidth = Convert.ToDecimal(cEnTempl.CustomWidth) / lcInch * 100;
                     lnHeight = Convert.ToDecimal(cEnTempl.CustomHeight) / lcInch * 100;
+                    // Only a custom size sets the width and height; a named size keeps the
+                    // paper kind's own.
+                    iReport.PageWidth = Convert.ToInt32(lnWidth);
+                    iReport.PageHeight = Convert.ToInt32(lnHeight);
                 }
-                // Both sizes stay 0 unless the page size is custom, and these lines run either
-                // way.
-                iReport.PageWidth = Convert.ToInt32(lnWidth);
-                iReport.PageHeight = Convert.ToInt32(lnHeight);
             }
 
             Company compn = new Company();
