@@ -1014,7 +1014,7 @@ namespace ObveTra {
                     // height are applied only when that name is "Custom".
                     report.PaperKind = commonFunction.GetPaperKind(oCustomTemplateInfo.PageSize);
                     if ((oCustomTemplateInfo.PageSize == "Custom")) {
-                        decimal _ToDec = new decimal(1);
+                        decimal _ToDec = 25.4m; // 1 inch in mm: custom sizes are stored in millimetres
                         decimal dblWidth = (System.Convert.ToDecimal(oCustomTemplateInfo.CustomWidth) / _ToDec) * new decimal(100);
                         decimal dblHeight = (System.Convert.ToDecimal(oCustomTemplateInfo.CustomHeight) / _ToDec) * new decimal(100);
                         // Report page sizes are whole numbers in hundredths of an inch, hence the

@@ -312,14 +312,15 @@ namespace ObveTra
                     m_XtraReport1.PaperKind = oCommon.GetPaperKind(oCustomTemplateInfo.PageSize);
                     if (oCustomTemplateInfo.PageSize == "Custom")
                     {
-                        // Custom sizes are scaled against a fixed base of 850, and the height uses
-                        // the same base as the width. For example, CustomWidth 1275 gives 1275 /
-                        // 850 * 100 = 150, and CustomHeight 1700 gives 200.
-                        decimal DefaultCustomTemplateWidth = decimal.Parse("850");
+                        // Custom sizes are stored in millimetres and divided by the millimetres in
+                        // one inch, then multiplied by 100 to give hundredths of an inch. For
+                        // example, CustomWidth 210 gives 210 / 25.4 * 100 = 826.77, and
+                        // CustomHeight 297 gives 1169.29.
+                        decimal DefaultCustomTemplateWidth = 25.4m;
                         decimal NewWidth = Convert.ToDecimal(oCustomTemplateInfo.CustomWidth) / DefaultCustomTemplateWidth * 100;
                         decimal NewHeight = Convert.ToDecimal(oCustomTemplateInfo.CustomHeight) / DefaultCustomTemplateWidth * 100;
                         // Convert.ToInt32 rounds to the nearest integer, with halves going to
-                        // even. A width of 1279 (150.47...) becomes 150.
+                        // even. A width of 210 (826.77...) becomes 827.
                         m_XtraReport1.PageWidth = Convert.ToInt32(NewWidth);
                         m_XtraReport1.PageHeight = Convert.ToInt32(NewHeight);
                     }

@@ -995,11 +995,11 @@ namespace ObveTra
                     XRpt1.PaperKind = clsCommon.GetPaperKind(objInfoCustomTemplate.PageSize);
                     if(objInfoCustomTemplate.PageSize == EmbeddedStrings.StringTable.GetString(132280))
                     {
-                        // Custom width and height are divided by 8.25 and then multiplied by 100.
-                        // With a custom width of 8.25 this gives a PageWidth of 100, and with a
-                        // width of 16.5 it gives 200. Convert.ToInt32 rounds half to even, so
-                        // 412.5 becomes 412.
-                        decimal decWidthConstraint = decimal.Parse("8.25");	// Assume is A4 width: 210mm/25.4 = 8.25 inch
+                        // Custom width and height are stored in millimetres: each is divided by
+                        // the millimetres in one inch and multiplied by 100, giving hundredths of
+                        // an inch. A width of 210 gives a PageWidth of 827. Convert.ToInt32 rounds
+                        // half to even, so 412.5 becomes 412.
+                        decimal decWidthConstraint = 25.4m;	// 1 inch in mm: 210mm/25.4 = 8.27 inch
                         // Convert.ToDecimal throws on a CustomWidth that is not numeric, and the
                         // whole load then ends in the catch.
                         decimal deciRptWidth = (Convert.ToDecimal(objInfoCustomTemplate.CustomWidth)/decWidthConstraint) * 100;

@@ -960,12 +960,12 @@ namespace ObveTra
                     /* Custom paper */
                     oReport.PaperKind = oCommonFunction.GetPaperKind(TemplateRecord.PageSize);
 
-                    // The custom size is stored in units where 584 equals 100 report units. For
-                    // example, a stored width of 292 gives 292 / 584 * 100 = 50. The results are
-                    // rounded to whole numbers by Convert.ToInt32.
+                    // The custom size is stored in millimetres, where 25.4 equals 100 report units
+                    // (hundredths of an inch). For example, a stored width of 210 gives 210 / 25.4
+                    // * 100 = 826.77. The results are rounded to whole numbers by Convert.ToInt32.
                     if (TemplateRecord.PageSize == "Custom") {
 
-                        decimal dclReferenceWidth = decimal.Parse("584");
+                        decimal dclReferenceWidth = 25.4m;
                         decimal dclInchWidth = Convert.ToDecimal(TemplateRecord.CustomWidth) / dclReferenceWidth * 100;
                         decimal dclInchHeight = Convert.ToDecimal(TemplateRecord.CustomHeight) / dclReferenceWidth * 100;
 
