@@ -127,7 +127,7 @@ namespace ObveTra
 			CommonFunction oComFunction	= new CommonFunction();
 			string strSQL;
 
-			strSQL	= "SELECT CustomTemplateID,FileName,PageSize,CustomWidth,CustomHeight,AddedDate,ModifiedDate" +
+			strSQL	= "SELECT CustomTemplateID,FileName,Type,PageSize,CustomWidth,CustomHeight,AddedDate,ModifiedDate" +
 					  " FROM iICCustomTemplate" +
 					  " WHERE CustomTemplateID = " + pCustomTemplateID.ToString();
 
@@ -143,8 +143,8 @@ namespace ObveTra
 				oInfo	= new CustomTemplateInfo(
 					 oComFunction.GetInteger(oReader["CustomTemplateID"].ToString()),
 					 oReader["FileName"].ToString(),
+					 oReader["Type"].ToString(),
 					 oReader["PageSize"].ToString(),
-					 oReader["CustomWidth"].ToString(),
 					 oComFunction.GetInteger(oReader["CustomWidth"].ToString()),
 					 oComFunction.GetInteger(oReader["CustomHeight"].ToString()),
 					 (DateTime)oReader["AddedDate"],
@@ -168,7 +168,7 @@ namespace ObveTra
 			CommonFunction oComFunction	= new CommonFunction();
 			string strSQL;
 
-			strSQL	= "SELECT CustomTemplateID,FileName,PageSize,CustomWidth,CustomHeight,AddedDate,ModifiedDate" +
+			strSQL	= "SELECT CustomTemplateID,FileName,Type,PageSize,CustomWidth,CustomHeight,AddedDate,ModifiedDate" +
 					  " FROM iICCustomTemplate" +
 					  " WHERE FileName = " + "'" + oComFunction.HandleSingleQuote(pFileName) + "'" +
                       " AND Type = " + "'" + oComFunction.HandleSingleQuote(pType) + "'" +
@@ -186,8 +186,8 @@ namespace ObveTra
 				oInfo	= new CustomTemplateInfo(
 					 oComFunction.GetInteger(oReader["CustomTemplateID"].ToString()),
 					 oReader["FileName"].ToString(),
+					 oReader["Type"].ToString(),
 					 oReader["PageSize"].ToString(),
-					 oReader["CustomWidth"].ToString(),
 					 oComFunction.GetInteger(oReader["CustomWidth"].ToString()),
 					 oComFunction.GetInteger(oReader["CustomHeight"].ToString()),
 					 (DateTime)oReader["AddedDate"],

@@ -222,6 +222,7 @@ namespace ObveTra.Tests
             Assert.Equal(2, answered.Count);
             DataRow row = new CustomTemplate().List("INVOICE").Tables[0].Select("FileName = '" + name + "'").Single();
             Assert.True(File.Exists(Path.Combine(s.Db.ProgramFolder, "Template", row["CustomTemplateID"] + ".repx")));
+            Assert.Equal(row["PageSize"].ToString(), new CustomTemplate().Get((int)row["CustomTemplateID"]).PageSize);
         }
 
         // The e-mail template window (barButtonItem82) saves from the ribbon's Save: Add for each of
