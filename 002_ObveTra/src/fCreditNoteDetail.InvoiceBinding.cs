@@ -306,15 +306,13 @@ namespace ObveTra
                                     {
                                         dr["Tax"] = DefaultTaxID;
                                         dr["Tax2"] = DefaultTaxID2;
-                                        // The grid row index i advances only for rows that were
-                                        // updated, so it matches the table row only while every
-                                        // earlier row holds an item; a blank row among filled rows
-                                        // shifts the index.
+                                        // The grid row index i advances for every table row, so
+                                        // it stays on this row when blank rows sit above it.
                                         gvDetail.SetRowCellValue(i, "Status", 1);
                                         FillQuantisValues(i);
-                                        i = i + 1;
                                     }
                                 }
+                                i = i + 1;
                             }
                             isUpdatingRows = false;
                             CalculateAmount();

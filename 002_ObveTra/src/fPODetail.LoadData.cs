@@ -274,8 +274,8 @@ namespace ObveTra
                         foreach (DataRow dr in dtData.Rows)
                         {
                             // Rows with an InventoryID of 0 or empty keep their tax groups.
-                            // rowCount advances only for rows that are changed, and it is passed
-                            // as the grid row handle.
+                            // rowCount advances for every row, and it is passed as the grid row
+                            // handle.
                             if (dr["InventoryID"].ToString() != "0")
                             {
                                 if (dr["InventoryID"].ToString() != "")
@@ -284,9 +284,9 @@ namespace ObveTra
                                     dr["ReverseTaxGroup"] = vendorDefaultTax2;
                                     this.gvDetail.SetRowCellValue(rowCount, "SortOrder", 1);
                                     this.UpdateTaxAmount(rowCount);
-                                    rowCount++;
                                 }
                             }
+                            rowCount++;
                         }
                         isUpdatingRows = false;
                         this.gridView1_UpdateTotal();

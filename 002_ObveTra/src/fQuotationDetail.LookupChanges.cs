@@ -126,9 +126,8 @@ namespace ObveTra
                         // although the new defaults are still stored.
                         if (_priceIncludeVAT == 2)
                         {
-                            // indxRow counts only the rows that have an inventory item, yet it is
-                            // used as a grid row handle. The two line up only while item rows come
-                            // before any blank rows and the grid is unsorted.
+                            // indxRow counts every table row and is used as a grid row handle,
+                            // so the two line up while the grid is unsorted.
                             int indxRow = 0;
                             // _isUpdatingGrid stays set while the rows are rewritten and is
                             // cleared before the single footer recalculation. An exception inside
@@ -150,9 +149,9 @@ namespace ObveTra
                                             // recalculated.
                                             grvQuotationDetail.SetRowCellValue(indxRow, "QUOTATION_ITEM_ID", 1);
                                             CalculateRowTax(indxRow);
-                                            indxRow++;
                                         }
                                     }
+                                    indxRow++;
                                 }
                             }
                             _isUpdatingGrid = false;

@@ -286,6 +286,30 @@ namespace ObveTra.Tests
             Assert.Equal(0, s.Count("SELECT COUNT(*) FROM CreditNote WHERE CustomerID = " + customer));
         }
 
+        // Under default-tax setting 2 a chosen customer's taxes go onto every filled line, which
+        // is marked changed (Status 1); a blank line above them keeps its place and stays as is.
+        [Fact]
+        public void CustomerTaxesMarkTheFilledLinesBelowABlankOne()
+        {
+            int customer = NewCustomer("C-CNT", "Taxed Customer");
+            s.Db.Scalar("NTR", "UPDATE Customer SET DefaultTax = 3 WHERE CustomerID = " + customer);
+            DataTable lines = new DataTable();
+            foreach (string column in new[] { "ItemCode", "Tax", "Tax2", "Status" })
+                lines.Columns.Add(column);
+            lines.Rows.Add("", "0", "0", "0");
+            lines.Rows.Add("CN-T", "0", "0", "0");
+            InMainWindow(main =>
+            {
+                fCreditNoteDetail note = (fCreditNoteDetail)Click(main, "barButtonItem11", "fCreditNoteDetail");
+                typeof(fCreditNoteDetail).GetField("dtData", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(note, lines);
+                typeof(fCreditNoteDetail).GetField("defaultTaxSetting", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(note, 2);
+                Field<GridControl>(note, "gridData").DataSource = lines;
+                Field<LookUpEdit>(note, "cboCustomer").EditValue = customer;
+            });
+            Assert.Equal(new[] { "0", "3" }, lines.Rows.Cast<DataRow>().Select(r => r["Tax"].ToString()));
+            Assert.Equal(new[] { "0", "1" }, lines.Rows.Cast<DataRow>().Select(r => r["Status"].ToString()));
+        }
+
         // List and find: fCreditNote's grid is filled from CreditNote.List, which joins
         // the customer's name, the salesperson and the layout the note was printed with. A note
         // saved with no salesperson and never printed (SalesID 0, template 0) is listed too.
