@@ -278,9 +278,9 @@ namespace ObveTra
                         DisplayedAsVoid();
                     }
                     dteInvoice.DateTime = aInvoiceInfo.Date;
-                    // The time part of each date goes into a separate HH:mm combo box alongside
+                    // The time part of each date goes into a separate hh:mm tt combo box alongside
                     // the date editor.
-                    cFunction.SetComboBoxValue(cboDateTime, aInvoiceInfo.Date.ToString("HH:mm"));
+                    cFunction.SetComboBoxValue(cboDateTime, aInvoiceInfo.Date.ToString("hh:mm tt"));
 
                     dteShippingDate.DateTime = aInvoiceInfo.ShippingDate;
                     cFunction.SetComboBoxValue(cboShippingDateTime, aInvoiceInfo.ShippingDate.ToString("HH:mm"));

@@ -256,6 +256,26 @@ namespace ObveTra.Tests
             Assert.Equal(0, s.Count("SELECT IsDelete FROM [Transaction] WHERE ModuleName = 'Invoice' AND ID = " + lineId));
         }
 
+        // A saved invoice opens with its afternoon time picked in the time list.
+        [Fact]
+        public void SavedInvoiceOpensWithItsTimesPicked()
+        {
+            InvoiceInfo info = new InvoiceInfo();
+            info.Code = "INV-PM";
+            info.Date = info.DueBy = info.ShippingDate = new DateTime(2024, 3, 1, 14, 30, 0);
+            info.CurrencyCode = "EUR";
+            int id = new Invoice().Add(info);
+            InMainWindow(main =>
+            {
+                fInvoiceDetail invoice = new fInvoiceDetail();
+                invoice.InvoiceID = id;
+                invoice.MdiParent = main;
+                invoice.Show();
+                Application.DoEvents();
+                Assert.Equal(info.Date.ToString("hh:mm tt"), Field<LookUpEdit>(invoice, "cboDateTime").Text);
+            });
+        }
+
         // Both entries: the ribbon's import (barButtonItem41, its find dialog answered with
         // the quotation) and the quotation window's "to invoice" (pic2Quotation) open a new invoice
         // holding the quotation's customer and its lines as new lines, and a blank line; its
