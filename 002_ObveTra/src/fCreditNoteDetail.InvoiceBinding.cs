@@ -83,7 +83,7 @@ namespace ObveTra
                 myCommonFunction.SetComboBoxValue(cboPaymentTerms, oInvoiceInfo.PaymentTermsID.ToString());
                 cboPaymentMethodName.Text = oInvoiceInfo.PaymentMethod;
                 edtShippingDate.DateTime = oInvoiceInfo.ShippingDate;
-                myCommonFunction.SetComboBoxValue(cboShippingDateTime, oInvoiceInfo.ShippingDate.ToString("HH:mm"));
+                myCommonFunction.SetComboBoxValue(cboShippingDateTime, oInvoiceInfo.ShippingDate.ToString("hh:mm tt"));
                 edtShippingTerms.Text = oInvoiceInfo.ShippingTerms;
                 edtOrderNo.Text = oInvoiceInfo.OrderNo;
 

@@ -283,7 +283,7 @@ namespace ObveTra
                     cFunction.SetComboBoxValue(cboDateTime, aInvoiceInfo.Date.ToString("hh:mm tt"));
 
                     dteShippingDate.DateTime = aInvoiceInfo.ShippingDate;
-                    cFunction.SetComboBoxValue(cboShippingDateTime, aInvoiceInfo.ShippingDate.ToString("HH:mm"));
+                    cFunction.SetComboBoxValue(cboShippingDateTime, aInvoiceInfo.ShippingDate.ToString("hh:mm tt"));
 
                     txtRemark.Text = aInvoiceInfo.Remark;
                 }

@@ -26,9 +26,8 @@ namespace ObveTra
                 oCommonFunction.SetComboBoxValue(cboPaymentTerms, pPO.PaymentTermsID.ToString());
                 txtPaymentMethod.Text = pPO.PaymentMethod;
                 txtlblShippingDate.DateTime = pPO.ShippingDate;
-                // Only the time part is sent to the time combo; if no entry matches "HH:mm:ss",
-                // what shows depends on SetComboBoxValue.
-                oCommonFunction.SetComboBoxValue(cboShippingDateTime, pPO.ShippingDate.ToString("HH:mm:ss"));
+                // Only the time part is sent to the time combo, in its entries' "hh:mm tt" form.
+                oCommonFunction.SetComboBoxValue(cboShippingDateTime, pPO.ShippingDate.ToString("hh:mm tt"));
                 txtShippingTerms.Text  = pPO.ShippingTerms;
                 // Totals are copied as formatted text, not recomputed, so they show the purchase
                 // order's stored figures even if its lines disagree.

@@ -310,6 +310,22 @@ namespace ObveTra.Tests
             Assert.Equal(new[] { "0", "1" }, lines.Rows.Cast<DataRow>().Select(r => r["Status"].ToString()));
         }
 
+        // A credit note made from an invoice takes the invoice's shipping time as an entry of
+        // the time list (the invoice's salesperson 0 opens the add-salesperson dialog, closed).
+        [Fact]
+        public void CreditNoteFromAnInvoiceTakesItsShippingTimeAsAListEntry()
+        {
+            int id = SalesTests.NewInvoiceWithCustomer("INV-CNT", "Invoiced Customer");
+            object time = null;
+            InMainWindow(main =>
+            {
+                fCreditNoteDetail note = (fCreditNoteDetail)Click(main, "barButtonItem11", "fCreditNoteDetail");
+                Modal.Close(() => note.BindInvoice(id));
+                time = Field<LookUpEdit>(note, "cboShippingDateTime").EditValue;
+            });
+            Assert.Single(new CommonFunction().GenerateTimeDataTable().Select("Value = '" + time + "'"));
+        }
+
         // List and find: fCreditNote's grid is filled from CreditNote.List, which joins
         // the customer's name, the salesperson and the layout the note was printed with. A note
         // saved with no salesperson and never printed (SalesID 0, template 0) is listed too.

@@ -256,7 +256,7 @@ namespace ObveTra.Tests
             Assert.Equal(0, s.Count("SELECT IsDelete FROM [Transaction] WHERE ModuleName = 'Invoice' AND ID = " + lineId));
         }
 
-        // A saved invoice opens with its afternoon time picked in the time list.
+        // A saved invoice opens with its afternoon date and shipping times picked in the time lists.
         [Fact]
         public void SavedInvoiceOpensWithItsTimesPicked()
         {
@@ -273,6 +273,7 @@ namespace ObveTra.Tests
                 invoice.Show();
                 Application.DoEvents();
                 Assert.Equal(info.Date.ToString("hh:mm tt"), Field<LookUpEdit>(invoice, "cboDateTime").Text);
+                Assert.Equal(info.Date.ToString("hh:mm tt"), Field<LookUpEdit>(invoice, "cboShippingDateTime").Text);
             });
         }
 
