@@ -335,7 +335,11 @@ namespace ObveTra
                         string columnValue4 = ((DataRowView)dataRow)["ColumnValue4"].ToString();
                         string columnValue5 = ((DataRowView)dataRow)["ColumnValue5"].ToString();
 
-                        grvInvoice.SetRowCellValue(e.RowHandle, "ItemCode", lookupItemDescription);
+                        // The cell keeps the code it was looked up by; the guard keeps this write
+                        // from running the ItemCode branches again.
+                        suppressCellValueChanged = true;
+                        grvInvoice.SetRowCellValue(e.RowHandle, "ItemCode", keyValue);
+                        suppressCellValueChanged = false;
                         grvInvoice.SetRowCellValue(e.RowHandle, "InventoryID", lookupInventoryId);
                         grvInvoice.SetRowCellValue(e.RowHandle, "ItemDescription", lookupProductName);
                         grvInvoice.SetRowCellValue(e.RowHandle, "UOM", lookupUom);
