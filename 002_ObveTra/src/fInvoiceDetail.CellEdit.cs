@@ -304,12 +304,14 @@ namespace ObveTra
                 //-- price level
                 if (e.Column.Name == "ItemCode")
                 {
-                        // Runs on every ItemCode change, after the block above. It reads the
-                        // lookup editor's data row for the entered key and overwrites the row from
-                        // it, including resetting Quantity to 1.
-                        object keyValue = grvInvoice.GetFocusedRowCellValue(e.Column);
-                        object dataRow = repItemCodeLookUp.GetDataSourceRowByKeyValue(keyValue);
-                        
+                    // Runs on every ItemCode change, after the block above. It reads the
+                    // lookup editor's data row for the entered key and overwrites the row from
+                    // it, including resetting Quantity to 1. A code the lookup source lacks (e.g.
+                    // an item just added above) leaves the row as the block above left it.
+                    object keyValue = grvInvoice.GetFocusedRowCellValue(e.Column);
+                    object dataRow = repItemCodeLookUp.GetDataSourceRowByKeyValue(keyValue);
+                    if (dataRow != null)
+                    {
                         string lookupInventoryId = ((DataRowView)dataRow)["InventoryID"].ToString();
                         string lookupItemDescription = ((DataRowView)dataRow)["ItemDescription"].ToString();
                         string lookupProductName = ((DataRowView)dataRow)["ProdName"].ToString();
@@ -364,6 +366,7 @@ namespace ObveTra
                         CalculateRowTax(e.RowHandle);
                         SetCustomColumnValues(e.RowHandle, 1, columnValue1, columnValue2, columnValue3, columnValue4, columnValue5);
                         SetCustomColumnValues(e.RowHandle, 2, columnValue1, columnValue2, columnValue3, columnValue4, columnValue5);
+                    }
                 }
 
                 // Editing the last row appends another row, so there is a row below the one just
