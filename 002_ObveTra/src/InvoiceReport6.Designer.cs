@@ -1385,7 +1385,7 @@ namespace ObveTra {
             // 
             this.dataSummaryTotalReceived.CanGrow = false;
             this.dataSummaryTotalReceived.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                        new DevExpress.XtraReports.UI.XRBinding("Text", null, "Invoice.AmountOnTransactionToStringMyCurrency")});
+                        new DevExpress.XtraReports.UI.XRBinding("Text", null, "Invoice.TotalReceived")});
             this.dataSummaryTotalReceived.Font = new System.Drawing.Font("Times New Roman", 8.25F);
             this.dataSummaryTotalReceived.LocationFloat = new DevExpress.Utils.PointFloat(605.2079F, 174.812F);
             this.dataSummaryTotalReceived.Name = "dataSummaryTotalReceived";

@@ -224,6 +224,13 @@ namespace ObveTra.Tests
             Assert.Contains("12.50", Printed(new InvoiceReport6(), "DiscountDirect", "3.00", "AdditionalDiscount", "12.50"));
         }
 
+        // The Total received row prints Invoice.Print's TotalReceived, not the invoice's total.
+        [Fact]
+        public void InvoiceLayoutPrintsTheAmountReceived()
+        {
+            Assert.Contains("40.00", Printed(new InvoiceReport6(), "Total", "100.00", "TotalReceived", "40.00"));
+        }
+
         // The Bill To block names the billed customer: CustomerName of the print tables.
         [Theory]
         [InlineData(typeof(InvoiceReport7))]
