@@ -371,7 +371,7 @@ namespace ObveTra
                 // SaveLayoutToXml overwrites any earlier layout for this user.
                 gridView1.SaveLayoutToXml(getFileXml);
 
-                panelClose.Visible = true;
+                picRestoreLayout.Visible = true;
             }
             catch (Exception ex)
             {

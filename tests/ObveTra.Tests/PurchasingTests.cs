@@ -265,6 +265,21 @@ namespace ObveTra.Tests
             });
         }
 
+        // The list's layout save (panelClose) writes the user's columns and then shows the restore
+        // control, as the list's load does when it finds a saved layout.
+        [Fact]
+        public void SavingTheOrderListLayoutShowsItsRestoreControl()
+        {
+            InMainWindow(main =>
+            {
+                Form list = Click(main, "barButtonItem18", "fPO");
+                TextEdit restore = Field<TextEdit>(list, "picRestoreLayout");
+                Assert.False(restore.Visible);
+                Call(list, "panelClose_Click", null, EventArgs.Empty);
+                Assert.True(restore.Visible);
+            });
+        }
+
         /// <summary>What fAttachmentAdd's save writes for a file picked for a record.</summary>
         static int NewAttachment(string module, int id, string name, string extension)
         {
