@@ -211,24 +211,24 @@ namespace ObveTra
 					TaxRate = myCommonFunction.GetDecimal(dtrRow["TaxRate"].ToString());
 					LineTotal = myCommonFunction.GetDecimal(dtrRow["LineTotal"].ToString());
 
-					// Tax1 picks which of the five buckets gets this row's TaxRate. Codes outside
+					// Tax1 picks which of the five buckets gets this row's TaxAmt. Codes outside
 					// 1 to 5 add nothing.
 					switch(TaxCode1)
 					{
 						case 1: 
-							mdecTax = mdecTax + TaxRate;
+							mdecTax = mdecTax + TaxAmt;
 							break;
 						case 2: 
-							mdecTax2 = mdecTax2 + TaxRate;
+							mdecTax2 = mdecTax2 + TaxAmt;
 							break;
 						case 3: 
-							mdecTax3 = mdecTax3 + TaxRate;
+							mdecTax3 = mdecTax3 + TaxAmt;
 							break;
 						case 4: 
-							mdecTax4 = mdecTax4 + TaxRate;
+							mdecTax4 = mdecTax4 + TaxAmt;
 							break;
 						case 5: 
-							mdecTax5 = mdecTax5 + TaxRate;
+							mdecTax5 = mdecTax5 + TaxAmt;
 							break;
 					}
 					
