@@ -317,8 +317,8 @@ namespace ObveTra
                                     //Void
                                     case 3:
                                         // A voided purchase order offers unvoid only, and receive
-                                        // is turned off again after being enabled above. The
-                                        // generate button keeps its earlier state.
+                                        // is turned off again after being enabled above.
+                                        biGeneratePO.Enabled = false;
                                         biVoid.Enabled = false;
                                         biUnVoid.Enabled = true;
 
