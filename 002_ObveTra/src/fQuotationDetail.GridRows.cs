@@ -147,13 +147,15 @@ namespace ObveTra
                 grvQuotationDetail.SetRowCellValue(rowIndex, "TaxRates", taxRate);
 
                 // Reset so that a SubTotalType outside 0 to 5 stores 0 rather than the VAT amount
-                // from the first pass.
+                // from the first pass. firstCTax keeps that amount for the compounding branches.
+                decimal firstCTax = subCTax;
                 subCTax = 0;
                 taxRate = 0;
 
                 // The second pass chooses the excise rate by the row's subtotaltype, independent
                 // of TaxType, and writes TotalExcise and ExciseRates. Example: Subtotal 200 with
-                // RetailExcise 5 gives 10.
+                // RetailExcise 5 gives 10 when VATApply is 1; otherwise the first-pass VAT is
+                // added to Subtotal first.
                 switch (SubTotalType)
                 {
                     case 0:
@@ -167,9 +169,8 @@ namespace ObveTra
                         }
                         else
                         {
-                            // The excise amount is cleared just above, so this branch works from
-                            // SubTotal alone, the same base as the VATApply == 1 branch.
-                            subCTax = decimal.Parse((((SubTotal + subCTax) * RetailVAT) / 100.0m).ToString(GlobalVariable.AmountFormat));
+                            // Compounded: the base is SubTotal plus the first-pass VAT amount.
+                            subCTax = decimal.Parse((((SubTotal + firstCTax) * RetailVAT) / 100.0m).ToString(GlobalVariable.AmountFormat));
                         }
                         taxRate = RetailVAT;
                         break;
@@ -180,7 +181,7 @@ namespace ObveTra
                         }
                         else
                         {
-                            subCTax = decimal.Parse((((SubTotal + subCTax) * RetailExcise) / 100.0m).ToString(GlobalVariable.AmountFormat));
+                            subCTax = decimal.Parse((((SubTotal + firstCTax) * RetailExcise) / 100.0m).ToString(GlobalVariable.AmountFormat));
                         }
                         taxRate = RetailExcise;
                         break;
@@ -191,7 +192,7 @@ namespace ObveTra
                         }
                         else
                         {
-                            subCTax = decimal.Parse((((SubTotal + subCTax) * CostExcise) / 100.0m).ToString(GlobalVariable.AmountFormat));
+                            subCTax = decimal.Parse((((SubTotal + firstCTax) * CostExcise) / 100.0m).ToString(GlobalVariable.AmountFormat));
                         }
                         taxRate = CostExcise;
                         break;
@@ -202,7 +203,7 @@ namespace ObveTra
                         }
                         else
                         {
-                            subCTax = decimal.Parse((((SubTotal + subCTax) * WholesaleVAT) / 100.0m).ToString(GlobalVariable.AmountFormat));
+                            subCTax = decimal.Parse((((SubTotal + firstCTax) * WholesaleVAT) / 100.0m).ToString(GlobalVariable.AmountFormat));
                         }
                         taxRate = WholesaleVAT;
                         break;
@@ -214,7 +215,7 @@ namespace ObveTra
                         }
                         else
                         {
-                            subCTax = decimal.Parse((((SubTotal + subCTax) * DistributorVAT) / 100.0m).ToString(GlobalVariable.AmountFormat));
+                            subCTax = decimal.Parse((((SubTotal + firstCTax) * DistributorVAT) / 100.0m).ToString(GlobalVariable.AmountFormat));
                         }
                         taxRate = DistributorVAT;
                         break;
