@@ -126,8 +126,8 @@ namespace ObveTra
                         // although the new defaults are still stored.
                         if (_priceIncludeVAT == 2)
                         {
-                            // indxRow counts every table row and is used as a grid row handle,
-                            // so the two line up while the grid is unsorted.
+                            // indxRow counts every table row; GetRowHandle turns it into the
+                            // grid row handle, so the right row is hit when the grid is sorted.
                             int indxRow = 0;
                             // _isUpdatingGrid stays set while the rows are rewritten and is
                             // cleared before the single footer recalculation. An exception inside
@@ -147,8 +147,8 @@ namespace ObveTra
                                             // Setting QUOTATION_ITEM_ID to 1 through the view puts
                                             // a non-zero id on the row before its line value is
                                             // recalculated.
-                                            grvQuotationDetail.SetRowCellValue(indxRow, "QUOTATION_ITEM_ID", 1);
-                                            CalculateRowTax(indxRow);
+                                            grvQuotationDetail.SetRowCellValue(grvQuotationDetail.GetRowHandle(indxRow), "QUOTATION_ITEM_ID", 1);
+                                            CalculateRowTax(grvQuotationDetail.GetRowHandle(indxRow));
                                         }
                                     }
                                     indxRow++;
