@@ -406,12 +406,12 @@ namespace ObveTra
                 "CreditNoteDetail.TaxAmount1, CreditNoteDetail.TaxAmount2, CreditNoteDetail.TaxAmount3, CreditNoteDetail.TaxAmount4, CreditNoteDetail.TaxAmount5, " +
                  "CreditNote.TotalTax1 AS SubTotalTaxAmount1, CreditNote.TotalTax2 AS SubTotalTaxAmount2, CreditNote.TotalTax3 AS SubTotalTaxAmount3, CreditNote.TotalTax4 AS SubTotalTaxAmount4, CreditNote.TotalTax5 AS SubTotalTaxAmount5,  " +
                  "CreditNote.TaxAmount AS SubTotalTaxAmount, CreditNote.SubTotal AS SubTotalUnitPrice, " +
-                "CreditNote.IsDraft, [TempPackageSerialNo].[Column1] AS PackageSerialNo, " +
-                "TempSerialNo.[Column1] AS SerialNo, CreditNote.AdditionalDiscount AS SubTotalDiscount, CreditNote.Code AS CreditNoteCode, " +
+                "CreditNote.IsDraft, NULL AS PackageSerialNo, " +
+                "NULL AS SerialNo, CreditNote.AdditionalDiscount AS SubTotalDiscount, CreditNote.Code AS CreditNoteCode, " +
                 "CreditNote.ColumnValue1, CreditNote.ColumnValue2, CreditNote.ColumnValue3, CreditNote.ColumnValue4, CreditNote.ColumnValue5 " +
                 "FROM CreditNoteDetail INNER JOIN " +
                 "CreditNote ON CreditNote.CreditNoteID = CreditNoteDetail.CreditNoteID " +
-                "WHERE CreditNoteDetail.CreditNoteID = " + GlobalVariable.CompanyID.ToString() + " ORDER BY CreditNoteDetail.CreditNoteDetailID ASC";
+                "WHERE CreditNote.CreditNoteType = " + GlobalVariable.CompanyID.ToString() + " ORDER BY CreditNoteDetail.CreditNoteDetailID ASC";
             DbAdapter dbAdapter = new DbAdapter();
             DataSet myDataSet = dbAdapter.GetDataSet(sqlText);
             dbAdapter.Dispose();

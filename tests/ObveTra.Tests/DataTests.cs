@@ -156,5 +156,19 @@ namespace ObveTra.Tests
             s.Db.Scalar("master", "restore database [NTR] from  DISK = '" + file + "' WITH  FILE = 1,  NOUNLOAD,  STATS = 10,  REPLACE ");
             Assert.Equal(before, s.Count("SELECT COUNT(*) FROM Company"));
         }
+
+        // The credit notes' raw export (fCreditNote, "P") lists the lines of the company's notes.
+        [Fact]
+        public void CreditNoteRawDataListsTheCompanysLines()
+        {
+            CreditNoteInfo info = new CreditNoteInfo();
+            info.Code = "CN-RAW";
+            info.Date = info.DueBy = info.ShippingDate = DateTime.Today;
+            new CreditNote().Add(info);
+            int id = new CreditNote().Add(info);
+            s.Db.Scalar("NTR", "INSERT INTO CreditNoteDetail (CreditNoteID, Code, Quantity) VALUES (" + id + ", 'RAW-LINE', 2)");
+            DataTable raw = new CreditNote().ListRawData().Tables[0];
+            Assert.Contains("RAW-LINE", raw.Rows.Cast<DataRow>().Select(r => r["Code"].ToString()));
+        }
     }
 }
