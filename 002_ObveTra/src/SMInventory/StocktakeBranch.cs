@@ -46,9 +46,9 @@ namespace SMInventory
                 StocktakeBranchInfo _StocktakeBranchInformation = new StocktakeBranchInfo();
                 GDevice _GDevice = new GDevice();
                 // The ids are joined into the SQL text as integers, so only numbers can enter the
-                // text. The list order is cast to DECIMAL(60,5) so that GetDecimal can read it
+                // text. The list order is cast to DECIMAL(38,5) so that GetDecimal can read it
                 // below.
-                using (IDataReader _Reader = _GDevice.QueryDevice("SELECT StocktakeID,StocktakeTermID,StocktakeProductCount,CAST(StocktakeListOrderNo AS DECIMAL(60,5)) AS StocktakeListOrderNo,StocktakeLossProductCount,StocktakeDamageProductCount,StocktakeBonusProductCount,SupplierID,StocktakeDate,StocktakeUpdateDate FROM StocktakeBranch WHERE StocktakeID=" + sID + " AND StocktakeTermID=" + sTSID + ""))
+                using (IDataReader _Reader = _GDevice.QueryDevice("SELECT StocktakeID,StocktakeTermID,StocktakeProductCount,CAST(StocktakeListOrderNo AS DECIMAL(38,5)) AS StocktakeListOrderNo,StocktakeLossProductCount,StocktakeDamageProductCount,StocktakeBonusProductCount,SupplierID,StocktakeDate,StocktakeUpdateDate FROM StocktakeBranch WHERE StocktakeID=" + sID + " AND StocktakeTermID=" + sTSID + ""))
                 {
                     // If more than one row matched, each later row overwrites the fields of the
                     // one before, so the last row read wins.
@@ -122,7 +122,7 @@ namespace SMInventory
             {
                 GDevice _GDevice = new GDevice();
                 StringBuilder _StringBuilder = new StringBuilder();
-                _StringBuilder.Append("SELECT Term.ProductCode,ProductTitle,CAST(StocktakeListOrderNo AS DECIMAL(60,5)) AS StocktakeListOrderNo,Term.TermEra,CONVERT(CHAR(10),TermManufacturingDate,103) AS TermManufacturingDate,");
+                _StringBuilder.Append("SELECT Term.ProductCode,ProductTitle,CAST(StocktakeListOrderNo AS DECIMAL(38,5)) AS StocktakeListOrderNo,Term.TermEra,CONVERT(CHAR(10),TermManufacturingDate,103) AS TermManufacturingDate,");
                 // ShopProductCount is a row count of active shop entries for the same era and
                 // product, not a sum of quantities.
                 _StringBuilder.Append("StocktakeBranch.StocktakeTermID,StocktakeProductCount,(SELECT COUNT(*) FROM ShopList INNER JOIN Shop ON ShopList.ShopID=Shop.ShopID WHERE TermEra=Term.TermEra AND Term.ProductCode=ProductCode AND ShopStatus=1) AS ShopProductCount,L.Count AS OrderProductCount ");
