@@ -85,7 +85,7 @@ namespace SMInventory
             try
             {
                 GDevice _GDevice=new GDevice();
-                return _GDevice.AdapterDevice("SELECT ProductCode,ProductTitle,SUM(StoreProductCount) AS StoreProductCount,SUM(StoreSelfProductCount) AS StoreSelfProductCount FROM StoreBranch INNER JOIN Term ON StoreBranch.TermID=Term.TermID INNER JOIN Product ON Term.ProductCode=Product.ProductCode WHERE SUBSTR(StoreDate,1,10)='" + EscapeValue(dDate) + "' GROUP BY ProductCode,ProductTitle ORDER BY ProductTitle","Store");
+                return _GDevice.AdapterDevice("SELECT Term.ProductCode,ProductTitle,SUM(StoreProductCount) AS StoreProductCount,SUM(StoreSelfProductCount) AS StoreSelfProductCount FROM StoreBranch INNER JOIN Term ON StoreBranch.TermID=Term.TermID INNER JOIN Product ON Term.ProductCode=Product.ProductCode WHERE SUBSTR(StoreDate,1,10)='" + EscapeValue(dDate) + "' GROUP BY Term.ProductCode,ProductTitle ORDER BY ProductTitle","Store");
             }
             catch (Exception ex)
             {
