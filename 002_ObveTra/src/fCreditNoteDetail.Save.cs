@@ -281,9 +281,8 @@ namespace ObveTra
                     // totals are only known after every line has been processed.
                     lgCreditNote.UpdateCalculation(lgCreditNoteInfo);
 
-                    // Unlike the header assignment above, this has no null check on the customer
-                    // editor.
-                    int lgCustomerIDNew = cf.GetInteger(cboCustomer.EditValue.ToString());
+                    // As in the header assignment above, no customer selected reads as 0.
+                    int lgCustomerIDNew = cboCustomer.EditValue == null ? 0 : cf.GetInteger(cboCustomer.EditValue.ToString());
 
 
                     Customer lgCustomer = new Customer();
