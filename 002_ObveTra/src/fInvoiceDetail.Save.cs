@@ -361,10 +361,8 @@ namespace ObveTra
 					#endregion update calculation
 					
 					#region customer invoice & receivable method
-					// Unlike the header, this throws if no customer is selected (a null
-					// EditValue); the catch then returns 0 after the invoice and lines are already
-					// saved.
-					Int32 custid = new CommonFunction().GetInteger(cboCustomer.EditValue.ToString());
+					// As in the header, no customer selected reads as 0.
+					Int32 custid = cboCustomer.EditValue == null ? 0 : new CommonFunction().GetInteger(cboCustomer.EditValue.ToString());
 					
 					Customer cust = new Customer();
 					
