@@ -244,9 +244,7 @@ namespace ObveTra
                         ribbonForm.SelectDefaultInvoiceTemplate(stockID);
 
                         // Only three status values are matched; any other status leaves every
-                        // button in its previous state. "Void" sets only Void, UnVoid and Payment,
-                        // so Generate Invoice and Recurring keep whatever the last focused row
-                        // gave them.
+                        // button in its previous state.
                         switch (status)
                         {
                             case "Load Fee":
@@ -264,6 +262,8 @@ namespace ObveTra
                                 ribbonForm.biUnVoid.Enabled = false;
                                 break;
                             case "Void":
+                                ribbonForm.biGenerateInvoice.Enabled = false;
+                                ribbonForm.biRecurring.Enabled = false;
                                 ribbonForm.biVoid.Enabled = false;
                                 ribbonForm.biUnVoid.Enabled = true;
                                 ribbonForm.biPayment.Enabled = false;
