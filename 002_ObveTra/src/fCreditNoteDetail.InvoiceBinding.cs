@@ -306,10 +306,11 @@ namespace ObveTra
                                     {
                                         dr["Tax"] = DefaultTaxID;
                                         dr["Tax2"] = DefaultTaxID2;
-                                        // The grid row index i advances for every table row, so
-                                        // it stays on this row when blank rows sit above it.
-                                        gvDetail.SetRowCellValue(i, "Status", 1);
-                                        FillQuantisValues(i);
+                                        // The table row index i advances for every table row, so
+                                        // it stays on this row when blank rows sit above it;
+                                        // GetRowHandle finds the row when the grid is sorted.
+                                        gvDetail.SetRowCellValue(gvDetail.GetRowHandle(i), "Status", 1);
+                                        FillQuantisValues(gvDetail.GetRowHandle(i));
                                     }
                                 }
                                 i = i + 1;

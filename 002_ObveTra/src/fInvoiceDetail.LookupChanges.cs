@@ -241,10 +241,10 @@ namespace ObveTra
                                   {
                                       pRow[POItemTable.TaxPercentageD] = dDefaultTax;
                                       pRow[POItemTable.Tax2PercentageD] = dDefaultTax2;
-                                      // i counts every table row and is used as the grid row
-                                      // handle. This holds only if the grid is not sorted or filtered.
-                                      grvInvoice.SetRowCellValue(i, POItemTable.POITEMIDInventoryInvoicedQuantityD, 1);
-                                      CalculateRowTax(i);
+                                      // i counts every table row; GetRowHandle turns it into the
+                                      // grid row handle, so the right row is hit when the grid is sorted.
+                                      grvInvoice.SetRowCellValue(grvInvoice.GetRowHandle(i), POItemTable.POITEMIDInventoryInvoicedQuantityD, 1);
+                                      CalculateRowTax(grvInvoice.GetRowHandle(i));
                                   }
                               }
                               i++;

@@ -274,16 +274,16 @@ namespace ObveTra
                         foreach (DataRow dr in dtData.Rows)
                         {
                             // Rows with an InventoryID of 0 or empty keep their tax groups.
-                            // rowCount advances for every row, and it is passed as the grid row
-                            // handle.
+                            // rowCount advances for every row, and GetRowHandle turns it into the
+                            // grid row handle.
                             if (dr["InventoryID"].ToString() != "0")
                             {
                                 if (dr["InventoryID"].ToString() != "")
                                 {
                                     dr["OutTaxGroup"] = vendorDefaultTax;
                                     dr["ReverseTaxGroup"] = vendorDefaultTax2;
-                                    this.gvDetail.SetRowCellValue(rowCount, "SortOrder", 1);
-                                    this.UpdateTaxAmount(rowCount);
+                                    this.gvDetail.SetRowCellValue(this.gvDetail.GetRowHandle(rowCount), "SortOrder", 1);
+                                    this.UpdateTaxAmount(this.gvDetail.GetRowHandle(rowCount));
                                 }
                             }
                             rowCount++;

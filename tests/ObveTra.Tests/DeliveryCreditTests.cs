@@ -287,7 +287,8 @@ namespace ObveTra.Tests
         }
 
         // Under default-tax setting 2 a chosen customer's taxes go onto every filled line, which
-        // is marked changed (Status 1); a blank line above them keeps its place and stays as is.
+        // is marked changed (Status 1); a blank line above them keeps its place and stays as is,
+        // also when the grid shows it below them (sorted).
         [Fact]
         public void CustomerTaxesMarkTheFilledLinesBelowABlankOne()
         {
@@ -304,6 +305,7 @@ namespace ObveTra.Tests
                 typeof(fCreditNoteDetail).GetField("dtData", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(note, lines);
                 typeof(fCreditNoteDetail).GetField("defaultTaxSetting", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(note, 2);
                 Field<GridControl>(note, "gridData").DataSource = lines;
+                Field<GridView>(note, "gvDetail").Columns.AddField("ItemCode").SortOrder = DevExpress.Data.ColumnSortOrder.Descending;
                 Field<LookUpEdit>(note, "cboCustomer").EditValue = customer;
             });
             Assert.Equal(new[] { "0", "3" }, lines.Rows.Cast<DataRow>().Select(r => r["Tax"].ToString()));
