@@ -313,7 +313,6 @@ namespace ObveTra
                     if (dataRow != null)
                     {
                         string lookupInventoryId = ((DataRowView)dataRow)["InventoryID"].ToString();
-                        string lookupItemDescription = ((DataRowView)dataRow)["ItemDescription"].ToString();
                         string lookupProductName = ((DataRowView)dataRow)["ProdName"].ToString();
                         string lookupUom = ((DataRowView)dataRow)["UOM"].ToString();
                         string lookupPrice = "";
