@@ -164,6 +164,7 @@ namespace ObveTra.Tests
             CreditNoteInfo info = new CreditNoteInfo();
             info.Code = "CN-RAW";
             info.Date = info.DueBy = info.ShippingDate = DateTime.Today;
+            // A second note, so that the lines' note id is not the company's id (1).
             new CreditNote().Add(info);
             int id = new CreditNote().Add(info);
             s.Db.Scalar("NTR", "INSERT INTO CreditNoteDetail (CreditNoteID, Code, Quantity) VALUES (" + id + ", 'RAW-LINE', 2)");
